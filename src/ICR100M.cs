@@ -1,0 +1,30 @@
+namespace CheckUpManager5
+{
+    /// <summary>
+    /// Static entry points into termb.dll. The DLL is found by name on first call, so a missing
+    /// file shows up then as DllNotFoundException, not at startup.
+    /// </summary>
+    class ICR100M
+    {
+         [System.Runtime.InteropServices.DllImport("termb.dll")]
+        public static extern int InitComm(int port);
+        [System.Runtime.InteropServices.DllImport("termb.dll")]
+        public static extern int InitCommExt();
+        [System.Runtime.InteropServices.DllImport("termb.dll")]
+        public static extern int CloseComm();
+        [System.Runtime.InteropServices.DllImport("termb.dll")]
+        public static extern int Authenticate();
+        [System.Runtime.InteropServices.DllImport("termb.dll")]
+        public static extern int Read_Content(int active);
+        [System.Runtime.InteropServices.DllImport("termb.dll")]
+        public static extern int Read_Content_Path(char[] cPath, int active); 
+        [System.Runtime.InteropServices.DllImport("termb.dll")]
+        public static extern int GetDeviceID(char[] pMsg); 
+        [System.Runtime.InteropServices.DllImport("termb.dll")]
+        public static extern string GetSAMID();
+        [System.Runtime.InteropServices.DllImport("termb.dll")]
+        public static extern int GetPhoto(char[] Wlt_File);
+        [System.Runtime.InteropServices.DllImport("termb.dll")]
+        public static extern void MfrInfo(char[] cDeviceType, char[] cDeviceCategory, char[] cDeviceName, char[] cMfr);
+    }
+}
