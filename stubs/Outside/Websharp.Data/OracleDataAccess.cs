@@ -1,0 +1,111 @@
+// Stand-in for Websharp.Data's OracleDataAccess (a data-access framework, not served). It hands the
+// program's Oracle-dialect SQL on to MySqlConnector; the database is MariaDB in sql_mode ORACLE.
+// The connection string is "CheckUp" in the config file beside the exe.
+using System;
+using System.Configuration;
+using System.Data;
+using MySqlConnector;
+
+namespace Websharp.Data
+{
+    public class OracleDataAccess : IDisposable
+    {
+        MySqlConnection connection;
+        MySqlTransaction transaction;
+
+        public OracleDataAccess() : this(DefaultConnectionString) { }
+
+        public OracleDataAccess(string connectionString)
+        {
+            connection = new MySqlConnection(connectionString);
+        }
+
+        /// <summary>The "CheckUp" connection string of the config file; every session runs in sql_mode ORACLE.</summary>
+        public static string DefaultConnectionString
+        {
+            get
+            {
+                ConnectionStringSettings cs = ConfigurationManager.ConnectionStrings["CheckUp"];
+                if (cs == null)
+                    throw new ConfigurationErrorsException("The connection string 'CheckUp' is missing from the config file.");
+                return cs.ConnectionString;
+            }
+        }
+
+        public void Open()
+        {
+            if (connection.State == ConnectionState.Open) return;
+            connection.Open();
+            using (MySqlCommand cmd = new MySqlCommand("set sql_mode=ORACLE", connection))
+                cmd.ExecuteNonQuery();
+        }
+
+        public void Close()
+        {
+            connection.Close();
+        }
+
+        public void BeginTransaction()
+        {
+            Open();
+            transaction = connection.BeginTransaction();
+        }
+
+        public void CommitTransaction()
+        {
+            transaction.Commit();
+            transaction = null;
+        }
+
+        public void RollbackTransaction()
+        {
+            if (transaction != null) transaction.Rollback();
+            transaction = null;
+        }
+
+        /// <summary>Positional values take the places of the ? marks in the SQL.</summary>
+        MySqlCommand Command(string sql, object[] values)
+        {
+            MySqlCommand cmd = new MySqlCommand(sql, connection, transaction);
+            if (values != null)
+                foreach (object v in values)
+                    cmd.Parameters.Add(new MySqlParameter { Value = v ?? DBNull.Value });
+            return cmd;
+        }
+
+        public int ExecuteNonQuery(string sql, params object[] values)
+        {
+            using (MySqlCommand cmd = Command(sql, values))
+                return cmd.ExecuteNonQuery();
+        }
+
+        public object ExecuteScalar(string sql, params object[] values)
+        {
+            using (MySqlCommand cmd = Command(sql, values))
+                return cmd.ExecuteScalar();
+        }
+
+        public DataTable ExecuteDataTable(string sql, params object[] values)
+        {
+            using (MySqlCommand cmd = Command(sql, values))
+            using (MySqlDataAdapter da = new MySqlDataAdapter(cmd))
+            {
+                DataTable dt = new DataTable();
+                da.Fill(dt);
+                return dt;
+            }
+        }
+
+        public DataSet ExecuteDataSet(string sql, params object[] values)
+        {
+            DataSet ds = new DataSet();
+            ds.Tables.Add(ExecuteDataTable(sql, values));
+            return ds;
+        }
+
+        public void Dispose()
+        {
+            connection.Dispose();
+        }
+    }
+}
