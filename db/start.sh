@@ -1,11 +1,13 @@
 #!/bin/sh
 # Starts the check-up database: MariaDB in sql_mode ORACLE on 127.0.0.1:3316, its data in .db/
-# (git-ignored), and loads db/schema.sql and db/seed.sql into a new database "checkup".
+# (git-ignored), and loads db/schema.sql and db/seed.sql into a new database "checkup" (or the one
+# that CHECKUP_DB names).
 set -e
 cd "$(dirname "$0")/.."
 DB="$PWD/.db"
 SOCK="$DB/mysqld.sock"
 ME="$(id -un)"
+NAME="${CHECKUP_DB:-checkup}"
 if [ ! -d "$DB/data/mysql" ]; then
   mkdir -p "$DB"
   mariadb-install-db --no-defaults --datadir="$DB/data" --user="$ME" --lower-case-table-names=1 \
@@ -22,13 +24,13 @@ if ! mariadb-admin --no-defaults --socket="$SOCK" -uroot ping >/dev/null 2>&1; t
   done
 fi
 mariadb --no-defaults --socket="$SOCK" -uroot <<SQL
-drop database if exists checkup;
-create database checkup character set utf8mb4;
+drop database if exists $NAME;
+create database $NAME character set utf8mb4;
 create user if not exists 'checkup'@'127.0.0.1' identified by 'checkup';
 create user if not exists 'checkup'@'localhost' identified by 'checkup';
-grant all on checkup.* to 'checkup'@'127.0.0.1';
-grant all on checkup.* to 'checkup'@'localhost';
+grant all on $NAME.* to 'checkup'@'127.0.0.1';
+grant all on $NAME.* to 'checkup'@'localhost';
 SQL
-mariadb --no-defaults --socket="$SOCK" -uroot --default-character-set=utf8mb4 checkup < db/schema.sql
-mariadb --no-defaults --socket="$SOCK" -uroot --default-character-set=utf8mb4 checkup < db/seed.sql
-echo "database checkup ready on 127.0.0.1:3316"
+mariadb --no-defaults --socket="$SOCK" -uroot --default-character-set=utf8mb4 "$NAME" < db/schema.sql
+mariadb --no-defaults --socket="$SOCK" -uroot --default-character-set=utf8mb4 "$NAME" < db/seed.sql
+echo "database $NAME ready on 127.0.0.1:3316"

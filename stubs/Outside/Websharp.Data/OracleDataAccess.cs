@@ -1,6 +1,7 @@
 // Stand-in for Websharp.Data's OracleDataAccess (a data-access framework, not served). It hands the
 // program's Oracle-dialect SQL on to MySqlConnector; the database is MariaDB in sql_mode ORACLE.
-// The connection string is "CheckUp" in the config file beside the exe.
+// The connection string is "CheckUp" in the config file beside the exe; the environment variable
+// CHECKUP_DB, where set, names another database on that server (one a developer's test run).
 using System;
 using System.Configuration;
 using System.Data;
@@ -28,7 +29,9 @@ namespace Websharp.Data
                 ConnectionStringSettings cs = ConfigurationManager.ConnectionStrings["CheckUp"];
                 if (cs == null)
                     throw new ConfigurationErrorsException("The connection string 'CheckUp' is missing from the config file.");
-                return cs.ConnectionString;
+                string db = Environment.GetEnvironmentVariable("CHECKUP_DB");
+                if (string.IsNullOrEmpty(db)) return cs.ConnectionString;
+                return new MySqlConnectionStringBuilder(cs.ConnectionString) { Database = db }.ConnectionString;
             }
         }
 
