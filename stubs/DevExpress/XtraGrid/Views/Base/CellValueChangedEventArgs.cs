@@ -1,0 +1,20 @@
+// Stand-in for DevExpress (commercial UI suite, not served): a cell whose value changed (or is changing in its editor).
+using System;
+using DevExpress.XtraGrid.Columns;
+
+namespace DevExpress.XtraGrid.Views.Base
+{
+    public class CellValueChangedEventArgs : EventArgs
+    {
+        public CellValueChangedEventArgs(int rowHandle, GridColumn column, object value)
+        {
+            RowHandle = rowHandle;
+            Column = column;
+            Value = value;
+        }
+
+        public int RowHandle { get; }
+        public GridColumn Column { get; }
+        public object Value { get; }
+    }
+}

@@ -1,0 +1,22 @@
+// Stand-in for DevExpress (commercial UI suite, not served): the editor settings chosen for a cell; a handler may put
+// others in RepositoryItem.
+using System;
+using DevExpress.XtraEditors.Repository;
+using DevExpress.XtraGrid.Columns;
+
+namespace DevExpress.XtraGrid.Views.Grid
+{
+    public class CustomRowCellEditEventArgs : EventArgs
+    {
+        public CustomRowCellEditEventArgs(int rowHandle, GridColumn column, RepositoryItem repositoryItem)
+        {
+            RowHandle = rowHandle;
+            Column = column;
+            RepositoryItem = repositoryItem;
+        }
+
+        public int RowHandle { get; }
+        public GridColumn Column { get; }
+        public RepositoryItem RepositoryItem { get; set; }
+    }
+}

@@ -1,0 +1,23 @@
+// Stand-in for DevExpress (commercial UI suite, not served): the looks of the parts of a grid view: besides a view's, the
+// group rows, group panel and footer are painted with them; the others are held.
+using DevExpress.Utils;
+using DevExpress.XtraGrid.Views.Base;
+
+namespace DevExpress.XtraGrid.Views.Grid
+{
+    public class GridViewAppearances : ColumnViewAppearances
+    {
+        public AppearanceObject GroupRow { get; } = new AppearanceObject();
+        public AppearanceObject GroupPanel { get; } = new AppearanceObject();
+        public AppearanceObject FooterPanel { get; } = new AppearanceObject();
+        public AppearanceObject GroupButton { get; } = new AppearanceObject();
+        public AppearanceObject GroupFooter { get; } = new AppearanceObject();
+        public AppearanceObject ColumnFilterButton { get; } = new AppearanceObject();
+        public AppearanceObject ColumnFilterButtonActive { get; } = new AppearanceObject();
+        public AppearanceObject Preview { get; } = new AppearanceObject();
+        public AppearanceObject FixedLine { get; } = new AppearanceObject();
+        public AppearanceObject HorzLine { get; } = new AppearanceObject();
+        public AppearanceObject VertLine { get; } = new AppearanceObject();
+        public AppearanceObject RowSeparator { get; } = new AppearanceObject();
+    }
+}
