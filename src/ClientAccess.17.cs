@@ -41,7 +41,7 @@ namespace CheckUpManager5
                 {
                     try
                     {
-                        if (manager.Write(regBarCode, out errInfo))
+                        if (manager.Write(regBarCode, ref errInfo))
                         {
                             MessageBox.Show("创建体检卡成功！");
                         }

@@ -13,7 +13,6 @@ using CheckUpInterFace;
 using DevExpress.XtraGrid.Columns;
 using Common;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
-using PortDLL;
 using System.Net.Sockets;
 using System.Net.NetworkInformation;//引用命名空间
 

@@ -10,7 +10,6 @@ using DevExpress.XtraGrid.Columns;
 using Common;
 using DevExpress.XtraEditors;
 using DevExpress.XtraTreeList;
-using PortDLL;
 using DevExpress.XtraCharts;
 using System.Collections.Generic;
 using System.Linq;

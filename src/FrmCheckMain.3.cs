@@ -11,7 +11,6 @@ using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraEditors;
 using CheckUpInterFace;
 using ExcelUp;
-using PortDLL;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraTreeList.Nodes;
 

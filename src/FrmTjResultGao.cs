@@ -10,7 +10,7 @@ namespace CheckUpManager5
         String showStr = "";
         private string itemName;
         private string itemIDString;
-        ColTypes colType;
+        TJGLCtrlLib.ColTypes colType;
         string isNumStr;
         private FrmTJResult frm;
         private FrmQueryTotal frmt;
@@ -24,11 +24,11 @@ namespace CheckUpManager5
             if (type == 3 || type == 4)
             {
                 isNumStr = "and isnumeric(check_rusult) = 1";
-                colType = ColTypes.Number;
+                colType = TJGLCtrlLib.ColTypes.Number;
             }
             else
             {
-                colType = ColTypes.Chinese;
+                colType = TJGLCtrlLib.ColTypes.Chinese;
             } 
             this.frm = frm; 
         }
@@ -40,11 +40,11 @@ namespace CheckUpManager5
             if (type == 3 || type == 4)
             {
                 isNumStr = "and isnumeric(check_rusult) = 1";
-                colType = ColTypes.Number;
+                colType = TJGLCtrlLib.ColTypes.Number;
             }
             else
             {
-                colType = ColTypes.Chinese;
+                colType = TJGLCtrlLib.ColTypes.Chinese;
             }
             frmt = frm;
         }
