@@ -341,7 +341,11 @@ namespace FastReport
                 index++;
                 e.HasMorePages = index < pages.Count;
             };
-            document.BeginPrint += (s, e) => index = 0;
+            document.BeginPrint += (s, e) =>
+            {
+                index = 0;
+                e.Cancel = pages.Count == 0;
+            };
             return document;
         }
 
