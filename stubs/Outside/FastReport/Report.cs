@@ -3,8 +3,8 @@
 // [Source.Column] from the tables handed to RegisterData (the current row inside a data band, else
 // the first row) and the variables [Date], [Page#], [TotalPages#] and [Row#], and lays the bands out
 // on pages: the title first, the page header and footer on every page, a data band once for each row
-// of its data source, the summary last. Show opens a print preview of the pages, Print sends them to
-// PrintSettings.Printer, Export writes them to a file. The designer is not part of the stand-in:
+// of its data source, the summary last. Show opens a preview window of the pages, Print sends them
+// to PrintSettings.Printer, Export writes them to a file. The designer is not part of the stand-in:
 // Design shows the loaded layout, unfilled, in the preview.
 using System;
 using System.Collections.Generic;
@@ -63,15 +63,14 @@ namespace FastReport
             Prepare(true);
         }
 
-        /// <summary>Opens a print preview of the prepared pages.</summary>
+        /// <summary>Opens a preview window of the prepared pages.</summary>
         public void Show()
         {
             if (pages.Count == 0)
             {
                 Prepare();
             }
-            using (PrintDocument document = CreateDocument())
-            using (PrintPreviewDialog preview = new PrintPreviewDialog { Document = document })
+            using (PreviewForm preview = new PreviewForm(this))
             {
                 preview.ShowDialog();
             }
@@ -323,7 +322,7 @@ namespace FastReport
 
         PrintDocument CreateDocument()
         {
-            PrintDocument document = new PrintDocument();
+            PrintDocument document = new PrintDocument { PrintController = new StandardPrintController() };
             int index = 0;
             document.QueryPageSettings += (s, e) =>
             {
