@@ -7,4 +7,8 @@ namespace DevExpress.Utils
     public enum WordWrap { Default, Wrap, NoWrap }
     public enum Trimming { Default, None, Character, Word, EllipsisCharacter, EllipsisWord, EllipsisPath }
     public enum FormatType { None, Numeric, DateTime, Custom }
+    public enum Locations { Default, Top, Bottom, Left, Right }
+    public enum GroupElementLocation { Default, BeforeText, AfterText }
+    public enum ToolTipAnchor { Default, Object, Cursor }
+    public enum ToolTipLocation { Default, BottomLeft, BottomCenter, BottomRight, TopLeft, TopCenter, TopRight, LeftTop, LeftCenter, LeftBottom, RightTop, RightCenter, RightBottom }
 }

@@ -1,21 +1,31 @@
 // Stand-in for DevExpress (commercial UI suite, not served): the base of the editors. It holds an
-// EditValue, raises EditValueChanged when it changes, and keeps its settings in Properties.
+// EditValue, raises EditValueChanging (which may cancel) and EditValueChanged when it changes,
+// keeps its settings in Properties, and shows the value on an inner WinForms control whose
+// keys, clicks and focus it passes on as its own.
 using System;
 using System.ComponentModel;
+using System.Drawing;
 using System.Windows.Forms;
+using DevExpress.Utils;
+using DevExpress.Utils.Menu;
+using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Repository;
+using DevExpress.XtraEditors.ViewInfo;
 
 namespace DevExpress.XtraEditors
 {
-    public class BaseEdit : Control
+    public class BaseEdit : BaseControl
     {
-        RepositoryItem properties;
+        readonly RepositoryItem properties;
         object editValue;
+        bool showing;
+        int lastIndex = -1;
 
         public BaseEdit()
         {
             properties = CreateRepositoryItem();
             properties.OwnerEdit = this;
+            properties.PropertiesChanged += (s, e) => { ApplyProperties(); ShowValue(); };
         }
 
         protected virtual RepositoryItem CreateRepositoryItem()
@@ -23,10 +33,23 @@ namespace DevExpress.XtraEditors
             return new RepositoryItem();
         }
 
+        protected override Size DefaultSize { get { return new Size(100, 20); } }
+
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
         public RepositoryItem Properties { get { return properties; } }
 
-        public event EventHandler EditValueChanged;
+        // The editor's events are its Properties' events, raised with the editor as sender.
+        public event EventHandler EditValueChanged
+        {
+            add { properties.EditValueChanged += value; }
+            remove { properties.EditValueChanged -= value; }
+        }
+
+        public event ChangingEventHandler EditValueChanging
+        {
+            add { properties.EditValueChanging += value; }
+            remove { properties.EditValueChanging -= value; }
+        }
 
         [Bindable(true)]
         public virtual object EditValue
@@ -34,22 +57,16 @@ namespace DevExpress.XtraEditors
             get { return editValue; }
             set
             {
-                if (Equals(editValue, value)) return;
-                editValue = value;
-                OnEditValueChanged();
+                ChangeValue(value);
+                ShowValue();
             }
         }
 
-        /// <summary>Sets the value without raising EditValueChanged (for the inner control's echo).</summary>
-        protected void SetEditValueSilent(object value)
+        /// <summary>The text the editor shows.</summary>
+        public override string Text
         {
-            editValue = value;
-        }
-
-        protected virtual void OnEditValueChanged()
-        {
-            EditValueChanged?.Invoke(this, EventArgs.Empty);
-            properties.RaiseEditValueChanged(this, EventArgs.Empty);
+            get { return Properties.GetEditText(editValue); }
+            set { EditValue = value; }
         }
 
         public virtual bool ReadOnly
@@ -60,5 +77,184 @@ namespace DevExpress.XtraEditors
 
         public bool IsModified { get; set; }
         public string ErrorText { get; set; }
+        public IDXMenuManager MenuManager { get; set; }
+        public bool EnterMoveNextControl { get; set; }
+
+        /// <summary>The inner control that shows the value (null when the editor paints itself).</summary>
+        protected virtual Control InnerControl { get { return null; } }
+
+        /// <summary>True while the value is being shown, so the inner control's echo is ignored.</summary>
+        protected bool Showing { get { return showing; } }
+
+        /// <summary>Sets the value, raising EditValueChanging and EditValueChanged; false when cancelled.</summary>
+        protected bool ChangeValue(object value)
+        {
+            if (Equals(editValue, value)) return true;
+            ChangingEventArgs e = new ChangingEventArgs(editValue, value);
+            OnEditValueChanging(e);
+            if (e.Cancel) return false;
+            editValue = e.NewValue;
+            OnEditValueChanged();
+            return true;
+        }
+
+        /// <summary>Takes a value the user entered on the inner control (shows the old one back when cancelled).</summary>
+        protected void ChangeValueByUser(object value)
+        {
+            if (showing) return;
+            if (ChangeValue(value))
+            {
+                IsModified = true;
+                base.Text = Text;
+            }
+            else ShowValue();
+        }
+
+        /// <summary>Shows the value on the inner control.</summary>
+        protected void ShowValue()
+        {
+            if (showing) return;
+            showing = true;
+            try
+            {
+                UpdateDisplay();
+                base.Text = Text;
+            }
+            finally { showing = false; }
+        }
+
+        /// <summary>Puts the value on the inner control.</summary>
+        protected virtual void UpdateDisplay() { }
+
+        /// <summary>Puts the settings of Properties on the inner control.</summary>
+        protected virtual void ApplyProperties()
+        {
+            Control inner = InnerControl;
+            if (inner == null) return;
+            AppearanceObject a = properties.Appearance;
+            if (a.Options.UseBackColor) inner.BackColor = a.BackColor;
+            if (a.Options.UseForeColor) inner.ForeColor = a.ForeColor;
+            if (a.Options.UseFont) inner.Font = a.Font;
+        }
+
+        protected virtual void OnEditValueChanging(ChangingEventArgs e)
+        {
+            properties.RaiseEditValueChanging(this, e);
+        }
+
+        protected virtual void OnEditValueChanged()
+        {
+            properties.RaiseEditValueChanged(this, EventArgs.Empty);
+            int index = ValueIndex;
+            if (index == lastIndex) return;
+            lastIndex = index;
+            OnSelectedIndexChanged();
+        }
+
+        /// <summary>The place of the value among the editor's items (-1: none), for editors that list items.</summary>
+        protected virtual int ValueIndex { get { return -1; } }
+
+        /// <summary>Called, in editors that list items, when the value's place among them changes.</summary>
+        protected virtual void OnSelectedIndexChanged() { }
+
+        /// <summary>Passes the inner control's keys, mouse and focus on as the editor's own.</summary>
+        protected void HookInner(Control inner)
+        {
+            inner.KeyDown += (s, e) => OnKeyDown(e);
+            inner.KeyPress += (s, e) => OnKeyPress(e);
+            inner.KeyUp += (s, e) => OnKeyUp(e);
+            inner.Click += (s, e) => OnClick(e);
+            inner.DoubleClick += (s, e) => OnDoubleClick(e);
+            inner.MouseDown += (s, e) => OnMouseDown(Translate(inner, e));
+            inner.MouseUp += (s, e) => OnMouseUp(Translate(inner, e));
+            inner.MouseClick += (s, e) => OnMouseClick(Translate(inner, e));
+            inner.MouseDoubleClick += (s, e) => OnMouseDoubleClick(Translate(inner, e));
+            inner.MouseMove += (s, e) => OnMouseMove(Translate(inner, e));
+            inner.MouseWheel += (s, e) => OnMouseWheel(Translate(inner, e));
+            inner.MouseEnter += (s, e) => OnMouseEnter(e);
+            inner.MouseLeave += (s, e) => OnMouseLeave(e);
+            inner.GotFocus += (s, e) => OnGotFocus(e);
+            inner.LostFocus += (s, e) => OnLostFocus(e);
+        }
+
+        static MouseEventArgs Translate(Control inner, MouseEventArgs e)
+        {
+            return new MouseEventArgs(e.Button, e.Clicks, e.X + inner.Left, e.Y + inner.Top, e.Delta);
+        }
+
+        protected override void OnGotFocus(EventArgs e)
+        {
+            Control inner = InnerControl;
+            if (inner != null && !inner.Focused && inner.CanFocus)
+            {
+                inner.Focus();
+                return;
+            }
+            base.OnGotFocus(e);
+        }
+
+        protected override void OnLostFocus(EventArgs e)
+        {
+            Control inner = InnerControl;
+            if (inner != null && inner.Focused) return;
+            base.OnLostFocus(e);
+        }
+
+        protected override void OnKeyDown(KeyEventArgs e)
+        {
+            base.OnKeyDown(e);
+            properties.RaiseKeyDown(this, e);
+            if (e.KeyCode == Keys.Enter && EnterMoveNextControl && !e.Handled && Parent != null)
+            {
+                Parent.SelectNextControl(this, !e.Shift, true, true, true);
+                e.Handled = e.SuppressKeyPress = true;
+            }
+        }
+
+        protected override void OnKeyPress(KeyPressEventArgs e)
+        {
+            base.OnKeyPress(e);
+            properties.RaiseKeyPress(this, e);
+        }
+
+        protected override void OnKeyUp(KeyEventArgs e)
+        {
+            base.OnKeyUp(e);
+            properties.RaiseKeyUp(this, e);
+        }
+
+        protected override void OnBackColorChanged(EventArgs e)
+        {
+            base.OnBackColorChanged(e);
+            if (InnerControl != null) InnerControl.BackColor = BackColor;
+        }
+
+        protected override void OnForeColorChanged(EventArgs e)
+        {
+            base.OnForeColorChanged(e);
+            if (InnerControl != null) InnerControl.ForeColor = ForeColor;
+        }
+
+        protected override void OnCreateControl()
+        {
+            base.OnCreateControl();
+            ApplyProperties();
+            ShowValue();
+        }
+
+        public override void EndInit()
+        {
+            ApplyProperties();
+            ShowValue();
+        }
+
+        /// <summary>Selects the editor's text.</summary>
+        public virtual void SelectAll() { }
+
+        /// <summary>Where the editor's parts lie, for hit tests.</summary>
+        public virtual BaseEditViewInfo GetViewInfo()
+        {
+            return new BaseEditViewInfo(this);
+        }
     }
 }

@@ -1,8 +1,7 @@
 // Stand-in for DevExpress (commercial UI suite, not served): a one-line text editor, a WinForms
-// TextBox inside. Its text is its EditValue.
-using System;
-using System.Drawing;
+// TextBox inside. Its text is its EditValue; an input mask limits what may be typed.
 using System.Windows.Forms;
+using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Repository;
 
 namespace DevExpress.XtraEditors
@@ -10,29 +9,15 @@ namespace DevExpress.XtraEditors
     public class TextEdit : BaseEdit
     {
         protected readonly TextBox box;
-        bool syncing;
 
         public TextEdit()
         {
             box = CreateTextBox();
             box.Dock = DockStyle.Fill;
-            box.TextChanged += (s, e) =>
-            {
-                if (syncing) return;
-                syncing = true;
-                try { EditValue = box.Text; base.Text = box.Text; }
-                finally { syncing = false; }
-            };
-            box.KeyDown += (s, e) => OnKeyDown(e);
-            box.KeyPress += (s, e) => OnKeyPress(e);
-            box.KeyUp += (s, e) => OnKeyUp(e);
-            box.Enter += (s, e) => OnEnter(e);
-            box.Leave += (s, e) => OnLeave(e);
-            box.Click += (s, e) => OnClick(e);
-            box.DoubleClick += (s, e) => OnDoubleClick(e);
-            box.MouseDown += (s, e) => OnMouseDown(e);
+            box.TextChanged += (s, e) => { if (!Showing) OnTextTyped(); };
+            box.Leave += (s, e) => CommitText();
+            HookInner(box);
             Controls.Add(box);
-            Size = new Size(100, 20);
         }
 
         protected virtual TextBox CreateTextBox()
@@ -47,19 +32,21 @@ namespace DevExpress.XtraEditors
 
         public new RepositoryItemTextEdit Properties { get { return (RepositoryItemTextEdit)base.Properties; } }
 
-        public override object EditValue
+        protected override Control InnerControl { get { return box; } }
+
+        /// <summary>Takes the text as the user types it (a text editor's value is its text).</summary>
+        protected virtual void OnTextTyped()
         {
-            get { return base.EditValue; }
-            set
-            {
-                base.EditValue = value;
-                if (!syncing)
-                {
-                    syncing = true;
-                    try { box.Text = Properties.GetDisplayText(value); base.Text = box.Text; }
-                    finally { syncing = false; }
-                }
-            }
+            ChangeValueByUser(box.Text);
+        }
+
+        /// <summary>Takes the typed text when the user leaves it or presses Enter (editors whose
+        /// value is parsed from the text).</summary>
+        protected virtual void CommitText() { }
+
+        protected override void UpdateDisplay()
+        {
+            box.Text = Properties.GetEditText(EditValue);
         }
 
         public override string Text
@@ -68,24 +55,40 @@ namespace DevExpress.XtraEditors
             set { EditValue = value; }
         }
 
-        public override bool ReadOnly
+        protected override void ApplyProperties()
         {
-            get { return base.ReadOnly; }
-            set { base.ReadOnly = value; box.ReadOnly = value; }
+            base.ApplyProperties();
+            RepositoryItemTextEdit p = Properties;
+            box.ReadOnly = p.ReadOnly;
+            box.MaxLength = p.MaxLength > 0 ? p.MaxLength : 32767;
+            box.PasswordChar = p.PasswordChar;
+            box.UseSystemPasswordChar = p.UseSystemPasswordChar;
+            box.CharacterCasing = p.CharacterCasing;
+            box.BorderStyle = p.BorderStyle == BorderStyles.NoBorder ? BorderStyle.None : BorderStyle.Fixed3D;
         }
 
-        public void SelectAll() { box.SelectAll(); }
-        public new bool Focus() { return box.Focus(); }
+        protected override void OnKeyDown(KeyEventArgs e)
+        {
+            if (e.KeyCode == Keys.Enter) CommitText();
+            base.OnKeyDown(e);
+        }
+
+        protected override void OnKeyPress(KeyPressEventArgs e)
+        {
+            base.OnKeyPress(e);
+            if (e.Handled || char.IsControl(e.KeyChar)) return;
+            string typed = box.Text.Remove(box.SelectionStart, box.SelectionLength).Insert(box.SelectionStart, e.KeyChar.ToString());
+            if (!Properties.Mask.IsAllowed(typed)) e.Handled = true;
+        }
+
+        public override void SelectAll() { box.SelectAll(); }
+        public void Select(int start, int length) { box.Select(start, length); }
+        public void DeselectAll() { box.DeselectAll(); }
         public int SelectionStart { get { return box.SelectionStart; } set { box.SelectionStart = value; } }
         public int SelectionLength { get { return box.SelectionLength; } set { box.SelectionLength = value; } }
+        public string SelectedText { get { return box.SelectedText; } set { box.SelectedText = value; } }
 
-        protected override void OnCreateControl()
-        {
-            base.OnCreateControl();
-            box.ReadOnly = Properties.ReadOnly;
-            box.MaxLength = Properties.MaxLength > 0 ? Properties.MaxLength : 32767;
-            if (Properties.PasswordChar != '\0') box.PasswordChar = Properties.PasswordChar;
-            box.CharacterCasing = Properties.CharacterCasing;
-        }
+        /// <summary>The text box inside the editor.</summary>
+        public TextBox MaskBox { get { return box; } }
     }
 }

@@ -1,26 +1,39 @@
 // Stand-in for DevExpress (commercial UI suite, not served): the settings of a text editor.
 using System.Windows.Forms;
+using DevExpress.XtraEditors.Mask;
 
 namespace DevExpress.XtraEditors.Repository
 {
     public class RepositoryItemTextEdit : RepositoryItem
     {
-        public int MaxLength { get; set; }
-        public char PasswordChar { get; set; }
-        public CharacterCasing CharacterCasing { get; set; }
+        int maxLength;
+        char passwordChar;
+        CharacterCasing characterCasing;
 
-        public override BaseEdit CreateEditor()
+        public int MaxLength { get { return maxLength; } set { maxLength = value; OnPropertiesChanged(); } }
+        public char PasswordChar { get { return passwordChar; } set { passwordChar = value; OnPropertiesChanged(); } }
+        public CharacterCasing CharacterCasing { get { return characterCasing; } set { characterCasing = value; OnPropertiesChanged(); } }
+        public MaskProperties Mask { get; } = new MaskProperties();
+        public bool UseSystemPasswordChar { get; set; }
+        public bool ValidateOnEnterKey { get; set; }
+        public bool HideSelection { get; set; } = true;
+
+        protected override BaseEdit NewEditor()
         {
-            TextEdit edit = new TextEdit();
-            edit.Properties.Assign(this);
-            return edit;
+            return new TextEdit();
         }
 
         public override void Assign(RepositoryItem item)
         {
-            base.Assign(item);
             RepositoryItemTextEdit t = item as RepositoryItemTextEdit;
-            if (t != null) { MaxLength = t.MaxLength; PasswordChar = t.PasswordChar; CharacterCasing = t.CharacterCasing; }
+            if (t != null)
+            {
+                maxLength = t.MaxLength; passwordChar = t.PasswordChar; characterCasing = t.CharacterCasing;
+                Mask.Assign(t.Mask);
+                UseSystemPasswordChar = t.UseSystemPasswordChar;
+                ValidateOnEnterKey = t.ValidateOnEnterKey;
+            }
+            base.Assign(item);
         }
     }
 }

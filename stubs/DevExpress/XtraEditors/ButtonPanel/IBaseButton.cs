@@ -1,0 +1,9 @@
+// Stand-in for DevExpress (commercial UI suite, not served): a button of a button panel or a group's header.
+using DevExpress.XtraBars.Docking2010;
+
+namespace DevExpress.XtraEditors.ButtonPanel
+{
+    public interface IBaseButton : IButton
+    {
+    }
+}

@@ -1,0 +1,13 @@
+// Stand-in for DevExpress (commercial UI suite, not served): a control that edits its cells with repository items (a grid): it holds the items
+// its columns use.
+using System.ComponentModel;
+using DevExpress.XtraEditors.Repository;
+
+namespace DevExpress.XtraEditors.Container
+{
+    public class EditorContainer : BaseControl
+    {
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
+        public RepositoryItemCollection RepositoryItems { get; } = new RepositoryItemCollection();
+    }
+}

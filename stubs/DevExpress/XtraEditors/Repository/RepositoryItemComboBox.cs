@@ -1,0 +1,45 @@
+// Stand-in for DevExpress (commercial UI suite, not served): the settings of a combo box: the items of its drop-down.
+using System;
+using DevExpress.XtraEditors.Controls;
+
+namespace DevExpress.XtraEditors.Repository
+{
+    public class RepositoryItemComboBox : RepositoryItemPopupBase
+    {
+        public RepositoryItemComboBox()
+        {
+            Items.CollectionChanged += (s, e) => OnPropertiesChanged();
+        }
+
+        public ComboBoxItemCollection Items { get; } = new ComboBoxItemCollection();
+        public int DropDownRows { get; set; } = 7;
+        public bool CaseSensitiveSearch { get; set; }
+        public bool AutoComplete { get; set; } = true;
+
+        public event EventHandler SelectedIndexChanged;
+
+        public void RaiseSelectedIndexChanged(object sender, EventArgs e)
+        {
+            SelectedIndexChanged?.Invoke(sender, e);
+        }
+
+        protected override BaseEdit NewEditor()
+        {
+            return new ComboBoxEdit();
+        }
+
+        public override void Assign(RepositoryItem item)
+        {
+            RepositoryItemComboBox c = item as RepositoryItemComboBox;
+            if (c != null)
+            {
+                Items.Clear();
+                foreach (object i in c.Items) Items.Add(i);
+                DropDownRows = c.DropDownRows;
+                CaseSensitiveSearch = c.CaseSensitiveSearch;
+                SelectedIndexChanged = c.SelectedIndexChanged;
+            }
+            base.Assign(item);
+        }
+    }
+}
