@@ -20,13 +20,15 @@ namespace DevExpress.XtraEditors
         public GroupControl()
         {
             Padding = new Padding(2, CaptionHeight, 2, 2);
-            CustomHeaderButtons.CollectionChanged += (s, e) => Invalidate();
+            CustomHeaderButtons = new OwnedCollection<IBaseButton>(
+                b => { b.Properties.Changed += OnButtonChanged; Invalidate(); },
+                b => { b.Properties.Changed -= OnButtonChanged; Invalidate(); });
             AppearanceCaption.Changed += (s, e) => Invalidate();
             SetStyle(ControlStyles.ResizeRedraw, true);
         }
 
         public AppearanceObject AppearanceCaption { get; } = new AppearanceObject();
-        public BaseButtonCollection CustomHeaderButtons { get; } = new BaseButtonCollection();
+        public OwnedCollection<IBaseButton> CustomHeaderButtons { get; }
         public GroupElementLocation CustomHeaderButtonsLocation { get; set; }
 
         public bool ShowCaption
@@ -36,6 +38,11 @@ namespace DevExpress.XtraEditors
         }
 
         public event BaseButtonEventHandler CustomButtonClick;
+
+        void OnButtonChanged(object sender, EventArgs e)
+        {
+            Invalidate();
+        }
 
         Font CaptionFont { get { return AppearanceCaption.Options.UseFont ? AppearanceCaption.Font : Font; } }
 
@@ -61,9 +68,14 @@ namespace DevExpress.XtraEditors
 
         int ButtonWidth(IBaseButton b)
         {
-            Image image = b.Properties.Image;
+            Image image = ButtonImage(b);
             int w = b.Properties.UseCaption ? TextRenderer.MeasureText(b.Properties.Caption, Font).Width + 8 : 8;
             return image != null ? w + image.Width : Math.Max(w, 20);
+        }
+
+        static Image ButtonImage(IBaseButton b)
+        {
+            return b.Properties.UseImage && b.Properties.ImageOptions != null ? b.Properties.ImageOptions.Image : null;
         }
 
         protected override void OnMouseClick(MouseEventArgs e)
@@ -95,7 +107,7 @@ namespace DevExpress.XtraEditors
             foreach (KeyValuePair<IBaseButton, Rectangle> b in ButtonBounds())
             {
                 PushButtonState state = !b.Key.Properties.Enabled ? PushButtonState.Disabled : b.Key.Properties.Checked ? PushButtonState.Pressed : PushButtonState.Normal;
-                ButtonRenderer.DrawButton(e.Graphics, b.Value, b.Key.Properties.UseCaption ? b.Key.Properties.Caption : "", Font, b.Key.Properties.Image, b.Value, false, state);
+                ButtonRenderer.DrawButton(e.Graphics, b.Value, b.Key.Properties.UseCaption ? b.Key.Properties.Caption : "", Font, ButtonImage(b.Key), b.Value, false, state);
             }
         }
     }

@@ -33,6 +33,8 @@ namespace DevExpress.XtraEditors
 
         public event EventHandler SplitterPositionChanged;
 
+        public AutoSizeMode AutoSizeMode { get; set; }
+
         public bool Horizontal { get { return horizontal; } set { horizontal = value; PerformLayout(); } }
         public SplitFixedPanel FixedPanel { get { return fixedPanel; } set { fixedPanel = value; PerformLayout(); } }
         public SplitPanelVisibility PanelVisibility { get { return panelVisibility; } set { panelVisibility = value; PerformLayout(); } }

@@ -1,15 +1,16 @@
-// Stand-in for DevExpress (commercial UI suite, not served): says which panel or header button was pressed.
+// Stand-in for DevExpress (commercial UI suite, not served): the data of a header button's click.
 using System;
+using DevExpress.XtraEditors.ButtonPanel;
 
 namespace DevExpress.XtraBars.Docking2010
 {
     public class BaseButtonEventArgs : EventArgs
     {
-        public BaseButtonEventArgs(IButton button)
+        public BaseButtonEventArgs(IBaseButton button)
         {
             Button = button;
         }
 
-        public IButton Button { get; }
+        public IBaseButton Button { get; }
     }
 }

@@ -1,7 +1,7 @@
 // Stand-in for DevExpress (commercial UI suite, not served): the image of a group's header button.
 namespace DevExpress.XtraEditors.ButtonsPanelControl
 {
-    public class ButtonImageOptions : DevExpress.Utils.ImageOptions
+    public class ButtonImageOptions : DevExpress.XtraBars.Docking2010.BaseButtonImageOptions
     {
     }
 }

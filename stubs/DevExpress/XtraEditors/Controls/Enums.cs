@@ -1,7 +1,6 @@
 // Stand-in for DevExpress (commercial UI suite, not served): the enumerations of the editors' settings.
 namespace DevExpress.XtraEditors.Controls
 {
-    public enum BorderStyles { Default, NoBorder, Simple, Flat, HotFlat, UltraFlat, Style3D, Office2003 }
     public enum ButtonPredefines { Ellipsis, Glyph, Combo, DropDown, Close, Delete, Plus, Minus, Right, Left, SpinUp, SpinDown, OK, Search, Clear }
     public enum TextEditStyles { Standard, DisableTextEditor, HideTextEditor }
     public enum CheckStyles { Standard, Radio, Style1, Style2, Style3, Style16, UserDefined }
