@@ -13,7 +13,7 @@ using DevExpress.XtraLayout.Customization;
 
 namespace DevExpress.XtraLayout
 {
-    public class LayoutControl : ScrollableControl, ISupportInitialize, IStyleController
+    public class LayoutControl : ContainerControl, ISupportInitialize, IStyleController
     {
         const int CaptionHeight = 21;
         LayoutControlGroup root;
@@ -97,8 +97,8 @@ namespace DevExpress.XtraLayout
                 contentH = Math.Max(contentH, item.Location.Y + item.Size.Height);
             }
             int side = Math.Max(0, (group.Size.Width - contentW) / 2);
-            int top = Math.Max(0, group.Size.Height - contentH - side);
             bool framed = group != root && group.GroupBordersVisible;
+            int top = framed && group.TextVisible ? Math.Max(0, group.Size.Height - contentH - side) : side;
             if (framed && group.IsVisible)
             {
                 borders.Add(new KeyValuePair<LayoutControlGroup, Rectangle>(group, bounds));
