@@ -1,0 +1,7 @@
+namespace CheckUpBE
+{
+    /// <summary>A row of fw_serverbodys.</summary>
+    public class Fw_serverbodysBE
+    {
+    }
+}

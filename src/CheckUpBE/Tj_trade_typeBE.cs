@@ -1,0 +1,27 @@
+namespace CheckUpBE
+{
+    /// <summary>A row of tj_trade_type.</summary>
+    public class Tj_trade_typeBE
+    {
+        public int Trade_type_id { get; set; }
+        /// <summary>The column names of the table, as the grids name their columns.</summary>
+        public static class Columns
+        {
+            public const string CAN_DEL = "CAN_DEL";
+            public const string CREATE_BY = "CREATE_BY";
+            public const string CREATE_TIME = "CREATE_TIME";
+            public const string IS_DEFALT_SHOW = "IS_DEFALT_SHOW";
+            public const string IS_SHOW = "IS_SHOW";
+            public const string KEY = "KEY";
+            public const string MEMO = "MEMO";
+            public const string MODIFY_BY = "MODIFY_BY";
+            public const string MODIFY_TIME = "MODIFY_TIME";
+            public const string PLACE = "PLACE";
+            public const string PYM = "PYM";
+            public const string TRADE_TYPE_ID = "TRADE_TYPE_ID";
+            public const string TRADE_TYPE_NAME = "TRADE_TYPE_NAME";
+            public const string USE_STATE_ID = "USE_STATE_ID";
+            public const string USE_STATE_NAME = "USE_STATE_NAME";
+        }
+    }
+}

@@ -1,0 +1,9 @@
+namespace CheckUpBE
+{
+    /// <summary>A row of tt_gr_contact.</summary>
+    public class Tt_gr_contactBE
+    {
+        public int Create_by { get; set; }
+        public int Group_id { get; set; }
+    }
+}

@@ -1,0 +1,8 @@
+namespace CheckUpBE
+{
+    /// <summary>A row of tt_ill_sum_m.</summary>
+    public class Tt_ill_sum_mBE
+    {
+        public string Content { get; set; }
+    }
+}

@@ -1,0 +1,8 @@
+namespace CheckUpBE
+{
+    /// <summary>A row of tt_ill_sum_m_type.</summary>
+    public class Tt_ill_sum_m_typeBE
+    {
+        public string Ill_sum_m_type_name { get; set; }
+    }
+}

@@ -1,0 +1,7 @@
+namespace CheckUpBE
+{
+    /// <summary>A row of xm_result_type.</summary>
+    public class Xm_result_typeBE
+    {
+    }
+}
