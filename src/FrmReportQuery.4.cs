@@ -454,7 +454,7 @@ namespace CheckUpManager5
                             // The birth date is derived from the age recorded at registration, so
                             // only the year is meaningful; a blank or non-numeric age throws, and
                             // the empty catch below swallows it.
-                            model.BirthDay = (new BirAndAgeBF()).AgeToBir(Convert.ToInt32(GridClass.DeGetRowCellValue(gridView1, i, "登记时年龄").Trim()));
+                            model.BirthDay = BirAndAgeBF.AgeToBir(Convert.ToInt32(GridClass.DeGetRowCellValue(gridView1, i, "登记时年龄").Trim()));
                             model.Age = Convert.ToInt32(GridClass.DeGetRowCellValue(gridView1, i, "登记时年龄").Trim());
                             model.Idc = GridClass.DeGetRowCellValue(gridView1, i, "身份证号").Trim();
                             model.TradeSort = 1001;

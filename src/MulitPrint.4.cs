@@ -279,7 +279,7 @@ namespace CheckUpManager5
                             // The birthday is worked out from the age alone. Age and birthday both
                             // come from the same 年龄 cell, and a non-numeric age throws into the
                             // catch below.
-                            entityN.BirthDay = new BirAndAgeBF().AgeToBir(Convert.ToInt32(GridClass.DeGetRowCellValue(grvQuery, i, "年龄").Trim()));
+                            entityN.BirthDay = BirAndAgeBF.AgeToBir(Convert.ToInt32(GridClass.DeGetRowCellValue(grvQuery, i, "年龄").Trim()));
                             entityN.Age = Convert.ToInt32(GridClass.DeGetRowCellValue(grvQuery, i, "年龄").Trim());
                             entityN.Idc = GridClass.DeGetRowCellValue(grvQuery, i, "身份证").Trim();
                             entityN.TradeSort = 1001;
