@@ -306,7 +306,7 @@ namespace CheckUpManager5
 
                     ///\--检查完成打印
                     ///\--终检完成打印报告                          
-                    if (check_state_id == (int)CommonAccess.CheckState.ZjEnd || check_state_id == (int)CommonAccess.CheckState.ZjEndCompleted)
+                    if (check_state_id == 48 || check_state_id == 56)
                     {
                         dr = dt.NewRow();
                         dr["cid"] = cid;

@@ -13,5 +13,9 @@ namespace CheckUpBE
         public int Reg_id { get; set; }
         public int Trade_type_id { get; set; }
         public int Work_Type_Id { get; set; }
+        public string AddComIds { get; set; }
+        public string DelComIds { get; set; }
+        public decimal Should_pay { get; set; }
+        public int Modify_by { get; set; }
     }
 }

@@ -1,0 +1,9 @@
+namespace CommonAccess
+{
+    /// <summary>The states of a main check (zj_main_check).</summary>
+    public static class CommStatus
+    {
+        /// <summary>The first review (初审).</summary>
+        public const int ChuShen = 1;
+    }
+}
