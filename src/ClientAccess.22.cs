@@ -666,7 +666,7 @@ namespace CheckUpManager5
                 this.cheAutoInQueue.Checked = false;
             }
 
-            PublicClass.XmlControl xc = new PublicClass.XmlControl();
+            XmlControl xc = new XmlControl();
             xc.SetNodeValue("Config/RegForm/AutoSign", str);
 
 
@@ -692,7 +692,7 @@ namespace CheckUpManager5
             }
 
 
-            PublicClass.XmlControl xc = new PublicClass.XmlControl();
+            XmlControl xc = new XmlControl();
             // The queue setting is stored under a different config node from the sign-in setting.
             xc.SetNodeValue("Config/qdForm/qdpdrd", str);
 

@@ -843,10 +843,10 @@ namespace CheckUpManager5
 
                 // Only rows flagged IS_ZYYXZB "1" are coloured. Types 1 to 4 map to red, orange,
                 // yellow and blue, and other types keep the default colour.
-                if (Common.GridClass.DeGetRowCellValue(gvItemResult, e.RowHandle, "IS_ZYYXZB").Trim() == "1")
+                if (CommonAccess.GridClass.DeGetRowCellValue(gvItemResult, e.RowHandle, "IS_ZYYXZB").Trim() == "1")
                 {
                     e.Appearance.Options.UseBackColor = true;
-                    switch (Common.GridClass.DeGetRowCellValue(gvItemResult, e.RowHandle, "JB_ZYYXZB_TYPE_ID").Trim())
+                    switch (CommonAccess.GridClass.DeGetRowCellValue(gvItemResult, e.RowHandle, "JB_ZYYXZB_TYPE_ID").Trim())
                     {
                         case "1":
                             e.Appearance.BackColor = Color.Red;

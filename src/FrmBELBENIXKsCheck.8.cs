@@ -227,10 +227,10 @@ namespace CheckUpManager5
                         selectColumus = "1";
                         if (gvItemResult.RowCount > 0)
                         {
-                            Common.GridClass.SetCellVisible(gvItemResult, "DESCRIBE", true);
-                            Common.GridClass.SetCellVisible(gvItemResult, "MEMO", false);
-                            Common.GridClass.SetCellVisible(gvItemResult, "CHECK_RESULT_FLAG_NAME", false);
-                            Common.GridClass.SetCellVisible(gvItemResult, "RESULT", false);
+                            CommonAccess.GridClass.SetCellVisible(gvItemResult, "DESCRIBE", true);
+                            CommonAccess.GridClass.SetCellVisible(gvItemResult, "MEMO", false);
+                            CommonAccess.GridClass.SetCellVisible(gvItemResult, "CHECK_RESULT_FLAG_NAME", false);
+                            CommonAccess.GridClass.SetCellVisible(gvItemResult, "RESULT", false);
                         }
                     }
                     if (gvCheckItem.FocusedColumn.Name == "gridColumn8")
@@ -238,10 +238,10 @@ namespace CheckUpManager5
                         selectColumus = "2";
                         if (gvItemResult.RowCount > 0)
                         {
-                            Common.GridClass.SetCellVisible(gvItemResult, "RESULT", true);
-                            Common.GridClass.SetCellVisible(gvItemResult, "MEMO", false);
-                            Common.GridClass.SetCellVisible(gvItemResult, "CHECK_RESULT_FLAG_NAME", false);
-                            Common.GridClass.SetCellVisible(gvItemResult, "DESCRIBE", false);
+                            CommonAccess.GridClass.SetCellVisible(gvItemResult, "RESULT", true);
+                            CommonAccess.GridClass.SetCellVisible(gvItemResult, "MEMO", false);
+                            CommonAccess.GridClass.SetCellVisible(gvItemResult, "CHECK_RESULT_FLAG_NAME", false);
+                            CommonAccess.GridClass.SetCellVisible(gvItemResult, "DESCRIBE", false);
                         }
 
                     }
@@ -250,10 +250,10 @@ namespace CheckUpManager5
                 {
                     if (gvItemResult.RowCount > 0)
                     {
-                        Common.GridClass.SetCellVisible(gvItemResult, "DESCRIBE", true);
-                        Common.GridClass.SetCellVisible(gvItemResult, "MEMO", true);
-                        Common.GridClass.SetCellVisible(gvItemResult, "RESULT", true);
-                        Common.GridClass.SetCellVisible(gvItemResult, "CHECK_RESULT_FLAG_NAME", true);
+                        CommonAccess.GridClass.SetCellVisible(gvItemResult, "DESCRIBE", true);
+                        CommonAccess.GridClass.SetCellVisible(gvItemResult, "MEMO", true);
+                        CommonAccess.GridClass.SetCellVisible(gvItemResult, "RESULT", true);
+                        CommonAccess.GridClass.SetCellVisible(gvItemResult, "CHECK_RESULT_FLAG_NAME", true);
                     }
                 }
             }

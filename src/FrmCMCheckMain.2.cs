@@ -332,7 +332,7 @@ namespace CheckUpManager5
             ksListDT = ksDt;
 
             //异常指标显示结论字段参数
-            Common.GridClass.SetCellVisible(gvAdviceCheck, "ADVICENAME", new CheckUpBF.Query_sys_para_lstBF().Get_ZhuJian_ReportShowAdviceName());
+            CommonAccess.GridClass.SetCellVisible(gvAdviceCheck, "ADVICENAME", new CheckUpBF.Query_sys_para_lstBF().Get_ZhuJian_ReportShowAdviceName());
 
             // Both branches grant the same permissions, but only this one also lets "makeM_Advice"
             // show the edit and delete menu items for chief-examiner advice.

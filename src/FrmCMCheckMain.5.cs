@@ -256,7 +256,7 @@ namespace CheckUpManager5
         {
             dgNoCheckMain.DataSource = zjbf.GetWillCheckMain();
             // Runs after rebinding so the column is hidden on the freshly loaded source.
-            Common.GridClass.SetCellVisible(gridView7, "客户编号", false);
+            CommonAccess.GridClass.SetCellVisible(gridView7, "客户编号", false);
         }
 
         private void gvAdviceCheck_FocusedRowChanged(object sender, DevExpress.XtraGrid.Views.Base.FocusedRowChangedEventArgs e)

@@ -516,7 +516,7 @@ namespace CheckUpManager5
                 {
                     // An error while reading the cell is ignored, so painting goes on and the row
                     // keeps its default look.
-                    if (Common.GridClass.DeGetRowCellValue(gridView11, e.RowHandle, "是否异常").Trim() == "异常")
+                    if (CommonAccess.GridClass.DeGetRowCellValue(gridView11, e.RowHandle, "是否异常").Trim() == "异常")
                     {
                         e.Appearance.Options.UseBackColor = true;
                         e.Appearance.BackColor = System.Drawing.Color.Red;

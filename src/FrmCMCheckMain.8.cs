@@ -666,7 +666,7 @@ namespace CheckUpManager5
             }
             else
                 val = "0";
-            CheckUpBE.XmlControl xml = new XmlControl();
+            XmlControl xml = new XmlControl();
             // Written to the config file at once, as "1" or "0", so the choice is kept across
             // sessions.
             xml.SetNodeValue("Config/qdForm/printResult", val);

@@ -603,7 +603,7 @@ namespace CheckUpManager5
                 {
                     // Rows marked as abnormal are painted red; any error reading the cell is
                     // swallowed so drawing never stops.
-                    if (Common.GridClass.DeGetRowCellValue(gridView11, e.RowHandle, "是否异常").Trim() == "异常")
+                    if (CommonAccess.GridClass.DeGetRowCellValue(gridView11, e.RowHandle, "是否异常").Trim() == "异常")
                     {
                         e.Appearance.Options.UseBackColor = true;
                         e.Appearance.BackColor = System.Drawing.Color.Red;

@@ -108,7 +108,7 @@ namespace CheckUpManager5
         {
             this.dgNoCheckMain.DataSource = zjbf.GetWillCheckMain();
             // The customer number column is hidden after each reload.
-            Common.GridClass.SetCellVisible(gridView7, "客户编号", false);
+            CommonAccess.GridClass.SetCellVisible(gridView7, "客户编号", false);
         }
 
         private void gvAdviceCheck_FocusedRowChanged(object sender, DevExpress.XtraGrid.Views.Base.FocusedRowChangedEventArgs e)

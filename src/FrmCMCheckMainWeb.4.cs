@@ -527,7 +527,7 @@ namespace CheckUpManager5
                 {
                     // The row is painted red when the column named 是否异常 reads 异常. The empty catch
                     // lets painting continue when the value cannot be read.
-                    if (Common.GridClass.DeGetRowCellValue(gridView11, e.RowHandle, "是否异常").Trim() == "异常")
+                    if (CommonAccess.GridClass.DeGetRowCellValue(gridView11, e.RowHandle, "是否异常").Trim() == "异常")
                     {
                         e.Appearance.Options.UseBackColor = true;
                         e.Appearance.BackColor = Color.Red;

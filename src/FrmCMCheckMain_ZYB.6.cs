@@ -263,7 +263,7 @@ namespace CheckUpManager5
             try
             {
 
-                if (Common.GridClass.DeGetRowCellValue(this.gridView11, e.RowHandle, "是否异常").Trim() == "异常")
+                if (CommonAccess.GridClass.DeGetRowCellValue(this.gridView11, e.RowHandle, "是否异常").Trim() == "异常")
                 {
                     // UseBackColor is needed for BackColor to take effect.
                     e.Appearance.Options.UseBackColor = true;

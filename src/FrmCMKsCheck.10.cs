@@ -198,10 +198,10 @@ namespace CheckUpManager5
                             selectColumus = "1";
                             if (this.gvItemResult.RowCount > 0)
                             {
-                                Common.GridClass.SetCellVisible(gvItemResult, "DESCRIBE", true);
-                                Common.GridClass.SetCellVisible(gvItemResult, "MEMO", false);
-                                Common.GridClass.SetCellVisible(gvItemResult, "CHECK_RESULT_FLAG_NAME", false);
-                                Common.GridClass.SetCellVisible(gvItemResult, "RESULT", false);
+                                CommonAccess.GridClass.SetCellVisible(gvItemResult, "DESCRIBE", true);
+                                CommonAccess.GridClass.SetCellVisible(gvItemResult, "MEMO", false);
+                                CommonAccess.GridClass.SetCellVisible(gvItemResult, "CHECK_RESULT_FLAG_NAME", false);
+                                CommonAccess.GridClass.SetCellVisible(gvItemResult, "RESULT", false);
                             }
                         }
                         if (gvCheckItem.FocusedColumn.Name == "gridColumn8")
@@ -209,10 +209,10 @@ namespace CheckUpManager5
                             selectColumus = "2";
                             if (this.gvItemResult.RowCount > 0)
                             {
-                                Common.GridClass.SetCellVisible(gvItemResult, "RESULT", true);
-                                Common.GridClass.SetCellVisible(gvItemResult, "MEMO", false);
-                                Common.GridClass.SetCellVisible(gvItemResult, "CHECK_RESULT_FLAG_NAME", false);
-                                Common.GridClass.SetCellVisible(gvItemResult, "DESCRIBE", false);
+                                CommonAccess.GridClass.SetCellVisible(gvItemResult, "RESULT", true);
+                                CommonAccess.GridClass.SetCellVisible(gvItemResult, "MEMO", false);
+                                CommonAccess.GridClass.SetCellVisible(gvItemResult, "CHECK_RESULT_FLAG_NAME", false);
+                                CommonAccess.GridClass.SetCellVisible(gvItemResult, "DESCRIBE", false);
                             }
                         }
           
@@ -222,10 +222,10 @@ namespace CheckUpManager5
                     // Without that node type, all four result columns are shown.
                     if (this.gvItemResult.RowCount > 0)
                     {
-                        Common.GridClass.SetCellVisible(gvItemResult, "DESCRIBE", true);
-                        Common.GridClass.SetCellVisible(gvItemResult, "MEMO", true);
-                        Common.GridClass.SetCellVisible(gvItemResult, "RESULT", true);
-                        Common.GridClass.SetCellVisible(gvItemResult, "CHECK_RESULT_FLAG_NAME", true);
+                        CommonAccess.GridClass.SetCellVisible(gvItemResult, "DESCRIBE", true);
+                        CommonAccess.GridClass.SetCellVisible(gvItemResult, "MEMO", true);
+                        CommonAccess.GridClass.SetCellVisible(gvItemResult, "RESULT", true);
+                        CommonAccess.GridClass.SetCellVisible(gvItemResult, "CHECK_RESULT_FLAG_NAME", true);
                     }
                 }
             }

@@ -250,10 +250,10 @@ namespace CheckUpManager5
                         //只显示备注信息
                         if (gvItemResult.RowCount > 0)
                         {
-                            Common.GridClass.SetCellVisible(gvItemResult, "DESCRIBE", true);
-                            Common.GridClass.SetCellVisible(gvItemResult, "MEMO", false);
-                            Common.GridClass.SetCellVisible(gvItemResult, "CHECK_RESULT_FLAG_NAME", false);
-                            Common.GridClass.SetCellVisible(gvItemResult, "RESULT", false);
+                            CommonAccess.GridClass.SetCellVisible(gvItemResult, "DESCRIBE", true);
+                            CommonAccess.GridClass.SetCellVisible(gvItemResult, "MEMO", false);
+                            CommonAccess.GridClass.SetCellVisible(gvItemResult, "CHECK_RESULT_FLAG_NAME", false);
+                            CommonAccess.GridClass.SetCellVisible(gvItemResult, "RESULT", false);
                         }
                     }
                     if (this.gvCheckItem.FocusedColumn.Name == "gridColumn8")
@@ -262,10 +262,10 @@ namespace CheckUpManager5
                         //只显示检查结果
                         if (gvItemResult.RowCount > 0)
                         {
-                            Common.GridClass.SetCellVisible(gvItemResult, "RESULT", true);
-                            Common.GridClass.SetCellVisible(gvItemResult, "MEMO", false);
-                            Common.GridClass.SetCellVisible(gvItemResult, "CHECK_RESULT_FLAG_NAME", false);
-                            Common.GridClass.SetCellVisible(gvItemResult, "DESCRIBE", false);
+                            CommonAccess.GridClass.SetCellVisible(gvItemResult, "RESULT", true);
+                            CommonAccess.GridClass.SetCellVisible(gvItemResult, "MEMO", false);
+                            CommonAccess.GridClass.SetCellVisible(gvItemResult, "CHECK_RESULT_FLAG_NAME", false);
+                            CommonAccess.GridClass.SetCellVisible(gvItemResult, "DESCRIBE", false);
                         }
                     }
                 }
@@ -274,10 +274,10 @@ namespace CheckUpManager5
                     //全部显示
                     if (gvItemResult.RowCount > 0)
                     {
-                        Common.GridClass.SetCellVisible(gvItemResult, "DESCRIBE", true);
-                        Common.GridClass.SetCellVisible(gvItemResult, "MEMO", true);
-                        Common.GridClass.SetCellVisible(gvItemResult, "RESULT", true);
-                        Common.GridClass.SetCellVisible(gvItemResult, "CHECK_RESULT_FLAG_NAME", true);
+                        CommonAccess.GridClass.SetCellVisible(gvItemResult, "DESCRIBE", true);
+                        CommonAccess.GridClass.SetCellVisible(gvItemResult, "MEMO", true);
+                        CommonAccess.GridClass.SetCellVisible(gvItemResult, "RESULT", true);
+                        CommonAccess.GridClass.SetCellVisible(gvItemResult, "CHECK_RESULT_FLAG_NAME", true);
                     }
                 }
             }

@@ -895,7 +895,7 @@ namespace CheckUpManager5
             dgNoCheckMain.DataSource = zjbf.GetWillCheckMain();
             // The column is hidden after rebinding so the setting applies to the newly bound
             // columns.
-            Common.GridClass.SetCellVisible(gridView7, "客户编号", false);
+            CommonAccess.GridClass.SetCellVisible(gridView7, "客户编号", false);
         }
     }
 

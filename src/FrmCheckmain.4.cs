@@ -80,7 +80,7 @@ namespace CheckUpManager5
             {
                 if (gvPhoto.RowCount > 0)
                 {
-                    Common.XmlControl xml = new Common.XmlControl();
+                    XmlControl xml = new XmlControl();
                     // The value "1" loads the photo over FTP with the per-row credentials. Any
                     // other value reads the bytes from the photo column.
                     string UseFtp = xml.GetNodeValue("Config/ftp/useftp").ToString();
@@ -129,7 +129,7 @@ namespace CheckUpManager5
         {
             if (gvPhoto.RowCount > 0)
             {
-                Common.XmlControl xml = new Common.XmlControl();
+                XmlControl xml = new XmlControl();
                 string UseFtp = xml.GetNodeValue("Config/ftp/useftp").ToString();
                 if (UseFtp == "1")
                 {
@@ -646,7 +646,7 @@ namespace CheckUpManager5
                 {
                     // Rows whose "是否异常" value is "异常" are painted red. A missing column is ignored
                     // by the empty catch.
-                    if (Common.GridClass.DeGetRowCellValue(gridView11, e.RowHandle, "是否异常").Trim() == "异常")
+                    if (CommonAccess.GridClass.DeGetRowCellValue(gridView11, e.RowHandle, "是否异常").Trim() == "异常")
                     {
                         e.Appearance.Options.UseBackColor = true;
                         e.Appearance.BackColor = System.Drawing.Color.Red;
@@ -883,7 +883,7 @@ namespace CheckUpManager5
         private void ShowPhotoFromFtp(string fileName, string ftpUserID, string ftpPassword)
         {
             FtpWebRequest reqFTP;
-            Common.XmlControl xml = new Common.XmlControl();
+            XmlControl xml = new XmlControl();
             string ServerIP = xml.GetNodeValue("Config/ftp/ftpServerIP").ToString();
             //下载文件   
             reqFTP = (FtpWebRequest)WebRequest.Create(new Uri("ftp://" + ServerIP + "/" + fileName));

@@ -754,8 +754,8 @@ namespace CheckUpManager5
             // The owed amount and unchecked list are placed just after the paid amount, so paid,
             // owed and unchecked read side by side.
             int colIndex = gvMain.Columns["已缴金额"].VisibleIndex;
-            Common.GridClass.DeSetColVisibleIndex(gvMain, "未缴金额", colIndex + 1);
-            Common.GridClass.DeSetColVisibleIndex(gvMain, "未检查组合", colIndex + 2);
+            CommonAccess.GridClass.DeSetColVisibleIndex(gvMain, "未缴金额", colIndex + 1);
+            CommonAccess.GridClass.DeSetColVisibleIndex(gvMain, "未检查组合", colIndex + 2);
             GridClass.SetColSum(gvMain, "团体应收", true);
             GridClass.SetColSum(gvMain, "套餐原始价格", true);
             GridClass.SetColSum(gvMain, "套餐会员价格", true);

@@ -58,8 +58,8 @@ namespace CheckUpManager5
         /// </summary>
         private string GetPlaySoundIp()
         {
-            strPalySoundIp = new CommonAccess.XmlControl().GetNodeValue("/Config/PaiDui/PlaySoundIp");
-            strKsName = new CommonAccess.XmlControl().GetNodeValue("/Config/PaiDui/KsName");
+            strPalySoundIp = new XmlControl().GetNodeValue("/Config/PaiDui/PlaySoundIp");
+            strKsName = new XmlControl().GetNodeValue("/Config/PaiDui/KsName");
             this.txtKsName.Text = strKsName;
             if (strPalySoundIp == string.Empty)
             { return string.Empty; }
@@ -82,7 +82,7 @@ namespace CheckUpManager5
             {
 
                 Jb_department_lstdt = new System.Data.DataTable();
-                CommonAccess.XmlControl xc = new CommonAccess.XmlControl();
+                XmlControl xc = new XmlControl();
 
                 string strDepa = xc.GetNodeValue("Config/PaiDui/Department");
 

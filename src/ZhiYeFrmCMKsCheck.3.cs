@@ -329,10 +329,10 @@ namespace CheckUpManager5
                     selectColumus = "1";
                     if (this.gvItemResult.RowCount > 0)
                     {
-                        Common.GridClass.SetCellVisible(this.gvItemResult, "DESCRIBE", true);
-                        Common.GridClass.SetCellVisible(this.gvItemResult, "MEMO", false);
-                        Common.GridClass.SetCellVisible(this.gvItemResult, "CHECK_RESULT_FLAG_NAME", false);
-                        Common.GridClass.SetCellVisible(this.gvItemResult, "RESULT", false);
+                        CommonAccess.GridClass.SetCellVisible(this.gvItemResult, "DESCRIBE", true);
+                        CommonAccess.GridClass.SetCellVisible(this.gvItemResult, "MEMO", false);
+                        CommonAccess.GridClass.SetCellVisible(this.gvItemResult, "CHECK_RESULT_FLAG_NAME", false);
+                        CommonAccess.GridClass.SetCellVisible(this.gvItemResult, "RESULT", false);
                     }
                 }
                 if (this.gvCheckItem.FocusedColumn.Name == "gridColumn8")
@@ -340,10 +340,10 @@ namespace CheckUpManager5
                     selectColumus = "2";
                     if (this.gvItemResult.RowCount > 0)
                     {
-                        Common.GridClass.SetCellVisible(this.gvItemResult, "RESULT", true);
-                        Common.GridClass.SetCellVisible(this.gvItemResult, "MEMO", false);
-                        Common.GridClass.SetCellVisible(this.gvItemResult, "CHECK_RESULT_FLAG_NAME", false);
-                        Common.GridClass.SetCellVisible(this.gvItemResult, "DESCRIBE", false);
+                        CommonAccess.GridClass.SetCellVisible(this.gvItemResult, "RESULT", true);
+                        CommonAccess.GridClass.SetCellVisible(this.gvItemResult, "MEMO", false);
+                        CommonAccess.GridClass.SetCellVisible(this.gvItemResult, "CHECK_RESULT_FLAG_NAME", false);
+                        CommonAccess.GridClass.SetCellVisible(this.gvItemResult, "DESCRIBE", false);
                     }
                 }
             }
@@ -351,10 +351,10 @@ namespace CheckUpManager5
             {
                 if (this.gvItemResult.RowCount > 0)
                 {
-                    Common.GridClass.SetCellVisible(this.gvItemResult, "DESCRIBE", true);
-                    Common.GridClass.SetCellVisible(this.gvItemResult, "MEMO", true);
-                    Common.GridClass.SetCellVisible(this.gvItemResult, "RESULT", true);
-                    Common.GridClass.SetCellVisible(this.gvItemResult, "CHECK_RESULT_FLAG_NAME", true);
+                    CommonAccess.GridClass.SetCellVisible(this.gvItemResult, "DESCRIBE", true);
+                    CommonAccess.GridClass.SetCellVisible(this.gvItemResult, "MEMO", true);
+                    CommonAccess.GridClass.SetCellVisible(this.gvItemResult, "RESULT", true);
+                    CommonAccess.GridClass.SetCellVisible(this.gvItemResult, "CHECK_RESULT_FLAG_NAME", true);
                 }
             }
         }
