@@ -33,12 +33,16 @@ create view user_tables as
   where table_schema = database() and table_type = 'BASE TABLE';
 
 -- ---------------------------------------------------------------- jb_sys_para_lst
--- System parameters; para_id 20000/20001 and 21000/21001 hold the encrypted licence dates.
+-- System parameters, read by para_name; yes/no ones hold "1"/"0". para_id 20000/20001 and
+-- 21000/21001 hold the encrypted licence dates.
+create sequence seq_jb_sys_para_lst start with 1000;
 create table jb_sys_para_lst (
   para_id number(10) primary key,
   para_name varchar2(200),
   para_values varchar2(4000),
-  memo varchar2(400)
+  memo varchar2(400),
+  modify_by number(10),
+  modify_date date
 );
 
 -- ---------------------------------------------------------------- kh_hospital
