@@ -90,3 +90,646 @@ create table jb_worker_login (
   login_ip varchar2(50),
   login_time date
 );
+
+-- ---------------------------------------------------------------- cx_tube_clour_type
+-- The colours of blood tubes.
+create sequence seq_cx_tube_clour_type start with 100;
+create table cx_tube_clour_type (
+  tube_clour_type_id number(10) primary key,
+  tube_clour_type_name varchar2(100),
+  pym varchar2(50),
+  "KEY" varchar2(50),
+  place number(10),
+  use_state_id number(10) default 1,
+  memo varchar2(400),
+  can_del number(1) default 1,
+  is_show number(1) default 1,
+  is_defalt_show number(1) default 0,
+  create_by number(10),
+  create_time date,
+  modify_by number(10),
+  modify_time date
+);
+
+-- ---------------------------------------------------------------- jb_sex_lst
+-- The sexes.
+create sequence seq_jb_sex_lst start with 100;
+create table jb_sex_lst (
+  sex_id number(10) primary key,
+  sex_name varchar2(100),
+  pym varchar2(50),
+  "KEY" varchar2(50),
+  place number(10),
+  use_state_id number(10) default 1,
+  memo varchar2(400),
+  can_del number(1) default 1,
+  is_show number(1) default 1,
+  is_defalt_show number(1) default 0,
+  create_by number(10),
+  create_time date,
+  modify_by number(10),
+  modify_time date
+);
+
+-- ---------------------------------------------------------------- jb_wks_char_type_lst
+-- The kinds of workers' characters (signatures).
+create sequence seq_jb_wks_char_type_lst start with 100;
+create table jb_wks_char_type_lst (
+  wks_char_type_id number(10) primary key,
+  wks_char_type_name varchar2(100),
+  pym varchar2(50),
+  "KEY" varchar2(50),
+  place number(10),
+  use_state_id number(10) default 1,
+  memo varchar2(400),
+  can_del number(1) default 1,
+  is_show number(1) default 1,
+  is_defalt_show number(1) default 0,
+  create_by number(10),
+  create_time date,
+  modify_by number(10),
+  modify_time date
+);
+
+-- ---------------------------------------------------------------- jj_consumer_type
+-- The kinds of consumers.
+create sequence seq_jj_consumer_type start with 100;
+create table jj_consumer_type (
+  consumer_type_id number(10) primary key,
+  consumer_type_name varchar2(100),
+  pym varchar2(50),
+  "KEY" varchar2(50),
+  place number(10),
+  use_state_id number(10) default 1,
+  memo varchar2(400),
+  can_del number(1) default 1,
+  is_show number(1) default 1,
+  is_defalt_show number(1) default 0,
+  create_by number(10),
+  create_time date,
+  modify_by number(10),
+  modify_time date
+);
+
+-- ---------------------------------------------------------------- jj_plus_minus_item_type
+-- The kinds of added and removed items.
+create sequence seq_jj_plus_minus_item_type start with 100;
+create table jj_plus_minus_item_type (
+  plus_minus_item_type_id number(10) primary key,
+  plus_minus_item_type_name varchar2(100),
+  pym varchar2(50),
+  "KEY" varchar2(50),
+  place number(10),
+  use_state_id number(10) default 1,
+  memo varchar2(400),
+  can_del number(1) default 1,
+  is_show number(1) default 1,
+  is_defalt_show number(1) default 0,
+  create_by number(10),
+  create_time date,
+  modify_by number(10),
+  modify_time date
+);
+
+-- ---------------------------------------------------------------- jj_plus_minus_kind
+-- The natures of added and removed items.
+create sequence seq_jj_plus_minus_kind start with 100;
+create table jj_plus_minus_kind (
+  plus_minus_kind_id number(10) primary key,
+  plus_minus_kind_name varchar2(100),
+  pym varchar2(50),
+  "KEY" varchar2(50),
+  place number(10),
+  use_state_id number(10) default 1,
+  memo varchar2(400),
+  can_del number(1) default 1,
+  is_show number(1) default 1,
+  is_defalt_show number(1) default 0,
+  create_by number(10),
+  create_time date,
+  modify_by number(10),
+  modify_time date
+);
+
+-- ---------------------------------------------------------------- ka_client_discount_type
+-- The kinds of client discounts.
+create sequence seq_ka_client_discount_type start with 100;
+create table ka_client_discount_type (
+  client_discount_type_id number(10) primary key,
+  client_discount_type_name varchar2(100),
+  pym varchar2(50),
+  "KEY" varchar2(50),
+  place number(10),
+  use_state_id number(10) default 1,
+  memo varchar2(400),
+  can_del number(1) default 1,
+  is_show number(1) default 1,
+  is_defalt_show number(1) default 0,
+  create_by number(10),
+  create_time date,
+  modify_by number(10),
+  modify_time date
+);
+
+-- ---------------------------------------------------------------- kh_country_type
+-- The countries of clients.
+create sequence seq_kh_country_type start with 100;
+create table kh_country_type (
+  country_type_id number(10) primary key,
+  country_type_name varchar2(100),
+  pym varchar2(50),
+  "KEY" varchar2(50),
+  place number(10),
+  use_state_id number(10) default 1,
+  memo varchar2(400),
+  can_del number(1) default 1,
+  is_show number(1) default 1,
+  is_defalt_show number(1) default 0,
+  create_by number(10),
+  create_time date,
+  modify_by number(10),
+  modify_time date
+);
+
+-- ---------------------------------------------------------------- kh_marriage_type
+-- The marital states of clients.
+create sequence seq_kh_marriage_type start with 100;
+create table kh_marriage_type (
+  marriage_type_id number(10) primary key,
+  marriage_type_name varchar2(100),
+  pym varchar2(50),
+  "KEY" varchar2(50),
+  place number(10),
+  use_state_id number(10) default 1,
+  memo varchar2(400),
+  can_del number(1) default 1,
+  is_show number(1) default 1,
+  is_defalt_show number(1) default 0,
+  create_by number(10),
+  create_time date,
+  modify_by number(10),
+  modify_time date
+);
+
+-- ---------------------------------------------------------------- kh_nation_type
+-- The nationalities of clients.
+create sequence seq_kh_nation_type start with 100;
+create table kh_nation_type (
+  nation_type_id number(10) primary key,
+  nation_type_name varchar2(100),
+  pym varchar2(50),
+  "KEY" varchar2(50),
+  place number(10),
+  use_state_id number(10) default 1,
+  memo varchar2(400),
+  can_del number(1) default 1,
+  is_show number(1) default 1,
+  is_defalt_show number(1) default 0,
+  create_by number(10),
+  create_time date,
+  modify_by number(10),
+  modify_time date
+);
+
+-- ---------------------------------------------------------------- sf_pay_mode
+-- The ways of paying (cash, card, ...).
+create sequence seq_sf_pay_mode start with 100;
+create table sf_pay_mode (
+  pay_mode_id number(10) primary key,
+  pay_mode_name varchar2(100),
+  pym varchar2(50),
+  "KEY" varchar2(50),
+  place number(10),
+  use_state_id number(10) default 1,
+  memo varchar2(400),
+  can_del number(1) default 1,
+  is_show number(1) default 1,
+  is_defalt_show number(1) default 0,
+  create_by number(10),
+  create_time date,
+  modify_by number(10),
+  modify_time date
+);
+
+-- ---------------------------------------------------------------- sf_pay_type
+-- The kinds of payments.
+create sequence seq_sf_pay_type start with 100;
+create table sf_pay_type (
+  pay_type_id number(10) primary key,
+  pay_type_name varchar2(100),
+  pym varchar2(50),
+  "KEY" varchar2(50),
+  place number(10),
+  use_state_id number(10) default 1,
+  memo varchar2(400),
+  can_del number(1) default 1,
+  is_show number(1) default 1,
+  is_defalt_show number(1) default 0,
+  create_by number(10),
+  create_time date,
+  modify_by number(10),
+  modify_time date
+);
+
+-- ---------------------------------------------------------------- tc_com_type
+-- The kinds of combos.
+create sequence seq_tc_com_type start with 100;
+create table tc_com_type (
+  com_type_id number(10) primary key,
+  com_type_name varchar2(100),
+  pym varchar2(50),
+  "KEY" varchar2(50),
+  place number(10),
+  use_state_id number(10) default 1,
+  memo varchar2(400),
+  can_del number(1) default 1,
+  is_show number(1) default 1,
+  is_defalt_show number(1) default 0,
+  create_by number(10),
+  create_time date,
+  modify_by number(10),
+  modify_time date
+);
+
+-- ---------------------------------------------------------------- tc_meal_type
+-- The kinds of meals.
+create sequence seq_tc_meal_type start with 100;
+create table tc_meal_type (
+  meal_type_id number(10) primary key,
+  meal_type_name varchar2(100),
+  pym varchar2(50),
+  "KEY" varchar2(50),
+  place number(10),
+  use_state_id number(10) default 1,
+  memo varchar2(400),
+  can_del number(1) default 1,
+  is_show number(1) default 1,
+  is_defalt_show number(1) default 0,
+  create_by number(10),
+  create_time date,
+  modify_by number(10),
+  modify_time date
+);
+
+-- ---------------------------------------------------------------- tj_auditing_state
+-- The approval states of registrations.
+create sequence seq_tj_auditing_state start with 100;
+create table tj_auditing_state (
+  auditing_state_id number(10) primary key,
+  auditing_state_name varchar2(100),
+  pym varchar2(50),
+  "KEY" varchar2(50),
+  place number(10),
+  use_state_id number(10) default 1,
+  memo varchar2(400),
+  can_del number(1) default 1,
+  is_show number(1) default 1,
+  is_defalt_show number(1) default 0,
+  create_by number(10),
+  create_time date,
+  modify_by number(10),
+  modify_time date
+);
+
+-- ---------------------------------------------------------------- tj_check_state
+-- The check states of registrations.
+create sequence seq_tj_check_state start with 100;
+create table tj_check_state (
+  check_state_id number(10) primary key,
+  check_state_name varchar2(100),
+  pym varchar2(50),
+  "KEY" varchar2(50),
+  place number(10),
+  use_state_id number(10) default 1,
+  memo varchar2(400),
+  can_del number(1) default 1,
+  is_show number(1) default 1,
+  is_defalt_show number(1) default 0,
+  create_by number(10),
+  create_time date,
+  modify_by number(10),
+  modify_time date
+);
+
+-- ---------------------------------------------------------------- tj_guide_b_state
+-- The states of taking back guide sheets.
+create sequence seq_tj_guide_b_state start with 100;
+create table tj_guide_b_state (
+  guide_back_state_id number(10) primary key,
+  guide_back_state_name varchar2(100),
+  pym varchar2(50),
+  "KEY" varchar2(50),
+  place number(10),
+  use_state_id number(10) default 1,
+  memo varchar2(400),
+  can_del number(1) default 1,
+  is_show number(1) default 1,
+  is_defalt_show number(1) default 0,
+  create_by number(10),
+  create_time date,
+  modify_by number(10),
+  modify_time date
+);
+
+-- ---------------------------------------------------------------- tj_item_type
+-- The kinds of check-up items.
+create sequence seq_tj_item_type start with 100;
+create table tj_item_type (
+  item_type_id number(10) primary key,
+  item_type_name varchar2(100),
+  pym varchar2(50),
+  "KEY" varchar2(50),
+  place number(10),
+  use_state_id number(10) default 1,
+  memo varchar2(400),
+  can_del number(1) default 1,
+  is_show number(1) default 1,
+  is_defalt_show number(1) default 0,
+  create_by number(10),
+  create_time date,
+  modify_by number(10),
+  modify_time date
+);
+
+-- ---------------------------------------------------------------- tj_origin
+-- Where clients come from.
+create sequence seq_tj_origin start with 100;
+create table tj_origin (
+  origin_id number(10) primary key,
+  origin_name varchar2(100),
+  pym varchar2(50),
+  "KEY" varchar2(50),
+  place number(10),
+  use_state_id number(10) default 1,
+  memo varchar2(400),
+  can_del number(1) default 1,
+  is_show number(1) default 1,
+  is_defalt_show number(1) default 0,
+  create_by number(10),
+  create_time date,
+  modify_by number(10),
+  modify_time date
+);
+
+-- ---------------------------------------------------------------- tj_print_state
+-- The print states of reports.
+create sequence seq_tj_print_state start with 100;
+create table tj_print_state (
+  print_state_id number(10) primary key,
+  print_state_name varchar2(100),
+  pym varchar2(50),
+  "KEY" varchar2(50),
+  place number(10),
+  use_state_id number(10) default 1,
+  memo varchar2(400),
+  can_del number(1) default 1,
+  is_show number(1) default 1,
+  is_defalt_show number(1) default 0,
+  create_by number(10),
+  create_time date,
+  modify_by number(10),
+  modify_time date
+);
+
+-- ---------------------------------------------------------------- tt_contact_type
+-- The kinds of contacts.
+create sequence seq_tt_contact_type start with 100;
+create table tt_contact_type (
+  contact_type_id number(10) primary key,
+  contact_type_name varchar2(100),
+  pym varchar2(50),
+  "KEY" varchar2(50),
+  place number(10),
+  use_state_id number(10) default 1,
+  memo varchar2(400),
+  can_del number(1) default 1,
+  is_show number(1) default 1,
+  is_defalt_show number(1) default 0,
+  create_by number(10),
+  create_time date,
+  modify_by number(10),
+  modify_time date
+);
+
+-- ---------------------------------------------------------------- xm_check_result_state
+-- The flags of results (normal, abnormal, ...).
+create sequence seq_xm_check_result_state start with 100;
+create table xm_check_result_state (
+  check_result_flag_id number(10) primary key,
+  check_result_flag_name varchar2(100),
+  pym varchar2(50),
+  "KEY" varchar2(50),
+  place number(10),
+  use_state_id number(10) default 1,
+  memo varchar2(400),
+  can_del number(1) default 1,
+  is_show number(1) default 1,
+  is_defalt_show number(1) default 0,
+  create_by number(10),
+  create_time date,
+  modify_by number(10),
+  modify_time date
+);
+
+-- ---------------------------------------------------------------- xm_item_kind
+-- The natures of items.
+create sequence seq_xm_item_kind start with 100;
+create table xm_item_kind (
+  item_kind_id number(10) primary key,
+  item_kind_name varchar2(100),
+  pym varchar2(50),
+  "KEY" varchar2(50),
+  place number(10),
+  use_state_id number(10) default 1,
+  memo varchar2(400),
+  can_del number(1) default 1,
+  is_show number(1) default 1,
+  is_defalt_show number(1) default 0,
+  create_by number(10),
+  create_time date,
+  modify_by number(10),
+  modify_time date
+);
+
+-- ---------------------------------------------------------------- xm_note_type
+-- The node types of the item tree (科室类型, 科室, 科室项目, ...).
+create sequence seq_xm_note_type start with 100;
+create table xm_note_type (
+  note_type_id number(10) primary key,
+  note_type_name varchar2(100),
+  pym varchar2(50),
+  "KEY" varchar2(50),
+  place number(10),
+  use_state_id number(10) default 1,
+  memo varchar2(400),
+  can_del number(1) default 1,
+  is_show number(1) default 1,
+  is_defalt_show number(1) default 0,
+  create_by number(10),
+  create_time date,
+  modify_by number(10),
+  modify_time date
+);
+
+-- ---------------------------------------------------------------- xm_result_type
+-- The kinds of item results.
+create sequence seq_xm_result_type start with 100;
+create table xm_result_type (
+  result_type_id number(10) primary key,
+  result_type_name varchar2(100),
+  pym varchar2(50),
+  "KEY" varchar2(50),
+  place number(10),
+  use_state_id number(10) default 1,
+  memo varchar2(400),
+  can_del number(1) default 1,
+  is_show number(1) default 1,
+  is_defalt_show number(1) default 0,
+  create_by number(10),
+  create_time date,
+  modify_by number(10),
+  modify_time date
+);
+
+-- ---------------------------------------------------------------- xm_right_key_type
+-- The right-click menus of items.
+create sequence seq_xm_right_key_type start with 100;
+create table xm_right_key_type (
+  right_key_type_id number(10) primary key,
+  right_key_type_name varchar2(100),
+  pym varchar2(50),
+  "KEY" varchar2(50),
+  place number(10),
+  use_state_id number(10) default 1,
+  memo varchar2(400),
+  can_del number(1) default 1,
+  is_show number(1) default 1,
+  is_defalt_show number(1) default 0,
+  create_by number(10),
+  create_time date,
+  modify_by number(10),
+  modify_time date
+);
+
+-- ---------------------------------------------------------------- xm_window_type
+-- The entry screens of items.
+create sequence seq_xm_window_type start with 100;
+create table xm_window_type (
+  window_type_id number(10) primary key,
+  window_type_name varchar2(100),
+  pym varchar2(50),
+  "KEY" varchar2(50),
+  place number(10),
+  use_state_id number(10) default 1,
+  memo varchar2(400),
+  can_del number(1) default 1,
+  is_show number(1) default 1,
+  is_defalt_show number(1) default 0,
+  create_by number(10),
+  create_time date,
+  modify_by number(10),
+  modify_time date
+);
+
+-- ---------------------------------------------------------------- zj_advice_type
+-- The kinds of advice.
+create sequence seq_zj_advice_type start with 100;
+create table zj_advice_type (
+  advice_type_id number(10) primary key,
+  advice_type_name varchar2(100),
+  pym varchar2(50),
+  "KEY" varchar2(50),
+  place number(10),
+  use_state_id number(10) default 1,
+  memo varchar2(400),
+  can_del number(1) default 1,
+  is_show number(1) default 1,
+  is_defalt_show number(1) default 0,
+  create_by number(10),
+  create_time date,
+  modify_by number(10),
+  modify_time date
+);
+
+-- ---------------------------------------------------------------- zj_mc_diagnose_type
+-- The kinds of chief-check diagnoses.
+create sequence seq_zj_mc_diagnose_type start with 100;
+create table zj_mc_diagnose_type (
+  mc_diagnose_type_id number(10) primary key,
+  mc_diagnose_type_name varchar2(100),
+  pym varchar2(50),
+  "KEY" varchar2(50),
+  place number(10),
+  use_state_id number(10) default 1,
+  memo varchar2(400),
+  can_del number(1) default 1,
+  is_show number(1) default 1,
+  is_defalt_show number(1) default 0,
+  create_by number(10),
+  create_time date,
+  modify_by number(10),
+  modify_time date
+);
+
+-- ---------------------------------------------------------------- zj_mc_group_type
+-- The groups of chief-check advice.
+create sequence seq_zj_mc_group_type start with 100;
+create table zj_mc_group_type (
+  mc_group_type_id number(10) primary key,
+  mc_group_type_name varchar2(100),
+  pym varchar2(50),
+  "KEY" varchar2(50),
+  place number(10),
+  use_state_id number(10) default 1,
+  memo varchar2(400),
+  can_del number(1) default 1,
+  is_show number(1) default 1,
+  is_defalt_show number(1) default 0,
+  create_by number(10),
+  create_time date,
+  modify_by number(10),
+  modify_time date
+);
+
+-- ---------------------------------------------------------------- zj_mc_state
+-- The states of chief checks.
+create sequence seq_zj_mc_state start with 100;
+create table zj_mc_state (
+  mc_state_id number(10) primary key,
+  mc_state_name varchar2(100),
+  pym varchar2(50),
+  "KEY" varchar2(50),
+  place number(10),
+  use_state_id number(10) default 1,
+  memo varchar2(400),
+  can_del number(1) default 1,
+  is_show number(1) default 1,
+  is_defalt_show number(1) default 0,
+  create_by number(10),
+  create_time date,
+  modify_by number(10),
+  modify_time date
+);
+
+-- ---------------------------------------------------------------- qt_use_state
+-- The use states (in use, stopped).
+create sequence seq_qt_use_state start with 100;
+create table qt_use_state (
+  use_state_id number(10) primary key,
+  use_state_name varchar2(100),
+  pym varchar2(50),
+  "KEY" varchar2(50),
+  place number(10),
+  memo varchar2(400),
+  can_del number(1) default 1,
+  is_show number(1) default 1,
+  is_defalt_show number(1) default 0,
+  create_by number(10),
+  create_time date,
+  modify_by number(10),
+  modify_time date
+);
+
+-- ---------------------------------------------------------------- v_tj_trade_type
+-- The trades as the chief-check screens read them.
+create view v_tj_trade_type as select * from tj_trade_type;

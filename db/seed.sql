@@ -177,3 +177,57 @@ insert into tj_trade_type (trade_type_id, trade_type_name, pym, place, create_by
 
 -- The administrator (worker 6 sees the back office) logs in as admin / admin.
 insert into jb_worker_lst (worker_id, worker_name, real_name, password, use_flag) values (6, 'admin', '管理员', 'admin', 1);
+
+-- Dictionaries.
+insert into qt_use_state (use_state_id, use_state_name, place) values (1, '使用', 1);
+insert into qt_use_state (use_state_id, use_state_name, place) values (2, '停用', 2);
+insert into jb_sex_lst (sex_id, sex_name, pym, place) values (1, '男', 'N', 1);
+insert into jb_sex_lst (sex_id, sex_name, pym, place) values (2, '女', 'N', 2);
+insert into jb_sex_lst (sex_id, sex_name, pym, place) values (0, '不限', 'BX', 3);
+insert into kh_marriage_type (marriage_type_id, marriage_type_name, pym, place) values (1, '未婚', 'WH', 1);
+insert into kh_marriage_type (marriage_type_id, marriage_type_name, pym, place) values (2, '已婚', 'YH', 2);
+insert into kh_marriage_type (marriage_type_id, marriage_type_name, pym, place) values (0, '不限', 'BX', 3);
+insert into kh_nation_type (nation_type_id, nation_type_name, pym, place) values (1, '汉族', 'HZ', 1);
+insert into kh_country_type (country_type_id, country_type_name, pym, place) values (1, '中国', 'ZG', 1);
+insert into sf_pay_mode (pay_mode_id, pay_mode_name, pym, place) values (1, '现金', 'XJ', 1);
+insert into sf_pay_mode (pay_mode_id, pay_mode_name, pym, place) values (2, '银行卡', 'YHK', 2);
+insert into sf_pay_mode (pay_mode_id, pay_mode_name, pym, place) values (3, '会员卡', 'HYK', 3);
+insert into sf_pay_type (pay_type_id, pay_type_name, pym, place) values (1, '个人', 'GR', 1);
+insert into sf_pay_type (pay_type_id, pay_type_name, pym, place) values (2, '团体', 'TT', 2);
+insert into tc_com_type (com_type_id, com_type_name, pym, place) values (1, '检验', 'JY', 1);
+insert into tc_com_type (com_type_id, com_type_name, pym, place) values (2, '检查', 'JC', 2);
+insert into tc_meal_type (meal_type_id, meal_type_name, pym, place) values (1, '个人套餐', 'GRTC', 1);
+insert into tc_meal_type (meal_type_id, meal_type_name, pym, place) values (2, '团体套餐', 'TTTC', 2);
+insert into tj_auditing_state (auditing_state_id, auditing_state_name, place) values (0, '未审核', 1);
+insert into tj_auditing_state (auditing_state_id, auditing_state_name, place) values (1, '已审核', 2);
+insert into tj_check_state (check_state_id, check_state_name, place) values (22, '预约', 1);
+insert into tj_check_state (check_state_id, check_state_name, place) values (23, '登记', 2);
+insert into tj_check_state (check_state_id, check_state_name, place) values (57, '打印指引单', 3);
+insert into tj_check_state (check_state_id, check_state_name, place) values (46, '用餐', 4);
+insert into tj_check_state (check_state_id, check_state_name, place) values (56, '主检初审', 5);
+insert into tj_check_state (check_state_id, check_state_name, place) values (48, '主检完成', 6);
+insert into tj_check_state (check_state_id, check_state_name, place) values (55, '打印报告', 7);
+insert into tj_check_state (check_state_id, check_state_name, place) values (100, '登记完成', 8);
+insert into tj_guide_b_state (guide_back_state_id, guide_back_state_name, place) values (1, '未回收', 1);
+insert into tj_guide_b_state (guide_back_state_id, guide_back_state_name, place) values (3, '已回收', 2);
+insert into tj_print_state (print_state_id, print_state_name, place) values (0, '未打印', 1);
+insert into tj_print_state (print_state_id, print_state_name, place) values (1, '已打印', 2);
+insert into tj_item_type (item_type_id, item_type_name, place) values (1, '普通项目', 1);
+insert into tj_origin (origin_id, origin_name, place) values (1, '本院', 1);
+insert into tt_contact_type (contact_type_id, contact_type_name, place) values (1, '电话', 1);
+insert into tt_contact_type (contact_type_id, contact_type_name, place) values (2, '手机', 2);
+insert into xm_check_result_state (check_result_flag_id, check_result_flag_name, place) values (1, '正常', 1);
+insert into xm_check_result_state (check_result_flag_id, check_result_flag_name, place) values (2, '异常', 2);
+insert into xm_item_kind (item_kind_id, item_kind_name, place) values (1, '普通', 1);
+insert into xm_note_type (note_type_id, note_type_name, place) values (1, '科室类型', 1);
+insert into xm_note_type (note_type_id, note_type_name, place) values (2, '科室', 2);
+insert into xm_note_type (note_type_id, note_type_name, place) values (3, '科室项目', 3);
+insert into xm_result_type (result_type_id, result_type_name, place) values (1, '数值', 1);
+insert into xm_result_type (result_type_id, result_type_name, place) values (2, '文本', 2);
+insert into xm_right_key_type (right_key_type_id, right_key_type_name, place) values (1, '默认', 1);
+insert into xm_window_type (window_type_id, window_type_name, place) values (1, '普通录入', 1);
+insert into zj_advice_type (advice_type_id, advice_type_name, place) values (1, '一般建议', 1);
+insert into zj_mc_diagnose_type (mc_diagnose_type_id, mc_diagnose_type_name, place) values (1, '一般诊断', 1);
+insert into zj_mc_group_type (mc_group_type_id, mc_group_type_name, place) values (1, '默认', 1);
+insert into zj_mc_state (mc_state_id, mc_state_name, place) values (0, '未主检', 1);
+insert into zj_mc_state (mc_state_id, mc_state_name, place) values (1, '已主检', 2);

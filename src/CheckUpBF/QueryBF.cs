@@ -46,5 +46,42 @@ namespace CheckUpBF
                 return oda.ExecuteNonQuery(sql, values);
             }
         }
+
+        /// <summary>The rows of a table that match a filter expression (DataTable.Select syntax), in a copy.</summary>
+        public DataTable GetCondisonTable(DataTable dt, string condition)
+        {
+            DataTable result = dt.Clone();
+            foreach (DataRow dr in dt.Select(condition))
+            {
+                result.ImportRow(dr);
+            }
+            return result;
+        }
+
+        /// <summary>The registration (tj_regist.reg_id) of a check-up barcode; 0 when there is none.</summary>
+        public int GetRegIDByBarcode(string barcode)
+        {
+            return GetInt("select reg_id from tj_regist where barcode = ?", barcode);
+        }
+
+        /// <summary>The database server's date as yyyy-MM-dd.</summary>
+        public string GetServerDateShortString()
+        {
+            return GetScalar("select to_char(sysdate, 'yyyy-mm-dd') from dual");
+        }
+
+        /// <summary>
+        /// The rows of a dictionary table (id, name, pym, "KEY", place, use_state_id, memo, can_del,
+        /// is_show, is_defalt_show, create_by/time, modify_by/time) in their order, with the names
+        /// of their use state and of the workers who created and last changed them.
+        /// </summary>
+        internal DataTable GetDictionary(string table, string idColumn)
+        {
+            return GetTable("select t.*, u.use_state_name, c.real_name create_by_name, m.real_name modify_by_name from " + table + " t"
+                + " left join qt_use_state u on u.use_state_id = t.use_state_id"
+                + " left join jb_worker_lst c on c.worker_id = t.create_by"
+                + " left join jb_worker_lst m on m.worker_id = t.modify_by"
+                + " order by t.place, t." + idColumn);
+        }
     }
 }

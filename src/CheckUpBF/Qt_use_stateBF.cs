@@ -1,0 +1,25 @@
+using System;
+using System.Data;
+
+namespace CheckUpBF
+{
+    /// <summary>
+    /// The use states (in use, stopped): the dictionary qt_use_state.
+    /// </summary>
+    public class Qt_use_stateBF
+    {
+        QueryBF query = new QueryBF();
+
+        /// <summary>Every use state in its order.</summary>
+        public DataTable GetAll()
+        {
+            return query.GetTable("select * from qt_use_state order by place, use_state_id");
+        }
+
+        /// <summary>The use state of that id.</summary>
+        public DataTable GetDateByID(int useStateId)
+        {
+            return query.GetTable("select * from qt_use_state where use_state_id = ?", useStateId);
+        }
+    }
+}

@@ -1,0 +1,26 @@
+using System;
+using System.Data;
+
+namespace CheckUpBF
+{
+    /// <summary>
+    /// The trades of clients (tj_trade_type): 入职, 职业病, 健康证, ...; each with a "KEY" that the
+    /// reports and screens go by.
+    /// </summary>
+    public class Tj_trade_typeBF
+    {
+        QueryBF query = new QueryBF();
+
+        /// <summary>Every trade in its order, with the names of its use state and of its authors.</summary>
+        public DataTable GetAll()
+        {
+            return query.GetDictionary("tj_trade_type", "trade_type_id");
+        }
+
+        /// <summary>The "KEY" of the trade of that id; "" when there is none.</summary>
+        public string GetKeyById(int tradeTypeId)
+        {
+            return query.GetScalar("select \"KEY\" from tj_trade_type where trade_type_id = ?", tradeTypeId);
+        }
+    }
+}
