@@ -1,131 +1,95 @@
 // Stand-in for DevExpress (commercial UI suite, not served): the export and printing engine of the
-// grid, tree and pivot controls. It writes the rows a control shows (captions, then one line of
-// texts per row; a one-cell line is a group caption) as an Excel file, or prints them as a table.
+// grid, tree and pivot controls. It takes the rows a control shows (captions, then one line of
+// texts per row; a one-cell line is a group caption) and writes them to an Excel workbook (NPOI),
+// or draws them as one table picture that the print links cut into pages.
 using System;
 using System.Collections.Generic;
 using System.Drawing;
-using System.Drawing.Printing;
 using System.IO;
-using System.IO.Compression;
-using System.Net;
-using System.Text;
+using System.Linq;
 using System.Windows.Forms;
+using NPOI.HSSF.UserModel;
+using NPOI.SS.UserModel;
+using NPOI.SS.Util;
+using NPOI.XSSF.UserModel;
 
 namespace DevExpress.XtraExport
 {
     internal static class TableExporter
     {
-        /// <summary>Writes an .xls file: an HTML table, which Excel opens as a sheet.</summary>
-        public static void WriteXls(string path, string title, string[] captions, List<string[]> rows)
+        /// <summary>Writes the table to an .xls (or .xlsx) workbook of one sheet, the cells as text.</summary>
+        public static void WriteWorkbook(string path, bool xlsx, string sheetName, string[] captions, List<string[]> rows)
         {
-            StringBuilder sb = new StringBuilder();
-            sb.Append("<html><head><meta http-equiv=\"Content-Type\" content=\"text/html; charset=utf-8\"><title>")
-              .Append(WebUtility.HtmlEncode(title ?? "")).Append("</title></head><body><table border=\"1\"><tr>");
-            foreach (string caption in captions) sb.Append("<th>").Append(WebUtility.HtmlEncode(caption)).Append("</th>");
-            sb.Append("</tr>");
-            foreach (string[] row in rows)
+            IWorkbook workbook = xlsx ? (IWorkbook)new XSSFWorkbook() : new HSSFWorkbook();
+            ISheet sheet = workbook.CreateSheet(string.IsNullOrEmpty(sheetName) ? "Sheet1" : sheetName);
+            ICellStyle bold = workbook.CreateCellStyle();
+            IFont font = workbook.CreateFont();
+            font.IsBold = true;
+            bold.SetFont(font);
+            WriteRow(sheet.CreateRow(0), captions, bold);
+            for (int i = 0; i < rows.Count; i++)
             {
-                sb.Append("<tr>");
-                if (row.Length == 1 && captions.Length > 1)
-                    sb.Append("<td colspan=\"").Append(captions.Length).Append("\">").Append(WebUtility.HtmlEncode(row[0])).Append("</td>");
-                else
-                    foreach (string cell in row) sb.Append("<td style=\"mso-number-format:'\\@'\">").Append(WebUtility.HtmlEncode(cell)).Append("</td>");
-                sb.Append("</tr>");
+                string[] row = rows[i];
+                bool group = row.Length == 1 && captions.Length > 1;
+                WriteRow(sheet.CreateRow(i + 1), row, group ? bold : null);
+                if (group) sheet.AddMergedRegion(new CellRangeAddress(i + 1, i + 1, 0, captions.Length - 1));
             }
-            sb.Append("</table></body></html>");
-            File.WriteAllText(path, sb.ToString(), new UTF8Encoding(true));
+            using (FileStream file = new FileStream(path, FileMode.Create, FileAccess.Write)) workbook.Write(file);
         }
 
-        /// <summary>Writes an .xlsx workbook of one sheet, the cells as text.</summary>
-        public static void WriteXlsx(string path, string sheetName, string[] captions, List<string[]> rows)
+        static void WriteRow(IRow row, string[] cells, ICellStyle style)
         {
-            if (File.Exists(path)) File.Delete(path);
-            using (ZipArchive zip = ZipFile.Open(path, ZipArchiveMode.Create))
+            for (int c = 0; c < cells.Length; c++)
             {
-                Part(zip, "[Content_Types].xml", "<Types xmlns=\"http://schemas.openxmlformats.org/package/2006/content-types\">"
-                    + "<Default Extension=\"rels\" ContentType=\"application/vnd.openxmlformats-package.relationships+xml\"/>"
-                    + "<Default Extension=\"xml\" ContentType=\"application/xml\"/>"
-                    + "<Override PartName=\"/xl/workbook.xml\" ContentType=\"application/vnd.openxmlformats-officedocument.spreadsheetml.sheet.main+xml\"/>"
-                    + "<Override PartName=\"/xl/worksheets/sheet1.xml\" ContentType=\"application/vnd.openxmlformats-officedocument.spreadsheetml.worksheet+xml\"/></Types>");
-                Part(zip, "_rels/.rels", "<Relationships xmlns=\"http://schemas.openxmlformats.org/package/2006/relationships\">"
-                    + "<Relationship Id=\"rId1\" Type=\"http://schemas.openxmlformats.org/officeDocument/2006/relationships/officeDocument\" Target=\"xl/workbook.xml\"/></Relationships>");
-                Part(zip, "xl/_rels/workbook.xml.rels", "<Relationships xmlns=\"http://schemas.openxmlformats.org/package/2006/relationships\">"
-                    + "<Relationship Id=\"rId1\" Type=\"http://schemas.openxmlformats.org/officeDocument/2006/relationships/worksheet\" Target=\"worksheets/sheet1.xml\"/></Relationships>");
-                Part(zip, "xl/workbook.xml", "<workbook xmlns=\"http://schemas.openxmlformats.org/spreadsheetml/2006/main\" xmlns:r=\"http://schemas.openxmlformats.org/officeDocument/2006/relationships\">"
-                    + "<sheets><sheet name=\"" + WebUtility.HtmlEncode(string.IsNullOrEmpty(sheetName) ? "Sheet1" : sheetName) + "\" sheetId=\"1\" r:id=\"rId1\"/></sheets></workbook>");
-                StringBuilder sheet = new StringBuilder("<worksheet xmlns=\"http://schemas.openxmlformats.org/spreadsheetml/2006/main\"><sheetData>");
-                AppendRow(sheet, captions);
-                foreach (string[] row in rows) AppendRow(sheet, row);
-                sheet.Append("</sheetData></worksheet>");
-                Part(zip, "xl/worksheets/sheet1.xml", sheet.ToString());
+                ICell cell = row.CreateCell(c);
+                cell.SetCellValue(cells[c] ?? "");
+                if (style != null) cell.CellStyle = style;
             }
         }
 
-        static void AppendRow(StringBuilder sheet, string[] cells)
+        /// <summary>Draws the whole table, the captions on top, each column as wide as its longest text.</summary>
+        public static Image DrawTable(string[] captions, List<string[]> rows, Font font)
         {
-            sheet.Append("<row>");
-            foreach (string cell in cells)
-                sheet.Append("<c t=\"inlineStr\"><is><t xml:space=\"preserve\">").Append(WebUtility.HtmlEncode(cell ?? "")).Append("</t></is></c>");
-            sheet.Append("</row>");
-        }
-
-        static void Part(ZipArchive zip, string name, string xml)
-        {
-            using (StreamWriter writer = new StreamWriter(zip.CreateEntry(name).Open(), new UTF8Encoding(false)))
-                writer.Write("<?xml version=\"1.0\" encoding=\"UTF-8\" standalone=\"yes\"?>" + xml);
-        }
-
-        /// <summary>Prints the table, or shows it in a print preview first.</summary>
-        public static void Print(string title, string[] captions, List<string[]> rows, bool preview)
-        {
-            using (PrintDocument document = CreateDocument(title, captions, rows))
+            const int pad = 4, maxWidth = 300;
+            int columns = Math.Max(1, captions.Length);
+            int[] widths = new int[columns];
+            int height = font.Height + 2 * pad;
+            using (Font bold = new Font(font, FontStyle.Bold))
             {
-                if (!preview) { document.Print(); return; }
-                using (PrintPreviewDialog dialog = new PrintPreviewDialog { Document = document, Width = 900, Height = 700 })
-                    dialog.ShowDialog();
-            }
-        }
-
-        /// <summary>A document that draws the table over as many pages as it takes, the captions atop each.</summary>
-        public static PrintDocument CreateDocument(string title, string[] captions, List<string[]> rows)
-        {
-            PrintDocument document = new PrintDocument { DocumentName = string.IsNullOrEmpty(title) ? "Grid" : title };
-            int next = 0;
-            document.BeginPrint += (s, e) => next = 0;
-            document.PrintPage += (s, e) =>
-            {
-                Font font = Control.DefaultFont;
-                Rectangle area = e.MarginBounds;
-                int columns = Math.Max(1, captions.Length);
-                float width = area.Width / (float)columns, height = font.GetHeight(e.Graphics) + 6;
-                float y = area.Top;
-                using (Font bold = new Font(font, FontStyle.Bold))
+                for (int c = 0; c < columns; c++)
                 {
-                    DrawLine(e.Graphics, bold, captions, area.Left, y, width, height);
-                    y += height;
-                    while (next < rows.Count && y + height <= area.Bottom)
+                    int w = c < captions.Length ? TextRenderer.MeasureText(captions[c], bold).Width : 20;
+                    foreach (string[] row in rows.Where(r => r.Length == columns && columns > 1))
+                        w = Math.Max(w, TextRenderer.MeasureText(row[c] ?? "", font).Width);
+                    widths[c] = Math.Min(maxWidth, w + 2 * pad);
+                }
+                int total = Math.Max(1, widths.Sum());
+                Bitmap image = new Bitmap(total + 1, height * (rows.Count + 1) + 1);
+                using (Graphics g = Graphics.FromImage(image))
+                {
+                    g.Clear(Color.White);
+                    DrawLine(g, bold, captions, widths, 0, height, SystemColors.Control);
+                    for (int i = 0; i < rows.Count; i++)
                     {
-                        string[] row = rows[next++];
-                        if (row.Length == 1 && columns > 1) DrawLine(e.Graphics, bold, row, area.Left, y, area.Width, height);
-                        else DrawLine(e.Graphics, font, row, area.Left, y, width, height);
-                        y += height;
+                        bool group = rows[i].Length == 1 && columns > 1;
+                        DrawLine(g, group ? bold : font, rows[i], group ? new[] { total } : widths, (i + 1) * height, height, group ? Color.Gainsboro : Color.White);
                     }
                 }
-                e.HasMorePages = next < rows.Count;
-            };
-            return document;
+                return image;
+            }
         }
 
-        static void DrawLine(Graphics g, Font font, string[] cells, float left, float top, float width, float height)
+        static void DrawLine(Graphics g, Font font, string[] cells, int[] widths, int top, int height, Color back)
         {
-            using (StringFormat format = new StringFormat(StringFormatFlags.NoWrap) { Trimming = StringTrimming.EllipsisCharacter, LineAlignment = StringAlignment.Center })
+            int left = 0;
+            for (int c = 0; c < widths.Length; c++)
             {
-                for (int i = 0; i < cells.Length; i++)
-                {
-                    RectangleF cell = new RectangleF(left + i * width, top, width, height);
-                    g.DrawRectangle(Pens.Gray, cell.X, cell.Y, cell.Width, cell.Height);
-                    g.DrawString(cells[i] ?? "", font, Brushes.Black, RectangleF.Inflate(cell, -2, 0), format);
-                }
+                Rectangle cell = new Rectangle(left, top, widths[c], height);
+                using (SolidBrush brush = new SolidBrush(back)) g.FillRectangle(brush, cell);
+                g.DrawRectangle(Pens.Gray, cell);
+                TextRenderer.DrawText(g, c < cells.Length ? cells[c] ?? "" : "", font, Rectangle.Inflate(cell, -4, 0), Color.Black,
+                    TextFormatFlags.VerticalCenter | TextFormatFlags.EndEllipsis | TextFormatFlags.NoPrefix);
+                left += widths[c];
             }
         }
     }

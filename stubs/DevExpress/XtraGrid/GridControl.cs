@@ -7,12 +7,16 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using DevExpress.LookAndFeel;
+using DevExpress.Utils;
+using DevExpress.Utils.Menu;
+using DevExpress.XtraEditors.Repository;
+using DevExpress.XtraPrinting;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
 
 namespace DevExpress.XtraGrid
 {
-    public class GridControl : Control, ISupportInitialize
+    public class GridControl : Control, ISupportInitialize, IPrintable
     {
         public const int InvalidRowHandle = -2147483648;
         public const int NewItemRowHandle = -2147483647;
@@ -26,6 +30,8 @@ namespace DevExpress.XtraGrid
         public GridControl()
         {
             ViewCollection = new ViewCollection(this);
+            EmbeddedNavigator = new GridControlNavigator(this) { Visible = false };
+            Controls.Add(EmbeddedNavigator);
             Size = new Size(400, 200);
         }
 
@@ -36,7 +42,19 @@ namespace DevExpress.XtraGrid
         public GridLevelNode LevelTree { get; } = new GridLevelNode();
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
         public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
-        public bool UseEmbeddedNavigator { get; set; }
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
+        public RepositoryItemCollection RepositoryItems { get; } = new RepositoryItemCollection();
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
+        public GridControlNavigator EmbeddedNavigator { get; }
+        public ToolTipController ToolTipController { get; set; }
+        public IDXMenuManager MenuManager { get; set; }
+
+        /// <summary>Whether the navigator shows below the view.</summary>
+        public bool UseEmbeddedNavigator
+        {
+            get { return EmbeddedNavigator.Visible; }
+            set { EmbeddedNavigator.Visible = value; EmbeddedNavigator.UpdatePosition(); }
+        }
 
         /// <summary>The list the grid shows: a DataTable, DataView, DataSet (with DataMember), IList or BindingSource.</summary>
         [AttributeProvider(typeof(IListSource))]
@@ -75,7 +93,10 @@ namespace DevExpress.XtraGrid
                 Control control = value.ViewControl;
                 control.Dock = DockStyle.Fill;
                 Controls.Add(control);
+                Controls.SetChildIndex(control, 0);
                 HookEvents(value.EventSource);
+                ColumnView columnView = value as ColumnView;
+                if (columnView != null) columnView.FocusedRowChanged += (s, e) => { if (mainView == columnView) EmbeddedNavigator.UpdatePosition(); };
                 value.OnDataSourceChanged();
             }
         }
@@ -131,28 +152,23 @@ namespace DevExpress.XtraGrid
 
         #region printing and export
 
-        public void ShowPrintPreview()
+        /// <summary>The view's rows drawn as one table, for print links.</summary>
+        public Image CreatePrintImage()
         {
             GridView view = mainView as GridView;
-            if (view != null) view.PrintRows(true);
+            string[] captions = new string[0];
+            List<string[]> table = view == null ? new List<string[]>() : view.GetTable(out captions);
+            return XtraExport.TableExporter.DrawTable(captions, table, Font);
+        }
+
+        public void ShowPrintPreview()
+        {
+            new PrintableComponentLink { Component = this }.ShowPreviewDialog();
         }
 
         public void Print()
         {
-            GridView view = mainView as GridView;
-            if (view != null) view.PrintRows(false);
-        }
-
-        public void ExportToXls(string filePath)
-        {
-            GridView view = mainView as GridView;
-            if (view != null) view.ExportToXls(filePath);
-        }
-
-        public void ExportToXlsx(string filePath)
-        {
-            GridView view = mainView as GridView;
-            if (view != null) view.ExportToXlsx(filePath);
+            new PrintableComponentLink { Component = this }.Print();
         }
 
         #endregion

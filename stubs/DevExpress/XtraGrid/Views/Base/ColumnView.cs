@@ -32,7 +32,7 @@ namespace DevExpress.XtraGrid.Views.Base
         IList list;
         PropertyDescriptorCollection props;
         IBindingList hooked;
-        readonly List<int> rows = new List<int>();
+        readonly List<object> rows = new List<object>();
         readonly List<GroupRow> groups = new List<GroupRow>();
         readonly List<int> visibleRows = new List<int>();
         readonly List<GridColumn> sortedColumns = new List<GridColumn>();
@@ -212,7 +212,7 @@ namespace DevExpress.XtraGrid.Views.Base
         {
             if (list == null) return GridControl.InvalidRowHandle;
             for (int h = 0; h < rows.Count; h++)
-                if (ReferenceEquals(list[rows[h]], item) || Equals(list[rows[h]], item)) return h;
+                if (ReferenceEquals(rows[h], item) || Equals(rows[h], item)) return h;
             return GridControl.InvalidRowHandle;
         }
 
@@ -240,13 +240,13 @@ namespace DevExpress.XtraGrid.Views.Base
             visibleRows.Clear();
             if (list == null) return;
             for (int i = 0; i < list.Count; i++)
-                if (RowPassesFilter(list[i])) rows.Add(i);
+                if (RowPassesFilter(list[i])) rows.Add(list[i]);
             List<GridColumn> sortColumns = sortedColumns.Where(c => c.View == this).ToList();
             if (sortColumns.Count > 0)
             {
-                object[][] keys = new object[list.Count][];
-                foreach (int i in rows) keys[i] = sortColumns.Select(c => GetListValue(list[i], c.FieldName)).ToArray();
-                rows.Sort((a, b) =>
+                object[][] keys = rows.Select(item => sortColumns.Select(c => GetListValue(item, c.FieldName)).ToArray()).ToArray();
+                List<int> order = Enumerable.Range(0, rows.Count).ToList();
+                order.Sort((a, b) =>
                 {
                     for (int k = 0; k < sortColumns.Count; k++)
                     {
@@ -255,6 +255,9 @@ namespace DevExpress.XtraGrid.Views.Base
                     }
                     return a.CompareTo(b);
                 });
+                List<object> sorted = order.Select(i => rows[i]).ToList();
+                rows.Clear();
+                rows.AddRange(sorted);
             }
             List<int> top = BuildGroups(0, 0, rows.Count, GridControl.InvalidRowHandle, expanded);
             AddVisible(top);
@@ -272,9 +275,9 @@ namespace DevExpress.XtraGrid.Views.Base
             int i = start;
             while (i < end)
             {
-                object value = GetListValue(list[rows[i]], column.FieldName);
+                object value = GetListValue(rows[i], column.FieldName);
                 int j = i + 1;
-                while (j < end && CompareValues(GetListValue(list[rows[j]], column.FieldName), value) == 0) j++;
+                while (j < end && CompareValues(GetListValue(rows[j], column.FieldName), value) == 0) j++;
                 GroupRow group = new GroupRow { Level = level, Column = column, Value = value, FirstRow = i, RowCount = j - i, Parent = parent };
                 groups.Add(group);
                 int handle = -groups.Count;
@@ -395,13 +398,13 @@ namespace DevExpress.XtraGrid.Views.Base
         /// <summary>The handle of the row at an index of the DataSource.</summary>
         public int GetRowHandle(int dataSourceIndex)
         {
-            int h = rows.IndexOf(dataSourceIndex);
+            int h = dataSourceIndex >= 0 && dataSourceIndex < list.Count ? rows.IndexOf(list[dataSourceIndex]) : -1;
             return h < 0 ? GridControl.InvalidRowHandle : h;
         }
 
         public int GetDataSourceRowIndex(int rowHandle)
         {
-            return IsDataRow(rowHandle) ? rows[rowHandle] : -1;
+            return IsDataRow(rowHandle) ? list.IndexOf(rows[rowHandle]) : -1;
         }
 
         public int GetRowLevel(int rowHandle)
@@ -556,7 +559,7 @@ namespace DevExpress.XtraGrid.Views.Base
         {
             int first = 0, count = rows.Count;
             if (IsGroupRow(rowHandle)) { first = groups[-1 - rowHandle].FirstRow; count = groups[-1 - rowHandle].RowCount; }
-            for (int h = first; h < first + count; h++) yield return GetListValue(list[rows[h]], fieldName);
+            for (int h = first; h < first + count; h++) yield return GetListValue(rows[h], fieldName);
         }
 
         #endregion
@@ -566,7 +569,7 @@ namespace DevExpress.XtraGrid.Views.Base
         /// <summary>The list item shown in a row (null for a group row).</summary>
         public object GetRow(int rowHandle)
         {
-            return IsDataRow(rowHandle) ? list[rows[rowHandle]] : null;
+            return IsDataRow(rowHandle) ? rows[rowHandle] : null;
         }
 
         public object GetFocusedRow()
@@ -896,7 +899,7 @@ namespace DevExpress.XtraGrid.Views.Base
             if (IsGroupRow(rowHandle))
             {
                 GroupRow g = groups[-1 - rowHandle];
-                DeleteItems(Enumerable.Range(g.FirstRow, g.RowCount).Select(h => list[rows[h]]).ToList());
+                DeleteItems(Enumerable.Range(g.FirstRow, g.RowCount).Select(h => rows[h]).ToList());
                 return;
             }
             object item = GetRow(rowHandle);
@@ -909,7 +912,7 @@ namespace DevExpress.XtraGrid.Views.Base
             List<object> items = new List<object>();
             foreach (int h in GetSelectedRows())
             {
-                if (IsGroupRow(h)) items.AddRange(Enumerable.Range(groups[-1 - h].FirstRow, groups[-1 - h].RowCount).Select(r => list[rows[r]]));
+                if (IsGroupRow(h)) items.AddRange(Enumerable.Range(groups[-1 - h].FirstRow, groups[-1 - h].RowCount).Select(r => rows[r]));
                 else if (IsDataRow(h)) items.Add(GetRow(h));
             }
             DeleteItems(items.Distinct().ToList());
@@ -956,7 +959,11 @@ namespace DevExpress.XtraGrid.Views.Base
         /// <summary>The settings that edit a cell.</summary>
         protected internal virtual RepositoryItem GetRowCellRepositoryItem(int rowHandle, GridColumn column)
         {
-            return column.ColumnEdit ?? new RepositoryItemTextEdit();
+            if (column.ColumnEdit != null) return column.ColumnEdit;
+            Type type = Nullable.GetUnderlyingType(GetFieldType(column.FieldName)) ?? GetFieldType(column.FieldName);
+            if (type == typeof(bool)) return new RepositoryItemCheckEdit();
+            if (type == typeof(DateTime)) return new RepositoryItemDateEdit();
+            return new RepositoryItemTextEdit();
         }
 
         /// <summary>Opens an editor on the focused cell.</summary>

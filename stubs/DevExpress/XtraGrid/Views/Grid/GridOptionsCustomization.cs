@@ -14,5 +14,6 @@ namespace DevExpress.XtraGrid.Views.Grid
         public bool AllowQuickHideColumns { get; set; } = true;
         public bool AllowRowSizing { get; set; }
         public DefaultBoolean AllowMergedGrouping { get; set; }
+        public Utils.Controls.SnapMode CustomizationFormSnapMode { get; set; }
     }
 }

@@ -12,6 +12,7 @@ using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
+using DevExpress.XtraPrinting;
 
 namespace DevExpress.XtraGrid.Views.Grid
 {
@@ -57,6 +58,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
         public GridGroupSummaryItemCollection GroupSummary { get; } = new GridGroupSummaryItemCollection();
 
+        public ShowButtonModeEnum ShowButtonMode { get { return OptionsView.ShowButtonMode; } set { OptionsView.ShowButtonMode = value; } }
         public DrawFocusRectStyle FocusRectStyle { get; set; } = DrawFocusRectStyle.CellFocus;
         public ScrollStyleFlags ScrollStyle { get; set; }
         public int ColumnPanelRowHeight { get; set; } = -1;
@@ -203,9 +205,10 @@ namespace DevExpress.XtraGrid.Views.Grid
             return table;
         }
 
-        public void ExportToXls(string filePath)
+        /// <summary>Writes the shown rows to an Excel workbook, as the cells' texts.</summary>
+        public void ExportToXls(string filePath, XlsExportOptions options)
         {
-            Export(filePath, false, ViewCaption);
+            Export(filePath, false, options.SheetName);
         }
 
         public void ExportToXlsx(string filePath)
@@ -217,17 +220,8 @@ namespace DevExpress.XtraGrid.Views.Grid
         {
             string[] captions;
             List<string[]> table = GetTable(out captions);
-            if (xlsx) XtraExport.TableExporter.WriteXlsx(filePath, sheetName, captions, table);
-            else XtraExport.TableExporter.WriteXls(filePath, sheetName, captions, table);
+            XtraExport.TableExporter.WriteWorkbook(filePath, xlsx, sheetName, captions, table);
             PrintExportProgress?.Invoke(this, new ProgressChangedEventArgs(100, null));
-        }
-
-        /// <summary>Prints the shown rows, or previews them first.</summary>
-        internal void PrintRows(bool preview)
-        {
-            string[] captions;
-            List<string[]> table = GetTable(out captions);
-            XtraExport.TableExporter.Print(ViewCaption, captions, table, preview);
         }
     }
 }

@@ -9,15 +9,9 @@ namespace DevExpress.XtraGrid.Views.Grid
     {
         public AppearanceObject GroupRow { get; } = new AppearanceObject();
         public AppearanceObject GroupPanel { get; } = new AppearanceObject();
-        public AppearanceObject FooterPanel { get; } = new AppearanceObject();
-        public AppearanceObject GroupButton { get; } = new AppearanceObject();
-        public AppearanceObject GroupFooter { get; } = new AppearanceObject();
         public AppearanceObject ColumnFilterButton { get; } = new AppearanceObject();
         public AppearanceObject ColumnFilterButtonActive { get; } = new AppearanceObject();
-        public AppearanceObject Preview { get; } = new AppearanceObject();
         public AppearanceObject FixedLine { get; } = new AppearanceObject();
-        public AppearanceObject HorzLine { get; } = new AppearanceObject();
-        public AppearanceObject VertLine { get; } = new AppearanceObject();
         public AppearanceObject RowSeparator { get; } = new AppearanceObject();
     }
 }

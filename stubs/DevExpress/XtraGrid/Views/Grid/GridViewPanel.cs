@@ -9,6 +9,8 @@ using System.Linq;
 using System.Windows.Forms;
 using DevExpress.Data;
 using DevExpress.Utils;
+using DevExpress.XtraEditors;
+using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
@@ -19,7 +21,7 @@ namespace DevExpress.XtraGrid.Views.Grid
     {
         const int GroupIndent = 18;
         readonly GridView view;
-        readonly DataGridView grid = new DataGridView();
+        readonly DataGridView grid = new RowsGrid();
         readonly Label groupPanel = new Label();
         readonly Panel findPanel = new Panel();
         readonly TextBox findBox = new TextBox();
@@ -31,17 +33,6 @@ namespace DevExpress.XtraGrid.Views.Grid
         public GridViewPanel(GridView view)
         {
             this.view = view;
-            grid.Dock = DockStyle.Fill;
-            grid.VirtualMode = true;
-            grid.ReadOnly = true;
-            grid.AllowUserToAddRows = false;
-            grid.AllowUserToDeleteRows = false;
-            grid.AllowUserToResizeRows = false;
-            grid.EditMode = DataGridViewEditMode.EditProgrammatically;
-            grid.SelectionMode = DataGridViewSelectionMode.FullRowSelect;
-            grid.MultiSelect = false;
-            grid.BackgroundColor = SystemColors.Window;
-            grid.BorderStyle = BorderStyle.None;
             grid.StandardTab = true;
             grid.RowHeadersWidth = 30;
             grid.CellValueNeeded += OnCellValueNeeded;
@@ -101,7 +92,8 @@ namespace DevExpress.XtraGrid.Views.Grid
 
         bool IsCheckColumn(GridColumn column)
         {
-            return column == selectorColumn || view.GetFieldType(column.FieldName) == typeof(bool);
+            return column == selectorColumn || column.ColumnEdit is BaseRepositoryItemCheckEdit
+                || (column.ColumnEdit == null && view.GetFieldType(column.FieldName) == typeof(bool));
         }
 
         #region layout
@@ -305,7 +297,8 @@ namespace DevExpress.XtraGrid.Views.Grid
             if (IsCheckColumn(column))
             {
                 object value = view.GetRowCellValue(handle, column);
-                e.Value = value is bool && (bool)value;
+                BaseRepositoryItemCheckEdit item = column.ColumnEdit as BaseRepositoryItemCheckEdit;
+                e.Value = item != null ? item.GetCheckState(value) == CheckState.Checked : value is bool && (bool)value;
                 return;
             }
             e.Value = view.GetRowCellDisplayText(handle, column);
@@ -473,8 +466,11 @@ namespace DevExpress.XtraGrid.Views.Grid
             if (e.Button != MouseButtons.Left || !view.CanEditCell(handle, column)) return;
             if (IsCheckColumn(column))
             {
-                object value = view.GetRowCellValue(handle, column);
-                view.SetRowCellValue(handle, column, !(value is bool && (bool)value));
+                view.ShowEditor();
+                CheckEdit check = view.ActiveEditor as CheckEdit;
+                if (check == null) return;
+                check.Checked = !check.Checked;
+                view.CloseEditor();
             }
             else if (focusedBeforeClick && e.Clicks == 1) view.ShowEditor();
         }
@@ -548,7 +544,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             GridColumn column = view.FocusedColumn;
             if (char.IsControl(e.KeyChar) || column == null || IsCheckColumn(column) || !view.CanEditCell(view.FocusedRowHandle, column)) return;
             view.ShowEditor();
-            XtraEditors.TextEdit edit = view.ActiveEditor as XtraEditors.TextEdit;
+            TextEdit edit = view.ActiveEditor as TextEdit;
             if (edit == null) return;
             edit.EditValue = e.KeyChar.ToString();
             edit.SelectionStart = 1;
