@@ -1,6 +1,8 @@
 // Stand-in for DevExpress (commercial UI suite, not served): the DataGridView the grid views and the tree list draw their
 // rows in: virtual mode (the cells ask their owner for their texts), read-only (editing goes
-// through the owner's editors), whole rows selected, double-buffered.
+// through the owner's editors), whole rows selected, double-buffered. BeforePaint lets the owner
+// apply settings changed since the last paint.
+using System;
 using System.Drawing;
 using System.Windows.Forms;
 
@@ -22,6 +24,23 @@ namespace DevExpress.XtraGrid
             BackgroundColor = SystemColors.Window;
             BorderStyle = BorderStyle.None;
             DoubleBuffered = true;
+        }
+
+        public event Action BeforePaint;
+
+        /// <summary>Takes the dialog keys (Enter, Escape) of an editor open in the grid; true when taken.</summary>
+        public Func<Keys, bool> EditorDialogKey { get; set; }
+
+        protected override bool ProcessDialogKey(Keys keyData)
+        {
+            if (!Focused && ContainsFocus && EditorDialogKey != null && EditorDialogKey(keyData)) return true;
+            return base.ProcessDialogKey(keyData);
+        }
+
+        protected override void OnPaint(PaintEventArgs e)
+        {
+            BeforePaint?.Invoke();
+            base.OnPaint(e);
         }
     }
 }

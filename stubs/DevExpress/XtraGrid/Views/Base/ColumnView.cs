@@ -982,7 +982,6 @@ namespace DevExpress.XtraGrid.Views.Base
             editor.EditValue = GetRowCellValue(editingRowHandle, editingColumn);
             editor.Bounds = GetEditorBounds(editingRowHandle, editingColumn);
             editor.EditValueChanged += OnEditorValueChanged;
-            editor.KeyDown += OnEditorKeyDown;
             editor.Leave += OnEditorLeave;
             ActiveEditor = editor;
             host.Controls.Add(editor);
@@ -1002,20 +1001,19 @@ namespace DevExpress.XtraGrid.Views.Base
             CellValueChanging?.Invoke(this, new CellValueChangedEventArgs(editingRowHandle, editingColumn, ActiveEditor.EditValue));
         }
 
-        void OnEditorKeyDown(object sender, KeyEventArgs e)
+        /// <summary>Enter posts and closes the open editor, Escape closes it unposted; true when the key was one of them.</summary>
+        internal bool ProcessEditorDialogKey(Keys keyData)
         {
-            if (e.KeyCode == Keys.Enter) { CloseEditor(); FocusHost(); }
-            else if (e.KeyCode == Keys.Escape) { HideEditor(); FocusHost(); }
+            if (ActiveEditor == null || (keyData != Keys.Enter && keyData != Keys.Escape)) return false;
+            if (keyData == Keys.Enter) CloseEditor();
+            else HideEditor();
+            if (EditorHost != null) EditorHost.Focus();
+            return true;
         }
 
         void OnEditorLeave(object sender, EventArgs e)
         {
             CloseEditor();
-        }
-
-        void FocusHost()
-        {
-            if (EditorHost != null) EditorHost.Focus();
         }
 
         /// <summary>Writes the editor's value to the cell, keeping the editor open.</summary>
@@ -1048,7 +1046,6 @@ namespace DevExpress.XtraGrid.Views.Base
             if (editor == null) return;
             ActiveEditor = null;
             editor.EditValueChanged -= OnEditorValueChanged;
-            editor.KeyDown -= OnEditorKeyDown;
             editor.Leave -= OnEditorLeave;
             if (editor.Parent != null) editor.Parent.Controls.Remove(editor);
             editor.Dispose();

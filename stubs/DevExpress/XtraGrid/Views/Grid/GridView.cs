@@ -68,14 +68,14 @@ namespace DevExpress.XtraGrid.Views.Grid
         public string GroupPanelText
         {
             get { return groupPanelText; }
-            set { groupPanelText = value ?? ""; panel.UpdateLayout(); }
+            set { groupPanelText = value ?? ""; panel.Invalidate(true); }
         }
 
         /// <summary>The width of the row indicator (-1: the default).</summary>
         public int IndicatorWidth
         {
             get { return indicatorWidth; }
-            set { indicatorWidth = value; panel.UpdateLayout(); }
+            set { indicatorWidth = value; panel.Rows.Invalidate(); }
         }
 
         public event RowStyleEventHandler RowStyle;

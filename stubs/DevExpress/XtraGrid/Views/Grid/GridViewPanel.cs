@@ -21,7 +21,7 @@ namespace DevExpress.XtraGrid.Views.Grid
     {
         const int GroupIndent = 18;
         readonly GridView view;
-        readonly DataGridView grid = new RowsGrid();
+        readonly RowsGrid grid = new RowsGrid();
         readonly Label groupPanel = new Label();
         readonly Panel findPanel = new Panel();
         readonly TextBox findBox = new TextBox();
@@ -34,6 +34,8 @@ namespace DevExpress.XtraGrid.Views.Grid
         {
             this.view = view;
             grid.StandardTab = true;
+            grid.BeforePaint += UpdateLayout;
+            grid.EditorDialogKey = view.ProcessEditorDialogKey;
             grid.RowHeadersWidth = 30;
             grid.CellValueNeeded += OnCellValueNeeded;
             grid.CellFormatting += OnCellFormatting;
@@ -98,35 +100,48 @@ namespace DevExpress.XtraGrid.Views.Grid
 
         #region layout
 
-        /// <summary>Shows or hides the group panel and the footer, and sets the indicator.</summary>
+        /// <summary>Applies the view's options and looks: the group panel, find panel and footer, the
+        /// indicator, the headers, the column sizing. It runs before each paint, so options set at any
+        /// time show; a setting is only touched when it differs.</summary>
         public void UpdateLayout()
         {
             GridOptionsView options = view.OptionsView;
-            groupPanel.Visible = options.ShowGroupPanel;
             string grouped = string.Join(" > ", view.GroupedColumns.Select(c => c.GetTextCaption()));
-            groupPanel.Text = grouped.Length > 0 ? grouped : view.GroupPanelText.Length > 0 ? view.GroupPanelText : "拖动列标题至此，根据该列分组";
-            Apply(view.Appearance.GroupPanel, groupPanel, SystemColors.ControlDark, SystemColors.ControlText);
-            footer.Visible = options.ShowFooter;
-            Apply(view.Appearance.FooterPanel, footer, SystemColors.Control, SystemColors.ControlText);
-            findPanel.Visible = findShown || view.OptionsFind.AlwaysVisible;
-            grid.RowHeadersVisible = options.ShowIndicator;
-            grid.RowHeadersWidth = Math.Max(4, view.IndicatorWidth > 0 ? view.IndicatorWidth : 30);
-            grid.ColumnHeadersVisible = options.ShowColumnHeaders;
-            grid.AutoSizeColumnsMode = options.ColumnAutoWidth ? DataGridViewAutoSizeColumnsMode.Fill : DataGridViewAutoSizeColumnsMode.None;
-            grid.AllowUserToResizeColumns = view.OptionsCustomization.AllowColumnResizing;
-            if (view.Appearance.Empty.Options.UseBackColor) grid.BackgroundColor = view.Appearance.Empty.BackColor;
-            AppearanceObject header = view.Appearance.HeaderPanel;
-            grid.EnableHeadersVisualStyles = !header.Options.UseBackColor;
-            if (header.Options.UseBackColor) grid.ColumnHeadersDefaultCellStyle.BackColor = header.BackColor;
-            if (header.Options.UseForeColor) grid.ColumnHeadersDefaultCellStyle.ForeColor = header.ForeColor;
-            if (header.Options.UseFont) grid.ColumnHeadersDefaultCellStyle.Font = header.Font;
-            if (view.RowHeight > 0) grid.RowTemplate.Height = view.RowHeight;
+            Apply(groupPanel, options.ShowGroupPanel, grouped.Length > 0 ? grouped : view.GroupPanelText.Length > 0 ? view.GroupPanelText : "拖动列标题至此，根据该列分组",
+                view.Appearance.GroupPanel, SystemColors.ControlDark);
+            Apply(footer, options.ShowFooter, "", view.Appearance.FooterPanel, SystemColors.Control);
+            if (findPanel.Visible != (findShown || view.OptionsFind.AlwaysVisible)) findPanel.Visible = !findPanel.Visible;
+            if (grid.RowHeadersVisible != options.ShowIndicator) grid.RowHeadersVisible = options.ShowIndicator;
+            int indicator = Math.Max(4, view.IndicatorWidth > 0 ? view.IndicatorWidth : 30);
+            if (grid.RowHeadersWidth != indicator) grid.RowHeadersWidth = indicator;
+            if (grid.ColumnHeadersVisible != options.ShowColumnHeaders) grid.ColumnHeadersVisible = options.ShowColumnHeaders;
+            DataGridViewAutoSizeColumnsMode sizing = options.ColumnAutoWidth ? DataGridViewAutoSizeColumnsMode.Fill : DataGridViewAutoSizeColumnsMode.None;
+            if (grid.AutoSizeColumnsMode != sizing) grid.AutoSizeColumnsMode = sizing;
+            if (grid.AllowUserToResizeColumns != view.OptionsCustomization.AllowColumnResizing) grid.AllowUserToResizeColumns = !grid.AllowUserToResizeColumns;
+            AppearanceObject empty = view.Appearance.Empty, header = view.Appearance.HeaderPanel;
+            if (empty.Options.UseBackColor && grid.BackgroundColor != empty.BackColor) grid.BackgroundColor = empty.BackColor;
+            DataGridViewCellStyle headers = grid.ColumnHeadersDefaultCellStyle;
+            if (grid.EnableHeadersVisualStyles == header.Options.UseBackColor) grid.EnableHeadersVisualStyles = !header.Options.UseBackColor;
+            if (header.Options.UseBackColor && headers.BackColor != header.BackColor) headers.BackColor = header.BackColor;
+            if (header.Options.UseForeColor && headers.ForeColor != header.ForeColor) headers.ForeColor = header.ForeColor;
+            if (header.Options.UseFont && headers.Font != header.Font) headers.Font = header.Font;
+            if (view.RowHeight > 0 && grid.RowTemplate.Height != view.RowHeight) grid.RowTemplate.Height = view.RowHeight;
+            if (HasSelector != (grid.Columns.Count > 0 && grid.Columns[0].Tag == selectorColumn) && IsHandleCreated) BeginInvoke((Action)UpdateColumns);
         }
 
-        static void Apply(AppearanceObject appearance, Control control, Color back, Color fore)
+        bool HasSelector
         {
-            control.BackColor = appearance.Options.UseBackColor ? appearance.BackColor : back;
-            control.ForeColor = appearance.Options.UseForeColor ? appearance.ForeColor : fore;
+            get { return view.OptionsSelection.MultiSelect && view.OptionsSelection.MultiSelectMode == GridMultiSelectMode.CheckBoxRowSelect; }
+        }
+
+        static void Apply(Control control, bool visible, string text, AppearanceObject appearance, Color back)
+        {
+            if (control.Visible != visible) control.Visible = visible;
+            if (control.Text != text) control.Text = text;
+            Color backColor = appearance.Options.UseBackColor ? appearance.BackColor : back;
+            Color foreColor = appearance.Options.UseForeColor ? appearance.ForeColor : SystemColors.ControlText;
+            if (control.BackColor != backColor) control.BackColor = backColor;
+            if (control.ForeColor != foreColor) control.ForeColor = foreColor;
         }
 
         /// <summary>Makes the DataGridView's columns for the view's shown columns.</summary>
@@ -138,7 +153,8 @@ namespace DevExpress.XtraGrid.Views.Grid
             try
             {
                 grid.Columns.Clear();
-                if (view.OptionsSelection.MultiSelect && view.OptionsSelection.MultiSelectMode == GridMultiSelectMode.CheckBoxRowSelect)
+                UpdateLayout();
+                if (HasSelector)
                     grid.Columns.Add(new DataGridViewCheckBoxColumn { Tag = selectorColumn, Width = 30, FillWeight = 30, SortMode = DataGridViewColumnSortMode.NotSortable, Frozen = true });
                 foreach (GridColumn column in view.VisibleColumns)
                 {
@@ -157,7 +173,6 @@ namespace DevExpress.XtraGrid.Views.Grid
                     grid.Columns.Add(c);
                     if (column.Fixed == FixedStyle.Left) c.Frozen = true;
                 }
-                UpdateLayout();
             }
             finally { syncing = false; }
             UpdateRows();
@@ -184,7 +199,6 @@ namespace DevExpress.XtraGrid.Views.Grid
                 if (grid.RowCount != count) grid.RowCount = count;
                 grid.Invalidate();
                 footer.Invalidate();
-                UpdateLayout();
             }
             finally { syncing = false; }
             SyncFocus();
