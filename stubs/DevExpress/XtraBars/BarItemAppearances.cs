@@ -1,5 +1,6 @@
-// Stand-in for DevExpress (commercial UI suite, not served): the looks of a bar item in its
-// states. The normal look's font and colour are shown on the item's links.
+// Stand-in for DevExpress (commercial UI suite, not served): the looks of an item in its states (a
+// bar item, a panel button, a gallery caption). A bar item's links show the normal look's font
+// and colour.
 using DevExpress.Utils;
 
 namespace DevExpress.XtraBars

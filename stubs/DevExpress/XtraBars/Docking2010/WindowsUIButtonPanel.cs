@@ -18,7 +18,7 @@ namespace DevExpress.XtraBars.Docking2010
         public WindowsUIButtonCollection Buttons { get; }
         public bool AllowGlyphSkinning { get; set; }
         public int ButtonInterval { get; set; }
-        public WindowsUIButtonAppearances AppearanceButton { get; } = new WindowsUIButtonAppearances();
+        public BarItemAppearances AppearanceButton { get; } = new BarItemAppearances();
 
         public bool WrapButtons
         {

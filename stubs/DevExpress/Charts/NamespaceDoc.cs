@@ -1,0 +1,8 @@
+// Stand-in for DevExpress (commercial UI suite, not served): src/ imports this namespace but uses
+// none of its types; this empty class gives the namespace its place.
+namespace DevExpress.Charts
+{
+    public static class NamespaceDoc
+    {
+    }
+}
