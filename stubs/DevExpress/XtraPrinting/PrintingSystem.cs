@@ -32,12 +32,16 @@ namespace DevExpress.XtraPrinting
             get { return Links.SelectMany(link => link.Pages).ToList(); }
         }
 
-        /// <summary>The window previewing the document.</summary>
+        /// <summary>The window previewing the document's current pages.</summary>
         public PrintPreviewFormEx PreviewFormEx
         {
             get
             {
-                if (previewForm == null || previewForm.IsDisposed) previewForm = new PrintPreviewFormEx(this);
+                if (previewForm == null || previewForm.IsDisposed || !previewForm.Visible)
+                {
+                    previewForm?.Dispose();
+                    previewForm = new PrintPreviewFormEx(this);
+                }
                 return previewForm;
             }
         }

@@ -30,8 +30,16 @@ namespace DevExpress.XtraBars.Docking
             using (Brush brush = new SolidBrush(ForeColor))
             using (StringFormat format = new StringFormat { LineAlignment = StringAlignment.Center, Trimming = StringTrimming.EllipsisCharacter })
             {
-                if (Upright) format.FormatFlags = StringFormatFlags.DirectionVertical;
-                e.Graphics.DrawString(Text, Font, brush, new RectangleF(3, 3, Width - 6, Height - 6), format);
+                if (!Upright)
+                {
+                    e.Graphics.DrawString(Text, Font, brush, new RectangleF(3, 3, Width - 6, Height - 6), format);
+                    return;
+                }
+                // Upright text is drawn turned a quarter round, reading downwards.
+                e.Graphics.TranslateTransform(Width, 0);
+                e.Graphics.RotateTransform(90);
+                e.Graphics.DrawString(Text, Font, brush, new RectangleF(3, 3, Height - 6, Width - 6), format);
+                e.Graphics.ResetTransform();
             }
         }
     }
