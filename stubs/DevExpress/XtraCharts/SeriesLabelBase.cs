@@ -1,12 +1,13 @@
 // Stand-in for DevExpress (commercial UI suite, not served): the text drawn at each point of a
 // series when its labels are shown. TextPattern takes {A} (argument), {V} (value), {S} (series
 // name) and {VP} (share of the total), each with an optional format after a colon.
+using System.ComponentModel;
 using System.Drawing;
 using DevExpress.Utils;
 
 namespace DevExpress.XtraCharts
 {
-    public abstract class SeriesLabelBase
+    public abstract class SeriesLabelBase : ISupportInitialize
     {
         public ChartBorder Border { get; } = new ChartBorder();
         public Font Font { get; set; } = new Font("Tahoma", 8f);
@@ -24,5 +25,8 @@ namespace DevExpress.XtraCharts
         }
 
         internal virtual string DefaultPattern { get { return "{V}"; } }
+
+        public void BeginInit() { }
+        public void EndInit() { }
     }
 }
