@@ -44,6 +44,14 @@ namespace DevExpress.Utils
             OnChanged();
         }
 
+        /// <summary>Gives a control the colours and font that are in use here.</summary>
+        public void ApplyTo(System.Windows.Forms.Control control)
+        {
+            if (Options.UseBackColor) control.BackColor = BackColor;
+            if (Options.UseForeColor) control.ForeColor = ForeColor;
+            if (Options.UseFont) control.Font = Font;
+        }
+
         protected void OnChanged()
         {
             Changed?.Invoke(this, EventArgs.Empty);

@@ -6,7 +6,7 @@ using System.Windows.Forms;
 
 namespace DevExpress.Utils
 {
-    public class ImageCollection : Component
+    public class ImageCollection : Component, ISupportInitialize
     {
         readonly ImageList list = new ImageList { ColorDepth = ColorDepth.Depth32Bit };
 
@@ -40,6 +40,9 @@ namespace DevExpress.Utils
                 list.Images.SetKeyName(index, name);
             }
         }
+
+        public void BeginInit() { }
+        public void EndInit() { }
 
         protected override void Dispose(bool disposing)
         {

@@ -129,12 +129,7 @@ namespace DevExpress.XtraEditors
         /// <summary>Puts the settings of Properties on the inner control.</summary>
         protected virtual void ApplyProperties()
         {
-            Control inner = InnerControl;
-            if (inner == null) return;
-            AppearanceObject a = properties.Appearance;
-            if (a.Options.UseBackColor) inner.BackColor = a.BackColor;
-            if (a.Options.UseForeColor) inner.ForeColor = a.ForeColor;
-            if (a.Options.UseFont) inner.Font = a.Font;
+            if (InnerControl != null) properties.Appearance.ApplyTo(InnerControl);
         }
 
         protected virtual void OnEditValueChanging(ChangingEventArgs e)

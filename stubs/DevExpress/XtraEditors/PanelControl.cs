@@ -13,12 +13,7 @@ namespace DevExpress.XtraEditors
         public PanelControl()
         {
             base.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            Appearance.Changed += (s, e) =>
-            {
-                if (Appearance.Options.UseBackColor) BackColor = Appearance.BackColor;
-                if (Appearance.Options.UseForeColor) ForeColor = Appearance.ForeColor;
-                if (Appearance.Options.UseFont) Font = Appearance.Font;
-            };
+            Appearance.Changed += (s, e) => Appearance.ApplyTo(this);
         }
 
         public new BorderStyles BorderStyle

@@ -45,8 +45,7 @@ namespace DevExpress.XtraEditors
             {
                 RadioGroupItem item = Properties.Items[i];
                 RadioButton b = new RadioButton { Text = item.Description, Enabled = item.Enabled, AutoCheck = false, Tag = i };
-                if (Properties.Appearance.Options.UseFont) b.Font = Properties.Appearance.Font;
-                if (Properties.Appearance.Options.UseForeColor) b.ForeColor = Properties.Appearance.ForeColor;
+                Properties.Appearance.ApplyTo(b);
                 b.Click += (s, e) => { if (!Properties.ReadOnly) ChangeValueByUser(item.Value); ShowValue(); };
                 HookInner(b);
                 Controls.Add(b);

@@ -14,7 +14,7 @@ namespace DevExpress.XtraWaitForm
         public ProgressPanel()
         {
             Controls.Add(bar);
-            Appearance.Changed += (s, e) => { if (Appearance.Options.UseBackColor) BackColor = Appearance.BackColor; };
+            Appearance.Changed += (s, e) => Appearance.ApplyTo(this);
             SetStyle(ControlStyles.ResizeRedraw, true);
         }
 
