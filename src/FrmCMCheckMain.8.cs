@@ -306,7 +306,7 @@ namespace CheckUpManager5
 
                     ///\--检查完成打印
                     ///\--终检完成打印报告                          
-                    if (check_state_id == (int)CommonAccess.CheckState.ZjEnd || check_state_id == (int)CommonAccess.CheckState.ZjEndCompleted)
+                    if (check_state_id == 48 || check_state_id == 56)
                     {
                         dr = dt.NewRow();
                         dr["cid"] = cid;
@@ -666,7 +666,7 @@ namespace CheckUpManager5
             }
             else
                 val = "0";
-            CheckUpBE.XmlControl xml = new XmlControl();
+            XmlControl xml = new XmlControl();
             // Written to the config file at once, as "1" or "0", so the choice is kept across
             // sessions.
             xml.SetNodeValue("Config/qdForm/printResult", val);
