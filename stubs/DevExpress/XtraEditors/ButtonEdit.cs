@@ -70,7 +70,7 @@ namespace DevExpress.XtraEditors
             {
                 if (!eb.Visible) continue;
                 Button b = new Button { Text = eb.DisplayText, Image = eb.ImageOptions.GetImage(), Enabled = eb.Enabled, Tag = eb, TabStop = false, Dock = eb.IsLeft ? DockStyle.Left : DockStyle.Right };
-                b.Width = eb.Width > 0 ? eb.Width : b.Image != null ? b.Image.Width + 8 : TextRenderer.MeasureText(b.Text, Font).Width + 10;
+                b.Width = eb.Width > 0 ? eb.Width : b.Image != null ? b.Image.Width + 8 : eb.Caption.Length > 0 ? TextRenderer.MeasureText(b.Text, Font).Width + 10 : 18;
                 if (eb.Appearance.Options.UseForeColor) b.ForeColor = eb.Appearance.ForeColor;
                 b.Click += (s, e) => PerformClick(eb);
                 if (eb.IsLeft) { leftPanel.Controls.Add(b); left += b.Width; }
