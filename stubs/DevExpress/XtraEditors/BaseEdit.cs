@@ -18,7 +18,7 @@ namespace DevExpress.XtraEditors
     {
         readonly RepositoryItem properties;
         object editValue;
-        bool showing;
+        bool showing, focusingInner, entered;
         int lastIndex = -1;
 
         public BaseEdit()
@@ -177,12 +177,16 @@ namespace DevExpress.XtraEditors
             return new MouseEventArgs(e.Button, e.Clicks, e.X + inner.Left, e.Y + inner.Top, e.Delta);
         }
 
+        // Focus given to the editor itself moves on to the inner control; the editor's Enter,
+        // Leave, GotFocus and LostFocus are raised once for the pair.
         protected override void OnGotFocus(EventArgs e)
         {
             Control inner = InnerControl;
             if (inner != null && !inner.Focused && inner.CanFocus)
             {
-                inner.Focus();
+                focusingInner = true;
+                try { inner.Focus(); }
+                finally { focusingInner = false; }
                 return;
             }
             base.OnGotFocus(e);
@@ -191,8 +195,22 @@ namespace DevExpress.XtraEditors
         protected override void OnLostFocus(EventArgs e)
         {
             Control inner = InnerControl;
-            if (inner != null && inner.Focused) return;
+            if (focusingInner || (inner != null && inner.Focused)) return;
             base.OnLostFocus(e);
+        }
+
+        protected override void OnEnter(EventArgs e)
+        {
+            if (entered) return;
+            entered = true;
+            base.OnEnter(e);
+        }
+
+        protected override void OnLeave(EventArgs e)
+        {
+            if (!entered) return;
+            entered = false;
+            base.OnLeave(e);
         }
 
         protected override void OnKeyDown(KeyEventArgs e)

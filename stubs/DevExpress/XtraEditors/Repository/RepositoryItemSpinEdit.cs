@@ -8,9 +8,11 @@ namespace DevExpress.XtraEditors.Repository
         public decimal Increment { get; set; } = 1;
         public bool IsFloatValue { get; set; } = true;
 
-        /// <summary>The value kept within MinValue..MaxValue (no bound when both are 0).</summary>
+        /// <summary>The value kept within MinValue..MaxValue (no bound when both are 0), and whole
+        /// unless IsFloatValue.</summary>
         public decimal Clamp(decimal value)
         {
+            if (!IsFloatValue) value = decimal.Round(value);
             if (MinValue == 0 && MaxValue == 0) return value;
             if (value < MinValue) return MinValue;
             if (value > MaxValue) return MaxValue;
