@@ -14,7 +14,9 @@ namespace DevExpress.XtraEditors
         public CheckedListBoxControl()
         {
             Controls.Add(list);
-            Items.CollectionChanged += (s, e) => Fill();
+            Items = new OwnedCollection<CheckedListBoxItem>(
+                i => { i.CheckStateChanged += OnItemChanged; Fill(); },
+                i => { i.CheckStateChanged -= OnItemChanged; Fill(); });
             list.ItemCheck += (s, e) =>
             {
                 if (syncing) return;
@@ -26,8 +28,13 @@ namespace DevExpress.XtraEditors
 
         protected override Size DefaultSize { get { return new Size(120, 95); } }
 
-        public CheckedListBoxItemCollection Items { get; } = new CheckedListBoxItemCollection();
+        public OwnedCollection<CheckedListBoxItem> Items { get; }
         public bool CheckOnClick { get { return list.CheckOnClick; } set { list.CheckOnClick = value; } }
+
+        void OnItemChanged(object sender, System.EventArgs e)
+        {
+            Fill();
+        }
 
         void Fill()
         {

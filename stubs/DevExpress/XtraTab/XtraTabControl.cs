@@ -24,7 +24,7 @@ namespace DevExpress.XtraTab
 
         public XtraTabControl()
         {
-            TabPages = new XtraTabPageCollection(this);
+            TabPages = new OwnedCollection<XtraTabPage>(OnPageAdded, OnPageRemoved);
             CustomHeaderButtons.CollectionChanged += (s, e) => Invalidate();
             SetStyle(ControlStyles.ResizeRedraw | ControlStyles.OptimizedDoubleBuffer, true);
         }
@@ -32,7 +32,7 @@ namespace DevExpress.XtraTab
         protected override Size DefaultSize { get { return new Size(300, 200); } }
 
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
-        public XtraTabPageCollection TabPages { get; }
+        public OwnedCollection<XtraTabPage> TabPages { get; }
 
         public EditorButtonCollection CustomHeaderButtons { get; } = new EditorButtonCollection();
         public AppearanceObject Appearance { get; } = new AppearanceObject();
@@ -105,7 +105,7 @@ namespace DevExpress.XtraTab
             }
         }
 
-        internal void OnPageAdded(XtraTabPage page)
+        void OnPageAdded(XtraTabPage page)
         {
             page.TabControl = this;
             page.Visible = false;
@@ -114,7 +114,7 @@ namespace DevExpress.XtraTab
             Invalidate();
         }
 
-        internal void OnPageRemoved(XtraTabPage page)
+        void OnPageRemoved(XtraTabPage page)
         {
             page.TabControl = null;
             Controls.Remove(page);

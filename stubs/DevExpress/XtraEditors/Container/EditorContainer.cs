@@ -8,6 +8,6 @@ namespace DevExpress.XtraEditors.Container
     public class EditorContainer : BaseControl
     {
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
-        public RepositoryItemCollection RepositoryItems { get; } = new RepositoryItemCollection();
+        public OwnedCollection<RepositoryItem> RepositoryItems { get; } = new OwnedCollection<RepositoryItem>();
     }
 }

@@ -10,10 +10,10 @@ namespace DevExpress.XtraEditors.Repository
     {
         public RepositoryItemCheckedComboBoxEdit()
         {
-            Items.CollectionChanged += (s, e) => OnPropertiesChanged();
+            Items = new OwnedCollection<CheckedListBoxItem>(i => OnPropertiesChanged(), i => OnPropertiesChanged());
         }
 
-        public CheckedListBoxItemCollection Items { get; } = new CheckedListBoxItemCollection();
+        public OwnedCollection<CheckedListBoxItem> Items { get; }
         public char SeparatorChar { get; set; } = ',';
         public bool SelectAllItemVisible { get; set; } = true;
 

@@ -1,6 +1,5 @@
 // Stand-in for DevExpress (commercial UI suite, not served): the settings of a combo box: the items of its drop-down.
 using System;
-using DevExpress.XtraEditors.Controls;
 
 namespace DevExpress.XtraEditors.Repository
 {
@@ -8,10 +7,10 @@ namespace DevExpress.XtraEditors.Repository
     {
         public RepositoryItemComboBox()
         {
-            Items.CollectionChanged += (s, e) => OnPropertiesChanged();
+            Items = new OwnedCollection<object>(i => OnPropertiesChanged(), i => OnPropertiesChanged());
         }
 
-        public ComboBoxItemCollection Items { get; } = new ComboBoxItemCollection();
+        public OwnedCollection<object> Items { get; }
         public int DropDownRows { get; set; } = 7;
         public bool CaseSensitiveSearch { get; set; }
         public bool AutoComplete { get; set; } = true;

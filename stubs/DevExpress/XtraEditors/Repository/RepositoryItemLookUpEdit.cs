@@ -5,7 +5,7 @@ namespace DevExpress.XtraEditors.Repository
 {
     public class RepositoryItemLookUpEdit : RepositoryItemLookUpEditBase
     {
-        public LookUpColumnInfoCollection Columns { get; } = new LookUpColumnInfoCollection();
+        public OwnedCollection<LookUpColumnInfo> Columns { get; } = new OwnedCollection<LookUpColumnInfo>();
         public int DropDownRows { get; set; } = 7;
         public bool ShowHeader { get; set; } = true;
         public bool ShowFooter { get; set; } = true;

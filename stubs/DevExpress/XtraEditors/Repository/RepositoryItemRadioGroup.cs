@@ -11,10 +11,10 @@ namespace DevExpress.XtraEditors.Repository
 
         public RepositoryItemRadioGroup()
         {
-            Items.CollectionChanged += (s, e) => OnPropertiesChanged();
+            Items = new OwnedCollection<RadioGroupItem>(i => OnPropertiesChanged(), i => OnPropertiesChanged());
         }
 
-        public RadioGroupItemCollection Items { get; } = new RadioGroupItemCollection();
+        public OwnedCollection<RadioGroupItem> Items { get; }
         public int Columns { get { return columns; } set { columns = value; OnPropertiesChanged(); } }
         public HorzAlignment GlyphAlignment { get; set; }
         public bool EnableFocusRect { get; set; }
@@ -28,8 +28,16 @@ namespace DevExpress.XtraEditors.Repository
 
         protected override string FormatValue(object value)
         {
-            int i = Items.GetItemIndexByValue(value);
+            int i = GetItemIndexByValue(value);
             return i < 0 ? base.FormatValue(value) : Items[i].Description;
+        }
+
+        /// <summary>The index of the item with the value, or -1.</summary>
+        public int GetItemIndexByValue(object value)
+        {
+            for (int i = 0; i < Items.Count; i++)
+                if (RepositoryItemLookUpEditBase.KeyEquals(Items[i].Value, value)) return i;
+            return -1;
         }
 
         protected override BaseEdit NewEditor()
