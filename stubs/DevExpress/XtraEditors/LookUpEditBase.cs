@@ -77,44 +77,71 @@ namespace DevExpress.XtraEditors
 
         protected override Control CreatePopupControl()
         {
-            IList rows = Properties.GetRows();
+            ListView list = CreateRowList();
+            FillRowList(list, null);
+            list.Height = Math.Max(1, Math.Min(10, list.Items.Count)) * 18 + (list.Columns.Count > 1 ? 24 : 6);
+            return list;
+        }
+
+        /// <summary>A list in the drop-down's columns; picking a row in it closes the drop-down.</summary>
+        protected ListView CreateRowList()
+        {
             List<KeyValuePair<string, string>> columns = PopupColumns();
             ListView list = new ListView { View = View.Details, FullRowSelect = true, MultiSelect = false, HideSelection = false, GridLines = true };
             list.HeaderStyle = columns.Count > 1 ? ColumnHeaderStyle.Nonclickable : ColumnHeaderStyle.None;
-            foreach (KeyValuePair<string, string> c in columns) list.Columns.Add(c.Value, Math.Max(60, Width / columns.Count - 4));
-            for (int r = 0; r < rows.Count; r++)
-            {
-                ListViewItem item = new ListViewItem { Tag = r };
-                for (int c = 0; c < columns.Count; c++)
-                {
-                    object v = Properties.GetRowValue(rows[r], columns[c].Key);
-                    string text = v == null ? "" : v.ToString();
-                    if (c == 0) item.Text = text; else item.SubItems.Add(text);
-                }
-                list.Items.Add(item);
-            }
-            int selected = Properties.GetDataSourceRowIndexByKeyValue(EditValue);
-            if (selected < 0 && box.Focused) selected = FindRow(rows, box.Text);
-            if (selected >= 0)
-            {
-                list.Items[selected].Selected = true;
-                list.Items[selected].Focused = true;
-                list.EnsureVisible(selected);
-            }
-            list.Height = Math.Max(1, Math.Min(10, rows.Count)) * 18 + (columns.Count > 1 ? 24 : 6);
+            foreach (KeyValuePair<string, string> c in columns) list.Columns.Add(c.Key, c.Value, Math.Max(60, Width / columns.Count - 4));
             list.ItemActivate += (s, e) => ClosePopup();
             list.Click += (s, e) => ClosePopup();
             list.KeyDown += (s, e) => { if (e.KeyCode == Keys.Enter) ClosePopup(); };
             return list;
         }
 
+        /// <summary>Lists the rows in which some column holds the text (all rows for none), the row
+        /// of the value (or of the typed text) selected.</summary>
+        protected void FillRowList(ListView list, string find)
+        {
+            IList rows = Properties.GetRows();
+            list.BeginUpdate();
+            list.Items.Clear();
+            for (int r = 0; r < rows.Count; r++)
+            {
+                ListViewItem item = new ListViewItem { Tag = r };
+                bool found = string.IsNullOrEmpty(find);
+                for (int c = 0; c < list.Columns.Count; c++)
+                {
+                    object v = Properties.GetRowValue(rows[r], list.Columns[c].Name);
+                    string text = v == null ? "" : v.ToString();
+                    found |= text.IndexOf(find ?? "", StringComparison.OrdinalIgnoreCase) >= 0;
+                    if (c == 0) item.Text = text; else item.SubItems.Add(text);
+                }
+                if (found) list.Items.Add(item);
+            }
+            list.EndUpdate();
+            int selected = Properties.GetDataSourceRowIndexByKeyValue(EditValue);
+            if (selected < 0 && box.Focused) selected = FindRow(rows, box.Text);
+            foreach (ListViewItem item in list.Items)
+                if ((int)item.Tag == selected || (selected < 0 && !string.IsNullOrEmpty(find) && item.Index == 0))
+                {
+                    item.Selected = item.Focused = true;
+                    item.EnsureVisible();
+                    break;
+                }
+        }
+
         protected override void AcceptPopupValue(Control popup)
         {
-            ListView list = (ListView)popup;
-            if (list.SelectedItems.Count == 0) return;
+            ListView list = popup as ListView ?? FindList(popup);
+            if (list == null || list.SelectedItems.Count == 0) return;
             object row = Properties.GetRows()[(int)list.SelectedItems[0].Tag];
             ChangeValueByUser(Properties.GetRowValue(row, Properties.ValueMember));
             ShowValue();
+        }
+
+        static ListView FindList(Control parent)
+        {
+            foreach (Control c in parent.Controls)
+                if (c is ListView) return (ListView)c;
+            return null;
         }
     }
 }
