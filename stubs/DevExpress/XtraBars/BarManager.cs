@@ -9,7 +9,7 @@ using DevExpress.XtraEditors.Repository;
 
 namespace DevExpress.XtraBars
 {
-    public class BarManager : Component, ISupportInitialize, IMessageFilter
+    public class BarManager : Component, ISupportInitialize, IMessageFilter, DevExpress.Utils.Menu.IDXMenuManager
     {
         const int WM_KEYDOWN = 0x100, WM_SYSKEYDOWN = 0x104;
         bool initializing, filtering;
