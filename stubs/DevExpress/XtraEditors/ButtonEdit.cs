@@ -1,7 +1,7 @@
 // Stand-in for DevExpress (commercial UI suite, not served): a text editor with buttons beside
 // its text (Properties.Buttons), each a WinForms button that raises ButtonClick with its
 // EditorButton. TextEditStyle makes the text read-only or hides it.
-using System.Drawing;
+using System.Collections.Generic;
 using System.Windows.Forms;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Repository;
@@ -12,6 +12,7 @@ namespace DevExpress.XtraEditors
     {
         readonly Panel buttonPanel = new Panel { Dock = DockStyle.Right, Width = 0 };
         readonly Panel leftPanel = new Panel { Dock = DockStyle.Left, Width = 0 };
+        EditorButton defaultButton;
 
         public ButtonEdit()
         {
@@ -45,11 +46,17 @@ namespace DevExpress.XtraEditors
             Properties.RaiseButtonClick(this, new ButtonPressedEventArgs(button));
         }
 
-        /// <summary>The editor buttons that the editor shows itself (its Properties.Buttons).</summary>
-        protected virtual System.Collections.Generic.IEnumerable<EditorButton> ShownButtons()
+        /// <summary>The editor buttons that the editor shows: its Properties.Buttons, else one
+        /// button of the editor's default kind.</summary>
+        protected virtual IEnumerable<EditorButton> ShownButtons()
         {
-            return Properties.Buttons;
+            if (Properties.Buttons.Count > 0) return Properties.Buttons;
+            if (defaultButton == null) defaultButton = new EditorButton(DefaultButtonKind);
+            return new[] { defaultButton };
         }
+
+        /// <summary>The kind of the button shown when Properties.Buttons is empty.</summary>
+        protected virtual ButtonPredefines DefaultButtonKind { get { return ButtonPredefines.Ellipsis; } }
 
         protected override void ApplyProperties()
         {

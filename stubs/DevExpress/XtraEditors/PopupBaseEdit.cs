@@ -31,6 +31,8 @@ namespace DevExpress.XtraEditors
         public event EventHandler Popup { add { Properties.Popup += value; } remove { Properties.Popup -= value; } }
         public event ClosedEventHandler Closed { add { Properties.Closed += value; } remove { Properties.Closed -= value; } }
 
+        protected override ButtonPredefines DefaultButtonKind { get { return ButtonPredefines.Combo; } }
+
         public bool IsPopupOpen { get { return dropDown != null && dropDown.Visible; } }
 
         /// <summary>The control the drop-down shows (null: none).</summary>

@@ -1,6 +1,7 @@
-// Stand-in for DevExpress (commercial UI suite, not served): a control that edits its cells with repository items (a grid): it holds the items
-// its columns use.
+// Stand-in for DevExpress (commercial UI suite, not served): a control that edits its cells with
+// repository items (a grid): it holds the items its columns use.
 using System.ComponentModel;
+using DevExpress.Utils.Menu;
 using DevExpress.XtraEditors.Repository;
 
 namespace DevExpress.XtraEditors.Container
@@ -9,5 +10,8 @@ namespace DevExpress.XtraEditors.Container
     {
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
         public OwnedCollection<RepositoryItem> RepositoryItems { get; } = new OwnedCollection<RepositoryItem>();
+
+        /// <summary>What shows the context menus of the container's editors.</summary>
+        public IDXMenuManager MenuManager { get; set; }
     }
 }
