@@ -3,7 +3,6 @@
 // value's place in the items, and SelectedIndexChanged follows it.
 using System;
 using System.Windows.Forms;
-using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Repository;
 
 namespace DevExpress.XtraEditors
