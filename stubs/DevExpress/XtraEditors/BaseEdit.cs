@@ -24,7 +24,11 @@ namespace DevExpress.XtraEditors
         {
             properties = CreateRepositoryItem();
             properties.OwnerEdit = this;
-            properties.PropertiesChanged += (s, e) => { ApplyProperties(); ShowValue(); };
+            properties.PropertiesChanged += (s, e) =>
+            {
+                if (IsHandleCreated) ApplyProperties();
+                ShowValue();
+            };
         }
 
         protected virtual RepositoryItem CreateRepositoryItem()
@@ -125,7 +129,8 @@ namespace DevExpress.XtraEditors
         /// <summary>Puts the value on the inner control.</summary>
         protected virtual void UpdateDisplay() { }
 
-        /// <summary>Puts the settings of Properties on the inner control.</summary>
+        /// <summary>Puts the settings of Properties on the inner control (when it is created, at
+        /// EndInit, and on each change after that).</summary>
         protected virtual void ApplyProperties()
         {
             if (InnerControl != null) properties.Appearance.ApplyTo(InnerControl);

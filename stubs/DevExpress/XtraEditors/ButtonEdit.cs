@@ -70,8 +70,8 @@ namespace DevExpress.XtraEditors
 
         void LayOutButtons()
         {
-            buttonPanel.Controls.Clear();
-            leftPanel.Controls.Clear();
+            ClearButtons(buttonPanel);
+            ClearButtons(leftPanel);
             int right = 0, left = 0;
             foreach (EditorButton eb in ShownButtons())
             {
@@ -85,6 +85,11 @@ namespace DevExpress.XtraEditors
             }
             if (buttonPanel.Dock != DockStyle.Fill) buttonPanel.Width = right;
             leftPanel.Width = left;
+        }
+
+        static void ClearButtons(Panel panel)
+        {
+            while (panel.Controls.Count > 0) panel.Controls[0].Dispose();
         }
 
         protected override void OnKeyDown(KeyEventArgs e)

@@ -29,7 +29,7 @@ namespace DevExpress.XtraEditors
 
         protected override void CommitText()
         {
-            if (box.Text == Text) return;
+            if (!TextTyped) return;
             decimal? d = SpinEdit.ToNumber(box.Text);
             if (d != null) ChangeValueByUser(d.Value);
             ShowValue();

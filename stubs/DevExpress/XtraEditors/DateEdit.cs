@@ -41,7 +41,7 @@ namespace DevExpress.XtraEditors
 
         protected override void CommitText()
         {
-            if (box.Text == Text) return;
+            if (!TextTyped) return;
             DateTime? d = ToDate(box.Text);
             if (d != null || box.Text.Trim().Length == 0) ChangeValueByUser(d);
             ShowValue();

@@ -57,7 +57,7 @@ namespace DevExpress.XtraEditors
 
         protected override void CommitText()
         {
-            if (Properties.TextEditStyle != TextEditStyles.Standard || box.Text == Text) return;
+            if (Properties.TextEditStyle != TextEditStyles.Standard || !TextTyped) return;
             object key = Properties.GetKeyValueByDisplayText(box.Text);
             if (key == null && box.Text.Length > 0)
             {

@@ -40,7 +40,7 @@ namespace DevExpress.XtraEditors
         protected override void ApplyProperties()
         {
             base.ApplyProperties();
-            Controls.Clear();
+            while (Controls.Count > 0) Controls[0].Dispose();
             for (int i = 0; i < Properties.Items.Count; i++)
             {
                 RadioGroupItem item = Properties.Items[i];

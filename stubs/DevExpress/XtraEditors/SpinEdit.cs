@@ -1,20 +1,12 @@
 // Stand-in for DevExpress (commercial UI suite, not served): a number editor with spin buttons.
-// Its value is a decimal kept within MinValue..MaxValue; the buttons, Up/Down keys and the
-// mouse wheel step it by Increment; typed text is read on Enter or on leaving.
-using System.Collections.Generic;
+// Its value is a decimal kept within MinValue..MaxValue; a spin steps it by Increment.
 using System.Globalization;
-using System.Linq;
-using System.Windows.Forms;
-using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Repository;
 
 namespace DevExpress.XtraEditors
 {
-    public class SpinEdit : ButtonEdit
+    public class SpinEdit : BaseSpinEdit
     {
-        readonly EditorButton up = new EditorButton(ButtonPredefines.SpinUp);
-        readonly EditorButton down = new EditorButton(ButtonPredefines.SpinDown);
-
         public SpinEdit()
         {
             EditValue = 0m;
@@ -51,47 +43,18 @@ namespace DevExpress.XtraEditors
             set { decimal? d = ToNumber(value); EditValue = d == null ? null : (object)Properties.Clamp(d.Value); }
         }
 
-        protected override IEnumerable<EditorButton> ShownButtons()
+        protected override void Spin(int direction)
         {
-            return new[] { up, down }.Concat(Properties.Buttons.Skip(1));
-        }
-
-        public override void PerformClick(EditorButton button)
-        {
-            if (button == up || button == down) Step(button == up ? 1 : -1);
-            else base.PerformClick(button);
-        }
-
-        void Step(int direction)
-        {
-            if (Properties.ReadOnly) return;
-            CommitText();
             ChangeValueByUser(Properties.Clamp(Value + direction * Properties.Increment));
             ShowValue();
         }
 
-        protected override void OnTextTyped() { }
-
         protected override void CommitText()
         {
-            if (box.Text == Text) return;
+            if (!TextTyped) return;
             decimal? d = ToNumber(box.Text);
             if (d != null) ChangeValueByUser(Properties.Clamp(d.Value));
             ShowValue();
-        }
-
-        protected override void OnKeyDown(KeyEventArgs e)
-        {
-            base.OnKeyDown(e);
-            if (e.Handled || (e.KeyCode != Keys.Up && e.KeyCode != Keys.Down)) return;
-            Step(e.KeyCode == Keys.Up ? 1 : -1);
-            e.Handled = true;
-        }
-
-        protected override void OnMouseWheel(MouseEventArgs e)
-        {
-            base.OnMouseWheel(e);
-            if (box.Focused && e.Delta != 0) Step(e.Delta > 0 ? 1 : -1);
         }
     }
 }

@@ -44,6 +44,9 @@ namespace DevExpress.XtraEditors
         /// value is parsed from the text).</summary>
         protected virtual void CommitText() { }
 
+        /// <summary>Whether the text box holds other text than the value's.</summary>
+        protected bool TextTyped { get { return box.Text != Properties.GetEditText(EditValue); } }
+
         protected override void UpdateDisplay()
         {
             box.Text = Properties.GetEditText(EditValue);
