@@ -6,7 +6,6 @@ using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using DevExpress.Utils;
 using DevExpress.Utils.Menu;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Repository;
@@ -18,14 +17,18 @@ namespace DevExpress.XtraEditors
     {
         readonly RepositoryItem properties;
         object editValue;
-        bool showing;
+        bool showing, focusingInner, entered;
         int lastIndex = -1;
 
         public BaseEdit()
         {
             properties = CreateRepositoryItem();
             properties.OwnerEdit = this;
-            properties.PropertiesChanged += (s, e) => { ApplyProperties(); ShowValue(); };
+            properties.PropertiesChanged += (s, e) =>
+            {
+                if (IsHandleCreated) ApplyProperties();
+                ShowValue();
+            };
         }
 
         protected virtual RepositoryItem CreateRepositoryItem()
@@ -126,15 +129,11 @@ namespace DevExpress.XtraEditors
         /// <summary>Puts the value on the inner control.</summary>
         protected virtual void UpdateDisplay() { }
 
-        /// <summary>Puts the settings of Properties on the inner control.</summary>
+        /// <summary>Puts the settings of Properties on the inner control (when it is created, at
+        /// EndInit, and on each change after that).</summary>
         protected virtual void ApplyProperties()
         {
-            Control inner = InnerControl;
-            if (inner == null) return;
-            AppearanceObject a = properties.Appearance;
-            if (a.Options.UseBackColor) inner.BackColor = a.BackColor;
-            if (a.Options.UseForeColor) inner.ForeColor = a.ForeColor;
-            if (a.Options.UseFont) inner.Font = a.Font;
+            if (InnerControl != null) properties.Appearance.ApplyTo(InnerControl);
         }
 
         protected virtual void OnEditValueChanging(ChangingEventArgs e)
@@ -182,12 +181,16 @@ namespace DevExpress.XtraEditors
             return new MouseEventArgs(e.Button, e.Clicks, e.X + inner.Left, e.Y + inner.Top, e.Delta);
         }
 
+        // Focus given to the editor itself moves on to the inner control; the editor's Enter,
+        // Leave, GotFocus and LostFocus are raised once for the pair.
         protected override void OnGotFocus(EventArgs e)
         {
             Control inner = InnerControl;
             if (inner != null && !inner.Focused && inner.CanFocus)
             {
-                inner.Focus();
+                focusingInner = true;
+                try { inner.Focus(); }
+                finally { focusingInner = false; }
                 return;
             }
             base.OnGotFocus(e);
@@ -196,8 +199,22 @@ namespace DevExpress.XtraEditors
         protected override void OnLostFocus(EventArgs e)
         {
             Control inner = InnerControl;
-            if (inner != null && inner.Focused) return;
+            if (focusingInner || (inner != null && inner.Focused)) return;
             base.OnLostFocus(e);
+        }
+
+        protected override void OnEnter(EventArgs e)
+        {
+            if (entered) return;
+            entered = true;
+            base.OnEnter(e);
+        }
+
+        protected override void OnLeave(EventArgs e)
+        {
+            if (!entered) return;
+            entered = false;
+            base.OnLeave(e);
         }
 
         protected override void OnKeyDown(KeyEventArgs e)
