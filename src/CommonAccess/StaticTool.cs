@@ -15,19 +15,11 @@ namespace CommonAccess
             return value == null || value == DBNull.Value || value.ToString().Trim() == "";
         }
 
-        /// <summary>The value as an integer (decimals rounded); 0 when empty or not a number.</summary>
+        /// <summary>The value as an integer (halves rounded away from zero); 0 when empty or not a number.</summary>
         public static int ToInt(object value)
         {
-            if (IsEmpty(value)) return 0;
             if (value is bool) return (bool)value ? 1 : 0;
-            if (value is IConvertible && !(value is string))
-            {
-                try { return Convert.ToInt32(value); }
-                catch (Exception) { return 0; }
-            }
-            decimal d;
-            return decimal.TryParse(value.ToString().Trim(), NumberStyles.Any, CultureInfo.InvariantCulture, out d)
-                ? (int)Math.Round(d, MidpointRounding.AwayFromZero) : 0;
+            return (int)Math.Round(ToDecimal(value), MidpointRounding.AwayFromZero);
         }
 
         /// <summary>The value as a decimal; 0 when empty or not a number.</summary>
