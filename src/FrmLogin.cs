@@ -90,6 +90,7 @@ namespace CheckUpManager5
             }
             jb_worker = worker;
             jb_worker2 = worker2;
+            CommonAccess.CommonVar.GetWorkerBE = worker;
             workId = worker.Worker_id;
 
             XmlControl xml = new XmlControl();
