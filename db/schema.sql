@@ -86,3 +86,44 @@ create table jb_worker_login (
   login_ip varchar2(50),
   login_time date
 );
+
+-- ---------------------------------------------------------------- pe_page
+-- Custom pages (questionnaires) of the page editor, taken by code ('ZYB', '1001'); state 1 = in use.
+create table pe_page (
+  id varchar2(40) primary key,
+  code varchar2(40),
+  name varchar2(100),
+  state number(1) default 1,
+  createtime date
+);
+
+-- ---------------------------------------------------------------- pe_item
+-- The fields of a page: kind 0 text, 1 one choice, 2 several choices, 3 several lines;
+-- options separated by |.
+create table pe_item (
+  id varchar2(40) primary key,
+  pageid varchar2(40),
+  caption varchar2(200),
+  kind number(1) default 0,
+  options varchar2(2000),
+  sort number(5) default 0
+);
+
+-- ---------------------------------------------------------------- pe_main
+-- A filled-in page: whose registration, by whom, when.
+create table pe_main (
+  id varchar2(40) primary key,
+  pageid varchar2(40),
+  regid number(10),
+  cid number(10),
+  workerid varchar2(20),
+  createtime date
+);
+
+-- ---------------------------------------------------------------- pe_value
+-- The answers of a filled-in page, one row a field.
+create table pe_value (
+  mainid varchar2(40),
+  itemid varchar2(40),
+  value varchar2(4000)
+);

@@ -314,7 +314,7 @@ namespace CheckUpManager5
                     if (userHead != string.Empty)
                     {
                         // The photo is shown only when the UserFace config value is not "1".
-                        bool isNotUseAni = new MyControl.XmlControl().GetNodeValue("Config/RegForm/UserFace").Trim() == "1" ? true : false;
+                        bool isNotUseAni = new XmlControl().GetNodeValue("Config/RegForm/UserFace").Trim() == "1" ? true : false;
                         if (!isNotUseAni)
                         {
                             this.SetpicHeaderImage(userHead);

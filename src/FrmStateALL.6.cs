@@ -539,7 +539,7 @@ namespace CheckUpManager5
         private void btnEditGrp_ButtonClick(object sender, ButtonPressedEventArgs e)
         {
             DevExpress.XtraEditors.ButtonEdit item = (DevExpress.XtraEditors.ButtonEdit)sender;
-            MyControl.FrmCZTree grpEditTreeFrm = new MyControl.FrmCZTree();
+            FrmCZTree grpEditTreeFrm = new FrmCZTree();
             if (item.Tag != null)
             {
                 grpEditTreeFrm.SetTreeValues(item.Tag.ToString());
@@ -548,8 +548,8 @@ namespace CheckUpManager5
             grpEditTreeFrm.lwDevTree1.LWIsSelectFatherForSelectMode = true;
 
             grpEditTreeFrm.ShowDialog();
-            item.Tag = MyControl.FrmCZTree.SelectedGroupId;
-            item.Text = MyControl.FrmCZTree.SelectedGroupName;
+            item.Tag = FrmCZTree.SelectedGroupId;
+            item.Text = FrmCZTree.SelectedGroupName;
 
         }
 
@@ -596,21 +596,21 @@ namespace CheckUpManager5
         {
 
             DevExpress.XtraEditors.ButtonEdit item = (DevExpress.XtraEditors.ButtonEdit)sender;
-            MyControl.FrmCZTree grpEditTreeFrm = new MyControl.FrmCZTree();
+            FrmCZTree grpEditTreeFrm = new FrmCZTree();
             if (item.Tag != null)
             {
                 grpEditTreeFrm.SetTreeValues(item.Tag.ToString());
             }
             grpEditTreeFrm.ShowDialog();
-            item.Tag = MyControl.FrmCZTree.SelectedGroupId;
-            item.Text = MyControl.FrmCZTree.SelectedGroupName;
+            item.Tag = FrmCZTree.SelectedGroupId;
+            item.Text = FrmCZTree.SelectedGroupName;
         }
 
         private void Show_GroupSignleFather(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e)
         {
 
             DevExpress.XtraEditors.ButtonEdit item = (DevExpress.XtraEditors.ButtonEdit)sender;
-            MyControl.FrmCZTree grpEditTreeFrm = new MyControl.FrmCZTree();
+            FrmCZTree grpEditTreeFrm = new FrmCZTree();
             if (item.Tag != null)
             {
                 grpEditTreeFrm.SetTreeValues(item.Tag.ToString());
@@ -620,8 +620,8 @@ namespace CheckUpManager5
             grpEditTreeFrm.lwDevTree1.LWIsSelectFatherForSelectMode = true;
 
             grpEditTreeFrm.ShowDialog();
-            item.Tag = MyControl.FrmCZTree.SelectedGroupId;
-            item.Text = MyControl.FrmCZTree.SelectedGroupName;
+            item.Tag = FrmCZTree.SelectedGroupId;
+            item.Text = FrmCZTree.SelectedGroupName;
 
         }
 
