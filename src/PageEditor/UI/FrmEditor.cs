@@ -167,12 +167,14 @@ namespace PageEditor.UI
                 if (item.Id == null)
                 {
                     manager.Insert(item);
+                    row["Id"] = item.Id;
                 }
                 else if (row.RowState == DataRowState.Modified)
                 {
                     manager.Update(item);
                 }
             }
+            items.AcceptChanges();
             string id = current.Id;
             LoadPages();
             foreach (Page p in (List<Page>)lstPages.DataSource)

@@ -15,17 +15,54 @@ namespace CheckUpManager5.Tests.Libs
     /// </summary>
     public class PageEditorTests
     {
-        static T Find<T>(Control parent) where T : Control
+        static T Find<T>(Control parent, int skip = 0) where T : Control
+        {
+            List<T> all = All<T>(parent);
+            return all.Count > skip ? all[skip] : null;
+        }
+
+        static List<T> All<T>(Control parent) where T : Control
+        {
+            List<T> all = new List<T>();
+            Collect(parent, all);
+            return all;
+        }
+
+        static void Collect<T>(Control parent, List<T> all) where T : Control
         {
             foreach (Control c in parent.Controls)
             {
-                T found = c as T ?? Find<T>(c);
-                if (found != null)
+                if (c is T)
                 {
-                    return found;
+                    all.Add((T)c);
                 }
+                Collect(c, all);
             }
-            return null;
+        }
+
+        [Fact]
+        public void TheBackOfficeDesignsAPageAndChangesItsFields()
+        {
+            string code = "E" + Guid.NewGuid().ToString("N").Substring(0, 8);
+            FrmEditor frm = new FrmEditor();
+            frm.Show();
+            All<Button>(frm).Find(b => b.Text == "新增").PerformClick();
+            Find<TextBox>(frm, 0).Text = code;
+            Find<TextBox>(frm, 1).Text = "健康问卷";
+            DataTable fields = (DataTable)Find<DataGridView>(frm).DataSource;
+            fields.Rows.Add(null, "身高", 0, "", 1);
+            fields.Rows.Add(null, "吸烟", 1, "是|否", 2);
+            Assert.True(frm.SaveCurrent());
+            Page page = new Manager().GetModel<Page>("state=1 and code='" + code + "'");
+            Assert.Equal(2, new Manager().GetList<Item>("pageid='" + page.Id + "'").Count);
+
+            fields.Rows[0].Delete();
+            fields.Rows[1]["Caption"] = "吸烟史";
+            Assert.True(frm.SaveCurrent());
+            List<Item> items = new Manager().GetList<Item>("pageid='" + page.Id + "'");
+            Assert.Single(items);
+            Assert.Equal("吸烟史", items[0].Caption);
+            frm.Close();
         }
 
         [Fact]
