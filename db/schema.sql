@@ -297,6 +297,7 @@ create sequence seq_sf_pay_mode start with 100;
 create table sf_pay_mode (
   pay_mode_id number(10) primary key,
   pay_mode_name varchar2(100),
+  pay_kind_id number(10),
   pym varchar2(50),
   "KEY" varchar2(50),
   place number(10),
@@ -733,3 +734,501 @@ create table qt_use_state (
 -- ---------------------------------------------------------------- v_tj_trade_type
 -- The trades as the chief-check screens read them.
 create view v_tj_trade_type as select * from tj_trade_type;
+
+-- ---------------------------------------------------------------- jb_department_lst
+-- The departments of the centre (a tree by father).
+create sequence seq_jb_department_lst start with 100;
+create table jb_department_lst (
+  depa_id number(10) primary key,
+  depa_name varchar2(100),
+  depa_code varchar2(50),
+  father number(10) default 0,
+  pym varchar2(50),
+  place number(10),
+  use_state_id number(10) default 1,
+  memo varchar2(400),
+  create_by number(10),
+  create_time date,
+  modify_by number(10),
+  modify_time date
+);
+
+-- ---------------------------------------------------------------- jb_wk_group_lst
+-- The administrative groups of workers; the group 业务员 holds the salesmen.
+create sequence seq_jb_wk_group_lst start with 100;
+create table jb_wk_group_lst (
+  group_id number(10) primary key,
+  group_name varchar2(100),
+  parent_id number(10) default 0,
+  order_id number(10),
+  user_flag number(1) default 1
+);
+
+-- ---------------------------------------------------------------- jb_wk_role_lst
+-- The roles of workers.
+create sequence seq_jb_wk_role_lst start with 100;
+create table jb_wk_role_lst (
+  role_id number(10) primary key,
+  role_name varchar2(100),
+  parent_id number(10) default 0,
+  order_id number(10),
+  use_flag number(1) default 1
+);
+
+-- ---------------------------------------------------------------- jb_wk_group_role
+-- The roles of each administrative group.
+create table jb_wk_group_role (
+  group_id number(10),
+  role_id number(10),
+  primary key (group_id, role_id)
+);
+
+-- ---------------------------------------------------------------- jb_ctrl_model
+-- The control tree: its top nodes are forms ("MainForm", "FrmKsCheck", "ClientAccess", ...),
+-- their children the controls whose use is granted (ctrl_name as in the form's code).
+create sequence seq_jb_ctrl_model start with 1000;
+create table jb_ctrl_model (
+  ctrl_mdl_id number(10) primary key,
+  ctrl_name varchar2(100),
+  name_on_ctrl varchar2(100),
+  father number(10) default 0
+);
+
+-- ---------------------------------------------------------------- jb_function_lst
+-- The functions (rights); each opens one control of jb_ctrl_model.
+create sequence seq_jb_function_lst start with 1000;
+create table jb_function_lst (
+  function_id number(10) primary key,
+  function_name varchar2(100),
+  parent_id number(10) default 0,
+  order_id number(10),
+  ctrl_mdl_id number(10)
+);
+
+-- ---------------------------------------------------------------- jb_worker_role_function
+-- The functions of each role.
+create table jb_worker_role_function (
+  role_id number(10),
+  function_id number(10),
+  worker_id number(10),
+  use_flag number(1) default 1,
+  primary key (role_id, function_id)
+);
+
+-- ---------------------------------------------------------------- ka_client_class
+-- The grades of clients (会员等级); memo 免费 marks a grade that pays nothing.
+create sequence seq_ka_client_class start with 100;
+create table ka_client_class (
+  client_class_id number(10) primary key,
+  class_name varchar2(100),
+  client_class_type_id number(10),
+  discount number(12,4) default 1,
+  pym varchar2(50),
+  "KEY" varchar2(50),
+  place number(10),
+  use_state_id number(10) default 1,
+  memo varchar2(400),
+  can_del number(1) default 1,
+  is_show number(1) default 1,
+  is_defalt_show number(1) default 0,
+  create_by number(10),
+  create_time date,
+  modify_by number(10),
+  modify_time date
+);
+
+-- ---------------------------------------------------------------- kh_client
+-- The clients (客户); ccode is the archive number (档案号).
+create sequence seq_kh_client start with 100;
+create table kh_client (
+  cid number(10) primary key,
+  ccode varchar2(50),
+  name varchar2(50),
+  pym varchar2(50),
+  sex_id number(10),
+  birthday date,
+  mobile_code varchar2(50),
+  client_class_id number(10),
+  client_use_state_id number(10) default 1,
+  outpatientno varchar2(50),
+  memo varchar2(400),
+  create_by number(10),
+  create_time date,
+  modify_by number(10),
+  modify_time date
+);
+
+-- ---------------------------------------------------------------- kh_client_info
+-- The further particulars of a client.
+create table kh_client_info (
+  cid number(10) primary key,
+  identity_card varchar2(50),
+  passport varchar2(50),
+  address varchar2(400),
+  country_type_id number(10),
+  nation_type_id number(10),
+  marriage_type_id number(10),
+  group_id number(10),
+  memo varchar2(400)
+);
+
+-- ---------------------------------------------------------------- tt_groups
+-- The groups (companies) that send clients, a tree by father; the group 个人 holds the single
+-- clients. zyb_up_state 1: occupational results may be entered.
+create sequence seq_tt_groups start with 100;
+create table tt_groups (
+  group_id number(10) primary key,
+  group_name varchar2(200),
+  father number(10) default 0,
+  client_class_id number(10),
+  pym varchar2(50),
+  "KEY" varchar2(50),
+  place number(10),
+  use_state_id number(10) default 1,
+  zyb_up_state number(1) default 0,
+  memo varchar2(400),
+  create_by number(10),
+  create_time date,
+  modify_by number(10),
+  modify_time date
+);
+
+-- ---------------------------------------------------------------- tt_gr_batch
+-- The batches (批次) in which a group sends its clients, a tree by father.
+create sequence seq_tt_gr_batch start with 100;
+create table tt_gr_batch (
+  gr_batch_id number(10) primary key,
+  group_id number(10),
+  batch_name varchar2(200),
+  father number(10) default 0,
+  start_time date,
+  end_time date,
+  use_state_id number(10) default 1,
+  memo varchar2(400),
+  create_by number(10),
+  create_time date,
+  modify_by number(10),
+  modify_time date
+);
+
+-- ---------------------------------------------------------------- tj_arrange
+-- The time a registration is arranged for (排检).
+create sequence seq_tj_arrange start with 100;
+create table tj_arrange (
+  arrange_id number(10) primary key,
+  state_time date,
+  end_time date,
+  use_state_id number(10) default 1,
+  memo varchar2(400),
+  create_by number(10),
+  create_time date,
+  modify_by number(10),
+  modify_time date
+);
+
+-- ---------------------------------------------------------------- tj_regist
+-- The registrations (登记): one check-up of a client, found by its barcode (体检号/预约单号).
+-- reg_group_code is the group, check_state_id the state (tj_check_state: 22 booked, 23
+-- registered, ...), guide_b_state_id the guide sheet (1 given, 2 taken back, 3 voided).
+create sequence seq_tj_regist start with 100;
+create table tj_regist (
+  reg_id number(10) primary key,
+  cid number(10),
+  barcode varchar2(50),
+  reg_group_code number(10),
+  gr_batch_id number(10),
+  trade_type_id number(10),
+  work_type_id number(10),
+  arrange_id number(10),
+  check_state_id number(10),
+  print_state_id number(10) default 0,
+  guide_b_state_id number(10) default 1,
+  auditing_state_id number(10) default 0,
+  card_code varchar2(50),
+  discount number(12,4) default 1,
+  reg_age number(5),
+  check_times number(10) default 1,
+  print_times number(10) default 0,
+  place number(10),
+  memo varchar2(400),
+  create_by number(10),
+  create_time date,
+  modify_by number(10),
+  modify_time date
+);
+
+-- ---------------------------------------------------------------- tj_reg_clerk
+-- The salesman of a registration: clerk_code is his worker_name.
+create table tj_reg_clerk (
+  reg_id number(10) primary key,
+  clerk_code varchar2(50),
+  clerk_name varchar2(50)
+);
+
+-- ---------------------------------------------------------------- xm_item
+-- The item tree: department types (note_type_id 1), departments (2) and their items (3); a
+-- department is found by its item_id (ksnameid).
+create sequence seq_xm_item start with 1000;
+create table xm_item (
+  item_id number(10) primary key,
+  item_name varchar2(200),
+  father number(10) default 0,
+  note_type_id number(10),
+  item_code varchar2(50),
+  short_name varchar2(100),
+  pro_name varchar2(200),
+  pym varchar2(50),
+  item_kind_id number(10),
+  result_type_id number(10),
+  right_key_type_id number(10),
+  window_type_id number(10),
+  unit varchar2(50),
+  price number(12,2),
+  discount number(12,4),
+  defaul_value varchar2(400),
+  precision_value number(5),
+  place number(10),
+  report_place number(10),
+  window_place number(10),
+  is_result_uncon number(1) default 0,
+  is_important_flag number(1) default 0,
+  after_report varchar2(400),
+  depa_id number(10),
+  use_state_id number(10) default 1,
+  memo varchar2(400),
+  create_by number(10),
+  create_time date,
+  modify_by number(10),
+  modify_time date
+);
+
+-- ---------------------------------------------------------------- tc_com
+-- The combos (组合): what is sold and checked together, in one department (ksname_id).
+create sequence seq_tc_com start with 1000;
+create table tc_com (
+  com_id number(10) primary key,
+  com_name varchar2(200),
+  com_type_id number(10),
+  ksname_id number(10),
+  com_price number(12,2),
+  com_m_price number(12,2),
+  discount number(12,4) default 1,
+  applysex number(10) default 0,
+  bar_gr_id number(10),
+  is_private number(1) default 0,
+  pym varchar2(50),
+  place number(10),
+  use_state_id number(10) default 1,
+  memo varchar2(400),
+  create_by number(10),
+  create_time date,
+  modify_by number(10),
+  modify_time date
+);
+
+-- ---------------------------------------------------------------- tc_com_detail
+-- The items of each combo.
+create table tc_com_detail (
+  com_id number(10),
+  item_id number(10),
+  place number(10),
+  primary key (com_id, item_id)
+);
+
+-- ---------------------------------------------------------------- tc_meal
+-- The meals (套餐): combos sold together, for a sex, marital state, grade, age range or group.
+create sequence seq_tc_meal start with 1000;
+create table tc_meal (
+  meal_id number(10) primary key,
+  meal_name varchar2(200),
+  meal_code varchar2(50),
+  meal_type_id number(10),
+  trade_type_id number(10),
+  applysex number(10) default 0,
+  marriage_type_id number(10) default 0,
+  client_class_id number(10),
+  age_start number(5),
+  age_end number(5),
+  group_id number(10),
+  gr_batch_id number(10),
+  price number(12,2),
+  s_price number(12,2),
+  m_price number(12,2),
+  discount number(12,4) default 1,
+  free_quota number(12,2),
+  can_modify number(1) default 1,
+  is_recommend number(1) default 0,
+  is_web number(1) default 0,
+  is_usedate number(1) default 0,
+  usedate_start date,
+  usedate_end date,
+  booking_date date,
+  pym varchar2(50),
+  "KEY" varchar2(50),
+  place number(10),
+  use_state_id number(10) default 1,
+  memo varchar2(400),
+  create_by number(10),
+  create_time date,
+  modify_by number(10),
+  modify_time date
+);
+
+-- ---------------------------------------------------------------- tc_meal_com
+-- The combos of each meal with their price in it.
+create table tc_meal_com (
+  meal_id number(10),
+  com_id number(10),
+  price number(12,2),
+  pay_price number(12,2),
+  discount number(12,4) default 1,
+  place number(10),
+  primary key (meal_id, com_id)
+);
+
+-- ---------------------------------------------------------------- tj_person_meal
+-- The combos a registration takes, with the meal they came from and what they cost.
+create sequence seq_tj_person_meal start with 100;
+create table tj_person_meal (
+  person_meal_id number(10) primary key,
+  reg_id number(10),
+  meal_id number(10),
+  meal_name varchar2(200),
+  com_id number(10),
+  com_name varchar2(200),
+  price number(12,2),
+  pay_price number(12,2),
+  discount number(12,4) default 1,
+  is_pay number(1) default 0,
+  create_by number(10),
+  create_time date,
+  modify_by number(10),
+  modify_time date
+);
+
+-- ---------------------------------------------------------------- tj_check_item
+-- The items a registration is checked for, with their result (check_rusult) and flag; is_checked
+-- 1 when entered, mark_checked 1 when marked done without a result, is_giveup 1 when given up.
+create sequence seq_tj_check_item start with 100;
+create table tj_check_item (
+  check_item_id number(10) primary key,
+  reg_id number(10),
+  item_id number(10),
+  com_id number(10),
+  item_type_id number(10),
+  origin_id number(10),
+  check_rusult varchar2(4000),
+  check_result_flag_id number(10),
+  result_state number(10),
+  errresult varchar2(400),
+  importanttip varchar2(400),
+  importanttipvalue varchar2(400),
+  aftercheck varchar2(400),
+  report_afrter_check number(1) default 0,
+  is_checked number(1) default 0,
+  mark_checked number(1) default 0,
+  is_giveup number(1) default 0,
+  is_pay number(1) default 0,
+  place number(10),
+  memo varchar2(400),
+  check_time date,
+  create_by number(10),
+  create_time date,
+  modify_by number(10),
+  modify_time date
+);
+
+-- ---------------------------------------------------------------- booking_addandremoveitem
+-- The combos added to and removed from registrations at the front desk.
+create sequence seq_booking_addandremoveitem start with 100;
+create table booking_addandremoveitem (
+  addremove_id number(10) primary key,
+  reg_id number(10),
+  barcode varchar2(50),
+  is_booking number(1),
+  add_com_ids varchar2(1000),
+  add_com_names varchar2(1000),
+  add_prices varchar2(1000),
+  add_count number(10),
+  sub_com_ids varchar2(1000),
+  sub_com_names varchar2(1000),
+  sub_count number(10),
+  should_pay number(12,2),
+  real_pay number(12,2),
+  discount number(12,4),
+  meal_name varchar2(200),
+  worker_name varchar2(50),
+  create_by number(10),
+  create_time date
+);
+
+-- ---------------------------------------------------------------- sf_pay_kind
+-- The kinds of the ways of paying.
+create table sf_pay_kind (
+  pay_kind_id number(10) primary key,
+  pay_kind_name varchar2(100)
+);
+
+-- ---------------------------------------------------------------- sf_check_pay
+-- A charge (收费ID): what a registration (or a group) owes for one kind of payment; is_pay_all 0
+-- unpaid, 1 paid, 2 partly paid.
+create sequence seq_sf_check_pay start with 100;
+create table sf_check_pay (
+  check_pay_id number(10) primary key,
+  reg_id number(10),
+  group_id number(10),
+  pay_type_id number(10),
+  should_pay number(12,2),
+  pay_price number(12,2),
+  is_pay_all number(1) default 0,
+  account_chk_time date,
+  memo varchar2(400),
+  create_by number(10),
+  create_time date,
+  modify_by number(10),
+  modify_time date
+);
+
+-- ---------------------------------------------------------------- sf_check_pay_com
+-- The combos of a charge.
+create sequence seq_sf_check_pay_com start with 100;
+create table sf_check_pay_com (
+  check_pay_com_id number(10) primary key,
+  check_pay_id number(10),
+  com_id number(10),
+  price number(12,2),
+  should_pay number(12,2),
+  pay_price number(12,2)
+);
+
+-- ---------------------------------------------------------------- sf_pay_detail
+-- The money paid against a charge, way by way.
+create sequence seq_sf_pay_detail start with 100;
+create table sf_pay_detail (
+  pay_detail_id number(10) primary key,
+  check_pay_id number(10),
+  pay_mode_id number(10),
+  pay_money number(12,2),
+  card_code varchar2(50),
+  pay_memo varchar2(400),
+  create_by number(10),
+  create_time date
+);
+
+-- ---------------------------------------------------------------- fw_serverbodys
+-- The services that the centre offers to its clients.
+create sequence seq_fw_serverbodys start with 100;
+create table fw_serverbodys (
+  body_id number(10) primary key,
+  body_name varchar2(200),
+  use_state_id number(10) default 1,
+  memo varchar2(400)
+);
+
+-- ---------------------------------------------------------------- fw_gradetoserver
+-- The services each client grade is entitled to.
+create table fw_gradetoserver (
+  client_class_id number(10),
+  body_id number(10),
+  primary key (client_class_id, body_id)
+);

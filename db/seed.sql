@@ -209,7 +209,8 @@ insert into tj_check_state (check_state_id, check_state_name, place) values (48,
 insert into tj_check_state (check_state_id, check_state_name, place) values (55, '打印报告', 7);
 insert into tj_check_state (check_state_id, check_state_name, place) values (100, '登记完成', 8);
 insert into tj_guide_b_state (guide_back_state_id, guide_back_state_name, place) values (1, '未回收', 1);
-insert into tj_guide_b_state (guide_back_state_id, guide_back_state_name, place) values (3, '已回收', 2);
+insert into tj_guide_b_state (guide_back_state_id, guide_back_state_name, place) values (2, '已回收', 2);
+insert into tj_guide_b_state (guide_back_state_id, guide_back_state_name, place) values (3, '作废', 3);
 insert into tj_print_state (print_state_id, print_state_name, place) values (0, '未打印', 1);
 insert into tj_print_state (print_state_id, print_state_name, place) values (1, '已打印', 2);
 insert into tj_item_type (item_type_id, item_type_name, place) values (1, '普通项目', 1);
@@ -231,3 +232,15 @@ insert into zj_mc_diagnose_type (mc_diagnose_type_id, mc_diagnose_type_name, pla
 insert into zj_mc_group_type (mc_group_type_id, mc_group_type_name, place) values (1, '默认', 1);
 insert into zj_mc_state (mc_state_id, mc_state_name, place) values (0, '未主检', 1);
 insert into zj_mc_state (mc_state_id, mc_state_name, place) values (1, '已主检', 2);
+
+-- Groups of workers, roles and the pseudo group of single clients.
+insert into jb_wk_group_lst (group_id, group_name, parent_id, order_id) values (1, '管理员', 0, 1);
+insert into jb_wk_group_lst (group_id, group_name, parent_id, order_id) values (2, '业务员', 0, 2);
+insert into jb_wk_role_lst (role_id, role_name, parent_id, order_id) values (1, '管理员', 0, 1);
+insert into jb_wk_group_role (group_id, role_id) values (1, 1);
+update jb_worker_lst set group_id = 1 where worker_id = 6;
+insert into tt_groups (group_id, group_name, pym, place) values (1, '个人', 'GR', 1);
+insert into ka_client_class (client_class_id, class_name, pym, place) values (1, '普通', 'PT', 1);
+insert into sf_pay_kind (pay_kind_id, pay_kind_name) values (1, '现金');
+insert into sf_pay_kind (pay_kind_id, pay_kind_name) values (2, '记账');
+update sf_pay_mode set pay_kind_id = 1;

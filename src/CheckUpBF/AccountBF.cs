@@ -1,0 +1,137 @@
+using System;
+using System.Data;
+
+namespace CheckUpBF
+{
+    /// <summary>
+    /// Charges and payments. A charge (sf_check_pay, 收费ID) is what a registration or a group owes
+    /// for one kind of payment (sf_pay_type, 缴费类型); its combos are in sf_check_pay_com and the
+    /// money paid against it, way by way (sf_pay_mode, 支付方式), in sf_pay_detail. is_pay_all: 0
+    /// unpaid, 1 paid, 2 partly paid.
+    /// </summary>
+    public class AccountBF
+    {
+        QueryBF query = new QueryBF();
+
+        /// <summary>
+        /// The charges of single clients with their English filter columns (CLASS_NAME,
+        /// PAY_TYPE_NAME, CREATE_TIME, DETAIL_ARRANGE_START/END, GROUP_ID, MODIFY_BY, IS_PAY_ALL,
+        /// BARCODE) and the Chinese ones the lists show; a where-clause fragment follows.
+        /// </summary>
+        const string PersonCharges = "select * from (select p.check_pay_id 收费ID, p.check_pay_id 应收记录编号, p.check_pay_id 收费记录号,"
+            + " r.barcode 预约单号, r.barcode 体检号, r.reg_id 体检号ID, c.name 姓名, c.pym 姓名拼音码, r.card_code 会员卡号,"
+            + " r.reg_group_code 团体编号, g.group_name 所属团体名称, p.pay_type_id 缴费类型编号, t.pay_type_name 缴费类型,"
+            + " k.client_class_id 支付类型编号, k.class_name 支付类型, c.cid 默认账号ID, p.should_pay 应收金额, p.pay_price 实收金额,"
+            + " decode(p.is_pay_all, 1, '已缴费', 2, '部分缴费', '未缴费') 缴费状态, p.modify_by 收费人编号, w.real_name 收费人姓名, p.create_time 发生时间,"
+            + " k.class_name, t.pay_type_name, p.create_time, a.state_time detail_arrange_start, a.end_time detail_arrange_end,"
+            + " r.reg_group_code group_id, p.modify_by, p.is_pay_all, r.barcode"
+            + " from sf_check_pay p inner join tj_regist r on r.reg_id = p.reg_id inner join kh_client c on c.cid = r.cid"
+            + " left join ka_client_class k on k.client_class_id = c.client_class_id left join sf_pay_type t on t.pay_type_id = p.pay_type_id"
+            + " left join tt_groups g on g.group_id = r.reg_group_code left join tj_arrange a on a.arrange_id = r.arrange_id"
+            + " left join jb_worker_lst w on w.worker_id = p.modify_by) v where 1 = 1 ";
+
+        /// <summary>The combos of charges as the lists show them; a condition on the charge p follows.</summary>
+        const string ChargeCombos = "select p.check_pay_id 收费ID, pc.check_pay_com_id 明细记录编号, r.barcode 预约单号, r.barcode 体检号, r.barcode barCode,"
+            + " r.cid cId, m.meal_name meal_Name, t.pay_type_name 缴费类型, m.com_name 收费项目, pc.price 项目价格, pc.should_pay 应收金额,"
+            + " pc.pay_price 收费价格, p.create_time 发生时间, k.class_name, k.client_class_id"
+            + " from sf_check_pay p inner join sf_check_pay_com pc on pc.check_pay_id = p.check_pay_id inner join tj_regist r on r.reg_id = p.reg_id"
+            + " inner join kh_client c on c.cid = r.cid left join ka_client_class k on k.client_class_id = c.client_class_id"
+            + " left join tj_person_meal m on m.reg_id = p.reg_id and m.com_id = pc.com_id left join sf_pay_type t on t.pay_type_id = p.pay_type_id where ";
+
+        /// <summary>The payments against charges as the lists show them; a condition on the charge p follows.</summary>
+        const string ChargePayments = "select p.check_pay_id 收费ID, p.check_pay_id, d.pay_detail_id 明细记录编号, d.pay_mode_id, o.pay_mode_name 支付方式,"
+            + " d.pay_money 发生金额, w.real_name 收费员, d.create_time 发生时间, p.check_pay_id table_record_id, p.pay_type_id,"
+            + " r.reg_id regID, r.cid cId, c.ccode, r.barcode, r.barcode barCode, r.barcode 预约单号, r.barcode 体检号, c.name, s.sex_name sex, r.reg_age age,"
+            + " (select max(m.meal_name) from tj_person_meal m where m.reg_id = r.reg_id) meal_name"
+            + " from sf_check_pay p inner join sf_pay_detail d on d.check_pay_id = p.check_pay_id inner join tj_regist r on r.reg_id = p.reg_id"
+            + " inner join kh_client c on c.cid = r.cid left join jb_sex_lst s on s.sex_id = c.sex_id"
+            + " left join sf_pay_mode o on o.pay_mode_id = d.pay_mode_id left join jb_worker_lst w on w.worker_id = d.create_by where ";
+
+        /// <summary>The charges of single clients that match the where-clause fragment (which starts with " and ").</summary>
+        public DataTable GetAccountCheckShouldPayBySQL(string sqlWhere)
+        {
+            return query.GetTable(PersonCharges + sqlWhere + " order by 收费ID");
+        }
+
+        /// <summary>The combos of every charge of the registration with that barcode.</summary>
+        public DataTable GetComByCheckPayBarcode(string barcode)
+        {
+            return query.GetTable(ChargeCombos + "r.barcode = ? order by p.check_pay_id, pc.check_pay_com_id", barcode);
+        }
+
+        /// <summary>The combos of one charge.</summary>
+        public DataTable GetComByCheckPayID(int checkPayId)
+        {
+            return query.GetTable(ChargeCombos + "p.check_pay_id = ? order by pc.check_pay_com_id", checkPayId);
+        }
+
+        /// <summary>The payments against every charge of the registration with that barcode.</summary>
+        public DataTable getSfCheckPayDetailByCheckPayBarcode(string barcode)
+        {
+            return query.GetTable(ChargePayments + "r.barcode = ? order by d.pay_detail_id", barcode);
+        }
+
+        /// <summary>The payments against one charge.</summary>
+        public DataTable getSfCheckPayDetailByCheckPayID(int checkPayId)
+        {
+            return query.GetTable(ChargePayments + "p.check_pay_id = ? order by d.pay_detail_id", checkPayId);
+        }
+
+        /// <summary>The registrations of a group with their meal's price and discounted price, by batch.</summary>
+        public DataTable getGRRegInfoByGroupID(int groupId)
+        {
+            return query.GetTable("select r.reg_group_code 团体编号, b.batch_name 批次, b.create_time 批次建立时间, r.barcode 体检号, c.name 姓名,"
+                + " (select sum(m.price) from tj_person_meal m where m.reg_id = r.reg_id) 套餐价格,"
+                + " (select sum(m.pay_price) from tj_person_meal m where m.reg_id = r.reg_id) 折扣价格"
+                + " from tj_regist r inner join kh_client c on c.cid = r.cid left join tt_gr_batch b on b.gr_batch_id = r.gr_batch_id"
+                + " where r.reg_group_code = ? order by r.reg_id", groupId);
+        }
+
+        /// <summary>The payments a group made against its charges.</summary>
+        public DataTable getGRPayDetailByGroupID(int groupId)
+        {
+            return query.GetTable("select p.group_id 团体编号, o.pay_mode_name 支付方式, d.pay_money 发生金额, w.real_name 收费人姓名, d.create_time 发生时间"
+                + " from sf_check_pay p inner join sf_pay_detail d on d.check_pay_id = p.check_pay_id"
+                + " left join sf_pay_mode o on o.pay_mode_id = d.pay_mode_id left join jb_worker_lst w on w.worker_id = d.create_by"
+                + " where p.group_id = ? order by d.pay_detail_id", groupId);
+        }
+
+        /// <summary>The name of the check-up centre (kh_hospital).</summary>
+        public string GetHospitalName()
+        {
+            return query.GetScalar("select hospital_name from kh_hospital order by hospital_id");
+        }
+
+        /// <summary>The ways of paying in use with their kinds (PAY_KIND_ID, PAY_KIND_NAME).</summary>
+        public DataTable GetZFFSAll()
+        {
+            return query.GetTable("select o.pay_mode_id, o.pay_mode_name, o.pay_kind_id, k.pay_kind_name from sf_pay_mode o"
+                + " left join sf_pay_kind k on k.pay_kind_id = o.pay_kind_id where nvl(o.use_state_id, 1) = 1 order by o.place, o.pay_mode_id");
+        }
+
+        /// <summary>Whether the registration with that barcode belongs to a group (not to the group 个人).</summary>
+        public bool IsGroupReg(string barcode)
+        {
+            return query.GetInt("select count(*) from tj_regist r inner join tt_groups g on g.group_id = r.reg_group_code where r.barcode = ? and g.group_name <> '个人'", barcode) > 0;
+        }
+
+        /// <summary>Whether the registration belongs to a group (not to the group 个人).</summary>
+        public bool IsGroupRegByRegId(int regId)
+        {
+            return query.GetInt("select count(*) from tj_regist r inner join tt_groups g on g.group_id = r.reg_group_code where r.reg_id = ? and g.group_name <> '个人'", regId) > 0;
+        }
+
+        /// <summary>The combos (com_id, comma separated) of the registration with that barcode; count is set to their number.</summary>
+        public string GetComStringByRegID(string barcode, ref int count)
+        {
+            DataTable dt = query.GetTable("select m.com_id from tj_person_meal m inner join tj_regist r on r.reg_id = m.reg_id where r.barcode = ? order by m.com_id", barcode);
+            count = dt.Rows.Count;
+            string[] ids = new string[dt.Rows.Count];
+            for (int i = 0; i < dt.Rows.Count; i++)
+            {
+                ids[i] = dt.Rows[i]["com_id"].ToString();
+            }
+            return string.Join(",", ids);
+        }
+    }
+}

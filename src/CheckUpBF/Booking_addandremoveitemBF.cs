@@ -1,0 +1,69 @@
+using System;
+using System.Data;
+
+namespace CheckUpBF
+{
+    /// <summary>
+    /// Items added to and removed from a registration at the front desk (booking_addandremoveitem):
+    /// each change is recorded; a change made in booking mode is applied to the registration's
+    /// combos (tj_person_meal) at once.
+    /// </summary>
+    public class Booking_addandremoveitemBF
+    {
+        QueryBF query = new QueryBF();
+
+        /// <summary>
+        /// Records a change of the registration's combos: addComIds (comma separated, with their
+        /// names addNames and prices addPrices) added and subComIds (names subNames) removed, with
+        /// the price of the whole (shouldPay), the price after discount (realPay) and the discount.
+        /// In booking mode the added combos join tj_person_meal and the removed ones leave it.
+        /// errorMessage stays "" on success.
+        /// </summary>
+        public void Insert(bool isBooking, string subNames, string addNames, string barcode, string workerName, string addPrices,
+            decimal shouldPay, decimal realPay, decimal discount, int regId, int workerId, string addComIds, int addCount,
+            string subComIds, int subCount, string mealName, ref string errorMessage, int workID)
+        {
+            errorMessage = "";
+            try
+            {
+                query.execSql("insert into booking_addandremoveitem (addremove_id, reg_id, barcode, is_booking, add_com_ids, add_com_names, add_prices, add_count,"
+                    + " sub_com_ids, sub_com_names, sub_count, should_pay, real_pay, discount, meal_name, worker_name, create_by, create_time)"
+                    + " values (seq_booking_addandremoveitem.nextval, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, sysdate)",
+                    regId, barcode, isBooking ? 1 : 0, addComIds, addNames, addPrices, addCount, subComIds, subNames, subCount,
+                    shouldPay, realPay, discount, mealName, workerName, workID);
+                if (!isBooking)
+                {
+                    return;
+                }
+                string[] prices = (addPrices ?? "").Split(',');
+                string[] added = (addComIds ?? "").Split(',');
+                for (int i = 0; i < added.Length; i++)
+                {
+                    if (added[i].Trim() == "")
+                    {
+                        continue;
+                    }
+                    decimal price = 0;
+                    if (i < prices.Length)
+                    {
+                        decimal.TryParse(prices[i], out price);
+                    }
+                    query.execSql("insert into tj_person_meal (person_meal_id, reg_id, com_id, com_name, meal_name, price, pay_price, discount, is_pay, create_by, create_time)"
+                        + " select seq_tj_person_meal.nextval, ?, c.com_id, c.com_name, ?, c.com_price, ?, ?, 0, ?, sysdate from tc_com c where c.com_id = ?",
+                        regId, mealName, price, discount, workID, Convert.ToInt32(added[i]));
+                }
+                foreach (string id in (subComIds ?? "").Split(','))
+                {
+                    if (id.Trim() != "")
+                    {
+                        query.execSql("delete from tj_person_meal where reg_id = ? and com_id = ?", regId, Convert.ToInt32(id));
+                    }
+                }
+            }
+            catch (Exception ex)
+            {
+                errorMessage = ex.Message;
+            }
+        }
+    }
+}
