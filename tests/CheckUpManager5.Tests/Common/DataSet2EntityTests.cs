@@ -11,7 +11,7 @@ namespace CheckUpManager5.Tests.Common
         [Fact]
         public void FillsAWorkerFromItsRowMatchingTheColumnsWithoutCase()
         {
-            DataTable dt = new QueryBF().GetTable("select worker_id, worker_name, real_name, group_id, use_flag from jb_worker_lst where worker_id = 6");
+            DataTable dt = new QueryBF().GetTable("select worker_id, worker_name, real_name, depa_id, use_flag from jb_worker_lst where worker_id = 6");
 
             Jb_worker_lstBE worker = DataSet2Entity.ConvertToEntity<Jb_worker_lstBE>(dt, dt.Rows[0]);
 
@@ -20,7 +20,7 @@ namespace CheckUpManager5.Tests.Common
             Assert.Equal("管理员", worker.Real_name);
             Assert.Equal(1, worker.Use_flag);
             // A null column and a column the query did not select leave the defaults.
-            Assert.Equal(0, worker.Group_id);
+            Assert.Equal(0, worker.Depa_id);
             Assert.Null(worker.Password);
         }
     }
