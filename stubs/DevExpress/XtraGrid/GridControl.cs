@@ -6,17 +6,14 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using DevExpress.LookAndFeel;
-using DevExpress.Utils;
-using DevExpress.Utils.Menu;
-using DevExpress.XtraEditors.Repository;
+using DevExpress.XtraEditors.Container;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
 
 namespace DevExpress.XtraGrid
 {
-    public class GridControl : Control, ISupportInitialize, IPrintable
+    public class GridControl : EditorContainer, IPrintable
     {
         public const int InvalidRowHandle = -2147483648;
         public const int NewItemRowHandle = -2147483647;
@@ -41,13 +38,7 @@ namespace DevExpress.XtraGrid
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
         public GridLevelNode LevelTree { get; } = new GridLevelNode();
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
-        public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
-        [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
-        public RepositoryItemCollection RepositoryItems { get; } = new RepositoryItemCollection();
-        [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
         public GridControlNavigator EmbeddedNavigator { get; }
-        public ToolTipController ToolTipController { get; set; }
-        public IDXMenuManager MenuManager { get; set; }
 
         /// <summary>Whether the navigator shows below the view.</summary>
         public bool UseEmbeddedNavigator
@@ -109,10 +100,6 @@ namespace DevExpress.XtraGrid
         {
             if (mainView != null) mainView.RefreshData();
         }
-
-        /// <summary>The designer initializes each view itself; the grid has nothing to defer.</summary>
-        public void BeginInit() { }
-        public void EndInit() { }
 
         public void BeginUpdate()
         {

@@ -6,13 +6,8 @@ namespace DevExpress.XtraGrid
 {
     public class GridLevelNode
     {
-        public GridLevelNode()
-        {
-            Nodes = new GridLevelNodeCollection();
-        }
-
         public string RelationName { get; set; } = "";
         public BaseView LevelTemplate { get; set; }
-        public GridLevelNodeCollection Nodes { get; }
+        public OwnedCollection<GridLevelNode> Nodes { get; } = new OwnedCollection<GridLevelNode>();
     }
 }

@@ -1,28 +1,19 @@
-// Stand-in for DevExpress (commercial UI suite, not served): the views of a grid control.
-using System.Collections.ObjectModel;
+// Stand-in for DevExpress (commercial UI suite, not served): the views of a grid control; each view added belongs to the grid.
 using DevExpress.XtraGrid.Views.Base;
 
 namespace DevExpress.XtraGrid
 {
-    public class ViewCollection : Collection<BaseView>
+    public class ViewCollection : OwnedCollection<BaseView>
     {
-        readonly GridControl grid;
-
         public ViewCollection(GridControl grid)
+            : base(view => { if (view.GridControl != grid) view.GridControl = grid; })
         {
-            this.grid = grid;
         }
 
-        public void AddRange(BaseView[] views)
-        {
-            foreach (BaseView view in views)
-                if (!Contains(view)) Add(view);
-        }
-
+        /// <summary>A view is held once (the designer adds the main view again).</summary>
         protected override void InsertItem(int index, BaseView item)
         {
-            base.InsertItem(index, item);
-            if (item.GridControl != grid) item.GridControl = grid;
+            if (!Contains(item)) base.InsertItem(index, item);
         }
     }
 }

@@ -29,7 +29,7 @@ namespace DevExpress.XtraPivotGrid
         }
 
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
-        public PivotGridFieldCollection Fields { get; } = new PivotGridFieldCollection();
+        public OwnedCollection<PivotGridField> Fields { get; } = new OwnedCollection<PivotGridField>();
 
         [AttributeProvider(typeof(IListSource))]
         public object DataSource

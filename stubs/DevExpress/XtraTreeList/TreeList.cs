@@ -10,15 +10,14 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
-using DevExpress.LookAndFeel;
-using DevExpress.XtraEditors.Repository;
+using DevExpress.XtraEditors.Container;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraTreeList.Columns;
 using DevExpress.XtraTreeList.Nodes;
 
 namespace DevExpress.XtraTreeList
 {
-    public class TreeList : Control, ISupportInitialize, IPrintable
+    public class TreeList : EditorContainer, IPrintable
     {
         const int Indent = 18, ButtonSize = 9, StateImageWidth = 18;
         readonly DataGridView grid = new XtraGrid.RowsGrid();
@@ -73,10 +72,6 @@ namespace DevExpress.XtraTreeList
         public TreeListOptionsDragAndDrop OptionsDragAndDrop { get; } = new TreeListOptionsDragAndDrop();
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
         public TreeListAppearanceCollection Appearance { get; } = new TreeListAppearanceCollection();
-        [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
-        public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
-        [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
-        public RepositoryItemCollection RepositoryItems { get; } = new RepositoryItemCollection();
 
         /// <summary>The images drawn before the nodes (an ImageList); GetStateImage picks one a node.</summary>
         public object StateImageList { get; set; }
@@ -449,8 +444,8 @@ namespace DevExpress.XtraTreeList
 
         public void BeginUnboundLoad() { BeginUpdate(); }
         public void EndUnboundLoad() { EndUpdate(); }
-        public void BeginInit() { BeginUpdate(); }
-        public void EndInit() { EndUpdate(); UpdateColumns(); }
+        public override void BeginInit() { BeginUpdate(); }
+        public override void EndInit() { EndUpdate(); UpdateColumns(); }
 
         /// <summary>The shown columns in their order.</summary>
         public List<TreeListColumn> VisibleColumns

@@ -1,18 +1,15 @@
-// Stand-in for DevExpress (commercial UI suite, not served): the columns of a view. A column is
-// found by its FieldName (exactly, else ignoring case: Oracle names fields in capitals).
+// Stand-in for DevExpress (commercial UI suite, not served): the columns of a view. A column is found by its
+// FieldName (exactly, else ignoring case: Oracle names fields in capitals).
 using System;
-using System.Collections.ObjectModel;
 using DevExpress.XtraGrid.Views.Base;
 
 namespace DevExpress.XtraGrid.Columns
 {
-    public class GridColumnCollection : Collection<GridColumn>
+    public class GridColumnCollection : OwnedCollection<GridColumn>
     {
-        readonly ColumnView view;
-
         public GridColumnCollection(ColumnView view)
+            : base(c => { c.View = view; view.OnColumnsChanged(c, true); }, c => { c.View = null; view.OnColumnsChanged(c, false); })
         {
-            this.view = view;
         }
 
         public GridColumn this[string fieldName] { get { return ColumnByFieldName(fieldName); } }
@@ -35,57 +32,11 @@ namespace DevExpress.XtraGrid.Columns
             return null;
         }
 
-        public GridColumn Add()
-        {
-            GridColumn column = new GridColumn();
-            Add(column);
-            return column;
-        }
-
         public GridColumn AddField(string fieldName)
         {
             GridColumn column = new GridColumn { FieldName = fieldName };
             Add(column);
             return column;
-        }
-
-        public GridColumn AddVisible(string fieldName, string caption)
-        {
-            GridColumn column = AddField(fieldName);
-            column.Caption = caption;
-            column.Visible = true;
-            return column;
-        }
-
-        public void AddRange(GridColumn[] columns)
-        {
-            foreach (GridColumn column in columns) Add(column);
-        }
-
-        protected override void InsertItem(int index, GridColumn item)
-        {
-            base.InsertItem(index, item);
-            item.View = view;
-            view.OnColumnsChanged(item, true);
-        }
-
-        protected override void RemoveItem(int index)
-        {
-            GridColumn item = this[index];
-            base.RemoveItem(index);
-            item.View = null;
-            view.OnColumnsChanged(item, false);
-        }
-
-        protected override void SetItem(int index, GridColumn item)
-        {
-            RemoveItem(index);
-            InsertItem(index, item);
-        }
-
-        protected override void ClearItems()
-        {
-            while (Count > 0) RemoveItem(Count - 1);
         }
     }
 }

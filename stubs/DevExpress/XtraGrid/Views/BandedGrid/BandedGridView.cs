@@ -7,6 +7,6 @@ namespace DevExpress.XtraGrid.Views.BandedGrid
     public class BandedGridView : Grid.GridView
     {
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
-        public GridBandCollection Bands { get; } = new GridBandCollection();
+        public OwnedCollection<GridBand> Bands { get; } = new OwnedCollection<GridBand>();
     }
 }

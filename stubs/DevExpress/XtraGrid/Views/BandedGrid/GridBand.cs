@@ -8,6 +8,6 @@ namespace DevExpress.XtraGrid.Views.BandedGrid
         public string Name { get; set; } = "";
         public int Width { get; set; } = 75;
         public bool AutoFillDown { get; set; } = true;
-        public GridBandCollection Children { get; } = new GridBandCollection();
+        public OwnedCollection<GridBand> Children { get; } = new OwnedCollection<GridBand>();
     }
 }
