@@ -43,6 +43,7 @@ namespace DevExpress.XtraGrid.Views.Base
         GridColumn focusedColumn;
         object pendingNewRow;
         string findFilterText = "";
+        readonly Dictionary<GridColumn, string> columnFilters = new Dictionary<GridColumn, string>();
         bool rebuildPending;
         RepositoryItem activeItem;
         int editingRowHandle;
@@ -117,6 +118,14 @@ namespace DevExpress.XtraGrid.Views.Base
         void OnListChanged(object sender, ListChangedEventArgs e)
         {
             if (e.ListChangedType == ListChangedType.ItemChanged) { OnRowsChanged(); return; }
+            if (e.ListChangedType == ListChangedType.ItemAdded && !IsUpdateLocked && sortedColumns.Count == 0 && findFilterText.Length == 0
+                && e.NewIndex == list.Count - 1 && rows.Count == list.Count - 1 && focusedRowHandle != GridControl.InvalidRowHandle)
+            {
+                rows.Add(list[e.NewIndex]);
+                visibleRows.Add(rows.Count - 1);
+                OnRowsChanged();
+                return;
+            }
             if (e.ListChangedType == ListChangedType.PropertyDescriptorAdded || e.ListChangedType == ListChangedType.PropertyDescriptorDeleted
                 || e.ListChangedType == ListChangedType.PropertyDescriptorChanged)
                 props = ListBindingHelper.GetListItemProperties(list);
@@ -332,6 +341,8 @@ namespace DevExpress.XtraGrid.Views.Base
 
         bool RowPassesFilter(object item)
         {
+            foreach (KeyValuePair<GridColumn, string> filter in columnFilters)
+                if (GetDisplayText(filter.Key, GetListValue(item, filter.Key.FieldName)).IndexOf(filter.Value, StringComparison.CurrentCultureIgnoreCase) < 0) return false;
             if (findFilterText.Length == 0) return true;
             string columnsSetting = OptionsFind.FindFilterColumns ?? "*";
             IEnumerable<GridColumn> columns = columnsSetting == "*" || columnsSetting.Length == 0
@@ -357,10 +368,27 @@ namespace DevExpress.XtraGrid.Views.Base
             FindFilterText = "";
         }
 
-        /// <summary>Drops the column filters (the stand-in's only filter is the find text).</summary>
+        /// <summary>The text a column's cells must contain (typed in the auto filter row), or "".</summary>
+        internal string GetAutoFilterText(GridColumn column)
+        {
+            string text;
+            return columnFilters.TryGetValue(column, out text) ? text : "";
+        }
+
+        internal void SetAutoFilterText(GridColumn column, string text)
+        {
+            if (GetAutoFilterText(column) == (text ?? "")) return;
+            if (string.IsNullOrEmpty(text)) columnFilters.Remove(column);
+            else columnFilters[column] = text;
+            RefreshRows();
+        }
+
+        /// <summary>Drops the filters typed in the auto filter row.</summary>
         public void ClearColumnsFilter()
         {
-            FindFilterText = "";
+            if (columnFilters.Count == 0) return;
+            columnFilters.Clear();
+            RefreshRows();
         }
 
         /// <summary>Tells the drawing part that the rows or their values changed.</summary>
@@ -704,8 +732,7 @@ namespace DevExpress.XtraGrid.Views.Base
             get { return focusedRowHandle; }
             set
             {
-                if (!IsValidRowHandle(value) && value != GridControl.InvalidRowHandle) value = rows.Count == 0 && groups.Count == 0 ? GridControl.InvalidRowHandle : visibleRows[visibleRows.Count - 1];
-                if (value == focusedRowHandle) return;
+                if ((!IsValidRowHandle(value) && value != GridControl.InvalidRowHandle) || value == focusedRowHandle) return;
                 if (OptionsSelection.MultiSelect)
                 {
                     selection.Clear();
@@ -1140,6 +1167,7 @@ namespace DevExpress.XtraGrid.Views.Base
         {
             if (!added)
             {
+                columnFilters.Remove(column);
                 if (sortedColumns.Contains(column)) { if (GetGroupIndex(column) >= 0) groupCount--; sortedColumns.Remove(column); }
                 if (focusedColumn == column) focusedColumn = null;
             }

@@ -26,6 +26,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         readonly Panel findPanel = new Panel();
         readonly TextBox findBox = new TextBox();
         readonly Panel footer = new Panel();
+        readonly Panel filterRow = new Panel();
         readonly Label loading = new Label();
         readonly GridColumn selectorColumn = new GridColumn { FieldName = "DX$CheckboxSelectorColumn", Caption = "" };
         bool syncing, inGridEvent, findShown, focusedBeforeClick;
@@ -49,7 +50,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             grid.ColumnWidthChanged += OnColumnWidthChanged;
             grid.KeyDown += OnGridKeyDown;
             grid.KeyPress += OnGridKeyPress;
-            grid.Scroll += (s, e) => { view.CloseEditor(); footer.Invalidate(); };
+            grid.Scroll += (s, e) => { view.CloseEditor(); footer.Invalidate(); PlaceFilterBoxes(); };
 
             groupPanel.Dock = DockStyle.Top;
             groupPanel.Height = 24;
@@ -61,6 +62,9 @@ namespace DevExpress.XtraGrid.Views.Grid
             findPanel.Padding = new Padding(3);
             findPanel.Controls.Add(findBox);
             findPanel.Visible = false;
+            filterRow.Dock = DockStyle.Top;
+            filterRow.Height = findBox.PreferredHeight;
+            filterRow.Visible = false;
             footer.Dock = DockStyle.Bottom;
             footer.Height = 22;
             footer.Paint += OnFooterPaint;
@@ -71,6 +75,7 @@ namespace DevExpress.XtraGrid.Views.Grid
 
             Controls.Add(grid);
             Controls.Add(footer);
+            Controls.Add(filterRow);
             Controls.Add(findPanel);
             Controls.Add(groupPanel);
             Controls.Add(loading);
@@ -111,6 +116,8 @@ namespace DevExpress.XtraGrid.Views.Grid
                 view.Appearance.GroupPanel, SystemColors.ControlDark);
             Apply(footer, options.ShowFooter, "", view.Appearance.FooterPanel, SystemColors.Control);
             if (findPanel.Visible != (findShown || view.OptionsFind.AlwaysVisible)) findPanel.Visible = !findPanel.Visible;
+            if (filterRow.Visible != options.ShowAutoFilterRow) filterRow.Visible = options.ShowAutoFilterRow;
+            if (options.ShowAutoFilterRow) PlaceFilterBoxes();
             if (grid.RowHeadersVisible != options.ShowIndicator) grid.RowHeadersVisible = options.ShowIndicator;
             int indicator = Math.Max(4, view.IndicatorWidth > 0 ? view.IndicatorWidth : 30);
             if (grid.RowHeadersWidth != indicator) grid.RowHeadersWidth = indicator;
@@ -127,6 +134,22 @@ namespace DevExpress.XtraGrid.Views.Grid
             if (header.Options.UseFont && headers.Font != header.Font) headers.Font = header.Font;
             if (view.RowHeight > 0 && grid.RowTemplate.Height != view.RowHeight) grid.RowTemplate.Height = view.RowHeight;
             if (HasSelector != (grid.Columns.Count > 0 && grid.Columns[0].Tag == selectorColumn) && IsHandleCreated) BeginInvoke((Action)UpdateColumns);
+        }
+
+        /// <summary>Puts the auto filter row's boxes over their columns and shows the view's filter texts.</summary>
+        void PlaceFilterBoxes()
+        {
+            foreach (TextBox box in filterRow.Controls)
+            {
+                DataGridViewColumn c = (DataGridViewColumn)box.Tag;
+                if (c.Index < 0 || c.Index >= grid.Columns.Count || grid.Columns[c.Index] != c) continue;
+                Rectangle r = grid.GetColumnDisplayRectangle(c.Index, false);
+                Rectangle bounds = new Rectangle(r.Left, 0, r.Width, filterRow.Height);
+                if (box.Bounds != bounds) box.Bounds = bounds;
+                if (box.Visible != c.Displayed) box.Visible = c.Displayed;
+                string text = view.GetAutoFilterText((GridColumn)c.Tag);
+                if (box.Text != text) box.Text = text;
+            }
         }
 
         bool HasSelector
@@ -173,9 +196,23 @@ namespace DevExpress.XtraGrid.Views.Grid
                     grid.Columns.Add(c);
                     if (column.Fixed == FixedStyle.Left) c.Frozen = true;
                 }
+                MakeFilterBoxes();
             }
             finally { syncing = false; }
             UpdateRows();
+        }
+
+        void MakeFilterBoxes()
+        {
+            foreach (Control box in filterRow.Controls.Cast<Control>().ToList()) box.Dispose();
+            foreach (DataGridViewColumn c in grid.Columns)
+            {
+                GridColumn column = c.Tag as GridColumn;
+                if (column == selectorColumn) continue;
+                TextBox box = new TextBox { Tag = c, BorderStyle = BorderStyle.FixedSingle };
+                box.TextChanged += (s, e) => view.SetAutoFilterText(column, box.Text);
+                filterRow.Controls.Add(box);
+            }
         }
 
         static DataGridViewContentAlignment ToAlignment(HorzAlignment alignment)
@@ -529,6 +566,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         void OnColumnWidthChanged(object sender, DataGridViewColumnEventArgs e)
         {
             footer.Invalidate();
+            PlaceFilterBoxes();
             GridColumn column = e.Column.Tag as GridColumn;
             if (syncing || column == null || column == selectorColumn || grid.AutoSizeColumnsMode != DataGridViewAutoSizeColumnsMode.None) return;
             syncing = true;
