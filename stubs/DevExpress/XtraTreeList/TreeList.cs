@@ -286,8 +286,8 @@ namespace DevExpress.XtraTreeList
                 if (focusedNode != null && (focusedNode == node || IsAncestor(node, focusedNode)))
                     SetFocusedNode(node.NextNode ?? node.PrevNode ?? node.ParentNode);
                 node.Owner.Detach(node);
-                DataRowViewDelete(node);
                 OnNodeChanged(node, NodeChangeTypeEnum.Remove);
+                DataRowViewDelete(node);
             }
             finally { EndUpdate(); }
         }
@@ -594,7 +594,7 @@ namespace DevExpress.XtraTreeList
             if (ht.Type == DataGridViewHitTestType.RowHeader) return new TreeListHitInfo(HitInfoType.RowIndicator, node, null);
             if (ht.ColumnIndex == 0)
             {
-                int x = point.X - ht.ColumnX - 4 - node.Level * Indent;
+                int x = point.X - grid.GetColumnDisplayRectangle(0, false).Left - 4 - node.Level * Indent;
                 if (x >= 0 && x < ButtonSize + 4) return new TreeListHitInfo(node.HasChildren ? HitInfoType.Button : HitInfoType.Row, node, column);
                 x -= ButtonSize + 4;
                 if (StateImageList != null && x >= 0 && x < StateImageWidth) return new TreeListHitInfo(HitInfoType.StateImage, node, column);

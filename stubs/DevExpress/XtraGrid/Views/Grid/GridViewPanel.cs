@@ -133,6 +133,17 @@ namespace DevExpress.XtraGrid.Views.Grid
             if (header.Options.UseForeColor && headers.ForeColor != header.ForeColor) headers.ForeColor = header.ForeColor;
             if (header.Options.UseFont && headers.Font != header.Font) headers.Font = header.Font;
             if (view.RowHeight > 0 && grid.RowTemplate.Height != view.RowHeight) grid.RowTemplate.Height = view.RowHeight;
+            if (view.ColumnPanelRowHeight > 0 && grid.ColumnHeadersHeight != view.ColumnPanelRowHeight)
+            {
+                grid.ColumnHeadersHeightSizeMode = DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
+                grid.ColumnHeadersHeight = view.ColumnPanelRowHeight;
+            }
+            DataGridViewAutoSizeRowsMode rowSizing = options.RowAutoHeight ? DataGridViewAutoSizeRowsMode.DisplayedCells : DataGridViewAutoSizeRowsMode.None;
+            if (grid.AutoSizeRowsMode != rowSizing)
+            {
+                grid.DefaultCellStyle.WrapMode = options.RowAutoHeight ? DataGridViewTriState.True : DataGridViewTriState.NotSet;
+                grid.AutoSizeRowsMode = rowSizing;
+            }
             if (HasSelector != (grid.Columns.Count > 0 && grid.Columns[0].Tag == selectorColumn) && IsHandleCreated) BeginInvoke((Action)UpdateColumns);
         }
 
