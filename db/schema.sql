@@ -1177,6 +1177,7 @@ create table sf_check_pay (
   check_pay_id number(10) primary key,
   reg_id number(10),
   group_id number(10),
+  gr_batch_id number(10),
   pay_type_id number(10),
   should_pay number(12,2),
   pay_price number(12,2),
@@ -1231,4 +1232,320 @@ create table fw_gradetoserver (
   client_class_id number(10),
   body_id number(10),
   primary key (client_class_id, body_id)
+);
+
+-- ---------------------------------------------------------------- tt_analyse_m_type
+-- The types of the analysis templates of group reports.
+create sequence seq_tt_analyse_m_type start with 100;
+create table tt_analyse_m_type (
+  analyse_m_type_id number(10) primary key,
+  analyse_m_type_name varchar2(100),
+  create_by number(10),
+  create_time date
+);
+
+-- ---------------------------------------------------------------- tt_analyse_m
+-- The analysis templates of group reports.
+create sequence seq_tt_analyse_m start with 100;
+create table tt_analyse_m (
+  analyse_m_id number(10) primary key,
+  analyse_m_type_id number(10),
+  content varchar2(4000),
+  create_by number(10),
+  create_time date
+);
+
+-- ---------------------------------------------------------------- tt_ill_reason_m
+-- The templates of the causes of illnesses in group reports.
+create sequence seq_tt_ill_reason_m start with 100;
+create table tt_ill_reason_m (
+  ill_reason_m_id number(10) primary key,
+  ill_name varchar2(200),
+  content varchar2(4000),
+  create_by number(10),
+  create_time date
+);
+
+-- ---------------------------------------------------------------- tt_ill_sum_m_type
+-- The types of the summary templates of group reports.
+create sequence seq_tt_ill_sum_m_type start with 100;
+create table tt_ill_sum_m_type (
+  ill_sum_m_type_id number(10) primary key,
+  ill_sum_m_type_name varchar2(100),
+  create_by number(10),
+  create_time date
+);
+
+-- ---------------------------------------------------------------- tt_ill_sum_m
+-- The summary templates of group reports.
+create sequence seq_tt_ill_sum_m start with 100;
+create table tt_ill_sum_m (
+  ill_sum_m_id number(10) primary key,
+  ill_sum_m_type_id number(10),
+  content varchar2(4000),
+  create_by number(10),
+  create_time date
+);
+
+-- ---------------------------------------------------------------- jb_zyyxzb_type
+-- The kinds of occupational findings (职业异常指标) a result or summary may be marked with.
+create sequence seq_jb_zyyxzb_type start with 100;
+create table jb_zyyxzb_type (
+  jb_zyyxzb_type_id number(10) primary key,
+  type_name varchar2(100),
+  place number(10),
+  use_state_id number(10) default 1
+);
+
+-- ---------------------------------------------------------------- jb_wk_extend_info_lst
+-- Further information of workers, one content a worker and type (3: the condition of his
+-- chief-check list).
+create sequence seq_jb_wk_extend_info_lst start with 100;
+create table jb_wk_extend_info_lst (
+  wk_extend_info_id number(10) primary key,
+  worker_id number(10),
+  info_type_id number(10),
+  content varchar2(4000)
+);
+
+-- ---------------------------------------------------------------- ka_client_class_type
+-- The types of client grades.
+create sequence seq_ka_client_class_type start with 100;
+create table ka_client_class_type (
+  client_class_type_id number(10) primary key,
+  client_class_type_name varchar2(100),
+  pym varchar2(50),
+  "KEY" varchar2(50),
+  place number(10),
+  use_state_id number(10) default 1,
+  memo varchar2(400),
+  can_del number(1) default 1,
+  is_show number(1) default 1,
+  is_defalt_show number(1) default 0,
+  create_by number(10),
+  create_time date,
+  modify_by number(10),
+  modify_time date
+);
+
+-- ---------------------------------------------------------------- ka_card_type
+-- The types of cards sold to clients.
+create sequence seq_ka_card_type start with 100;
+create table ka_card_type (
+  card_type_id number(10) primary key,
+  card_type_name varchar2(100),
+  persons number(10),
+  pym varchar2(50),
+  "KEY" varchar2(50),
+  place number(10),
+  use_state_id number(10) default 1,
+  memo varchar2(400),
+  can_del number(1) default 1,
+  is_show number(1) default 1,
+  is_defalt_show number(1) default 0,
+  create_by number(10),
+  create_time date,
+  modify_by number(10),
+  modify_time date
+);
+
+-- ---------------------------------------------------------------- ka_card_type_detail
+-- The cards sold: card_state 1 in use; now_money is what is left on the card.
+create sequence seq_ka_card_type_detail start with 100;
+create table ka_card_type_detail (
+  card_type_detail_id number(10) primary key,
+  card_type_id number(10),
+  card_code varchar2(50),
+  card_pwd varchar2(50),
+  card_state number(10) default 1,
+  card_money number(12,2),
+  real_money number(12,2),
+  now_money number(12,2),
+  start_time date,
+  end_time date,
+  owner_name varchar2(50),
+  phone varchar2(50),
+  cid number(10),
+  use_state_id number(10) default 1,
+  memo varchar2(400),
+  create_by number(10),
+  create_time date,
+  modify_by number(10),
+  modify_time date
+);
+
+-- ---------------------------------------------------------------- wj_qst_item_type
+-- The types of questionnaire items, a tree by father.
+create sequence seq_wj_qst_item_type start with 100;
+create table wj_qst_item_type (
+  qst_item_type_id number(10) primary key,
+  qst_item_type_name varchar2(100),
+  father number(10) default 0,
+  pym varchar2(50),
+  "KEY" varchar2(50),
+  place number(10),
+  use_state_id number(10) default 1,
+  memo varchar2(400),
+  can_del number(1) default 1,
+  is_show number(1) default 1,
+  is_defalt_show number(1) default 0,
+  create_by number(10),
+  create_time date,
+  modify_by number(10),
+  modify_time date
+);
+
+-- ---------------------------------------------------------------- wj_qst_item
+-- The questionnaire items.
+create sequence seq_wj_qst_item start with 100;
+create table wj_qst_item (
+  qst_item_id number(10) primary key,
+  qst_item_name varchar2(200),
+  qst_item_type_id number(10),
+  result_type_id number(10),
+  show_unit_name varchar2(50),
+  is_must_fill number(1) default 0,
+  pym varchar2(50),
+  "KEY" varchar2(50),
+  place number(10),
+  use_state_id number(10) default 1,
+  memo varchar2(400),
+  can_del number(1) default 1,
+  is_show number(1) default 1,
+  is_defalt_show number(1) default 0,
+  create_by number(10),
+  create_time date,
+  modify_by number(10),
+  modify_time date
+);
+
+-- ---------------------------------------------------------------- wj_qst_item_result_mdl
+-- The answers each questionnaire item offers, each tied to a check-up item.
+create sequence seq_wj_qst_item_result_mdl start with 100;
+create table wj_qst_item_result_mdl (
+  qst_item_result_mdl_id number(10) primary key,
+  qst_item_id number(10),
+  item_id number(10),
+  result_name varchar2(200),
+  result_value varchar2(200),
+  pym varchar2(50),
+  "KEY" varchar2(50),
+  place number(10),
+  use_state_id number(10) default 1,
+  memo varchar2(400),
+  can_del number(1) default 1,
+  is_show number(1) default 1,
+  is_defalt_show number(1) default 0,
+  create_by number(10),
+  create_time date,
+  modify_by number(10),
+  modify_time date
+);
+
+-- ---------------------------------------------------------------- pd_queue
+-- The queues before the departments: state 0 waiting, 2 done, 3 stopped; queue_no counts the
+-- department's day.
+create sequence seq_pd_queue start with 100;
+create table pd_queue (
+  queue_id number(10) primary key,
+  reg_id number(10),
+  barcode varchar2(50),
+  depa_id number(10),
+  queue_no number(10),
+  state number(2) default 0,
+  create_by number(10),
+  create_time date,
+  modify_by number(10),
+  modify_time date
+);
+
+-- ---------------------------------------------------------------- wv_depa_dispose_kh
+-- The department each client waits in.
+create view wv_depa_dispose_kh as
+  select q.reg_id, q.barcode, q.depa_id, d.depa_name from pd_queue q
+  inner join jb_department_lst d on d.depa_id = q.depa_id where q.state = 0;
+
+-- ---------------------------------------------------------------- tj_reg_time
+-- When a registration passed each state (tj_check_state): 57 guide sheet printed, 55 report
+-- printed, 46 dinner, ...
+create sequence seq_tj_reg_time start with 100;
+create table tj_reg_time (
+  reg_time_id number(10) primary key,
+  reg_id number(10),
+  check_state_id number(10),
+  memo varchar2(400),
+  create_by number(10),
+  create_time date
+);
+
+-- ---------------------------------------------------------------- kh_client_contact
+-- The ways to reach a client (tt_contact_type: 1 telephone, 2 mobile, ...).
+create sequence seq_kh_client_contact start with 100;
+create table kh_client_contact (
+  client_contact_id number(10) primary key,
+  cid number(10),
+  contact_type_id number(10),
+  content varchar2(200),
+  is_defalt_show number(1) default 0,
+  place number(10),
+  use_state_id number(10) default 1,
+  memo varchar2(400),
+  create_by number(10),
+  create_time date,
+  modify_by number(10),
+  modify_time date
+);
+
+-- ---------------------------------------------------------------- kh_client_certificate_type
+-- The types of the certificates of clients.
+create sequence seq_kh_client_certificate_type start with 100;
+create table kh_client_certificate_type (
+  client_certificate_type_id number(10) primary key,
+  client_certificate_type_name varchar2(100),
+  place number(10),
+  use_state_id number(10) default 1
+);
+
+-- ---------------------------------------------------------------- kh_client_certificate
+-- The certificates of clients.
+create sequence seq_kh_client_certificate start with 100;
+create table kh_client_certificate (
+  client_certificate_id number(10) primary key,
+  cid number(10),
+  client_certificate_type_id number(10),
+  certificate_code varchar2(100),
+  place number(10),
+  use_state_id number(10) default 1,
+  memo varchar2(400),
+  create_by number(10),
+  create_time date,
+  modify_by number(10),
+  modify_time date
+);
+
+-- ---------------------------------------------------------------- kh_client_info_type
+-- The types of the further information of clients.
+create sequence seq_kh_client_info_type start with 100;
+create table kh_client_info_type (
+  info_type_id number(10) primary key,
+  info_type_name varchar2(100),
+  place number(10),
+  use_state_id number(10) default 1
+);
+
+-- ---------------------------------------------------------------- kh_client_ext_info
+-- The further information of clients.
+create sequence seq_kh_client_ext_info start with 100;
+create table kh_client_ext_info (
+  client_ext_info_id number(10) primary key,
+  cid number(10),
+  info_type_id number(10),
+  ext_info_content varchar2(1000),
+  place number(10),
+  use_state_id number(10) default 1,
+  memo varchar2(400),
+  create_by number(10),
+  create_time date,
+  modify_by number(10),
+  modify_time date
 );

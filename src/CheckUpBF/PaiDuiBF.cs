@@ -1,0 +1,137 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+
+namespace CheckUpBF
+{
+    /// <summary>
+    /// The queues before the departments (pd_queue). A client waits (state 0) in one department at
+    /// a time, with a number of that department's day (排队号); when the department is done with
+    /// him (state 2) he is queued in the next department that still has unchecked items of his,
+    /// the one with the fewest waiting. A stopped client (state 3) leaves every queue. A
+    /// department of the queue (jb_department_lst) checks the items whose xm_item.depa_id is it.
+    /// </summary>
+    public class PaiDuiBF
+    {
+        QueryBF query = new QueryBF();
+
+        /// <summary>The open queue rows with the client's barcode (体检号), department (部门ID, 部门) and number (排队号).</summary>
+        const string QueueRows = "select q.queue_id, q.reg_id, q.barcode 体检号, q.depa_id 部门ID, d.depa_name 部门, q.queue_no 排队号, q.state, q.create_time 入队时间"
+            + " from pd_queue q left join jb_department_lst d on d.depa_id = q.depa_id where q.state = 0 ";
+
+        /// <summary>Whether queues are in use (parameter 是否开启排队).</summary>
+        public bool usePaidui()
+        {
+            return new Query_sys_para_lstBF().PaiD_IsStartupPaiDui();
+        }
+
+        /// <summary>Whether the client of that barcode waits in a queue.</summary>
+        public bool isPaiDui(string barcode)
+        {
+            return query.GetInt("select count(*) from pd_queue where barcode = ? and state = 0", barcode) > 0;
+        }
+
+        /// <summary>Whether the client of that barcode waits in the queue of that department.</summary>
+        public bool isPaiDui(string barcode, int depaId)
+        {
+            return query.GetInt("select count(*) from pd_queue where barcode = ? and depa_id = ? and state = 0", barcode, depaId) > 0;
+        }
+
+        /// <summary>Every client waiting today, by department and number.</summary>
+        public DataTable GetPaiduiState()
+        {
+            return query.GetTable(QueueRows + "and to_char(q.create_time, 'yyyy-mm-dd') = to_char(sysdate, 'yyyy-mm-dd') order by q.depa_id, q.queue_no");
+        }
+
+        /// <summary>Where the client of that barcode waits.</summary>
+        public DataTable GetPaiduiStateByBarcode(string barcode)
+        {
+            return query.GetTable(QueueRows + "and q.barcode = ? order by q.queue_id desc", barcode);
+        }
+
+        /// <summary>Lets a client who was stopped queue again: drops his stopped rows; true when there were any.</summary>
+        public bool RecoverDepByRegID(string barcode)
+        {
+            return query.execSql("delete from pd_queue where barcode = ? and state = 3", barcode) > 0;
+        }
+
+        /// <summary>
+        /// Queues the client of that barcode: his waiting row (if any) is done, and he waits in the
+        /// next department that has unchecked items of his and has not been done with him, the one
+        /// with the fewest waiting.
+        /// </summary>
+        public void RuDui_SEVEN(string barcode, int workerId)
+        {
+            query.execSql("update pd_queue set state = 2, modify_by = ?, modify_time = sysdate where barcode = ? and state = 0", workerId, barcode);
+            int regId = query.GetRegIDByBarcode(barcode);
+            DataTable next = query.GetTable("select x.depa_id, (select count(*) from pd_queue w where w.depa_id = x.depa_id and w.state = 0) waiting"
+                + " from tj_check_item i inner join xm_item x on x.item_id = i.item_id"
+                + " where i.reg_id = ? and nvl(i.is_checked, 0) = 0 and nvl(i.is_giveup, 0) = 0 and x.depa_id is not null"
+                + " and x.depa_id not in (select depa_id from pd_queue where reg_id = ? and state = 2)"
+                + " group by x.depa_id order by 2, 1", regId, regId);
+            if (next.Rows.Count == 0)
+            {
+                return;
+            }
+            int depaId = Convert.ToInt32(next.Rows[0]["depa_id"]);
+            int number = query.GetInt("select nvl(max(queue_no), 0) + 1 from pd_queue where depa_id = ? and to_char(create_time, 'yyyy-mm-dd') = to_char(sysdate, 'yyyy-mm-dd')", depaId);
+            query.execSql("insert into pd_queue (queue_id, reg_id, barcode, depa_id, queue_no, state, create_by, create_time) values (seq_pd_queue.nextval, ?, ?, ?, ?, 0, ?, sysdate)",
+                regId, barcode, depaId, number, workerId);
+        }
+
+        /// <summary>Whether every item of the client that the department checks has been checked.</summary>
+        public bool IsFinishedDepaCom(int depaId, string barcode)
+        {
+            return query.GetInt("select count(*) from tj_check_item i inner join xm_item x on x.item_id = i.item_id inner join tj_regist r on r.reg_id = i.reg_id"
+                + " where r.barcode = ? and x.depa_id = ? and nvl(i.is_checked, 0) = 0 and nvl(i.mark_checked, 0) = 0 and nvl(i.is_giveup, 0) = 0", barcode, depaId) == 0;
+        }
+
+        /// <summary>
+        /// The department is done with the client: he is queued in the next one; the text tells
+        /// him where to go ("请您去下一体检科室：..."), or that his check-up is over.
+        /// </summary>
+        public string FinishKsShowNext(string barcode, int workerId, int depaId, bool finished)
+        {
+            query.execSql("update pd_queue set state = 2, modify_by = ?, modify_time = sysdate where barcode = ? and depa_id = ? and state = 0", workerId, barcode, depaId);
+            if (!finished)
+            {
+                return "";
+            }
+            RuDui_SEVEN(barcode, workerId);
+            DataTable dt = GetPaiduiStateByBarcode(barcode);
+            if (dt.Rows.Count == 0)
+            {
+                return "您的体检项目已全部完成";
+            }
+            return "请您去下一体检科室：" + dt.Rows[0]["部门"];
+        }
+
+        /// <summary>The departments still to come for the registration after the one he waits in: "(还需检查：...)"; "" when none.</summary>
+        public string GetSpecailTip(int regId)
+        {
+            DataTable dt = query.GetTable("select distinct d.depa_name from tj_check_item i inner join xm_item x on x.item_id = i.item_id"
+                + " inner join jb_department_lst d on d.depa_id = x.depa_id where i.reg_id = ? and nvl(i.is_checked, 0) = 0 and nvl(i.is_giveup, 0) = 0"
+                + " and x.depa_id not in (select depa_id from pd_queue where reg_id = ? and state in (0, 2))", regId, regId);
+            if (dt.Rows.Count == 0)
+            {
+                return "";
+            }
+            List<string> names = new List<string>();
+            foreach (DataRow dr in dt.Rows)
+            {
+                names.Add(dr["depa_name"].ToString());
+            }
+            return "(还需检查：" + string.Join("、", names.ToArray()) + ")";
+        }
+
+        /// <summary>Takes the client of that barcode out of every queue; "" on success, else why not.</summary>
+        public string Stop(string barcode, int workerId)
+        {
+            if (query.execSql("update pd_queue set state = 3, modify_by = ?, modify_time = sysdate where barcode = ? and state = 0", workerId, barcode) == 0)
+            {
+                return "该人员没有在排队";
+            }
+            return "";
+        }
+    }
+}

@@ -1,0 +1,19 @@
+using System;
+using System.Data;
+
+namespace CheckUpBF
+{
+    /// <summary>
+    /// The analysis templates of group reports (tt_analyse_m).
+    /// </summary>
+    public class Tt_analyse_mBF
+    {
+        QueryBF query = new QueryBF();
+
+        /// <summary>The template of that id.</summary>
+        public DataTable GetDateByID(int id)
+        {
+            return query.GetTable("select * from tt_analyse_m where analyse_m_id = ?", id);
+        }
+    }
+}

@@ -1,0 +1,19 @@
+using System;
+using System.Data;
+
+namespace CheckUpBF
+{
+    /// <summary>
+    /// The templates of causes of illnesses in group reports (tt_ill_reason_m).
+    /// </summary>
+    public class Tt_ill_reason_mBF
+    {
+        QueryBF query = new QueryBF();
+
+        /// <summary>The template of that id.</summary>
+        public DataTable GetDateByID(int id)
+        {
+            return query.GetTable("select * from tt_ill_reason_m where ill_reason_m_id = ?", id);
+        }
+    }
+}

@@ -1,0 +1,19 @@
+using System;
+using System.Data;
+
+namespace CheckUpBF
+{
+    /// <summary>
+    /// The summary templates of group reports (tt_ill_sum_m).
+    /// </summary>
+    public class Tt_ill_sum_mBF
+    {
+        QueryBF query = new QueryBF();
+
+        /// <summary>The template of that id.</summary>
+        public DataTable GetDateByID(int id)
+        {
+            return query.GetTable("select * from tt_ill_sum_m where ill_sum_m_id = ?", id);
+        }
+    }
+}
