@@ -929,7 +929,8 @@ create table tj_arrange (
 -- ---------------------------------------------------------------- tj_regist
 -- The registrations (登记): one check-up of a client, found by its barcode (体检号/预约单号).
 -- reg_group_code is the group, check_state_id the state (tj_check_state: 22 booked, 23
--- registered, ...), guide_b_state_id the guide sheet (1 given, 2 taken back, 3 voided).
+-- registered, ...), guide_b_state_id the guide sheet (1 given, 2 taken back, 3 voided), tj_state
+-- how far its items are checked (1 none, 3 checking, 4 checked).
 create sequence seq_tj_regist start with 100;
 create table tj_regist (
   reg_id number(10) primary key,
@@ -944,8 +945,10 @@ create table tj_regist (
   print_state_id number(10) default 0,
   guide_b_state_id number(10) default 1,
   auditing_state_id number(10) default 0,
+  tj_state number(2) default 1,
   card_code varchar2(50),
   discount number(12,4) default 1,
+  price_type varchar2(10),
   reg_age number(5),
   check_times number(10) default 1,
   print_times number(10) default 0,
@@ -1100,6 +1103,7 @@ create table tj_person_meal (
   pay_price number(12,2),
   discount number(12,4) default 1,
   is_pay number(1) default 0,
+  check_state number(1) default 0,
   create_by number(10),
   create_time date,
   modify_by number(10),
@@ -1544,6 +1548,183 @@ create table kh_client_ext_info (
   place number(10),
   use_state_id number(10) default 1,
   memo varchar2(400),
+  create_by number(10),
+  create_time date,
+  modify_by number(10),
+  modify_time date
+);
+
+-- ---------------------------------------------------------------- cx_blood_record
+-- The blood drawn for a registration, one row a tube group (reg_bar_gr_id = cx_bar_group.bar_gr_id).
+create sequence seq_cx_blood_record start with 100;
+create table cx_blood_record (
+  blood_record_id number(10) primary key,
+  reg_id number(10),
+  reg_bar_gr_id number(10),
+  use_state_id number(10) default 1,
+  create_by number(10),
+  create_time date
+);
+
+-- ---------------------------------------------------------------- zj_disease_type
+-- The statistics types of illnesses.
+create sequence seq_zj_disease_type start with 100;
+create table zj_disease_type (
+  disease_type_id number(10) primary key,
+  disease_type_name varchar2(100),
+  pym varchar2(50),
+  "KEY" varchar2(50),
+  place number(10),
+  use_state_id number(10) default 1,
+  memo varchar2(400),
+  can_del number(1) default 1,
+  is_show number(1) default 1,
+  is_defalt_show number(1) default 0,
+  create_by number(10),
+  create_time date,
+  modify_by number(10),
+  modify_time date
+);
+
+-- ---------------------------------------------------------------- report_m_iils
+-- The illnesses that reports count; ills_type_id is the zj_disease_type.
+create sequence seq_report_m_iils start with 100;
+create table report_m_iils (
+  report_m_iils_id number(10) primary key,
+  ills_name varchar2(200),
+  ills_number varchar2(50),
+  ills_type_id number(10),
+  sicken_rate number(12,4),
+  pym varchar2(50),
+  place number(10),
+  group_use number(1) default 1,
+  query_use number(1) default 1,
+  excel_use number(1) default 1,
+  row_index_woman number(10),
+  row_index_man number(10),
+  memo varchar2(400),
+  create_by number(10),
+  create_time date,
+  modify_by number(10),
+  modify_time date
+);
+
+-- ---------------------------------------------------------------- report_m_iils_detial
+-- Other names of illnesses: conclusions that count as the illness.
+create sequence seq_report_m_iils_detial start with 100;
+create table report_m_iils_detial (
+  report_m_iils_detial_id number(10) primary key,
+  report_m_iils_id number(10),
+  detial_name varchar2(400),
+  create_by number(10),
+  create_time date
+);
+
+-- ---------------------------------------------------------------- tc_com_group
+-- Groups of combos that exclude each other (互斥): a registration takes at most one of a group.
+create sequence seq_tc_com_group start with 100;
+create table tc_com_group (
+  tc_com_group_id number(10) primary key,
+  tc_com_group_name varchar2(200),
+  use_state_id number(10) default 1,
+  memo varchar2(400),
+  create_by number(10),
+  create_time date,
+  modify_by number(10),
+  modify_time date
+);
+
+-- ---------------------------------------------------------------- tc_com_group_detail
+-- The combos of each exclusive group.
+create table tc_com_group_detail (
+  tc_com_group_id number(10),
+  com_id number(10),
+  create_by number(10),
+  primary key (tc_com_group_id, com_id)
+);
+
+-- ---------------------------------------------------------------- tc_com_union
+-- A combo (father_com_id) that holds other combos.
+create sequence seq_tc_com_union start with 100;
+create table tc_com_union (
+  tc_com_union_id number(10) primary key,
+  tc_com_union_name varchar2(200),
+  father_com_id number(10),
+  use_state_id number(10) default 1,
+  memo varchar2(400),
+  create_by number(10),
+  create_time date,
+  modify_by number(10),
+  modify_time date
+);
+
+-- ---------------------------------------------------------------- tc_com_union_detail
+-- The combos a holding combo holds.
+create table tc_com_union_detail (
+  tc_com_union_id number(10),
+  com_id number(10),
+  create_by number(10),
+  primary key (tc_com_union_id, com_id)
+);
+
+-- ---------------------------------------------------------------- cx_bar_group
+-- The tube groups: the combos whose samples share one tube (tc_com.bar_gr_id).
+create sequence seq_cx_bar_group start with 100;
+create table cx_bar_group (
+  bar_gr_id number(10) primary key,
+  bar_gr_name varchar2(100),
+  bar_gr_type_id number(10),
+  tube_clour_type_id number(10),
+  pym varchar2(50),
+  "KEY" varchar2(50),
+  place number(10),
+  use_state_id number(10) default 1,
+  memo varchar2(400),
+  can_del number(1) default 1,
+  is_show number(1) default 1,
+  is_defalt_show number(1) default 0,
+  create_by number(10),
+  create_time date,
+  modify_by number(10),
+  modify_time date
+);
+
+-- ---------------------------------------------------------------- tj_check_in
+-- Check-ins (签到): check_in_no is the date yyyyMMdd with the short number of the day
+-- (check_in_sn).
+create sequence seq_tj_check_in start with 100;
+create table tj_check_in (
+  tj_check_in_id number(10) primary key,
+  reg_id number(10),
+  barcode varchar2(50),
+  check_in_no varchar2(50),
+  check_in_sn varchar2(10),
+  check_card varchar2(50),
+  check_in_date date,
+  use_state_id number(10) default 1,
+  create_by number(10),
+  create_time date,
+  modify_by number(10),
+  modify_time date
+);
+
+-- ---------------------------------------------------------------- cx_bar_gr_type
+-- The types of tube groups (their label's size and rule).
+create sequence seq_cx_bar_gr_type start with 100;
+create table cx_bar_gr_type (
+  bar_gr_type_id number(10) primary key,
+  bar_gr_type_name varchar2(100),
+  bar_rule_type_id number(10),
+  bar_width number(10),
+  bar_height number(10),
+  pym varchar2(50),
+  "KEY" varchar2(50),
+  place number(10),
+  use_state_id number(10) default 1,
+  memo varchar2(400),
+  can_del number(1) default 1,
+  is_show number(1) default 1,
+  is_defalt_show number(1) default 0,
   create_by number(10),
   create_time date,
   modify_by number(10),

@@ -16,9 +16,10 @@ namespace CheckUpBF
         /// over the money for the batch; checkPayId is set to the new charge, errorMessage stays ""
         /// on success.
         /// </summary>
-        public void Insert(ref int checkPayId, int groupId, int workerId, int payTypeId, decimal money, int batchId, ref string errorMessage, int workID)
+        public void Insert(out int checkPayId, int groupId, int workerId, int payTypeId, decimal money, int batchId, out string errorMessage, int workID)
         {
             errorMessage = "";
+            checkPayId = 0;
             try
             {
                 checkPayId = query.GetInt("select seq_sf_check_pay.nextval from dual");

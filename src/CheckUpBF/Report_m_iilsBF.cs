@@ -1,0 +1,65 @@
+using System;
+using System.Data;
+
+namespace CheckUpBF
+{
+    /// <summary>
+    /// The illnesses that reports count (report_m_iils), with their statistics type
+    /// (zj_disease_type) and other names (report_m_iils_detial).
+    /// </summary>
+    public class Report_m_iilsBF
+    {
+        QueryBF query = new QueryBF();
+
+        /// <summary>The illnesses as the chief check picks them (疾病ID, 疾病名称, 疾病编码, 拼音码, ...).</summary>
+        const string IllModel = "select r.report_m_iils_id 疾病ID, r.ills_name 疾病名称, r.ills_number 疾病编码, r.pym 拼音码, t.disease_type_name 疾病统计类型,"
+            + " r.sicken_rate 患病率, r.memo 备注 from report_m_iils r left join zj_disease_type t on t.disease_type_id = r.ills_type_id";
+
+        /// <summary>Every illness with its statistics type.</summary>
+        public DataTable GetAll()
+        {
+            return query.GetTable("select r.*, t.disease_type_name ills_type_name from report_m_iils r"
+                + " left join zj_disease_type t on t.disease_type_id = r.ills_type_id order by r.place, r.report_m_iils_id");
+        }
+
+        /// <summary>The illnesses for choosing: ILL_ID, ILLS_NAME (疾病名称), 疾病编码, PYM (拼音码).</summary>
+        public DataTable GetIllBaseInfo()
+        {
+            return query.GetTable("select report_m_iils_id ill_id, ills_name, ills_name 疾病名称, ills_number 疾病编码, pym, pym 拼音码 from report_m_iils order by place, report_m_iils_id");
+        }
+
+        /// <summary>Every other name (OTHERNAME) with its illness (ILL_ID, ILLCODE).</summary>
+        public DataTable GetIllCodeAndOtherName()
+        {
+            return query.GetTable("select r.report_m_iils_id ill_id, r.ills_number illcode, r.ills_name, d.detial_name othername from report_m_iils r"
+                + " inner join report_m_iils_detial d on d.report_m_iils_id = r.report_m_iils_id order by r.report_m_iils_id");
+        }
+
+        /// <summary>Every illness as the chief check picks them.</summary>
+        public DataTable GetIllModleForMainCheck()
+        {
+            return query.GetTable(IllModel + " order by r.place, r.report_m_iils_id");
+        }
+
+        /// <summary>The illnesses whose pinyin contains the text, as GetIllModleForMainCheck.</summary>
+        public DataTable GetIllModleForMainCheckByPYM(string pym)
+        {
+            return query.GetTable(IllModel + " where r.pym like ? order by r.place, r.report_m_iils_id", "%" + pym + "%");
+        }
+
+        /// <summary>The illness of that id as GetIllModleForMainCheck shows it; null when there is none.</summary>
+        public DataRow GetIllModleForMainCheckByIll_Id(int illId)
+        {
+            DataTable dt = query.GetTable(IllModel + " where r.report_m_iils_id = ?", illId);
+            return dt.Rows.Count == 0 ? null : dt.Rows[0];
+        }
+
+        /// <summary>Makes the conclusion an other name of the illness (instead of any illness it named before).</summary>
+        public void InsertDeleteIllOther(string conclusion, int illId, string illName, int workerId, string workerName)
+        {
+            query.execSql("delete from report_m_iils_detial where detial_name = ?", conclusion);
+            query.execSql("insert into report_m_iils_detial (report_m_iils_detial_id, report_m_iils_id, detial_name, create_by, create_time) values (seq_report_m_iils_detial.nextval, ?, ?, ?, sysdate)",
+                illId, conclusion, workerId);
+        }
+    }
+}

@@ -1,0 +1,20 @@
+using System;
+using System.Data;
+
+namespace CheckUpBF
+{
+    /// <summary>
+    /// The items of combos (tc_com_detail).
+    /// </summary>
+    public class Tc_com_detailBF
+    {
+        QueryBF query = new QueryBF();
+
+        /// <summary>The items of the combo: COM_ID, ITEM_ID, ITEM_NAME.</summary>
+        public DataTable GetItemNameByCOMID(int comId)
+        {
+            return query.GetTable("select d.com_id, d.item_id, x.item_name from tc_com_detail d inner join xm_item x on x.item_id = d.item_id"
+                + " where d.com_id = ? order by d.place, d.item_id", comId);
+        }
+    }
+}

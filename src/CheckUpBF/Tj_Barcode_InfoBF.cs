@@ -1,0 +1,58 @@
+using System;
+using System.Data;
+
+namespace CheckUpBF
+{
+    /// <summary>
+    /// The labels of a registration's tubes: one a tube group (cx_bar_group) of its combos, with
+    /// the client, the combos (COM_NAMES), their items (COM_ITEMS) and the tube (管型). The label's
+    /// barcode is the registration's barcode followed by the group (two digits); the labels for
+    /// the LIS-less flow carry the registration's barcode alone.
+    /// </summary>
+    public class Tj_Barcode_InfoBF
+    {
+        QueryBF query = new QueryBF();
+
+        /// <summary>The labels; barcodeColumn gives each label's barcode, a condition on the combo m follows.</summary>
+        DataTable Labels(string barcodeColumn, string condition, string barcode)
+        {
+            return query.GetTable("select r.reg_id, g.bar_gr_id reg_bar_gr_id, " + barcodeColumn + " barcode, r.barcode 体检号, r.barcode 预约单号,"
+                + " c.name, s.sex_name, r.reg_age, tg.group_name, g.bar_gr_name, t.tube_clour_type_name 管型, '' 空条码,"
+                + " group_concat(distinct m.com_name order by m.com_id separator ',') com_names,"
+                + " (select group_concat(distinct x.item_name order by x.item_id separator ',') from tj_person_meal pm inner join tc_com pc on pc.com_id = pm.com_id"
+                + " inner join tc_com_detail d on d.com_id = pm.com_id inner join xm_item x on x.item_id = d.item_id where pm.reg_id = r.reg_id and pc.bar_gr_id = g.bar_gr_id) com_items"
+                + " from tj_regist r inner join kh_client c on c.cid = r.cid left join jb_sex_lst s on s.sex_id = c.sex_id"
+                + " left join tt_groups tg on tg.group_id = r.reg_group_code inner join tj_person_meal m on m.reg_id = r.reg_id"
+                + " inner join tc_com tc on tc.com_id = m.com_id inner join cx_bar_group g on g.bar_gr_id = tc.bar_gr_id"
+                + " left join cx_tube_clour_type t on t.tube_clour_type_id = g.tube_clour_type_id"
+                + " where r.barcode = ?" + condition
+                + " group by r.reg_id, g.bar_gr_id, r.barcode, c.name, s.sex_name, r.reg_age, tg.group_name, g.bar_gr_name, t.tube_clour_type_name order by g.bar_gr_id", barcode);
+        }
+
+        const string TubeBarcode = "r.barcode || lpad(g.bar_gr_id, 2, '0')";
+
+        /// <summary>The labels of the combos that came with the meal.</summary>
+        public DataTable GetBarcodeInfoByDataTable(string barcode)
+        {
+            return Labels(TubeBarcode, " and m.meal_id is not null", barcode);
+        }
+
+        /// <summary>The labels of every combo of the registration.</summary>
+        public DataTable GetBarcodeInfoAllByDataTable(string barcode)
+        {
+            return Labels(TubeBarcode, "", barcode);
+        }
+
+        /// <summary>The labels of the combos added to the meal.</summary>
+        public DataTable GetBarcodeInfoAllAddByDataTable(string barcode)
+        {
+            return Labels(TubeBarcode, " and m.meal_id is null", barcode);
+        }
+
+        /// <summary>The labels of every combo, each carrying the registration's barcode.</summary>
+        public DataTable GetNOLisBarcodeInfoByDataTable(string barcode)
+        {
+            return Labels("r.barcode", "", barcode);
+        }
+    }
+}

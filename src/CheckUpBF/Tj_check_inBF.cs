@@ -1,0 +1,29 @@
+using System;
+using System.Data;
+
+namespace CheckUpBF
+{
+    /// <summary>
+    /// Check-ins (签到, tj_check_in): a client who arrives gets a check number (检查序号,
+    /// check_in_no: the date yyyyMMdd and his short number of the day, check_in_sn).
+    /// </summary>
+    public class Tj_check_inBF
+    {
+        QueryBF query = new QueryBF();
+
+        const string CheckIns = "select i.*, r.barcode 预约编号, i.check_in_no 检查序号, i.check_in_sn 短号 from tj_check_in i"
+            + " inner join tj_regist r on r.reg_id = i.reg_id where nvl(i.use_state_id, 1) = 1 and ";
+
+        /// <summary>The check-in with that check number.</summary>
+        public DataTable GetDateByCheckInNo(string checkInNo)
+        {
+            return query.GetTable(CheckIns + "i.check_in_no = ? order by i.tj_check_in_id desc", checkInNo);
+        }
+
+        /// <summary>Today's check-in with that short number.</summary>
+        public DataTable GetDateByCheckInSN(string checkInSn)
+        {
+            return query.GetTable(CheckIns + "i.check_in_sn = ? and to_char(i.check_in_date, 'yyyy-mm-dd') = to_char(sysdate, 'yyyy-mm-dd') order by i.tj_check_in_id desc", checkInSn);
+        }
+    }
+}
