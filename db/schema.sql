@@ -1730,3 +1730,164 @@ create table cx_bar_gr_type (
   modify_by number(10),
   modify_time date
 );
+
+-- ---------------------------------------------------------------- cx_lis_barcode
+-- The laboratory barcodes (nine digits) of the tubes of registrations, one a tube group.
+create sequence seq_cx_lis_barcode start with 100000001;
+create table cx_lis_barcode (
+  lis_barcode varchar2(20) primary key,
+  reg_id number(10),
+  bar_gr_id number(10),
+  create_time date
+);
+
+-- ---------------------------------------------------------------- xm_worker_item
+-- The departments (xm_item of note type 2) each doctor checks.
+create table xm_worker_item (
+  worker_id number(10),
+  item_id number(10),
+  create_by number(10),
+  create_time date,
+  primary key (worker_id, item_id)
+);
+
+-- ---------------------------------------------------------------- xm_range
+-- The reference ranges of items for kinds of people (xm_person): ck reference, lj critical,
+-- fw range.
+create sequence seq_xm_range start with 100;
+create table xm_range (
+  range_id number(10) primary key,
+  item_id number(10),
+  person_id number(10),
+  type number(10),
+  ck_up number(12,4),
+  ck_down number(12,4),
+  lj_up number(12,4),
+  lj_down number(12,4),
+  fw_up number(12,4),
+  fw_down number(12,4),
+  place number(10),
+  use_state_id number(10) default 1,
+  memo varchar2(400),
+  create_by number(10),
+  create_time date,
+  modify_by number(10),
+  modify_time date
+);
+
+-- ---------------------------------------------------------------- xm_result_disc
+-- The result texts offered for items; create_summary 1: the text goes into the summary. DESCRIBE is a
+-- reserved word: quote it.
+create sequence seq_xm_result_disc start with 100;
+create table xm_result_disc (
+  result_disc_id number(10) primary key,
+  item_id number(10),
+  result varchar2(1000),
+  "DESCRIBE" varchar2(1000),
+  check_result_flag_id number(10),
+  create_summary number(1) default 0,
+  select_diagnosis varchar2(400),
+  is_zyyxzb number(1) default 0,
+  jb_zyyxzb_type_id number(10),
+  age_up number(5),
+  age_down number(5),
+  pym varchar2(50),
+  "KEY" varchar2(50),
+  place number(10),
+  use_state_id number(10) default 1,
+  memo varchar2(400),
+  can_del number(1) default 1,
+  is_show number(1) default 1,
+  is_defalt_show number(1) default 0,
+  create_by number(10),
+  create_time date,
+  modify_by number(10),
+  modify_time date
+);
+
+-- ---------------------------------------------------------------- xm_wk_result_disc
+-- A doctor's own result texts for items.
+create sequence seq_xm_wk_result_disc start with 100;
+create table xm_wk_result_disc (
+  result_disc_id number(10) primary key,
+  worker_id number(10),
+  item_id number(10),
+  result varchar2(1000),
+  "DESCRIBE" varchar2(1000),
+  check_result_flag_id number(10),
+  is_zyyxzb number(1) default 0,
+  jb_zyyxzb_type_id number(10),
+  age_up number(5),
+  age_down number(5),
+  pym varchar2(50),
+  "KEY" varchar2(50),
+  place number(10),
+  use_state_id number(10) default 1,
+  memo varchar2(400),
+  can_del number(1) default 1,
+  is_show number(1) default 1,
+  is_defalt_show number(1) default 0,
+  create_by number(10),
+  create_time date,
+  modify_by number(10),
+  modify_time date
+);
+
+-- ---------------------------------------------------------------- tj_ks_summary
+-- A department's summary (小结) of a registration (item_id: the department).
+create sequence seq_tj_ks_summary start with 100;
+create table tj_ks_summary (
+  ks_summary_id number(10) primary key,
+  reg_id number(10),
+  item_id number(10),
+  create_by number(10),
+  create_time date,
+  modify_by number(10),
+  modify_time date
+);
+
+-- ---------------------------------------------------------------- tj_ks_summary_hst
+-- The summaries as they were before each change.
+create sequence seq_tj_ks_summary_hst start with 100;
+create table tj_ks_summary_hst (
+  ks_summary_hst_id number(10) primary key,
+  reg_id number(10),
+  item_id number(10),
+  create_by number(10),
+  create_time date
+);
+
+-- ---------------------------------------------------------------- tj_ks_sumary_detail
+-- The lines of a summary; jb_zyyxzb_type_id marks an occupational finding.
+create sequence seq_tj_ks_sumary_detail start with 100;
+create table tj_ks_sumary_detail (
+  ks_sumary_detail_id number(10) primary key,
+  ks_summary_id number(10),
+  ks_summary_hst_id number(10),
+  sum_content varchar2(2000),
+  is_abnormity number(1) default 0,
+  jb_zyyxzb_type_id number(10),
+  select_diagnosis varchar2(400),
+  memo varchar2(400),
+  create_by number(10),
+  create_time date,
+  modify_by number(10),
+  modify_time date
+);
+
+-- ---------------------------------------------------------------- tj_check_image
+-- The pictures of checks: kept in the database (imagesavetype 0), as a file (1) or on FTP (2).
+create sequence seq_tj_check_image start with 100;
+create table tj_check_image (
+  image_id number(10) primary key,
+  reg_id number(10),
+  item_id number(10),
+  photo blob,
+  imagesavetype number(2) default 0,
+  imagetype varchar2(50),
+  file_name varchar2(400),
+  ftpuserid varchar2(50),
+  ftppassword varchar2(50),
+  create_by number(10),
+  create_time date
+);

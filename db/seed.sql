@@ -166,7 +166,7 @@ insert into jb_sys_para_lst (para_id, para_name, para_values) values (154, '员�
 insert into jb_sys_para_lst (para_id, para_name, para_values) values (155, '员工体检文件尾信息', '');
 insert into jb_sys_para_lst (para_id, para_name, para_values) values (156, '员工总检文件头信息', '');
 insert into jb_sys_para_lst (para_id, para_name, para_values) values (157, '员工总检文件尾信息', '');
-insert into jb_sys_para_lst (para_id, para_name, para_values) values (158, '条码号是否用4位年份', '0');
+insert into jb_sys_para_lst (para_id, para_name, para_values) values (158, '条码号是否用4位年份', '1');
 insert into jb_sys_para_lst (para_id, para_name, para_values) values (159, '收费界面是否可以输入付款金额', '1');
 insert into jb_sys_para_lst (para_id, para_name, para_values) values (160, '是否自动追加标本状态', '0');
 insert into jb_sys_para_lst (para_id, para_name, para_values) values (161, '组合价格变动时是否重新计算套餐价格', '0');
@@ -200,6 +200,7 @@ insert into tc_meal_type (meal_type_id, meal_type_name, pym, place) values (1, '
 insert into tc_meal_type (meal_type_id, meal_type_name, pym, place) values (2, '团体套餐', 'TTTC', 2);
 insert into tj_auditing_state (auditing_state_id, auditing_state_name, place) values (0, '未审核', 1);
 insert into tj_auditing_state (auditing_state_id, auditing_state_name, place) values (1, '已审核', 2);
+insert into tj_auditing_state (auditing_state_id, auditing_state_name, place) values (2, '已签到', 3);
 insert into tj_check_state (check_state_id, check_state_name, place) values (22, '预约', 1);
 insert into tj_check_state (check_state_id, check_state_name, place) values (23, '登记', 2);
 insert into tj_check_state (check_state_id, check_state_name, place) values (57, '打印指引单', 3);

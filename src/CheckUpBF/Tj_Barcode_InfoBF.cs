@@ -5,9 +5,9 @@ namespace CheckUpBF
 {
     /// <summary>
     /// The labels of a registration's tubes: one a tube group (cx_bar_group) of its combos, with
-    /// the client, the combos (COM_NAMES), their items (COM_ITEMS) and the tube (管型). The label's
-    /// barcode is the registration's barcode followed by the group (two digits); the labels for
-    /// the LIS-less flow carry the registration's barcode alone.
+    /// the client, the combos (COM_NAMES), their items (COM_ITEMS) and the tube (管型). Each tube
+    /// gets a laboratory barcode of nine digits (cx_lis_barcode) the first time its label is
+    /// asked for; the labels for the LIS-less flow carry the registration's barcode.
     /// </summary>
     public class Tj_Barcode_InfoBF
     {
@@ -16,6 +16,10 @@ namespace CheckUpBF
         /// <summary>The labels; barcodeColumn gives each label's barcode, a condition on the combo m follows.</summary>
         DataTable Labels(string barcodeColumn, string condition, string barcode)
         {
+            query.execSql("insert into cx_lis_barcode (lis_barcode, reg_id, bar_gr_id, create_time)"
+                + " select lpad(seq_cx_lis_barcode.nextval, 9, '0'), t.reg_id, t.bar_gr_id, sysdate from (select distinct r.reg_id, c.bar_gr_id"
+                + " from tj_regist r inner join tj_person_meal m on m.reg_id = r.reg_id inner join tc_com c on c.com_id = m.com_id"
+                + " where r.barcode = ? and c.bar_gr_id is not null and not exists (select 1 from cx_lis_barcode l where l.reg_id = r.reg_id and l.bar_gr_id = c.bar_gr_id)) t", barcode);
             return query.GetTable("select r.reg_id, g.bar_gr_id reg_bar_gr_id, " + barcodeColumn + " barcode, r.barcode 体检号, r.barcode 预约单号,"
                 + " c.name, s.sex_name, r.reg_age, tg.group_name, g.bar_gr_name, t.tube_clour_type_name 管型, '' 空条码,"
                 + " group_concat(distinct m.com_name order by m.com_id separator ',') com_names,"
@@ -25,11 +29,12 @@ namespace CheckUpBF
                 + " left join tt_groups tg on tg.group_id = r.reg_group_code inner join tj_person_meal m on m.reg_id = r.reg_id"
                 + " inner join tc_com tc on tc.com_id = m.com_id inner join cx_bar_group g on g.bar_gr_id = tc.bar_gr_id"
                 + " left join cx_tube_clour_type t on t.tube_clour_type_id = g.tube_clour_type_id"
+                + " left join cx_lis_barcode l on l.reg_id = r.reg_id and l.bar_gr_id = g.bar_gr_id"
                 + " where r.barcode = ?" + condition
-                + " group by r.reg_id, g.bar_gr_id, r.barcode, c.name, s.sex_name, r.reg_age, tg.group_name, g.bar_gr_name, t.tube_clour_type_name order by g.bar_gr_id", barcode);
+                + " group by r.reg_id, g.bar_gr_id, l.lis_barcode, r.barcode, c.name, s.sex_name, r.reg_age, tg.group_name, g.bar_gr_name, t.tube_clour_type_name order by g.bar_gr_id", barcode);
         }
 
-        const string TubeBarcode = "r.barcode || lpad(g.bar_gr_id, 2, '0')";
+        const string TubeBarcode = "l.lis_barcode";
 
         /// <summary>The labels of the combos that came with the meal.</summary>
         public DataTable GetBarcodeInfoByDataTable(string barcode)

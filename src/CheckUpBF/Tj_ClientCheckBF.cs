@@ -1,0 +1,298 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+
+namespace CheckUpBF
+{
+    /// <summary>
+    /// Entering results in the departments. A department is an xm_item node of note type 2 (its
+    /// item_id is the KSNAMEID); its items are the nodes below it. A registration's items are
+    /// tj_check_item (result check_rusult, flag check_result_flag_id); a department's summary of
+    /// a registration is tj_ks_summary with its lines in tj_ks_sumary_detail; the doctors of a
+    /// department are in xm_worker_item; the result texts offered for items are xm_result_disc
+    /// (shared) and xm_wk_result_disc (a doctor's own).
+    /// </summary>
+    public class Tj_ClientCheckBF
+    {
+        QueryBF query = new QueryBF();
+
+        /// <summary>The registration's items with their department, result, flag and doctor; a condition follows.</summary>
+        const string CheckItems = "select i.check_item_id, i.reg_id, i.item_id, x.item_name, x.father ksnameid, k.item_name ksname, i.com_id comid,"
+            + " i.check_rusult, i.check_result_flag_id, f.check_result_flag_name, i.errresult errreslut, i.errresult, i.is_checked checked, i.is_giveup giveup,"
+            + " i.mark_checked, i.is_pay, i.origin_id, i.result_state, i.aftercheck, i.report_afrter_check report_after_check, i.importanttip,"
+            + " x.unit, x.window_type_id, x.right_key_type_id, x.result_type_id, x.defaul_value, x.place, w.real_name worker_name, i.modify_time check_time,"
+            + " (select min(g.ck_down) || '-' || min(g.ck_up) from xm_range g where g.item_id = i.item_id) 参考范围"
+            + " from tj_check_item i inner join xm_item x on x.item_id = i.item_id left join xm_item k on k.item_id = x.father"
+            + " left join xm_check_result_state f on f.check_result_flag_id = i.check_result_flag_id left join jb_worker_lst w on w.worker_id = i.modify_by where ";
+
+        /// <summary>A registration with its client as the entry screens show it; a condition on r follows.</summary>
+        const string RegInfo = "select r.reg_id, r.cid, r.barcode, r.check_state_id, r.trade_type_id, r.reg_group_code group_id, r.guide_b_state_id, r.auditing_state_id,"
+            + " decode(r.check_state_id, 22, 0, 1) iscancheck, c.name 姓名, s.sex_name 性别, r.reg_age 年龄, k.class_name 会员等级, g.group_name 单位"
+            + " from tj_regist r inner join kh_client c on c.cid = r.cid left join jb_sex_lst s on s.sex_id = c.sex_id"
+            + " left join ka_client_class k on k.client_class_id = c.client_class_id left join tt_groups g on g.group_id = r.reg_group_code where ";
+
+        /// <summary>The registration of that barcode with its client (姓名, 性别, 年龄, 会员等级, 单位); iscancheck 0 when it is only booked.</summary>
+        public DataTable GetTj_registByBarCode(string barcode)
+        {
+            return query.GetTable(RegInfo + "r.barcode = ?", barcode);
+        }
+
+        /// <summary>The registration's approval state (tj_auditing_state: 2 checked in), as text.</summary>
+        public string GetReg_Auditing(int regId)
+        {
+            return query.GetScalar("select auditing_state_id from tj_regist where reg_id = ?", regId);
+        }
+
+        /// <summary>The state of the registration's chief check: 未主检, 初审 (check state 56) or 主检完 (48).</summary>
+        public string GetZJState(int regId)
+        {
+            return query.GetScalar("select decode(check_state_id, 48, '主检完', 56, '初审', '未主检') from tj_regist where reg_id = ?", regId);
+        }
+
+        /// <summary>Whether every combo of the registration has been paid.</summary>
+        public bool Get_TiJLR_IsPayAllCanCheck(int regId)
+        {
+            return query.GetInt("select count(*) from tj_person_meal where reg_id = ? and nvl(is_pay, 0) = 0", regId) == 0;
+        }
+
+        /// <summary>Whether a combo of the registration has been paid.</summary>
+        public bool TiJLR_IsPayCanCheck(int regId)
+        {
+            return query.GetInt("select count(*) from tj_person_meal where reg_id = ? and is_pay = 1", regId) > 0;
+        }
+
+        /// <summary>The barcode of the registration a laboratory barcode belongs to; "" when none.</summary>
+        public string GetBarcodeByLisBarcode(string lisBarcode)
+        {
+            return query.GetScalar("select r.barcode from cx_lis_barcode l inner join tj_regist r on r.reg_id = l.reg_id where l.lis_barcode = ?", lisBarcode);
+        }
+
+        /// <summary>The barcode of the registration a laboratory barcode belongs to; "" when none.</summary>
+        public string GetLisBarcode(string lisBarcode)
+        {
+            return GetBarcodeByLisBarcode(lisBarcode);
+        }
+
+        /// <summary>The departments (ITEM_ID, ITEM_NAME) the doctor checks.</summary>
+        public DataTable GetDocCanCheckKsTableWorkid(int workerId)
+        {
+            return query.GetTable("select x.item_id, x.item_name, x.item_id ksnameid, x.item_name ksname from xm_item x inner join xm_worker_item w on w.item_id = x.item_id"
+                + " where w.worker_id = ? and x.note_type_id = 2 order by x.place, x.item_id", workerId);
+        }
+
+        /// <summary>The registration's departments that the doctor checks (KSNAMEID, KSNAME, 未检 1 while an item is unchecked), with the client.</summary>
+        public DataTable GetDocCanCheckKsTableByReg_idAndWorkid(int regId, int workerId)
+        {
+            return query.GetTable("select k.item_id ksnameid, k.item_name ksname, max(case when nvl(i.is_checked, 0) = 0 and nvl(i.is_giveup, 0) = 0 then 1 else 0 end) 未检,"
+                + " c.name 姓名, s.sex_name 性别, r.reg_age 年龄, cl.class_name 会员等级, g.group_name 单位"
+                + " from tj_check_item i inner join xm_item x on x.item_id = i.item_id inner join xm_item k on k.item_id = x.father"
+                + " inner join xm_worker_item w on w.item_id = k.item_id and w.worker_id = ? inner join tj_regist r on r.reg_id = i.reg_id"
+                + " inner join kh_client c on c.cid = r.cid left join jb_sex_lst s on s.sex_id = c.sex_id left join ka_client_class cl on cl.client_class_id = c.client_class_id"
+                + " left join tt_groups g on g.group_id = r.reg_group_code where i.reg_id = ?"
+                + " group by k.item_id, k.item_name, k.place, c.name, s.sex_name, r.reg_age, cl.class_name, g.group_name order by k.place, k.item_id", workerId, regId);
+        }
+
+        /// <summary>The registration's items of the department (only the paid ones when onlyPaid).</summary>
+        public DataTable GetKhKsCheckItem(int regId, int ksnameId, bool onlyPaid)
+        {
+            return query.GetTable(CheckItems + "i.reg_id = ? and x.father = ?" + (onlyPaid ? " and i.is_pay = 1" : "") + " order by x.place, i.item_id", regId, ksnameId);
+        }
+
+        /// <summary>The departments of the registration with an item still unchecked (comid: one of its combos).</summary>
+        public DataTable GetKHWJKs(int regId)
+        {
+            return query.GetTable("select x.father ksnameid, k.item_name ksname, min(i.com_id) comid from tj_check_item i inner join xm_item x on x.item_id = i.item_id"
+                + " left join xm_item k on k.item_id = x.father where i.reg_id = ? and nvl(i.is_checked, 0) = 0 and nvl(i.mark_checked, 0) = 0 and nvl(i.is_giveup, 0) = 0"
+                + " group by x.father, k.item_name", regId);
+        }
+
+        /// <summary>The registration's departments with their state (体检状态: 未检, 未检完, 已检) as the report and chief check list them.</summary>
+        public DataTable GetKHYJWJKs(int regId)
+        {
+            return query.GetTable("select i.reg_id regid, i.reg_id 登记ID, x.father ksid, k.item_name 科室, k.place 位置,"
+                + " case when sum(case when nvl(i.is_checked, 0) = 1 or nvl(i.mark_checked, 0) = 1 or nvl(i.is_giveup, 0) = 1 then 1 else 0 end) = 0 then '未检'"
+                + " when sum(case when nvl(i.is_checked, 0) = 0 and nvl(i.mark_checked, 0) = 0 and nvl(i.is_giveup, 0) = 0 then 1 else 0 end) > 0 then '未检完' else '已检' end 体检状态"
+                + " from tj_check_item i inner join xm_item x on x.item_id = i.item_id left join xm_item k on k.item_id = x.father"
+                + " where i.reg_id = ? group by i.reg_id, x.father, k.item_name, k.place order by k.place", regId);
+        }
+
+        /// <summary>The unchecked departments and items of the registrations (reg_ids, comma separated).</summary>
+        public DataTable NotCheckKsAndItem(string regIds)
+        {
+            List<object> ids = new List<object>();
+            List<string> marks = new List<string>();
+            foreach (string id in (regIds ?? "").Split(','))
+            {
+                int n;
+                if (int.TryParse(id.Trim(), out n))
+                {
+                    ids.Add(n);
+                    marks.Add("?");
+                }
+            }
+            if (ids.Count == 0)
+            {
+                return query.GetTable(CheckItems + "1 = 0");
+            }
+            return query.GetTable("select r.barcode 体检号, c.name 姓名, v.ksname 科室, v.item_name 项目, v.reg_id from (" + CheckItems
+                + "i.reg_id in (" + string.Join(",", marks.ToArray()) + ") and nvl(i.is_checked, 0) = 0 and nvl(i.mark_checked, 0) = 0 and nvl(i.is_giveup, 0) = 0) v"
+                + " inner join tj_regist r on r.reg_id = v.reg_id inner join kh_client c on c.cid = r.cid order by v.reg_id, v.ksnameid, v.place", ids.ToArray());
+        }
+
+        /// <summary>Every checked item of the registration by department (科室名称, 已检项目, 主检结果 the result, 时间).</summary>
+        public DataTable GetKHCheckAllItemDate(int regId)
+        {
+            return query.GetTable("select v.ksname 科室名称, v.item_name 已检项目, v.check_rusult 主检结果, v.check_result_flag_name 结果标识, v.check_time 时间, v.ksnameid from ("
+                + CheckItems + "i.reg_id = ? and i.is_checked = 1) v order by v.ksnameid, v.place", regId);
+        }
+
+        /// <summary>The abnormal results of the registration by department (科室异常结果).</summary>
+        public DataTable GetKHCheckAllerrItemDate(int regId)
+        {
+            return query.GetTable("select v.ksname 科室名称, v.item_name 项目名称, v.check_rusult 检查结果, v.ksname || '：' || v.item_name || ' ' || v.check_rusult 科室异常结果, v.ksnameid from ("
+                + CheckItems + "i.reg_id = ? and i.is_checked = 1 and i.check_result_flag_id <> 1) v order by v.ksnameid, v.place", regId);
+        }
+
+        /// <summary>The registration's results in a department (项目名称, 检查结果, 参考范围, 生成小结内容 ...).</summary>
+        public DataTable GetKHCheckResultByRegid_ksnameid(int regId, int ksnameId)
+        {
+            return query.GetTable("select v.ksnameid ksid, v.ksname 科室名称, v.item_name 项目名称, v.check_rusult 检查结果, v.参考范围, v.check_result_flag_name 结果标识,"
+                + " v.item_name || '：' || v.check_rusult 生成小结内容, v.check_time 时间 from (" + CheckItems + "i.reg_id = ? and x.father = ?) v order by v.place", regId, ksnameId);
+        }
+
+        /// <summary>The results of the client's earlier check-ups (历史体检结果) by department: 科室名称 (科室), 项目名称, 检查结果, 检查时间.</summary>
+        public DataTable GetKhCheckDataByCid(int cid)
+        {
+            return query.GetTable(History + " order by r.reg_id desc, v.ksnameid, v.place", cid);
+        }
+
+        /// <summary>As GetKhCheckDataByCid, leaving out the registration regId; the last kind 2 keeps only the abnormal results.</summary>
+        public DataTable GetKhCheckDataByCid(int cid, int regId, int kind)
+        {
+            return query.GetTable(History + " and r.reg_id <> ?" + (kind == 2 ? " and v.check_result_flag_id <> 1" : "") + " order by r.reg_id desc, v.ksnameid, v.place", cid, regId);
+        }
+
+        const string History = "select r.barcode 体检号, v.ksname 科室, v.ksname 科室名称, v.item_name 项目名称, v.item_name 已检项目, v.check_rusult 检查结果,"
+            + " v.check_rusult 历史体检结果, v.check_time 检查时间, v.ksnameid, v.item_id from (" + CheckItems + "i.is_checked = 1) v"
+            + " inner join tj_regist r on r.reg_id = v.reg_id where r.cid = ?";
+
+        /// <summary>The client's earlier results in a department (检查时间, 科室名称, item_id, CHECK_RUSULT).</summary>
+        public DataTable GetKHCheckLiShiItemDate(int cid, int ksnameId)
+        {
+            return query.GetTable("select v.*, v.check_time 检查时间, v.ksname 科室名称, r.barcode 体检号 from (" + CheckItems + "i.is_checked = 1 and x.father = ?) v"
+                + " inner join tj_regist r on r.reg_id = v.reg_id where r.cid = ? order by r.reg_id desc, v.place", ksnameId, cid);
+        }
+
+        /// <summary>The routine items (常规) of the registration: the items of department type 一般检查 with their results.</summary>
+        public DataTable GetChangGuiItemDate(int regId)
+        {
+            return query.GetTable("select v.item_name 项目名称, v.check_rusult 检查结果, v.unit 单位, v.item_id, r.barcode 预约单号 from (" + CheckItems + "i.reg_id = ?) v"
+                + " inner join tj_regist r on r.reg_id = v.reg_id inner join xm_item k on k.item_id = v.ksnameid"
+                + " inner join xm_item t on t.item_id = k.father where t.item_name like '%一般%' order by v.place", regId);
+        }
+
+        /// <summary>The registration's department summaries: one row a department with its summary lines.</summary>
+        public DataTable GetKhKsSummarys(int regId, int ksnameId)
+        {
+            return query.GetTable(Summaries + "s.reg_id = ? and s.item_id = ? order by d.ks_sumary_detail_id", regId, ksnameId);
+        }
+
+        /// <summary>Every summary of the client (科室名称, 预约单号), the latest registration first.</summary>
+        public DataTable GetKhKSAllSummarys(int cid)
+        {
+            return query.GetTable(Summaries + "r.cid = ? order by r.reg_id desc, k.place, d.ks_sumary_detail_id", cid);
+        }
+
+        /// <summary>The client's earlier summaries of a department (检查时间, 科室名称).</summary>
+        public DataTable GetKhKsLiShiSummarys(int cid, int ksnameId)
+        {
+            return query.GetTable(Summaries + "r.cid = ? and s.item_id = ? order by r.reg_id desc, d.ks_sumary_detail_id", cid, ksnameId);
+        }
+
+        const string Summaries = "select s.ks_summary_id, s.reg_id, s.item_id ksnameid, k.item_name 科室名称, d.ks_sumary_detail_id, d.sum_content, d.sum_content content,"
+            + " d.is_abnormity, d.jb_zyyxzb_type_id, d.select_diagnosis, r.barcode 预约单号, nvl(d.modify_time, d.create_time) 检查时间"
+            + " from tj_ks_summary s inner join tj_regist r on r.reg_id = s.reg_id left join xm_item k on k.item_id = s.item_id"
+            + " left join tj_ks_sumary_detail d on d.ks_summary_id = s.ks_summary_id where ";
+
+        /// <summary>The summary texts a department offers by default (create_summary 1), for either sex (男/女 in the text keeps them apart).</summary>
+        public DataTable GetKhKsDefaultSummary(int ksnameId)
+        {
+            return query.GetTable("select d.result_disc_id, x.father ksnameid, d.item_id, d.result, d.\"DESCRIBE\" content, d.check_result_flag_id from xm_result_disc d"
+                + " inner join xm_item x on x.item_id = d.item_id where x.father = ? and d.create_summary = 1 and nvl(d.use_state_id, 1) = 1 order by d.place", ksnameId);
+        }
+
+        /// <summary>The result texts of the department's items, the doctor's own first (KSNAMEID, item_id, CHECK_RUSULT, right_key_type_id).</summary>
+        public DataTable GetCheckSummarydisc(int ksnameId, int workerId)
+        {
+            return query.GetTable(ResultTexts + " x.father = ? order by 1, v.place", workerId, ksnameId);
+        }
+
+        /// <summary>The result texts of an item, the doctor's own first.</summary>
+        public DataTable GetChecktemResultDisc(int itemId, int workerId)
+        {
+            return query.GetTable(ResultTexts + " v.item_id = ? order by 1, v.place", workerId, itemId);
+        }
+
+        /// <summary>The shared result texts of an item.</summary>
+        public DataTable GetRdiscByItemId(int itemId)
+        {
+            return query.GetTable(ResultTexts + " v.own = 1 and v.item_id = ? order by v.place", 0, itemId);
+        }
+
+        /// <summary>The result texts of an item whose pinyin starts with the text.</summary>
+        public DataTable GetCheckItemResultByItemidAndPYM(int itemId, int workerId, string pym)
+        {
+            return query.GetTable(ResultTexts + " v.item_id = ? and v.pym like ? order by 1, v.place", workerId, itemId, (pym ?? "").ToUpper() + "%");
+        }
+
+        /// <summary>The result texts of the department's items whose pinyin starts with the text.</summary>
+        public DataTable GetCheckItemResultByKsnameidAndPym(string pym, int workerId, int ksnameId)
+        {
+            return query.GetTable(ResultTexts + " x.father = ? and v.pym like ? order by 1, v.place", workerId, ksnameId, (pym ?? "").ToUpper() + "%");
+        }
+
+        /// <summary>The summary texts (CONTENT) of the department whose pinyin starts with the text.</summary>
+        public DataTable GetCheckSummaryByKsNameidAndPYM(int ksnameId, string pym, int workerId)
+        {
+            return query.GetTable(ResultTexts + " x.father = ? and v.pym like ? and v.create_summary = 1 order by 1, v.place", workerId, ksnameId, (pym ?? "").ToUpper() + "%");
+        }
+
+        /// <summary>The result texts (shared, own 1; the doctor's, own 0) with their item; a condition on v and x follows.</summary>
+        const string ResultTexts = "select v.own, v.result_disc_id, v.item_id, x.father ksnameid, x.item_name, x.window_type_id, x.right_key_type_id, v.result check_rusult, v.result,"
+            + " v.\"DESCRIBE\" content, v.check_result_flag_id, f.check_result_flag_name, v.create_summary, v.select_diagnosis, v.jb_zyyxzb_type_id, v.pym, v.place"
+            + " from (select 1 own, result_disc_id, item_id, result, \"DESCRIBE\", check_result_flag_id, create_summary, select_diagnosis, jb_zyyxzb_type_id, pym, place, use_state_id, 0 worker_id from xm_result_disc"
+            + " union all select 0, result_disc_id, item_id, result, \"DESCRIBE\", check_result_flag_id, 0, null, jb_zyyxzb_type_id, pym, place, use_state_id, worker_id from xm_wk_result_disc) v"
+            + " inner join xm_item x on x.item_id = v.item_id left join xm_check_result_state f on f.check_result_flag_id = v.check_result_flag_id"
+            + " where nvl(v.use_state_id, 1) = 1 and (v.own = 1 or v.worker_id = ?) and";
+
+        /// <summary>The clients the doctor has checked in the department, with their state (检查状态: 已检 or 未检); a where-clause fragment on them follows.</summary>
+        public DataTable GetDocCheckUserList(int workerId, int ksnameId, string sqlWhere)
+        {
+            return query.GetTable("select * from (select r.reg_id, r.barcode 体检号, c.name 姓名, s.sex_name 性别, r.reg_age 年龄, g.group_name 单位, max(i.modify_time) 检查时间,"
+                + " decode(min(nvl(i.is_checked, 0)), 1, '已检', '未检') 检查状态, r.barcode, c.name, r.create_time"
+                + " from tj_check_item i inner join xm_item x on x.item_id = i.item_id inner join tj_regist r on r.reg_id = i.reg_id"
+                + " inner join kh_client c on c.cid = r.cid left join jb_sex_lst s on s.sex_id = c.sex_id left join tt_groups g on g.group_id = r.reg_group_code"
+                + " where i.modify_by = ? and x.father = ? group by r.reg_id, r.barcode, c.name, s.sex_name, r.reg_age, g.group_name, r.create_time) v where 1 = 1 " + sqlWhere
+                + " order by v.检查时间 desc", workerId, ksnameId);
+        }
+
+        /// <summary>The pictures of the client's checks (Picture, IMAGESAVETYPE 0 database 1 file 2 FTP, file_name, FTPUSERID, FTPPASSWORD).</summary>
+        public DataTable GetClientHistoryPhoto(int cid)
+        {
+            return query.GetTable("select m.*, m.photo picture, r.barcode, m.create_time 检查时间 from tj_check_image m inner join tj_regist r on r.reg_id = m.reg_id"
+                + " where r.cid = ? order by m.create_time desc", cid);
+        }
+
+        /// <summary>The registration's occupational findings (MainDT: the summary lines marked with a kind of jb_zyyxzb_type).</summary>
+        public DataSet GetCheckZYYX(int regId)
+        {
+            DataTable dt = query.GetTable("select k.item_name 科室, d.sum_content 小结内容, t.type_name 职业异常类型, d.jb_zyyxzb_type_id, d.select_diagnosis"
+                + " from tj_ks_summary s inner join tj_ks_sumary_detail d on d.ks_summary_id = s.ks_summary_id left join xm_item k on k.item_id = s.item_id"
+                + " left join jb_zyyxzb_type t on t.jb_zyyxzb_type_id = d.jb_zyyxzb_type_id where s.reg_id = ? and nvl(d.jb_zyyxzb_type_id, 0) <> 0 order by k.place", regId);
+            dt.TableName = "MainDT";
+            DataSet ds = new DataSet();
+            ds.Tables.Add(dt);
+            return ds;
+        }
+    }
+}
