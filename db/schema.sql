@@ -926,6 +926,7 @@ create table tt_groups (
   place number(10),
   use_state_id number(10) default 1,
   zyb_up_state number(1) default 0,
+  max_money number(12,2),
   memo varchar2(400),
   create_by number(10),
   create_time date,
@@ -985,6 +986,7 @@ create table tj_regist (
   print_state_id number(10) default 0,
   guide_b_state_id number(10) default 1,
   auditing_state_id number(10) default 0,
+  account_end_state number(1) default 0,
   tj_state number(2) default 1,
   card_code varchar2(50),
   discount number(12,4) default 1,
@@ -1930,4 +1932,33 @@ create table tj_check_image (
   ftppassword varchar2(50),
   create_by number(10),
   create_time date
+);
+
+-- ---------------------------------------------------------------- tj_process_record
+-- The steps a registration went through (签到, 指引单回收, ...) and where it goes next.
+create sequence seq_tj_process_record start with 100;
+create table tj_process_record (
+  process_record_id number(10) primary key,
+  reg_id number(10),
+  node_name varchar2(200),
+  curr_ksid number(10),
+  next_node_tip varchar2(400),
+  realnext_node_id number(10),
+  realnext_node_name varchar2(200),
+  create_by number(10),
+  create_time date,
+  modify_by number(10),
+  modify_time date
+);
+
+-- ---------------------------------------------------------------- bb_rpt_template_lst
+-- The report templates: rpt_url is the report file's path relative to the program's folder.
+create sequence seq_bb_rpt_template_lst start with 1000;
+create table bb_rpt_template_lst (
+  rpt_template_id number(10) primary key,
+  rpt_template_name varchar2(200),
+  rpt_url varchar2(400),
+  datasheet_type_id number(10),
+  use_state_id number(10) default 1,
+  memo varchar2(400)
 );

@@ -245,3 +245,24 @@ insert into ka_client_class (client_class_id, class_name, pym, place) values (1,
 insert into sf_pay_kind (pay_kind_id, pay_kind_name) values (1, '现金');
 insert into sf_pay_kind (pay_kind_id, pay_kind_name) values (2, '记账');
 update sf_pay_mode set pay_kind_id = 1;
+
+-- The report templates the screens print with.
+insert into bb_rpt_template_lst (rpt_template_id, rpt_template_name, rpt_url) values (25, '体检指引单', '\\Report\\tj_guide.frx');
+insert into bb_rpt_template_lst (rpt_template_id, rpt_template_name, rpt_url) values (26, '常规体检报告', '\\Report\\tjbg.frx');
+insert into bb_rpt_template_lst (rpt_template_id, rpt_template_name, rpt_url) values (27, '体检报告(全)', '\\Report\\tjbg_qx.frx');
+insert into bb_rpt_template_lst (rpt_template_id, rpt_template_name, rpt_url) values (30, '收费票据', '\\Report\\sf_bill.frx');
+insert into bb_rpt_template_lst (rpt_template_id, rpt_template_name, rpt_url) values (41, '抽血条码', '\\Report\\blood_lis.frx');
+insert into bb_rpt_template_lst (rpt_template_id, rpt_template_name, rpt_url) values (63, '体检状况汇总', '\\Report\\state_all.frx');
+insert into bb_rpt_template_lst (rpt_template_id, rpt_template_name, rpt_url) values (103, '体检报告封面', '\\Report\\tjbg_fm.frx');
+insert into bb_rpt_template_lst (rpt_template_id, rpt_template_name, rpt_url) values (104, '体检报告(单影印)', '\\Report\\tjbg_dyy.frx');
+insert into bb_rpt_template_lst (rpt_template_id, rpt_template_name, rpt_url) values (122, '会员卡', '\\Report\\card.frx');
+insert into bb_rpt_template_lst (rpt_template_id, rpt_template_name, rpt_url) values (150, '地址标签', '\\Report\\tj_guide_bq.frx');
+insert into bb_rpt_template_lst (rpt_template_id, rpt_template_name, rpt_url) values (151, '科室检查单', '\\Report\\ks_check.frx');
+insert into bb_rpt_template_lst (rpt_template_id, rpt_template_name, rpt_url) values (152, '主检单', '\\Report\\zj_slip.frx');
+insert into bb_rpt_template_lst (rpt_template_id, rpt_template_name, rpt_url) values (153, '姓名标签', '\\Report\\name_bq.frx');
+insert into bb_rpt_template_lst (rpt_template_id, rpt_template_name, rpt_url) values (160, '条码', '\\Report\\tj_barcode.frx');
+insert into bb_rpt_template_lst (rpt_template_id, rpt_template_name, rpt_url) values (182, '工作证安全体检报告', '\\Report\\tjbg_gzz.frx');
+insert into bb_rpt_template_lst (rpt_template_id, rpt_template_name, rpt_url) values (200, '入职体检报告', '\\Report\\tjbg_rz.frx');
+insert into bb_rpt_template_lst (rpt_template_id, rpt_template_name, rpt_url) values (201, '在岗体检报告', '\\Report\\tjbg_zg.frx');
+insert into bb_rpt_template_lst (rpt_template_id, rpt_template_name, rpt_url) values (202, '健康证体检报告', '\\Report\\tjbg_jkz.frx');
+insert into bb_rpt_template_lst (rpt_template_id, rpt_template_name, rpt_url) values (203, '增补体检报告', '\\Report\\tjbg_zb.frx');

@@ -15,5 +15,13 @@ namespace CheckUpBF
         {
             return Convert.ToDateTime(query.GetServerDateShortString()).AddYears(-age);
         }
+
+        /// <summary>The age today (the server's date) of someone born on that day.</summary>
+        public static int BirToAge(DateTime birthday)
+        {
+            DateTime today = Convert.ToDateTime(new QueryBF().GetServerDateShortString());
+            int age = today.Year - birthday.Year;
+            return birthday.Date > today.AddYears(-age) ? age - 1 : age;
+        }
     }
 }

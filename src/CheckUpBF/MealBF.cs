@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using CheckUpBE;
 
 namespace CheckUpBF
 {
@@ -28,6 +29,35 @@ namespace CheckUpBF
         {
             return query.GetTable("select v.*, v.meal_name 套餐名称, v.applysex_name 适用性别 from (" + MealView
                 + "where m.group_id = ? and m.gr_batch_id = ? and nvl(m.use_state_id, 1) = 1) v order by v.place, v.meal_id", groupId, batchId);
+        }
+
+        /// <summary>The meals in use of a group, with what they are for (适用性别, 适用婚姻, 适用等级, 年龄范围, 适用批次, 团检员工免费额度).</summary>
+        public DataTable GetMealDTByGroup(int groupId)
+        {
+            return query.GetTable("select v.*, v.meal_name 套餐名称, v.applysex_name 适用性别, v.marriage_type_name 适用婚姻, v.class_name 适用等级,"
+                + " v.age_start || '-' || v.age_end age_range, v.age_start || '-' || v.age_end 年龄范围, v.grbatch batchname, v.grbatch 适用批次, v.free_quota 团检员工免费额度"
+                + " from (" + MealView + "where m.group_id = ? and nvl(m.use_state_id, 1) = 1) v order by v.place, v.meal_id", groupId);
+        }
+
+        /// <summary>The combos of a meal (COM_ID, COM_NAME, COM_PRICE, com_m_price) with their price in it.</summary>
+        public DataTable GetComNameByMealID(int mealId)
+        {
+            return query.GetTable("select c.com_id, c.com_name, c.com_type_id, t.com_type_name, mc.price com_price, c.com_m_price, mc.pay_price, nvl(mc.discount, 1) discount"
+                + " from tc_meal_com mc inner join tc_com c on c.com_id = mc.com_id left join tc_com_type t on t.com_type_id = c.com_type_id"
+                + " where mc.meal_id = ? order by mc.place, c.com_id", mealId);
+        }
+
+        /// <summary>Deletes the meal with its combos; a meal that registrations took stays, and errorMessage tells why.</summary>
+        public void DeleteMealAndMealCom(Tc_mealBE meal, ref string errorMessage, int workID)
+        {
+            errorMessage = "";
+            if (query.GetInt("select count(*) from tj_person_meal where meal_id = ?", meal.Meal_id) > 0)
+            {
+                errorMessage = "该套餐已被使用，不能删除";
+                return;
+            }
+            query.execSql("delete from tc_meal_com where meal_id = ?", meal.Meal_id);
+            query.execSql("delete from tc_meal where meal_id = ?", meal.Meal_id);
         }
 
         /// <summary>The whole item tree with the names of each item's node type, nature, menu, result kind and use state.</summary>

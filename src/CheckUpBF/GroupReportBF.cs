@@ -1,0 +1,13 @@
+using System;
+using System.Data;
+
+namespace CheckUpBF
+{
+    /// <summary>
+    /// The figures of group reports.
+    /// </summary>
+    public class GroupReportBF
+    {
+        QueryBF query = new QueryBF();
+    }
+}
