@@ -1165,11 +1165,11 @@ create table tj_check_item (
   origin_id number(10),
   check_rusult varchar2(4000),
   check_result_flag_id number(10),
-  result_state number(10),
+  result_state varchar2(50),
   errresult varchar2(400),
-  importanttip varchar2(400),
+  importanttip number(1) default 0,
   importanttipvalue varchar2(400),
-  aftercheck varchar2(400),
+  aftercheck number(1) default 0,
   report_afrter_check number(1) default 0,
   is_checked number(1) default 0,
   mark_checked number(1) default 0,
@@ -1828,7 +1828,7 @@ create table xm_result_disc (
   "DESCRIBE" varchar2(1000),
   check_result_flag_id number(10),
   create_summary number(1) default 0,
-  select_diagnosis varchar2(400),
+  select_diagnosis number(10),
   is_zyyxzb number(1) default 0,
   jb_zyyxzb_type_id number(10),
   age_up number(5),
@@ -1909,7 +1909,7 @@ create table tj_ks_sumary_detail (
   sum_content varchar2(2000),
   is_abnormity number(1) default 0,
   jb_zyyxzb_type_id number(10),
-  select_diagnosis varchar2(400),
+  select_diagnosis number(10),
   memo varchar2(400),
   create_by number(10),
   create_time date,
@@ -1959,6 +1959,99 @@ create table bb_rpt_template_lst (
   rpt_template_name varchar2(200),
   rpt_url varchar2(400),
   datasheet_type_id number(10),
+  use_state_id number(10) default 1,
+  memo varchar2(400)
+);
+
+-- ---------------------------------------------------------------- jb_log
+-- What workers did: the kind (LogTypeS), the operation and the content before and after it.
+create sequence seq_jb_log start with 100;
+create table jb_log (
+  log_id number(10) primary key,
+  log_type_id number(10),
+  operate_type_id number(10),
+  wks_id number(10),
+  worker_id number(10),
+  worker_name varchar2(50),
+  worker_ip varchar2(50),
+  content_before_operate varchar2(2000),
+  content_after_operate varchar2(2000),
+  create_by number(10),
+  create_time date
+);
+
+-- ---------------------------------------------------------------- kh_photo
+-- The photo of each client.
+create table kh_photo (
+  cid number(10) primary key,
+  photo blob,
+  photo_memo varchar2(400),
+  create_by number(10),
+  create_time date,
+  modify_by number(10),
+  modify_time date
+);
+
+-- ---------------------------------------------------------------- fw_reg_srvbody
+-- The services given with each registration.
+create sequence seq_fw_reg_srvbody start with 100;
+create table fw_reg_srvbody (
+  reg_srvbody_id number(10) primary key,
+  reg_id number(10),
+  body_id number(10),
+  create_by number(10),
+  create_time date
+);
+
+-- ---------------------------------------------------------------- xm_item_bw
+-- The body parts an item is checked at; isshow 1: the entry screens offer it.
+create sequence seq_xm_item_bw start with 100;
+create table xm_item_bw (
+  xm_item_bw_id number(10) primary key,
+  item_id number(10),
+  bw_name varchar2(100),
+  place number(10),
+  isshow number(1) default 1,
+  xgr number(10),
+  time date
+);
+
+-- ---------------------------------------------------------------- xm_person
+-- The kinds of people that reference ranges are given for.
+create sequence seq_xm_person start with 100;
+create table xm_person (
+  person_id number(10) primary key,
+  person_code varchar2(50),
+  person_name varchar2(100),
+  sex number(10),
+  age_up number(5),
+  age_down number(5),
+  pym varchar2(50),
+  "KEY" varchar2(50),
+  place number(10),
+  use_state_id number(10) default 1,
+  memo varchar2(400),
+  can_del number(1) default 1,
+  is_show number(1) default 1,
+  is_defalt_show number(1) default 0,
+  create_by number(10),
+  create_time date,
+  modify_by number(10),
+  modify_time date
+);
+
+-- ---------------------------------------------------------------- wz_zdb
+-- The general dictionary: entries by category (wz_zdflb_id: 10001 kinds of work, 10002
+-- workshops, ...).
+create sequence seq_wz_zdb start with 100;
+create table wz_zdb (
+  wz_zdb_id number(10) primary key,
+  wz_zdflb_id number(10),
+  name varchar2(200),
+  code varchar2(50),
+  client_class_id number(10),
+  pym varchar2(50),
+  place number(10),
   use_state_id number(10) default 1,
   memo varchar2(400)
 );

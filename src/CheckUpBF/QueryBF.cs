@@ -70,6 +70,20 @@ namespace CheckUpBF
             return GetScalar("select to_char(sysdate, 'yyyy-mm-dd') from dual");
         }
 
+        /// <summary>Runs an insert, update or delete; "" when it went through, else the database's message.</summary>
+        internal string Run(string sql, params object[] values)
+        {
+            try
+            {
+                execSql(sql, values);
+                return "";
+            }
+            catch (Exception ex)
+            {
+                return ex.Message;
+            }
+        }
+
         /// <summary>
         /// The rows of a dictionary table (id, name, pym, "KEY", place, use_state_id, memo, can_del,
         /// is_show, is_defalt_show, create_by/time, modify_by/time) in their order, with the names

@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using CheckUpBE;
 
 namespace CheckUpBF
 {
@@ -60,6 +61,13 @@ namespace CheckUpBF
             query.execSql("delete from report_m_iils_detial where detial_name = ?", conclusion);
             query.execSql("insert into report_m_iils_detial (report_m_iils_detial_id, report_m_iils_id, detial_name, create_by, create_time) values (seq_report_m_iils_detial.nextval, ?, ?, ?, sysdate)",
                 illId, conclusion, workerId);
+        }
+
+        /// <summary>Deletes the illness with its other names; errorMessage stays "" on success.</summary>
+        public void Delete(Report_m_iilsBE ill, ref string errorMessage, int workID)
+        {
+            query.execSql("delete from report_m_iils_detial where report_m_iils_id = ?", ill.Report_m_iils_id);
+            errorMessage = query.Run("delete from report_m_iils where report_m_iils_id = ?", ill.Report_m_iils_id);
         }
     }
 }

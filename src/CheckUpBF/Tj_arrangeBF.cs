@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using CheckUpBE;
 
 namespace CheckUpBF
 {
@@ -16,6 +17,22 @@ namespace CheckUpBF
             return query.GetTable("select a.arrange_id 排检ID, a.arrange_id, a.state_time, a.end_time, a.memo, r.reg_id, r.reg_age,"
                 + " (select max(m.meal_name) from tj_person_meal m where m.reg_id = r.reg_id) meal_name"
                 + " from tj_regist r inner join tj_arrange a on a.arrange_id = r.arrange_id where r.reg_id = ?", regId);
+        }
+
+        /// <summary>Adds the arrangement; arrangeId is set to it, errorMessage stays "" on success.</summary>
+        public void Insert(Tj_arrangeBE arrange, ref string errorMessage, int workID, ref int arrangeId)
+        {
+            arrangeId = query.GetInt("select seq_tj_arrange.nextval from dual");
+            errorMessage = query.Run("insert into tj_arrange (arrange_id, state_time, end_time, use_state_id, memo, create_by, create_time, modify_by, modify_time)"
+                + " values (?, ?, ?, ?, ?, ?, sysdate, ?, sysdate)", arrangeId, arrange.State_time, arrange.End_time,
+                arrange.Use_state_id == 0 ? 1 : arrange.Use_state_id, arrange.Memo, workID, workID);
+        }
+
+        /// <summary>Stores the arrangement's times; errorMessage stays "" on success.</summary>
+        public void UpDate(Tj_arrangeBE arrange, ref string errorMessage, int workID)
+        {
+            errorMessage = query.Run("update tj_arrange set state_time = ?, end_time = ?, memo = ?, modify_by = ?, modify_time = sysdate where arrange_id = ?",
+                arrange.State_time, arrange.End_time, arrange.Memo, workID, arrange.Arrange_id);
         }
 
         /// <summary>Gives the registration that arrangement; errorMessage stays "" on success.</summary>

@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using CheckUpBE;
 
 namespace CheckUpBF
 {
@@ -24,6 +25,24 @@ namespace CheckUpBF
         public DataTable GetDateByCheckInSN(string checkInSn)
         {
             return query.GetTable(CheckIns + "i.check_in_sn = ? and to_char(i.check_in_date, 'yyyy-mm-dd') = to_char(sysdate, 'yyyy-mm-dd') order by i.tj_check_in_id desc", checkInSn);
+        }
+
+        /// <summary>
+        /// Checks the registration in: it gets the day's next short number and its check number,
+        /// and counts as checked in (auditing state 2); errorMessage stays "" on success.
+        /// </summary>
+        public void Insert(Tj_check_inBE checkIn, ref string errorMessage, int workID)
+        {
+            DateTime day = checkIn.Check_in_date == DateTime.MinValue ? Convert.ToDateTime(query.GetServerDateShortString()) : checkIn.Check_in_date;
+            int number = query.GetInt("select nvl(max(to_number(check_in_sn)), 0) + 1 from tj_check_in where to_char(check_in_date, 'yyyy-mm-dd') = ?", day.ToString("yyyy-MM-dd"));
+            string sn = number.ToString("000");
+            errorMessage = query.Run("insert into tj_check_in (tj_check_in_id, reg_id, barcode, check_in_no, check_in_sn, check_card, check_in_date, use_state_id, create_by, create_time, modify_by, modify_time)"
+                + " values (seq_tj_check_in.nextval, ?, ?, ?, ?, ?, ?, ?, ?, sysdate, ?, sysdate)", checkIn.Reg_id, checkIn.Barcode, day.ToString("yyyyMMdd") + sn, sn,
+                checkIn.Check_card, day, checkIn.Use_state_id == 0 ? 1 : checkIn.Use_state_id, workID, workID);
+            if (errorMessage == "")
+            {
+                errorMessage = query.Run("update tj_regist set auditing_state_id = 2, modify_by = ?, modify_time = sysdate where reg_id = ?", workID, checkIn.Reg_id);
+            }
         }
     }
 }

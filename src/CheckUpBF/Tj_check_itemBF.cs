@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using CheckUpBE;
 
 namespace CheckUpBF
 {
@@ -28,6 +29,16 @@ namespace CheckUpBF
             {
                 errorMessage = "没有找到该登记记录";
             }
+        }
+
+        /// <summary>Stores the item's result, flag and state as the doctor entered them; errorMessage stays "" on success.</summary>
+        public void UpDate(Tj_check_itemBE item, ref string errorMessage, int workID)
+        {
+            errorMessage = query.Run("update tj_check_item set check_rusult = ?, check_result_flag_id = ?, errresult = ?, is_checked = ?, is_giveup = ?, mark_checked = ?,"
+                + " origin_id = ?, result_state = ?, aftercheck = ?, report_afrter_check = ?, importanttip = ?, importanttipvalue = ?, memo = ?,"
+                + " check_time = nvl(check_time, sysdate), modify_by = ?, modify_time = sysdate where check_item_id = ?",
+                item.Check_rusult, item.Check_result_flag_id, item.Errresult, item.Is_checked, item.Is_giveup, item.mark_checked, item.Origin_id, item.Result_state,
+                item.Aftercheck, item.Report_afrter_check, item.ImportantTip, item.ImportantTipValue, item.Memo, workID, item.Check_item_id);
         }
     }
 }

@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using CheckUpBE;
 
 namespace CheckUpBF
 {
@@ -14,6 +15,12 @@ namespace CheckUpBF
         public DataTable GetDateByID(int id)
         {
             return query.GetTable("select * from tt_analyse_m_type where analyse_m_type_id = ?", id);
+        }
+
+        /// <summary>Deletes the types with that analyse m type name; errorMessage stays "" on success.</summary>
+        public void Delete(Tt_analyse_m_typeBE item, ref string errorMessage, int workID)
+        {
+            errorMessage = query.Run("delete from tt_analyse_m_type where analyse_m_type_name = ?", item.Analyse_m_type_name);
         }
     }
 }
