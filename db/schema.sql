@@ -926,6 +926,7 @@ create table tt_groups (
   place number(10),
   use_state_id number(10) default 1,
   zyb_up_state number(1) default 0,
+  max_money number(12,2),
   memo varchar2(400),
   create_by number(10),
   create_time date,
@@ -969,7 +970,8 @@ create table tj_arrange (
 -- ---------------------------------------------------------------- tj_regist
 -- The registrations (登记): one check-up of a client, found by its barcode (体检号/预约单号).
 -- reg_group_code is the group, check_state_id the state (tj_check_state: 22 booked, 23
--- registered, ...), guide_b_state_id the guide sheet (1 given, 2 taken back, 3 voided).
+-- registered, ...), guide_b_state_id the guide sheet (1 given, 2 taken back, 3 voided), tj_state
+-- how far its items are checked (1 none, 3 checking, 4 checked).
 create sequence seq_tj_regist start with 100;
 create table tj_regist (
   reg_id number(10) primary key,
@@ -984,8 +986,11 @@ create table tj_regist (
   print_state_id number(10) default 0,
   guide_b_state_id number(10) default 1,
   auditing_state_id number(10) default 0,
+  account_end_state number(1) default 0,
+  tj_state number(2) default 1,
   card_code varchar2(50),
   discount number(12,4) default 1,
+  price_type varchar2(10),
   reg_age number(5),
   check_times number(10) default 1,
   print_times number(10) default 0,
@@ -1140,6 +1145,7 @@ create table tj_person_meal (
   pay_price number(12,2),
   discount number(12,4) default 1,
   is_pay number(1) default 0,
+  check_state number(1) default 0,
   create_by number(10),
   create_time date,
   modify_by number(10),
@@ -1159,11 +1165,11 @@ create table tj_check_item (
   origin_id number(10),
   check_rusult varchar2(4000),
   check_result_flag_id number(10),
-  result_state number(10),
+  result_state varchar2(50),
   errresult varchar2(400),
-  importanttip varchar2(400),
+  importanttip number(1) default 0,
   importanttipvalue varchar2(400),
-  aftercheck varchar2(400),
+  aftercheck number(1) default 0,
   report_afrter_check number(1) default 0,
   is_checked number(1) default 0,
   mark_checked number(1) default 0,
@@ -1217,6 +1223,7 @@ create table sf_check_pay (
   check_pay_id number(10) primary key,
   reg_id number(10),
   group_id number(10),
+  gr_batch_id number(10),
   pay_type_id number(10),
   should_pay number(12,2),
   pay_price number(12,2),
@@ -1271,4 +1278,780 @@ create table fw_gradetoserver (
   client_class_id number(10),
   body_id number(10),
   primary key (client_class_id, body_id)
+);
+
+-- ---------------------------------------------------------------- tt_analyse_m_type
+-- The types of the analysis templates of group reports.
+create sequence seq_tt_analyse_m_type start with 100;
+create table tt_analyse_m_type (
+  analyse_m_type_id number(10) primary key,
+  analyse_m_type_name varchar2(100),
+  create_by number(10),
+  create_time date
+);
+
+-- ---------------------------------------------------------------- tt_analyse_m
+-- The analysis templates of group reports.
+create sequence seq_tt_analyse_m start with 100;
+create table tt_analyse_m (
+  analyse_m_id number(10) primary key,
+  analyse_m_type_id number(10),
+  content varchar2(4000),
+  create_by number(10),
+  create_time date
+);
+
+-- ---------------------------------------------------------------- tt_ill_reason_m
+-- The templates of the causes of illnesses in group reports.
+create sequence seq_tt_ill_reason_m start with 100;
+create table tt_ill_reason_m (
+  ill_reason_m_id number(10) primary key,
+  ill_name varchar2(200),
+  content varchar2(4000),
+  create_by number(10),
+  create_time date
+);
+
+-- ---------------------------------------------------------------- tt_ill_sum_m_type
+-- The types of the summary templates of group reports.
+create sequence seq_tt_ill_sum_m_type start with 100;
+create table tt_ill_sum_m_type (
+  ill_sum_m_type_id number(10) primary key,
+  ill_sum_m_type_name varchar2(100),
+  create_by number(10),
+  create_time date
+);
+
+-- ---------------------------------------------------------------- tt_ill_sum_m
+-- The summary templates of group reports.
+create sequence seq_tt_ill_sum_m start with 100;
+create table tt_ill_sum_m (
+  ill_sum_m_id number(10) primary key,
+  ill_sum_m_type_id number(10),
+  content varchar2(4000),
+  create_by number(10),
+  create_time date
+);
+
+-- ---------------------------------------------------------------- jb_zyyxzb_type
+-- The kinds of occupational findings (职业异常指标) a result or summary may be marked with.
+create sequence seq_jb_zyyxzb_type start with 100;
+create table jb_zyyxzb_type (
+  jb_zyyxzb_type_id number(10) primary key,
+  type_name varchar2(100),
+  place number(10),
+  use_state_id number(10) default 1
+);
+
+-- ---------------------------------------------------------------- jb_wk_extend_info_lst
+-- Further information of workers, one content a worker and type (3: the condition of his
+-- chief-check list).
+create sequence seq_jb_wk_extend_info_lst start with 100;
+create table jb_wk_extend_info_lst (
+  wk_extend_info_id number(10) primary key,
+  worker_id number(10),
+  info_type_id number(10),
+  content varchar2(4000)
+);
+
+-- ---------------------------------------------------------------- ka_client_class_type
+-- The types of client grades.
+create sequence seq_ka_client_class_type start with 100;
+create table ka_client_class_type (
+  client_class_type_id number(10) primary key,
+  client_class_type_name varchar2(100),
+  pym varchar2(50),
+  "KEY" varchar2(50),
+  place number(10),
+  use_state_id number(10) default 1,
+  memo varchar2(400),
+  can_del number(1) default 1,
+  is_show number(1) default 1,
+  is_defalt_show number(1) default 0,
+  create_by number(10),
+  create_time date,
+  modify_by number(10),
+  modify_time date
+);
+
+-- ---------------------------------------------------------------- ka_card_type
+-- The types of cards sold to clients.
+create sequence seq_ka_card_type start with 100;
+create table ka_card_type (
+  card_type_id number(10) primary key,
+  card_type_name varchar2(100),
+  persons number(10),
+  pym varchar2(50),
+  "KEY" varchar2(50),
+  place number(10),
+  use_state_id number(10) default 1,
+  memo varchar2(400),
+  can_del number(1) default 1,
+  is_show number(1) default 1,
+  is_defalt_show number(1) default 0,
+  create_by number(10),
+  create_time date,
+  modify_by number(10),
+  modify_time date
+);
+
+-- ---------------------------------------------------------------- ka_card_type_detail
+-- The cards sold: card_state 1 in use; now_money is what is left on the card.
+create sequence seq_ka_card_type_detail start with 100;
+create table ka_card_type_detail (
+  card_type_detail_id number(10) primary key,
+  card_type_id number(10),
+  card_code varchar2(50),
+  card_pwd varchar2(50),
+  card_state number(10) default 1,
+  card_money number(12,2),
+  real_money number(12,2),
+  now_money number(12,2),
+  start_time date,
+  end_time date,
+  owner_name varchar2(50),
+  phone varchar2(50),
+  cid number(10),
+  use_state_id number(10) default 1,
+  memo varchar2(400),
+  create_by number(10),
+  create_time date,
+  modify_by number(10),
+  modify_time date
+);
+
+-- ---------------------------------------------------------------- wj_qst_item_type
+-- The types of questionnaire items, a tree by father.
+create sequence seq_wj_qst_item_type start with 100;
+create table wj_qst_item_type (
+  qst_item_type_id number(10) primary key,
+  qst_item_type_name varchar2(100),
+  father number(10) default 0,
+  pym varchar2(50),
+  "KEY" varchar2(50),
+  place number(10),
+  use_state_id number(10) default 1,
+  memo varchar2(400),
+  can_del number(1) default 1,
+  is_show number(1) default 1,
+  is_defalt_show number(1) default 0,
+  create_by number(10),
+  create_time date,
+  modify_by number(10),
+  modify_time date
+);
+
+-- ---------------------------------------------------------------- wj_qst_item
+-- The questionnaire items.
+create sequence seq_wj_qst_item start with 100;
+create table wj_qst_item (
+  qst_item_id number(10) primary key,
+  qst_item_name varchar2(200),
+  qst_item_type_id number(10),
+  result_type_id number(10),
+  show_unit_name varchar2(50),
+  is_must_fill number(1) default 0,
+  pym varchar2(50),
+  "KEY" varchar2(50),
+  place number(10),
+  use_state_id number(10) default 1,
+  memo varchar2(400),
+  can_del number(1) default 1,
+  is_show number(1) default 1,
+  is_defalt_show number(1) default 0,
+  create_by number(10),
+  create_time date,
+  modify_by number(10),
+  modify_time date
+);
+
+-- ---------------------------------------------------------------- wj_qst_item_result_mdl
+-- The answers each questionnaire item offers, each tied to a check-up item.
+create sequence seq_wj_qst_item_result_mdl start with 100;
+create table wj_qst_item_result_mdl (
+  qst_item_result_mdl_id number(10) primary key,
+  qst_item_id number(10),
+  item_id number(10),
+  result_name varchar2(200),
+  result_value varchar2(200),
+  pym varchar2(50),
+  "KEY" varchar2(50),
+  place number(10),
+  use_state_id number(10) default 1,
+  memo varchar2(400),
+  can_del number(1) default 1,
+  is_show number(1) default 1,
+  is_defalt_show number(1) default 0,
+  create_by number(10),
+  create_time date,
+  modify_by number(10),
+  modify_time date
+);
+
+-- ---------------------------------------------------------------- pd_queue
+-- The queues before the departments: state 0 waiting, 2 done, 3 stopped; queue_no counts the
+-- department's day.
+create sequence seq_pd_queue start with 100;
+create table pd_queue (
+  queue_id number(10) primary key,
+  reg_id number(10),
+  barcode varchar2(50),
+  depa_id number(10),
+  queue_no number(10),
+  state number(2) default 0,
+  create_by number(10),
+  create_time date,
+  modify_by number(10),
+  modify_time date
+);
+
+-- ---------------------------------------------------------------- wv_depa_dispose_kh
+-- The department each client waits in.
+create view wv_depa_dispose_kh as
+  select q.reg_id, q.barcode, q.depa_id, d.depa_name from pd_queue q
+  inner join jb_department_lst d on d.depa_id = q.depa_id where q.state = 0;
+
+-- ---------------------------------------------------------------- tj_reg_time
+-- When a registration passed each state (tj_check_state): 57 guide sheet printed, 55 report
+-- printed, 46 dinner, ...
+create sequence seq_tj_reg_time start with 100;
+create table tj_reg_time (
+  reg_time_id number(10) primary key,
+  reg_id number(10),
+  check_state_id number(10),
+  memo varchar2(400),
+  create_by number(10),
+  create_time date
+);
+
+-- ---------------------------------------------------------------- kh_client_contact
+-- The ways to reach a client (tt_contact_type: 1 telephone, 2 mobile, ...).
+create sequence seq_kh_client_contact start with 100;
+create table kh_client_contact (
+  client_contact_id number(10) primary key,
+  cid number(10),
+  contact_type_id number(10),
+  content varchar2(200),
+  is_defalt_show number(1) default 0,
+  place number(10),
+  use_state_id number(10) default 1,
+  memo varchar2(400),
+  create_by number(10),
+  create_time date,
+  modify_by number(10),
+  modify_time date
+);
+
+-- ---------------------------------------------------------------- kh_client_certificate_type
+-- The types of the certificates of clients.
+create sequence seq_kh_client_certificate_type start with 100;
+create table kh_client_certificate_type (
+  client_certificate_type_id number(10) primary key,
+  client_certificate_type_name varchar2(100),
+  place number(10),
+  use_state_id number(10) default 1
+);
+
+-- ---------------------------------------------------------------- kh_client_certificate
+-- The certificates of clients.
+create sequence seq_kh_client_certificate start with 100;
+create table kh_client_certificate (
+  client_certificate_id number(10) primary key,
+  cid number(10),
+  client_certificate_type_id number(10),
+  certificate_code varchar2(100),
+  place number(10),
+  use_state_id number(10) default 1,
+  memo varchar2(400),
+  create_by number(10),
+  create_time date,
+  modify_by number(10),
+  modify_time date
+);
+
+-- ---------------------------------------------------------------- kh_client_info_type
+-- The types of the further information of clients.
+create sequence seq_kh_client_info_type start with 100;
+create table kh_client_info_type (
+  info_type_id number(10) primary key,
+  info_type_name varchar2(100),
+  place number(10),
+  use_state_id number(10) default 1
+);
+
+-- ---------------------------------------------------------------- kh_client_ext_info
+-- The further information of clients.
+create sequence seq_kh_client_ext_info start with 100;
+create table kh_client_ext_info (
+  client_ext_info_id number(10) primary key,
+  cid number(10),
+  info_type_id number(10),
+  ext_info_content varchar2(1000),
+  place number(10),
+  use_state_id number(10) default 1,
+  memo varchar2(400),
+  create_by number(10),
+  create_time date,
+  modify_by number(10),
+  modify_time date
+);
+
+-- ---------------------------------------------------------------- cx_blood_record
+-- The blood drawn for a registration, one row a tube group (reg_bar_gr_id = cx_bar_group.bar_gr_id).
+create sequence seq_cx_blood_record start with 100;
+create table cx_blood_record (
+  blood_record_id number(10) primary key,
+  reg_id number(10),
+  reg_bar_gr_id number(10),
+  use_state_id number(10) default 1,
+  create_by number(10),
+  create_time date
+);
+
+-- ---------------------------------------------------------------- zj_disease_type
+-- The statistics types of illnesses.
+create sequence seq_zj_disease_type start with 100;
+create table zj_disease_type (
+  disease_type_id number(10) primary key,
+  disease_type_name varchar2(100),
+  pym varchar2(50),
+  "KEY" varchar2(50),
+  place number(10),
+  use_state_id number(10) default 1,
+  memo varchar2(400),
+  can_del number(1) default 1,
+  is_show number(1) default 1,
+  is_defalt_show number(1) default 0,
+  create_by number(10),
+  create_time date,
+  modify_by number(10),
+  modify_time date
+);
+
+-- ---------------------------------------------------------------- report_m_iils
+-- The illnesses that reports count; ills_type_id is the zj_disease_type.
+create sequence seq_report_m_iils start with 100;
+create table report_m_iils (
+  report_m_iils_id number(10) primary key,
+  ills_name varchar2(200),
+  ills_number varchar2(50),
+  ills_type_id number(10),
+  sicken_rate number(12,4),
+  pym varchar2(50),
+  place number(10),
+  group_use number(1) default 1,
+  query_use number(1) default 1,
+  excel_use number(1) default 1,
+  row_index_woman number(10),
+  row_index_man number(10),
+  memo varchar2(400),
+  create_by number(10),
+  create_time date,
+  modify_by number(10),
+  modify_time date
+);
+
+-- ---------------------------------------------------------------- report_m_iils_detial
+-- Other names of illnesses: conclusions that count as the illness.
+create sequence seq_report_m_iils_detial start with 100;
+create table report_m_iils_detial (
+  report_m_iils_detial_id number(10) primary key,
+  report_m_iils_id number(10),
+  detial_name varchar2(400),
+  create_by number(10),
+  create_time date
+);
+
+-- ---------------------------------------------------------------- tc_com_group
+-- Groups of combos that exclude each other (互斥): a registration takes at most one of a group.
+create sequence seq_tc_com_group start with 100;
+create table tc_com_group (
+  tc_com_group_id number(10) primary key,
+  tc_com_group_name varchar2(200),
+  use_state_id number(10) default 1,
+  memo varchar2(400),
+  create_by number(10),
+  create_time date,
+  modify_by number(10),
+  modify_time date
+);
+
+-- ---------------------------------------------------------------- tc_com_group_detail
+-- The combos of each exclusive group.
+create table tc_com_group_detail (
+  tc_com_group_id number(10),
+  com_id number(10),
+  create_by number(10),
+  primary key (tc_com_group_id, com_id)
+);
+
+-- ---------------------------------------------------------------- tc_com_union
+-- A combo (father_com_id) that holds other combos.
+create sequence seq_tc_com_union start with 100;
+create table tc_com_union (
+  tc_com_union_id number(10) primary key,
+  tc_com_union_name varchar2(200),
+  father_com_id number(10),
+  use_state_id number(10) default 1,
+  memo varchar2(400),
+  create_by number(10),
+  create_time date,
+  modify_by number(10),
+  modify_time date
+);
+
+-- ---------------------------------------------------------------- tc_com_union_detail
+-- The combos a holding combo holds.
+create table tc_com_union_detail (
+  tc_com_union_id number(10),
+  com_id number(10),
+  create_by number(10),
+  primary key (tc_com_union_id, com_id)
+);
+
+-- ---------------------------------------------------------------- cx_bar_group
+-- The tube groups: the combos whose samples share one tube (tc_com.bar_gr_id).
+create sequence seq_cx_bar_group start with 100;
+create table cx_bar_group (
+  bar_gr_id number(10) primary key,
+  bar_gr_name varchar2(100),
+  bar_gr_type_id number(10),
+  tube_clour_type_id number(10),
+  pym varchar2(50),
+  "KEY" varchar2(50),
+  place number(10),
+  use_state_id number(10) default 1,
+  memo varchar2(400),
+  can_del number(1) default 1,
+  is_show number(1) default 1,
+  is_defalt_show number(1) default 0,
+  create_by number(10),
+  create_time date,
+  modify_by number(10),
+  modify_time date
+);
+
+-- ---------------------------------------------------------------- tj_check_in
+-- Check-ins (签到): check_in_no is the date yyyyMMdd with the short number of the day
+-- (check_in_sn).
+create sequence seq_tj_check_in start with 100;
+create table tj_check_in (
+  tj_check_in_id number(10) primary key,
+  reg_id number(10),
+  barcode varchar2(50),
+  check_in_no varchar2(50),
+  check_in_sn varchar2(10),
+  check_card varchar2(50),
+  check_in_date date,
+  use_state_id number(10) default 1,
+  create_by number(10),
+  create_time date,
+  modify_by number(10),
+  modify_time date
+);
+
+-- ---------------------------------------------------------------- cx_bar_gr_type
+-- The types of tube groups (their label's size and rule).
+create sequence seq_cx_bar_gr_type start with 100;
+create table cx_bar_gr_type (
+  bar_gr_type_id number(10) primary key,
+  bar_gr_type_name varchar2(100),
+  bar_rule_type_id number(10),
+  bar_width number(10),
+  bar_height number(10),
+  pym varchar2(50),
+  "KEY" varchar2(50),
+  place number(10),
+  use_state_id number(10) default 1,
+  memo varchar2(400),
+  can_del number(1) default 1,
+  is_show number(1) default 1,
+  is_defalt_show number(1) default 0,
+  create_by number(10),
+  create_time date,
+  modify_by number(10),
+  modify_time date
+);
+
+-- ---------------------------------------------------------------- cx_lis_barcode
+-- The laboratory barcodes (nine digits) of the tubes of registrations, one a tube group.
+create sequence seq_cx_lis_barcode start with 100000001;
+create table cx_lis_barcode (
+  lis_barcode varchar2(20) primary key,
+  reg_id number(10),
+  bar_gr_id number(10),
+  create_time date
+);
+
+-- ---------------------------------------------------------------- xm_worker_item
+-- The departments (xm_item of note type 2) each doctor checks.
+create table xm_worker_item (
+  worker_id number(10),
+  item_id number(10),
+  create_by number(10),
+  create_time date,
+  primary key (worker_id, item_id)
+);
+
+-- ---------------------------------------------------------------- xm_range
+-- The reference ranges of items for kinds of people (xm_person): ck reference, lj critical,
+-- fw range.
+create sequence seq_xm_range start with 100;
+create table xm_range (
+  range_id number(10) primary key,
+  item_id number(10),
+  person_id number(10),
+  type number(10),
+  ck_up number(12,4),
+  ck_down number(12,4),
+  lj_up number(12,4),
+  lj_down number(12,4),
+  fw_up number(12,4),
+  fw_down number(12,4),
+  place number(10),
+  use_state_id number(10) default 1,
+  memo varchar2(400),
+  create_by number(10),
+  create_time date,
+  modify_by number(10),
+  modify_time date
+);
+
+-- ---------------------------------------------------------------- xm_result_disc
+-- The result texts offered for items; create_summary 1: the text goes into the summary. DESCRIBE is a
+-- reserved word: quote it.
+create sequence seq_xm_result_disc start with 100;
+create table xm_result_disc (
+  result_disc_id number(10) primary key,
+  item_id number(10),
+  result varchar2(1000),
+  "DESCRIBE" varchar2(1000),
+  check_result_flag_id number(10),
+  create_summary number(1) default 0,
+  select_diagnosis number(10),
+  is_zyyxzb number(1) default 0,
+  jb_zyyxzb_type_id number(10),
+  age_up number(5),
+  age_down number(5),
+  pym varchar2(50),
+  "KEY" varchar2(50),
+  place number(10),
+  use_state_id number(10) default 1,
+  memo varchar2(400),
+  can_del number(1) default 1,
+  is_show number(1) default 1,
+  is_defalt_show number(1) default 0,
+  create_by number(10),
+  create_time date,
+  modify_by number(10),
+  modify_time date
+);
+
+-- ---------------------------------------------------------------- xm_wk_result_disc
+-- A doctor's own result texts for items.
+create sequence seq_xm_wk_result_disc start with 100;
+create table xm_wk_result_disc (
+  result_disc_id number(10) primary key,
+  worker_id number(10),
+  item_id number(10),
+  result varchar2(1000),
+  "DESCRIBE" varchar2(1000),
+  check_result_flag_id number(10),
+  is_zyyxzb number(1) default 0,
+  jb_zyyxzb_type_id number(10),
+  age_up number(5),
+  age_down number(5),
+  pym varchar2(50),
+  "KEY" varchar2(50),
+  place number(10),
+  use_state_id number(10) default 1,
+  memo varchar2(400),
+  can_del number(1) default 1,
+  is_show number(1) default 1,
+  is_defalt_show number(1) default 0,
+  create_by number(10),
+  create_time date,
+  modify_by number(10),
+  modify_time date
+);
+
+-- ---------------------------------------------------------------- tj_ks_summary
+-- A department's summary (小结) of a registration (item_id: the department).
+create sequence seq_tj_ks_summary start with 100;
+create table tj_ks_summary (
+  ks_summary_id number(10) primary key,
+  reg_id number(10),
+  item_id number(10),
+  create_by number(10),
+  create_time date,
+  modify_by number(10),
+  modify_time date
+);
+
+-- ---------------------------------------------------------------- tj_ks_summary_hst
+-- The summaries as they were before each change.
+create sequence seq_tj_ks_summary_hst start with 100;
+create table tj_ks_summary_hst (
+  ks_summary_hst_id number(10) primary key,
+  reg_id number(10),
+  item_id number(10),
+  create_by number(10),
+  create_time date
+);
+
+-- ---------------------------------------------------------------- tj_ks_sumary_detail
+-- The lines of a summary; jb_zyyxzb_type_id marks an occupational finding.
+create sequence seq_tj_ks_sumary_detail start with 100;
+create table tj_ks_sumary_detail (
+  ks_sumary_detail_id number(10) primary key,
+  ks_summary_id number(10),
+  ks_summary_hst_id number(10),
+  sum_content varchar2(2000),
+  is_abnormity number(1) default 0,
+  jb_zyyxzb_type_id number(10),
+  select_diagnosis number(10),
+  memo varchar2(400),
+  create_by number(10),
+  create_time date,
+  modify_by number(10),
+  modify_time date
+);
+
+-- ---------------------------------------------------------------- tj_check_image
+-- The pictures of checks: kept in the database (imagesavetype 0), as a file (1) or on FTP (2).
+create sequence seq_tj_check_image start with 100;
+create table tj_check_image (
+  image_id number(10) primary key,
+  reg_id number(10),
+  item_id number(10),
+  photo blob,
+  imagesavetype number(2) default 0,
+  imagetype varchar2(50),
+  file_name varchar2(400),
+  ftpuserid varchar2(50),
+  ftppassword varchar2(50),
+  create_by number(10),
+  create_time date
+);
+
+-- ---------------------------------------------------------------- tj_process_record
+-- The steps a registration went through (签到, 指引单回收, ...) and where it goes next.
+create sequence seq_tj_process_record start with 100;
+create table tj_process_record (
+  process_record_id number(10) primary key,
+  reg_id number(10),
+  node_name varchar2(200),
+  curr_ksid number(10),
+  next_node_tip varchar2(400),
+  realnext_node_id number(10),
+  realnext_node_name varchar2(200),
+  create_by number(10),
+  create_time date,
+  modify_by number(10),
+  modify_time date
+);
+
+-- ---------------------------------------------------------------- bb_rpt_template_lst
+-- The report templates: rpt_url is the report file's path relative to the program's folder.
+create sequence seq_bb_rpt_template_lst start with 1000;
+create table bb_rpt_template_lst (
+  rpt_template_id number(10) primary key,
+  rpt_template_name varchar2(200),
+  rpt_url varchar2(400),
+  datasheet_type_id number(10),
+  use_state_id number(10) default 1,
+  memo varchar2(400)
+);
+
+-- ---------------------------------------------------------------- jb_log
+-- What workers did: the kind (LogTypeS), the operation and the content before and after it.
+create sequence seq_jb_log start with 100;
+create table jb_log (
+  log_id number(10) primary key,
+  log_type_id number(10),
+  operate_type_id number(10),
+  wks_id number(10),
+  worker_id number(10),
+  worker_name varchar2(50),
+  worker_ip varchar2(50),
+  content_before_operate varchar2(2000),
+  content_after_operate varchar2(2000),
+  create_by number(10),
+  create_time date
+);
+
+-- ---------------------------------------------------------------- kh_photo
+-- The photo of each client.
+create table kh_photo (
+  cid number(10) primary key,
+  photo blob,
+  photo_memo varchar2(400),
+  create_by number(10),
+  create_time date,
+  modify_by number(10),
+  modify_time date
+);
+
+-- ---------------------------------------------------------------- fw_reg_srvbody
+-- The services given with each registration.
+create sequence seq_fw_reg_srvbody start with 100;
+create table fw_reg_srvbody (
+  reg_srvbody_id number(10) primary key,
+  reg_id number(10),
+  body_id number(10),
+  create_by number(10),
+  create_time date
+);
+
+-- ---------------------------------------------------------------- xm_item_bw
+-- The body parts an item is checked at; isshow 1: the entry screens offer it.
+create sequence seq_xm_item_bw start with 100;
+create table xm_item_bw (
+  xm_item_bw_id number(10) primary key,
+  item_id number(10),
+  bw_name varchar2(100),
+  place number(10),
+  isshow number(1) default 1,
+  xgr number(10),
+  time date
+);
+
+-- ---------------------------------------------------------------- xm_person
+-- The kinds of people that reference ranges are given for.
+create sequence seq_xm_person start with 100;
+create table xm_person (
+  person_id number(10) primary key,
+  person_code varchar2(50),
+  person_name varchar2(100),
+  sex number(10),
+  age_up number(5),
+  age_down number(5),
+  pym varchar2(50),
+  "KEY" varchar2(50),
+  place number(10),
+  use_state_id number(10) default 1,
+  memo varchar2(400),
+  can_del number(1) default 1,
+  is_show number(1) default 1,
+  is_defalt_show number(1) default 0,
+  create_by number(10),
+  create_time date,
+  modify_by number(10),
+  modify_time date
+);
+
+-- ---------------------------------------------------------------- wz_zdb
+-- The general dictionary: entries by category (wz_zdflb_id: 10001 kinds of work, 10002
+-- workshops, ...).
+create sequence seq_wz_zdb start with 100;
+create table wz_zdb (
+  wz_zdb_id number(10) primary key,
+  wz_zdflb_id number(10),
+  name varchar2(200),
+  code varchar2(50),
+  client_class_id number(10),
+  pym varchar2(50),
+  place number(10),
+  use_state_id number(10) default 1,
+  memo varchar2(400)
 );

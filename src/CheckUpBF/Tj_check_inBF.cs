@@ -1,0 +1,48 @@
+using System;
+using System.Data;
+using CheckUpBE;
+
+namespace CheckUpBF
+{
+    /// <summary>
+    /// Check-ins (签到, tj_check_in): a client who arrives gets a check number (检查序号,
+    /// check_in_no: the date yyyyMMdd and his short number of the day, check_in_sn).
+    /// </summary>
+    public class Tj_check_inBF
+    {
+        QueryBF query = new QueryBF();
+
+        const string CheckIns = "select i.*, r.barcode 预约编号, i.check_in_no 检查序号, i.check_in_sn 短号 from tj_check_in i"
+            + " inner join tj_regist r on r.reg_id = i.reg_id where nvl(i.use_state_id, 1) = 1 and ";
+
+        /// <summary>The check-in with that check number.</summary>
+        public DataTable GetDateByCheckInNo(string checkInNo)
+        {
+            return query.GetTable(CheckIns + "i.check_in_no = ? order by i.tj_check_in_id desc", checkInNo);
+        }
+
+        /// <summary>Today's check-in with that short number.</summary>
+        public DataTable GetDateByCheckInSN(string checkInSn)
+        {
+            return query.GetTable(CheckIns + "i.check_in_sn = ? and to_char(i.check_in_date, 'yyyy-mm-dd') = to_char(sysdate, 'yyyy-mm-dd') order by i.tj_check_in_id desc", checkInSn);
+        }
+
+        /// <summary>
+        /// Checks the registration in: it gets the day's next short number and its check number,
+        /// and counts as checked in (auditing state 2); errorMessage stays "" on success.
+        /// </summary>
+        public void Insert(Tj_check_inBE checkIn, ref string errorMessage, int workID)
+        {
+            DateTime day = checkIn.Check_in_date == DateTime.MinValue ? Convert.ToDateTime(query.GetServerDateShortString()) : checkIn.Check_in_date;
+            int number = query.GetInt("select nvl(max(to_number(check_in_sn)), 0) + 1 from tj_check_in where to_char(check_in_date, 'yyyy-mm-dd') = ?", day.ToString("yyyy-MM-dd"));
+            string sn = number.ToString("000");
+            errorMessage = query.Run("insert into tj_check_in (tj_check_in_id, reg_id, barcode, check_in_no, check_in_sn, check_card, check_in_date, use_state_id, create_by, create_time, modify_by, modify_time)"
+                + " values (seq_tj_check_in.nextval, ?, ?, ?, ?, ?, ?, ?, ?, sysdate, ?, sysdate)", checkIn.Reg_id, checkIn.Barcode, day.ToString("yyyyMMdd") + sn, sn,
+                checkIn.Check_card, day, checkIn.Use_state_id == 0 ? 1 : checkIn.Use_state_id, workID, workID);
+            if (errorMessage == "")
+            {
+                errorMessage = query.Run("update tj_regist set auditing_state_id = 2, modify_by = ?, modify_time = sysdate where reg_id = ?", workID, checkIn.Reg_id);
+            }
+        }
+    }
+}
