@@ -1,7 +1,6 @@
 // Stand-in for DevExpress (commercial UI suite, not served): the base of the editors. It holds an
 // EditValue, raises EditValueChanging (which may cancel) and EditValueChanged when it changes,
-// keeps its settings in Properties, and shows the value on an inner WinForms control whose
-// keys, clicks and focus it passes on as its own.
+// keeps its settings in Properties, and shows the value on an inner WinForms control.
 using System;
 using System.ComponentModel;
 using System.Drawing;
@@ -17,7 +16,7 @@ namespace DevExpress.XtraEditors
     {
         readonly RepositoryItem properties;
         object editValue;
-        bool showing, focusingInner, entered;
+        bool showing;
         int lastIndex = -1;
 
         public BaseEdit()
@@ -82,9 +81,6 @@ namespace DevExpress.XtraEditors
         public string ErrorText { get; set; }
         public IDXMenuManager MenuManager { get; set; }
         public bool EnterMoveNextControl { get; set; }
-
-        /// <summary>The inner control that shows the value (null when the editor paints itself).</summary>
-        protected virtual Control InnerControl { get { return null; } }
 
         /// <summary>True while the value is being shown, so the inner control's echo is ignored.</summary>
         protected bool Showing { get { return showing; } }
@@ -155,67 +151,6 @@ namespace DevExpress.XtraEditors
 
         /// <summary>Called, in editors that list items, when the value's place among them changes.</summary>
         protected virtual void OnSelectedIndexChanged() { }
-
-        /// <summary>Passes the inner control's keys, mouse and focus on as the editor's own.</summary>
-        protected void HookInner(Control inner)
-        {
-            inner.KeyDown += (s, e) => OnKeyDown(e);
-            inner.KeyPress += (s, e) => OnKeyPress(e);
-            inner.KeyUp += (s, e) => OnKeyUp(e);
-            inner.Click += (s, e) => OnClick(e);
-            inner.DoubleClick += (s, e) => OnDoubleClick(e);
-            inner.MouseDown += (s, e) => OnMouseDown(Translate(inner, e));
-            inner.MouseUp += (s, e) => OnMouseUp(Translate(inner, e));
-            inner.MouseClick += (s, e) => OnMouseClick(Translate(inner, e));
-            inner.MouseDoubleClick += (s, e) => OnMouseDoubleClick(Translate(inner, e));
-            inner.MouseMove += (s, e) => OnMouseMove(Translate(inner, e));
-            inner.MouseWheel += (s, e) => OnMouseWheel(Translate(inner, e));
-            inner.MouseEnter += (s, e) => OnMouseEnter(e);
-            inner.MouseLeave += (s, e) => OnMouseLeave(e);
-            inner.GotFocus += (s, e) => OnGotFocus(e);
-            inner.LostFocus += (s, e) => OnLostFocus(e);
-        }
-
-        static MouseEventArgs Translate(Control inner, MouseEventArgs e)
-        {
-            return new MouseEventArgs(e.Button, e.Clicks, e.X + inner.Left, e.Y + inner.Top, e.Delta);
-        }
-
-        // Focus given to the editor itself moves on to the inner control; the editor's Enter,
-        // Leave, GotFocus and LostFocus are raised once for the pair.
-        protected override void OnGotFocus(EventArgs e)
-        {
-            Control inner = InnerControl;
-            if (inner != null && !inner.Focused && inner.CanFocus)
-            {
-                focusingInner = true;
-                try { inner.Focus(); }
-                finally { focusingInner = false; }
-                return;
-            }
-            base.OnGotFocus(e);
-        }
-
-        protected override void OnLostFocus(EventArgs e)
-        {
-            Control inner = InnerControl;
-            if (focusingInner || (inner != null && inner.Focused)) return;
-            base.OnLostFocus(e);
-        }
-
-        protected override void OnEnter(EventArgs e)
-        {
-            if (entered) return;
-            entered = true;
-            base.OnEnter(e);
-        }
-
-        protected override void OnLeave(EventArgs e)
-        {
-            if (!entered) return;
-            entered = false;
-            base.OnLeave(e);
-        }
 
         protected override void OnKeyDown(KeyEventArgs e)
         {
