@@ -106,6 +106,12 @@ namespace DevExpress.XtraEditors
             base.OnLeave(e);
         }
 
+        protected override void OnContextMenuStripChanged(EventArgs e)
+        {
+            base.OnContextMenuStripChanged(e);
+            if (InnerControl != null) InnerControl.ContextMenuStrip = ContextMenuStrip;
+        }
+
         public virtual void BeginInit() { }
         public virtual void EndInit() { }
 

@@ -129,7 +129,9 @@ namespace DevExpress.XtraEditors
         /// EndInit, and on each change after that).</summary>
         protected virtual void ApplyProperties()
         {
-            if (InnerControl != null) properties.Appearance.ApplyTo(InnerControl);
+            if (InnerControl == null) return;
+            properties.Appearance.ApplyTo(InnerControl);
+            if (properties.ContextMenuStrip != null) InnerControl.ContextMenuStrip = properties.ContextMenuStrip;
         }
 
         protected virtual void OnEditValueChanging(ChangingEventArgs e)
