@@ -12,8 +12,6 @@ namespace CheckUpManager5
 {
 	public partial class ClientAccess_AddRemoveItem : XtraForm
 	{
-		private static DataTable AddItemsTb;
-
 		/// <summary>
 		/// Copies one row into a new row of grv2, but only while grv1 still has rows. Price and
 		/// state columns may be missing from some sources, and the try blocks let the copy go on

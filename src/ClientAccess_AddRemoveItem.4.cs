@@ -422,10 +422,6 @@ namespace CheckUpManager5
             }
 
         }
-        /// <summary>
-        /// 未检查的服务列表
-        /// </summary>
-        private static DataTable AddItemsTb;
         private void 关闭所有分组ToolStripMenuItem1_Click(object sender, EventArgs e)
         {
             if (关闭所有分组ToolStripMenuItem1.Text == "关闭所有分组")

@@ -211,10 +211,6 @@ namespace CheckUpManager5
         public string UserCId = "";//保存客户ID
         public string Reg_Id = "";//担保登记ID
 
-        /// <summary>
-        /// Static, so the table is shared by every instance of the form, and each Load replaces it.
-        /// </summary>
-        private static DataTable M_bookDT;
         private bool IsAddOrSub = false;
         private DataTable oldAddOrSubDT = null;
         private bool isRegGroup = false;
