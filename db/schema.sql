@@ -24,6 +24,14 @@ begin
   if s is null or trim(s) = '' then return null; end if;
   return cast(trim(s) as decimal(38,10));
 end//
+-- get_mobile_by_cid(cid): a client's mobile number, from his mobile contact or else his record.
+create function get_mobile_by_cid(p_cid int) returns varchar(50)
+begin
+  declare m varchar(50);
+  select max(content) into m from kh_client_contact where cid = p_cid and contact_type_id = 1 and nvl(use_state_id, 1) = 1;
+  if m is null then select max(mobile_code) into m from kh_client where cid = p_cid; end if;
+  return m;
+end//
 delimiter ;
 set sql_mode=ORACLE;
 
@@ -1931,3 +1939,122 @@ create table tj_check_image (
   create_by number(10),
   create_time date
 );
+
+-- ---------------------------------------------------------------- kh_photo
+-- A client's photo.
+create table kh_photo (
+  cid number(10) primary key,
+  photo longblob,
+  photo_memo varchar2(400),
+  create_by number(10),
+  create_time date,
+  modify_by number(10),
+  modify_time date
+);
+
+-- ---------------------------------------------------------------- ka_client_account
+-- The membership cards (ka_card_type_detail) bound to a client.
+create sequence seq_ka_client_account start with 100;
+create table ka_client_account (
+  client_account_id number(10) primary key,
+  cid number(10),
+  acount_id number(10),
+  place number(10),
+  use_state_id number(10) default 1,
+  memo varchar2(400),
+  create_by number(10),
+  create_time date,
+  modify_by number(10),
+  modify_time date
+);
+
+-- ---------------------------------------------------------------- kh_client_hst
+-- A client's record as it stood before each change at the front desk.
+create sequence seq_kh_client_hst start with 100;
+create table kh_client_hst (
+  c_hst_id number(10) primary key,
+  cid number(10),
+  ccode varchar2(50),
+  name varchar2(50),
+  pym varchar2(50),
+  sex_id number(10),
+  birthday date,
+  mobile_code varchar2(50),
+  identity_card varchar2(50),
+  address varchar2(400),
+  country_type_id number(10),
+  nation_type_id number(10),
+  marriage_type_id number(10),
+  group_id number(10),
+  client_class_id number(10),
+  client_use_state_id number(10),
+  memo varchar2(400),
+  is_pigeonhole number(1) default 0,
+  worker_name varchar2(50),
+  create_time date
+);
+
+-- ---------------------------------------------------------------- jb_log
+-- The operation log: what a worker changed, before and after.
+create sequence seq_jb_log start with 100;
+create table jb_log (
+  log_id number(10) primary key,
+  log_type_id number(10),
+  operate_type_id number(10),
+  wks_id number(10),
+  worker_id number(10),
+  worker_name varchar2(50),
+  worker_ip varchar2(50),
+  content_before_operate varchar2(4000),
+  content_after_operate varchar2(4000),
+  create_time date
+);
+
+-- ---------------------------------------------------------------- tj_m_arrange
+-- The check-up periods of a day (上午, 下午, ...), their hours and how many clients each takes.
+create sequence seq_tj_m_arrange start with 100;
+create table tj_m_arrange (
+  m_arrange_id number(10) primary key,
+  m_arrange_name varchar2(100),
+  start_time varchar2(10),
+  end_time varchar2(10),
+  nums number(10) default 0,
+  place number(10),
+  use_state_id number(10) default 1
+);
+
+-- ---------------------------------------------------------------- v_qt_reg
+-- The bookings and registrations as the front desk's workbench lists them, with the columns its
+-- searches are written on (barcode, name, pym, ccode, identity_card, passport, card_code,
+-- group_id, batch_id, check_state_id, outpatientno, clerk_code, cid).
+create view v_qt_reg as
+  select r.reg_id, r.cid, r.check_state_id, r.trade_type_id, c.ccode, r.reg_group_code group_id, r.gr_batch_id batch_id,
+         c.pym, c.name, r.barcode, i.identity_card, i.passport, r.card_code, c.outpatientno, k.clerk_code, r.create_time,
+         a.state_time, a.end_time,
+         decode(r.check_state_id, 22, '预约', '登记') "记录类型", r.barcode "预约单号", c.name "姓名", s.sex_name "性别",
+         nvl(r.reg_age, timestampdiff(year, c.birthday, sysdate)) "年龄", m.marriage_type_name "婚姻", i.identity_card "身份证",
+         get_mobile_by_cid(r.cid) "手机", c.ccode "客户编号", g.group_name "团体", r.gr_batch_id "批次", b.batch_name "批次编码",
+         (select max(p.meal_name) from tj_person_meal p where p.reg_id = r.reg_id) "套餐",
+         (select max(p.meal_id) from tj_person_meal p where p.reg_id = r.reg_id) "套餐ID",
+         (select sum(p.pay_price) from tj_person_meal p where p.reg_id = r.reg_id) "套餐价格",
+         cs.check_state_name "体检状态", gb.guide_back_state_name "指引单状态",
+         (select decode(min(nvl(p.is_pay, 0)), 1, '已缴费', '未缴费') from tj_person_meal p where p.reg_id = r.reg_id) "缴费状态",
+         case when exists (select 1 from tj_reg_time x where x.reg_id = r.reg_id and x.check_state_id = 57) then '已打印' else '未打印' end "指引单打印状态",
+         a.state_time "排检开始日期", a.end_time "排检终止日期", k.clerk_name "业务员", k.clerk_code "业务员号", t.trade_type_name "行业类型",
+         r.card_code "卡号", r.memo "体检备注", au.auditing_state_name "审核状态", r.reg_id "登记顺序", r.modify_time "操作时间",
+         r.cid "客户ID", c.sex_id "性别编码", n.nation_type_name "民族", i.address "地址", i.passport "护照",
+         (select max(e.content) from kh_client_contact e where e.cid = r.cid and e.contact_type_id = 3) "邮箱"
+  from tj_regist r
+  inner join kh_client c on c.cid = r.cid
+  left join kh_client_info i on i.cid = r.cid
+  left join jb_sex_lst s on s.sex_id = c.sex_id
+  left join kh_marriage_type m on m.marriage_type_id = i.marriage_type_id
+  left join kh_nation_type n on n.nation_type_id = i.nation_type_id
+  left join tt_groups g on g.group_id = r.reg_group_code
+  left join tt_gr_batch b on b.gr_batch_id = r.gr_batch_id
+  left join tj_check_state cs on cs.check_state_id = r.check_state_id
+  left join tj_guide_b_state gb on gb.guide_back_state_id = r.guide_b_state_id
+  left join tj_auditing_state au on au.auditing_state_id = r.auditing_state_id
+  left join tj_trade_type t on t.trade_type_id = r.trade_type_id
+  left join tj_reg_clerk k on k.reg_id = r.reg_id
+  left join tj_arrange a on a.arrange_id = r.arrange_id;

@@ -28,7 +28,8 @@ namespace CheckUpBF
         /// </summary>
         const string RegList = ClientColumns + ", r.reg_id, r.reg_id 登记顺序, r.barcode, r.barcode 体检号, r.barcode 预约单号,"
             + " decode(r.check_state_id, 22, '预约', '登记') 记录类型, r.check_state_id, cs.check_state_name 体检状态, r.trade_type_id, tt.trade_type_name 行业类型,"
-            + " r.reg_group_code 团体ID, rg.group_name 团体, b.batch_name 批次, r.gr_batch_id, rc.clerk_name 业务员, rc.clerk_code 业务员号, r.card_code 卡号,"
+            + " r.reg_group_code 团体ID, rg.group_name 团体, r.gr_batch_id 批次, b.batch_name 批次编码, r.gr_batch_id, rc.clerk_name 业务员, rc.clerk_code 业务员号, r.card_code 卡号,"
+            + " i.identity_card 身份证, r.memo 体检备注, (select max(p.meal_id) from tj_person_meal p where p.reg_id = r.reg_id) 套餐ID,"
             + " gb.guide_back_state_name 指引单状态, a.state_time 排检开始日期, a.end_time 排检结束日期, r.create_time 登记时间, r.modify_time 操作时间,"
             + " (select max(p.meal_name) from tj_person_meal p where p.reg_id = r.reg_id) 套餐,"
             + " (select sum(p.pay_price) from tj_person_meal p where p.reg_id = r.reg_id) 套餐价格,"
@@ -105,6 +106,7 @@ namespace CheckUpBF
                 case "identity_card": column = "i.identity_card"; break;
                 case "passport": column = "i.passport"; break;
                 case "card_code": column = tjFlag == 4 ? "c.ccode" : "r.card_code"; break;
+                case "outpatientno": column = "c.outpatientno"; break;
                 default: column = tjFlag == 4 ? "c.ccode" : "r.barcode"; break;
             }
             return QueryRegOrClient(column + " like ?", (value ?? "") + "%", groupId, tjFlag);
@@ -114,8 +116,8 @@ namespace CheckUpBF
         public DataTable GetRegInfoByPhoneQTSH(string phone, int groupId, int phoneType, int tjFlag, int matchMode, bool isHaiShenHe)
         {
             string condition = phoneType == 1
-                ? "(c.mobile_code like ? or c.cid in (select t.cid from kh_client_contact t where t.contact_type_id = 2 and t.content like ?))"
-                : "c.cid in (select t.cid from kh_client_contact t where t.contact_type_id = 1 and t.content like ? and t.content like ?)";
+                ? "(c.mobile_code like ? or c.cid in (select t.cid from kh_client_contact t where t.contact_type_id = 1 and t.content like ?))"
+                : "c.cid in (select t.cid from kh_client_contact t where t.contact_type_id = 2 and t.content like ? and t.content like ?)";
             string like = (phone ?? "") + "%";
             if (tjFlag == 4)
             {
@@ -245,5 +247,442 @@ namespace CheckUpBF
         {
             return query.GetInt("select count(*) from tj_reg_time where reg_id = ? and check_state_id = ?", regId, checkStateId) > 0;
         }
+
+        /// <summary>The registrations of a group and of the groups directly under it.</summary>
+        public DataTable GetAllRegbyFatherGroupId(int groupId)
+        {
+            return query.GetTable(RegList + "r.check_state_id <> 22 and (r.reg_group_code = ? or r.reg_group_code in (select group_id from tt_groups where father = ?)) order by r.reg_id desc", groupId, groupId);
+        }
+
+        /// <summary>The client's bookings not yet registered.</summary>
+        public DataTable GetBookingListByCid(int cid)
+        {
+            return query.GetTable(RegList + "r.check_state_id = 22 and r.cid = ? order by r.reg_id desc", cid);
+        }
+
+        /// <summary>Today's registrations, as the old front desk lists them.</summary>
+        public DataTable GetTodayReg_ClientAccess()
+        {
+            return GetTodayReg();
+        }
+
+        /// <summary>
+        /// The workbench's search: the bookings and registrations (v_qt_reg) that meet the
+        /// condition, given on its columns (barcode, name, pym, ccode, cid, identity_card,
+        /// passport, card_code, group_id, batch_id, check_state_id, outpatientno, clerk_code).
+        /// </summary>
+        public DataTable GetBookOrRegDataByCondtion(string condition)
+        {
+            return query.GetTable("select " + WorkStationColumns + " from v_qt_reg where 1 = 1 " + condition + " order by reg_id desc");
+        }
+
+        /// <summary>The columns of the workbench's lists.</summary>
+        const string WorkStationColumns = "reg_id, cid, check_state_id, trade_type_id, ccode, group_id, pym, 记录类型, 预约单号, 姓名, 性别, 年龄, 婚姻, 身份证,"
+            + " 手机, 客户编号, 团体, 批次, 批次编码, 套餐, 套餐ID, 套餐价格, 体检状态, 指引单状态, 缴费状态, 指引单打印状态, 排检开始日期, 排检终止日期,"
+            + " 业务员, 业务员号, 行业类型, 卡号, 体检备注, 审核状态, 登记顺序, 操作时间, 客户ID, 性别编码, 民族, 地址, 护照, 邮箱";
+
+        /// <summary>Today's registrations in the workbench's columns.</summary>
+        public DataTable GetTodayReg_WorkStation()
+        {
+            return GetTodayReg_WorkStation("");
+        }
+
+        /// <summary>Today's registrations in the workbench's columns that meet the condition.</summary>
+        public DataTable GetTodayReg_WorkStation(string condition)
+        {
+            return GetBookOrRegDataByCondtion(" and check_state_id <> 22 and to_char(create_time, 'yyyy-mm-dd') = to_char(sysdate, 'yyyy-mm-dd') " + condition);
+        }
+
+        /// <summary>The bookings arranged for today in the workbench's columns.</summary>
+        public DataTable GetTodayArrange()
+        {
+            return GetTodayArrange("");
+        }
+
+        /// <summary>The bookings arranged for today that meet the condition.</summary>
+        public DataTable GetTodayArrange(string condition)
+        {
+            return GetBookOrRegDataByCondtion(" and check_state_id = 22 and to_char(state_time, 'yyyy-mm-dd') <= to_char(sysdate, 'yyyy-mm-dd')"
+                + " and to_char(nvl(end_time, state_time), 'yyyy-mm-dd') >= to_char(sysdate, 'yyyy-mm-dd') " + condition);
+        }
+
+        /// <summary>The workbench's row of a booking or registration number as it now stands; null when there is none.</summary>
+        public DataRow GetRecordRealTimeData(string barcode)
+        {
+            DataTable dt = query.GetTable("select " + WorkStationColumns + " from v_qt_reg where barcode = ?", barcode);
+            return dt.Rows.Count == 0 ? null : dt.Rows[0];
+        }
+
+        /// <summary>A registration with its trade (行业类型), salesman (业务员号, 业务员) and meal price (套餐价格).</summary>
+        public DataTable GetClientRegByReg_id(int regId)
+        {
+            return query.GetTable("select r.*, t.trade_type_name 行业类型, k.clerk_code 业务员号, k.clerk_name 业务员,"
+                + " (select sum(p.pay_price) from tj_person_meal p where p.reg_id = r.reg_id) 套餐价格 from tj_regist r"
+                + " left join tj_trade_type t on t.trade_type_id = r.trade_type_id left join tj_reg_clerk k on k.reg_id = r.reg_id where r.reg_id = ?", regId);
+        }
+
+        /// <summary>As GetRegInfoBycloNameQTSH, of what was made in the last days (0: any time).</summary>
+        public DataTable GetRegInfoBycloNameQTSH(string columnName, string value, int groupId, int tjFlag, int matchMode, bool isHaiShenHe, int days)
+        {
+            return Recent(GetRegInfoBycloNameQTSH(columnName, value, groupId, tjFlag, matchMode, isHaiShenHe), days, 0);
+        }
+
+        /// <summary>As GetRegInfoBycloNameQTSH, only what the salesman (worker) looks after.</summary>
+        public DataTable GetRegInfoBycloNameQTSH_Ywy(string columnName, string value, int groupId, int tjFlag, int matchMode, bool isHaiShenHe, int days, int workerId)
+        {
+            return Recent(GetRegInfoBycloNameQTSH(columnName, value, groupId, tjFlag, matchMode, isHaiShenHe), days, workerId);
+        }
+
+        /// <summary>As GetRegInfoBycloNameQTSH with the value matched whole (card numbers).</summary>
+        public DataTable GetRegInfoBycloNameQTSH_YL(string columnName, string value, int groupId, int tjFlag, int matchMode, bool isHaiShenHe)
+        {
+            return Exact(GetRegInfoBycloNameQTSH(columnName, value, groupId, tjFlag, matchMode, isHaiShenHe), columnName, value);
+        }
+
+        public DataTable GetRegInfoBycloNameQTSH_YL(string columnName, string value, int groupId, int tjFlag, int matchMode, bool isHaiShenHe, int days)
+        {
+            return Recent(GetRegInfoBycloNameQTSH_YL(columnName, value, groupId, tjFlag, matchMode, isHaiShenHe), days, 0);
+        }
+
+        public DataTable GetRegInfoBycloNameQTSH_YL_Ywy(string columnName, string value, int groupId, int tjFlag, int matchMode, bool isHaiShenHe, int days, int workerId)
+        {
+            return Recent(GetRegInfoBycloNameQTSH_YL(columnName, value, groupId, tjFlag, matchMode, isHaiShenHe), days, workerId);
+        }
+
+        /// <summary>As GetRegInfoBycloNameQTSH without the audit.</summary>
+        public DataTable GetRegInfoBycloName(string columnName, string value, int groupId, int tjFlag, int matchMode)
+        {
+            return GetRegInfoBycloNameQTSH(columnName, value, groupId, tjFlag, matchMode, false);
+        }
+
+        public DataTable GetRegInfoByPhone(string phone, int groupId, int phoneType, int tjFlag, int matchMode)
+        {
+            return GetRegInfoByPhoneQTSH(phone, groupId, phoneType, tjFlag, matchMode, false);
+        }
+
+        public DataTable GetRegInfoByPhoneQTSH(string phone, int groupId, int phoneType, int tjFlag, int matchMode, bool isHaiShenHe, int days)
+        {
+            return Recent(GetRegInfoByPhoneQTSH(phone, groupId, phoneType, tjFlag, matchMode, isHaiShenHe), days, 0);
+        }
+
+        public DataTable GetRegInfoByPhoneQTSH_Ywy(string phone, int groupId, int phoneType, int tjFlag, int matchMode, bool isHaiShenHe, int days, int workerId)
+        {
+            return Recent(GetRegInfoByPhoneQTSH(phone, groupId, phoneType, tjFlag, matchMode, isHaiShenHe), days, workerId);
+        }
+
+        /// <summary>The rows of a list made in the last days (0: any time) and, for a salesman (worker not 0), his own.</summary>
+        DataTable Recent(DataTable list, int days, int workerId)
+        {
+            string filter = "";
+            if (days > 0 && list.Columns.Contains("登记时间"))
+            {
+                filter = "登记时间 >= #" + DateTime.Today.AddDays(-days).ToString("MM/dd/yyyy") + "#";
+            }
+            if (workerId != 0 && list.Columns.Contains("业务员号"))
+            {
+                string code = query.GetScalar("select worker_name from jb_worker_lst where worker_id = ?", workerId).Replace("'", "''");
+                filter += (filter == "" ? "" : " and ") + "业务员号 = '" + code + "'";
+            }
+            return filter == "" ? list : query.GetCondisonTable(list, filter);
+        }
+
+        /// <summary>The rows of a list whose column holds the value whole.</summary>
+        DataTable Exact(DataTable list, string columnName, string value)
+        {
+            string column = columnName.ToLower() == "card_code" ? "卡号" : columnName;
+            return list.Columns.Contains(column) ? query.GetCondisonTable(list, column + " = '" + (value ?? "").Replace("'", "''") + "'") : list;
+        }
+
+        #region 客户
+        /// <summary>
+        /// Opens a client's record and returns its cid. An empty archive number is made by
+        /// GivenCodeBF; one already in use is refused with errorMessage.
+        /// </summary>
+        public int OpenAcount(CheckUpBE.Kh_clientBE client, CheckUpBE.Kh_client_infoBE info, ref string ccode, ref string errorMessage, int workerId, string mobile)
+        {
+            errorMessage = "";
+            ccode = (ccode ?? "").Trim();
+            if (ccode == "")
+            {
+                ccode = new GivenCodeBF().NewCCode();
+            }
+            else if (IsCCodeExist(ccode))
+            {
+                errorMessage = "客户编号已经存在，请重新输入！";
+                return 0;
+            }
+            int cid = query.GetInt("select seq_kh_client.nextval from dual");
+            query.execSql("insert into kh_client (cid, ccode, name, pym, sex_id, birthday, mobile_code, client_class_id, client_use_state_id, create_by, create_time, modify_by, modify_time)"
+                + " values (?, ?, ?, ?, ?, ?, ?, ?, ?, ?, sysdate, ?, sysdate)", cid, ccode, client.Name, CommonAccess.GetStringSpell.NPinyin_GetPYM_Frist(client.Name ?? ""),
+                client.Sex_id, client.Birthday, mobile, client.Client_class_id, client.Client_use_state_id == 0 ? 1 : client.Client_use_state_id, workerId, workerId);
+            query.execSql("insert into kh_client_info (cid, identity_card, passport, address, country_type_id, nation_type_id, marriage_type_id, group_id, memo) values (?, ?, ?, ?, ?, ?, ?, ?, ?)",
+                cid, info.Identity_card, info.Passport, info.Address, info.Country_type_id, info.Nation_type_id, info.Marriage_type_id, info.Group_id, info.Memo);
+            return cid;
+        }
+
+        /// <summary>Opens a client's record as above; the outside check-up interface is handed the client.</summary>
+        public int OpenAcount(CheckUpBE.Kh_clientBE client, CheckUpBE.Kh_client_infoBE info, ref string ccode, ref string errorMessage, int workerId, string mobile, CheckUpInterFace.ICheckUp checkUp)
+        {
+            int cid = OpenAcount(client, info, ref ccode, ref errorMessage, workerId, mobile);
+            if (checkUp != null && errorMessage == "")
+            {
+                client.Cid = cid;
+                client.Ccode = ccode;
+                checkUp.Kh_client = client;
+                checkUp.Kh_client_info = info;
+                checkUp.Kh_mobile = mobile;
+            }
+            return cid;
+        }
+
+        /// <summary>Changes a client's record (client.Cid); what it held before is kept in kh_client_hst.</summary>
+        public void UpDate(CheckUpBE.Kh_clientBE client, CheckUpBE.Kh_client_infoBE info, ref string errorMessage, int workerId)
+        {
+            errorMessage = "";
+            query.execSql("insert into kh_client_hst (c_hst_id, cid, ccode, name, pym, sex_id, birthday, mobile_code, identity_card, address, country_type_id, nation_type_id,"
+                + " marriage_type_id, group_id, client_class_id, client_use_state_id, memo, worker_name, create_time) select seq_kh_client_hst.nextval, c.cid, c.ccode, c.name, c.pym,"
+                + " c.sex_id, c.birthday, c.mobile_code, i.identity_card, i.address, i.country_type_id, i.nation_type_id, i.marriage_type_id, i.group_id, c.client_class_id,"
+                + " c.client_use_state_id, i.memo, (select worker_name from jb_worker_lst where worker_id = ?), sysdate from kh_client c left join kh_client_info i on i.cid = c.cid"
+                + " where c.cid = ?", workerId, client.Cid);
+            if (query.execSql("update kh_client set name = ?, pym = ?, sex_id = ?, birthday = ?, mobile_code = ?, client_class_id = ?, client_use_state_id = ?, modify_by = ?,"
+                + " modify_time = sysdate where cid = ?", client.Name, CommonAccess.GetStringSpell.NPinyin_GetPYM_Frist(client.Name ?? ""), client.Sex_id, client.Birthday,
+                client.Mobile_code, client.Client_class_id, client.Client_use_state_id == 0 ? 1 : client.Client_use_state_id, workerId, client.Cid) == 0)
+            {
+                errorMessage = "未找到此客户的信息！";
+                return;
+            }
+            query.execSql("delete from kh_client_info where cid = ?", client.Cid);
+            query.execSql("insert into kh_client_info (cid, identity_card, passport, address, country_type_id, nation_type_id, marriage_type_id, group_id, memo) values (?, ?, ?, ?, ?, ?, ?, ?, ?)",
+                client.Cid, info.Identity_card, info.Passport, info.Address, info.Country_type_id, info.Nation_type_id, info.Marriage_type_id, info.Group_id, info.Memo);
+        }
+
+        /// <summary>The clients of the client manager's searches (客户ID, 客户姓名, 性别编码, 性别名称, 出生日期, 身份证号, 客户等级, 民族, 婚姻, 地址, 客户编号).</summary>
+        DataTable Clients(string condition, object value)
+        {
+            return query.GetTable(ClientColumns + ClientTables + " where " + condition + " order by c.cid desc", value);
+        }
+
+        public DataTable GetClentByCid2(int cid)
+        {
+            return Clients("c.cid = ?", cid);
+        }
+
+        public DataTable GetClentByIdentityCard(string identityCard)
+        {
+            return Clients("i.identity_card = ?", identityCard);
+        }
+
+        /// <summary>The client whose membership card has that number.</summary>
+        public DataTable GetClentByCardCode(string cardCode)
+        {
+            return Clients("c.cid in (select a.cid from ka_client_account a inner join ka_card_type_detail d on d.card_type_detail_id = a.acount_id where d.card_code = ?)", cardCode);
+        }
+
+        public DataTable GetClentByCcode(string ccode)
+        {
+            return Clients("c.ccode = ?", ccode);
+        }
+
+        public DataTable GetClentByName(string name)
+        {
+            return Clients("c.name like ?", "%" + name + "%");
+        }
+
+        public DataTable GetClentByPym(string pym)
+        {
+            return Clients("c.pym like ?", pym + "%");
+        }
+
+        /// <summary>The clients with a telephone contact of that number.</summary>
+        public DataTable GetClentByTel(string tel)
+        {
+            return Clients("c.cid in (select t.cid from kh_client_contact t where t.contact_type_id = 2 and t.content = ?)", tel);
+        }
+
+        /// <summary>The clients with that mobile number.</summary>
+        public DataTable GetClentByMobil(string mobile)
+        {
+            return Clients("get_mobile_by_cid(c.cid) = ?", mobile);
+        }
+
+        /// <summary>The clients of the registrations a salesman (worker) looks after.</summary>
+        public DataTable GetUserListByYwy(int workerId)
+        {
+            return query.GetTable("select distinct r.cid from tj_regist r inner join tj_reg_clerk k on k.reg_id = r.reg_id"
+                + " where k.clerk_code = (select worker_name from jb_worker_lst where worker_id = ?)", workerId);
+        }
+
+        /// <summary>A client's further information with the names of its kinds and authors.</summary>
+        public DataTable GetExtByCid(int cid)
+        {
+            return new Kh_client_ext_infoBF().GetDateByCid(cid);
+        }
+
+        /// <summary>The groups a client belongs or belonged to (GROUP_ID, GROUP_NAME, FATHER).</summary>
+        public DataTable GetGroupByCid(int cid)
+        {
+            return query.GetTable("select g.group_id, g.group_name, g.father from tt_groups g where g.group_id in"
+                + " (select i.group_id from kh_client_info i where i.cid = ? union select r.reg_group_code from tj_regist r where r.cid = ?) order by g.group_id", cid, cid);
+        }
+        #endregion
+
+        #region 客户历史
+        /// <summary>A client's record as it stood before each change.</summary>
+        public DataTable GetClientHistory(int cid)
+        {
+            return query.GetTable("select h.c_hst_id, h.cid, h.ccode, h.name, h.pym, h.birthday, h.identity_card, h.address, co.country_type_name, n.nation_type_name,"
+                + " m.marriage_type_name, g.group_name, u.use_state_name client_use_state_name, k.client_class_type_id, kt.client_class_type_name, k.class_name,"
+                + " h.memo, h.is_pigeonhole, h.worker_name, h.create_time, h.c_hst_id place from kh_client_hst h"
+                + " left join kh_country_type co on co.country_type_id = h.country_type_id left join kh_nation_type n on n.nation_type_id = h.nation_type_id"
+                + " left join kh_marriage_type m on m.marriage_type_id = h.marriage_type_id left join tt_groups g on g.group_id = h.group_id"
+                + " left join qt_use_state u on u.use_state_id = h.client_use_state_id left join ka_client_class k on k.client_class_id = h.client_class_id"
+                + " left join ka_client_class_type kt on kt.client_class_type_id = k.client_class_type_id where h.cid = ? order by h.c_hst_id desc", cid);
+        }
+
+        /// <summary>The grades a client had, each with when it was changed.</summary>
+        public DataTable GetClientClassHistory(int cid)
+        {
+            return query.GetTable("select h.create_time, kt.client_class_type_name, k.class_name from kh_client_hst h inner join ka_client_class k on k.client_class_id = h.client_class_id"
+                + " left join ka_client_class_type kt on kt.client_class_type_id = k.client_class_type_id where h.cid = ? order by h.create_time desc", cid);
+        }
+
+        /// <summary>Every step of the client's bookings and registrations (BARCODE, TIME, CHECK_STATE_NAME, CREATE_BY_NAME).</summary>
+        public DataTable getClientState(int cid)
+        {
+            return RegSteps("r.cid = ?", cid);
+        }
+
+        /// <summary>When each of the client's bookings was made.</summary>
+        public DataTable getClientBookHistory(int cid)
+        {
+            return RegSteps("r.cid = ? and t.check_state_id = 22", cid);
+        }
+
+        DataTable RegSteps(string condition, int cid)
+        {
+            return query.GetTable("select r.barcode, t.create_time time, s.check_state_name, w.real_name create_by_name from tj_reg_time t inner join tj_regist r on r.reg_id = t.reg_id"
+                + " left join tj_check_state s on s.check_state_id = t.check_state_id left join jb_worker_lst w on w.worker_id = t.create_by where " + condition
+                + " order by t.create_time desc", cid);
+        }
+
+        /// <summary>The membership cards a client holds or held.</summary>
+        public DataTable GetKaClentCardHistory(int cid)
+        {
+            return query.GetTable("select d.card_code, t.card_type_name, d.now_money, a.create_time, w.real_name create_by_name, u.use_state_name from ka_client_account a"
+                + " inner join ka_card_type_detail d on d.card_type_detail_id = a.acount_id left join ka_card_type t on t.card_type_id = d.card_type_id"
+                + " left join jb_worker_lst w on w.worker_id = a.create_by left join qt_use_state u on u.use_state_id = a.use_state_id where a.cid = ? order by a.create_time desc", cid);
+        }
+
+        /// <summary>A client's check-ups, the latest first, with their meal and salesman.</summary>
+        public DataTable GetRegByCid(int cid)
+        {
+            return query.GetTable("select r.reg_id, r.cid, r.barcode, (select max(p.meal_name) from tj_person_meal p where p.reg_id = r.reg_id) meal_name, k.clerk_name,"
+                + " s.check_state_name, r.create_time from tj_regist r left join tj_reg_clerk k on k.reg_id = r.reg_id left join tj_check_state s on s.check_state_id = r.check_state_id"
+                + " where r.cid = ? order by r.reg_id desc", cid);
+        }
+
+        /// <summary>The registrations of a client (登记号 first), the latest first.</summary>
+        public DataTable GetRegIdByCid(int cid)
+        {
+            return query.GetTable("select reg_id 登记号, barcode 体检号, create_time 登记时间 from tj_regist where cid = ? order by reg_id desc", cid);
+        }
+
+        /// <summary>The registration's items that have been checked, with their department (KSNAME).</summary>
+        public DataTable GetHasCheckItemByRegID(int regId)
+        {
+            return CheckItems(regId, 1);
+        }
+
+        /// <summary>The registration's items not yet checked, with their department (KSNAME).</summary>
+        public DataTable GetNotCheckItemByRegID(int regId)
+        {
+            return CheckItems(regId, 0);
+        }
+
+        DataTable CheckItems(int regId, int isChecked)
+        {
+            return query.GetTable("select k.item_name ksname, x.item_name, c.check_rusult, c.check_time from tj_check_item c inner join xm_item x on x.item_id = c.item_id"
+                + " left join xm_item k on k.item_id = x.father where c.reg_id = ? and nvl(c.is_checked, 0) = ? and nvl(c.is_giveup, 0) = 0 order by k.place, x.place", regId, isChecked);
+        }
+
+        /// <summary>A client's results of the general examination (一般检查: height, weight, blood pressure...) over his check-ups.</summary>
+        public DataTable GetChangGuiItemDate(int cid)
+        {
+            return query.GetTable("select r.barcode 体检号, c.check_time 项目体检日期, x.item_name 项目名称, c.check_rusult 结果值, x.unit 单位 from tj_check_item c"
+                + " inner join tj_regist r on r.reg_id = c.reg_id inner join xm_item x on x.item_id = c.item_id inner join xm_item k on k.item_id = x.father"
+                + " where r.cid = ? and c.is_checked = 1 and k.item_name = '一般检查' order by c.check_time desc, x.place", cid);
+        }
+
+        /// <summary>The questionnaire answers of a registration.</summary>
+        public DataTable GetCheckQuestionByRegId(int regId)
+        {
+            return query.GetTable("select p.name 问卷, i.caption 问卷项目, v.value 问卷结果, m.createtime 填写时间 from pe_main m inner join pe_page p on p.id = m.pageid"
+                + " inner join pe_value v on v.mainid = m.id left join pe_item i on i.id = v.itemid where m.regid = ? order by m.createtime, i.sort", regId);
+        }
+        #endregion
+
+        #region 登记的修改
+        /// <summary>Why the registration's combos may not be changed, or "" when they may: not after the chief check or once the guide sheet is taken back.</summary>
+        public string IsAddandRemoveItem(string barcode, string checkState, string guideState)
+        {
+            if ((barcode ?? "").Trim() == "")
+            {
+                return "请选择要加减项的体检记录！";
+            }
+            if (checkState == "主检完成" || checkState == "打印报告")
+            {
+                return "此体检号已经" + checkState + "，不能加减项！";
+            }
+            if (guideState == "已回收")
+            {
+                return "此体检号的指引单已经回收，不能加减项！";
+            }
+            return "";
+        }
+
+        /// <summary>Binds a membership card to the registration.</summary>
+        public bool SetRegCarcodeInfo(int regId, string cardCode)
+        {
+            return query.execSql("update tj_regist set card_code = ?, modify_time = sysdate where reg_id = ?", cardCode, regId) > 0;
+        }
+
+        /// <summary>Changes the age the registration was made at; "" when done, else why not.</summary>
+        public string updateRegAge(int regId, int newAge, int oldAge, int workerId)
+        {
+            if (newAge < 1 || newAge > 200)
+            {
+                return "请输入正确的年龄段1-200！";
+            }
+            if (query.execSql("update tj_regist set reg_age = ?, modify_by = ?, modify_time = sysdate where reg_id = ?", newAge, workerId, regId) == 0)
+            {
+                return "未找到此登记信息！";
+            }
+            Log(workerId, "修改登记年龄，登记ID：" + regId + "，原年龄：" + oldAge, "新年龄：" + newAge);
+            return "";
+        }
+
+        /// <summary>
+        /// Tells the hospital's system (HIS) that a check-up was deleted or its guide sheet voided;
+        /// no HIS link is set up here, so the change is logged. "" when done.
+        /// </summary>
+        public string his_deleteChange(CheckUpBE.STHisBE_Input input, int workerId, string reason)
+        {
+            Log(workerId, reason + "：体检号：" + input.TJBH + "，档案号：" + input.GRBH + "，姓名：" + input.XM + "，身份证：" + input.SFZH, "");
+            return "";
+        }
+
+        void Log(int workerId, string before, string after)
+        {
+            CheckUpBE.Jb_logBE log = new CheckUpBE.Jb_logBE();
+            log.Log_type_id = 1;
+            log.Operate_type_id = 2;
+            log.Worker_id = workerId;
+            log.Worker_name = query.GetScalar("select worker_name from jb_worker_lst where worker_id = ?", workerId);
+            log.Content_before_operate = before;
+            log.Content_after_operate = after;
+            string error = "";
+            new LogBF().Insert(log, ref error);
+        }
+        #endregion
     }
 }

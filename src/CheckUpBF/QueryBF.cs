@@ -83,5 +83,38 @@ namespace CheckUpBF
                 + " left join jb_worker_lst m on m.worker_id = t.modify_by"
                 + " order by t.place, t." + idColumn);
         }
+
+        /// <summary>The joins naming a row's use state (u.use_state_name) and authors (c.real_name, m.real_name), for the table of that alias.</summary>
+        internal string Authors(string alias)
+        {
+            return " left join qt_use_state u on u.use_state_id = " + alias + ".use_state_id left join jb_worker_lst c on c.worker_id = " + alias + ".create_by"
+                + " left join jb_worker_lst m on m.worker_id = " + alias + ".modify_by";
+        }
+
+        /// <summary>The place after the last of a client's rows in a table.</summary>
+        internal int NextPlace(string table, int cid)
+        {
+            return GetInt("select nvl(max(place), 0) + 1 from " + table + " where cid = ?", cid);
+        }
+
+        /// <summary>Moves a row (its id column's value) of a client's list to a place.</summary>
+        internal void SetPlace(string table, string idColumn, int id, int place, int workerId)
+        {
+            execSql("update " + table + " set place = ?, modify_by = ?, modify_time = sysdate where " + idColumn + " = ?", place, workerId, id);
+        }
+
+        /// <summary>Runs a change; "" when it went through, else why it failed.</summary>
+        internal string Try(Func<int> change)
+        {
+            try
+            {
+                change();
+                return "";
+            }
+            catch (Exception ex)
+            {
+                return ex.Message;
+            }
+        }
     }
 }
