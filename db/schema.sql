@@ -71,7 +71,8 @@ create table tj_trade_type (
 );
 
 -- ---------------------------------------------------------------- jb_worker_lst
--- The workers: who logs in and checks. use_flag 1 = in use.
+-- The workers: who logs in and checks. use_flag 1 = in use; is_ywy 1 = a salesman, who sees only
+-- the clients he brought (tj_reg_clerk).
 create table jb_worker_lst (
   worker_id number(10) primary key,
   worker_name varchar2(50) not null unique,
@@ -80,7 +81,8 @@ create table jb_worker_lst (
   worker_ip varchar2(50),
   group_id number(10),
   depa_id number(10),
-  use_flag number(1) default 1
+  use_flag number(1) default 1,
+  is_ywy number(1) default 0
 );
 
 -- ---------------------------------------------------------------- jb_worker_login
@@ -733,3 +735,677 @@ create table qt_use_state (
 -- ---------------------------------------------------------------- v_tj_trade_type
 -- The trades as the chief-check screens read them.
 create view v_tj_trade_type as select * from tj_trade_type;
+
+-- ---------------------------------------------------------------- xm_item
+-- The item tree: department types (note_type_id 1), departments (2) and their items (3), each
+-- under its father. A department's own row is its "ksnameid"; result_type_id 3 and 4 are numbers
+-- (3 checked against the reference range), window_type_id 3 asks for a side (left/right); a
+-- department's depa_id is the queue room (jb_department_lst) where it is checked.
+create sequence seq_xm_item start with 1000;
+create table xm_item (
+  item_id number(10) primary key,
+  item_name varchar2(200),
+  short_name varchar2(100),
+  item_code varchar2(50),
+  pym varchar2(50),
+  father number(10) default 0,
+  note_type_id number(10),
+  item_kind_id number(10) default 1,
+  result_type_id number(10) default 2,
+  window_type_id number(10) default 1,
+  right_key_type_id number(10) default 1,
+  unit varchar2(50),
+  defaul_value varchar2(400),
+  is_result_uncon number(1) default 0,
+  precision_value number(10) default 2,
+  price number(12,2) default 0,
+  discount number(12,2) default 1,
+  place number(10),
+  report_place number(10),
+  window_place number(10),
+  is_important_flag number(1) default 0,
+  after_report number(1) default 0,
+  depa_id number(10),
+  pro_name varchar2(200),
+  memo varchar2(400),
+  use_state_id number(10) default 1,
+  create_by number(10),
+  create_time date,
+  modify_by number(10),
+  modify_time date
+);
+
+-- ---------------------------------------------------------------- xm_item_node_type
+-- Meanings given to item tree nodes; note_meaning_type_id 15 on a department = its results are
+-- audited before the report.
+create sequence seq_xm_item_node_type start with 100;
+create table xm_item_node_type (
+  xm_item_node_type_id number(10) primary key,
+  item_id number(10),
+  note_meaning_type_id number(10),
+  use_state_id number(10) default 1,
+  create_by number(10),
+  modify_by number(10)
+);
+
+-- ---------------------------------------------------------------- xm_person
+-- The groups of people that reference ranges are given for (sex 0 = either; ages inclusive).
+create sequence seq_xm_person start with 100;
+create table xm_person (
+  person_id number(10) primary key,
+  person_name varchar2(100),
+  sex_id number(10) default 0,
+  age_down number(10) default 0,
+  age_up number(10) default 200,
+  place number(10),
+  use_state_id number(10) default 1,
+  memo varchar2(400)
+);
+
+-- ---------------------------------------------------------------- xm_range
+-- Reference ranges of items for a group of people: ck_down-ck_up is what a result is checked
+-- against.
+create sequence seq_xm_range start with 100;
+create table xm_range (
+  range_id number(10) primary key,
+  item_id number(10),
+  person_id number(10),
+  type number(10),
+  ck_down number(12,4),
+  ck_up number(12,4),
+  fw_down number(12,4),
+  fw_up number(12,4),
+  lj_down number(12,4),
+  lj_up number(12,4),
+  place number(10),
+  use_state_id number(10) default 1,
+  memo varchar2(400),
+  create_by number(10),
+  modify_by number(10)
+);
+
+-- ---------------------------------------------------------------- xm_worker_item
+-- The departments each doctor may enter results for.
+create sequence seq_xm_worker_item start with 100;
+create table xm_worker_item (
+  worker_item_id number(10) primary key,
+  worker_id number(10),
+  item_id number(10),
+  create_by number(10),
+  create_time date
+);
+
+-- ---------------------------------------------------------------- xm_result_disc
+-- The public result templates of an item; those of a department's own row are its summary
+-- templates. result = the text for the summary, describe = the text for the result.
+create sequence seq_xm_result_disc start with 1000;
+create table xm_result_disc (
+  result_disc_id number(10) primary key,
+  item_id number(10),
+  result varchar2(2000),
+  "DESCRIBE" varchar2(2000),
+  check_result_flag_id number(10) default 1,
+  memo varchar2(2000),
+  pym varchar2(100),
+  "KEY" varchar2(50),
+  place number(10),
+  use_state_id number(10) default 1,
+  can_del number(1) default 1,
+  is_show number(1) default 1,
+  is_defalt_show number(1) default 0,
+  create_summary number(1) default 0,
+  select_diagnosis number(10),
+  familiar_check_result varchar2(2000),
+  is_zyyxzb number(1) default 0,
+  jb_zyyxzb_type_id number(10),
+  age_down number(10),
+  age_up number(10),
+  create_by number(10),
+  create_time date,
+  modify_by number(10),
+  modify_time date
+);
+
+-- ---------------------------------------------------------------- v_xm_result_disc
+create view v_xm_result_disc as select * from xm_result_disc;
+
+-- ---------------------------------------------------------------- xm_wk_result_disc
+-- A doctor's own result and summary templates, as xm_result_disc.
+create sequence seq_xm_wk_result_disc start with 1000;
+create table xm_wk_result_disc (
+  result_disc_id number(10) primary key,
+  worker_id number(10),
+  item_id number(10),
+  result varchar2(2000),
+  "DESCRIBE" varchar2(2000),
+  check_result_flag_id number(10) default 1,
+  memo varchar2(2000),
+  pym varchar2(100),
+  "KEY" varchar2(50),
+  place number(10),
+  use_state_id number(10) default 1,
+  can_del number(1) default 1,
+  is_show number(1) default 1,
+  is_defalt_show number(1) default 0,
+  is_zyyxzb number(1) default 0,
+  jb_zyyxzb_type_id number(10),
+  age_down number(10),
+  age_up number(10),
+  create_by number(10),
+  create_time date,
+  modify_by number(10),
+  modify_time date
+);
+
+-- ---------------------------------------------------------------- xm_item_bw
+-- The body parts (or sides) an item's result may name; type 1 = parts offered at entry.
+create sequence seq_xm_item_bw start with 100;
+create table xm_item_bw (
+  xm_item_bw_id number(10) primary key,
+  item_id number(10),
+  bw_name varchar2(100),
+  type number(10) default 1,
+  place number(10),
+  create_by number(10)
+);
+
+-- ---------------------------------------------------------------- ka_client_class
+-- The classes (levels) of clients; memo 免费 marks those who check free.
+create sequence seq_ka_client_class start with 100;
+create table ka_client_class (
+  client_class_id number(10) primary key,
+  client_class_name varchar2(100),
+  pym varchar2(50),
+  "KEY" varchar2(50),
+  place number(10),
+  use_state_id number(10) default 1,
+  memo varchar2(400),
+  can_del number(1) default 1,
+  is_show number(1) default 1,
+  is_defalt_show number(1) default 0,
+  create_by number(10),
+  create_time date,
+  modify_by number(10),
+  modify_time date
+);
+
+-- ---------------------------------------------------------------- kh_client
+-- The clients (one a person); ccode is the archive number.
+create sequence seq_kh_client start with 1000;
+create table kh_client (
+  cid number(10) primary key,
+  ccode varchar2(50),
+  name varchar2(100),
+  sex_id number(10),
+  birthday date,
+  mobile_code varchar2(50),
+  client_class_id number(10) default 1,
+  client_use_state_id number(10) default 1,
+  outpatientno varchar2(50),
+  create_by number(10),
+  create_time date,
+  modify_by number(10),
+  modify_time date
+);
+
+-- ---------------------------------------------------------------- kh_client_info
+create table kh_client_info (
+  cid number(10) primary key,
+  identity_card varchar2(50),
+  passport varchar2(50),
+  address varchar2(400),
+  nation_type_id number(10),
+  country_type_id number(10),
+  marriage_type_id number(10),
+  group_id number(10),
+  memo varchar2(400)
+);
+
+-- ---------------------------------------------------------------- kh_photo
+create sequence seq_kh_photo start with 100;
+create table kh_photo (
+  photo_id number(10) primary key,
+  cid number(10),
+  photo blob,
+  photo_memo varchar2(400),
+  create_by number(10),
+  create_time date,
+  modify_by number(10)
+);
+
+-- ---------------------------------------------------------------- tc_com
+-- The combinations (the orderable groups of items).
+create sequence seq_tc_com start with 1000;
+create table tc_com (
+  com_id number(10) primary key,
+  com_name varchar2(200),
+  com_type_id number(10),
+  pym varchar2(50),
+  price number(12,2) default 0,
+  place number(10),
+  use_state_id number(10) default 1,
+  memo varchar2(400)
+);
+
+-- ---------------------------------------------------------------- tj_regist
+-- The registrations (one a check-up visit). check_state_id: 22 booked, 23 registered, 3 partly
+-- checked, 4 all checked, 56 first review, 48 chief check done; guide_b_state_id 3 = guide sheet
+-- voided; auditing_state_id 2 = signed in.
+create sequence seq_tj_regist start with 1000;
+create table tj_regist (
+  reg_id number(10) primary key,
+  cid number(10),
+  barcode varchar2(50),
+  check_state_id number(10) default 23,
+  guide_b_state_id number(10) default 1,
+  auditing_state_id number(10) default 0,
+  trade_type_id number(10),
+  work_type_id number(10),
+  group_id number(10),
+  meal_id number(10),
+  age number(10),
+  discount number(12,2) default 1,
+  should_pay number(12,2) default 0,
+  card_code varchar2(50),
+  reg_date date,
+  check_date date,
+  memo varchar2(400),
+  create_by number(10),
+  create_time date,
+  modify_by number(10),
+  modify_time date
+);
+
+-- ---------------------------------------------------------------- tj_person_meal
+-- The combinations a registration holds; check_state 1 = checked.
+create sequence seq_tj_person_meal start with 1000;
+create table tj_person_meal (
+  person_meal_id number(10) primary key,
+  reg_id number(10),
+  com_id number(10),
+  meal_name varchar2(200),
+  price number(12,2) default 0,
+  is_pay number(1) default 0,
+  check_state number(1) default 0,
+  create_by number(10),
+  create_time date
+);
+
+-- ---------------------------------------------------------------- tj_check_item
+-- One row an item of a registration: its result (check_rusult), the text for the summary
+-- (errresult), its flag (1 normal, 2 abnormal, 3 unknown), ↑/↓ (result_state); memo keeps the
+-- reference range the result was judged by.
+create sequence seq_tj_check_item start with 1000;
+create table tj_check_item (
+  check_item_id number(10) primary key,
+  reg_id number(10),
+  item_id number(10),
+  comid number(10),
+  check_rusult varchar2(4000),
+  errresult varchar2(4000),
+  check_result_flag_id number(10) default 1,
+  result_state varchar2(20),
+  is_checked number(1) default 0,
+  is_giveup number(1) default 0,
+  is_pay number(1) default 0,
+  mark_checked number(1) default 0,
+  item_type_id number(10) default 1,
+  origin_id number(10) default 1,
+  aftercheck number(1) default 0,
+  report_afrter_check number(1) default 0,
+  importanttip number(10),
+  importanttipvalue varchar2(400),
+  place number(10),
+  memo varchar2(400),
+  check_time date,
+  create_by number(10),
+  create_time date,
+  modify_by number(10),
+  modify_time date
+);
+
+-- ---------------------------------------------------------------- tj_ks_summary
+-- A department's summary of a registration (item_id = the department).
+create sequence seq_tj_ks_summary start with 1000;
+create table tj_ks_summary (
+  ks_summary_id number(10) primary key,
+  reg_id number(10),
+  item_id number(10),
+  create_by number(10),
+  create_time date,
+  modify_by number(10),
+  modify_time date
+);
+
+-- ---------------------------------------------------------------- tj_ks_summary_hst
+-- Each save of a department summary.
+create sequence seq_tj_ks_summary_hst start with 1000;
+create table tj_ks_summary_hst (
+  ks_summary_hst_id number(10) primary key,
+  reg_id number(10),
+  item_id number(10),
+  create_by number(10),
+  create_time date
+);
+
+-- ---------------------------------------------------------------- tj_ks_sumary_detail
+-- The lines of a department summary; is_abnormity holds the flag (1 normal, 2 abnormal, 3 unknown).
+create sequence seq_tj_ks_sumary_detail start with 1000;
+create table tj_ks_sumary_detail (
+  ks_sumary_detail_id number(10) primary key,
+  ks_summary_id number(10),
+  ks_summary_hst_id number(10),
+  sum_content varchar2(4000),
+  is_abnormity number(10),
+  memo varchar2(4000),
+  jb_zyyxzb_type_id number(10),
+  select_diagnosis number(10),
+  create_by number(10),
+  create_time date,
+  modify_by number(10),
+  modify_time date
+);
+
+-- ---------------------------------------------------------------- v_client_base_info
+-- A registration with its client's details.
+create view v_client_base_info as
+  select r.reg_id, r.barcode, r.cid, c.ccode, c.name, c.sex_id, s.sex_name, r.age, c.birthday,
+    c.mobile_code, i.identity_card, r.group_id, r.reg_date, r.check_state_id, c.client_class_id
+  from tj_regist r
+  join kh_client c on c.cid = r.cid
+  left join kh_client_info i on i.cid = c.cid
+  left join jb_sex_lst s on s.sex_id = c.sex_id;
+
+-- ---------------------------------------------------------------- v_llr_tj_check_items
+-- The items of registrations with their department (ksnameid = the item's father).
+create view v_llr_tj_check_items as
+  select t.check_item_id, t.reg_id, t.item_id, i.item_name, i.father ksnameid, k.item_name ksname,
+    t.comid, t.check_rusult, t.errresult, t.check_result_flag_id, t.is_checked, t.is_giveup,
+    t.mark_checked, t.is_pay, t.check_time, t.create_by, t.modify_by
+  from tj_check_item t
+  join xm_item i on i.item_id = t.item_id
+  left join xm_item k on k.item_id = i.father;
+
+-- ---------------------------------------------------------------- v_kh_check_items
+-- The departments of registrations: kscheck 1 when every item of the department is checked.
+create view v_kh_check_items as
+  select b.cid, b.reg_id, b.barcode, b.name, b.sex_name, v.ksnameid, v.ksname,
+    case when sum(case when v.is_checked = 1 then 0 else 1 end) = 0 then 1 else 0 end kscheck
+  from v_llr_tj_check_items v
+  join v_client_base_info b on b.reg_id = v.reg_id
+  group by b.cid, b.reg_id, b.barcode, b.name, b.sex_name, v.ksnameid, v.ksname;
+
+-- ---------------------------------------------------------------- tj_check_in
+-- The check-ins (签到) at the front desk; check_card is the day's short number.
+create sequence seq_tj_check_in start with 1000;
+create table tj_check_in (
+  tj_check_in_id number(10) primary key,
+  reg_id number(10),
+  barcode varchar2(50),
+  check_card varchar2(50),
+  check_in_date date,
+  use_state_id number(10) default 1,
+  create_by number(10),
+  modify_by number(10)
+);
+
+-- ---------------------------------------------------------------- v_llr_todayqiandao
+-- The registrations checked in today.
+create view v_llr_todayqiandao as
+  select reg_id, barcode, check_card, check_in_date from tj_check_in
+  where check_in_date >= date(sysdate) and use_state_id = 1;
+
+-- ---------------------------------------------------------------- v_tj_check_today_person_info
+-- The people checked in today, as the entry forms list those still waiting.
+create view v_tj_check_today_person_info as
+  select b.reg_id, b.barcode 体检号, b.name 姓名, b.sex_name 性别, b.age 年龄, q.check_in_date 签到时间
+  from v_client_base_info b
+  join v_llr_todayqiandao q on q.reg_id = b.reg_id;
+
+-- ---------------------------------------------------------------- tj_notcheckitemsamechecked
+-- Items that the lists of those still waiting leave out.
+create table tj_notcheckitemsamechecked (
+  item_id number(10) primary key
+);
+
+-- ---------------------------------------------------------------- xm_item_expressions
+-- Items whose result is worked out from other items' results ([item_id:name] in the formula).
+create sequence seq_xm_item_expressions start with 100;
+create table xm_item_expressions (
+  item_expressions_id number(10) primary key,
+  item_id number(10),
+  expressions varchar2(1000),
+  memo varchar2(400),
+  use_state_id number(10) default 1,
+  create_by number(10),
+  modify_by number(10)
+);
+
+-- ---------------------------------------------------------------- xm_important_tip
+-- The critical values of items: a result between value_down and value_up (for the sex and ages
+-- given) gets the tip's level (importanttip) and text.
+create sequence seq_xm_important_tip start with 100;
+create table xm_important_tip (
+  important_tip_id number(10) primary key,
+  item_id number(10),
+  sex_id number(10) default 0,
+  age_down number(10),
+  age_up number(10),
+  value_down number(12,4),
+  value_up number(12,4),
+  importanttip number(10),
+  importanttipvalue varchar2(400)
+);
+
+-- ---------------------------------------------------------------- jb_zyyxzb_type
+-- The kinds of important positive findings.
+create sequence seq_jb_zyyxzb_type start with 100;
+create table jb_zyyxzb_type (
+  jb_zyyxzb_type_id number(10) primary key,
+  type_name varchar2(100),
+  place number(10),
+  use_state_id number(10) default 1
+);
+
+-- ---------------------------------------------------------------- xm_zyyx_range
+-- The ranges of an item's result that make an important positive finding of a kind; type: 0
+-- ck_down..ck_up, 1 below ck_up, 2 up to ck_up, 3 above ck_down, 4 from ck_down.
+create sequence seq_xm_zyyx_range start with 100;
+create table xm_zyyx_range (
+  zyyx_range_id number(10) primary key,
+  item_id number(10),
+  jb_zyyxzb_type_id number(10),
+  type number(10) default 0,
+  ck_down number(12,4),
+  ck_up number(12,4),
+  sex_id number(10) default 0,
+  use_state_id number(10) default 1
+);
+
+-- ---------------------------------------------------------------- tj_person_zyyx
+-- The important positive findings of registrations.
+create sequence seq_tj_person_zyyx start with 1000;
+create table tj_person_zyyx (
+  person_zyyx_id number(10) primary key,
+  reg_id number(10),
+  item_id number(10),
+  item_name varchar2(200),
+  ksnameid number(10),
+  ks_name varchar2(200),
+  check_rusult varchar2(4000),
+  errresult varchar2(4000),
+  jb_zyyxzb_type_id number(10),
+  create_by number(10),
+  create_time date
+);
+
+-- ---------------------------------------------------------------- tj_check_photo
+-- The pictures taken at a registration's checks (file in a folder or on FTP).
+create sequence seq_tj_check_photo start with 100;
+create table tj_check_photo (
+  check_photo_id number(10) primary key,
+  reg_id number(10),
+  ksnameid number(10),
+  file_name varchar2(400),
+  imagetype varchar2(50),
+  imagesavetype varchar2(50),
+  ftpuserid varchar2(50),
+  ftppassword varchar2(50),
+  pacs_hit varchar2(200),
+  create_by number(10),
+  create_time date
+);
+
+-- ---------------------------------------------------------------- zj_m_advice
+-- The chief check's advices, each under a department (item_id).
+create sequence seq_zj_m_advice start with 1000;
+create table zj_m_advice (
+  m_advice_id number(10) primary key,
+  item_id number(10),
+  advicename varchar2(400),
+  advice varchar2(4000),
+  advice_type_id number(10) default 1,
+  familiar_check_result varchar2(2000),
+  pym varchar2(100),
+  "KEY" varchar2(50),
+  place number(10),
+  use_state_id number(10) default 1
+);
+
+-- ---------------------------------------------------------------- jb_department_lst
+-- The departments of the centre as the queue knows them (rooms doctors call people into).
+create sequence seq_jb_department_lst start with 100;
+create table jb_department_lst (
+  depa_id number(10) primary key,
+  depa_name varchar2(100),
+  parent_id number(10) default 0,
+  place number(10),
+  use_state_id number(10) default 1,
+  memo varchar2(400)
+);
+
+-- ---------------------------------------------------------------- jb_log
+-- What workers changed: the content before and after.
+create sequence seq_jb_log start with 1000;
+create table jb_log (
+  log_id number(10) primary key,
+  log_type_id number(10),
+  operate_type_id number(10),
+  worker_id number(10),
+  worker_name varchar2(50),
+  worker_ip varchar2(50),
+  wks_id number(10),
+  content_before_operate clob,
+  content_after_operate clob,
+  create_time date
+);
+
+-- ---------------------------------------------------------------- tj_process_record
+-- The way a registration goes through the departments: each department reached, with the next.
+create sequence seq_tj_process_record start with 1000;
+create table tj_process_record (
+  process_record_id number(10) primary key,
+  reg_id number(10),
+  node_name varchar2(100),
+  curr_ksid number(10),
+  realnext_node_id number(10),
+  realnext_node_name varchar2(100),
+  next_node_tip varchar2(400),
+  create_by number(10),
+  create_time date,
+  modify_by number(10),
+  modify_time date
+);
+
+-- ---------------------------------------------------------------- tj_finish_confirm
+-- Registrations confirmed as finished (paperless checks): their results may no longer change.
+create sequence seq_tj_finish_confirm start with 100;
+create table tj_finish_confirm (
+  finish_confirm_id number(10) primary key,
+  reg_id number(10),
+  create_by number(10),
+  create_time date
+);
+
+-- ---------------------------------------------------------------- tj_zyb_whys
+-- The occupational hazards (whys = 危害因素) and their kinds.
+create sequence seq_tj_zyb_whys start with 100;
+create table tj_zyb_whys (
+  whys_id number(10) primary key,
+  whys_name varchar2(200),
+  whystype_name varchar2(100),
+  pym varchar2(50),
+  place number(10),
+  use_state_id number(10) default 1
+);
+
+-- ---------------------------------------------------------------- tj_zyb_wxys_result
+-- The occupational hazards a registration was checked for.
+create sequence seq_tj_zyb_wxys_result start with 100;
+create table tj_zyb_wxys_result (
+  wxys_result_id number(10) primary key,
+  reg_id number(10),
+  group_id number(10),
+  whys_id number(10),
+  whys_name varchar2(200),
+  whystype_name varchar2(100),
+  creat_by number(10),
+  create_time date
+);
+
+-- ---------------------------------------------------------------- jb_ctrl_model
+-- The screens and the controls on them that rights are given for; a control's father is its
+-- screen's row.
+create sequence seq_jb_ctrl_model start with 1000;
+create table jb_ctrl_model (
+  ctrl_mdl_id number(10) primary key,
+  ctrl_name varchar2(100),
+  name_on_ctrl varchar2(100),
+  father number(10) default 0
+);
+
+-- ---------------------------------------------------------------- jb_worker_ctrl
+-- The controls each worker is given.
+create table jb_worker_ctrl (
+  worker_id number(10),
+  ctrl_mdl_id number(10),
+  primary key (worker_id, ctrl_mdl_id)
+);
+
+-- ---------------------------------------------------------------- bb_rpt_template_lst
+-- The report templates (FastReport files under the program's folder) by their id.
+create table bb_rpt_template_lst (
+  rpt_template_id number(10) primary key,
+  rpt_template_name varchar2(200),
+  rpt_url varchar2(400),
+  use_state_id number(10) default 1
+);
+
+-- ---------------------------------------------------------------- tj_reg_clerk
+-- The salesman (clerk_code = his worker_name) who brought a registration.
+create table tj_reg_clerk (
+  reg_id number(10),
+  clerk_code varchar2(50)
+);
+
+-- ---------------------------------------------------------------- kh_paidui
+-- The queues: a registration waiting for (state 0), called into (1), being checked in (3) or done
+-- with (4) a queue room.
+create sequence seq_kh_paidui start with 1000;
+create table kh_paidui (
+  paidui_id number(10) primary key,
+  reg_id number(10),
+  barcode varchar2(50),
+  depa_id number(10),
+  state number(10) default 0,
+  join_time date,
+  call_time date,
+  finish_time date,
+  worker_id number(10)
+);
+
+-- ---------------------------------------------------------------- wv_depa_dispose_kh
+-- The room each registration is queued for now.
+create view wv_depa_dispose_kh as
+  select p.reg_id, p.depa_id, d.depa_name from kh_paidui p join jb_department_lst d on d.depa_id = p.depa_id
+  where p.state in (0, 1);

@@ -1,0 +1,20 @@
+using System;
+using System.Data;
+
+namespace CheckUpBF
+{
+    /// <summary>
+    /// The workers as the work screens list them.
+    /// </summary>
+    public class WorksBF
+    {
+        QueryBF query = new QueryBF();
+
+        /// <summary>The workers in use who may enter results: WORKER_ID, REAL_NAME, PYM (account, capitals).</summary>
+        public DataTable GetManagerUserList()
+        {
+            return query.GetTable("select w.worker_id, w.real_name, upper(w.worker_name) pym from jb_worker_lst w"
+                + " where w.use_flag = 1 and exists (select 1 from xm_worker_item i where i.worker_id = w.worker_id) order by w.worker_id");
+        }
+    }
+}

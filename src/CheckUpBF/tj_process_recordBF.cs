@@ -1,0 +1,32 @@
+using System;
+using CheckUpBE;
+
+namespace CheckUpBF
+{
+    /// <summary>
+    /// The way registrations go through the departments (tj_process_record).
+    /// </summary>
+    public class tj_process_recordBF
+    {
+        QueryBF query = new QueryBF();
+
+        /// <summary>Records that the registration reached a department (Curr_KsId) and where it goes next; error holds the new record's id.</summary>
+        public void InsertKs(tj_process_recordBE be, ref string error, int workID)
+        {
+            int id = query.GetInt("select seq_tj_process_record.nextval from dual");
+            query.execSql("insert into tj_process_record (process_record_id, reg_id, node_name, curr_ksid, realnext_node_id, realnext_node_name,"
+                + " next_node_tip, create_by, create_time, modify_by, modify_time) values (?, ?, ?, ?, ?, ?, ?, ?, sysdate, ?, sysdate)",
+                id, be.Reg_Id, be.Node_Name, be.Curr_KsId, be.RealNext_Node_Id, be.RealNext_Node_Name, be.Next_Node_Tip, be.Create_By, be.Modify_By);
+            error = id.ToString();
+        }
+
+        /// <summary>Notes on the registration's latest record of the department where it was sent next.</summary>
+        public void UpdateKs(tj_process_recordBE be, ref string error, int workID)
+        {
+            query.execSql("update tj_process_record set next_node_tip = ?, modify_by = ?, modify_time = sysdate where process_record_id ="
+                + " (select max(process_record_id) from tj_process_record where reg_id = ? and curr_ksid = ?)",
+                be.Next_Node_Tip, be.Modify_By, be.Reg_Id, be.Curr_KsId);
+            error = "";
+        }
+    }
+}
