@@ -88,7 +88,7 @@ namespace CheckUpBF
         /// <summary>A note for the queue about the client: its class where the class is not the common one; "" else.</summary>
         public string GetSpecailTip(int regID)
         {
-            string name = query.GetScalar("select k.client_class_name from tj_regist r join kh_client c on c.cid = r.cid"
+            string name = query.GetScalar("select k.class_name from tj_regist r join kh_client c on c.cid = r.cid"
                 + " join ka_client_class k on k.client_class_id = c.client_class_id where r.reg_id = ? and k.client_class_id <> 1", regID);
             return name == "" ? "" : "（" + name + "）";
         }

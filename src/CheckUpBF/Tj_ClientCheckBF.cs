@@ -23,9 +23,9 @@ namespace CheckUpBF
         /// </summary>
         public DataTable GetTj_registByBarCode(string barcode)
         {
-            return query.GetTable("select r.barcode 体检号, c.ccode 档案号, c.name 姓名, s.sex_name 性别, r.age 年龄,"
-                + " i.identity_card 身份证号, c.mobile_code 手机, k.client_class_name 会员等级, to_char(r.reg_date, 'yyyy-mm-dd') 登记日期,"
-                + " r.reg_id, r.cid, nvl(r.group_id, 0) group_id, r.check_state_id,"
+            return query.GetTable("select r.barcode 体检号, c.ccode 档案号, c.name 姓名, s.sex_name 性别, r.reg_age 年龄,"
+                + " i.identity_card 身份证号, c.mobile_code 手机, k.class_name 会员等级, to_char(r.create_time, 'yyyy-mm-dd') 登记日期,"
+                + " r.reg_id, r.cid, nvl(r.reg_group_code, 0) group_id, r.check_state_id,"
                 + " case when r.check_state_id = 22 then 0 else 1 end iscancheck, r.guide_b_state_id"
                 + " from tj_regist r join kh_client c on c.cid = r.cid"
                 + " left join kh_client_info i on i.cid = c.cid"
@@ -115,9 +115,9 @@ namespace CheckUpBF
                 + " t.is_checked checked, t.is_giveup giveup,"
                 + " nvl(t.memo, (select g.ck_down || '-' || g.ck_up from xm_range g join xm_person p on p.person_id = g.person_id"
                 + "   where g.item_id = t.item_id and g.use_state_id = 1 and p.sex_id in (0, c.sex_id)"
-                + "   and nvl(r.age, 0) between p.age_down and p.age_up and rownum <= 1)) downandup,"
+                + "   and nvl(r.reg_age, 0) between p.age_down and p.age_up and rownum <= 1)) downandup,"
                 + " t.memo, nvl(t.modify_by, 0) worker_id, w.worker_name, w.real_name, w.real_name modify_by,"
-                + " o.real_name old_worker_name, t.create_by old_worker_id, t.comid,"
+                + " o.real_name old_worker_name, t.create_by old_worker_id, t.com_id comid,"
                 + " i.result_type_id, y.result_type_name, i.is_result_uncon, i.defaul_value, i.window_type_id,"
                 + " i.right_key_type_id, i.is_important_flag, i.precision_value, i.item_kind_id,"
                 + " t.is_pay, t.item_type_id, t.origin_id, nvl(t.importanttip, 0) importanttip, nvl(t.importanttipvalue, '') importanttipvalue,"

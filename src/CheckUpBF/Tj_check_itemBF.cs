@@ -49,7 +49,7 @@ namespace CheckUpBF
         public void Upd_Tj_Pesion_meal_state(int regID, int comID)
         {
             query.execSql("update tj_person_meal set check_state = case when (select count(*) from tj_check_item"
-                + " where reg_id = ? and comid = ? and nvl(is_checked, 0) = 0) = 0 then 1 else 0 end where reg_id = ? and com_id = ?",
+                + " where reg_id = ? and com_id = ? and nvl(is_checked, 0) = 0) = 0 then 1 else 0 end where reg_id = ? and com_id = ?",
                 regID, comID, regID, comID);
         }
 

@@ -26,7 +26,7 @@ namespace DevExpress.XtraEditors
 
         public int SelectedIndex
         {
-            get { return Properties.Items.GetItemIndexByValue(EditValue); }
+            get { return Properties.GetItemIndexByValue(EditValue); }
             set { EditValue = value >= 0 && value < Properties.Items.Count ? Properties.Items[value].Value : null; }
         }
 
@@ -40,13 +40,12 @@ namespace DevExpress.XtraEditors
         protected override void ApplyProperties()
         {
             base.ApplyProperties();
-            Controls.Clear();
+            while (Controls.Count > 0) Controls[0].Dispose();
             for (int i = 0; i < Properties.Items.Count; i++)
             {
                 RadioGroupItem item = Properties.Items[i];
                 RadioButton b = new RadioButton { Text = item.Description, Enabled = item.Enabled, AutoCheck = false, Tag = i };
-                if (Properties.Appearance.Options.UseFont) b.Font = Properties.Appearance.Font;
-                if (Properties.Appearance.Options.UseForeColor) b.ForeColor = Properties.Appearance.ForeColor;
+                Properties.Appearance.ApplyTo(b);
                 b.Click += (s, e) => { if (!Properties.ReadOnly) ChangeValueByUser(item.Value); ShowValue(); };
                 HookInner(b);
                 Controls.Add(b);

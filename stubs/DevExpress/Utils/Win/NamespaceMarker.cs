@@ -2,7 +2,7 @@
 // program import though they use nothing of it; it has to exist for them to compile.
 namespace DevExpress.Utils.Win
 {
-    internal static class NamespaceMarker
+    public static class NamespaceMarker
     {
     }
 }

@@ -30,6 +30,12 @@ namespace DevExpress.XtraBars.Docking2010
         public bool Visible { get { return visible; } set { visible = value; OnChanged(); } }
         public bool Checked { get { return isChecked; } set { isChecked = value; OnChanged(); } }
 
+        public System.Drawing.Image Image
+        {
+            get { return ImageOptions.Image; }
+            set { ImageOptions.Image = value; }
+        }
+
         public BaseButtonImageOptions ImageOptions
         {
             get { return imageOptions; }
