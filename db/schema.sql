@@ -776,7 +776,8 @@ create table qt_use_state (
 create view v_tj_trade_type as select * from tj_trade_type;
 
 -- ---------------------------------------------------------------- jb_department_lst
--- The departments of the centre (a tree by father).
+-- The departments of the centre (a tree by father), the rooms that clients queue for; is_special 1:
+-- a room that receives everyone who still has items there.
 create sequence seq_jb_department_lst start with 100;
 create table jb_department_lst (
   depa_id number(10) primary key,
@@ -786,6 +787,7 @@ create table jb_department_lst (
   pym varchar2(50),
   place number(10),
   use_state_id number(10) default 1,
+  is_special number(1) default 0,
   memo varchar2(400),
   create_by number(10),
   create_time date,

@@ -7,8 +7,6 @@ using CheckUpBF;             //访问、调用CheckUpBF类中的方法、属性�
 using CheckUpBE;            //访问、调用CheckUpBE类中的方法、属性等
 using System.IO.Ports;
 using CheckUpManager5;
-using CheckUpManager5.sys_Manager_cg.Set;
-using CheckUpManager5.XTGL;
 using BarCodeReder;
 using Websharp.Data;
 using Common;
@@ -673,11 +671,11 @@ namespace CheckUpManager5
             // to 4.
             if (khwjdt.Rows.Count > 0)
             {
-                tj_check_itemBF_obj.Dpd_tj_regist_check_state(3, regid, out err_msg, wkid);
+                tj_check_itemBF_obj.Dpd_tj_regist_check_state(3, regid, ref err_msg, wkid);
             }
             else
             {
-                tj_check_itemBF_obj.Dpd_tj_regist_check_state(4, regid, out err_msg, wkid);
+                tj_check_itemBF_obj.Dpd_tj_regist_check_state(4, regid, ref err_msg, wkid);
             }
 
             if (err_msg != "")

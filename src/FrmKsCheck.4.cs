@@ -13,10 +13,8 @@ using CheckUpManager5;
 using System.Drawing.Imaging;
 using DevExpress.XtraGrid;
 using System.Text.RegularExpressions;
-using CheckUpBF.CheckUpCommFunForFORM;
 using DevExpress.XtraBars;
 using MyControl;
-using Checkup.DAL;
 namespace CheckUpManager5
 {
     public partial class FrmKsCheck : DevExpress.XtraEditors.XtraForm

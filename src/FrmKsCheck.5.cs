@@ -10,7 +10,6 @@ using Common;
 using CheckUpBE;
 using MyControl;
 using DevExpress.XtraEditors.Repository;
-using PageEditor.Data;
 using DevExpress.XtraGrid.Columns;
 using System.Media;
 

@@ -5,32 +5,25 @@ using System.Management;
 using System.Timers;
 using System.Net.Sockets;
 using System.IO.Ports;
-using DevExpress.XtraTreeList.Nodes;
 using System.Data.SqlClient;
 using System.Windows.Forms;
 using Common;
 using CheckUpBF;
 using DevExpress.XtraEditors;
-using CheckUpBF.XTHDCheckBF;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraGrid.Views.Grid;
-using CheckUpManager5_pretreatment;
 using System.Drawing.Printing;
 using DevExpress.XtraGrid.Columns;
-using CheckUpBF.OtherCheckBF;
 using CheckUpBE;
 using DevExpress.Utils;
 using DevExpress.XtraEditors.DXErrorProvider;
 using SignHelper;
 using DevExpress.XtraBars;
-using CheckUpManager5_RenZhen;
-using CheckUpBF.RenZhenBF;
 using IdCardHelper;
 using System.Runtime.Serialization.Formatters.Binary;
 using System.Runtime.Serialization.Json;
 using System.ServiceModel.Description;
 using System.ServiceModel;
-using SkinForm;
 
 namespace CheckUpManager5
 {

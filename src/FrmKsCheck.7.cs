@@ -3,51 +3,29 @@ using System.Drawing;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using CommonAccess;
-using CheckUpBF.CheckClient;
-using CheckUpBF.CheckKs;
 using CheckUpInterFace;
 using Common;
-using CheckUpBE.CheckKS;
 using FastReport;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraGrid.Views.Grid;
-using AutoDockManage;
-using CheckUpBE.Capital;
-using CheckUpBF.Capital;
-using Checkup.DAL;
-using ReportBF.Report;
-using CheckUpManager;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.Utils;
 using System.ServiceModel;
-using CheckupAgent;
-using DrawCharts;
 using System.Management;
 using LogHelper;
 using SignHelper;
 using System.Collections.Generic;
 using DevExpress.XtraLayout.Utils;
 using IdCardHelper;
-using CheckUpBF.CheckClientRecord;
-using ReportBF.ReportClass;
 using SurePostion;
 using System.Drawing.Imaging;
-using Config;
-using DataTransferStation;
 using DevExpress.XtraGrid.Views.Base;
 
 namespace CheckUpManager5
 {
     public partial class FrmKsCheck : DevExpress.XtraEditors.XtraForm
     {
-        public FrmKsCheck()
-        {
-            // Must run before anything else, since every control field stays null until this
-            // builds it.
-            InitializeComponent();
-        }
-
         /// <summary>
         /// Builds every control and wires its handlers. All 32 tooth-chart labels share lLU1_Click,
         /// and both number inputs accept at most 15 characters.

@@ -13,7 +13,6 @@ using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
 using MyControl;
-using Checkup.DAL;
 
 namespace CheckUpManager5
 { 

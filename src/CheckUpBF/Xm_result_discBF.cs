@@ -47,6 +47,22 @@ namespace CheckUpBF
             }
         }
 
+        /// <summary>Stores the changes of a template.</summary>
+        public void UpDate(Xm_result_discBE be, ref string error, int workID)
+        {
+            try
+            {
+                query.execSql("update xm_result_disc set result = ?, \"DESCRIBE\" = ?, check_result_flag_id = ?, memo = ?, pym = ?, place = ?,"
+                    + " is_defalt_show = ?, modify_by = ?, modify_time = sysdate where result_disc_id = ?",
+                    be.Result, be.Describe, be.Check_result_flag_id, be.Memo, be.Pym, be.Place, be.Is_defalt_show, workID, be.Result_disc_id);
+                error = "";
+            }
+            catch (Exception ex)
+            {
+                error = ex.Message;
+            }
+        }
+
         /// <summary>Removes a template.</summary>
         public void Delete(Xm_result_discBE be, ref string error, int workID)
         {
