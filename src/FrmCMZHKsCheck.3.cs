@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors;
 
 using System.Collections;
-using DevExpress.XtraTreeList.Nodes;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid;
 using System.Data.SqlClient;

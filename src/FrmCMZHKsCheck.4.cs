@@ -4,8 +4,6 @@ using System.Collections;
 using System.Linq;
 using System.Windows.Forms;
 using System.Xml.Linq;
-using DevExpress.XtraTreeList;
-using DevExpress.XtraTreeList.Nodes;
 using System.Data;
 using System.Drawing;
 
@@ -16,22 +14,14 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 
 using DevExpress.Utils;
-using CheckUpBE.CheckUpEntities;
 using CheckUpBF;
 using System.Collections.Concurrent;
-using InterFaces.CheckForm.Business_Logic_Layer;
 using System.Transactions;
 using System.Data.SqlClient;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraGrid;
 
 using CommonAccess;
-using CommonAccess.CommonClass;
-using CimForm;
-using WindowsFormsControlLibrary.Lis;
-using Jc.Tj;
-using CheckUpAccess;
-using Common.Secret;
 
 namespace CheckUpManager5
 {

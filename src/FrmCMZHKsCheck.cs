@@ -9,7 +9,6 @@ using CheckUpInterFace;
 using CheckUpManager5;
 using CommonAccess;
 using DevExpress.XtraEditors;
-using Checkup.Interface;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.Utils;
 using DevExpress.XtraGrid.Views.Grid;
@@ -19,13 +18,10 @@ using System.Collections;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraCharts;
 using DevExpress.XtraGrid;
-using ErrReporting;
 using Common;
-using MyCommonControl;
 using SignHelper;
 using CheckUpBE;
 using ExcelFormat;
-using MedicalImage.Interface;
 namespace CheckUpManager5
 {
     public partial class FrmCMZHKsCheck : DevExpress.XtraEditors.XtraForm
@@ -63,7 +59,6 @@ namespace CheckUpManager5
         private FrmYcDialog fm;
         private int tempcid;
         private Jb_worker_lstBE jb_wks_lst2;
-        private string selectColumus;
         private ug frmian;
         private string mianfrmtext;
         private bool ismianfei = false;

@@ -8,10 +8,8 @@ using System.Drawing;
 using System.Drawing.Printing;
 using System.Text.RegularExpressions;
 using System.Windows.Forms;
-using BarCodeRederHelper;
 using CheckUpBE;
 using CheckUpBF;
-using CheckUpClientManager.UIForm;
 using CheckUpInterFace;
 using CommonAccess;
 using DevExpress.Data;
@@ -27,8 +25,6 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraLayout;
-using DevExpress.XtraTreeList;
-using DevExpress.XtraTreeList.Columns;
 using ExcelFormat;
 using FastReport;
 using IdCardHelper;
@@ -536,7 +532,6 @@ namespace CheckUpManager5
                 }
             }
         }
-        private string workName;//记录查找体检结果时第一次的账号；
 
         /// <summary>
         /// Quick-pick results refresh on every focus change. The history dialog opens only when the

@@ -6,7 +6,6 @@ using System.Data;
 using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraGrid.Columns;
-using DevExpress.XtraTreeList.Nodes;
 using DevExpress.XtraEditors.Repository;
 using System.Management;
 namespace CheckUpManager5
