@@ -13,7 +13,6 @@ namespace CheckUpManager5
     using DevExpress.XtraGrid.Views.Layout;
     using DevExpress.XtraLayout;
     using DevExpress.XtraTab;
-    using DevExpress.XtraTreeList;
     using System;
     using System.Collections;
     using System.Data;

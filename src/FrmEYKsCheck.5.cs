@@ -10,7 +10,6 @@ using DevExpress.XtraGrid.Views;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
 using CommonAccess;
-using CheckUpInterFace.MessageInterFace;
 using CheckUpManager5;
 using CheckUpBF;
 using DevExpress.XtraLayout;
@@ -703,9 +702,9 @@ namespace CheckUpManager5
 
            private void InsertLog()
            {
-               int wksid =CheckUpBF.StaticClass.jb_wks_lst2.Worker_id;
-               string wkname = CheckUpBF.StaticClass.jb_wks_lst2.Real_name;
-               string userName = CheckUpBF.StaticClass.jb_wks_lst2.Worker_name;
+               int wksid =this.jb_wks_lst2.Worker_id;
+               string wkname = this.jb_wks_lst2.Real_name;
+               string userName = this.jb_wks_lst2.Worker_name;
                // Both casts throw if the grid's DataSource is not a DataTable.
                DataTable datitems = (DataTable)gdCheckItems.DataSource;
                DataTable dtsummary = (DataTable)gdCheckItems.DataSource;

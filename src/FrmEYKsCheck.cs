@@ -10,7 +10,6 @@ using DevExpress.Utils;
 using CommonAccess;
 using CheckUpBE;
 using DevExpress.Data;
-using AutoDockManage;
 using System.Collections;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
