@@ -784,7 +784,8 @@ create table qt_use_state (
 create view v_tj_trade_type as select * from tj_trade_type;
 
 -- ---------------------------------------------------------------- jb_department_lst
--- The departments of the centre (a tree by father).
+-- The departments of the centre (a tree by father), the rooms that clients queue for; is_special 1:
+-- a room that receives everyone who still has items there.
 create sequence seq_jb_department_lst start with 100;
 create table jb_department_lst (
   depa_id number(10) primary key,
@@ -794,6 +795,7 @@ create table jb_department_lst (
   pym varchar2(50),
   place number(10),
   use_state_id number(10) default 1,
+  is_special number(1) default 0,
   memo varchar2(400),
   create_by number(10),
   create_time date,
@@ -1798,8 +1800,10 @@ create table xm_worker_item (
   item_id number(10),
   create_by number(10),
   create_time date,
-  primary key (worker_id, item_id)
+  primary key (worker_id, item_id),
+  worker_item_id number(10) primary key
 );
+create sequence seq_xm_worker_item start with 100;
 
 -- ---------------------------------------------------------------- xm_range
 -- The reference ranges of items for kinds of people (xm_person): ck reference, lj critical,
@@ -1852,7 +1856,8 @@ create table xm_result_disc (
   create_by number(10),
   create_time date,
   modify_by number(10),
-  modify_time date
+  modify_time date,
+  familiar_check_result varchar2(2000)
 );
 
 -- ---------------------------------------------------------------- xm_wk_result_disc
@@ -1953,6 +1958,20 @@ create table tj_process_record (
   next_node_tip varchar2(400),
   realnext_node_id number(10),
   realnext_node_name varchar2(200),
+create table tj_process_record (
+  process_record_id number(10) primary key,
+  reg_id number(10),
+  node_name varchar2(100),
+  curr_ksid number(10),
+  realnext_node_id number(10),
+  realnext_node_name varchar2(100),
+  next_node_tip varchar2(400),
+  create_by number(10),
+  create_time date,
+  modify_by number(10),
+  modify_time date
+);
+
 -- ---------------------------------------------------------------- kh_photo
 -- A client's photo.
 create table kh_photo (
@@ -1962,8 +1981,10 @@ create table kh_photo (
   create_by number(10),
   create_time date,
   modify_by number(10),
-  modify_time date
+  modify_time date,
+  photo_id number(10) primary key
 );
+create sequence seq_kh_photo start with 100;
 
 -- ---------------------------------------------------------------- bb_rpt_template_lst
 -- The report templates: rpt_url is the report file's path relative to the program's folder.
@@ -1979,6 +2000,20 @@ create table bb_rpt_template_lst (
 
 -- ---------------------------------------------------------------- jb_log
 -- What workers did: the kind (LogTypeS), the operation and the content before and after it.
+create table jb_log (
+  log_id number(10) primary key,
+  log_type_id number(10),
+  operate_type_id number(10),
+  worker_id number(10),
+  worker_name varchar2(50),
+  worker_ip varchar2(50),
+  wks_id number(10),
+  content_before_operate clob,
+  content_after_operate clob,
+  create_time date
+);
+create sequence seq_jb_log start with 1000;
+
 -- ---------------------------------------------------------------- ka_client_account
 -- The membership cards (ka_card_type_detail) bound to a client.
 create sequence seq_ka_client_account start with 100;
@@ -2059,7 +2094,9 @@ create table xm_item_bw (
   place number(10),
   isshow number(1) default 1,
   xgr number(10),
-  time date
+  time date,
+  type number(10) default 1,
+  create_by number(10)
 );
 
 -- ---------------------------------------------------------------- xm_person
@@ -2083,7 +2120,8 @@ create table xm_person (
   create_by number(10),
   create_time date,
   modify_by number(10),
-  modify_time date
+  modify_time date,
+  sex_id number(10) default 0
 );
 
 -- ---------------------------------------------------------------- wz_zdb
@@ -2154,3 +2192,213 @@ create view v_qt_reg as
   left join tj_trade_type t on t.trade_type_id = r.trade_type_id
   left join tj_reg_clerk k on k.reg_id = r.reg_id
   left join tj_arrange a on a.arrange_id = r.arrange_id;
+-- ---------------------------------------------------------------- xm_item_node_type
+-- Meanings given to item tree nodes; note_meaning_type_id 15 on a department = its results are
+-- audited before the report.
+create sequence seq_xm_item_node_type start with 100;
+create table xm_item_node_type (
+  xm_item_node_type_id number(10) primary key,
+  item_id number(10),
+  note_meaning_type_id number(10),
+  use_state_id number(10) default 1,
+  create_by number(10),
+  modify_by number(10)
+);
+
+-- ---------------------------------------------------------------- v_xm_result_disc
+create view v_xm_result_disc as select * from xm_result_disc;
+
+-- ---------------------------------------------------------------- v_client_base_info
+-- A registration with its client's details.
+create view v_client_base_info as
+  select r.reg_id, r.barcode, r.cid, c.ccode, c.name, c.sex_id, s.sex_name, r.reg_age age, c.birthday,
+    c.mobile_code, i.identity_card, r.reg_group_code group_id, r.create_time reg_date, r.check_state_id, c.client_class_id
+  from tj_regist r
+  join kh_client c on c.cid = r.cid
+  left join kh_client_info i on i.cid = c.cid
+  left join jb_sex_lst s on s.sex_id = c.sex_id;
+
+-- ---------------------------------------------------------------- v_llr_tj_check_items
+-- The items of registrations with their department (ksnameid = the item's father).
+create view v_llr_tj_check_items as
+  select t.check_item_id, t.reg_id, t.item_id, i.item_name, i.father ksnameid, k.item_name ksname,
+    t.com_id comid, t.check_rusult, t.errresult, t.check_result_flag_id, t.is_checked, t.is_giveup,
+    t.mark_checked, t.is_pay, t.check_time, t.create_by, t.modify_by
+  from tj_check_item t
+  join xm_item i on i.item_id = t.item_id
+  left join xm_item k on k.item_id = i.father;
+
+-- ---------------------------------------------------------------- v_kh_check_items
+-- The departments of registrations: kscheck 1 when every item of the department is checked.
+create view v_kh_check_items as
+  select b.cid, b.reg_id, b.barcode, b.name, b.sex_name, v.ksnameid, v.ksname,
+    case when sum(case when v.is_checked = 1 then 0 else 1 end) = 0 then 1 else 0 end kscheck
+  from v_llr_tj_check_items v
+  join v_client_base_info b on b.reg_id = v.reg_id
+  group by b.cid, b.reg_id, b.barcode, b.name, b.sex_name, v.ksnameid, v.ksname;
+
+-- ---------------------------------------------------------------- v_llr_todayqiandao
+-- The registrations checked in today.
+create view v_llr_todayqiandao as
+  select reg_id, barcode, check_card, check_in_date from tj_check_in
+  where check_in_date >= date(sysdate) and use_state_id = 1;
+
+-- ---------------------------------------------------------------- v_tj_check_today_person_info
+-- The people checked in today, as the entry forms list those still waiting.
+create view v_tj_check_today_person_info as
+  select b.reg_id, b.barcode 体检号, b.name 姓名, b.sex_name 性别, b.age 年龄, q.check_in_date 签到时间
+  from v_client_base_info b
+  join v_llr_todayqiandao q on q.reg_id = b.reg_id;
+
+-- ---------------------------------------------------------------- tj_notcheckitemsamechecked
+-- Items that the lists of those still waiting leave out.
+create table tj_notcheckitemsamechecked (
+  item_id number(10) primary key
+);
+
+-- ---------------------------------------------------------------- xm_item_expressions
+-- Items whose result is worked out from other items' results ([item_id:name] in the formula).
+create sequence seq_xm_item_expressions start with 100;
+create table xm_item_expressions (
+  item_expressions_id number(10) primary key,
+  item_id number(10),
+  expressions varchar2(1000),
+  memo varchar2(400),
+  use_state_id number(10) default 1,
+  create_by number(10),
+  modify_by number(10)
+);
+
+-- ---------------------------------------------------------------- xm_important_tip
+-- The critical values of items: a result between value_down and value_up (for the sex and ages
+-- given) gets the tip's level (importanttip) and text.
+create sequence seq_xm_important_tip start with 100;
+create table xm_important_tip (
+  important_tip_id number(10) primary key,
+  item_id number(10),
+  sex_id number(10) default 0,
+  age_down number(10),
+  age_up number(10),
+  value_down number(12,4),
+  value_up number(12,4),
+  importanttip number(10),
+  importanttipvalue varchar2(400)
+);
+
+-- ---------------------------------------------------------------- xm_zyyx_range
+-- The ranges of an item's result that make an important positive finding of a kind; type: 0
+-- ck_down..ck_up, 1 below ck_up, 2 up to ck_up, 3 above ck_down, 4 from ck_down.
+create sequence seq_xm_zyyx_range start with 100;
+create table xm_zyyx_range (
+  zyyx_range_id number(10) primary key,
+  item_id number(10),
+  jb_zyyxzb_type_id number(10),
+  type number(10) default 0,
+  ck_down number(12,4),
+  ck_up number(12,4),
+  sex_id number(10) default 0,
+  use_state_id number(10) default 1
+);
+
+-- ---------------------------------------------------------------- tj_person_zyyx
+-- The important positive findings of registrations.
+create sequence seq_tj_person_zyyx start with 1000;
+create table tj_person_zyyx (
+  person_zyyx_id number(10) primary key,
+  reg_id number(10),
+  item_id number(10),
+  item_name varchar2(200),
+  ksnameid number(10),
+  ks_name varchar2(200),
+  check_rusult varchar2(4000),
+  errresult varchar2(4000),
+  jb_zyyxzb_type_id number(10),
+  create_by number(10),
+  create_time date
+);
+
+-- ---------------------------------------------------------------- tj_check_photo
+-- The pictures taken at a registration's checks (file in a folder or on FTP).
+create sequence seq_tj_check_photo start with 100;
+create table tj_check_photo (
+  check_photo_id number(10) primary key,
+  reg_id number(10),
+  ksnameid number(10),
+  file_name varchar2(400),
+  imagetype varchar2(50),
+  imagesavetype varchar2(50),
+  ftpuserid varchar2(50),
+  ftppassword varchar2(50),
+  pacs_hit varchar2(200),
+  create_by number(10),
+  create_time date
+);
+
+-- ---------------------------------------------------------------- zj_m_advice
+-- The chief check's advices, each under a department (item_id).
+create sequence seq_zj_m_advice start with 1000;
+create table zj_m_advice (
+  m_advice_id number(10) primary key,
+  item_id number(10),
+  advicename varchar2(400),
+  advice varchar2(4000),
+  advice_type_id number(10) default 1,
+  familiar_check_result varchar2(2000),
+  pym varchar2(100),
+  "KEY" varchar2(50),
+  place number(10),
+  use_state_id number(10) default 1
+);
+
+-- ---------------------------------------------------------------- tj_finish_confirm
+-- Registrations confirmed as finished (paperless checks): their results may no longer change.
+create sequence seq_tj_finish_confirm start with 100;
+create table tj_finish_confirm (
+  finish_confirm_id number(10) primary key,
+  reg_id number(10),
+  create_by number(10),
+  create_time date
+);
+
+-- ---------------------------------------------------------------- tj_zyb_whys
+-- The occupational hazards (whys = 危害因素) and their kinds.
+create sequence seq_tj_zyb_whys start with 100;
+create table tj_zyb_whys (
+  whys_id number(10) primary key,
+  whys_name varchar2(200),
+  whystype_name varchar2(100),
+  pym varchar2(50),
+  place number(10),
+  use_state_id number(10) default 1
+);
+
+-- ---------------------------------------------------------------- tj_zyb_wxys_result
+-- The occupational hazards a registration was checked for.
+create sequence seq_tj_zyb_wxys_result start with 100;
+create table tj_zyb_wxys_result (
+  wxys_result_id number(10) primary key,
+  reg_id number(10),
+  group_id number(10),
+  whys_id number(10),
+  whys_name varchar2(200),
+  whystype_name varchar2(100),
+  creat_by number(10),
+  create_time date
+);
+
+-- ---------------------------------------------------------------- kh_paidui
+-- The queues: a registration waiting for (state 0), called into (1), being checked in (3) or done
+-- with (4) a queue room.
+create sequence seq_kh_paidui start with 1000;
+create table kh_paidui (
+  paidui_id number(10) primary key,
+  reg_id number(10),
+  barcode varchar2(50),
+  depa_id number(10),
+  state number(10) default 0,
+  join_time date,
+  call_time date,
+  finish_time date,
+  worker_id number(10)
+);
+

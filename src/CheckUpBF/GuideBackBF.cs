@@ -34,5 +34,17 @@ namespace CheckUpBF
         {
             return query.GetInt("select count(*) from tj_regist where barcode = ? and guide_b_state_id = 3", barcode) > 0;
         }
+
+        /// <summary>Whether the registration's guide sheet was taken back.</summary>
+        public bool isBacked2(int regID)
+        {
+            return query.GetInt("select count(*) from tj_regist where reg_id = ? and guide_b_state_id = 2", regID) > 0;
+        }
+
+        /// <summary>Whether the registration's guide sheet was voided.</summary>
+        public bool isBlankOuted2(int regID)
+        {
+            return query.GetInt("select count(*) from tj_regist where reg_id = ? and guide_b_state_id = 3", regID) > 0;
+        }
     }
 }

@@ -51,5 +51,13 @@ namespace CheckUpBF
         {
             return query.GetInt("select count(*) from jb_worker_lst w, jb_wk_group_lst g where g.group_id = w.group_id and g.group_name = '业务员' and w.worker_id = ?", workerId) > 0;
         }
+
+        /// <summary>The doctors who may enter results for the department: WORKER_ID, DOC (real name), PYM (account, capitals).</summary>
+        public DataTable GetWorkerByKsNameid(int ksNameID)
+        {
+            return query.GetTable("select w.worker_id, w.real_name doc, upper(w.worker_name) pym from jb_worker_lst w"
+                + " where w.use_flag = 1 and exists (select 1 from xm_worker_item i where i.worker_id = w.worker_id and i.item_id = ?)"
+                + " order by w.worker_id", ksNameID);
+        }
     }
 }

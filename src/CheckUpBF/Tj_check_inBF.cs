@@ -44,5 +44,7 @@ namespace CheckUpBF
                 errorMessage = query.Run("update tj_regist set auditing_state_id = 2, modify_by = ?, modify_time = sysdate where reg_id = ?", workID, checkIn.Reg_id);
             }
         }
+
+        const string Columns = "select i.barcode 预约编号, i.check_card 检查序号, i.reg_id, i.check_in_date 签到时间 from tj_check_in i where i.use_state_id = 1 ";
     }
 }
