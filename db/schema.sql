@@ -24,6 +24,14 @@ begin
   if s is null or trim(s) = '' then return null; end if;
   return cast(trim(s) as decimal(38,10));
 end//
+-- get_mobile_by_cid(cid): a client's mobile number, from his mobile contact or else his record.
+create function get_mobile_by_cid(p_cid int) returns varchar(50)
+begin
+  declare m varchar(50);
+  select max(content) into m from kh_client_contact where cid = p_cid and contact_type_id = 1 and nvl(use_state_id, 1) = 1;
+  if m is null then select max(mobile_code) into m from kh_client where cid = p_cid; end if;
+  return m;
+end//
 delimiter ;
 set sql_mode=ORACLE;
 
@@ -776,7 +784,8 @@ create table qt_use_state (
 create view v_tj_trade_type as select * from tj_trade_type;
 
 -- ---------------------------------------------------------------- jb_department_lst
--- The departments of the centre (a tree by father).
+-- The departments of the centre (a tree by father), the rooms that clients queue for; is_special 1:
+-- a room that receives everyone who still has items there.
 create sequence seq_jb_department_lst start with 100;
 create table jb_department_lst (
   depa_id number(10) primary key,
@@ -786,6 +795,7 @@ create table jb_department_lst (
   pym varchar2(50),
   place number(10),
   use_state_id number(10) default 1,
+  is_special number(1) default 0,
   memo varchar2(400),
   create_by number(10),
   create_time date,
@@ -926,6 +936,7 @@ create table tt_groups (
   place number(10),
   use_state_id number(10) default 1,
   zyb_up_state number(1) default 0,
+  max_money number(12,2),
   memo varchar2(400),
   create_by number(10),
   create_time date,
@@ -969,7 +980,8 @@ create table tj_arrange (
 -- ---------------------------------------------------------------- tj_regist
 -- The registrations (登记): one check-up of a client, found by its barcode (体检号/预约单号).
 -- reg_group_code is the group, check_state_id the state (tj_check_state: 22 booked, 23
--- registered, ...), guide_b_state_id the guide sheet (1 given, 2 taken back, 3 voided).
+-- registered, ...), guide_b_state_id the guide sheet (1 given, 2 taken back, 3 voided), tj_state
+-- how far its items are checked (1 none, 3 checking, 4 checked).
 create sequence seq_tj_regist start with 100;
 create table tj_regist (
   reg_id number(10) primary key,
@@ -984,8 +996,11 @@ create table tj_regist (
   print_state_id number(10) default 0,
   guide_b_state_id number(10) default 1,
   auditing_state_id number(10) default 0,
+  account_end_state number(1) default 0,
+  tj_state number(2) default 1,
   card_code varchar2(50),
   discount number(12,4) default 1,
+  price_type varchar2(10),
   reg_age number(5),
   check_times number(10) default 1,
   print_times number(10) default 0,
@@ -1140,6 +1155,7 @@ create table tj_person_meal (
   pay_price number(12,2),
   discount number(12,4) default 1,
   is_pay number(1) default 0,
+  check_state number(1) default 0,
   create_by number(10),
   create_time date,
   modify_by number(10),
@@ -1159,11 +1175,11 @@ create table tj_check_item (
   origin_id number(10),
   check_rusult varchar2(4000),
   check_result_flag_id number(10),
-  result_state number(10),
+  result_state varchar2(50),
   errresult varchar2(400),
-  importanttip varchar2(400),
+  importanttip number(1) default 0,
   importanttipvalue varchar2(400),
-  aftercheck varchar2(400),
+  aftercheck number(1) default 0,
   report_afrter_check number(1) default 0,
   is_checked number(1) default 0,
   mark_checked number(1) default 0,
@@ -1217,6 +1233,7 @@ create table sf_check_pay (
   check_pay_id number(10) primary key,
   reg_id number(10),
   group_id number(10),
+  gr_batch_id number(10),
   pay_type_id number(10),
   should_pay number(12,2),
   pay_price number(12,2),
@@ -1272,3 +1289,1116 @@ create table fw_gradetoserver (
   body_id number(10),
   primary key (client_class_id, body_id)
 );
+
+-- ---------------------------------------------------------------- tt_analyse_m_type
+-- The types of the analysis templates of group reports.
+create sequence seq_tt_analyse_m_type start with 100;
+create table tt_analyse_m_type (
+  analyse_m_type_id number(10) primary key,
+  analyse_m_type_name varchar2(100),
+  create_by number(10),
+  create_time date
+);
+
+-- ---------------------------------------------------------------- tt_analyse_m
+-- The analysis templates of group reports.
+create sequence seq_tt_analyse_m start with 100;
+create table tt_analyse_m (
+  analyse_m_id number(10) primary key,
+  analyse_m_type_id number(10),
+  content varchar2(4000),
+  create_by number(10),
+  create_time date
+);
+
+-- ---------------------------------------------------------------- tt_ill_reason_m
+-- The templates of the causes of illnesses in group reports.
+create sequence seq_tt_ill_reason_m start with 100;
+create table tt_ill_reason_m (
+  ill_reason_m_id number(10) primary key,
+  ill_name varchar2(200),
+  content varchar2(4000),
+  create_by number(10),
+  create_time date
+);
+
+-- ---------------------------------------------------------------- tt_ill_sum_m_type
+-- The types of the summary templates of group reports.
+create sequence seq_tt_ill_sum_m_type start with 100;
+create table tt_ill_sum_m_type (
+  ill_sum_m_type_id number(10) primary key,
+  ill_sum_m_type_name varchar2(100),
+  create_by number(10),
+  create_time date
+);
+
+-- ---------------------------------------------------------------- tt_ill_sum_m
+-- The summary templates of group reports.
+create sequence seq_tt_ill_sum_m start with 100;
+create table tt_ill_sum_m (
+  ill_sum_m_id number(10) primary key,
+  ill_sum_m_type_id number(10),
+  content varchar2(4000),
+  create_by number(10),
+  create_time date
+);
+
+-- ---------------------------------------------------------------- jb_zyyxzb_type
+-- The kinds of occupational findings (职业异常指标) a result or summary may be marked with.
+create sequence seq_jb_zyyxzb_type start with 100;
+create table jb_zyyxzb_type (
+  jb_zyyxzb_type_id number(10) primary key,
+  type_name varchar2(100),
+  place number(10),
+  use_state_id number(10) default 1
+);
+
+-- ---------------------------------------------------------------- jb_wk_extend_info_lst
+-- Further information of workers, one content a worker and type (3: the condition of his
+-- chief-check list).
+create sequence seq_jb_wk_extend_info_lst start with 100;
+create table jb_wk_extend_info_lst (
+  wk_extend_info_id number(10) primary key,
+  worker_id number(10),
+  info_type_id number(10),
+  content varchar2(4000)
+);
+
+-- ---------------------------------------------------------------- ka_client_class_type
+-- The types of client grades.
+create sequence seq_ka_client_class_type start with 100;
+create table ka_client_class_type (
+  client_class_type_id number(10) primary key,
+  client_class_type_name varchar2(100),
+  pym varchar2(50),
+  "KEY" varchar2(50),
+  place number(10),
+  use_state_id number(10) default 1,
+  memo varchar2(400),
+  can_del number(1) default 1,
+  is_show number(1) default 1,
+  is_defalt_show number(1) default 0,
+  create_by number(10),
+  create_time date,
+  modify_by number(10),
+  modify_time date
+);
+
+-- ---------------------------------------------------------------- ka_card_type
+-- The types of cards sold to clients.
+create sequence seq_ka_card_type start with 100;
+create table ka_card_type (
+  card_type_id number(10) primary key,
+  card_type_name varchar2(100),
+  persons number(10),
+  pym varchar2(50),
+  "KEY" varchar2(50),
+  place number(10),
+  use_state_id number(10) default 1,
+  memo varchar2(400),
+  can_del number(1) default 1,
+  is_show number(1) default 1,
+  is_defalt_show number(1) default 0,
+  create_by number(10),
+  create_time date,
+  modify_by number(10),
+  modify_time date
+);
+
+-- ---------------------------------------------------------------- ka_card_type_detail
+-- The cards sold: card_state 1 in use; now_money is what is left on the card.
+create sequence seq_ka_card_type_detail start with 100;
+create table ka_card_type_detail (
+  card_type_detail_id number(10) primary key,
+  card_type_id number(10),
+  card_code varchar2(50),
+  card_pwd varchar2(50),
+  card_state number(10) default 1,
+  card_money number(12,2),
+  real_money number(12,2),
+  now_money number(12,2),
+  start_time date,
+  end_time date,
+  owner_name varchar2(50),
+  phone varchar2(50),
+  cid number(10),
+  use_state_id number(10) default 1,
+  memo varchar2(400),
+  create_by number(10),
+  create_time date,
+  modify_by number(10),
+  modify_time date
+);
+
+-- ---------------------------------------------------------------- wj_qst_item_type
+-- The types of questionnaire items, a tree by father.
+create sequence seq_wj_qst_item_type start with 100;
+create table wj_qst_item_type (
+  qst_item_type_id number(10) primary key,
+  qst_item_type_name varchar2(100),
+  father number(10) default 0,
+  pym varchar2(50),
+  "KEY" varchar2(50),
+  place number(10),
+  use_state_id number(10) default 1,
+  memo varchar2(400),
+  can_del number(1) default 1,
+  is_show number(1) default 1,
+  is_defalt_show number(1) default 0,
+  create_by number(10),
+  create_time date,
+  modify_by number(10),
+  modify_time date
+);
+
+-- ---------------------------------------------------------------- wj_qst_item
+-- The questionnaire items.
+create sequence seq_wj_qst_item start with 100;
+create table wj_qst_item (
+  qst_item_id number(10) primary key,
+  qst_item_name varchar2(200),
+  qst_item_type_id number(10),
+  result_type_id number(10),
+  show_unit_name varchar2(50),
+  is_must_fill number(1) default 0,
+  pym varchar2(50),
+  "KEY" varchar2(50),
+  place number(10),
+  use_state_id number(10) default 1,
+  memo varchar2(400),
+  can_del number(1) default 1,
+  is_show number(1) default 1,
+  is_defalt_show number(1) default 0,
+  create_by number(10),
+  create_time date,
+  modify_by number(10),
+  modify_time date
+);
+
+-- ---------------------------------------------------------------- wj_qst_item_result_mdl
+-- The answers each questionnaire item offers, each tied to a check-up item.
+create sequence seq_wj_qst_item_result_mdl start with 100;
+create table wj_qst_item_result_mdl (
+  qst_item_result_mdl_id number(10) primary key,
+  qst_item_id number(10),
+  item_id number(10),
+  result_name varchar2(200),
+  result_value varchar2(200),
+  pym varchar2(50),
+  "KEY" varchar2(50),
+  place number(10),
+  use_state_id number(10) default 1,
+  memo varchar2(400),
+  can_del number(1) default 1,
+  is_show number(1) default 1,
+  is_defalt_show number(1) default 0,
+  create_by number(10),
+  create_time date,
+  modify_by number(10),
+  modify_time date
+);
+
+-- ---------------------------------------------------------------- pd_queue
+-- The queues before the departments: state 0 waiting, 2 done, 3 stopped; queue_no counts the
+-- department's day.
+create sequence seq_pd_queue start with 100;
+create table pd_queue (
+  queue_id number(10) primary key,
+  reg_id number(10),
+  barcode varchar2(50),
+  depa_id number(10),
+  queue_no number(10),
+  state number(2) default 0,
+  create_by number(10),
+  create_time date,
+  modify_by number(10),
+  modify_time date
+);
+
+-- ---------------------------------------------------------------- wv_depa_dispose_kh
+-- The department each client waits in.
+create view wv_depa_dispose_kh as
+  select q.reg_id, q.barcode, q.depa_id, d.depa_name from pd_queue q
+  inner join jb_department_lst d on d.depa_id = q.depa_id where q.state = 0;
+
+-- ---------------------------------------------------------------- tj_reg_time
+-- When a registration passed each state (tj_check_state): 57 guide sheet printed, 55 report
+-- printed, 46 dinner, ...
+create sequence seq_tj_reg_time start with 100;
+create table tj_reg_time (
+  reg_time_id number(10) primary key,
+  reg_id number(10),
+  check_state_id number(10),
+  memo varchar2(400),
+  create_by number(10),
+  create_time date
+);
+
+-- ---------------------------------------------------------------- kh_client_contact
+-- The ways to reach a client (tt_contact_type: 1 telephone, 2 mobile, ...).
+create sequence seq_kh_client_contact start with 100;
+create table kh_client_contact (
+  client_contact_id number(10) primary key,
+  cid number(10),
+  contact_type_id number(10),
+  content varchar2(200),
+  is_defalt_show number(1) default 0,
+  place number(10),
+  use_state_id number(10) default 1,
+  memo varchar2(400),
+  create_by number(10),
+  create_time date,
+  modify_by number(10),
+  modify_time date
+);
+
+-- ---------------------------------------------------------------- kh_client_certificate_type
+-- The types of the certificates of clients.
+create sequence seq_kh_client_certificate_type start with 100;
+create table kh_client_certificate_type (
+  client_certificate_type_id number(10) primary key,
+  client_certificate_type_name varchar2(100),
+  place number(10),
+  use_state_id number(10) default 1
+);
+
+-- ---------------------------------------------------------------- kh_client_certificate
+-- The certificates of clients.
+create sequence seq_kh_client_certificate start with 100;
+create table kh_client_certificate (
+  client_certificate_id number(10) primary key,
+  cid number(10),
+  client_certificate_type_id number(10),
+  certificate_code varchar2(100),
+  place number(10),
+  use_state_id number(10) default 1,
+  memo varchar2(400),
+  create_by number(10),
+  create_time date,
+  modify_by number(10),
+  modify_time date
+);
+
+-- ---------------------------------------------------------------- kh_client_info_type
+-- The types of the further information of clients.
+create sequence seq_kh_client_info_type start with 100;
+create table kh_client_info_type (
+  info_type_id number(10) primary key,
+  info_type_name varchar2(100),
+  place number(10),
+  use_state_id number(10) default 1
+);
+
+-- ---------------------------------------------------------------- kh_client_ext_info
+-- The further information of clients.
+create sequence seq_kh_client_ext_info start with 100;
+create table kh_client_ext_info (
+  client_ext_info_id number(10) primary key,
+  cid number(10),
+  info_type_id number(10),
+  ext_info_content varchar2(1000),
+  place number(10),
+  use_state_id number(10) default 1,
+  memo varchar2(400),
+  create_by number(10),
+  create_time date,
+  modify_by number(10),
+  modify_time date
+);
+
+-- ---------------------------------------------------------------- cx_blood_record
+-- The blood drawn for a registration, one row a tube group (reg_bar_gr_id = cx_bar_group.bar_gr_id).
+create sequence seq_cx_blood_record start with 100;
+create table cx_blood_record (
+  blood_record_id number(10) primary key,
+  reg_id number(10),
+  reg_bar_gr_id number(10),
+  use_state_id number(10) default 1,
+  create_by number(10),
+  create_time date
+);
+
+-- ---------------------------------------------------------------- zj_disease_type
+-- The statistics types of illnesses.
+create sequence seq_zj_disease_type start with 100;
+create table zj_disease_type (
+  disease_type_id number(10) primary key,
+  disease_type_name varchar2(100),
+  pym varchar2(50),
+  "KEY" varchar2(50),
+  place number(10),
+  use_state_id number(10) default 1,
+  memo varchar2(400),
+  can_del number(1) default 1,
+  is_show number(1) default 1,
+  is_defalt_show number(1) default 0,
+  create_by number(10),
+  create_time date,
+  modify_by number(10),
+  modify_time date
+);
+
+-- ---------------------------------------------------------------- report_m_iils
+-- The illnesses that reports count; ills_type_id is the zj_disease_type.
+create sequence seq_report_m_iils start with 100;
+create table report_m_iils (
+  report_m_iils_id number(10) primary key,
+  ills_name varchar2(200),
+  ills_number varchar2(50),
+  ills_type_id number(10),
+  sicken_rate number(12,4),
+  pym varchar2(50),
+  place number(10),
+  group_use number(1) default 1,
+  query_use number(1) default 1,
+  excel_use number(1) default 1,
+  row_index_woman number(10),
+  row_index_man number(10),
+  memo varchar2(400),
+  create_by number(10),
+  create_time date,
+  modify_by number(10),
+  modify_time date
+);
+
+-- ---------------------------------------------------------------- report_m_iils_detial
+-- Other names of illnesses: conclusions that count as the illness.
+create sequence seq_report_m_iils_detial start with 100;
+create table report_m_iils_detial (
+  report_m_iils_detial_id number(10) primary key,
+  report_m_iils_id number(10),
+  detial_name varchar2(400),
+  create_by number(10),
+  create_time date
+);
+
+-- ---------------------------------------------------------------- tc_com_group
+-- Groups of combos that exclude each other (互斥): a registration takes at most one of a group.
+create sequence seq_tc_com_group start with 100;
+create table tc_com_group (
+  tc_com_group_id number(10) primary key,
+  tc_com_group_name varchar2(200),
+  use_state_id number(10) default 1,
+  memo varchar2(400),
+  create_by number(10),
+  create_time date,
+  modify_by number(10),
+  modify_time date
+);
+
+-- ---------------------------------------------------------------- tc_com_group_detail
+-- The combos of each exclusive group.
+create table tc_com_group_detail (
+  tc_com_group_id number(10),
+  com_id number(10),
+  create_by number(10),
+  primary key (tc_com_group_id, com_id)
+);
+
+-- ---------------------------------------------------------------- tc_com_union
+-- A combo (father_com_id) that holds other combos.
+create sequence seq_tc_com_union start with 100;
+create table tc_com_union (
+  tc_com_union_id number(10) primary key,
+  tc_com_union_name varchar2(200),
+  father_com_id number(10),
+  use_state_id number(10) default 1,
+  memo varchar2(400),
+  create_by number(10),
+  create_time date,
+  modify_by number(10),
+  modify_time date
+);
+
+-- ---------------------------------------------------------------- tc_com_union_detail
+-- The combos a holding combo holds.
+create table tc_com_union_detail (
+  tc_com_union_id number(10),
+  com_id number(10),
+  create_by number(10),
+  primary key (tc_com_union_id, com_id)
+);
+
+-- ---------------------------------------------------------------- cx_bar_group
+-- The tube groups: the combos whose samples share one tube (tc_com.bar_gr_id).
+create sequence seq_cx_bar_group start with 100;
+create table cx_bar_group (
+  bar_gr_id number(10) primary key,
+  bar_gr_name varchar2(100),
+  bar_gr_type_id number(10),
+  tube_clour_type_id number(10),
+  pym varchar2(50),
+  "KEY" varchar2(50),
+  place number(10),
+  use_state_id number(10) default 1,
+  memo varchar2(400),
+  can_del number(1) default 1,
+  is_show number(1) default 1,
+  is_defalt_show number(1) default 0,
+  create_by number(10),
+  create_time date,
+  modify_by number(10),
+  modify_time date
+);
+
+-- ---------------------------------------------------------------- tj_check_in
+-- Check-ins (签到): check_in_no is the date yyyyMMdd with the short number of the day
+-- (check_in_sn).
+create sequence seq_tj_check_in start with 100;
+create table tj_check_in (
+  tj_check_in_id number(10) primary key,
+  reg_id number(10),
+  barcode varchar2(50),
+  check_in_no varchar2(50),
+  check_in_sn varchar2(10),
+  check_card varchar2(50),
+  check_in_date date,
+  use_state_id number(10) default 1,
+  create_by number(10),
+  create_time date,
+  modify_by number(10),
+  modify_time date
+);
+
+-- ---------------------------------------------------------------- cx_bar_gr_type
+-- The types of tube groups (their label's size and rule).
+create sequence seq_cx_bar_gr_type start with 100;
+create table cx_bar_gr_type (
+  bar_gr_type_id number(10) primary key,
+  bar_gr_type_name varchar2(100),
+  bar_rule_type_id number(10),
+  bar_width number(10),
+  bar_height number(10),
+  pym varchar2(50),
+  "KEY" varchar2(50),
+  place number(10),
+  use_state_id number(10) default 1,
+  memo varchar2(400),
+  can_del number(1) default 1,
+  is_show number(1) default 1,
+  is_defalt_show number(1) default 0,
+  create_by number(10),
+  create_time date,
+  modify_by number(10),
+  modify_time date
+);
+
+-- ---------------------------------------------------------------- cx_lis_barcode
+-- The laboratory barcodes (nine digits) of the tubes of registrations, one a tube group.
+create sequence seq_cx_lis_barcode start with 100000001;
+create table cx_lis_barcode (
+  lis_barcode varchar2(20) primary key,
+  reg_id number(10),
+  bar_gr_id number(10),
+  create_time date
+);
+
+-- ---------------------------------------------------------------- xm_worker_item
+-- The departments (xm_item of note type 2) each doctor checks.
+create table xm_worker_item (
+  worker_id number(10),
+  item_id number(10),
+  create_by number(10),
+  create_time date,
+  primary key (worker_id, item_id),
+  worker_item_id number(10) primary key
+);
+create sequence seq_xm_worker_item start with 100;
+
+-- ---------------------------------------------------------------- xm_range
+-- The reference ranges of items for kinds of people (xm_person): ck reference, lj critical,
+-- fw range.
+create sequence seq_xm_range start with 100;
+create table xm_range (
+  range_id number(10) primary key,
+  item_id number(10),
+  person_id number(10),
+  type number(10),
+  ck_up number(12,4),
+  ck_down number(12,4),
+  lj_up number(12,4),
+  lj_down number(12,4),
+  fw_up number(12,4),
+  fw_down number(12,4),
+  place number(10),
+  use_state_id number(10) default 1,
+  memo varchar2(400),
+  create_by number(10),
+  create_time date,
+  modify_by number(10),
+  modify_time date
+);
+
+-- ---------------------------------------------------------------- xm_result_disc
+-- The result texts offered for items; create_summary 1: the text goes into the summary. DESCRIBE is a
+-- reserved word: quote it.
+create sequence seq_xm_result_disc start with 100;
+create table xm_result_disc (
+  result_disc_id number(10) primary key,
+  item_id number(10),
+  result varchar2(1000),
+  "DESCRIBE" varchar2(1000),
+  check_result_flag_id number(10),
+  create_summary number(1) default 0,
+  select_diagnosis number(10),
+  is_zyyxzb number(1) default 0,
+  jb_zyyxzb_type_id number(10),
+  age_up number(5),
+  age_down number(5),
+  pym varchar2(50),
+  "KEY" varchar2(50),
+  place number(10),
+  use_state_id number(10) default 1,
+  memo varchar2(400),
+  can_del number(1) default 1,
+  is_show number(1) default 1,
+  is_defalt_show number(1) default 0,
+  create_by number(10),
+  create_time date,
+  modify_by number(10),
+  modify_time date,
+  familiar_check_result varchar2(2000)
+);
+
+-- ---------------------------------------------------------------- xm_wk_result_disc
+-- A doctor's own result texts for items.
+create sequence seq_xm_wk_result_disc start with 100;
+create table xm_wk_result_disc (
+  result_disc_id number(10) primary key,
+  worker_id number(10),
+  item_id number(10),
+  result varchar2(1000),
+  "DESCRIBE" varchar2(1000),
+  check_result_flag_id number(10),
+  is_zyyxzb number(1) default 0,
+  jb_zyyxzb_type_id number(10),
+  age_up number(5),
+  age_down number(5),
+  pym varchar2(50),
+  "KEY" varchar2(50),
+  place number(10),
+  use_state_id number(10) default 1,
+  memo varchar2(400),
+  can_del number(1) default 1,
+  is_show number(1) default 1,
+  is_defalt_show number(1) default 0,
+  create_by number(10),
+  create_time date,
+  modify_by number(10),
+  modify_time date
+);
+
+-- ---------------------------------------------------------------- tj_ks_summary
+-- A department's summary (小结) of a registration (item_id: the department).
+create sequence seq_tj_ks_summary start with 100;
+create table tj_ks_summary (
+  ks_summary_id number(10) primary key,
+  reg_id number(10),
+  item_id number(10),
+  create_by number(10),
+  create_time date,
+  modify_by number(10),
+  modify_time date
+);
+
+-- ---------------------------------------------------------------- tj_ks_summary_hst
+-- The summaries as they were before each change.
+create sequence seq_tj_ks_summary_hst start with 100;
+create table tj_ks_summary_hst (
+  ks_summary_hst_id number(10) primary key,
+  reg_id number(10),
+  item_id number(10),
+  create_by number(10),
+  create_time date
+);
+
+-- ---------------------------------------------------------------- tj_ks_sumary_detail
+-- The lines of a summary; jb_zyyxzb_type_id marks an occupational finding.
+create sequence seq_tj_ks_sumary_detail start with 100;
+create table tj_ks_sumary_detail (
+  ks_sumary_detail_id number(10) primary key,
+  ks_summary_id number(10),
+  ks_summary_hst_id number(10),
+  sum_content varchar2(2000),
+  is_abnormity number(1) default 0,
+  jb_zyyxzb_type_id number(10),
+  select_diagnosis number(10),
+  memo varchar2(400),
+  create_by number(10),
+  create_time date,
+  modify_by number(10),
+  modify_time date
+);
+
+-- ---------------------------------------------------------------- tj_check_image
+-- The pictures of checks: kept in the database (imagesavetype 0), as a file (1) or on FTP (2).
+create sequence seq_tj_check_image start with 100;
+create table tj_check_image (
+  image_id number(10) primary key,
+  reg_id number(10),
+  item_id number(10),
+  photo blob,
+  imagesavetype number(2) default 0,
+  imagetype varchar2(50),
+  file_name varchar2(400),
+  ftpuserid varchar2(50),
+  ftppassword varchar2(50),
+  create_by number(10),
+  create_time date
+);
+
+-- ---------------------------------------------------------------- tj_process_record
+-- The steps a registration went through (签到, 指引单回收, ...) and where it goes next.
+create sequence seq_tj_process_record start with 100;
+create table tj_process_record (
+  process_record_id number(10) primary key,
+  reg_id number(10),
+  node_name varchar2(200),
+  curr_ksid number(10),
+  next_node_tip varchar2(400),
+  realnext_node_id number(10),
+  realnext_node_name varchar2(200),
+create table tj_process_record (
+  process_record_id number(10) primary key,
+  reg_id number(10),
+  node_name varchar2(100),
+  curr_ksid number(10),
+  realnext_node_id number(10),
+  realnext_node_name varchar2(100),
+  next_node_tip varchar2(400),
+  create_by number(10),
+  create_time date,
+  modify_by number(10),
+  modify_time date
+);
+
+-- ---------------------------------------------------------------- kh_photo
+-- A client's photo.
+create table kh_photo (
+  cid number(10) primary key,
+  photo longblob,
+  photo_memo varchar2(400),
+  create_by number(10),
+  create_time date,
+  modify_by number(10),
+  modify_time date,
+  photo_id number(10) primary key
+);
+create sequence seq_kh_photo start with 100;
+
+-- ---------------------------------------------------------------- bb_rpt_template_lst
+-- The report templates: rpt_url is the report file's path relative to the program's folder.
+create sequence seq_bb_rpt_template_lst start with 1000;
+create table bb_rpt_template_lst (
+  rpt_template_id number(10) primary key,
+  rpt_template_name varchar2(200),
+  rpt_url varchar2(400),
+  datasheet_type_id number(10),
+  use_state_id number(10) default 1,
+  memo varchar2(400)
+);
+
+-- ---------------------------------------------------------------- jb_log
+-- What workers did: the kind (LogTypeS), the operation and the content before and after it.
+create table jb_log (
+  log_id number(10) primary key,
+  log_type_id number(10),
+  operate_type_id number(10),
+  worker_id number(10),
+  worker_name varchar2(50),
+  worker_ip varchar2(50),
+  wks_id number(10),
+  content_before_operate clob,
+  content_after_operate clob,
+  create_time date
+);
+create sequence seq_jb_log start with 1000;
+
+-- ---------------------------------------------------------------- ka_client_account
+-- The membership cards (ka_card_type_detail) bound to a client.
+create sequence seq_ka_client_account start with 100;
+create table ka_client_account (
+  client_account_id number(10) primary key,
+  cid number(10),
+  acount_id number(10),
+  place number(10),
+  use_state_id number(10) default 1,
+  memo varchar2(400),
+  create_by number(10),
+  create_time date,
+  modify_by number(10),
+  modify_time date
+);
+
+-- ---------------------------------------------------------------- kh_client_hst
+-- A client's record as it stood before each change at the front desk.
+create sequence seq_kh_client_hst start with 100;
+create table kh_client_hst (
+  c_hst_id number(10) primary key,
+  cid number(10),
+  ccode varchar2(50),
+  name varchar2(50),
+  pym varchar2(50),
+  sex_id number(10),
+  birthday date,
+  mobile_code varchar2(50),
+  identity_card varchar2(50),
+  address varchar2(400),
+  country_type_id number(10),
+  nation_type_id number(10),
+  marriage_type_id number(10),
+  group_id number(10),
+  client_class_id number(10),
+  client_use_state_id number(10),
+  memo varchar2(400),
+  is_pigeonhole number(1) default 0,
+  worker_name varchar2(50),
+  create_time date
+);
+
+-- ---------------------------------------------------------------- jb_log
+-- The operation log: what a worker changed, before and after.
+create sequence seq_jb_log start with 100;
+create table jb_log (
+  log_id number(10) primary key,
+  log_type_id number(10),
+  operate_type_id number(10),
+  wks_id number(10),
+  worker_id number(10),
+  worker_name varchar2(50),
+  worker_ip varchar2(50),
+  content_before_operate varchar2(2000),
+  content_after_operate varchar2(2000),
+  create_by number(10),
+  create_time date
+);
+
+-- ---------------------------------------------------------------- fw_reg_srvbody
+-- The services given with each registration.
+create sequence seq_fw_reg_srvbody start with 100;
+create table fw_reg_srvbody (
+  reg_srvbody_id number(10) primary key,
+  reg_id number(10),
+  body_id number(10),
+  create_by number(10),
+  create_time date
+);
+
+-- ---------------------------------------------------------------- xm_item_bw
+-- The body parts an item is checked at; isshow 1: the entry screens offer it.
+create sequence seq_xm_item_bw start with 100;
+create table xm_item_bw (
+  xm_item_bw_id number(10) primary key,
+  item_id number(10),
+  bw_name varchar2(100),
+  place number(10),
+  isshow number(1) default 1,
+  xgr number(10),
+  time date,
+  type number(10) default 1,
+  create_by number(10)
+);
+
+-- ---------------------------------------------------------------- xm_person
+-- The kinds of people that reference ranges are given for.
+create sequence seq_xm_person start with 100;
+create table xm_person (
+  person_id number(10) primary key,
+  person_code varchar2(50),
+  person_name varchar2(100),
+  sex number(10),
+  age_up number(5),
+  age_down number(5),
+  pym varchar2(50),
+  "KEY" varchar2(50),
+  place number(10),
+  use_state_id number(10) default 1,
+  memo varchar2(400),
+  can_del number(1) default 1,
+  is_show number(1) default 1,
+  is_defalt_show number(1) default 0,
+  create_by number(10),
+  create_time date,
+  modify_by number(10),
+  modify_time date,
+  sex_id number(10) default 0
+);
+
+-- ---------------------------------------------------------------- wz_zdb
+-- The general dictionary: entries by category (wz_zdflb_id: 10001 kinds of work, 10002
+-- workshops, ...).
+create sequence seq_wz_zdb start with 100;
+create table wz_zdb (
+  wz_zdb_id number(10) primary key,
+  wz_zdflb_id number(10),
+  name varchar2(200),
+  code varchar2(50),
+  client_class_id number(10),
+  pym varchar2(50),
+  place number(10),
+  use_state_id number(10) default 1,
+  memo varchar2(400)
+);
+  content_before_operate varchar2(4000),
+  content_after_operate varchar2(4000),
+  create_time date
+);
+
+-- ---------------------------------------------------------------- tj_m_arrange
+-- The check-up periods of a day (上午, 下午, ...), their hours and how many clients each takes.
+create sequence seq_tj_m_arrange start with 100;
+create table tj_m_arrange (
+  m_arrange_id number(10) primary key,
+  m_arrange_name varchar2(100),
+  start_time varchar2(10),
+  end_time varchar2(10),
+  nums number(10) default 0,
+  place number(10),
+  use_state_id number(10) default 1
+);
+
+-- ---------------------------------------------------------------- v_qt_reg
+-- The bookings and registrations as the front desk's workbench lists them, with the columns its
+-- searches are written on (barcode, name, pym, ccode, identity_card, passport, card_code,
+-- group_id, batch_id, check_state_id, outpatientno, clerk_code, cid).
+create view v_qt_reg as
+  select r.reg_id, r.cid, r.check_state_id, r.trade_type_id, c.ccode, r.reg_group_code group_id, r.gr_batch_id batch_id,
+         c.pym, c.name, r.barcode, i.identity_card, i.passport, r.card_code, c.outpatientno, k.clerk_code, r.create_time,
+         a.state_time, a.end_time,
+         decode(r.check_state_id, 22, '预约', '登记') "记录类型", r.barcode "预约单号", c.name "姓名", s.sex_name "性别",
+         nvl(r.reg_age, timestampdiff(year, c.birthday, sysdate)) "年龄", m.marriage_type_name "婚姻", i.identity_card "身份证",
+         get_mobile_by_cid(r.cid) "手机", c.ccode "客户编号", g.group_name "团体", r.gr_batch_id "批次", b.batch_name "批次编码",
+         (select max(p.meal_name) from tj_person_meal p where p.reg_id = r.reg_id) "套餐",
+         (select max(p.meal_id) from tj_person_meal p where p.reg_id = r.reg_id) "套餐ID",
+         (select sum(p.pay_price) from tj_person_meal p where p.reg_id = r.reg_id) "套餐价格",
+         cs.check_state_name "体检状态", gb.guide_back_state_name "指引单状态",
+         (select decode(min(nvl(p.is_pay, 0)), 1, '已缴费', '未缴费') from tj_person_meal p where p.reg_id = r.reg_id) "缴费状态",
+         case when exists (select 1 from tj_reg_time x where x.reg_id = r.reg_id and x.check_state_id = 57) then '已打印' else '未打印' end "指引单打印状态",
+         a.state_time "排检开始日期", a.end_time "排检终止日期", k.clerk_name "业务员", k.clerk_code "业务员号", t.trade_type_name "行业类型",
+         r.card_code "卡号", r.memo "体检备注", au.auditing_state_name "审核状态", r.reg_id "登记顺序", r.modify_time "操作时间",
+         r.cid "客户ID", c.sex_id "性别编码", n.nation_type_name "民族", i.address "地址", i.passport "护照",
+         (select max(e.content) from kh_client_contact e where e.cid = r.cid and e.contact_type_id = 3) "邮箱"
+  from tj_regist r
+  inner join kh_client c on c.cid = r.cid
+  left join kh_client_info i on i.cid = r.cid
+  left join jb_sex_lst s on s.sex_id = c.sex_id
+  left join kh_marriage_type m on m.marriage_type_id = i.marriage_type_id
+  left join kh_nation_type n on n.nation_type_id = i.nation_type_id
+  left join tt_groups g on g.group_id = r.reg_group_code
+  left join tt_gr_batch b on b.gr_batch_id = r.gr_batch_id
+  left join tj_check_state cs on cs.check_state_id = r.check_state_id
+  left join tj_guide_b_state gb on gb.guide_back_state_id = r.guide_b_state_id
+  left join tj_auditing_state au on au.auditing_state_id = r.auditing_state_id
+  left join tj_trade_type t on t.trade_type_id = r.trade_type_id
+  left join tj_reg_clerk k on k.reg_id = r.reg_id
+  left join tj_arrange a on a.arrange_id = r.arrange_id;
+-- ---------------------------------------------------------------- xm_item_node_type
+-- Meanings given to item tree nodes; note_meaning_type_id 15 on a department = its results are
+-- audited before the report.
+create sequence seq_xm_item_node_type start with 100;
+create table xm_item_node_type (
+  xm_item_node_type_id number(10) primary key,
+  item_id number(10),
+  note_meaning_type_id number(10),
+  use_state_id number(10) default 1,
+  create_by number(10),
+  modify_by number(10)
+);
+
+-- ---------------------------------------------------------------- v_xm_result_disc
+create view v_xm_result_disc as select * from xm_result_disc;
+
+-- ---------------------------------------------------------------- v_client_base_info
+-- A registration with its client's details.
+create view v_client_base_info as
+  select r.reg_id, r.barcode, r.cid, c.ccode, c.name, c.sex_id, s.sex_name, r.reg_age age, c.birthday,
+    c.mobile_code, i.identity_card, r.reg_group_code group_id, r.create_time reg_date, r.check_state_id, c.client_class_id
+  from tj_regist r
+  join kh_client c on c.cid = r.cid
+  left join kh_client_info i on i.cid = c.cid
+  left join jb_sex_lst s on s.sex_id = c.sex_id;
+
+-- ---------------------------------------------------------------- v_llr_tj_check_items
+-- The items of registrations with their department (ksnameid = the item's father).
+create view v_llr_tj_check_items as
+  select t.check_item_id, t.reg_id, t.item_id, i.item_name, i.father ksnameid, k.item_name ksname,
+    t.com_id comid, t.check_rusult, t.errresult, t.check_result_flag_id, t.is_checked, t.is_giveup,
+    t.mark_checked, t.is_pay, t.check_time, t.create_by, t.modify_by
+  from tj_check_item t
+  join xm_item i on i.item_id = t.item_id
+  left join xm_item k on k.item_id = i.father;
+
+-- ---------------------------------------------------------------- v_kh_check_items
+-- The departments of registrations: kscheck 1 when every item of the department is checked.
+create view v_kh_check_items as
+  select b.cid, b.reg_id, b.barcode, b.name, b.sex_name, v.ksnameid, v.ksname,
+    case when sum(case when v.is_checked = 1 then 0 else 1 end) = 0 then 1 else 0 end kscheck
+  from v_llr_tj_check_items v
+  join v_client_base_info b on b.reg_id = v.reg_id
+  group by b.cid, b.reg_id, b.barcode, b.name, b.sex_name, v.ksnameid, v.ksname;
+
+-- ---------------------------------------------------------------- v_llr_todayqiandao
+-- The registrations checked in today.
+create view v_llr_todayqiandao as
+  select reg_id, barcode, check_card, check_in_date from tj_check_in
+  where check_in_date >= date(sysdate) and use_state_id = 1;
+
+-- ---------------------------------------------------------------- v_tj_check_today_person_info
+-- The people checked in today, as the entry forms list those still waiting.
+create view v_tj_check_today_person_info as
+  select b.reg_id, b.barcode 体检号, b.name 姓名, b.sex_name 性别, b.age 年龄, q.check_in_date 签到时间
+  from v_client_base_info b
+  join v_llr_todayqiandao q on q.reg_id = b.reg_id;
+
+-- ---------------------------------------------------------------- tj_notcheckitemsamechecked
+-- Items that the lists of those still waiting leave out.
+create table tj_notcheckitemsamechecked (
+  item_id number(10) primary key
+);
+
+-- ---------------------------------------------------------------- xm_item_expressions
+-- Items whose result is worked out from other items' results ([item_id:name] in the formula).
+create sequence seq_xm_item_expressions start with 100;
+create table xm_item_expressions (
+  item_expressions_id number(10) primary key,
+  item_id number(10),
+  expressions varchar2(1000),
+  memo varchar2(400),
+  use_state_id number(10) default 1,
+  create_by number(10),
+  modify_by number(10)
+);
+
+-- ---------------------------------------------------------------- xm_important_tip
+-- The critical values of items: a result between value_down and value_up (for the sex and ages
+-- given) gets the tip's level (importanttip) and text.
+create sequence seq_xm_important_tip start with 100;
+create table xm_important_tip (
+  important_tip_id number(10) primary key,
+  item_id number(10),
+  sex_id number(10) default 0,
+  age_down number(10),
+  age_up number(10),
+  value_down number(12,4),
+  value_up number(12,4),
+  importanttip number(10),
+  importanttipvalue varchar2(400)
+);
+
+-- ---------------------------------------------------------------- xm_zyyx_range
+-- The ranges of an item's result that make an important positive finding of a kind; type: 0
+-- ck_down..ck_up, 1 below ck_up, 2 up to ck_up, 3 above ck_down, 4 from ck_down.
+create sequence seq_xm_zyyx_range start with 100;
+create table xm_zyyx_range (
+  zyyx_range_id number(10) primary key,
+  item_id number(10),
+  jb_zyyxzb_type_id number(10),
+  type number(10) default 0,
+  ck_down number(12,4),
+  ck_up number(12,4),
+  sex_id number(10) default 0,
+  use_state_id number(10) default 1
+);
+
+-- ---------------------------------------------------------------- tj_person_zyyx
+-- The important positive findings of registrations.
+create sequence seq_tj_person_zyyx start with 1000;
+create table tj_person_zyyx (
+  person_zyyx_id number(10) primary key,
+  reg_id number(10),
+  item_id number(10),
+  item_name varchar2(200),
+  ksnameid number(10),
+  ks_name varchar2(200),
+  check_rusult varchar2(4000),
+  errresult varchar2(4000),
+  jb_zyyxzb_type_id number(10),
+  create_by number(10),
+  create_time date
+);
+
+-- ---------------------------------------------------------------- tj_check_photo
+-- The pictures taken at a registration's checks (file in a folder or on FTP).
+create sequence seq_tj_check_photo start with 100;
+create table tj_check_photo (
+  check_photo_id number(10) primary key,
+  reg_id number(10),
+  ksnameid number(10),
+  file_name varchar2(400),
+  imagetype varchar2(50),
+  imagesavetype varchar2(50),
+  ftpuserid varchar2(50),
+  ftppassword varchar2(50),
+  pacs_hit varchar2(200),
+  create_by number(10),
+  create_time date
+);
+
+-- ---------------------------------------------------------------- zj_m_advice
+-- The chief check's advices, each under a department (item_id).
+create sequence seq_zj_m_advice start with 1000;
+create table zj_m_advice (
+  m_advice_id number(10) primary key,
+  item_id number(10),
+  advicename varchar2(400),
+  advice varchar2(4000),
+  advice_type_id number(10) default 1,
+  familiar_check_result varchar2(2000),
+  pym varchar2(100),
+  "KEY" varchar2(50),
+  place number(10),
+  use_state_id number(10) default 1
+);
+
+-- ---------------------------------------------------------------- tj_finish_confirm
+-- Registrations confirmed as finished (paperless checks): their results may no longer change.
+create sequence seq_tj_finish_confirm start with 100;
+create table tj_finish_confirm (
+  finish_confirm_id number(10) primary key,
+  reg_id number(10),
+  create_by number(10),
+  create_time date
+);
+
+-- ---------------------------------------------------------------- tj_zyb_whys
+-- The occupational hazards (whys = 危害因素) and their kinds.
+create sequence seq_tj_zyb_whys start with 100;
+create table tj_zyb_whys (
+  whys_id number(10) primary key,
+  whys_name varchar2(200),
+  whystype_name varchar2(100),
+  pym varchar2(50),
+  place number(10),
+  use_state_id number(10) default 1
+);
+
+-- ---------------------------------------------------------------- tj_zyb_wxys_result
+-- The occupational hazards a registration was checked for.
+create sequence seq_tj_zyb_wxys_result start with 100;
+create table tj_zyb_wxys_result (
+  wxys_result_id number(10) primary key,
+  reg_id number(10),
+  group_id number(10),
+  whys_id number(10),
+  whys_name varchar2(200),
+  whystype_name varchar2(100),
+  creat_by number(10),
+  create_time date
+);
+
+-- ---------------------------------------------------------------- kh_paidui
+-- The queues: a registration waiting for (state 0), called into (1), being checked in (3) or done
+-- with (4) a queue room.
+create sequence seq_kh_paidui start with 1000;
+create table kh_paidui (
+  paidui_id number(10) primary key,
+  reg_id number(10),
+  barcode varchar2(50),
+  depa_id number(10),
+  state number(10) default 0,
+  join_time date,
+  call_time date,
+  finish_time date,
+  worker_id number(10)
+);
+

@@ -133,5 +133,11 @@ namespace CheckUpBF
             }
             return string.Join(",", ids);
         }
+
+        /// <summary>The registration of a barcode; 0 when there is none.</summary>
+        public int GetRegIDByBarcode(string barcode)
+        {
+            return query.GetRegIDByBarcode((barcode ?? "").Trim());
+        }
     }
 }
