@@ -12,6 +12,7 @@ using System.Linq;
 using System.Windows.Forms;
 using DevExpress.Data;
 using DevExpress.XtraEditors;
+using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Columns;
 
@@ -48,6 +49,7 @@ namespace DevExpress.XtraGrid.Views.Base
         RepositoryItem activeItem;
         int editingRowHandle;
         GridColumn editingColumn;
+        bool posting;
 
         protected ColumnView()
         {
@@ -85,6 +87,8 @@ namespace DevExpress.XtraGrid.Views.Base
         public event EventHandler ShownEditor;
         public event EventHandler HiddenEditor;
         public event RowCellCustomDrawEventHandler CustomDrawCell;
+        public event BaseContainerValidateEditorEventHandler ValidatingEditor;
+        public event InvalidValueExceptionEventHandler InvalidValueException;
 
         #region data source
 
@@ -1038,9 +1042,11 @@ namespace DevExpress.XtraGrid.Views.Base
             return true;
         }
 
+        /// <summary>Leaving the editor posts its value; a refused value is dropped.</summary>
         void OnEditorLeave(object sender, EventArgs e)
         {
-            CloseEditor();
+            if (posting) return;
+            if (!CloseEditor()) HideEditor();
         }
 
         /// <summary>Writes the editor's value to the cell, keeping the editor open.</summary>
@@ -1049,13 +1055,29 @@ namespace DevExpress.XtraGrid.Views.Base
             BaseEdit editor = ActiveEditor;
             if (editor == null) return true;
             object value = editor.EditValue;
-            if (!ValidateEditorValue(ref value)) return false;
+            posting = true;
+            try { if (!ValidateEditorValue(ref value)) return false; }
+            finally { posting = false; }
             if (!Equals(value, GetRowCellValue(editingRowHandle, editingColumn))) SetRowCellValue(editingRowHandle, editingColumn, value);
             return true;
         }
 
-        /// <summary>Checks the value the editor posts; true when it may be written.</summary>
-        protected virtual bool ValidateEditorValue(ref object value) { return true; }
+        /// <summary>Lets ValidatingEditor check (and change) the value the editor posts; a refused
+        /// value raises InvalidValueException, whose mode says whether the error is shown or thrown.</summary>
+        bool ValidateEditorValue(ref object value)
+        {
+            if (ValidatingEditor == null) return true;
+            BaseContainerValidateEditorEventArgs e = new BaseContainerValidateEditorEventArgs(value);
+            ValidatingEditor(this, e);
+            value = e.Value;
+            if (e.Valid) return true;
+            InvalidValueExceptionEventArgs invalid = new InvalidValueExceptionEventArgs(e.ErrorText, e.Value);
+            InvalidValueException?.Invoke(this, invalid);
+            if (invalid.ExceptionMode == ExceptionMode.ThrowException) throw new InvalidOperationException(invalid.ErrorText);
+            if (invalid.ExceptionMode == ExceptionMode.DisplayError || invalid.ExceptionMode == ExceptionMode.Default)
+                XtraMessageBox.Show(invalid.ErrorText, invalid.WindowCaption);
+            return false;
+        }
 
         /// <summary>Posts the editor's value and closes it.</summary>
         public bool CloseEditor()
