@@ -1042,10 +1042,11 @@ namespace DevExpress.XtraGrid.Views.Base
             return true;
         }
 
-        /// <summary>Leaving the editor posts its value; a refused value is dropped.</summary>
+        /// <summary>Leaving the editor (not for its own drop-down) posts its value; a refused value is dropped.</summary>
         void OnEditorLeave(object sender, EventArgs e)
         {
-            if (posting) return;
+            PopupBaseEdit popup = ActiveEditor as PopupBaseEdit;
+            if (posting || (popup != null && popup.IsPopupOpen)) return;
             if (!CloseEditor()) HideEditor();
         }
 
