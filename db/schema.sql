@@ -1801,7 +1801,7 @@ create table xm_worker_item (
   create_by number(10),
   create_time date,
   primary key (worker_id, item_id),
-  worker_item_id number(10) primary key
+  worker_item_id number(10)
 );
 create sequence seq_xm_worker_item start with 100;
 
@@ -1953,14 +1953,6 @@ create sequence seq_tj_process_record start with 100;
 create table tj_process_record (
   process_record_id number(10) primary key,
   reg_id number(10),
-  node_name varchar2(200),
-  curr_ksid number(10),
-  next_node_tip varchar2(400),
-  realnext_node_id number(10),
-  realnext_node_name varchar2(200),
-create table tj_process_record (
-  process_record_id number(10) primary key,
-  reg_id number(10),
   node_name varchar2(100),
   curr_ksid number(10),
   realnext_node_id number(10),
@@ -1982,7 +1974,7 @@ create table kh_photo (
   create_time date,
   modify_by number(10),
   modify_time date,
-  photo_id number(10) primary key
+  photo_id number(10)
 );
 create sequence seq_kh_photo start with 100;
 
@@ -1997,22 +1989,6 @@ create table bb_rpt_template_lst (
   use_state_id number(10) default 1,
   memo varchar2(400)
 );
-
--- ---------------------------------------------------------------- jb_log
--- What workers did: the kind (LogTypeS), the operation and the content before and after it.
-create table jb_log (
-  log_id number(10) primary key,
-  log_type_id number(10),
-  operate_type_id number(10),
-  worker_id number(10),
-  worker_name varchar2(50),
-  worker_ip varchar2(50),
-  wks_id number(10),
-  content_before_operate clob,
-  content_after_operate clob,
-  create_time date
-);
-create sequence seq_jb_log start with 1000;
 
 -- ---------------------------------------------------------------- ka_client_account
 -- The membership cards (ka_card_type_detail) bound to a client.
@@ -2138,10 +2114,6 @@ create table wz_zdb (
   place number(10),
   use_state_id number(10) default 1,
   memo varchar2(400)
-);
-  content_before_operate varchar2(4000),
-  content_after_operate varchar2(4000),
-  create_time date
 );
 
 -- ---------------------------------------------------------------- tj_m_arrange

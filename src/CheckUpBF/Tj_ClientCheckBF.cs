@@ -316,10 +316,10 @@ namespace CheckUpBF
         /// <summary>GetKhKsCheckItem's columns for every item of the registration, department by department.</summary>
         public DataTable GetKhKsCheckItem(int regID)
         {
-            return CheckItems("t.reg_id = ?", regID);
+            return CheckItemRows("t.reg_id = ?", regID);
         }
 
-        DataTable CheckItems(string where, params object[] values)
+        DataTable CheckItemRows(string where, params object[] values)
         {
             DataTable dt = query.GetTable("select t.check_item_id, t.item_id, i.item_name, i.father ksnameid, t.check_rusult, t.errresult errreslut,"
                 + " i.unit, t.result_state, nvl(t.check_result_flag_id, 1) check_result_flag_id,"
@@ -369,7 +369,7 @@ namespace CheckUpBF
         const string SummaryColumns = " '' itemid, '' select_diagnosis_name";
 
         /// <summary>The checked results of a client's items, as the history grids show them.</summary>
-        string History(string where)
+        string HistoryOf(string where)
         {
             return "select k.item_name 科室名称, k.item_name 科室, i.item_name 项目名称, t.check_rusult 检查结果,"
                 + " f.check_result_flag_name 是否异常, t.result_state 结果状态, t.memo 参考范围, i.unit 单位,"
