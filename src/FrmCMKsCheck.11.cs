@@ -55,7 +55,7 @@ namespace CheckUpManager5
               // record and nothing is done, and 0 means the client is queued at another
               // department, which leads to a re-queue confirmation.
               int bSaveOrSkip = 1; //1保存,2跳过
-              CheckUp.TJ_CheckDoctor.Common.Tools t1 = new CheckUp.TJ_CheckDoctor.Common.Tools();
+              Common.Tools t1 = new Common.Tools();
               bool v = t1.IsConnected();
               bool bInlineMessageshow = false; //显示已外是否在提促
               bool bInlineAgainchecked = false;
@@ -785,7 +785,7 @@ namespace CheckUpManager5
                 // bar is the field the save handler uses. It is replaced below by the reservation
                 // number whenever the code is resolved.
                 bar = this.txtBarcodeInfo.Text.ToString().Trim();
-                CheckUp.TJ_CheckDoctor.Common.Tools t1 = new CheckUp.TJ_CheckDoctor.Common.Tools();
+                Common.Tools t1 = new Common.Tools();
                 bool v = t1.IsConnected();
                 // Same rule as saving: when this parameter is false, a failed connection test is
                 // ignored.
