@@ -2055,3 +2055,38 @@ create table wz_zdb (
   use_state_id number(10) default 1,
   memo varchar2(400)
 );
+
+-- ---------------------------------------------------------------- kh_client_zyb
+-- The occupational particulars of a registration (regid): harmfulfactors and taboo hold wz_zdb
+-- ids joined by ';'.
+create table kh_client_zyb (
+  regid number(10) primary key,
+  workercode varchar2(50),
+  workyears varchar2(50),
+  harmfulyears varchar2(50),
+  harmfulfactors varchar2(1000),
+  workertype varchar2(50),
+  workshop varchar2(50),
+  industrytype varchar2(50),
+  taboo varchar2(1000),
+  result varchar2(1000),
+  remark varchar2(1000),
+  creator varchar2(50),
+  create_time date
+);
+
+-- ---------------------------------------------------------------- his_change
+-- Changes the HIS must hear of (a voided registration, ...): the HIS link sends those not sent.
+create sequence seq_his_change start with 100;
+create table his_change (
+  his_change_id number(10) primary key,
+  barcode varchar2(50),
+  name varchar2(50),
+  client_code varchar2(50),
+  identity_card varchar2(50),
+  change_type varchar2(20),
+  memo varchar2(400),
+  is_sent number(1) default 0,
+  create_by number(10),
+  create_time date
+);

@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using CheckUpInterFace;
 
 namespace CheckUpBF
 {
@@ -31,6 +32,24 @@ namespace CheckUpBF
             string barcode = prefix + (last + 1).ToString("00000");
             para.SET_TJH_ZuiDaTiJianHao(barcode, 0);
             return barcode;
+        }
+
+        /// <summary>
+        /// Hands the client's changed particulars to the check-up interface; his archive number when
+        /// it took them, "" with errorMessage set when it did not.
+        /// </summary>
+        public string EditCcodeInfoByOnly(ref string errorMessage, ICheckUp checkUp)
+        {
+            errorMessage = checkUp.OutputPersonBaseInfo() ?? "";
+            if (errorMessage != "" || checkUp.Kh_client == null)
+            {
+                if (errorMessage == "")
+                {
+                    errorMessage = "没有客户信息";
+                }
+                return "";
+            }
+            return checkUp.Kh_client.Ccode ?? "";
         }
     }
 }
