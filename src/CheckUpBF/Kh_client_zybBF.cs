@@ -83,7 +83,7 @@ namespace CheckUpBF
             DataTable zyb = userInfo == null ? new DataTable() : userInfo.Copy();
             zyb.TableName = "zyb";
             DataTable particulars = query.GetTable("select z.*, w1.name workertype_name, w2.name workshop_name from kh_client_zyb z"
-                + " left join wz_zdb w1 on to_char(w1.wz_zdb_id) = z.workertype left join wz_zdb w2 on to_char(w2.wz_zdb_id) = z.workshop where z.regid = ?", regId);
+                + " left join wz_zdb w1 on w1.wz_zdb_id = z.workertype left join wz_zdb w2 on w2.wz_zdb_id = z.workshop where z.regid = ?", regId);
             foreach (DataColumn c in particulars.Columns)
             {
                 if (!zyb.Columns.Contains(c.ColumnName))
