@@ -991,6 +991,10 @@ create table tj_regist (
   card_code varchar2(50),
   discount number(12,4) default 1,
   price_type varchar2(10),
+  yysj_flag number(1) default 0,
+  yysj_class varchar2(200),
+  yysj_max_class varchar2(50),
+  yysj_content varchar2(1000),
   reg_age number(5),
   check_times number(10) default 1,
   print_times number(10) default 0,
@@ -2089,4 +2093,101 @@ create table his_change (
   is_sent number(1) default 0,
   create_by number(10),
   create_time date
+);
+
+-- ---------------------------------------------------------------- zj_main_check
+-- The chief checks (主检) of registrations: mc_state 1 done, 5 first review, 0 taken back.
+create sequence seq_zj_main_check start with 100;
+create table zj_main_check (
+  main_check_id number(10) primary key,
+  reg_id number(10),
+  mc_state number(2),
+  doctor_id number(10),
+  memo varchar2(400),
+  create_by number(10),
+  create_time date,
+  modify_by number(10),
+  modify_time date
+);
+
+-- ---------------------------------------------------------------- zj_mc_detail
+-- The advice lines of chief checks: a department's finding with its advice and class.
+create sequence seq_zj_mc_detail start with 100;
+create table zj_mc_detail (
+  mc_detail_id number(10) primary key,
+  main_check_id number(10),
+  reg_id number(10),
+  item_names varchar2(400),
+  ksnameid number(10),
+  check_result varchar2(2000),
+  advice varchar2(2000),
+  class varchar2(50),
+  isrecheck number(1) default 0,
+  place number(10),
+  memo varchar2(400),
+  create_by number(10),
+  create_time date
+);
+
+-- ---------------------------------------------------------------- zj_mc_diagnose
+-- The diagnoses of chief checks (ill_id: report_m_iils).
+create sequence seq_zj_mc_diagnose start with 100;
+create table zj_mc_diagnose (
+  mc_diagnose_id number(10) primary key,
+  main_check_id number(10),
+  reg_id number(10),
+  ill_id number(10),
+  diagnose_result varchar2(1000),
+  is_countercheck number(1) default 0,
+  countercheck_days number(10),
+  countercheck_content varchar2(1000),
+  direction_medicine varchar2(1000),
+  memo varchar2(400),
+  create_by number(10),
+  create_time date
+);
+
+-- ---------------------------------------------------------------- zj_m_advice
+-- The advice templates of departments (item_id): worker_id 0 shared, else a doctor's own.
+create sequence seq_zj_m_advice start with 100;
+create table zj_m_advice (
+  m_advice_id number(10) primary key,
+  item_id number(10),
+  check_result varchar2(1000),
+  familiar_check_result varchar2(1000),
+  advice varchar2(2000),
+  advicename varchar2(200),
+  advice_type_id number(10),
+  is_countercheck number(1) default 0,
+  worker_id number(10) default 0,
+  pym varchar2(50),
+  "KEY" varchar2(50),
+  place number(10),
+  use_state_id number(10) default 1,
+  create_by number(10),
+  create_time date,
+  modify_by number(10),
+  modify_time date
+);
+
+-- ---------------------------------------------------------------- zj_m_diagnose
+-- The diagnoses a chief check chooses from, with their advice on medicine and re-checks.
+create sequence seq_zj_m_diagnose start with 100;
+create table zj_m_diagnose (
+  m_diagnose_id number(10) primary key,
+  diagnose_result varchar2(1000),
+  direction_medicine varchar2(1000),
+  countercheck_content varchar2(1000),
+  countercheck_days number(10),
+  is_countercheck number(1) default 0,
+  mc_diagnose_type_id number(10),
+  pym varchar2(50),
+  "KEY" varchar2(50),
+  place number(10),
+  use_state_id number(10) default 1,
+  can_del number(1) default 1,
+  is_show number(1) default 1,
+  is_defalt_show number(1) default 0,
+  modify_by number(10),
+  modify_time date
 );

@@ -1,0 +1,270 @@
+using System;
+using System.Data;
+
+namespace CheckUpBF
+{
+    /// <summary>
+    /// The chief check (主检). A registration's chief check is zj_main_check (mc_state 1 done, 5
+    /// first review; the registration then takes the check state 48 or 56), its advice lines
+    /// zj_mc_detail and its diagnoses zj_mc_diagnose. The advice templates are zj_m_advice
+    /// (worker_id 0 shared, else a doctor's own) and the diagnoses to choose from zj_m_diagnose.
+    /// </summary>
+    public class Zj_main_checkBF
+    {
+        QueryBF query = new QueryBF();
+
+        /// <summary>The advice templates with their department; a condition on a follows.</summary>
+        const string Advice = "select a.m_advice_id, a.item_id ksnameid, k.item_name ksname, k.item_name item_name, a.check_result, a.familiar_check_result, a.advice,"
+            + " a.advicename, a.is_countercheck, a.advice_type_id, a.pym, a.place, a.worker_id from zj_m_advice a left join xm_item k on k.item_id = a.item_id"
+            + " where nvl(a.use_state_id, 1) = 1 and ";
+
+        /// <summary>The advice lines of chief checks with their registration; a condition follows.</summary>
+        const string Details = "select d.mc_detail_id id, d.main_check_id, d.reg_id, d.item_names, d.ksnameid, k.item_name ks_name, k.item_name item_name, d.check_result,"
+            + " d.check_result error_result, d.advice, d.class, d.isrecheck, decode(d.isrecheck, 1, '是', '否') issun, decode(t.\"KEY\", 'RZ', 1, 0) rz_flag,"
+            + " d.create_time 检查时间, r.barcode from zj_mc_detail d inner join tj_regist r on r.reg_id = d.reg_id left join xm_item k on k.item_id = d.ksnameid"
+            + " left join tj_trade_type t on t.trade_type_id = r.trade_type_id where ";
+
+        /// <summary>The diagnoses of chief checks with their registration; a condition follows.</summary>
+        const string Diagnoses = "select g.mc_diagnose_id, g.main_check_id, g.reg_id, g.ill_id, i.ills_name illinfo, g.diagnose_result, g.direction_medicine,"
+            + " g.countercheck_content, g.countercheck_days, g.is_countercheck isrecheck, g.create_time 检查时间, g.create_time contact_date,"
+            + " decode(g.diagnose_result, null, '合格', '不合格') 合格, r.barcode from zj_mc_diagnose g inner join tj_regist r on r.reg_id = g.reg_id"
+            + " left join report_m_iils i on i.report_m_iils_id = g.ill_id where ";
+
+        /// <summary>
+        /// Starts a chief check of the registration by the doctor (-1: the worker workID) in the
+        /// state (1 done, 5 first review): mainCheckId and mainCheckNo are set to its id.
+        /// </summary>
+        public void Ins_zj_main_check(int doctorId, ref string mainCheckId, ref string mainCheckNo, int regId, int mcState, string memo, ref string errorMessage, int workID)
+        {
+            int id = query.GetInt("select seq_zj_main_check.nextval from dual");
+            errorMessage = query.Run("insert into zj_main_check (main_check_id, reg_id, mc_state, doctor_id, memo, create_by, create_time) values (?, ?, ?, ?, ?, ?, sysdate)",
+                id, regId, mcState, doctorId == -1 ? workID : doctorId, memo, workID);
+            if (errorMessage == "")
+            {
+                errorMessage = query.Run("update tj_regist set check_state_id = ?, modify_by = ?, modify_time = sysdate where reg_id = ?", mcState == 1 ? 48 : 56, workID, regId);
+            }
+            mainCheckId = id.ToString();
+            mainCheckNo = id.ToString();
+        }
+
+        /// <summary>Adds an advice line (department, finding, advice, class) to the chief check.</summary>
+        public void Ins_zj_mc_detail2(string itemNames, int mainCheckId, int place, int ksnameId, string checkResult, string advice, string memo, int resultId,
+            ref string errorMessage, int workID, string className)
+        {
+            errorMessage = query.Run("insert into zj_mc_detail (mc_detail_id, main_check_id, reg_id, item_names, ksnameid, check_result, advice, class, place, memo, create_by, create_time)"
+                + " select seq_zj_mc_detail.nextval, m.main_check_id, m.reg_id, ?, ?, ?, ?, ?, ?, ?, ?, sysdate from zj_main_check m where m.main_check_id = ?",
+                itemNames, ksnameId, checkResult, advice, className, place, memo, workID, mainCheckId);
+        }
+
+        /// <summary>Adds a diagnosis (of an illness, with its advice on medicine and on a re-check) to the chief check.</summary>
+        public void Ins_zj_mc_diagnose(int illId, int mainCheckId, string memo, string diagnoseResult, int isCountercheck, int countercheckDays, string directionMedicine,
+            ref string errorMessage, int workID, string countercheckContent)
+        {
+            errorMessage = query.Run("insert into zj_mc_diagnose (mc_diagnose_id, main_check_id, reg_id, ill_id, diagnose_result, is_countercheck, countercheck_days, direction_medicine,"
+                + " countercheck_content, memo, create_by, create_time) select seq_zj_mc_diagnose.nextval, m.main_check_id, m.reg_id, ?, ?, ?, ?, ?, ?, ?, ?, sysdate"
+                + " from zj_main_check m where m.main_check_id = ?", illId, diagnoseResult, isCountercheck, countercheckDays, directionMedicine, countercheckContent, memo, workID, mainCheckId);
+        }
+
+        /// <summary>Deletes the advice lines and diagnoses of the registration's chief checks.</summary>
+        public void Del_zj_mc_detailbyreg_id(int regId, ref string errorMessage, int workID)
+        {
+            query.execSql("delete from zj_mc_diagnose where reg_id = ?", regId);
+            errorMessage = query.Run("delete from zj_mc_detail where reg_id = ?", regId);
+        }
+
+        /// <summary>Deletes the registration's whole chief check; it goes back to registered (23).</summary>
+        public void Delete_zj_kh_all(int regId, ref string errorMessage, int workID)
+        {
+            Del_zj_mc_detailbyreg_id(regId, ref errorMessage, workID);
+            query.execSql("delete from zj_main_check where reg_id = ?", regId);
+            errorMessage = query.Run("update tj_regist set check_state_id = 23, modify_by = ?, modify_time = sysdate where reg_id = ? and check_state_id in (48, 56)", workID, regId);
+        }
+
+        /// <summary>Takes back the registration's chief check state (取消主检状态): it goes back to registered (23).</summary>
+        public void Alter_zj_state(int regId, ref string errorMessage, int workID)
+        {
+            query.execSql("update zj_main_check set mc_state = 0, modify_by = ?, modify_time = sysdate where reg_id = ?", workID, regId);
+            errorMessage = query.Run("update tj_regist set check_state_id = 23, modify_by = ?, modify_time = sysdate where reg_id = ? and check_state_id in (48, 56)", workID, regId);
+        }
+
+        /// <summary>The registration with its client and the state of its chief check (主检状态; the first column 0 while none of its items is checked).</summary>
+        public DataTable GetKhReg_idCheckState(int regId)
+        {
+            return query.GetTable("select (select count(*) from tj_check_item i where i.reg_id = r.reg_id and i.is_checked = 1) checked_items, r.reg_id,"
+                + " c.name 姓名, s.sex_name 性别, r.reg_age 年龄, k.class_name 会员等级, g.group_name 单位, decode(r.check_state_id, 48, '主检完', 56, '初审', '未主检') 主检状态"
+                + " from tj_regist r inner join kh_client c on c.cid = r.cid left join jb_sex_lst s on s.sex_id = c.sex_id"
+                + " left join ka_client_class k on k.client_class_id = c.client_class_id left join tt_groups g on g.group_id = r.reg_group_code where r.reg_id = ?", regId);
+        }
+
+        /// <summary>The registrations whose items are all checked and whose chief check is not done (客户编号, 体检号, 姓名, ...).</summary>
+        public DataTable GetWillCheckMain()
+        {
+            return query.GetTable("select r.reg_id, c.ccode 客户编号, r.barcode 体检号, c.name 姓名, s.sex_name 性别, r.reg_age 年龄, g.group_name 单位, r.create_time 登记时间"
+                + " from tj_regist r inner join kh_client c on c.cid = r.cid left join jb_sex_lst s on s.sex_id = c.sex_id left join tt_groups g on g.group_id = r.reg_group_code"
+                + " where r.tj_state = 4 and r.check_state_id not in (22, 48) order by r.reg_id");
+        }
+
+        /// <summary>The chief checks the doctor made (state 1 done, 0 first reviews); a where-clause fragment on them follows.</summary>
+        public DataTable GetDocMianCheckList(int workerId, string sqlWhere, int done)
+        {
+            return query.GetTable("select * from (select r.reg_id, r.barcode 体检号, c.name 姓名, s.sex_name 性别, r.reg_age 年龄, g.group_name 单位, m.create_time 主检时间,"
+                + " r.barcode, c.name, m.create_time from zj_main_check m inner join tj_regist r on r.reg_id = m.reg_id inner join kh_client c on c.cid = r.cid"
+                + " left join jb_sex_lst s on s.sex_id = c.sex_id left join tt_groups g on g.group_id = r.reg_group_code"
+                + " where m.doctor_id = ? and m.mc_state = ?) v where 1 = 1 " + sqlWhere + " order by v.主检时间 desc", workerId, done == 1 ? 1 : 5);
+        }
+
+        /// <summary>The registration's departments not fully checked (科室, 位置).</summary>
+        public DataTable GetErorCX_reg(int regId)
+        {
+            DataTable dt = new Tj_ClientCheckBF().GetKHYJWJKs(regId);
+            return new QueryBF().GetCondisonTable(dt, "体检状态 <> '已检'");
+        }
+
+        /// <summary>The findings the departments' summaries give for the registration (KS_NAME, ITEM_NAMES, CHECK_RESULT, ISSUN 是 when abnormal).</summary>
+        public DataTable GertInImportSun(int regId)
+        {
+            return query.GetTable("select s.item_id ksnameid, k.item_name ks_name, k.item_name item_names, k.item_name item_name, d.sum_content check_result, d.sum_content error_result,"
+                + " decode(d.is_abnormity, 1, '是', '否') issun from tj_ks_summary s inner join tj_ks_sumary_detail d on d.ks_summary_id = s.ks_summary_id"
+                + " left join xm_item k on k.item_id = s.item_id where s.reg_id = ? order by k.place, d.ks_sumary_detail_id", regId);
+        }
+
+        /// <summary>The advice lines of the registration's chief check.</summary>
+        public DataTable GetAdviceByReg_id(int regId)
+        {
+            return query.GetTable(Details + "d.reg_id = ? order by d.place, d.mc_detail_id", regId);
+        }
+
+        /// <summary>The advice lines of the registration's chief check, as the doctor's screen shows them.</summary>
+        public DataTable GetAdviceByReg_id_P(int regId, int workerId)
+        {
+            return GetAdviceByReg_id(regId);
+        }
+
+        /// <summary>The advice lines of the client's earlier chief checks.</summary>
+        public DataTable GetAdvice_HstByCid(int cid)
+        {
+            return query.GetTable(Details + "r.cid = ? order by d.reg_id desc, d.place", cid);
+        }
+
+        /// <summary>The diagnoses of the registration's chief check.</summary>
+        public DataTable Getzj_mc_diagnoseByReg_id(int regId)
+        {
+            return query.GetTable(Diagnoses + "g.reg_id = ? order by g.mc_diagnose_id", regId);
+        }
+
+        /// <summary>The diagnoses of the client's earlier chief checks.</summary>
+        public DataTable Getzj_mc_diagnose_hstByCid(int cid)
+        {
+            return query.GetTable(Diagnoses + "r.cid = ? order by g.reg_id desc, g.mc_diagnose_id", cid);
+        }
+
+        /// <summary>The departments (KSNAMEID, KSNAME, PLACE, PYM).</summary>
+        public DataTable GetAllKsNameAndKsnameid()
+        {
+            return query.GetTable("select item_id ksnameid, item_name ksname, place, pym from xm_item where note_type_id = 2 and nvl(use_state_id, 1) = 1 order by place, item_id");
+        }
+
+        /// <summary>The diagnoses to choose from (M_DIAGNOSE_ID, DIAGNOSE_RESULT, ...).</summary>
+        public DataTable GetAllzj_mc_diagnose_type()
+        {
+            return query.GetTable("select d.*, d.m_diagnose_id ill_id from zj_m_diagnose d where nvl(d.use_state_id, 1) = 1 order by d.place, d.m_diagnose_id");
+        }
+
+        /// <summary>The diagnoses to choose from whose pinyin contains the text.</summary>
+        public DataTable GetAllzj_mc_diagnose_type(string pym)
+        {
+            return query.GetTable("select d.*, d.m_diagnose_id ill_id from zj_m_diagnose d where nvl(d.use_state_id, 1) = 1 and d.pym like ? order by d.place, d.m_diagnose_id",
+                "%" + (pym ?? "").ToUpper() + "%");
+        }
+
+        /// <summary>The pictures of the registration's checks (photo, file_name, FTPUSERID, FTPPASSWORD).</summary>
+        public DataTable GetClientCheckPhoto(int regId)
+        {
+            return query.GetTable("select m.*, m.photo picture from tj_check_image m where m.reg_id = ? order by m.create_time", regId);
+        }
+
+        /// <summary>The shared advice templates.</summary>
+        public DataTable GetAllM_Advice()
+        {
+            return query.GetTable(Advice + "nvl(a.worker_id, 0) = 0 order by a.item_id, a.place");
+        }
+
+        /// <summary>The doctor's own advice templates.</summary>
+        public DataTable GetAllM_Advice_P(int workerId)
+        {
+            return query.GetTable(Advice + "a.worker_id = ? order by a.item_id, a.place", workerId);
+        }
+
+        /// <summary>The shared advice templates of the department.</summary>
+        public DataTable GetM_AdviceByKsNameId(int ksnameId)
+        {
+            return query.GetTable(Advice + "nvl(a.worker_id, 0) = 0 and a.item_id = ? order by a.place", ksnameId);
+        }
+
+        /// <summary>The shared advice templates of the department whose finding contains the text.</summary>
+        public DataTable GetM_AdviceByKsNameId(int ksnameId, string checkResult)
+        {
+            return query.GetTable(Advice + "nvl(a.worker_id, 0) = 0 and a.item_id = ? and a.check_result like ? order by a.place", ksnameId, "%" + checkResult + "%");
+        }
+
+        /// <summary>The doctor's own advice templates of the department.</summary>
+        public DataTable GetM_AdviceByKsNameId_P(int ksnameId, int workerId)
+        {
+            return query.GetTable(Advice + "a.worker_id = ? and a.item_id = ? order by a.place", workerId, ksnameId);
+        }
+
+        /// <summary>The doctor's own advice templates of the department whose finding contains the text.</summary>
+        public DataTable GetM_AdviceByKsNameId_P(int ksnameId, string checkResult, int workerId)
+        {
+            return query.GetTable(Advice + "a.worker_id = ? and a.item_id = ? and a.check_result like ? order by a.place", workerId, ksnameId, "%" + checkResult + "%");
+        }
+
+        /// <summary>The doctor's own advice templates of the department whose pinyin starts with the text.</summary>
+        public DataTable GetM_AdviceByKSnameIdAndPym_P(int ksnameId, string pym, int workerId)
+        {
+            return query.GetTable(Advice + "a.worker_id = ? and a.item_id = ? and a.pym like ? order by a.place", workerId, ksnameId, (pym ?? "").ToUpper() + "%");
+        }
+
+        /// <summary>The doctor's own advice templates whose pinyin starts with the text.</summary>
+        public DataTable GetM_AdviceByKSnameIdAndPym_P(string pym, int workerId)
+        {
+            return query.GetTable(Advice + "a.worker_id = ? and a.pym like ? order by a.item_id, a.place", workerId, (pym ?? "").ToUpper() + "%");
+        }
+
+        /// <summary>
+        /// Adds an advice template of the department: shared (kind 1) or the doctor's own (any
+        /// other kind), for the finding, with the advice.
+        /// </summary>
+        public void Ins_zj_m_advice(int kind, int workerId, int useStateId, int ksnameId, string checkResult, string advice, string familiarCheckResult, string isCountercheck,
+            ref string errorMessage, int workID)
+        {
+            errorMessage = query.Run("insert into zj_m_advice (m_advice_id, item_id, check_result, familiar_check_result, advice, advicename, is_countercheck, pym, worker_id, use_state_id, create_by, create_time)"
+                + " values (seq_zj_m_advice.nextval, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, sysdate)", ksnameId, checkResult, familiarCheckResult, advice, checkResult,
+                isCountercheck == "1" ? 1 : 0, CommonAccess.GetStringSpell.NPinyin_GetPYM_Frist(checkResult), kind == 1 ? 0 : workerId, useStateId, workID);
+        }
+
+        /// <summary>Deletes a shared advice template.</summary>
+        public void Del_zj_m_advice(int adviceId, ref string errorMessage, int workID)
+        {
+            errorMessage = query.Run("delete from zj_m_advice where m_advice_id = ? and nvl(worker_id, 0) = 0", adviceId);
+        }
+
+        /// <summary>Deletes one of the doctor's own advice templates.</summary>
+        public void Del_zj_m_advice_P(int adviceId, ref string errorMessage, int workID)
+        {
+            errorMessage = query.Run("delete from zj_m_advice where m_advice_id = ? and worker_id = ?", adviceId, workID);
+        }
+
+        /// <summary>Notes the conclusion of the registration's check-up (abnormal, classes, highest class, content) for the reports.</summary>
+        public void UpDRegYYSJ(string barcode, bool abnormal, string classes, string maxClass, string content)
+        {
+            query.execSql("update tj_regist set yysj_flag = ?, yysj_class = ?, yysj_max_class = ?, yysj_content = ? where barcode = ?", abnormal ? 1 : 0, classes, maxClass, content, barcode);
+        }
+
+        /// <summary>Clears the conclusion of the registration's check-up.</summary>
+        public void UpDRegYYSJ(string barcode)
+        {
+            query.execSql("update tj_regist set yysj_flag = 0, yysj_class = null, yysj_max_class = null, yysj_content = null where barcode = ?", barcode);
+        }
+    }
+}
