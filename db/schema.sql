@@ -2191,3 +2191,24 @@ create table zj_m_diagnose (
   modify_by number(10),
   modify_time date
 );
+
+-- ---------------------------------------------------------------- tj_finish_confirm
+-- The confirmations that a registration's check-up is finished.
+create sequence seq_tj_finish_confirm start with 100;
+create table tj_finish_confirm (
+  finish_confirm_id number(10) primary key,
+  reg_id number(10),
+  confirm_by number(10),
+  confirm_time date
+);
+
+-- ---------------------------------------------------------------- wz_hy_mcjlb
+-- The steps of the health-certificate office's registrations (kind 0: check-in).
+create sequence seq_wz_hy_mcjlb start with 100;
+create table wz_hy_mcjlb (
+  mcjlb_id number(10) primary key,
+  wz_hyb_id number(10),
+  kind number(5),
+  jl_time date,
+  memo varchar2(400)
+);

@@ -6,7 +6,7 @@ namespace CheckUpBF
     /// <summary>
     /// Items added to and removed from a registration at the front desk (booking_addandremoveitem):
     /// each change is recorded; a change made in booking mode is applied to the registration's
-    /// combos (tj_person_meal) at once.
+    /// combos (tj_person_meal) and items (tj_check_item) at once.
     /// </summary>
     public class Booking_addandremoveitemBF
     {
@@ -37,6 +37,7 @@ namespace CheckUpBF
                 }
                 string[] prices = (addPrices ?? "").Split(',');
                 string[] added = (addComIds ?? "").Split(',');
+                RegBF reg = new RegBF();
                 for (int i = 0; i < added.Length; i++)
                 {
                     if (added[i].Trim() == "")
@@ -48,15 +49,13 @@ namespace CheckUpBF
                     {
                         decimal.TryParse(prices[i], out price);
                     }
-                    query.execSql("insert into tj_person_meal (person_meal_id, reg_id, com_id, com_name, meal_name, price, pay_price, discount, is_pay, create_by, create_time)"
-                        + " select seq_tj_person_meal.nextval, ?, c.com_id, c.com_name, ?, c.com_price, ?, ?, 0, ?, sysdate from tc_com c where c.com_id = ?",
-                        regId, mealName, price, discount, workID, Convert.ToInt32(added[i]));
+                    reg.AddCombo(regId, Convert.ToInt32(added[i]), 0, mealName, price, discount, workID);
                 }
                 foreach (string id in (subComIds ?? "").Split(','))
                 {
                     if (id.Trim() != "")
                     {
-                        query.execSql("delete from tj_person_meal where reg_id = ? and com_id = ?", regId, Convert.ToInt32(id));
+                        reg.RemoveCombo(regId, Convert.ToInt32(id));
                     }
                 }
             }

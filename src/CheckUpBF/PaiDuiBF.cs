@@ -1,6 +1,10 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
+using System.Net;
+using System.Text;
+using CheckUpBE;
+using CommonAccess;
 
 namespace CheckUpBF
 {
@@ -132,6 +136,54 @@ namespace CheckUpBF
                 return "该人员没有在排队";
             }
             return "";
+        }
+
+        /// <summary>The department is done with the client (cid) waiting there: his row there is done; false when that failed.</summary>
+        public bool AlterKhPaiduiState3(int depaId, int cid)
+        {
+            return query.Run("update pd_queue set state = 2, modify_time = sysdate where depa_id = ? and state = 0 and reg_id in (select reg_id from tj_regist where cid = ?)", depaId, cid) == "";
+        }
+
+        /// <summary>The departments of the queue service at that address (its answer to GET department).</summary>
+        public pdResultList GetAllNamesAndID_API(string url)
+        {
+            return Call<pdResultList>(url.TrimEnd('/') + "/department", null);
+        }
+
+        /// <summary>Queues the client of that barcode through the queue service (POST join): where he waits.</summary>
+        public pdResult JoinApi(string url, string barcode)
+        {
+            return Call<pdResult>(url.TrimEnd('/') + "/join", new pdReqeustNext { barcode = barcode });
+        }
+
+        /// <summary>Tells the queue service that the department saved the client's results (POST next): where he goes next.</summary>
+        public pdResult SaveAndGotoNextKs(string url, pdReqeustNext request)
+        {
+            return Call<pdResult>(url.TrimEnd('/') + "/next", request);
+        }
+
+        /// <summary>Calls the queue service (JSON; GET without a body); a failed call gives success false with the reason as message.</summary>
+        static T Call<T>(string url, object body) where T : new()
+        {
+            JsonDataConvert json = new JsonDataConvert();
+            try
+            {
+                using (WebClient web = new WebClient())
+                {
+                    web.Encoding = Encoding.UTF8;
+                    web.Headers[HttpRequestHeader.ContentType] = "application/json";
+                    string answer = body == null ? web.DownloadString(url) : web.UploadString(url, json.ClassToJson(body));
+                    return (T)json.JsonToClass(answer, typeof(T));
+                }
+            }
+            catch (Exception ex)
+            {
+                T failed = new T();
+                typeof(T).GetProperty("success").SetValue(failed, false, null);
+                typeof(T).GetProperty("code").SetValue(failed, "-1", null);
+                typeof(T).GetProperty("message").SetValue(failed, ex.Message, null);
+                return failed;
+            }
         }
     }
 }

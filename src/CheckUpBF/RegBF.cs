@@ -244,5 +244,23 @@ namespace CheckUpBF
             query.execSql("update tj_regist set modify_by = ?, modify_time = sysdate where reg_id = ?", workerId, regId);
             return query.execSql("insert into tj_reg_clerk (reg_id, clerk_code, clerk_name) values (?, ?, ?)", regId, clerkCode, clerkName) > 0;
         }
+
+        /// <summary>Gives the registration the combo at that price, with an item to check for each of the combo's items it has not yet.</summary>
+        internal void AddCombo(int regId, int comId, int mealId, string mealName, decimal payPrice, decimal discount, int workID)
+        {
+            query.execSql("insert into tj_person_meal (person_meal_id, reg_id, meal_id, meal_name, com_id, com_name, price, pay_price, discount, is_pay, create_by, create_time)"
+                + " select seq_tj_person_meal.nextval, ?, ?, ?, c.com_id, c.com_name, c.com_price, ?, ?, 0, ?, sysdate from tc_com c where c.com_id = ?",
+                regId, mealId == 0 ? (object)null : mealId, mealName, payPrice, discount, workID, comId);
+            query.execSql("insert into tj_check_item (check_item_id, reg_id, item_id, com_id, is_checked, is_pay, create_by, create_time)"
+                + " select seq_tj_check_item.nextval, ?, d.item_id, d.com_id, 0, 0, ?, sysdate from tc_com_detail d"
+                + " where d.com_id = ? and not exists (select 1 from tj_check_item i where i.reg_id = ? and i.item_id = d.item_id)", regId, workID, comId, regId);
+        }
+
+        /// <summary>Takes the combo from the registration with its unchecked items.</summary>
+        internal void RemoveCombo(int regId, int comId)
+        {
+            query.execSql("delete from tj_person_meal where reg_id = ? and com_id = ?", regId, comId);
+            query.execSql("delete from tj_check_item where reg_id = ? and com_id = ? and nvl(is_checked, 0) = 0", regId, comId);
+        }
     }
 }

@@ -1,0 +1,80 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+
+namespace CheckUpBF
+{
+    /// <summary>
+    /// Statistics of results and illnesses: the results of clients and registrations, the
+    /// findings of chief checks, and the state of each item of a registration.
+    /// </summary>
+    public class Illstat
+    {
+        QueryBF query = new QueryBF();
+
+        /// <summary>Checked items with their registration and client: English columns for the callers' conditions and Chinese ones for the lists.</summary>
+        const string Results = "select * from (select r.reg_id, c.cid, c.pym, c.sex_id, r.reg_group_code group_id, r.create_time reg_date, i.modify_time, i.item_id, i.check_rusult,"
+            + " r.barcode 体检号, c.ccode 客户编号, c.name 姓名, s.sex_name 性别, g.group_name 团体名称, r.create_time 登记日期, k.item_id 科室编号, k.item_name 科室名称,"
+            + " x.item_id 项目编号, x.item_name 项目名称, i.check_rusult 检查结果, f.check_result_flag_name 结果标识, i.modify_time 项目体检日期"
+            + " from tj_check_item i inner join tj_regist r on r.reg_id = i.reg_id inner join kh_client c on c.cid = r.cid inner join xm_item x on x.item_id = i.item_id"
+            + " left join xm_item k on k.item_id = x.father left join jb_sex_lst s on s.sex_id = c.sex_id left join tt_groups g on g.group_id = r.reg_group_code"
+            + " left join xm_check_result_state f on f.check_result_flag_id = i.check_result_flag_id where i.is_checked = 1) v where 1 = 1 ";
+
+        /// <summary>The checked results that match the where-clause fragment (on REG_ID, PYM, SEX_ID, GROUP_ID, REG_DATE, MODIFY_TIME, ITEM_ID, CHECK_RUSULT).</summary>
+        public DataTable GetCheckResult(string sqlWhere)
+        {
+            return query.GetTable(Results + sqlWhere + " order by v.reg_id, v.科室编号, v.项目编号");
+        }
+
+        /// <summary>Every checked result of the client (科室名称, 项目编号, ...).</summary>
+        public DataTable getCheckItemByCid(int cid)
+        {
+            return query.GetTable(Results + "and v.cid = ? order by v.reg_id desc, v.科室编号, v.项目编号", cid);
+        }
+
+        /// <summary>
+        /// The findings and diagnoses of chief checks that match the where-clause fragment (on
+        /// REG_ID, SEX_ID, GROUP_ID, REG_DATE, IDENTITY_CARD, DIAGNOSE_RESULT, PYM).
+        /// </summary>
+        public DataTable GetIllResultAndAdvice(string sqlWhere)
+        {
+            return query.GetTable("select * from (select r.reg_id, c.pym, c.sex_id, r.reg_group_code group_id, r.reg_group_code dwid, r.create_time reg_date, i.identity_card,"
+                + " g.diagnose_result, c.ccode 客户编号, c.name 姓名, s.sex_name 性别, r.reg_age 登记时年龄, tg.group_name 团体名称, m.create_time 主检日期,"
+                + " g.diagnose_result 诊断结果, (select group_concat(d.check_result || '：' || d.advice order by d.place separator '\n') from zj_mc_detail d where d.reg_id = r.reg_id) 检查结果及主检建议"
+                + " from zj_mc_diagnose g inner join tj_regist r on r.reg_id = g.reg_id inner join kh_client c on c.cid = r.cid left join kh_client_info i on i.cid = c.cid"
+                + " left join jb_sex_lst s on s.sex_id = c.sex_id left join tt_groups tg on tg.group_id = r.reg_group_code"
+                + " left join zj_main_check m on m.main_check_id = g.main_check_id) v where 1 = 1 " + sqlWhere + " order by v.reg_id");
+        }
+
+        /// <summary>Each item of the registration with its state (已检, 未检, 放弃); a where-clause fragment on them follows.</summary>
+        public DataTable getPersonByCheckItemState(int regId, string sqlWhere)
+        {
+            return query.GetTable("select * from (select i.reg_id, r.barcode 体检号, k.item_name 科室名称, x.item_name 项目名称, i.check_rusult 检查结果,"
+                + " case when i.is_giveup = 1 then '放弃' when i.is_checked = 1 or i.mark_checked = 1 then '已检' else '未检' end 检查状态, k.place ks_place, x.place item_place"
+                + " from tj_check_item i inner join tj_regist r on r.reg_id = i.reg_id inner join xm_item x on x.item_id = i.item_id left join xm_item k on k.item_id = x.father"
+                + " where i.reg_id = ?) v where 1 = 1 " + sqlWhere + " order by v.ks_place, v.item_place", regId);
+        }
+
+        /// <summary>The registration's results in one row (横向): 体检号, 姓名, 性别, 年龄, then a column for each checked item.</summary>
+        public DataTable GetHengCheckItemByRegId(int regId)
+        {
+            DataTable row = query.GetTable("select r.reg_id, r.cid, r.barcode 体检号, c.name 姓名, s.sex_name 性别, r.reg_age 年龄 from tj_regist r"
+                + " inner join kh_client c on c.cid = r.cid left join jb_sex_lst s on s.sex_id = c.sex_id where r.reg_id = ?", regId);
+            DataTable items = query.GetTable("select x.item_name, i.check_rusult from tj_check_item i inner join xm_item x on x.item_id = i.item_id"
+                + " left join xm_item k on k.item_id = x.father where i.reg_id = ? and i.is_checked = 1 order by k.place, x.place", regId);
+            foreach (DataRow dr in items.Rows)
+            {
+                string name = dr["item_name"].ToString();
+                if (!row.Columns.Contains(name))
+                {
+                    row.Columns.Add(name, typeof(string));
+                }
+                if (row.Rows.Count > 0)
+                {
+                    row.Rows[0][name] = dr["check_rusult"].ToString();
+                }
+            }
+            return row;
+        }
+    }
+}

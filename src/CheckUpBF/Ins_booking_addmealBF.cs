@@ -1,0 +1,56 @@
+using System;
+using System.Data;
+
+namespace CheckUpBF
+{
+    /// <summary>
+    /// Books a client with combos: a registration in the state 预约 (22) with its salesman, its
+    /// combos (tj_person_meal) and their items (tj_check_item).
+    /// </summary>
+    public class Ins_booking_addmealBF
+    {
+        QueryBF query = new QueryBF();
+
+        /// <summary>
+        /// Books the client under that barcode and trade with the combos (comIds, comma separated,
+        /// each charged its price in comPrices) of the meal; returns the new reg_id, or 0 with
+        /// errorMessage set.
+        /// </summary>
+        public object Insert(string comNames, string workerName, string comPrices, decimal mealPrice, decimal payPrice, decimal mealDiscount, int cid, string barcode,
+            int tradeTypeId, int workerId, string cardCode, string memo, decimal discount, string comIds, int comCount, string mealName, string clerkCode,
+            string clerkName, ref string errorMessage, int workID)
+        {
+            int regId = Convert.ToInt32(new Ins_booking_nothasmealBF().Insert(workerName, cid, barcode, tradeTypeId, cardCode, memo, discount, clerkCode, clerkName, ref errorMessage, workID));
+            if (regId == 0)
+            {
+                return 0;
+            }
+            try
+            {
+                int mealId = query.GetInt("select min(meal_id) from tc_meal where meal_name = ?", mealName);
+                string[] prices = (comPrices ?? "").Split(',');
+                string[] ids = (comIds ?? "").Split(',');
+                RegBF reg = new RegBF();
+                for (int i = 0; i < ids.Length; i++)
+                {
+                    if (ids[i].Trim() == "")
+                    {
+                        continue;
+                    }
+                    decimal price = 0;
+                    if (i < prices.Length)
+                    {
+                        decimal.TryParse(prices[i], out price);
+                    }
+                    reg.AddCombo(regId, Convert.ToInt32(ids[i]), mealId, mealName, price, mealDiscount, workID);
+                }
+                return regId;
+            }
+            catch (Exception ex)
+            {
+                errorMessage = ex.Message;
+                return regId;
+            }
+        }
+    }
+}
