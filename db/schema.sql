@@ -1001,6 +1001,10 @@ create table tj_regist (
   card_code varchar2(50),
   discount number(12,4) default 1,
   price_type varchar2(10),
+  yysj_flag number(1) default 0,
+  yysj_class varchar2(200),
+  yysj_max_class varchar2(50),
+  yysj_content varchar2(1000),
   reg_age number(5),
   check_times number(10) default 1,
   print_times number(10) default 0,
@@ -2319,7 +2323,14 @@ create table zj_m_advice (
   pym varchar2(100),
   "KEY" varchar2(50),
   place number(10),
-  use_state_id number(10) default 1
+  use_state_id number(10) default 1,
+  check_result varchar2(1000),
+  is_countercheck number(1) default 0,
+  worker_id number(10) default 0,
+  create_by number(10),
+  create_time date,
+  modify_by number(10),
+  modify_time date
 );
 
 -- ---------------------------------------------------------------- tj_finish_confirm
@@ -2329,7 +2340,9 @@ create table tj_finish_confirm (
   finish_confirm_id number(10) primary key,
   reg_id number(10),
   create_by number(10),
-  create_time date
+  create_time date,
+  confirm_by number(10),
+  confirm_time date
 );
 
 -- ---------------------------------------------------------------- tj_zyb_whys
@@ -2374,3 +2387,122 @@ create table kh_paidui (
   worker_id number(10)
 );
 
+-- ---------------------------------------------------------------- kh_client_zyb
+-- The occupational particulars of a registration (regid): harmfulfactors and taboo hold wz_zdb
+-- ids joined by ';'.
+create table kh_client_zyb (
+  regid number(10) primary key,
+  workercode varchar2(50),
+  workyears varchar2(50),
+  harmfulyears varchar2(50),
+  harmfulfactors varchar2(1000),
+  workertype varchar2(50),
+  workshop varchar2(50),
+  industrytype varchar2(50),
+  taboo varchar2(1000),
+  result varchar2(1000),
+  remark varchar2(1000),
+  creator varchar2(50),
+  create_time date
+);
+
+-- ---------------------------------------------------------------- his_change
+-- Changes the HIS must hear of (a voided registration, ...): the HIS link sends those not sent.
+create sequence seq_his_change start with 100;
+create table his_change (
+  his_change_id number(10) primary key,
+  barcode varchar2(50),
+  name varchar2(50),
+  client_code varchar2(50),
+  identity_card varchar2(50),
+  change_type varchar2(20),
+  memo varchar2(400),
+  is_sent number(1) default 0,
+  create_by number(10),
+  create_time date
+);
+
+-- ---------------------------------------------------------------- zj_main_check
+-- The chief checks (主检) of registrations: mc_state 1 done, 5 first review, 0 taken back.
+create sequence seq_zj_main_check start with 100;
+create table zj_main_check (
+  main_check_id number(10) primary key,
+  reg_id number(10),
+  mc_state number(2),
+  doctor_id number(10),
+  memo varchar2(400),
+  create_by number(10),
+  create_time date,
+  modify_by number(10),
+  modify_time date
+);
+
+-- ---------------------------------------------------------------- zj_mc_detail
+-- The advice lines of chief checks: a department's finding with its advice and class.
+create sequence seq_zj_mc_detail start with 100;
+create table zj_mc_detail (
+  mc_detail_id number(10) primary key,
+  main_check_id number(10),
+  reg_id number(10),
+  item_names varchar2(400),
+  ksnameid number(10),
+  check_result varchar2(2000),
+  advice varchar2(2000),
+  class varchar2(50),
+  isrecheck number(1) default 0,
+  place number(10),
+  memo varchar2(400),
+  create_by number(10),
+  create_time date
+);
+
+-- ---------------------------------------------------------------- zj_mc_diagnose
+-- The diagnoses of chief checks (ill_id: report_m_iils).
+create sequence seq_zj_mc_diagnose start with 100;
+create table zj_mc_diagnose (
+  mc_diagnose_id number(10) primary key,
+  main_check_id number(10),
+  reg_id number(10),
+  ill_id number(10),
+  diagnose_result varchar2(1000),
+  is_countercheck number(1) default 0,
+  countercheck_days number(10),
+  countercheck_content varchar2(1000),
+  direction_medicine varchar2(1000),
+  memo varchar2(400),
+  create_by number(10),
+  create_time date
+);
+
+-- ---------------------------------------------------------------- zj_m_diagnose
+-- The diagnoses a chief check chooses from, with their advice on medicine and re-checks.
+create sequence seq_zj_m_diagnose start with 100;
+create table zj_m_diagnose (
+  m_diagnose_id number(10) primary key,
+  diagnose_result varchar2(1000),
+  direction_medicine varchar2(1000),
+  countercheck_content varchar2(1000),
+  countercheck_days number(10),
+  is_countercheck number(1) default 0,
+  mc_diagnose_type_id number(10),
+  pym varchar2(50),
+  "KEY" varchar2(50),
+  place number(10),
+  use_state_id number(10) default 1,
+  can_del number(1) default 1,
+  is_show number(1) default 1,
+  is_defalt_show number(1) default 0,
+  modify_by number(10),
+  modify_time date
+);
+
+-- ---------------------------------------------------------------- wz_hy_mcjlb
+-- The steps of the health-certificate office's registrations (kind 0: check-in).
+create sequence seq_wz_hy_mcjlb start with 100;
+create table wz_hy_mcjlb (
+  mcjlb_id number(10) primary key,
+  wz_hyb_id number(10),
+  kind number(5),
+  jl_time date,
+  memo varchar2(400)
+);

@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using CheckUpInterFace;
 
 namespace CheckUpBF
 {
@@ -82,6 +83,24 @@ namespace CheckUpBF
                 errorMessage = "未找到此客户的档案号！";
             }
             return ccode;
+        }
+
+        /// <summary>
+        /// Hands the client's changed particulars to the check-up interface; his archive number when
+        /// it took them, "" with errorMessage set when it did not.
+        /// </summary>
+        public string EditCcodeInfoByOnly(ref string errorMessage, ICheckUp checkUp)
+        {
+            errorMessage = checkUp.OutputPersonBaseInfo() ?? "";
+            if (errorMessage != "" || checkUp.Kh_client == null)
+            {
+                if (errorMessage == "")
+                {
+                    errorMessage = "没有客户信息";
+                }
+                return "";
+            }
+            return checkUp.Kh_client.Ccode ?? "";
         }
     }
 }

@@ -3,6 +3,8 @@ using System.Collections.Generic;
 using System.Data;
 using CheckUpBE;
 using CommonAccess;
+using System.Net;
+using System.Text;
 
 namespace CheckUpBF
 {
@@ -265,6 +267,36 @@ namespace CheckUpBF
                 return failed;
             }
             return (T)json.JsonToClass(reply, typeof(T));
+        }
+
+        /// <summary>Queues the client of that barcode through the queue service (POST join): where he waits.</summary>
+        public pdResult JoinApi(string url, string barcode)
+        {
+            return Call<pdResult>(url.TrimEnd('/') + "/join", new pdReqeustNext { barcode = barcode });
+        }
+
+        /// <summary>Calls the queue service (JSON; GET without a body); a failed call gives success false with the reason as message.</summary>
+        static T Call<T>(string url, object body) where T : new()
+        {
+            JsonDataConvert json = new JsonDataConvert();
+            try
+            {
+                using (WebClient web = new WebClient())
+                {
+                    web.Encoding = Encoding.UTF8;
+                    web.Headers[HttpRequestHeader.ContentType] = "application/json";
+                    string answer = body == null ? web.DownloadString(url) : web.UploadString(url, json.ClassToJson(body));
+                    return (T)json.JsonToClass(answer, typeof(T));
+                }
+            }
+            catch (Exception ex)
+            {
+                T failed = new T();
+                typeof(T).GetProperty("success").SetValue(failed, false, null);
+                typeof(T).GetProperty("code").SetValue(failed, "-1", null);
+                typeof(T).GetProperty("message").SetValue(failed, ex.Message, null);
+                return failed;
+            }
         }
     }
 }
