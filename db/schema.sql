@@ -1272,3 +1272,21 @@ create table fw_gradetoserver (
   body_id number(10),
   primary key (client_class_id, body_id)
 );
+
+-- ---------------------------------------------------------------- kh_client_zyb
+-- The occupational particulars of a registration (职业病体检): work number, years worked and
+-- exposed, workshop, work type, industry type, harmful factors, contraindications, the result.
+create table kh_client_zyb (
+  regid number(10) primary key,
+  workercode varchar2(50),
+  workyears varchar2(50),
+  harmfulyears varchar2(50),
+  workshop varchar2(100),
+  workertype varchar2(100),
+  industrytype varchar2(100),
+  harmfulfactors varchar2(1000),
+  taboo varchar2(1000),
+  result varchar2(400),
+  remark varchar2(1000),
+  creator varchar2(50)
+);
