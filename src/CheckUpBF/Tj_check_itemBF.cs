@@ -1,0 +1,78 @@
+using System;
+using System.Data;
+using CheckUpBE;
+
+namespace CheckUpBF
+{
+    /// <summary>
+    /// The items of registrations (tj_check_item) and what their checking means for the
+    /// registration's combos (tj_person_meal.check_state: 1 all items checked) and its state of
+    /// checking (tj_regist.tj_state: 3 checking, 4 checked).
+    /// </summary>
+    public class Tj_check_itemBF
+    {
+        QueryBF query = new QueryBF();
+
+        /// <summary>Marks the registration's combo checked when none of its items is left unchecked.</summary>
+        public void Upd_Tj_Pesion_meal_state(int regId, int comId)
+        {
+            query.execSql("update tj_person_meal set check_state = case when exists (select 1 from tj_check_item i inner join tc_com_detail d on d.item_id = i.item_id"
+                + " where i.reg_id = ? and d.com_id = ? and nvl(i.is_checked, 0) = 0 and nvl(i.mark_checked, 0) = 0 and nvl(i.is_giveup, 0) = 0) then 0 else 1 end"
+                + " where reg_id = ? and com_id = ?", regId, comId, regId, comId);
+        }
+
+        /// <summary>Sets the registration's state of checking (3 checking, 4 checked); errorMessage stays "" on success.</summary>
+        public void Dpd_tj_regist_check_state(int tjState, int regId, ref string errorMessage, int workerId)
+        {
+            errorMessage = "";
+            if (query.execSql("update tj_regist set tj_state = ?, modify_by = ?, modify_time = sysdate where reg_id = ?", tjState, workerId, regId) == 0)
+            {
+                errorMessage = "没有找到该登记记录";
+            }
+        }
+
+        /// <summary>Stores the item's result, flag and state as the doctor entered them; errorMessage stays "" on success.</summary>
+        public void UpDate(Tj_check_itemBE item, ref string errorMessage, int workID)
+        {
+            errorMessage = query.Run("update tj_check_item set check_rusult = ?, check_result_flag_id = ?, errresult = ?, is_checked = ?, is_giveup = ?, mark_checked = ?,"
+                + " origin_id = ?, result_state = ?, aftercheck = ?, report_afrter_check = ?, importanttip = ?, importanttipvalue = ?, memo = ?,"
+                + " check_time = nvl(check_time, sysdate), modify_by = ?, modify_time = sysdate where check_item_id = ?",
+                item.Check_rusult, item.Check_result_flag_id, item.Errresult, item.Is_checked, item.Is_giveup, item.mark_checked, item.Origin_id, item.Result_state,
+                item.Aftercheck, item.Report_afrter_check, item.ImportantTip, item.ImportantTipValue, item.Memo, workID, item.Check_item_id);
+        }
+
+        /// <summary>Marks an item checked, its result to be entered later (mark_checked 1, not yet checked).</summary>
+        public void UpDateCheckMark(Tj_check_itemBE be, ref string error, int workID)
+        {
+            Save(be, 0, 1, ref error);
+        }
+
+        void Save(Tj_check_itemBE be, int isChecked, int markChecked, ref string error)
+        {
+            try
+            {
+                query.execSql("update tj_check_item set check_rusult = ?, errresult = ?, check_result_flag_id = ?, result_state = ?,"
+                    + " is_checked = ?, is_giveup = ?, mark_checked = ?, aftercheck = ?, report_afrter_check = ?,"
+                    + " importanttip = ?, importanttipvalue = ?, memo = ?, is_pay = ?, item_type_id = ?, origin_id = ?,"
+                    + " check_time = case when ? = 1 then nvl(check_time, sysdate) else check_time end,"
+                    + " create_by = nvl(create_by, ?), modify_by = ?, modify_time = sysdate where check_item_id = ?",
+                    be.Check_rusult ?? "", be.Errresult ?? "", be.Check_result_flag_id, be.Result_state ?? "",
+                    isChecked, be.Is_giveup, markChecked, be.Aftercheck, be.Report_afrter_check,
+                    be.ImportantTip, be.ImportantTipValue ?? "", be.Memo, be.Is_pay, be.Item_type_id, be.Origin_id,
+                    isChecked, be.Create_by, be.Modify_by, be.Check_item_id);
+                error = "";
+            }
+            catch (Exception ex)
+            {
+                error = ex.Message;
+            }
+        }
+
+        /// <summary>The items whose results are worked out from others': ITEM_ID, EXPRESSIONS, PRECISION_VALUE, ROWINDEX.</summary>
+        public DataTable GetItemExpressionsList()
+        {
+            return query.GetTable("select e.item_id, e.expressions, nvl(i.precision_value, 2) precision_value, 0 rowindex"
+                + " from xm_item_expressions e join xm_item i on i.item_id = e.item_id where e.use_state_id = 1");
+        }
+    }
+}
