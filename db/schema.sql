@@ -922,7 +922,8 @@ create table kh_client_info (
 
 -- ---------------------------------------------------------------- tt_groups
 -- The groups (companies) that send clients, a tree by father; the group 个人 holds the single
--- clients. zyb_up_state 1: occupational results may be entered.
+-- clients. zyb_up_state 1: occupational results may be entered; max_money caps what the group's
+-- registrations may cost in all (0: no cap).
 create sequence seq_tt_groups start with 100;
 create table tt_groups (
   group_id number(10) primary key,
@@ -934,6 +935,7 @@ create table tt_groups (
   place number(10),
   use_state_id number(10) default 1,
   zyb_up_state number(1) default 0,
+  max_money number(12,2) default 0,
   memo varchar2(400),
   create_by number(10),
   create_time date,
@@ -942,13 +944,14 @@ create table tt_groups (
 );
 
 -- ---------------------------------------------------------------- tt_gr_batch
--- The batches (批次) in which a group sends its clients, a tree by father.
+-- The batches (批次) in which a group sends its clients, a tree by father; ywy_id the salesman.
 create sequence seq_tt_gr_batch start with 100;
 create table tt_gr_batch (
   gr_batch_id number(10) primary key,
   group_id number(10),
   batch_name varchar2(200),
   father number(10) default 0,
+  ywy_id number(10),
   start_time date,
   end_time date,
   use_state_id number(10) default 1,
@@ -2058,3 +2061,13 @@ create view v_qt_reg as
   left join tj_trade_type t on t.trade_type_id = r.trade_type_id
   left join tj_reg_clerk k on k.reg_id = r.reg_id
   left join tj_arrange a on a.arrange_id = r.arrange_id;
+
+-- ---------------------------------------------------------------- cx_blood_record_tmp
+-- The blood records of a registration kept under a mark while its combos change, to be put back.
+create table cx_blood_record_tmp (
+  flag_guid varchar2(50),
+  reg_id number(10),
+  bar_gr_id number(10),
+  create_by number(10),
+  create_time date
+);

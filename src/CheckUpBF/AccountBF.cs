@@ -133,5 +133,26 @@ namespace CheckUpBF
             }
             return string.Join(",", ids);
         }
+
+        /// <summary>The payments of the client's registrations (the client manager's fee history).</summary>
+        public DataTable GetPayInfoByRegID(int cid)
+        {
+            return query.GetTable("select r.barcode, p.check_pay_id, p.should_pay, p.pay_price, decode(p.is_pay_all, 1, '已缴费', 2, '部分缴费', '未缴费') pay_state,"
+                + " p.account_chk_time, w.real_name create_by_name, p.create_time from sf_check_pay p inner join tj_regist r on r.reg_id = p.reg_id"
+                + " left join jb_worker_lst w on w.worker_id = p.create_by where r.cid = ? order by p.create_time desc", cid);
+        }
+
+        /// <summary>Whether the group of the registration of that barcode has settled its account.</summary>
+        public bool IsEndPayByBarCode(string barcode)
+        {
+            return IsEndPayByReg_Id(query.GetRegIDByBarcode(barcode));
+        }
+
+        /// <summary>Whether the group of the registration has settled its account (a group charge of it paid in full).</summary>
+        public bool IsEndPayByReg_Id(int regId)
+        {
+            return query.GetInt("select count(*) from tj_regist r inner join sf_check_pay p on p.group_id = r.reg_group_code and p.reg_id is null and p.is_pay_all = 1"
+                + " where r.reg_id = ? and r.reg_group_code not in (select group_id from tt_groups where group_name = '个人')", regId) > 0;
+        }
     }
 }

@@ -15,5 +15,11 @@ namespace CheckUpBF
         {
             return query.GetTable("select jb_zyyxzb_type_id, type_name from jb_zyyxzb_type where nvl(use_state_id, 1) = 1 order by place, jb_zyyxzb_type_id");
         }
+
+        /// <summary>The kinds of important positive results in use.</summary>
+        public DataTable GetUseAllData()
+        {
+            return query.GetTable("select * from jb_zyyxzb_type where nvl(use_state_id, 1) = 1 order by place, jb_zyyxzb_type_id");
+        }
     }
 }

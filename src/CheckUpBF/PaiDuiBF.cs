@@ -133,5 +133,17 @@ namespace CheckUpBF
             }
             return "";
         }
+
+        /// <summary>Queues the client of the registration again after its combos changed, as RuDui_SEVEN does.</summary>
+        public void ReCreateExamCom(int regId, int workerId)
+        {
+            RuDui_SEVEN(query.GetScalar("select barcode from tj_regist where reg_id = ?", regId), workerId);
+        }
+
+        /// <summary>Whether the client of the registration waits in a queue.</summary>
+        public bool isPaiDui(int regId)
+        {
+            return query.GetInt("select count(*) from pd_queue where reg_id = ? and state = 0", regId) > 0;
+        }
     }
 }

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
+using CheckUpBE;
 
 namespace CheckUpBF
 {
@@ -14,14 +15,19 @@ namespace CheckUpBF
     {
         QueryBF query = new QueryBF();
 
-        /// <summary>A combo with its type, prices and discount, as the combo lists show it.</summary>
-        const string ComColumns = "select c.com_id, c.com_name, c.com_type_id, t.com_type_name, c.com_price, c.com_m_price, c.com_price * nvl(c.discount, 1) pay_price,"
-            + " nvl(c.discount, 1) discount, c.pym, c.ksname_id, c.bar_gr_id, c.applysex, c.use_state_id com_use_state_id"
+        /// <summary>
+        /// A combo with its type, prices and discount, as the combo lists show it; the front desk
+        /// reads the discount as the fourth column. MEALCOM (是 for a combo of the meal) and MEMO
+        /// (+ for an added one) mark where a registration's combos came from.
+        /// </summary>
+        const string ComColumns = "select c.com_id, c.com_name, c.com_price * nvl(c.discount, 1) pay_price, nvl(c.discount, 1) discount, c.com_type_id, t.com_type_name,"
+            + " c.com_price, c.com_m_price, c.use_state_id com_use_state_id, '否' mealcom, '' memo, c.pym, c.ksname_id, c.bar_gr_id, c.applysex"
             + " from tc_com c left join tc_com_type t on t.com_type_id = c.com_type_id";
 
         /// <summary>A registration's combos as the registration screens show them.</summary>
-        const string PersonComColumns = "select m.com_id, m.com_name, c.com_type_id, t.com_type_name, c.com_price, c.com_m_price, m.price, m.pay_price,"
-            + " nvl(m.discount, 1) discount, m.price 原价, nvl(m.discount, 1) 折扣, m.pay_price 收费价格, m.meal_id, m.meal_name, m.is_pay, c.pym, c.ksname_id"
+        const string PersonComColumns = "select m.com_id, m.com_name, m.pay_price, nvl(m.discount, 1) discount, c.com_type_id, t.com_type_name, c.com_price, c.com_m_price,"
+            + " c.use_state_id com_use_state_id, nvl2(m.meal_id, '是', '否') mealcom, nvl2(m.meal_id, '', '+') memo, m.price,"
+            + " m.price 原价, nvl(m.discount, 1) 折扣, m.pay_price 收费价格, m.meal_id, m.meal_name, m.is_pay, c.pym, c.ksname_id"
             + " from tj_person_meal m left join tc_com c on c.com_id = m.com_id left join tc_com_type t on t.com_type_id = c.com_type_id";
 
         /// <summary>The registration of that barcode; 0 when there is none.</summary>
@@ -77,24 +83,38 @@ namespace CheckUpBF
             return query.GetScalar("select price_type from tj_regist where reg_id = ?", regId);
         }
 
-        /// <summary>Every combo in use.</summary>
+        /// <summary>
+        /// An empty list of combos for the screens to fill (the combos booked, added or removed):
+        /// COM_ID, COM_NAME, COM_TYPE_ID, COM_PRICE, PAY_PRICE (the fifth column), DISCOUNT, ...
+        /// </summary>
         public DataTable GetComMeal()
         {
-            return query.GetTable(ComColumns + " where nvl(c.use_state_id, 1) = 1 order by c.com_type_id, c.place, c.com_id");
+            return query.GetTable("select com_id, com_name, com_type_id, com_price, pay_price, discount, com_type_name, pym, com_use_state_id, mealcom, com_m_price, memo"
+                + " from (" + ComColumns + " where 1 = 0) t");
         }
 
-        /// <summary>The combos of a meal with their price in it (PRICE) and charged price (S_PRICE).</summary>
+        /// <summary>An empty list of combos to add, as GetComMeal.</summary>
+        public DataTable GetComMealForAdd()
+        {
+            return GetComMeal();
+        }
+
+        /// <summary>
+        /// The combos of a meal (MEALCOM 是) charged at their price in it (PAY_PRICE), with that
+        /// price again (PRICE), what the meal takes for them (S_PRICE) and the meal's discount.
+        /// </summary>
         public DataTable GetComByMealID(int mealId)
         {
-            return query.GetTable("select v.*, mc.price, mc.pay_price s_price, mc.discount meal_discount from (" + ComColumns + ") v"
-                + " inner join tc_meal_com mc on mc.com_id = v.com_id where mc.meal_id = ? order by mc.place, v.com_id", mealId);
+            return query.GetTable("select c.com_id, c.com_name, nvl(mc.price, c.com_price) pay_price, nvl(mc.discount, 1) discount, c.com_type_id, t.com_type_name,"
+                + " c.com_price, c.com_m_price, c.use_state_id com_use_state_id, '是' mealcom, '' memo, c.pym, mc.price, mc.pay_price s_price, mc.discount meal_discount"
+                + " from tc_meal_com mc inner join tc_com c on c.com_id = mc.com_id left join tc_com_type t on t.com_type_id = c.com_type_id where mc.meal_id = ? order by mc.place, c.com_id", mealId);
         }
 
-        /// <summary>The combos in use that the meal does not hold (of any trade).</summary>
-        public DataTable GetComNotInMealID(int mealId, int tradeTypeId)
+        /// <summary>The combos in use for the sex (or for either) that the meal does not hold.</summary>
+        public DataTable GetComNotInMealID(int mealId, int sexId)
         {
-            return query.GetTable(ComColumns + " where nvl(c.use_state_id, 1) = 1 and c.com_id not in (select com_id from tc_meal_com where meal_id = ?)"
-                + " order by c.com_type_id, c.place, c.com_id", mealId);
+            return query.GetTable(ComColumns + " where nvl(c.use_state_id, 1) = 1 and nvl(c.applysex, 0) in (0, ?) and c.com_id not in (select com_id from tc_meal_com where meal_id = ?)"
+                + " order by c.com_type_id, c.place, c.com_id", sexId, mealId);
         }
 
         /// <summary>The registration's combos.</summary>
@@ -103,10 +123,11 @@ namespace CheckUpBF
             return query.GetTable(PersonComColumns + " where m.reg_id = ? order by m.person_meal_id", regId);
         }
 
-        /// <summary>The registration's combos that the meal does not hold (its added combos).</summary>
-        public DataTable Getperson_mealComNotInMealID(int regId, int mealId)
+        /// <summary>The combos in use for the sex (or for either) that the registration does not take.</summary>
+        public DataTable Getperson_mealComNotInMealID(int sexId, int regId)
         {
-            return query.GetTable(PersonComColumns + " where m.reg_id = ? and m.com_id not in (select com_id from tc_meal_com where meal_id = ?) order by m.person_meal_id", regId, mealId);
+            return query.GetTable(ComColumns + " where nvl(c.use_state_id, 1) = 1 and nvl(c.applysex, 0) in (0, ?) and c.com_id not in (select com_id from tj_person_meal where reg_id = ?)"
+                + " order by c.com_type_id, c.place, c.com_id", sexId, regId);
         }
 
         /// <summary>The combos an earlier registration took.</summary>
@@ -244,5 +265,246 @@ namespace CheckUpBF
             query.execSql("update tj_regist set modify_by = ?, modify_time = sysdate where reg_id = ?", workerId, regId);
             return query.execSql("insert into tj_reg_clerk (reg_id, clerk_code, clerk_name) values (?, ?, ?)", regId, clerkCode, clerkName) > 0;
         }
+
+        #region 前台登记
+        /// <summary>
+        /// The meals in use as a tree: the kinds of meal (KEYID negative, PARENTID -1) and under them
+        /// the meals (KEYID the meal_id) with their prices (PRICE, S_PRICE special, M_PRICE member),
+        /// the sex (APPLYSEX), ages, group and batch they are for.
+        /// </summary>
+        public DataTable GetAllMealViewToTreeList()
+        {
+            return MealList("");
+        }
+
+        /// <summary>The rows of a meal tree (GetAllMealViewToTreeList) for the sex or for either.</summary>
+        public DataTable GetMealViewToTreeListByDt(DataTable meals, int sexId)
+        {
+            return query.GetCondisonTable(meals, "APPLYSEX = 0 or APPLYSEX = " + sexId);
+        }
+
+        /// <summary>The meals for anyone (of no group, or of the group 个人), as GetAllMealViewToTreeList.</summary>
+        public DataTable GetCommonMealBySexMarriage()
+        {
+            return MealList(" and (nvl(m.group_id, 0) = 0 or m.group_id in (select group_id from tt_groups where group_name = '个人'))");
+        }
+
+        /// <summary>The meals of the group for all its batches, as GetAllMealViewToTreeList.</summary>
+        public DataTable GetCommonMealBySexMarriage(int groupId)
+        {
+            return MealList(" and m.group_id = " + groupId + " and nvl(m.gr_batch_id, 0) = 0");
+        }
+
+        DataTable MealList(string condition)
+        {
+            return query.GetTable("select -(k.meal_type_id + 1) keyid, -1 parentid, k.meal_type_name showname, 0 price, 0 s_price, 0 m_price, 0 applysex, 0 age_start, 200 age_end,"
+                + " 0 group_id, 0 gr_batch_id, k.place from tc_meal_type k where exists (select 1 from tc_meal m where m.meal_type_id = k.meal_type_id and nvl(m.use_state_id, 1) = 1" + condition + ")"
+                + " union all select m.meal_id, -(nvl(m.meal_type_id, 0) + 1), m.meal_name, m.price, m.s_price, m.m_price, nvl(m.applysex, 0), nvl(m.age_start, 0), nvl(m.age_end, 200),"
+                + " nvl(m.group_id, 0), nvl(m.gr_batch_id, 0), m.place from tc_meal m where nvl(m.use_state_id, 1) = 1" + condition + " order by parentid desc, place");
+        }
+
+        /// <summary>Every combo in use for the sex (or for either), as ComColumns.</summary>
+        public DataTable GetAllMealCom(int mealId, int sexId)
+        {
+            return query.GetTable(ComColumns + " where nvl(c.use_state_id, 1) = 1 and nvl(c.applysex, 0) in (0, ?) order by c.com_type_id, c.place, c.com_id", sexId);
+        }
+
+        /// <summary>As GetAllMealCom, for the registration's changes.</summary>
+        public DataTable GetAllMealComByAddSub(int regId, int sexId)
+        {
+            return GetAllMealCom(0, sexId);
+        }
+
+        /// <summary>The combos for the sex not among those chosen (comIds, comma separated).</summary>
+        public DataTable GetNoSelectAllMealCom(int mealId, int sexId, string comIds)
+        {
+            return query.GetTable(ComColumns + " where nvl(c.use_state_id, 1) = 1 and nvl(c.applysex, 0) in (0, ?) and instr(concat(',', ?, ','), concat(',', c.com_id, ',')) = 0"
+                + " order by c.com_type_id, c.place, c.com_id", sexId, comIds ?? "");
+        }
+
+        /// <summary>As GetNoSelectAllMealCom, for the registration's changes.</summary>
+        public DataTable GetNoSelectComByAddSub(int regId, int sexId, string comIds)
+        {
+            return GetNoSelectAllMealCom(0, sexId, comIds);
+        }
+
+        /// <summary>The registration's combos among those chosen (comIds) and the chosen ones it has not yet taken.</summary>
+        public DataTable GetSelectComByAddSub(int regId, string comIds)
+        {
+            return query.GetTable(PersonComColumns + " where m.reg_id = ? and instr(concat(',', ?, ','), concat(',', m.com_id, ',')) > 0"
+                + " union all select c.com_id, c.com_name, c.com_price * nvl(c.discount, 1), nvl(c.discount, 1), c.com_type_id, t.com_type_name, c.com_price, c.com_m_price,"
+                + " c.use_state_id, '否', '+', c.com_price, c.com_price, nvl(c.discount, 1), c.com_price * nvl(c.discount, 1), null, null, 0, c.pym, c.ksname_id"
+                + " from tc_com c left join tc_com_type t on t.com_type_id = c.com_type_id where instr(concat(',', ?, ','), concat(',', c.com_id, ',')) > 0"
+                + " and c.com_id not in (select com_id from tj_person_meal where reg_id = ?)", regId, comIds ?? "", comIds ?? "", regId);
+        }
+
+        /// <summary>
+        /// A booking or registration by its barcode with its client, group and batch: REG_ID, CID,
+        /// NAME, SEX_ID, SEX_NAME, REG_AGE, GROUP_ID, GROUP_NAME, BATCH_ID, BATCH_NAME, MEAL_NAME.
+        /// </summary>
+        public DataTable GetInfoByBarCode(string barcode)
+        {
+            return query.GetTable("select r.reg_id, r.cid, c.name, c.sex_id, s.sex_name, nvl(r.reg_age, timestampdiff(year, c.birthday, sysdate)) reg_age, r.check_state_id,"
+                + " r.reg_group_code group_id, g.group_name, r.gr_batch_id batch_id, b.batch_name, (select max(p.meal_name) from tj_person_meal p where p.reg_id = r.reg_id) meal_name"
+                + " from tj_regist r inner join kh_client c on c.cid = r.cid left join jb_sex_lst s on s.sex_id = c.sex_id left join tt_groups g on g.group_id = r.reg_group_code"
+                + " left join tt_gr_batch b on b.gr_batch_id = r.gr_batch_id where r.barcode = ?", barcode);
+        }
+
+        /// <summary>Whether the registration has taken combos.</summary>
+        public bool GetIsHasPerson_MealByReg_id(string regId)
+        {
+            return query.GetInt("select count(*) from tj_person_meal where reg_id = ?", Convert.ToInt32("0" + regId)) > 0;
+        }
+
+        /// <summary>Whether an item of the registration has been checked.</summary>
+        public bool Is_regid_checked(int regId)
+        {
+            return query.GetInt("select count(*) from tj_check_item where reg_id = ? and (is_checked = 1 or nvl(mark_checked, 0) = 1)", regId) > 0;
+        }
+
+        /// <summary>The registration of that barcode if its guide sheet has not been taken back.</summary>
+        public DataTable GetGuideNotBackRegByBarCode(string barcode)
+        {
+            return query.GetTable("select * from tj_regist where barcode = ? and nvl(guide_b_state_id, 1) = 1", barcode);
+        }
+
+        /// <summary>The client's registrations whose guide sheet has not been taken back.</summary>
+        public DataTable GetGuideNotBackRegByCid(int cid)
+        {
+            return query.GetTable("select * from tj_regist where cid = ? and check_state_id <> 22 and nvl(guide_b_state_id, 1) = 1 order by reg_id desc", cid);
+        }
+
+        /// <summary>
+        /// Registers the client (regist.Cid) with the meal (mealId, mealName) and combos: comIds,
+        /// comNames, discounts and prices are parallel comma-terminated lists (a combo's charged
+        /// price = its price times its discount). A booking of the same barcode (regist.Barcode)
+        /// becomes the registration (state 23) and its combos are replaced; else a new barcode is
+        /// given. Returns the reg_id and the barcode, or 0 with errorMessage set.
+        /// </summary>
+        public int PersonReg(string comNames, string workerName, string discounts, Tj_registBE regist, ref string errorMessage, int workerId,
+            string comIds, int comCount, string mealName, double shouldPay, string clerkCode, string clerkName, decimal mealPrice,
+            decimal payPrice, decimal mealDiscount, int mealId, decimal soldOutPrice, int priceType, ref string barcode)
+        {
+            errorMessage = "";
+            try
+            {
+                int regId = (regist.Barcode ?? "") == "" ? 0 : query.GetInt("select reg_id from tj_regist where barcode = ? and check_state_id = 22", regist.Barcode);
+                if (regId == 0)
+                {
+                    barcode = new GivenCodeBF().GetBarCode();
+                    regId = query.GetInt("select seq_tj_regist.nextval from dual");
+                    query.execSql("insert into tj_regist (reg_id, cid, barcode, reg_group_code, trade_type_id, check_state_id, card_code, discount, price_type, memo, reg_age, create_by, create_time, modify_by, modify_time)"
+                        + " select ?, c.cid, ?, nvl(i.group_id, (select min(group_id) from tt_groups where group_name = '个人')), ?, 23, ?, ?, ?, ?, timestampdiff(year, c.birthday, sysdate), ?, sysdate, ?, sysdate"
+                        + " from kh_client c left join kh_client_info i on i.cid = c.cid where c.cid = ?",
+                        regId, barcode, regist.Trade_type_id, regist.Card_code, regist.Discount, priceType.ToString(), regist.Memo, workerId, workerId, regist.Cid);
+                }
+                else
+                {
+                    barcode = regist.Barcode;
+                    query.execSql("update tj_regist set check_state_id = 23, trade_type_id = ?, card_code = ?, discount = ?, price_type = ?, memo = ?, modify_by = ?, modify_time = sysdate where reg_id = ?",
+                        regist.Trade_type_id, regist.Card_code, regist.Discount, priceType.ToString(), regist.Memo, workerId, regId);
+                }
+                SetPersonMeal(regId, mealId, mealName, comIds, discounts, null, workerId);
+                if ((clerkCode ?? "") != "")
+                {
+                    UpdateYwyAfterReg(clerkCode, clerkName, regId, workerId);
+                }
+                query.execSql("insert into tj_reg_time (reg_time_id, reg_id, check_state_id, create_by, create_time) values (seq_tj_reg_time.nextval, ?, 23, ?, sysdate)", regId, workerId);
+                return regId;
+            }
+            catch (Exception ex)
+            {
+                errorMessage = ex.Message;
+                return 0;
+            }
+        }
+
+        /// <summary>
+        /// Gives the registration the combos (comIds with their discounts, comma-terminated lists;
+        /// prices, when given, else the combo's price) of the meal in place of those it had, and
+        /// the items they check (tj_check_item).
+        /// </summary>
+        internal void SetPersonMeal(int regId, int mealId, string mealName, string comIds, string discounts, string prices, int workerId)
+        {
+            query.execSql("delete from tj_person_meal where reg_id = ?", regId);
+            query.execSql("delete from tj_check_item where reg_id = ? and nvl(is_checked, 0) = 0", regId);
+            string[] ids = (comIds ?? "").Split(','), rates = (discounts ?? "").Split(','), charged = (prices ?? "").Split(',');
+            for (int i = 0; i < ids.Length; i++)
+            {
+                if (ids[i].Trim() == "")
+                {
+                    continue;
+                }
+                decimal rate = 1, price;
+                if (i < rates.Length && rates[i].Trim() != "")
+                {
+                    rate = Convert.ToDecimal(rates[i]);
+                }
+                object listPrice = i < charged.Length && decimal.TryParse(charged[i], out price) ? (object)price : DBNull.Value;
+                query.execSql("insert into tj_person_meal (person_meal_id, reg_id, meal_id, meal_name, com_id, com_name, price, pay_price, discount, is_pay, create_by, create_time)"
+                    + " select seq_tj_person_meal.nextval, ?, ?, ?, c.com_id, c.com_name, nvl(?, c.com_price), round(nvl(?, c.com_price) * ?, 2), ?, 0, ?, sysdate from tc_com c where c.com_id = ?",
+                    regId, mealId == 0 ? (object)DBNull.Value : mealId, mealName, listPrice, listPrice, rate, rate, workerId, Convert.ToInt32(ids[i]));
+            }
+            query.execSql("insert into tj_check_item (check_item_id, reg_id, item_id, com_id, item_type_id, origin_id, is_checked, create_by, create_time)"
+                + " select seq_tj_check_item.nextval, p.reg_id, d.item_id, p.com_id, 1, 1, 0, ?, sysdate from tj_person_meal p inner join tc_com_detail d on d.com_id = p.com_id"
+                + " where p.reg_id = ? and not exists (select 1 from tj_check_item t where t.reg_id = p.reg_id and t.item_id = d.item_id)", workerId, regId);
+        }
+        #endregion
+
+        #region 抽血记录
+        /// <summary>Keeps the registration's blood records under a mark (guid) before its combos change; "" when done.</summary>
+        public string SaveOld_CX_Blood_Record(int regId, string comIds, string guid)
+        {
+            return query.Try(() => query.execSql("insert into cx_blood_record_tmp (flag_guid, reg_id, bar_gr_id, create_by, create_time)"
+                + " select ?, reg_id, reg_bar_gr_id, create_by, create_time from cx_blood_record where reg_id = ? and nvl(use_state_id, 1) = 1", guid, regId));
+        }
+
+        /// <summary>Removes the registration's blood records of the tube groups of the combos (comIds); "" when done.</summary>
+        public string Delete_CX_Blood_Record(int regId, string comIds)
+        {
+            return query.Try(() => query.execSql("delete from cx_blood_record where reg_id = ? and reg_bar_gr_id in (select bar_gr_id from tc_com where instr(concat(',', ?, ','), concat(',', com_id, ',')) > 0)",
+                regId, comIds ?? ""));
+        }
+
+        /// <summary>The blood records kept under the mark.</summary>
+        public DataTable GetTemp_cx_RecordByFlagGuid(string guid)
+        {
+            return query.GetTable("select * from cx_blood_record_tmp where flag_guid = ?", guid);
+        }
+
+        /// <summary>Puts back every blood record kept under the mark; "" when done.</summary>
+        public string ReStore_Cx_Blood_Record_All(string guid)
+        {
+            return query.Try(() => query.execSql("insert into cx_blood_record (blood_record_id, reg_id, reg_bar_gr_id, use_state_id, create_by, create_time)"
+                + " select seq_cx_blood_record.nextval, t.reg_id, t.bar_gr_id, 1, t.create_by, t.create_time from cx_blood_record_tmp t where t.flag_guid = ?"
+                + " and not exists (select 1 from cx_blood_record b where b.reg_id = t.reg_id and b.reg_bar_gr_id = t.bar_gr_id)", guid));
+        }
+
+        /// <summary>
+        /// The registration's tube groups now (BAR_GR_ID), each with its laboratory barcode as a
+        /// number (REG_BAR_GR_ID).
+        /// </summary>
+        public DataTable GetNewCx_reg_bar_group_ByRegId(int regId)
+        {
+            new Tj_Barcode_InfoBF().GetBarcodeInfoAllByDataTable(query.GetScalar("select barcode from tj_regist where reg_id = ?", regId));
+            return query.GetTable("select l.bar_gr_id, to_number(l.lis_barcode) reg_bar_gr_id, l.reg_id from cx_lis_barcode l where l.reg_id = ?"
+                + " and l.bar_gr_id in (select c.bar_gr_id from tj_person_meal p inner join tc_com c on c.com_id = p.com_id where p.reg_id = ?)", regId, regId);
+        }
+
+        /// <summary>Puts back the blood record kept under the mark for the tube group; "" when done.</summary>
+        public string ReStore_Cx_Blood_Record_By_Bar_gr_id(string guid, int barGroupId, int lisBarcode)
+        {
+            return query.Try(() => query.execSql("insert into cx_blood_record (blood_record_id, reg_id, reg_bar_gr_id, use_state_id, create_by, create_time)"
+                + " select seq_cx_blood_record.nextval, t.reg_id, t.bar_gr_id, 1, t.create_by, t.create_time from cx_blood_record_tmp t where t.flag_guid = ? and t.bar_gr_id = ?"
+                + " and not exists (select 1 from cx_blood_record b where b.reg_id = t.reg_id and b.reg_bar_gr_id = t.bar_gr_id)", guid, barGroupId));
+        }
+
+        /// <summary>Records the blood of the tube (its laboratory barcode as a number) as drawn by the worker; "" when done.</summary>
+        public string Insert_Cx_Blood_Record(int workerId, int lisBarcode)
+        {
+            return query.Try(() => query.execSql("insert into cx_blood_record (blood_record_id, reg_id, reg_bar_gr_id, use_state_id, create_by, create_time)"
+                + " select seq_cx_blood_record.nextval, reg_id, bar_gr_id, 1, ?, sysdate from cx_lis_barcode where to_number(lis_barcode) = ?", workerId, lisBarcode));
+        }
+        #endregion
     }
 }

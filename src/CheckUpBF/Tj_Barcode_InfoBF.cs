@@ -59,5 +59,11 @@ namespace CheckUpBF
         {
             return Labels("r.barcode", "", barcode);
         }
+
+        /// <summary>Changes the registration's remark (体检备注).</summary>
+        public void UpdateRegMemoByRegID(int regId, string memo)
+        {
+            query.execSql("update tj_regist set memo = ?, modify_time = sysdate where reg_id = ?", memo, regId);
+        }
     }
 }

@@ -28,5 +28,30 @@ namespace CheckUpBF
         {
             return query.GetScalar("select to_char(sysdate, 'yyyy-mm-dd hh24:mi:ss') from dual");
         }
+
+        /// <summary>The check-up periods of a day (上午, 下午, ...): M_ARRANGE_ID, MS (the period and its hours), START_TIME, END_TIME, NUMS.</summary>
+        public DataTable GetTj_M_Arrange()
+        {
+            return query.GetTable("select m_arrange_id, concat(m_arrange_name, ' ', start_time, '-', end_time) ms, m_arrange_name, start_time, end_time, nums"
+                + " from tj_m_arrange where nvl(use_state_id, 1) = 1 order by place, m_arrange_id");
+        }
+
+        /// <summary>A check-up period.</summary>
+        public DataTable GetTj_M_ArrangeByID(int mArrangeId)
+        {
+            return query.GetTable("select m_arrange_id, m_arrange_name, start_time, end_time, nums from tj_m_arrange where m_arrange_id = ?", mArrangeId);
+        }
+
+        /// <summary>A meal's dates of use: IS_USEDATE, USEDATE_START, USEDATE_END, and its prices.</summary>
+        public DataTable GetMealInfo(int mealId)
+        {
+            return query.GetTable("select meal_id, meal_name, is_usedate, usedate_start, usedate_end, price, s_price, m_price from tc_meal where meal_id = ?", mealId);
+        }
+
+        /// <summary>The client (CID, CCODE, NAME) with that identity card.</summary>
+        public DataTable GetCCodeBySfzh(string identityCard)
+        {
+            return query.GetTable("select c.cid, c.ccode, c.name from kh_client c inner join kh_client_info i on i.cid = c.cid where i.identity_card = ? order by c.cid desc", identityCard);
+        }
     }
 }

@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using CheckUpBE;
 
 namespace CheckUpBF
 {
@@ -26,6 +27,36 @@ namespace CheckUpBF
             {
                 errorMessage = "没有找到该登记记录";
             }
+        }
+
+        /// <summary>The arrangement of the registration of that barcode, as GetArrangeByRegID.</summary>
+        public DataTable GetArrangeByBarcode(string barcode)
+        {
+            return GetArrangeByRegID(query.GetRegIDByBarcode(barcode));
+        }
+
+        /// <summary>The arrangements of the client's registrations, the latest first.</summary>
+        public DataTable GetArrangeByCid(int cid)
+        {
+            return query.GetTable("select a.arrange_id 排检ID, a.arrange_id, a.state_time, a.end_time, a.memo, r.reg_id, r.barcode from tj_regist r"
+                + " inner join tj_arrange a on a.arrange_id = r.arrange_id where r.cid = ? order by r.reg_id desc", cid);
+        }
+
+        /// <summary>Saves a new arrangement (its start and end) and hands back its id; errorMessage stays "" on success.</summary>
+        public void Insert(Tj_arrangeBE arrange, ref string errorMessage, int workerId, ref int arrangeId)
+        {
+            int id = query.GetInt("select seq_tj_arrange.nextval from dual");
+            errorMessage = query.Try(() => query.execSql("insert into tj_arrange (arrange_id, state_time, end_time, use_state_id, memo, create_by, create_time, modify_by, modify_time)"
+                + " values (?, ?, ?, ?, ?, ?, sysdate, ?, sysdate)", id, arrange.State_time, arrange.End_time, arrange.Use_state_id == 0 ? 1 : arrange.Use_state_id,
+                arrange.Memo, workerId, workerId));
+            arrangeId = errorMessage == "" ? id : 0;
+        }
+
+        /// <summary>Changes an arrangement (arrange.Arrange_id).</summary>
+        public void UpDate(Tj_arrangeBE arrange, ref string errorMessage, int workerId)
+        {
+            errorMessage = query.Try(() => query.execSql("update tj_arrange set state_time = ?, end_time = ?, use_state_id = ?, memo = ?, modify_by = ?, modify_time = sysdate where arrange_id = ?",
+                arrange.State_time, arrange.End_time, arrange.Use_state_id == 0 ? 1 : arrange.Use_state_id, arrange.Memo, workerId, arrange.Arrange_id));
         }
     }
 }

@@ -22,5 +22,11 @@ namespace CheckUpBF
         {
             return query.GetScalar("select \"KEY\" from tj_trade_type where trade_type_id = ?", tradeTypeId);
         }
+
+        /// <summary>The key of the registration's trade.</summary>
+        public string GetKeyByRegId(int regId)
+        {
+            return query.GetScalar("select t.\"KEY\" from tj_regist r inner join tj_trade_type t on t.trade_type_id = r.trade_type_id where r.reg_id = ?", regId);
+        }
     }
 }

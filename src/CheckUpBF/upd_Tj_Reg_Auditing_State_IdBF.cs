@@ -1,0 +1,55 @@
+using System;
+
+namespace CheckUpBF
+{
+    /// <summary>
+    /// The audit of registrations (tj_regist.auditing_state_id: 0 not audited, 1 audited, 2
+    /// signed in) and whether their group has settled its account.
+    /// </summary>
+    public class upd_Tj_Reg_Auditing_State_IdBF
+    {
+        QueryBF query = new QueryBF();
+
+        /// <summary>Sets the registration's audit state (stateId as text), noting who and from where (source) in the log.</summary>
+        public void UpDate_Auditing_State_Id_200809(ref string errorMessage, string regId, string stateId, int workerId, string source)
+        {
+            errorMessage = query.Try(() => query.execSql("update tj_regist set auditing_state_id = ?, modify_by = ?, modify_time = sysdate where reg_id = ?",
+                Convert.ToInt32(stateId), workerId, Convert.ToInt32(regId)));
+            if (errorMessage == "")
+            {
+                CheckUpBE.Jb_logBE log = new CheckUpBE.Jb_logBE { Log_type_id = 1, Operate_type_id = 2, Worker_id = workerId, Content_before_operate = source + "：登记ID " + regId, Content_after_operate = "审核状态 " + stateId };
+                string logError = "";
+                new LogBF().Insert(log, ref logError);
+            }
+        }
+
+        /// <summary>Whether the registration has been audited (or signed in).</summary>
+        public bool Get_tj_regist_Account_check(string regId)
+        {
+            return State(regId) >= 1;
+        }
+
+        /// <summary>Whether the registration has been audited.</summary>
+        public bool Get_tj_regist_AccountCheck_state(string regId)
+        {
+            return State(regId) >= 1;
+        }
+
+        /// <summary>Whether the client of the registration has signed in.</summary>
+        public bool Get_tj_regist_AndAuditing_state(string regId)
+        {
+            return State(regId) == 2 || query.GetInt("select count(*) from tj_check_in where reg_id = ?", Convert.ToInt32("0" + regId)) > 0;
+        }
+
+        /// <summary>Whether the registration's group has settled its account.</summary>
+        public bool Get_tj_regist_AccountEnd_state(string regId)
+        {
+            return new AccountBF().IsEndPayByReg_Id(Convert.ToInt32("0" + regId));
+        }
+
+        int State(string regId)
+        {
+            return query.GetInt("select nvl(auditing_state_id, 0) from tj_regist where reg_id = ?", Convert.ToInt32("0" + regId));
+        }
+    }
+}
