@@ -521,7 +521,7 @@ namespace CheckUpManager5
         /// </summary>
         private void SaveGridWithM_Book()
         {
-            if (bOr != BookOrReg.Reg)
+            if (bOr != BookOrReg.reg)
             {
                 return;
             }

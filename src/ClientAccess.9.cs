@@ -140,7 +140,7 @@ namespace CheckUpManager5
             MealToPay = decimal.Round(StaticTool.ToDecimal(new RegBF().getBookMealPrice(StaticTool.ToInt(SelectRow["RegId"]))), 2);
             // Bookings show the new package price as a running total. Registrations below show
             // only the difference.
-            if (this.bOr == BookOrReg.book || this.bOr == BookOrReg.bookToreg)
+            if (this.bOr == BookOrReg.booking || this.bOr == BookOrReg.bookToreg)
             {
                 if (total < 0)
                 {
@@ -194,7 +194,7 @@ namespace CheckUpManager5
             // rounding differences in the branches no longer matter here. For example, 500 + 120 -
             // 200 = 420.
             CompareToMealPrice = decimal.Round(MealToPay + sum_CAdd - sum_CSubtract, 2);
-            if (this.bOr == BookOrReg.book || this.bOr == BookOrReg.bookToreg)
+            if (this.bOr == BookOrReg.booking || this.bOr == BookOrReg.bookToreg)
             {
                 // In booking mode the discounted text box already holds the full package figure.
                 // In registration mode it holds only the difference, which is why MealMoeny is

@@ -28,7 +28,7 @@ namespace CommonAccess
         }
 
         /// <summary>Shows or hides an item of the panel with its caption.</summary>
-        public static void VisibleLayoutItem(LayoutControl layout, LayoutControlItem item, bool visible)
+        public static void VisibleLayoutItem(this LayoutControl layout, LayoutControlItem item, bool visible)
         {
             item.Visibility = visible ? LayoutVisibility.Always : LayoutVisibility.Never;
         }
