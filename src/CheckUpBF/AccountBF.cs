@@ -154,5 +154,11 @@ namespace CheckUpBF
             return query.GetInt("select count(*) from tj_regist r inner join sf_check_pay p on p.group_id = r.reg_group_code and p.reg_id is null and p.is_pay_all = 1"
                 + " where r.reg_id = ? and r.reg_group_code not in (select group_id from tt_groups where group_name = '个人')", regId) > 0;
         }
+
+        /// <summary>The registration of a barcode; 0 when there is none.</summary>
+        public int GetRegIDByBarcode(string barcode)
+        {
+            return query.GetRegIDByBarcode((barcode ?? "").Trim());
+        }
     }
 }

@@ -294,5 +294,140 @@ namespace CheckUpBF
             ds.Tables.Add(dt);
             return ds;
         }
+
+        /// <summary>The flag name of a result flag id, as the entry grids show it.</summary>
+        const string FlagName = "(select f.check_result_flag_name from xm_check_result_state f where f.check_result_flag_id = {0})";
+
+        /// <summary>
+        /// Per department of a registration: KSNAMEID, KSNAME, the order (位置) and the state
+        /// (体检状态): 已检 when every item is checked, 待录入 when items were marked checked to be
+        /// entered later, else 未检.
+        /// </summary>
+        string DepartmentStates(string where)
+        {
+            return "select v.ksnameid, v.ksname, max(k.place) 位置,"
+                + " case when sum(case when v.is_checked = 1 then 0 else 1 end) = 0 then '已检'"
+                + " when sum(nvl(v.mark_checked, 0)) > 0 then '待录入' else '未检' end state"
+                + " from v_llr_tj_check_items v join xm_item k on k.item_id = v.ksnameid"
+                + " where v.reg_id = ? " + where
+                + " group by v.ksnameid, v.ksname";
+        }
+
+        /// <summary>GetKhKsCheckItem's columns for every item of the registration, department by department.</summary>
+        public DataTable GetKhKsCheckItem(int regID)
+        {
+            return CheckItemRows("t.reg_id = ?", regID);
+        }
+
+        DataTable CheckItemRows(string where, params object[] values)
+        {
+            DataTable dt = query.GetTable("select t.check_item_id, t.item_id, i.item_name, i.father ksnameid, t.check_rusult, t.errresult errreslut,"
+                + " i.unit, t.result_state, nvl(t.check_result_flag_id, 1) check_result_flag_id,"
+                + " case when t.is_checked = 1 then " + string.Format(FlagName, "t.check_result_flag_id") + " else '' end check_result_flag_name,"
+                + " t.is_checked checked, t.is_giveup giveup,"
+                + " nvl(t.memo, (select g.ck_down || '-' || g.ck_up from xm_range g join xm_person p on p.person_id = g.person_id"
+                + "   where g.item_id = t.item_id and g.use_state_id = 1 and p.sex_id in (0, c.sex_id)"
+                + "   and nvl(r.reg_age, 0) between p.age_down and p.age_up and rownum <= 1)) downandup,"
+                + " t.memo, nvl(t.modify_by, 0) worker_id, w.worker_name, w.real_name, w.real_name modify_by,"
+                + " o.real_name old_worker_name, t.create_by old_worker_id, t.com_id comid,"
+                + " i.result_type_id, y.result_type_name, i.is_result_uncon, i.defaul_value, i.window_type_id,"
+                + " i.right_key_type_id, i.is_important_flag, i.precision_value, i.item_kind_id,"
+                + " t.is_pay, t.item_type_id, t.origin_id, nvl(t.importanttip, 0) importanttip, nvl(t.importanttipvalue, '') importanttipvalue,"
+                + " t.aftercheck is_aftercheck, t.aftercheck, t.report_afrter_check report_after_check, t.place, t.check_time"
+                + " from tj_check_item t join xm_item i on i.item_id = t.item_id"
+                + " join tj_regist r on r.reg_id = t.reg_id join kh_client c on c.cid = r.cid"
+                + " left join xm_item k on k.item_id = i.father"
+                + " left join xm_result_type y on y.result_type_id = i.result_type_id"
+                + " left join jb_worker_lst w on w.worker_id = t.modify_by"
+                + " left join jb_worker_lst o on o.worker_id = t.create_by"
+                + " where " + where + " order by k.place, i.father, i.place, t.item_id", values);
+            return ToBoolean(dt, "checked", "giveup");
+        }
+
+        /// <summary>Turns 0/1 number columns into true/false ones, as the grids' check boxes hold them.</summary>
+        static DataTable ToBoolean(DataTable dt, params string[] columns)
+        {
+            foreach (string name in columns)
+            {
+                DataColumn old = dt.Columns[name];
+                DataColumn col = new DataColumn(old.ColumnName + "_b", typeof(bool));
+                dt.Columns.Add(col);
+                foreach (DataRow dr in dt.Rows)
+                {
+                    dr[col] = dr[old] != DBNull.Value && Convert.ToInt32(dr[old]) == 1;
+                }
+                int ordinal = old.Ordinal;
+                dt.Columns.Remove(old);
+                col.ColumnName = name.ToUpper();
+                col.SetOrdinal(ordinal);
+            }
+            dt.AcceptChanges();
+            return dt;
+        }
+
+        /// <summary>The summary columns every summary table of the entry forms carries.</summary>
+        const string SummaryColumns = " '' itemid, '' select_diagnosis_name";
+
+        /// <summary>The checked results of a client's items, as the history grids show them.</summary>
+        string HistoryOf(string where)
+        {
+            return "select k.item_name 科室名称, k.item_name 科室, i.item_name 项目名称, t.check_rusult 检查结果,"
+                + " f.check_result_flag_name 是否异常, t.result_state 结果状态, t.memo 参考范围, i.unit 单位,"
+                + " w.real_name 检查人, t.check_time 检查时间, r.barcode 体检号, t.item_id, k.item_id ksnameid"
+                + " from tj_check_item t join tj_regist r on r.reg_id = t.reg_id"
+                + " join xm_item i on i.item_id = t.item_id join xm_item k on k.item_id = i.father"
+                + " left join xm_check_result_state f on f.check_result_flag_id = t.check_result_flag_id"
+                + " left join jb_worker_lst w on w.worker_id = t.modify_by"
+                + " where t.is_checked = 1 " + where + " order by t.check_time desc, k.place, i.place";
+        }
+
+        /// <summary>A template table's rows as the template grids show them.</summary>
+        static string Templates(string table, string where)
+        {
+            return "select t.result_disc_id, t.item_id, t.result, t.\"DESCRIBE\", t.check_result_flag_id, f.check_result_flag_name,"
+                + " t.memo, t.pym, t.\"KEY\", t.place, t.use_state_id, t.can_del, t.is_show, t.is_defalt_show,"
+                + (table == "xm_result_disc" ? " t.create_summary, t.select_diagnosis, t.familiar_check_result," : " '' create_summary, '' select_diagnosis, '' familiar_check_result,")
+                + " t.is_zyyxzb, t.jb_zyyxzb_type_id, t.age_down, t.age_up, t.create_by, t.create_time, t.modify_by, t.modify_time"
+                + " from " + table + " t left join xm_check_result_state f on f.check_result_flag_id = t.check_result_flag_id"
+                + " where t.use_state_id = 1 and " + where + " order by t.place, t.result_disc_id";
+        }
+
+        /// <summary>The department's main-check advices as summary templates: CONTENT (the advice's name), MEMO (its text), M_ADVICE_ID.</summary>
+        public DataTable GetCheck_Zj_M_Advicedisc(int ksNameID, int workID)
+        {
+            return GetCheck_ZJ_M_AdviceByKsNameidAndPYM(ksNameID, "", workID);
+        }
+
+        /// <summary>The department's main-check advices whose pinyin code starts with pym.</summary>
+        public DataTable GetCheck_ZJ_M_AdviceByKsNameidAndPYM(int ksNameID, string pym, int workID)
+        {
+            return query.GetTable("select a.m_advice_id, a.advicename content, a.advice memo, 2 check_result_flag_id,"
+                + " '异常' check_result_flag_name, 0 is_zyyxzb, 0 jb_zyyxzb_type_id, a.\"KEY\""
+                + " from zj_m_advice a where a.item_id = ? and a.use_state_id = 1 and upper(nvl(a.pym, ' ')) like upper(?)"
+                + " order by a.place, a.m_advice_id", ksNameID, pym + "%");
+        }
+
+        /// <summary>The important (critical-value) tip of an item's result for a sex and age: IMPORTANTTIP, IMPORTANTTIPVALUE.</summary>
+        public DataTable GetImpantTipInfo(int itemID, decimal value, string sex, int age)
+        {
+            return query.GetTable("select t.importanttip, t.importanttipvalue from xm_important_tip t"
+                + " where t.item_id = ? and ? between t.value_down and t.value_up"
+                + " and (nvl(t.sex_id, 0) = 0 or t.sex_id = (select sex_id from jb_sex_lst where sex_name = ?))"
+                + " and ? between nvl(t.age_down, 0) and nvl(t.age_up, 200) order by t.importanttip desc", itemID, value, sex, age);
+        }
+
+        /// <summary>Removes the registration's positive findings of a department (before they are written again).</summary>
+        public void Del_tj_person_zyyx(int regID, int ksNameID)
+        {
+            query.execSql("delete from tj_person_zyyx where reg_id = ? and ksnameid = ?", regID, ksNameID);
+        }
+
+        /// <summary>Records a positive finding of the registration.</summary>
+        public void Ins_tj_person_zyyx(int regID, int itemID, string checkResult, string errResult, int typeID, int workID, int ksNameID, string ksName, string itemName)
+        {
+            query.execSql("insert into tj_person_zyyx (person_zyyx_id, reg_id, item_id, check_rusult, errresult, jb_zyyxzb_type_id,"
+                + " ksnameid, ks_name, item_name, create_by, create_time) values (seq_tj_person_zyyx.nextval, ?, ?, ?, ?, ?, ?, ?, ?, ?, sysdate)",
+                regID, itemID, checkResult, errResult, typeID, ksNameID, ksName, itemName, workID);
+        }
     }
 }

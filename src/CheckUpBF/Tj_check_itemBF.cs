@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using CheckUpBE;
 
 namespace CheckUpBF
 {
@@ -28,6 +29,50 @@ namespace CheckUpBF
             {
                 errorMessage = "没有找到该登记记录";
             }
+        }
+
+        /// <summary>Stores the item's result, flag and state as the doctor entered them; errorMessage stays "" on success.</summary>
+        public void UpDate(Tj_check_itemBE item, ref string errorMessage, int workID)
+        {
+            errorMessage = query.Run("update tj_check_item set check_rusult = ?, check_result_flag_id = ?, errresult = ?, is_checked = ?, is_giveup = ?, mark_checked = ?,"
+                + " origin_id = ?, result_state = ?, aftercheck = ?, report_afrter_check = ?, importanttip = ?, importanttipvalue = ?, memo = ?,"
+                + " check_time = nvl(check_time, sysdate), modify_by = ?, modify_time = sysdate where check_item_id = ?",
+                item.Check_rusult, item.Check_result_flag_id, item.Errresult, item.Is_checked, item.Is_giveup, item.mark_checked, item.Origin_id, item.Result_state,
+                item.Aftercheck, item.Report_afrter_check, item.ImportantTip, item.ImportantTipValue, item.Memo, workID, item.Check_item_id);
+        }
+
+        /// <summary>Marks an item checked, its result to be entered later (mark_checked 1, not yet checked).</summary>
+        public void UpDateCheckMark(Tj_check_itemBE be, ref string error, int workID)
+        {
+            Save(be, 0, 1, ref error);
+        }
+
+        void Save(Tj_check_itemBE be, int isChecked, int markChecked, ref string error)
+        {
+            try
+            {
+                query.execSql("update tj_check_item set check_rusult = ?, errresult = ?, check_result_flag_id = ?, result_state = ?,"
+                    + " is_checked = ?, is_giveup = ?, mark_checked = ?, aftercheck = ?, report_afrter_check = ?,"
+                    + " importanttip = ?, importanttipvalue = ?, memo = ?, is_pay = ?, item_type_id = ?, origin_id = ?,"
+                    + " check_time = case when ? = 1 then nvl(check_time, sysdate) else check_time end,"
+                    + " create_by = nvl(create_by, ?), modify_by = ?, modify_time = sysdate where check_item_id = ?",
+                    be.Check_rusult ?? "", be.Errresult ?? "", be.Check_result_flag_id, be.Result_state ?? "",
+                    isChecked, be.Is_giveup, markChecked, be.Aftercheck, be.Report_afrter_check,
+                    be.ImportantTip, be.ImportantTipValue ?? "", be.Memo, be.Is_pay, be.Item_type_id, be.Origin_id,
+                    isChecked, be.Create_by, be.Modify_by, be.Check_item_id);
+                error = "";
+            }
+            catch (Exception ex)
+            {
+                error = ex.Message;
+            }
+        }
+
+        /// <summary>The items whose results are worked out from others': ITEM_ID, EXPRESSIONS, PRECISION_VALUE, ROWINDEX.</summary>
+        public DataTable GetItemExpressionsList()
+        {
+            return query.GetTable("select e.item_id, e.expressions, nvl(i.precision_value, 2) precision_value, 0 rowindex"
+                + " from xm_item_expressions e join xm_item i on i.item_id = e.item_id where e.use_state_id = 1");
         }
     }
 }

@@ -1,4 +1,6 @@
 using CheckUpBE;
+using System;
+using System.Data;
 
 namespace CheckUpBF
 {

@@ -1,4 +1,5 @@
 using System.Data;
+using System;
 
 namespace CheckUpBF
 {

@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using System.Data;
+using System;
 
 namespace CheckUpBF
 {
@@ -72,6 +73,15 @@ namespace CheckUpBF
         public DataTable GetGroupBatchYwyByGroupID(int groupId, int batchId)
         {
             return query.GetTable("select w.real_name, w.worker_name use_state_id from tt_gr_batch b inner join jb_worker_lst w on w.worker_id = b.ywy_id where b.group_id = ? and b.gr_batch_id = ?", groupId, batchId);
+        }
+
+        /// <summary>The group with its grade (CLASS_NAME) and its first batch (GR_BATCH_ID, GRBATCH).</summary>
+        public DataTable GetDateByID(int groupId)
+        {
+            return query.GetTable("select g.*, k.class_name, b.gr_batch_id, b.batch_name grbatch from tt_groups g"
+                + " left join ka_client_class k on k.client_class_id = g.client_class_id"
+                + " left join tt_gr_batch b on b.gr_batch_id = (select min(x.gr_batch_id) from tt_gr_batch x where x.group_id = g.group_id)"
+                + " where g.group_id = ?", groupId);
         }
     }
 }
