@@ -924,7 +924,8 @@ create table kh_client_info (
 
 -- ---------------------------------------------------------------- tt_groups
 -- The groups (companies) that send clients, a tree by father; the group 个人 holds the single
--- clients. zyb_up_state 1: occupational results may be entered.
+-- clients. zyb_up_state 1: occupational results may be entered; max_money caps what the group's
+-- registrations may cost in all (0: no cap).
 create sequence seq_tt_groups start with 100;
 create table tt_groups (
   group_id number(10) primary key,
@@ -936,7 +937,7 @@ create table tt_groups (
   place number(10),
   use_state_id number(10) default 1,
   zyb_up_state number(1) default 0,
-  max_money number(12,2),
+  max_money number(12,2) default 0,
   memo varchar2(400),
   create_by number(10),
   create_time date,
@@ -945,13 +946,14 @@ create table tt_groups (
 );
 
 -- ---------------------------------------------------------------- tt_gr_batch
--- The batches (批次) in which a group sends its clients, a tree by father.
+-- The batches (批次) in which a group sends its clients, a tree by father; ywy_id the salesman.
 create sequence seq_tt_gr_batch start with 100;
 create table tt_gr_batch (
   gr_batch_id number(10) primary key,
   group_id number(10),
   batch_name varchar2(200),
   father number(10) default 0,
+  ywy_id number(10),
   start_time date,
   end_time date,
   use_state_id number(10) default 1,
@@ -2168,6 +2170,7 @@ create view v_qt_reg as
   left join tj_trade_type t on t.trade_type_id = r.trade_type_id
   left join tj_reg_clerk k on k.reg_id = r.reg_id
   left join tj_arrange a on a.arrange_id = r.arrange_id;
+
 -- ---------------------------------------------------------------- xm_item_node_type
 -- Meanings given to item tree nodes; note_meaning_type_id 15 on a department = its results are
 -- audited before the report.
@@ -2505,4 +2508,13 @@ create table wz_hy_mcjlb (
   kind number(5),
   jl_time date,
   memo varchar2(400)
+);
+-- ---------------------------------------------------------------- cx_blood_record_tmp
+-- The blood records of a registration kept under a mark while its combos change, to be put back.
+create table cx_blood_record_tmp (
+  flag_guid varchar2(50),
+  reg_id number(10),
+  bar_gr_id number(10),
+  create_by number(10),
+  create_time date
 );

@@ -138,6 +138,18 @@ namespace CheckUpBF
             return "";
         }
 
+        /// <summary>Queues the client of the registration again after its combos changed, as RuDui_SEVEN does.</summary>
+        public void ReCreateExamCom(int regId, int workerId)
+        {
+            RuDui_SEVEN(query.GetScalar("select barcode from tj_regist where reg_id = ?", regId), workerId);
+        }
+
+        /// <summary>Whether the client of the registration waits in a queue.</summary>
+        public bool isPaiDui(int regId)
+        {
+            return query.GetInt("select count(*) from pd_queue where reg_id = ? and state = 0", regId) > 0;
+        }
+
         /// <summary>The text a finished room sends the client on with.</summary>
         const string NextTip = "请您去下一体检科室：";
 
