@@ -24,6 +24,21 @@ begin
   if s is null or trim(s) = '' then return null; end if;
   return cast(trim(s) as decimal(38,10));
 end//
+-- GetBaiDaiTypeID, GetPeeTypeID, GetBianTypeID: the barcode-group types of leucorrhoea (白带),
+-- urine (尿) and stool (便) samples, which the blood-draw room leaves out.
+create function GetBaiDaiTypeID() returns int reads sql data
+  return (select min(bar_gr_type_id) from cx_bar_gr_type where bar_gr_type_name = '白带')//
+create function GetPeeTypeID() returns int reads sql data
+  return (select min(bar_gr_type_id) from cx_bar_gr_type where bar_gr_type_name = '尿')//
+create function GetBianTypeID() returns int reads sql data
+  return (select min(bar_gr_type_id) from cx_bar_gr_type where bar_gr_type_name = '便')//
+-- Get_ksid_ByName(name): the department (xm_item node of note type 2) of that name.
+create function Get_ksid_ByName(n varchar(200)) returns int reads sql data
+  return (select min(item_id) from xm_item where note_type_id = 2 and item_name = n)//
+-- Get_TJ_SgTzSbpDbp_ID(code): the item of height (sg), weight (tz), systolic (sbp) or diastolic
+-- (dbp) blood pressure, by its item code.
+create function Get_TJ_SgTzSbpDbp_ID(c varchar(20)) returns int reads sql data
+  return (select min(item_id) from xm_item where upper(item_code) = upper(c))//
 delimiter ;
 set sql_mode=ORACLE;
 
@@ -971,7 +986,8 @@ create table tj_arrange (
 -- ---------------------------------------------------------------- tj_regist
 -- The registrations (登记): one check-up of a client, found by its barcode (体检号/预约单号).
 -- reg_group_code is the group, check_state_id the state (tj_check_state: 22 booked, 23
--- registered, ...), guide_b_state_id the guide sheet (1 given, 2 taken back, 3 voided).
+-- registered, ...), guide_b_state_id the guide sheet (1 given, 2 taken back, 3 voided); blood_state
+-- 1 once its blood is drawn (at blood_time).
 create sequence seq_tj_regist start with 100;
 create table tj_regist (
   reg_id number(10) primary key,
@@ -992,6 +1008,8 @@ create table tj_regist (
   check_times number(10) default 1,
   print_times number(10) default 0,
   place number(10),
+  blood_state number(1) default 0,
+  blood_time date,
   memo varchar2(400),
   create_by number(10),
   create_time date,
@@ -1470,8 +1488,9 @@ create table tj_ks_sumary_detail (
 -- ---------------------------------------------------------------- v_client_base_info
 -- A registration with its client's details.
 create view v_client_base_info as
-  select r.reg_id, r.barcode, r.cid, c.ccode, c.name, c.sex_id, s.sex_name, r.reg_age age, c.birthday,
-    c.mobile_code, i.identity_card, r.reg_group_code group_id, r.create_time reg_date, r.check_state_id, c.client_class_id
+  select r.reg_id, r.barcode, r.cid, c.ccode, c.name, c.pym, c.sex_id, s.sex_name, r.reg_age age, c.birthday,
+    c.mobile_code, i.identity_card, r.reg_group_code group_id, r.gr_batch_id, r.create_time reg_date, r.check_state_id,
+    c.client_class_id
   from tj_regist r
   join kh_client c on c.cid = r.cid
   left join kh_client_info i on i.cid = c.cid
@@ -1732,3 +1751,122 @@ create table kh_paidui (
 create view wv_depa_dispose_kh as
   select p.reg_id, p.depa_id, d.depa_name from kh_paidui p join jb_department_lst d on d.depa_id = p.depa_id
   where p.state in (0, 1);
+
+-- ---------------------------------------------------------------- v_tj_check_in2
+-- Each registration with its client, batch and check-in (签到日期) and how many check-ups the
+-- client has had (体检次数).
+create view v_tj_check_in2 as
+  select b.reg_id, b.barcode 体检号, b.ccode 档案号, b.name 姓名, b.pym, b.sex_id, b.sex_name 性别, b.age 年龄,
+    b.client_class_id, b.group_id, g.group_name 团体, t.batch_name 批次, q.check_in_date 签到日期,
+    (select count(*) from tj_regist x where x.cid = b.cid) 体检次数
+  from v_client_base_info b
+  left join tj_check_in q on q.reg_id = b.reg_id
+  left join tt_groups g on g.group_id = b.group_id
+  left join tt_gr_batch t on t.gr_batch_id = b.gr_batch_id;
+
+-- ---------------------------------------------------------------- cx_bar_gr_type
+-- The kinds of barcode groups (blood, urine, stool, ...).
+create sequence seq_cx_bar_gr_type start with 100;
+create table cx_bar_gr_type (
+  bar_gr_type_id number(10) primary key,
+  bar_gr_type_name varchar2(100),
+  place number(10),
+  use_state_id number(10) default 1
+);
+
+-- ---------------------------------------------------------------- cx_bar_group
+-- The barcode groups: the items sampled into one tube (of a colour), drawn after a meal or not.
+create sequence seq_cx_bar_group start with 100;
+create table cx_bar_group (
+  bar_gr_id number(10) primary key,
+  bar_gr_name varchar2(100),
+  bar_gr_type_id number(10),
+  tube_clour_type_id number(10),
+  is_after_eat number(1) default 0,
+  place number(10),
+  use_state_id number(10) default 1,
+  memo varchar2(400)
+);
+
+-- ---------------------------------------------------------------- cx_reg_bar_gr
+-- The tubes of a registration: one a barcode group, its number (reg_bar_gr_id) the laboratory
+-- barcode; content names the items sampled in it.
+create sequence seq_cx_reg_bar_gr start with 100000000;
+create table cx_reg_bar_gr (
+  reg_bar_gr_id number(10) primary key,
+  reg_id number(10),
+  bar_gr_id number(10),
+  lis_barcode varchar2(50),
+  content varchar2(1000),
+  create_by number(10),
+  create_time date
+);
+
+-- ---------------------------------------------------------------- cx_blood_record
+-- The draws: a tube drawn, when and by whom.
+create sequence seq_cx_blood_record start with 1000;
+create table cx_blood_record (
+  blood_rec_id number(10) primary key,
+  reg_bar_gr_id number(10),
+  blood_time date,
+  use_state_id number(10) default 1,
+  create_by number(10)
+);
+
+-- ---------------------------------------------------------------- cx_blood_bar_bube_bar
+-- The number on the tube drawn into (bube_bar) for each laboratory barcode (blood_bar).
+create sequence seq_cx_blood_bar_bube_bar start with 1000;
+create table cx_blood_bar_bube_bar (
+  blood_bube_id number(10) primary key,
+  reg_id number(10),
+  blood_bar varchar2(50),
+  bube_bar varchar2(50),
+  create_by number(10),
+  create_time date,
+  modify_by number(10),
+  modify_time date
+);
+
+-- ---------------------------------------------------------------- cx_lis_blood_sign
+-- The two signatures (who hands the tubes over, who receives them) of a batch taken to the
+-- laboratory.
+create sequence seq_cx_lis_blood_sign start with 100;
+create table cx_lis_blood_sign (
+  sign_id number(10) primary key,
+  sign1 blob,
+  sign2 blob,
+  memo varchar2(400),
+  create_by number(10),
+  create_time date
+);
+
+-- ---------------------------------------------------------------- cx_lis_blood_record
+-- The tubes the laboratory received, by batch.
+create sequence seq_cx_lis_blood_record start with 1000;
+create table cx_lis_blood_record (
+  lis_blood_record_id number(10) primary key,
+  sign_id number(10),
+  name varchar2(50),
+  accountcode varchar2(50),
+  batch varchar2(100),
+  content varchar2(1000),
+  lisbarcode varchar2(50),
+  cname varchar2(50),
+  csex varchar2(50),
+  cage varchar2(100),
+  barcode varchar2(50),
+  datetime date
+);
+
+-- ---------------------------------------------------------------- v_cx_reg_bar_gr
+-- The tubes of registrations with their group, tube colour, drawn number and draw.
+create view v_cx_reg_bar_gr as
+  select g.reg_bar_gr_id, g.reg_id, b.cid, b.barcode, b.name, b.sex_name, g.bar_gr_id, c.bar_gr_name,
+    c.bar_gr_type_id, c.is_after_eat, t.tube_clour_type_name, g.content, g.lis_barcode,
+    (select max(u.bube_bar) from cx_blood_bar_bube_bar u where u.blood_bar = concat(g.reg_bar_gr_id, '')) tube_bar,
+    r.blood_rec_id, r.blood_time, r.create_by
+  from cx_reg_bar_gr g
+  join v_client_base_info b on b.reg_id = g.reg_id
+  join cx_bar_group c on c.bar_gr_id = g.bar_gr_id
+  left join cx_tube_clour_type t on t.tube_clour_type_id = c.tube_clour_type_id
+  left join cx_blood_record r on r.reg_bar_gr_id = g.reg_bar_gr_id and r.use_state_id = 1;

@@ -6,7 +6,6 @@ using System.IO;
 using System.Windows.Forms;
 using CheckUpBF;
 using CheckUpBE;
-using CheckUpManager5.CheckUpManager5_CS.DailyStaticsCS;
 using CommonAccess;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Repository;

@@ -151,7 +151,7 @@ namespace CheckUpManager5
                row["子团体"] = customerDr[0]["子团体"].ToString().Trim();
                UserInfoDT.Rows.Add(row);
             }
-            FrmComCheckedUserList2 FrmComCheckedUserList = FrmComCheckedUserList2.Init_FrmComCheckedUserList(strDepName);
+            FrmComCheckedUserList FrmComCheckedUserList = CheckUpManager5.FrmComCheckedUserList.Init_FrmComCheckedUserList(strDepName);
             FrmComCheckedUserList.Init_Grid(UserInfoDT);
             FrmComCheckedUserList.Activate();
             FrmComCheckedUserList.Show();

@@ -22,22 +22,19 @@ namespace CheckUpManager5
             InitializeComponent();
         }
         /// <summary>
-        /// Returns one shared list window, creating it only when none exists yet or the last one
-        /// was closed.
+        /// Returns one shared list window titled with the combination it lists, creating it only
+        /// when none exists yet or the last one was closed.
         /// </summary>
-        public static FrmComCheckedUserList Init_FrmComCheckedUserList()
+        public static FrmComCheckedUserList Init_FrmComCheckedUserList(string title)
         {
             // A closed form stays in the static field but is disposed, and showing it again would
             // throw, so it is replaced.
             if (frmComCheckedUserListObj == null || frmComCheckedUserListObj.IsDisposed)
             {
                 frmComCheckedUserListObj = new FrmComCheckedUserList();
-                return frmComCheckedUserListObj;
             }
-            else
-            {
-                return frmComCheckedUserListObj;
-            }
+            frmComCheckedUserListObj.Text = title;
+            return frmComCheckedUserListObj;
         }
         public void Init_Grid(System.Data.DataTable dt)
         {

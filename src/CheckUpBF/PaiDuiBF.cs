@@ -119,7 +119,7 @@ namespace CheckUpBF
         public DataTable GetPaiduiStateNameByDepaID_Specail(int depaID)
         {
             return query.GetTable("select b.reg_id 编号, d.depa_name 部门, b.barcode 预约编号, b.name 姓名, b.sex_name 性别,"
-                + " nvl(to_char(p.paidui_id), '') 排队号, " + StateName.Replace("p.state", "nvl(p.state, 0)") + " 排队状态"
+                + " nvl(concat(p.paidui_id, ''), '') 排队号, " + StateName.Replace("p.state", "nvl(p.state, 0)") + " 排队状态"
                 + " from v_client_base_info b join v_llr_todayqiandao q on q.reg_id = b.reg_id join jb_department_lst d on d.depa_id = ?"
                 + " left join kh_paidui p on p.reg_id = b.reg_id and p.depa_id = d.depa_id and p.state in (0, 1, 3)"
                 + " where exists (select 1 from tj_check_item t join xm_item i on i.item_id = t.item_id join xm_item k on k.item_id = i.father"
@@ -128,7 +128,7 @@ namespace CheckUpBF
         }
 
         const string RoomQueue = "select p.reg_id 编号, d.depa_name 部门, p.barcode 预约编号, b.name 姓名, b.sex_name 性别,"
-            + " to_char(p.paidui_id) 排队号, " + StateName + " 排队状态 from kh_paidui p"
+            + " concat(p.paidui_id, '') 排队号, " + StateName + " 排队状态 from kh_paidui p"
             + " join jb_department_lst d on d.depa_id = p.depa_id join v_client_base_info b on b.reg_id = p.reg_id";
 
         /// <summary>Whether the room receives everyone who still has items there (jb_department_lst.is_special).</summary>

@@ -377,7 +377,7 @@ namespace CheckUpBF
         public string GetLisBarcode(string lisBarcode)
         {
             return query.GetScalar("select r.barcode from cx_reg_bar_gr g join tj_regist r on r.reg_id = g.reg_id"
-                + " where to_char(g.reg_bar_gr_id) = ? or g.lis_barcode = ?", lisBarcode, lisBarcode);
+                + " where concat(g.reg_bar_gr_id, '') = ? or g.lis_barcode = ?", lisBarcode, lisBarcode);
         }
 
         /// <summary>As GetLisBarcode.</summary>

@@ -4,8 +4,8 @@ using System.Data;
 namespace CheckUpBF
 {
     /// <summary>
-    /// Front-desk look-ups: the pseudo group 个人 of tt_groups that single clients belong to, and
-    /// the server's time.
+    /// Front-desk look-ups: the pseudo group 个人 of tt_groups that single clients belong to, the
+    /// server's time, and the clients who came more than once.
     /// </summary>
     public class Tj_Query_QT
     {
@@ -27,6 +27,24 @@ namespace CheckUpBF
         public string GetCurrentDateDetail()
         {
             return query.GetScalar("select to_char(sysdate, 'yyyy-mm-dd hh24:mi:ss') from dual");
+        }
+
+        /// <summary>
+        /// The registrations (with their client's count of check-ups, 体检次数) that the condition
+        /// picks; it follows "where 1=1" and names the columns of v_tj_check_in2.
+        /// </summary>
+        public DataTable GetMulitTjCountList(string where)
+        {
+            return query.GetTable("select * from v_tj_check_in2 where 1=1 " + where + " order by 体检次数 desc, reg_id");
+        }
+
+        /// <summary>GetMulitTjCountList of the batches named (their names joined by commas).</summary>
+        public DataTable GetMulitTjCountList_Pici(string where, string batchNames)
+        {
+            string[] names = batchNames.Split(new[] { ',', '，' }, StringSplitOptions.RemoveEmptyEntries);
+            string marks = string.Join(", ", Array.ConvertAll(names, n => "?"));
+            return query.GetTable("select * from v_tj_check_in2 where 批次 in (" + marks + ") " + where + " order by 体检次数 desc, reg_id",
+                Array.ConvertAll(names, n => (object)n.Trim()));
         }
     }
 }

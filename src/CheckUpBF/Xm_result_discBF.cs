@@ -12,10 +12,11 @@ namespace CheckUpBF
     {
         QueryBF query = new QueryBF();
 
-        /// <summary>The templates of an item, in their order.</summary>
+        /// <summary>The templates of an item, in their order, with the item's ITEM_NAME.</summary>
         public DataTable Get_xm_resultByItemid(int itemID)
         {
-            return query.GetTable("select * from xm_result_disc where item_id = ? and use_state_id = 1 order by place, result_disc_id", itemID);
+            return query.GetTable("select t.*, i.item_name from xm_result_disc t left join xm_item i on i.item_id = t.item_id"
+                + " where t.item_id = ? and t.use_state_id = 1 order by t.place, t.result_disc_id", itemID);
         }
 
         /// <summary>The templates of a department's own row (its summary templates).</summary>

@@ -15,8 +15,8 @@ namespace CommonAccess
             return value == null || value == DBNull.Value || value.ToString().Trim() == "";
         }
 
-        /// <summary>The value as an integer (halves rounded away from zero); 0 when empty or not a number.</summary>
-        public static int ToInt(object value)
+        /// <summary>The value as an integer (halves rounded away from zero); 0 when empty or not a number. Also called as value.ToInt().</summary>
+        public static int ToInt(this object value)
         {
             if (value is bool) return (bool)value ? 1 : 0;
             return (int)Math.Round(ToDecimal(value), MidpointRounding.AwayFromZero);
