@@ -429,5 +429,43 @@ namespace CheckUpBF
                 + " ksnameid, ks_name, item_name, create_by, create_time) values (seq_tj_person_zyyx.nextval, ?, ?, ?, ?, ?, ?, ?, ?, ?, sysdate)",
                 regID, itemID, checkResult, errResult, typeID, ksNameID, ksName, itemName, workID);
         }
+
+        DataTable CheckItems(string where, params object[] values)
+        {
+            DataTable dt = query.GetTable("select t.check_item_id, t.item_id, i.item_name, i.father ksnameid, t.check_rusult, t.errresult errreslut,"
+                + " i.unit, t.result_state, nvl(t.check_result_flag_id, 1) check_result_flag_id,"
+                + " case when t.is_checked = 1 then " + string.Format(FlagName, "t.check_result_flag_id") + " else '' end check_result_flag_name,"
+                + " t.is_checked checked, t.is_giveup giveup,"
+                + " nvl(t.memo, (select g.ck_down || '-' || g.ck_up from xm_range g join xm_person p on p.person_id = g.person_id"
+                + "   where g.item_id = t.item_id and g.use_state_id = 1 and p.sex_id in (0, c.sex_id)"
+                + "   and nvl(r.reg_age, 0) between p.age_down and p.age_up and rownum <= 1)) downandup,"
+                + " t.memo, nvl(t.modify_by, 0) worker_id, w.worker_name, w.real_name, w.real_name modify_by,"
+                + " o.real_name old_worker_name, t.create_by old_worker_id, t.com_id comid,"
+                + " i.result_type_id, y.result_type_name, i.is_result_uncon, i.defaul_value, i.window_type_id,"
+                + " i.right_key_type_id, i.is_important_flag, i.precision_value, i.item_kind_id,"
+                + " t.is_pay, t.item_type_id, t.origin_id, nvl(t.importanttip, 0) importanttip, nvl(t.importanttipvalue, '') importanttipvalue,"
+                + " t.aftercheck is_aftercheck, t.aftercheck, t.report_afrter_check report_after_check, t.place, t.check_time"
+                + " from tj_check_item t join xm_item i on i.item_id = t.item_id"
+                + " join tj_regist r on r.reg_id = t.reg_id join kh_client c on c.cid = r.cid"
+                + " left join xm_item k on k.item_id = i.father"
+                + " left join xm_result_type y on y.result_type_id = i.result_type_id"
+                + " left join jb_worker_lst w on w.worker_id = t.modify_by"
+                + " left join jb_worker_lst o on o.worker_id = t.create_by"
+                + " where " + where + " order by k.place, i.father, i.place, t.item_id", values);
+            return ToBoolean(dt, "checked", "giveup");
+        }
+
+        /// <summary>The checked results of a client's items, as the history grids show them.</summary>
+        string History(string where)
+        {
+            return "select k.item_name 科室名称, k.item_name 科室, i.item_name 项目名称, t.check_rusult 检查结果,"
+                + " f.check_result_flag_name 是否异常, t.result_state 结果状态, t.memo 参考范围, i.unit 单位,"
+                + " w.real_name 检查人, t.check_time 检查时间, r.barcode 体检号, t.item_id, k.item_id ksnameid"
+                + " from tj_check_item t join tj_regist r on r.reg_id = t.reg_id"
+                + " join xm_item i on i.item_id = t.item_id join xm_item k on k.item_id = i.father"
+                + " left join xm_check_result_state f on f.check_result_flag_id = t.check_result_flag_id"
+                + " left join jb_worker_lst w on w.worker_id = t.modify_by"
+                + " where t.is_checked = 1 " + where + " order by t.check_time desc, k.place, i.place";
+        }
     }
 }

@@ -53,5 +53,23 @@ namespace CheckUpBF
         {
             return query.GetTable("select c.cid, c.ccode, c.name from kh_client c inner join kh_client_info i on i.cid = c.cid where i.identity_card = ? order by c.cid desc", identityCard);
         }
+
+        /// <summary>
+        /// The registrations (with their client's count of check-ups, 体检次数) that the condition
+        /// picks; it follows "where 1=1" and names the columns of v_tj_check_in2.
+        /// </summary>
+        public DataTable GetMulitTjCountList(string where)
+        {
+            return query.GetTable("select * from v_tj_check_in2 where 1=1 " + where + " order by 体检次数 desc, reg_id");
+        }
+
+        /// <summary>GetMulitTjCountList of the batches named (their names joined by commas).</summary>
+        public DataTable GetMulitTjCountList_Pici(string where, string batchNames)
+        {
+            string[] names = batchNames.Split(new[] { ',', '，' }, StringSplitOptions.RemoveEmptyEntries);
+            string marks = string.Join(", ", Array.ConvertAll(names, n => "?"));
+            return query.GetTable("select * from v_tj_check_in2 where 批次 in (" + marks + ") " + where + " order by 体检次数 desc, reg_id",
+                Array.ConvertAll(names, n => (object)n.Trim()));
+        }
     }
 }
