@@ -84,23 +84,5 @@ namespace CheckUpBF
             }
             return ccode;
         }
-
-        /// <summary>
-        /// Hands the client's changed particulars to the check-up interface; his archive number when
-        /// it took them, "" with errorMessage set when it did not.
-        /// </summary>
-        public string EditCcodeInfoByOnly(ref string errorMessage, ICheckUp checkUp)
-        {
-            errorMessage = checkUp.OutputPersonBaseInfo() ?? "";
-            if (errorMessage != "" || checkUp.Kh_client == null)
-            {
-                if (errorMessage == "")
-                {
-                    errorMessage = "没有客户信息";
-                }
-                return "";
-            }
-            return checkUp.Kh_client.Ccode ?? "";
-        }
     }
 }

@@ -17,7 +17,7 @@ namespace CheckUpBF
         QueryBF query = new QueryBF();
 
         /// <summary>The registration's items with their department, result, flag and doctor; a condition follows.</summary>
-        const string CheckItems = "select i.check_item_id, i.reg_id, i.item_id, x.item_name, x.father ksnameid, k.item_name ksname, i.com_id comid,"
+        const string CheckItemsSql = "select i.check_item_id, i.reg_id, i.item_id, x.item_name, x.father ksnameid, k.item_name ksname, i.com_id comid,"
             + " i.check_rusult, i.check_result_flag_id, f.check_result_flag_name, i.errresult errreslut, i.errresult, i.is_checked checked, i.is_giveup giveup,"
             + " i.mark_checked, i.is_pay, i.origin_id, i.result_state, i.aftercheck, i.report_afrter_check report_after_check, i.importanttip,"
             + " x.unit, x.window_type_id, x.right_key_type_id, x.result_type_id, x.defaul_value, x.place, w.real_name worker_name, i.modify_time check_time,"
@@ -95,7 +95,7 @@ namespace CheckUpBF
         /// <summary>The registration's items of the department (only the paid ones when onlyPaid).</summary>
         public DataTable GetKhKsCheckItem(int regId, int ksnameId, bool onlyPaid)
         {
-            return query.GetTable(CheckItems + "i.reg_id = ? and x.father = ?" + (onlyPaid ? " and i.is_pay = 1" : "") + " order by x.place, i.item_id", regId, ksnameId);
+            return query.GetTable(CheckItemsSql + "i.reg_id = ? and x.father = ?" + (onlyPaid ? " and i.is_pay = 1" : "") + " order by x.place, i.item_id", regId, ksnameId);
         }
 
         /// <summary>The departments of the registration with an item still unchecked (comid: one of its combos).</summary>
@@ -132,9 +132,9 @@ namespace CheckUpBF
             }
             if (ids.Count == 0)
             {
-                return query.GetTable(CheckItems + "1 = 0");
+                return query.GetTable(CheckItemsSql + "1 = 0");
             }
-            return query.GetTable("select r.barcode 体检号, c.name 姓名, v.ksname 科室, v.item_name 项目, v.reg_id from (" + CheckItems
+            return query.GetTable("select r.barcode 体检号, c.name 姓名, v.ksname 科室, v.item_name 项目, v.reg_id from (" + CheckItemsSql
                 + "i.reg_id in (" + string.Join(",", marks.ToArray()) + ") and nvl(i.is_checked, 0) = 0 and nvl(i.mark_checked, 0) = 0 and nvl(i.is_giveup, 0) = 0) v"
                 + " inner join tj_regist r on r.reg_id = v.reg_id inner join kh_client c on c.cid = r.cid order by v.reg_id, v.ksnameid, v.place", ids.ToArray());
         }
@@ -143,50 +143,50 @@ namespace CheckUpBF
         public DataTable GetKHCheckAllItemDate(int regId)
         {
             return query.GetTable("select v.ksname 科室名称, v.item_name 已检项目, v.check_rusult 主检结果, v.check_result_flag_name 结果标识, v.check_time 时间, v.ksnameid from ("
-                + CheckItems + "i.reg_id = ? and i.is_checked = 1) v order by v.ksnameid, v.place", regId);
+                + CheckItemsSql + "i.reg_id = ? and i.is_checked = 1) v order by v.ksnameid, v.place", regId);
         }
 
         /// <summary>The abnormal results of the registration by department (科室异常结果).</summary>
         public DataTable GetKHCheckAllerrItemDate(int regId)
         {
             return query.GetTable("select v.ksname 科室名称, v.item_name 项目名称, v.check_rusult 检查结果, v.ksname || '：' || v.item_name || ' ' || v.check_rusult 科室异常结果, v.ksnameid from ("
-                + CheckItems + "i.reg_id = ? and i.is_checked = 1 and i.check_result_flag_id <> 1) v order by v.ksnameid, v.place", regId);
+                + CheckItemsSql + "i.reg_id = ? and i.is_checked = 1 and i.check_result_flag_id <> 1) v order by v.ksnameid, v.place", regId);
         }
 
         /// <summary>The registration's results in a department (项目名称, 检查结果, 参考范围, 生成小结内容 ...).</summary>
         public DataTable GetKHCheckResultByRegid_ksnameid(int regId, int ksnameId)
         {
             return query.GetTable("select v.ksnameid ksid, v.ksname 科室名称, v.item_name 项目名称, v.check_rusult 检查结果, v.参考范围, v.check_result_flag_name 结果标识,"
-                + " v.item_name || '：' || v.check_rusult 生成小结内容, v.check_time 时间 from (" + CheckItems + "i.reg_id = ? and x.father = ?) v order by v.place", regId, ksnameId);
+                + " v.item_name || '：' || v.check_rusult 生成小结内容, v.check_time 时间 from (" + CheckItemsSql + "i.reg_id = ? and x.father = ?) v order by v.place", regId, ksnameId);
         }
 
         /// <summary>The results of the client's earlier check-ups (历史体检结果) by department: 科室名称 (科室), 项目名称, 检查结果, 检查时间.</summary>
         public DataTable GetKhCheckDataByCid(int cid)
         {
-            return query.GetTable(History + " order by r.reg_id desc, v.ksnameid, v.place", cid);
+            return query.GetTable(HistorySql + " order by r.reg_id desc, v.ksnameid, v.place", cid);
         }
 
         /// <summary>As GetKhCheckDataByCid, leaving out the registration regId; the last kind 2 keeps only the abnormal results.</summary>
         public DataTable GetKhCheckDataByCid(int cid, int regId, int kind)
         {
-            return query.GetTable(History + " and r.reg_id <> ?" + (kind == 2 ? " and v.check_result_flag_id <> 1" : "") + " order by r.reg_id desc, v.ksnameid, v.place", cid, regId);
+            return query.GetTable(HistorySql + " and r.reg_id <> ?" + (kind == 2 ? " and v.check_result_flag_id <> 1" : "") + " order by r.reg_id desc, v.ksnameid, v.place", cid, regId);
         }
 
-        const string History = "select r.barcode 体检号, v.ksname 科室, v.ksname 科室名称, v.item_name 项目名称, v.item_name 已检项目, v.check_rusult 检查结果,"
-            + " v.check_rusult 历史体检结果, v.check_time 检查时间, v.ksnameid, v.item_id from (" + CheckItems + "i.is_checked = 1) v"
+        const string HistorySql = "select r.barcode 体检号, v.ksname 科室, v.ksname 科室名称, v.item_name 项目名称, v.item_name 已检项目, v.check_rusult 检查结果,"
+            + " v.check_rusult 历史体检结果, v.check_time 检查时间, v.ksnameid, v.item_id from (" + CheckItemsSql + "i.is_checked = 1) v"
             + " inner join tj_regist r on r.reg_id = v.reg_id where r.cid = ?";
 
         /// <summary>The client's earlier results in a department (检查时间, 科室名称, item_id, CHECK_RUSULT).</summary>
         public DataTable GetKHCheckLiShiItemDate(int cid, int ksnameId)
         {
-            return query.GetTable("select v.*, v.check_time 检查时间, v.ksname 科室名称, r.barcode 体检号 from (" + CheckItems + "i.is_checked = 1 and x.father = ?) v"
+            return query.GetTable("select v.*, v.check_time 检查时间, v.ksname 科室名称, r.barcode 体检号 from (" + CheckItemsSql + "i.is_checked = 1 and x.father = ?) v"
                 + " inner join tj_regist r on r.reg_id = v.reg_id where r.cid = ? order by r.reg_id desc, v.place", ksnameId, cid);
         }
 
         /// <summary>The routine items (常规) of the registration: the items of department type 一般检查 with their results.</summary>
         public DataTable GetChangGuiItemDate(int regId)
         {
-            return query.GetTable("select v.item_name 项目名称, v.check_rusult 检查结果, v.unit 单位, v.item_id, r.barcode 预约单号 from (" + CheckItems + "i.reg_id = ?) v"
+            return query.GetTable("select v.item_name 项目名称, v.check_rusult 检查结果, v.unit 单位, v.item_id, r.barcode 预约单号 from (" + CheckItemsSql + "i.reg_id = ?) v"
                 + " inner join tj_regist r on r.reg_id = v.reg_id inner join xm_item k on k.item_id = v.ksnameid"
                 + " inner join xm_item t on t.item_id = k.father where t.item_name like '%一般%' order by v.place", regId);
         }
@@ -316,10 +316,10 @@ namespace CheckUpBF
         /// <summary>GetKhKsCheckItem's columns for every item of the registration, department by department.</summary>
         public DataTable GetKhKsCheckItem(int regID)
         {
-            return CheckItemRows("t.reg_id = ?", regID);
+            return CheckItems("t.reg_id = ?", regID);
         }
 
-        DataTable CheckItemRows(string where, params object[] values)
+        DataTable CheckItems(string where, params object[] values)
         {
             DataTable dt = query.GetTable("select t.check_item_id, t.item_id, i.item_name, i.father ksnameid, t.check_rusult, t.errresult errreslut,"
                 + " i.unit, t.result_state, nvl(t.check_result_flag_id, 1) check_result_flag_id,"
@@ -369,7 +369,7 @@ namespace CheckUpBF
         const string SummaryColumns = " '' itemid, '' select_diagnosis_name";
 
         /// <summary>The checked results of a client's items, as the history grids show them.</summary>
-        string HistoryOf(string where)
+        string History(string where)
         {
             return "select k.item_name 科室名称, k.item_name 科室, i.item_name 项目名称, t.check_rusult 检查结果,"
                 + " f.check_result_flag_name 是否异常, t.result_state 结果状态, t.memo 参考范围, i.unit 单位,"
@@ -428,44 +428,6 @@ namespace CheckUpBF
             query.execSql("insert into tj_person_zyyx (person_zyyx_id, reg_id, item_id, check_rusult, errresult, jb_zyyxzb_type_id,"
                 + " ksnameid, ks_name, item_name, create_by, create_time) values (seq_tj_person_zyyx.nextval, ?, ?, ?, ?, ?, ?, ?, ?, ?, sysdate)",
                 regID, itemID, checkResult, errResult, typeID, ksNameID, ksName, itemName, workID);
-        }
-
-        DataTable CheckItems(string where, params object[] values)
-        {
-            DataTable dt = query.GetTable("select t.check_item_id, t.item_id, i.item_name, i.father ksnameid, t.check_rusult, t.errresult errreslut,"
-                + " i.unit, t.result_state, nvl(t.check_result_flag_id, 1) check_result_flag_id,"
-                + " case when t.is_checked = 1 then " + string.Format(FlagName, "t.check_result_flag_id") + " else '' end check_result_flag_name,"
-                + " t.is_checked checked, t.is_giveup giveup,"
-                + " nvl(t.memo, (select g.ck_down || '-' || g.ck_up from xm_range g join xm_person p on p.person_id = g.person_id"
-                + "   where g.item_id = t.item_id and g.use_state_id = 1 and p.sex_id in (0, c.sex_id)"
-                + "   and nvl(r.reg_age, 0) between p.age_down and p.age_up and rownum <= 1)) downandup,"
-                + " t.memo, nvl(t.modify_by, 0) worker_id, w.worker_name, w.real_name, w.real_name modify_by,"
-                + " o.real_name old_worker_name, t.create_by old_worker_id, t.com_id comid,"
-                + " i.result_type_id, y.result_type_name, i.is_result_uncon, i.defaul_value, i.window_type_id,"
-                + " i.right_key_type_id, i.is_important_flag, i.precision_value, i.item_kind_id,"
-                + " t.is_pay, t.item_type_id, t.origin_id, nvl(t.importanttip, 0) importanttip, nvl(t.importanttipvalue, '') importanttipvalue,"
-                + " t.aftercheck is_aftercheck, t.aftercheck, t.report_afrter_check report_after_check, t.place, t.check_time"
-                + " from tj_check_item t join xm_item i on i.item_id = t.item_id"
-                + " join tj_regist r on r.reg_id = t.reg_id join kh_client c on c.cid = r.cid"
-                + " left join xm_item k on k.item_id = i.father"
-                + " left join xm_result_type y on y.result_type_id = i.result_type_id"
-                + " left join jb_worker_lst w on w.worker_id = t.modify_by"
-                + " left join jb_worker_lst o on o.worker_id = t.create_by"
-                + " where " + where + " order by k.place, i.father, i.place, t.item_id", values);
-            return ToBoolean(dt, "checked", "giveup");
-        }
-
-        /// <summary>The checked results of a client's items, as the history grids show them.</summary>
-        string History(string where)
-        {
-            return "select k.item_name 科室名称, k.item_name 科室, i.item_name 项目名称, t.check_rusult 检查结果,"
-                + " f.check_result_flag_name 是否异常, t.result_state 结果状态, t.memo 参考范围, i.unit 单位,"
-                + " w.real_name 检查人, t.check_time 检查时间, r.barcode 体检号, t.item_id, k.item_id ksnameid"
-                + " from tj_check_item t join tj_regist r on r.reg_id = t.reg_id"
-                + " join xm_item i on i.item_id = t.item_id join xm_item k on k.item_id = i.father"
-                + " left join xm_check_result_state f on f.check_result_flag_id = t.check_result_flag_id"
-                + " left join jb_worker_lst w on w.worker_id = t.modify_by"
-                + " where t.is_checked = 1 " + where + " order by t.check_time desc, k.place, i.place";
         }
     }
 }
