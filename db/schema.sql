@@ -924,7 +924,8 @@ create table kh_client_info (
 
 -- ---------------------------------------------------------------- tt_groups
 -- The groups (companies) that send clients, a tree by father; the group 个人 holds the single
--- clients. zyb_up_state 1: occupational results may be entered.
+-- clients. zyb_up_state 1: occupational results may be entered; max_money caps what the group's
+-- registrations may cost in all (0: no cap).
 create sequence seq_tt_groups start with 100;
 create table tt_groups (
   group_id number(10) primary key,
@@ -936,7 +937,7 @@ create table tt_groups (
   place number(10),
   use_state_id number(10) default 1,
   zyb_up_state number(1) default 0,
-  max_money number(12,2),
+  max_money number(12,2) default 0,
   memo varchar2(400),
   create_by number(10),
   create_time date,
@@ -945,13 +946,14 @@ create table tt_groups (
 );
 
 -- ---------------------------------------------------------------- tt_gr_batch
--- The batches (批次) in which a group sends its clients, a tree by father.
+-- The batches (批次) in which a group sends its clients, a tree by father; ywy_id the salesman.
 create sequence seq_tt_gr_batch start with 100;
 create table tt_gr_batch (
   gr_batch_id number(10) primary key,
   group_id number(10),
   batch_name varchar2(200),
   father number(10) default 0,
+  ywy_id number(10),
   start_time date,
   end_time date,
   use_state_id number(10) default 1,
@@ -1001,6 +1003,10 @@ create table tj_regist (
   card_code varchar2(50),
   discount number(12,4) default 1,
   price_type varchar2(10),
+  yysj_flag number(1) default 0,
+  yysj_class varchar2(200),
+  yysj_max_class varchar2(50),
+  yysj_content varchar2(1000),
   reg_age number(5),
   check_times number(10) default 1,
   print_times number(10) default 0,
@@ -1009,7 +1015,9 @@ create table tj_regist (
   create_by number(10),
   create_time date,
   modify_by number(10),
-  modify_time date
+  modify_time date,
+  blood_state number(1) default 0,
+  blood_time date
 );
 
 -- ---------------------------------------------------------------- tj_reg_clerk
@@ -1615,7 +1623,9 @@ create table cx_blood_record (
   reg_bar_gr_id number(10),
   use_state_id number(10) default 1,
   create_by number(10),
-  create_time date
+  create_time date,
+  blood_rec_id number(10),
+  blood_time date
 );
 
 -- ---------------------------------------------------------------- zj_disease_type
@@ -1738,7 +1748,8 @@ create table cx_bar_group (
   create_by number(10),
   create_time date,
   modify_by number(10),
-  modify_time date
+  modify_time date,
+  is_after_eat number(1) default 0
 );
 
 -- ---------------------------------------------------------------- tj_check_in
@@ -1801,7 +1812,7 @@ create table xm_worker_item (
   create_by number(10),
   create_time date,
   primary key (worker_id, item_id),
-  worker_item_id number(10) primary key
+  worker_item_id number(10)
 );
 create sequence seq_xm_worker_item start with 100;
 
@@ -1953,14 +1964,6 @@ create sequence seq_tj_process_record start with 100;
 create table tj_process_record (
   process_record_id number(10) primary key,
   reg_id number(10),
-  node_name varchar2(200),
-  curr_ksid number(10),
-  next_node_tip varchar2(400),
-  realnext_node_id number(10),
-  realnext_node_name varchar2(200),
-create table tj_process_record (
-  process_record_id number(10) primary key,
-  reg_id number(10),
   node_name varchar2(100),
   curr_ksid number(10),
   realnext_node_id number(10),
@@ -1982,7 +1985,7 @@ create table kh_photo (
   create_time date,
   modify_by number(10),
   modify_time date,
-  photo_id number(10) primary key
+  photo_id number(10)
 );
 create sequence seq_kh_photo start with 100;
 
@@ -1997,22 +2000,6 @@ create table bb_rpt_template_lst (
   use_state_id number(10) default 1,
   memo varchar2(400)
 );
-
--- ---------------------------------------------------------------- jb_log
--- What workers did: the kind (LogTypeS), the operation and the content before and after it.
-create table jb_log (
-  log_id number(10) primary key,
-  log_type_id number(10),
-  operate_type_id number(10),
-  worker_id number(10),
-  worker_name varchar2(50),
-  worker_ip varchar2(50),
-  wks_id number(10),
-  content_before_operate clob,
-  content_after_operate clob,
-  create_time date
-);
-create sequence seq_jb_log start with 1000;
 
 -- ---------------------------------------------------------------- ka_client_account
 -- The membership cards (ka_card_type_detail) bound to a client.
@@ -2139,10 +2126,6 @@ create table wz_zdb (
   use_state_id number(10) default 1,
   memo varchar2(400)
 );
-  content_before_operate varchar2(4000),
-  content_after_operate varchar2(4000),
-  create_time date
-);
 
 -- ---------------------------------------------------------------- tj_m_arrange
 -- The check-up periods of a day (上午, 下午, ...), their hours and how many clients each takes.
@@ -2192,6 +2175,7 @@ create view v_qt_reg as
   left join tj_trade_type t on t.trade_type_id = r.trade_type_id
   left join tj_reg_clerk k on k.reg_id = r.reg_id
   left join tj_arrange a on a.arrange_id = r.arrange_id;
+
 -- ---------------------------------------------------------------- xm_item_node_type
 -- Meanings given to item tree nodes; note_meaning_type_id 15 on a department = its results are
 -- audited before the report.
@@ -2211,8 +2195,9 @@ create view v_xm_result_disc as select * from xm_result_disc;
 -- ---------------------------------------------------------------- v_client_base_info
 -- A registration with its client's details.
 create view v_client_base_info as
-  select r.reg_id, r.barcode, r.cid, c.ccode, c.name, c.sex_id, s.sex_name, r.reg_age age, c.birthday,
-    c.mobile_code, i.identity_card, r.reg_group_code group_id, r.create_time reg_date, r.check_state_id, c.client_class_id
+  select r.reg_id, r.barcode, r.cid, c.ccode, c.name, c.pym, c.sex_id, s.sex_name, r.reg_age age, c.birthday,
+    c.mobile_code, i.identity_card, r.reg_group_code group_id, r.gr_batch_id, r.create_time reg_date, r.check_state_id,
+    c.client_class_id
   from tj_regist r
   join kh_client c on c.cid = r.cid
   left join kh_client_info i on i.cid = c.cid
@@ -2347,7 +2332,14 @@ create table zj_m_advice (
   pym varchar2(100),
   "KEY" varchar2(50),
   place number(10),
-  use_state_id number(10) default 1
+  use_state_id number(10) default 1,
+  check_result varchar2(1000),
+  is_countercheck number(1) default 0,
+  worker_id number(10) default 0,
+  create_by number(10),
+  create_time date,
+  modify_by number(10),
+  modify_time date
 );
 
 -- ---------------------------------------------------------------- tj_finish_confirm
@@ -2357,7 +2349,9 @@ create table tj_finish_confirm (
   finish_confirm_id number(10) primary key,
   reg_id number(10),
   create_by number(10),
-  create_time date
+  create_time date,
+  confirm_by number(10),
+  confirm_time date
 );
 
 -- ---------------------------------------------------------------- tj_zyb_whys
@@ -2402,3 +2396,214 @@ create table kh_paidui (
   worker_id number(10)
 );
 
+-- ---------------------------------------------------------------- kh_client_zyb
+-- The occupational particulars of a registration (regid): harmfulfactors and taboo hold wz_zdb
+-- ids joined by ';'.
+create table kh_client_zyb (
+  regid number(10) primary key,
+  workercode varchar2(50),
+  workyears varchar2(50),
+  harmfulyears varchar2(50),
+  harmfulfactors varchar2(1000),
+  workertype varchar2(50),
+  workshop varchar2(50),
+  industrytype varchar2(50),
+  taboo varchar2(1000),
+  result varchar2(1000),
+  remark varchar2(1000),
+  creator varchar2(50),
+  create_time date
+);
+
+-- ---------------------------------------------------------------- his_change
+-- Changes the HIS must hear of (a voided registration, ...): the HIS link sends those not sent.
+create sequence seq_his_change start with 100;
+create table his_change (
+  his_change_id number(10) primary key,
+  barcode varchar2(50),
+  name varchar2(50),
+  client_code varchar2(50),
+  identity_card varchar2(50),
+  change_type varchar2(20),
+  memo varchar2(400),
+  is_sent number(1) default 0,
+  create_by number(10),
+  create_time date
+);
+
+-- ---------------------------------------------------------------- zj_main_check
+-- The chief checks (主检) of registrations: mc_state 1 done, 5 first review, 0 taken back.
+create sequence seq_zj_main_check start with 100;
+create table zj_main_check (
+  main_check_id number(10) primary key,
+  reg_id number(10),
+  mc_state number(2),
+  doctor_id number(10),
+  memo varchar2(400),
+  create_by number(10),
+  create_time date,
+  modify_by number(10),
+  modify_time date
+);
+
+-- ---------------------------------------------------------------- zj_mc_detail
+-- The advice lines of chief checks: a department's finding with its advice and class.
+create sequence seq_zj_mc_detail start with 100;
+create table zj_mc_detail (
+  mc_detail_id number(10) primary key,
+  main_check_id number(10),
+  reg_id number(10),
+  item_names varchar2(400),
+  ksnameid number(10),
+  check_result varchar2(2000),
+  advice varchar2(2000),
+  class varchar2(50),
+  isrecheck number(1) default 0,
+  place number(10),
+  memo varchar2(400),
+  create_by number(10),
+  create_time date
+);
+
+-- ---------------------------------------------------------------- zj_mc_diagnose
+-- The diagnoses of chief checks (ill_id: report_m_iils).
+create sequence seq_zj_mc_diagnose start with 100;
+create table zj_mc_diagnose (
+  mc_diagnose_id number(10) primary key,
+  main_check_id number(10),
+  reg_id number(10),
+  ill_id number(10),
+  diagnose_result varchar2(1000),
+  is_countercheck number(1) default 0,
+  countercheck_days number(10),
+  countercheck_content varchar2(1000),
+  direction_medicine varchar2(1000),
+  memo varchar2(400),
+  create_by number(10),
+  create_time date
+);
+
+-- ---------------------------------------------------------------- zj_m_diagnose
+-- The diagnoses a chief check chooses from, with their advice on medicine and re-checks.
+create sequence seq_zj_m_diagnose start with 100;
+create table zj_m_diagnose (
+  m_diagnose_id number(10) primary key,
+  diagnose_result varchar2(1000),
+  direction_medicine varchar2(1000),
+  countercheck_content varchar2(1000),
+  countercheck_days number(10),
+  is_countercheck number(1) default 0,
+  mc_diagnose_type_id number(10),
+  pym varchar2(50),
+  "KEY" varchar2(50),
+  place number(10),
+  use_state_id number(10) default 1,
+  can_del number(1) default 1,
+  is_show number(1) default 1,
+  is_defalt_show number(1) default 0,
+  modify_by number(10),
+  modify_time date
+);
+
+-- ---------------------------------------------------------------- wz_hy_mcjlb
+-- The steps of the health-certificate office's registrations (kind 0: check-in).
+create sequence seq_wz_hy_mcjlb start with 100;
+create table wz_hy_mcjlb (
+  mcjlb_id number(10) primary key,
+  wz_hyb_id number(10),
+  kind number(5),
+  jl_time date,
+  memo varchar2(400)
+);
+-- ---------------------------------------------------------------- cx_blood_record_tmp
+-- The blood records of a registration kept under a mark while its combos change, to be put back.
+create table cx_blood_record_tmp (
+  flag_guid varchar2(50),
+  reg_id number(10),
+  bar_gr_id number(10),
+  create_by number(10),
+  create_time date
+);
+-- ---------------------------------------------------------------- v_tj_check_in2
+-- Each registration with its client, batch and check-in (签到日期) and how many check-ups the
+-- client has had (体检次数).
+create view v_tj_check_in2 as
+  select b.reg_id, b.barcode 体检号, b.ccode 档案号, b.name 姓名, b.pym, b.sex_id, b.sex_name 性别, b.age 年龄,
+    b.client_class_id, b.group_id, g.group_name 团体, t.batch_name 批次, q.check_in_date 签到日期,
+    (select count(*) from tj_regist x where x.cid = b.cid) 体检次数
+  from v_client_base_info b
+  left join tj_check_in q on q.reg_id = b.reg_id
+  left join tt_groups g on g.group_id = b.group_id
+  left join tt_gr_batch t on t.gr_batch_id = b.gr_batch_id;
+
+-- ---------------------------------------------------------------- cx_reg_bar_gr
+-- The tubes of a registration: one a barcode group, its number (reg_bar_gr_id) the laboratory
+-- barcode; content names the items sampled in it.
+create sequence seq_cx_reg_bar_gr start with 100000000;
+create table cx_reg_bar_gr (
+  reg_bar_gr_id number(10) primary key,
+  reg_id number(10),
+  bar_gr_id number(10),
+  lis_barcode varchar2(50),
+  content varchar2(1000),
+  create_by number(10),
+  create_time date
+);
+
+-- ---------------------------------------------------------------- cx_blood_bar_bube_bar
+-- The number on the tube drawn into (bube_bar) for each laboratory barcode (blood_bar).
+create sequence seq_cx_blood_bar_bube_bar start with 1000;
+create table cx_blood_bar_bube_bar (
+  blood_bube_id number(10) primary key,
+  reg_id number(10),
+  blood_bar varchar2(50),
+  bube_bar varchar2(50),
+  create_by number(10),
+  create_time date,
+  modify_by number(10),
+  modify_time date
+);
+
+-- ---------------------------------------------------------------- cx_lis_blood_sign
+-- The two signatures (who hands the tubes over, who receives them) of a batch taken to the
+-- laboratory.
+create sequence seq_cx_lis_blood_sign start with 100;
+create table cx_lis_blood_sign (
+  sign_id number(10) primary key,
+  sign1 blob,
+  sign2 blob,
+  memo varchar2(400),
+  create_by number(10),
+  create_time date
+);
+
+-- ---------------------------------------------------------------- cx_lis_blood_record
+-- The tubes the laboratory received, by batch.
+create sequence seq_cx_lis_blood_record start with 1000;
+create table cx_lis_blood_record (
+  lis_blood_record_id number(10) primary key,
+  sign_id number(10),
+  name varchar2(50),
+  accountcode varchar2(50),
+  batch varchar2(100),
+  content varchar2(1000),
+  lisbarcode varchar2(50),
+  cname varchar2(50),
+  csex varchar2(50),
+  cage varchar2(100),
+  barcode varchar2(50),
+  datetime date
+);
+
+-- ---------------------------------------------------------------- v_cx_reg_bar_gr
+-- The tubes of registrations with their group, tube colour, drawn number and draw.
+create view v_cx_reg_bar_gr as
+  select g.reg_bar_gr_id, g.reg_id, b.cid, b.barcode, b.name, b.sex_name, g.bar_gr_id, c.bar_gr_name,
+    c.bar_gr_type_id, c.is_after_eat, t.tube_clour_type_name, g.content, g.lis_barcode,
+    (select max(u.bube_bar) from cx_blood_bar_bube_bar u where u.blood_bar = concat(g.reg_bar_gr_id, '')) tube_bar,
+    r.blood_rec_id, r.blood_time, r.create_by
+  from cx_reg_bar_gr g
+  join v_client_base_info b on b.reg_id = g.reg_id
+  join cx_bar_group c on c.bar_gr_id = g.bar_gr_id
+  left join cx_tube_clour_type t on t.tube_clour_type_id = c.tube_clour_type_id
+  left join cx_blood_record r on r.reg_bar_gr_id = g.reg_bar_gr_id and r.use_state_id = 1;

@@ -3,6 +3,8 @@ using System.Collections.Generic;
 using System.Data;
 using CheckUpBE;
 using CommonAccess;
+using System.Net;
+using System.Text;
 
 namespace CheckUpBF
 {
@@ -136,6 +138,18 @@ namespace CheckUpBF
             return "";
         }
 
+        /// <summary>Queues the client of the registration again after its combos changed, as RuDui_SEVEN does.</summary>
+        public void ReCreateExamCom(int regId, int workerId)
+        {
+            RuDui_SEVEN(query.GetScalar("select barcode from tj_regist where reg_id = ?", regId), workerId);
+        }
+
+        /// <summary>Whether the client of the registration waits in a queue.</summary>
+        public bool isPaiDui(int regId)
+        {
+            return query.GetInt("select count(*) from pd_queue where reg_id = ? and state = 0", regId) > 0;
+        }
+
         /// <summary>The text a finished room sends the client on with.</summary>
         const string NextTip = "请您去下一体检科室：";
 
@@ -167,7 +181,7 @@ namespace CheckUpBF
         public DataTable GetPaiduiStateNameByDepaID_Specail(int depaID)
         {
             return query.GetTable("select b.reg_id 编号, d.depa_name 部门, b.barcode 预约编号, b.name 姓名, b.sex_name 性别,"
-                + " nvl(to_char(p.paidui_id), '') 排队号, " + StateName.Replace("p.state", "nvl(p.state, 0)") + " 排队状态"
+                + " nvl(concat(p.paidui_id, ''), '') 排队号, " + StateName.Replace("p.state", "nvl(p.state, 0)") + " 排队状态"
                 + " from v_client_base_info b join v_llr_todayqiandao q on q.reg_id = b.reg_id join jb_department_lst d on d.depa_id = ?"
                 + " left join kh_paidui p on p.reg_id = b.reg_id and p.depa_id = d.depa_id and p.state in (0, 1, 3)"
                 + " where exists (select 1 from tj_check_item t join xm_item i on i.item_id = t.item_id join xm_item k on k.item_id = i.father"
@@ -176,7 +190,7 @@ namespace CheckUpBF
         }
 
         const string RoomQueue = "select p.reg_id 编号, d.depa_name 部门, p.barcode 预约编号, b.name 姓名, b.sex_name 性别,"
-            + " to_char(p.paidui_id) 排队号, " + StateName + " 排队状态 from kh_paidui p"
+            + " concat(p.paidui_id, '') 排队号, " + StateName + " 排队状态 from kh_paidui p"
             + " join jb_department_lst d on d.depa_id = p.depa_id join v_client_base_info b on b.reg_id = p.reg_id";
 
         /// <summary>Whether the room receives everyone who still has items there (jb_department_lst.is_special).</summary>
@@ -265,6 +279,36 @@ namespace CheckUpBF
                 return failed;
             }
             return (T)json.JsonToClass(reply, typeof(T));
+        }
+
+        /// <summary>Queues the client of that barcode through the queue service (POST join): where he waits.</summary>
+        public pdResult JoinApi(string url, string barcode)
+        {
+            return Call<pdResult>(url.TrimEnd('/') + "/join", new pdReqeustNext { barcode = barcode });
+        }
+
+        /// <summary>Calls the queue service (JSON; GET without a body); a failed call gives success false with the reason as message.</summary>
+        static T Call<T>(string url, object body) where T : new()
+        {
+            JsonDataConvert json = new JsonDataConvert();
+            try
+            {
+                using (WebClient web = new WebClient())
+                {
+                    web.Encoding = Encoding.UTF8;
+                    web.Headers[HttpRequestHeader.ContentType] = "application/json";
+                    string answer = body == null ? web.DownloadString(url) : web.UploadString(url, json.ClassToJson(body));
+                    return (T)json.JsonToClass(answer, typeof(T));
+                }
+            }
+            catch (Exception ex)
+            {
+                T failed = new T();
+                typeof(T).GetProperty("success").SetValue(failed, false, null);
+                typeof(T).GetProperty("code").SetValue(failed, "-1", null);
+                typeof(T).GetProperty("message").SetValue(failed, ex.Message, null);
+                return failed;
+            }
         }
     }
 }

@@ -1,5 +1,7 @@
 using System;
 using System.Data;
+using CheckUpBE;
+using CheckUpInterFace;
 
 namespace CheckUpBF
 {
@@ -698,6 +700,25 @@ namespace CheckUpBF
             return query.GetTable("select b.barcode 体检号, b.name 姓名, m.meal_name 组合名称, m.com_id, m.reg_id"
                 + " from tj_person_meal m join v_client_base_info b on b.reg_id = m.reg_id"
                 + " where nvl(m.check_state, 0) = 0 " + where + " order by b.barcode, m.com_id");
+        }
+
+        /// <summary>The next archive number: the text prefix, the date (when set) and a running number, noted in 最大档案号.</summary>
+        string NextCcode(int workID)
+        {
+            Query_sys_para_lstBF para = new Query_sys_para_lstBF();
+            long last;
+            long.TryParse(para.Get_DAH_ZuiDaDangAnHao(), out last);
+            string prefix = (para.Get_DAH_ShiFouYaoZiFuQianZui() ? para.Get_DAH_ZiFuQianZuiNeiRong() : "")
+                + (para.Get_DAH_ShiFouYaoRiQiQianZui() ? Convert.ToDateTime(query.GetServerDateShortString()).ToString("yyyyMMdd") : "");
+            string ccode;
+            do
+            {
+                last++;
+                ccode = prefix + last.ToString("000000");
+            }
+            while (IsCCodeExist(ccode));
+            para.SET_DAH_ZuiDaDangAnHao(last.ToString(), workID);
+            return ccode;
         }
         #endregion
     }

@@ -44,5 +44,30 @@ namespace CheckUpBF
             }
             return ds;
         }
+        readonly DataTable regs;
+        readonly bool withLastResult;
+
+        /// <summary>The report of the registrations; withLastResult adds each result of the client's check-up before (上次结果).</summary>
+        public Tj_Report_TJ_ZJ(DataTable regs, int copies, int reportView, bool withLastResult = false, bool english = false, bool printLostCheck = false, bool doubleFace = false)
+        {
+            this.regs = regs;
+            this.withLastResult = withLastResult;
+        }
+
+        static DataTable Merge(DataTable all, DataTable more)
+        {
+            if (all == null)
+            {
+                return more;
+            }
+            all.Merge(more);
+            return all;
+        }
+
+        static DataTable Named(DataTable dt, string name)
+        {
+            dt.TableName = name;
+            return dt;
+        }
     }
 }
