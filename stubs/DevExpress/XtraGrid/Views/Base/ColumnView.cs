@@ -121,19 +121,11 @@ namespace DevExpress.XtraGrid.Views.Base
 
         void OnListChanged(object sender, ListChangedEventArgs e)
         {
-            if (e.ListChangedType == ListChangedType.ItemChanged) { OnRowsChanged(); return; }
-            if (e.ListChangedType == ListChangedType.ItemAdded && !IsUpdateLocked && sortedColumns.Count == 0 && findFilterText.Length == 0
-                && e.NewIndex == list.Count - 1 && rows.Count == list.Count - 1 && focusedRowHandle != GridControl.InvalidRowHandle)
-            {
-                rows.Add(list[e.NewIndex]);
-                visibleRows.Add(rows.Count - 1);
-                OnRowsChanged();
-                return;
-            }
+            if (e.ListChangedType == ListChangedType.ItemChanged) { OnRowValuesChanged(); return; }
             if (e.ListChangedType == ListChangedType.PropertyDescriptorAdded || e.ListChangedType == ListChangedType.PropertyDescriptorDeleted
                 || e.ListChangedType == ListChangedType.PropertyDescriptorChanged)
                 props = ListBindingHelper.GetListItemProperties(list);
-            RefreshRows();
+            RefreshRows(e.ListChangedType == ListChangedType.ItemAdded || e.ListChangedType == ListChangedType.ItemDeleted ? e : null);
         }
 
         /// <summary>The type of a field's values.</summary>
@@ -193,14 +185,15 @@ namespace DevExpress.XtraGrid.Views.Base
             OnRowsChanged();
         }
 
-        void RefreshRows()
+        /// <summary>Builds the rows again (taking in just the one record a change added or deleted when it can).</summary>
+        void RefreshRows(ListChangedEventArgs change = null)
         {
             if (IsUpdateLocked) { rebuildPending = true; return; }
             rebuildPending = false;
             object focused = GetRow(focusedRowHandle);
             List<object> selected = selection.Where(h => h >= 0).Select(GetRow).ToList();
             int prev = focusedRowHandle;
-            BuildRows(CollectExpanded());
+            if (change == null || !TakeChange(change)) BuildRows(CollectExpanded());
             selection.Clear();
             foreach (object item in selected)
             {
@@ -254,19 +247,13 @@ namespace DevExpress.XtraGrid.Views.Base
             if (list == null) return;
             for (int i = 0; i < list.Count; i++)
                 if (RowPassesFilter(list[i])) rows.Add(list[i]);
-            List<GridColumn> sortColumns = sortedColumns.Where(c => c.View == this).ToList();
-            if (sortColumns.Count > 0)
+            if (sortedColumns.Count > 0)
             {
-                object[][] keys = rows.Select(item => sortColumns.Select(c => GetListValue(item, c.FieldName)).ToArray()).ToArray();
                 List<int> order = Enumerable.Range(0, rows.Count).ToList();
                 order.Sort((a, b) =>
                 {
-                    for (int k = 0; k < sortColumns.Count; k++)
-                    {
-                        int r = CompareValues(keys[a][k], keys[b][k]);
-                        if (r != 0) return sortColumns[k].SortOrder == ColumnSortOrder.Descending ? -r : r;
-                    }
-                    return a.CompareTo(b);
+                    int r = CompareRows(rows[a], rows[b]);
+                    return r != 0 ? r : a.CompareTo(b);
                 });
                 List<object> sorted = order.Select(i => rows[i]).ToList();
                 rows.Clear();
@@ -274,6 +261,54 @@ namespace DevExpress.XtraGrid.Views.Base
             }
             List<int> top = BuildGroups(0, 0, rows.Count, GridControl.InvalidRowHandle, expanded);
             AddVisible(top);
+        }
+
+        /// <summary>The order of two records by the sort columns.</summary>
+        int CompareRows(object a, object b)
+        {
+            foreach (GridColumn column in sortedColumns)
+            {
+                int r = CompareValues(GetListValue(a, column.FieldName), GetListValue(b, column.FieldName));
+                if (r != 0) return column.SortOrder == ColumnSortOrder.Descending ? -r : r;
+            }
+            return 0;
+        }
+
+        /// <summary>Takes the record a change added or deleted into the ungrouped rows without sorting
+        /// them all again; false when the rows must be built again.</summary>
+        bool TakeChange(ListChangedEventArgs change)
+        {
+            if (groups.Count > 0 || GroupCount > 0) return false;
+            HashSet<object> present = new HashSet<object>(list.Cast<object>());
+            rows.RemoveAll(item => !present.Contains(item));
+            if (change.ListChangedType == ListChangedType.ItemAdded)
+            {
+                if (change.NewIndex < 0 || change.NewIndex >= list.Count) return false;
+                object item = list[change.NewIndex];
+                if (rows.Contains(item)) return false;
+                if (RowPassesFilter(item))
+                {
+                    int at = sortedColumns.Count == 0 ? rows.Count : UpperBound(item);
+                    if (sortedColumns.Count == 0 && change.NewIndex < list.Count - 1) return false;
+                    rows.Insert(at, item);
+                }
+            }
+            visibleRows.Clear();
+            visibleRows.AddRange(Enumerable.Range(0, rows.Count));
+            return true;
+        }
+
+        /// <summary>Where a record goes among the sorted rows: after those that sort before or with it.</summary>
+        int UpperBound(object item)
+        {
+            int lo = 0, hi = rows.Count;
+            while (lo < hi)
+            {
+                int mid = (lo + hi) / 2;
+                if (CompareRows(rows[mid], item) <= 0) lo = mid + 1;
+                else hi = mid;
+            }
+            return lo;
         }
 
         List<int> BuildGroups(int level, int start, int end, int parent, Dictionary<string, bool> expanded)
@@ -397,6 +432,9 @@ namespace DevExpress.XtraGrid.Views.Base
 
         /// <summary>Tells the drawing part that the rows or their values changed.</summary>
         protected virtual void OnRowsChanged() { }
+
+        /// <summary>Tells the drawing part that values of the rows changed (the rows stay).</summary>
+        protected virtual void OnRowValuesChanged() { }
 
         #endregion
 
@@ -689,13 +727,13 @@ namespace DevExpress.XtraGrid.Views.Base
         {
             GridColumn column = Columns.ColumnByFieldName(fieldName);
             if (column != null) { SetRowCellValue(rowHandle, column, value); return; }
-            if (SetListValue(GetRow(rowHandle), fieldName, value)) OnRowsChanged();
+            if (SetListValue(GetRow(rowHandle), fieldName, value)) OnRowValuesChanged();
         }
 
         public void SetRowCellValue(int rowHandle, GridColumn column, object value)
         {
             if (column == null || !SetListValue(GetRow(rowHandle), column.FieldName, value)) return;
-            OnRowsChanged();
+            OnRowValuesChanged();
             CellValueChanged?.Invoke(this, new CellValueChangedEventArgs(rowHandle, column, GetRowCellValue(rowHandle, column)));
         }
 

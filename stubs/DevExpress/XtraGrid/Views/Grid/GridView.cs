@@ -99,6 +99,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         }
 
         protected override void OnRowsChanged() { panel.UpdateRows(); }
+        protected override void OnRowValuesChanged() { panel.InvalidateRows(); }
         protected override void OnFocusChanged() { panel.SyncFocus(); }
         protected override void OnSelectionChanged() { panel.SyncSelection(); }
         protected internal override void OnColumnLayoutChanged() { if (!IsUpdateLocked) panel.UpdateColumns(); }

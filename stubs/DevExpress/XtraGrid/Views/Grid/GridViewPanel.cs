@@ -29,13 +29,14 @@ namespace DevExpress.XtraGrid.Views.Grid
         readonly Panel filterRow = new Panel();
         readonly Label loading = new Label();
         readonly GridColumn selectorColumn = new GridColumn { FieldName = "DX$CheckboxSelectorColumn", Caption = "" };
-        bool syncing, inGridEvent, findShown, focusedBeforeClick;
+        bool syncing, inGridEvent, findShown, focusedBeforeClick, rowsPending, queued;
 
         public GridViewPanel(GridView view)
         {
             this.view = view;
             grid.StandardTab = true;
-            grid.BeforePaint += UpdateLayout;
+            grid.BeforePaint += () => { EnsureRows(); UpdateLayout(); };
+            grid.HandleCreated += (s, e) => EnsureRows();
             grid.EditorDialogKey = view.ProcessEditorDialogKey;
             grid.RowHeadersWidth = 30;
             grid.CellValueNeeded += OnCellValueNeeded;
@@ -236,10 +237,33 @@ namespace DevExpress.XtraGrid.Views.Grid
             }
         }
 
-        /// <summary>Shows the view's current rows.</summary>
+        /// <summary>Shows the view's current rows once the changes of the moment are done (when the
+        /// window is made, before the next paint, or when the grid's layout is asked for).</summary>
         public void UpdateRows()
         {
-            if (syncing) return;
+            rowsPending = true;
+            if (!IsHandleCreated || queued) return;
+            queued = true;
+            BeginInvoke((Action)(() => { queued = false; ApplyRows(); }));
+        }
+
+        /// <summary>Shows the rows now if a change is waiting.</summary>
+        void EnsureRows()
+        {
+            if (rowsPending) ApplyRows();
+        }
+
+        public void InvalidateRows()
+        {
+            if (!IsHandleCreated) return;
+            grid.Invalidate();
+            footer.Invalidate();
+        }
+
+        void ApplyRows()
+        {
+            if (syncing || !rowsPending) return;
+            rowsPending = false;
             syncing = true;
             try
             {
@@ -256,6 +280,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         public void SyncFocus()
         {
             if (syncing) return;
+            EnsureRows();
             if (inGridEvent)
             {
                 if (IsHandleCreated) BeginInvoke((Action)SyncFocus);
@@ -283,6 +308,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         public void BestFitColumns()
         {
             if (grid.AutoSizeColumnsMode != DataGridViewAutoSizeColumnsMode.None) return;
+            EnsureRows();
             grid.AutoResizeColumns(DataGridViewAutoSizeColumnsMode.DisplayedCells);
             syncing = true;
             try
@@ -310,6 +336,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         /// <summary>Where a cell is in the DataGridView.</summary>
         public Rectangle GetCellBounds(int rowHandle, GridColumn column)
         {
+            EnsureRows();
             int row = view.GetVisibleIndex(rowHandle), col = GridColumnIndex(column);
             return row < 0 || col < 0 ? Rectangle.Empty : grid.GetCellDisplayRectangle(col, row, false);
         }
@@ -322,6 +349,7 @@ namespace DevExpress.XtraGrid.Views.Grid
 
         public GridHitInfo CalcHitInfo(Point point)
         {
+            EnsureRows();
             Point p = ToGrid(point);
             DataGridView.HitTestInfo ht = grid.HitTest(p.X, p.Y);
             int handle = ht.RowIndex >= 0 ? view.GetVisibleRowHandle(ht.RowIndex) : GridControl.InvalidRowHandle;

@@ -36,6 +36,7 @@ namespace DevExpress.XtraGrid.Views.Tile
 
         protected override void OnRowsChanged() { if (!IsUpdateLocked) panel.UpdateTiles(); }
         protected override void OnFocusChanged() { panel.Invalidate(); }
+        protected override void OnRowValuesChanged() { panel.Invalidate(); }
         protected internal override void OnColumnLayoutChanged() { if (!IsUpdateLocked) panel.UpdateTiles(); }
 
         protected internal override void OnEndUpdate()
