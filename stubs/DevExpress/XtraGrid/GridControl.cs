@@ -116,6 +116,7 @@ namespace DevExpress.XtraGrid
         void HookEvents(Control control)
         {
             if (!hooked.Add(control)) return;
+            control.ContextMenuStrip = ContextMenuStrip;
             control.Click += (s, e) => { if (Hosts(control)) OnClick(e); };
             control.DoubleClick += (s, e) => { if (Hosts(control)) OnDoubleClick(e); };
             control.MouseClick += (s, e) => { if (Hosts(control)) OnMouseClick(ToGrid(control, e)); };
@@ -124,6 +125,13 @@ namespace DevExpress.XtraGrid
             control.KeyDown += (s, e) => { if (Hosts(control)) OnKeyDown(e); };
             control.KeyUp += (s, e) => { if (Hosts(control)) OnKeyUp(e); };
             control.KeyPress += (s, e) => { if (Hosts(control)) OnKeyPress(e); };
+        }
+
+        /// <summary>The grid's context menu shows over its view's rows too.</summary>
+        protected override void OnContextMenuStripChanged(EventArgs e)
+        {
+            base.OnContextMenuStripChanged(e);
+            foreach (Control control in hooked) control.ContextMenuStrip = ContextMenuStrip;
         }
 
         bool Hosts(Control control)

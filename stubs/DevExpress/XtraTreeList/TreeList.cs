@@ -605,6 +605,7 @@ namespace DevExpress.XtraTreeList
         void OnCellMouseDown(object sender, DataGridViewCellMouseEventArgs e)
         {
             TreeListNode node = NodeAt(e.RowIndex);
+            if (node != null && e.Button == MouseButtons.Right) SetFocusedNode(node);
             if (node == null || e.Button != MouseButtons.Left) return;
             Rectangle cell = grid.GetCellDisplayRectangle(e.ColumnIndex, e.RowIndex, false);
             TreeListHitInfo hit = CalcHitInfo(new Point(cell.Left + e.X, cell.Top + e.Y));
@@ -623,6 +624,13 @@ namespace DevExpress.XtraTreeList
         }
 
         #endregion
+
+        /// <summary>The tree's context menu shows over its rows.</summary>
+        protected override void OnContextMenuStripChanged(EventArgs e)
+        {
+            base.OnContextMenuStripChanged(e);
+            grid.ContextMenuStrip = ContextMenuStrip;
+        }
 
         #region printing
 

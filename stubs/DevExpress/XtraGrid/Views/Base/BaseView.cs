@@ -59,7 +59,7 @@ namespace DevExpress.XtraGrid.Views.Base
 
         public void Focus()
         {
-            ViewControl.Focus();
+            EventSource.Focus();
         }
 
         public bool IsFocusedView { get { return gridControl != null && gridControl.FocusedView == this; } }

@@ -30,6 +30,8 @@ namespace DevExpress.XtraGrid.Views.Grid
         readonly Label loading = new Label();
         readonly GridColumn selectorColumn = new GridColumn { FieldName = "DX$CheckboxSelectorColumn", Caption = "" };
         bool syncing, inGridEvent, findShown, focusedBeforeClick, rowsPending, queued;
+        string searchText = "";
+        DateTime lastTyped;
 
         public GridViewPanel(GridView view)
         {
@@ -526,11 +528,17 @@ namespace DevExpress.XtraGrid.Views.Grid
 
         #region mouse and keys
 
+        /// <summary>A left click focuses (and selects) the row; a right click focuses a row that is not selected.</summary>
         void OnCellMouseDown(object sender, DataGridViewCellMouseEventArgs e)
         {
-            if (e.RowIndex < 0 || e.Button != MouseButtons.Left) return;
+            if (e.RowIndex < 0 || (e.Button != MouseButtons.Left && e.Button != MouseButtons.Right)) return;
             int handle = view.GetVisibleRowHandle(e.RowIndex);
             GridColumn column = ColumnAt(e.ColumnIndex);
+            if (e.Button == MouseButtons.Right)
+            {
+                if (!view.IsRowSelected(handle)) view.FocusRowByUser(handle, column == selectorColumn ? null : column, true);
+                return;
+            }
             focusedBeforeClick = handle == view.FocusedRowHandle && column == view.FocusedColumn;
             if (column == selectorColumn) { view.ToggleRowSelection(handle); return; }
             inGridEvent = true;
@@ -629,17 +637,39 @@ namespace DevExpress.XtraGrid.Views.Grid
             }
         }
 
-        /// <summary>Typing on an editable cell opens its editor with the typed character.</summary>
+        /// <summary>Typing on an editable cell opens its editor with the typed character; on a cell that
+        /// is not, it finds the next row whose text in the column starts with what was typed.</summary>
         void OnGridKeyPress(object sender, KeyPressEventArgs e)
         {
             GridColumn column = view.FocusedColumn;
-            if (char.IsControl(e.KeyChar) || column == null || IsCheckColumn(column) || !view.CanEditCell(view.FocusedRowHandle, column)) return;
+            if (char.IsControl(e.KeyChar) || column == null || IsCheckColumn(column)) return;
+            if (!view.CanEditCell(view.FocusedRowHandle, column))
+            {
+                if (view.OptionsBehavior.AllowIncrementalSearch) SearchIncrementally(column, e.KeyChar);
+                return;
+            }
             view.ShowEditor();
             TextEdit edit = view.ActiveEditor as TextEdit;
             if (edit == null) return;
             edit.EditValue = e.KeyChar.ToString();
             edit.SelectionStart = 1;
             e.Handled = true;
+        }
+
+        void SearchIncrementally(GridColumn column, char typed)
+        {
+            if ((DateTime.Now - lastTyped).TotalSeconds > 1) searchText = "";
+            lastTyped = DateTime.Now;
+            searchText += typed;
+            for (int i = 0; i < view.RowCount; i++)
+            {
+                int handle = view.GetVisibleRowHandle(i);
+                if (view.IsDataRow(handle) && view.GetRowCellDisplayText(handle, column).StartsWith(searchText, StringComparison.CurrentCultureIgnoreCase))
+                {
+                    view.FocusedRowHandle = handle;
+                    return;
+                }
+            }
         }
 
         #endregion
