@@ -152,6 +152,7 @@ namespace DevExpress.XtraGrid.Views.Base
                 {
                     if (typeof(IList).IsAssignableFrom(pd.PropertyType) && pd.PropertyType != typeof(byte[])) continue;
                     GridColumn column = Columns.AddField(pd.Name);
+                    column.Name = "col" + pd.Name;
                     column.Caption = pd.DisplayName;
                     column.Visible = true;
                 }
@@ -182,7 +183,7 @@ namespace DevExpress.XtraGrid.Views.Base
 
         public void RefreshRow(int rowHandle)
         {
-            OnRowsChanged();
+            OnRowValuesChanged();
         }
 
         /// <summary>Builds the rows again (taking in just the one record a change added or deleted when it can).</summary>
@@ -191,16 +192,20 @@ namespace DevExpress.XtraGrid.Views.Base
             if (IsUpdateLocked) { rebuildPending = true; return; }
             rebuildPending = false;
             object focused = GetRow(focusedRowHandle);
+            string focusedGroup = IsGroupRow(focusedRowHandle) ? GroupKey(-1 - focusedRowHandle) : null;
             List<object> selected = selection.Where(h => h >= 0).Select(GetRow).ToList();
             int prev = focusedRowHandle;
             if (change == null || !TakeChange(change)) BuildRows(CollectExpanded());
+            Dictionary<object, int> handles = new Dictionary<object, int>();
+            for (int h = rows.Count - 1; h >= 0; h--) handles[rows[h]] = h;
             selection.Clear();
+            int found;
             foreach (object item in selected)
-            {
-                int h = FindHandle(item);
-                if (h != GridControl.InvalidRowHandle) selection.Add(h);
-            }
-            int handle = focused == null ? GridControl.InvalidRowHandle : FindHandle(focused);
+                if (handles.TryGetValue(item, out found)) selection.Add(found);
+            int handle = focused != null && handles.TryGetValue(focused, out found) ? found : GridControl.InvalidRowHandle;
+            if (focusedGroup != null)
+                for (int g = 0; g < groups.Count; g++)
+                    if (GroupKey(g) == focusedGroup) handle = -1 - g;
             if (handle == GridControl.InvalidRowHandle && visibleRows.Count > 0)
                 handle = prev == GridControl.InvalidRowHandle || prev < 0 ? visibleRows[0] : GetClosestHandle(prev);
             focusedRowHandle = handle;
@@ -358,7 +363,7 @@ namespace DevExpress.XtraGrid.Views.Base
             if (!visibleRows.Contains(focusedRowHandle) && IsValidRowHandle(focusedRowHandle))
             {
                 int h = focusedRowHandle;
-                while (h >= 0 || !visibleRows.Contains(h)) h = GetParentRowHandle(h);
+                while (h != GridControl.InvalidRowHandle && (h >= 0 || !visibleRows.Contains(h))) h = GetParentRowHandle(h);
                 FocusedRowHandle = h;
             }
             OnRowsChanged();
