@@ -103,7 +103,7 @@ namespace CheckUpManager5
                 // The returned id is written into SelectRow before strMessage is checked. The
                 // failure branch resets it to an empty string, and the check after the branches
                 // relies on that.
-                SelectRow["cId"] = qianTaiBF.OpenAcount(kh_clientBE, kh_client_infoBE, out str, out strMessage, jb_worker.Worker_id, strNum);
+                SelectRow["cId"] = qianTaiBF.OpenAcount(kh_clientBE, kh_client_infoBE, ref str, ref strMessage, jb_worker.Worker_id, strNum);
                 if (strMessage == "")
                 {
                     txtUserCode.Text = str;
@@ -156,7 +156,7 @@ namespace CheckUpManager5
             {
                 kh_clientBE.Cid = StaticTool.ToInt(SelectRow["cId"]);
                 kh_clientBE.Ccode = txtUserCode.Text;
-                qianTaiBF.UpDate(kh_clientBE, kh_client_infoBE, out strMessage, jb_worker.Worker_id);
+                qianTaiBF.UpDate(kh_clientBE, kh_client_infoBE, ref strMessage, jb_worker.Worker_id);
                 if (strMessage == "")
                 {
                     XtraMessageBox.Show("客户信息修改成功！", "提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);

@@ -729,7 +729,7 @@ namespace CheckUpManager5
                     jb_LogBE.Worker_name = jb_worker.Worker_name;
                     jb_LogBE.Content_before_operate = "原加减项目界面,隐私项用户确认保存,体检号：" + txtBarCode.Text + "，隐私组合项目：" + priGroupItemNames + ",套餐名称：" + txtmeal_Name.Text;
                     jb_LogBE.Content_after_operate = "";
-                    new LogBF().Insert(jb_LogBE, out exemsg);
+                    new LogBF().Insert(jb_LogBE, ref exemsg);
                 }
 
                 // Booking-to-registration reports a completed registration and does not rebuild

@@ -148,7 +148,7 @@ namespace CheckUpManager5
                             jb_logBE.Content_before_operate = string.Format("提示客户id:{0}下的身份证号：{1} 下的 {2} 体检号还未完成体检后，操作员:{3}依然进行新的登记操作！", _Cid, txtCardId_All.Text.Trim(), CheckNumber, jb_worker.Worker_id);
                             jb_logBE.Content_after_operate = "";
                             string shStr = string.Empty;
-                            new CheckUpBF.LogBF().Insert(jb_logBE, out shStr);
+                            new CheckUpBF.LogBF().Insert(jb_logBE, ref shStr);
                         }
                     }
 
@@ -177,7 +177,7 @@ namespace CheckUpManager5
                                 jb_logBE.Content_before_operate = string.Format("提示身份证:{0}下的{1} 体检号还未完成体检后，操作员:{2}依然进行新的登记操作！", txtCardId_All.Text, CheckNumber, jb_worker.Worker_id);
                                 jb_logBE.Content_after_operate = "";
                                 string shStr = string.Empty;
-                                new CheckUpBF.LogBF().Insert(jb_logBE, out shStr);
+                                new CheckUpBF.LogBF().Insert(jb_logBE, ref shStr);
                             }
                         }
                     }
@@ -203,7 +203,7 @@ namespace CheckUpManager5
                                 jb_logBE.Content_before_operate = string.Format("提示客户手机号:{0}下的{1} 体检号还未完成体检后，操作员:{2}依然进行新的登记操作！", btnMobile.Text, CheckNumber, jb_worker.Worker_id);
                                 jb_logBE.Content_after_operate = "";
                                 string shStr = string.Empty;
-                                new CheckUpBF.LogBF().Insert(jb_logBE, out shStr);
+                                new CheckUpBF.LogBF().Insert(jb_logBE, ref shStr);
                             }
                         }
                     }
@@ -566,7 +566,7 @@ namespace CheckUpManager5
                             // the current fields only.
                             fw_reg_srvbodyBE.Reg_id = regId;
                             fw_reg_srvbodyBE.Body_id = StaticTool.ToInt(dtTable.Rows[i]["BODY_ID"]);
-                            fw_reg_srvbodyBF.Insert(fw_reg_srvbodyBE, out str, jb_worker.Worker_id);
+                            fw_reg_srvbodyBF.Insert(fw_reg_srvbodyBE, ref str, jb_worker.Worker_id);
                         }
                     }
                 }

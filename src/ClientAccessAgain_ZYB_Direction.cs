@@ -141,7 +141,7 @@ namespace CheckUpManager5
                 tj_reg_TimeBE.Check_state_id = 57;
                 tj_reg_TimeBE.Create_by = jb_worker.Worker_id;
                 string result = ""; //如果没有值
-                this.tj_reg_TimeBF.Insert(tj_reg_TimeBE, out result, jb_worker.Worker_id);
+                this.tj_reg_TimeBF.Insert(tj_reg_TimeBE, ref result, jb_worker.Worker_id);
             }
             // The barcode print is chained after the guide, so the two never run at the same time.
             if (IsClickedBarCode)

@@ -285,13 +285,13 @@ namespace CheckUpManager5
                         if (SubComId != "")
                         {
                             Ins_tt_group_sf_payBF inStt_group_sfBLL = new Ins_tt_group_sf_payBF();
-                            inStt_group_sfBLL.Insert(ref group_Sf_id_add, group_Id, jb_worker.Worker_id, 3, AddDisCountPrice, batch_Id, ref RetMsg, jb_worker.Worker_id);
+                            inStt_group_sfBLL.Insert(out group_Sf_id_add, group_Id, jb_worker.Worker_id, 3, AddDisCountPrice, batch_Id, out RetMsg, jb_worker.Worker_id);
                         }
                         else
                         {
                             //只做加项操作
                             Ins_tt_group_sf_payBF inStt_group_sfBLL = new Ins_tt_group_sf_payBF();
-                            inStt_group_sfBLL.Insert(ref group_Sf_id_add, group_Id, jb_worker.Worker_id, 3, DiscountPrice, batch_Id, ref RetMsg, jb_worker.Worker_id);
+                            inStt_group_sfBLL.Insert(out group_Sf_id_add, group_Id, jb_worker.Worker_id, 3, DiscountPrice, batch_Id, out RetMsg, jb_worker.Worker_id);
                         }
 
                     }
@@ -302,13 +302,13 @@ namespace CheckUpManager5
                         if (ComId != "")
                         {
                             Ins_tt_group_sf_payBF inStt_group_sfBLL = new Ins_tt_group_sf_payBF();
-                            inStt_group_sfBLL.Insert(ref group_Sf_id_sub, group_Id, jb_worker.Worker_id, 4, SubDisCountPrice, batch_Id, ref RetMsg, jb_worker.Worker_id);
+                            inStt_group_sfBLL.Insert(out group_Sf_id_sub, group_Id, jb_worker.Worker_id, 4, SubDisCountPrice, batch_Id, out RetMsg, jb_worker.Worker_id);
                         }
                         else
                         {
                             //只做减项操作
                             Ins_tt_group_sf_payBF inStt_group_sfBLL = new Ins_tt_group_sf_payBF();
-                            inStt_group_sfBLL.Insert(ref group_Sf_id_sub, group_Id, jb_worker.Worker_id, 4, DiscountPrice, batch_Id, ref RetMsg, jb_worker.Worker_id);
+                            inStt_group_sfBLL.Insert(out group_Sf_id_sub, group_Id, jb_worker.Worker_id, 4, DiscountPrice, batch_Id, out RetMsg, jb_worker.Worker_id);
                         }
                     }
 

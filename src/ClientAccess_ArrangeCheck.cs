@@ -255,7 +255,7 @@ namespace CheckUpManager5
                     int num = 0;
                     if (this.arrangeId == 0)
                     {
-                        tj_arrangeBF.Insert(tj_arrangeBE, out err, this.jb_worker.Worker_id, out num);
+                        tj_arrangeBF.Insert(tj_arrangeBE, ref err, this.jb_worker.Worker_id, ref num);
                         // The business layer reports failure through err. Only an empty string
                         // counts as success.
                         if (err == "")
@@ -265,7 +265,7 @@ namespace CheckUpManager5
                             // the link then fails, a second click goes down the update branch and
                             // does not insert a duplicate arrangement.
                             this.arrangeId = num;
-                            tj_arrangeBF.UpDateTjRegistByTjArrange(reg_ID, num, this.jb_worker.Worker_id, out err);
+                            tj_arrangeBF.UpDateTjRegistByTjArrange(reg_ID, num, this.jb_worker.Worker_id, ref err);
                             if (err == "")
                             {
                                 XtraMessageBox.Show("排检保存成功！", "提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
@@ -284,7 +284,7 @@ namespace CheckUpManager5
                     else
                     {
                         tj_arrangeBE.Arrange_id = this.arrangeId;
-                        tj_arrangeBF.UpDate(tj_arrangeBE, out err, this.jb_worker.Worker_id);
+                        tj_arrangeBF.UpDate(tj_arrangeBE, ref err, this.jb_worker.Worker_id);
                         if (err == "")
                         {
                             XtraMessageBox.Show("排检修改成功！", "提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);

@@ -83,8 +83,8 @@ namespace CheckUpManager5
 
             if (!checkZYBSaved())
                 return;
-            string errStr;
-            string zjjgid, ksid;
+            string errStr = "";
+            string zjjgid = "", ksid = "";
             int nullBlankCount = 0;
             zjjgid = "";
             ksid = "";
@@ -154,8 +154,8 @@ namespace CheckUpManager5
                         // repeat save replaces the review instead of adding to it.
                         // Ins_zj_main_check supplies zjjgid and ksid, which every detail and
                         // diagnosis insert below needs.
-                        zjbf.Del_zj_mc_detailbyreg_id(regid, out errStr, wkid);
-                        zjbf.Ins_zj_main_check(wkid, out zjjgid, out ksid, regid, 5, "", out errStr, wkid);
+                        zjbf.Del_zj_mc_detailbyreg_id(regid, ref errStr, wkid);
+                        zjbf.Ins_zj_main_check(wkid, ref zjjgid, ref ksid, regid, 5, "", ref errStr, wkid);
 
                         if (dt1.Rows.Count > 0)
                         {
@@ -209,7 +209,7 @@ namespace CheckUpManager5
                                         // A blank ILL_ID is saved as 0.
                                         int ILLID =r["ILL_ID"].ToString().Trim() == string.Empty ? 0: StaticTool.ToInt(r["ILL_ID"]);
                                         zjbf.Ins_zj_mc_diagnose(ILLID, StaticTool.ToInt(zjjgid), "", r["DIAGNOSE_RESULT"].ToString(),
-                                                            isrecheck, countercheck_days, r["DIRECTION_MEDICINE"].ToString(), out errStr, wkid,r["COUNTERCHECK_CONTENT"].ToString());
+                                                            isrecheck, countercheck_days, r["DIRECTION_MEDICINE"].ToString(), ref errStr, wkid,r["COUNTERCHECK_CONTENT"].ToString());
                                     }
                                 }
                             }
@@ -319,7 +319,7 @@ namespace CheckUpManager5
 
                 Zj_main_checkBF zjbf = new Zj_main_checkBF();
                 string errStr = "";
-                zjbf.Alter_zj_state(regid, out errStr, wkid);
+                zjbf.Alter_zj_state(regid, ref errStr, wkid);
                 // Any non-empty error text from the state change counts as failure.
                 if (!errStr.Equals(""))
                 {
@@ -488,7 +488,7 @@ namespace CheckUpManager5
             jle.Worker_name = wkName;
             jle.Content_after_operate = content;
             string errStr = "";
-            JL.Insert(jle, out errStr, wkid);
+            JL.Insert(jle, ref errStr, wkid);
         }
 
         private void gvAdviceCheck_MouseUp(object sender, MouseEventArgs e)

@@ -661,7 +661,7 @@ namespace CheckUpManager5
             Report_m_iilsBE core = new Report_m_iilsBE();
             core.Report_m_iils_id = StaticTool.ToInt(ill_id);
             string error2 = "";
-            new Report_m_iilsBF().Delete(core, out error2, this.jb_worker_lstBE.Worker_id);
+            new Report_m_iilsBF().Delete(core, ref error2, this.jb_worker_lstBE.Worker_id);
             // An empty error string means the database delete succeeded. Only then are the
             // in-memory lists changed.
             if (error2 == "")

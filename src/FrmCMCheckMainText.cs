@@ -776,7 +776,7 @@ namespace CheckUpManager5
             {
                 // The delete runs before the barcode is resolved. If a lookup below fails and
                 // returns, the deleted review data is not rebuilt.
-                zjbf.Delete_zj_kh_all(regid, out errStr, wkid);
+                zjbf.Delete_zj_kh_all(regid, ref errStr, wkid);
                 string barstr = txtBarcodeInfo.Text.Trim();
                 bar = barstr;
                 // Three or four characters are taken as a short check-in number. It is mapped to

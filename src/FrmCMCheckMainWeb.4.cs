@@ -496,7 +496,7 @@ namespace CheckUpManager5
             jb_logbe.Worker_name = this.wkName;
             jb_logbe.Content_after_operate = content;
             string strErrorInfo = "";
-            jb_lg.Insert(jb_logbe, out strErrorInfo, wkid);
+            jb_lg.Insert(jb_logbe, ref strErrorInfo, wkid);
         }
 
         private void gvAdviceCheck_MouseDown(object sender, MouseEventArgs e)

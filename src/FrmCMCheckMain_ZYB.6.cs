@@ -56,7 +56,7 @@ namespace CheckUpManager5
             }
             Zj_main_checkBF zj_main_checkBF = new Zj_main_checkBF();
             string execMessage = "";
-            zj_main_checkBF.Alter_zj_state(this.regid, out execMessage, wkid);
+            zj_main_checkBF.Alter_zj_state(this.regid, ref execMessage, wkid);
             // Success is judged only by an empty execMessage; any text at all counts as failure.
             if (!execMessage.Equals(""))
             {
@@ -225,7 +225,7 @@ namespace CheckUpManager5
             jb_logBE.Content_after_operate = contentafter;
             string message = "";
             // The returned message is not checked; a failed insert doesn't stop the caller.
-            jb_logBF.Insert(jb_logBE, out message, wkid);
+            jb_logBF.Insert(jb_logBE, ref message, wkid);
         }
         #endregion
         #region 右键选中行

@@ -673,11 +673,11 @@ namespace CheckUpManager5
             // to 4.
             if (khwjdt.Rows.Count > 0)
             {
-                tj_check_itemBF_obj.Dpd_tj_regist_check_state(3, regid, out err_msg, wkid);
+                tj_check_itemBF_obj.Dpd_tj_regist_check_state(3, regid, ref err_msg, wkid);
             }
             else
             {
-                tj_check_itemBF_obj.Dpd_tj_regist_check_state(4, regid, out err_msg, wkid);
+                tj_check_itemBF_obj.Dpd_tj_regist_check_state(4, regid, ref err_msg, wkid);
             }
 
             if (err_msg != "")

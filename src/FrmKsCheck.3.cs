@@ -345,7 +345,7 @@ namespace CheckUpManager5
                     // checkitemBE is shared by all rows, so each branch must assign every field
                     // again. A field set only in some branches would carry over from the previous
                     // row.
-                    checkitemBf.UpDate(checkitemBE, out strError, wkid);
+                    checkitemBf.UpDate(checkitemBE, ref strError, wkid);
                     continue;
                 }
                 #endregion
@@ -422,7 +422,7 @@ namespace CheckUpManager5
                     checkitemBE.Modify_by = wkid;
                     checkitemBE.Errresult = dr["ERRRESLUT"].ToString();
                     checkitemBE.Create_by = wkid;
-                    checkitemBf.UpDate(checkitemBE, out strError, wkid);
+                    checkitemBf.UpDate(checkitemBE, ref strError, wkid);
                 }
                 #endregion
             }

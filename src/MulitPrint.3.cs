@@ -353,7 +353,7 @@ namespace CheckUpManager5
                         // State 100 is inserted after printing, and any error message is ignored,
                         // so a failed insert leaves the barcode looking unprinted on the next
                         // check.
-                        new Tj_reg_timeBF().Insert(tj_Reg_TimeBE, out errMsg, jb_worker.Worker_id);
+                        new Tj_reg_timeBF().Insert(tj_Reg_TimeBE, ref errMsg, jb_worker.Worker_id);
                     }
 
                 }
@@ -539,7 +539,7 @@ namespace CheckUpManager5
                         tj_reg_TimeBE.Create_by = jb_worker.Worker_id;
                         string errMsg = "";
 
-                        tj_reg_TimeBF.Insert(tj_reg_TimeBE, out errMsg, jb_worker.Worker_id);
+                        tj_reg_TimeBF.Insert(tj_reg_TimeBE, ref errMsg, jb_worker.Worker_id);
                     }
                     if (chkPrintView.Checked)
                     {
@@ -616,7 +616,7 @@ namespace CheckUpManager5
                             tj_reg_TimeBE.Check_state_id = 57;
                             tj_reg_TimeBE.Create_by = jb_worker.Worker_id;
                             string errMsg = "";
-                            tj_reg_TimeBF.Insert(tj_reg_TimeBE, out errMsg, jb_worker.Worker_id);
+                            tj_reg_TimeBF.Insert(tj_reg_TimeBE, ref errMsg, jb_worker.Worker_id);
                         }
                     }
                 }
@@ -653,7 +653,7 @@ namespace CheckUpManager5
                             tj_reg_TimeBE.Check_state_id = 57;
                             tj_reg_TimeBE.Create_by = jb_worker.Worker_id;
                             string errMsg = "";
-                            tj_reg_TimeBF.Insert(tj_reg_TimeBE, out errMsg, jb_worker.Worker_id);
+                            tj_reg_TimeBF.Insert(tj_reg_TimeBE, ref errMsg, jb_worker.Worker_id);
                         }
                     }
                     if (tjTab.Rows.Count > 0)
@@ -794,7 +794,7 @@ namespace CheckUpManager5
                             tj_reg_TimeBE.Check_state_id = 57;
                             tj_reg_TimeBE.Create_by = jb_worker.Worker_id;
                             string errMsg = "";
-                            tj_reg_TimeBF.Insert(tj_reg_TimeBE, out errMsg, jb_worker.Worker_id);
+                            tj_reg_TimeBF.Insert(tj_reg_TimeBE, ref errMsg, jb_worker.Worker_id);
                         }
                     }
                 }
@@ -831,7 +831,7 @@ namespace CheckUpManager5
                             tj_reg_TimeBE.Check_state_id = 57;
                             tj_reg_TimeBE.Create_by = jb_worker.Worker_id;
                             string errMsg = "";
-                            tj_reg_TimeBF.Insert(tj_reg_TimeBE, out errMsg, jb_worker.Worker_id);
+                            tj_reg_TimeBF.Insert(tj_reg_TimeBE, ref errMsg, jb_worker.Worker_id);
                         }
                     }
                     if (tjTab.Rows.Count > 0)

@@ -1030,7 +1030,7 @@ namespace CheckUpManager5
             {
                 // "1" sets the audited state. The grid is not refreshed afterwards, so the user is
                 // told to query again.
-                up.UpDate_Auditing_State_Id_200809(out str, regId.ToString(), "1", jb1.Worker_id, "UC_Query 选中审核");
+                up.UpDate_Auditing_State_Id_200809(ref str, regId.ToString(), "1", jb1.Worker_id, "UC_Query 选中审核");
                 if (str == string.Empty)
                 {
                     XtraMessageBox.Show("审核成功！请重新根据条件查询后刷新列表！");
@@ -1097,7 +1097,7 @@ namespace CheckUpManager5
             try
             {
                 // "0" clears the audited state; everything else matches 选中审核.
-                up.UpDate_Auditing_State_Id_200809(out str, regId.ToString(), "0", jb1.Worker_id, "UC_Query 选中取消审核");
+                up.UpDate_Auditing_State_Id_200809(ref str, regId.ToString(), "0", jb1.Worker_id, "UC_Query 选中取消审核");
                 if (str == string.Empty)
                 {
                     XtraMessageBox.Show("取消审核成功！请重新根据条件查询后刷新列表！");

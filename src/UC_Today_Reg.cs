@@ -843,7 +843,7 @@ namespace CheckUpManager5
             {
                 // The third argument sets the audit state: "1" audits the record and "0" cancels
                 // the audit.
-                up.UpDate_Auditing_State_Id_200809(out Err, reg_id.ToString(), "1", jb_worker.Worker_id,"UC_Today_Reg 选中审核");
+                up.UpDate_Auditing_State_Id_200809(ref Err, reg_id.ToString(), "1", jb_worker.Worker_id,"UC_Today_Reg 选中审核");
 
                 if (Err == string.Empty)
                 {
@@ -908,7 +908,7 @@ namespace CheckUpManager5
             {
                 // Same call as auditing, with "0" to cancel the audit; the confirmation text is
                 // the same as for auditing.
-                up.UpDate_Auditing_State_Id_200809(out Err, reg_id.ToString(), "0", jb_worker.Worker_id,"UC_Today_Reg 选中取消审核");
+                up.UpDate_Auditing_State_Id_200809(ref Err, reg_id.ToString(), "0", jb_worker.Worker_id,"UC_Today_Reg 选中取消审核");
 
                 if (Err == string.Empty)
                 {

@@ -722,7 +722,7 @@ namespace CheckUpManager5
                             // Insert when the client has no stored photo yet, otherwise update it.
                             if (dt.Rows.Count <= 0)
                             {
-                                Kh_photoBF.Insert(kh_photoBE, out returnMessage, jb_worker.Worker_id);
+                                Kh_photoBF.Insert(kh_photoBE, ref returnMessage, jb_worker.Worker_id);
                                 if (!returnMessage.Equals(""))
                                 {
                                     MessageBox.Show("插入照片失败，请从新选择或再次拍照！");
@@ -730,7 +730,7 @@ namespace CheckUpManager5
                             }
                             else
                             {
-                                Kh_photoBF.UpDate(kh_photoBE, out returnMessage, jb_worker.Worker_id);
+                                Kh_photoBF.UpDate(kh_photoBE, ref returnMessage, jb_worker.Worker_id);
                                 if (!returnMessage.Equals(""))
                                 {
                                     MessageBox.Show("修改照片失败，请从新选择或再次拍照！");
@@ -787,7 +787,7 @@ namespace CheckUpManager5
             {
                 // Update path: the existing id is set on the entity before saving.
                 kh_clientBE.Cid = CommonAccess.StaticTool.ToInt(SelectRow["cId"]);
-                qianTaiBF.UpDate(kh_clientBE, kh_client_infoBE, out returnMessage, this.jb_worker.Worker_id);
+                qianTaiBF.UpDate(kh_clientBE, kh_client_infoBE, ref returnMessage, this.jb_worker.Worker_id);
                 if (returnMessage == "")
                 {
                     int vCid = CommonAccess.StaticTool.ToInt(SelectRow["cId"]);
@@ -806,7 +806,7 @@ namespace CheckUpManager5
                                 DataTable dt = Kh_photoBF.GetDateByID(this.kh_photoBE.Cid);
                                 if (dt.Rows.Count <= 0)
                                 {
-                                    Kh_photoBF.Insert(kh_photoBE, out returnMessage, jb_worker.Worker_id);
+                                    Kh_photoBF.Insert(kh_photoBE, ref returnMessage, jb_worker.Worker_id);
                                     if (!returnMessage.Equals(""))
                                     {
                                         MessageBox.Show("插入照片失败，请从新选择或再次拍照！");
@@ -814,7 +814,7 @@ namespace CheckUpManager5
                                 }
                                 else
                                 {
-                                    Kh_photoBF.UpDate(kh_photoBE, out returnMessage, jb_worker.Worker_id);
+                                    Kh_photoBF.UpDate(kh_photoBE, ref returnMessage, jb_worker.Worker_id);
                                     if (!returnMessage.Equals(""))
                                     {
                                         MessageBox.Show("修改照片失败，请从新选择或再次拍照！");
