@@ -374,7 +374,7 @@ namespace CheckUpManager5
                     new Booking_addandremoveitemBF().Insert(false, "", "", "", "",
                                                                     addComIndexs, CompareToMealPrice,
                                                                     MealDiscountPrice, disCount, regid, jb_worker.Worker_id, addComs, countAdd, subComs, countSub,
-                                                                    mealName, out exemsg, jb_worker.Worker_id);
+                                                                    mealName, ref exemsg, jb_worker.Worker_id);
                     new Ins_tj_regist_bookinghasmealBF().Insert(mealName, addComIndexs, addComNames, jb_worker.Real_name,
                         txtBarCode.Text.Trim(), CompareToMealPrice, MealDiscountPrice, disCount, regid,
                         jb_worker.Worker_id, "", mealDiscount, MealDiscountPrice, out exemsg, jb_worker.Worker_id);
@@ -707,7 +707,7 @@ namespace CheckUpManager5
                 new Booking_addandremoveitemBF().Insert(true, subComNames, addComNames, txtBarCode.Text.Trim(), jb_worker.Real_name,
                                                                 addComIndexs, CompareToMealPrice,
                                                                 MealDiscountPrice, disCount, regid, jb_worker.Worker_id, addComs, countAdd, subComs, countSub,
-                                                                mealName, out exemsg, jb_worker.Worker_id);
+                                                                mealName, ref exemsg, jb_worker.Worker_id);
             }
             #endregion
 

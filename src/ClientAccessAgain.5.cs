@@ -409,7 +409,7 @@ namespace CheckUpManager5
                 string payErr = null;
                 // A group registration first records a group spending entry; its id payId is then
                 // passed to the registration insert.
-                new CheckUpBF.Ins_tt_group_sf_payBF().Insert(ref payId, payGroupId, jb_worker.Worker_id, 1, sjMoney, piciId, ref payErr, jb_worker.Worker_id);//团体消费表
+                new CheckUpBF.Ins_tt_group_sf_payBF().Insert(out payId, payGroupId, jb_worker.Worker_id, 1, sjMoney, piciId, out payErr, jb_worker.Worker_id);//团体消费表
                 if (payErr != null && payErr != "")
                 {
                     // A spending-entry failure throws instead of showing a message, so the

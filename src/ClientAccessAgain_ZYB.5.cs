@@ -385,7 +385,7 @@ namespace CheckUpManager5
                 CheckUpBF.Booking_addandremoveitemBF Booking_addandremoveitemBF = new CheckUpBF.Booking_addandremoveitemBF();
                 // The booking call writes into _strCka through its out parameter, replacing the
                 // names shown in the earlier warning.
-                Booking_addandremoveitemBF.Insert(false, "", "", "", "", spinDisCount_Item.Text.ToString(), decYJMoneyItem, decSjMoneyItem, StaticTool.ToDecimal(spinDisCount_Item.Text.ToString()), regId_Book, jb_worker.Worker_id, "", 0, bookItem, isum, strTcName, out _strCka, jb_worker.Worker_id);
+                Booking_addandremoveitemBF.Insert(false, "", "", "", "", spinDisCount_Item.Text.ToString(), decYJMoneyItem, decSjMoneyItem, StaticTool.ToDecimal(spinDisCount_Item.Text.ToString()), regId_Book, jb_worker.Worker_id, "", 0, bookItem, isum, strTcName, ref _strCka, jb_worker.Worker_id);
 
             }
 

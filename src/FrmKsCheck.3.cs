@@ -456,8 +456,8 @@ namespace CheckUpManager5
             Mode.Item_id = mode.Item_id;
             Mode.Reg_id = regid;
             Mode.Create_by = wkid;
-            int id = bf.Insert(mode, out restr, wkid);
-            int Id = BF.Insert(Mode, out restr, wkid);
+            int id = bf.Insert(mode, ref restr, wkid);
+            int Id = BF.Insert(Mode, ref restr, wkid);
             // The ids returned by the two inserts link each detail row to the summary and to its
             // history record. Old details under that summary id are removed first, so saving again
             // does not duplicate them.
@@ -552,7 +552,7 @@ namespace CheckUpManager5
                         if (!part.Contains(bll.Sum_content))
                         {
                             part.Add(bll.Sum_content);
-                            Bf.Insert(bll, out str, wkid);
+                            Bf.Insert(bll, ref str, wkid);
                         }
                     }
                 }

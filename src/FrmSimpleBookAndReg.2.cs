@@ -146,7 +146,7 @@ namespace CheckUpManager5
                         int curRegID = bookBF.getRegIDByBarCode(txtBarCode.Text.Trim());
                         new Booking_addandremoveitemBF().Insert(false, "", "", "", "", odisprice.ToString()
                        , mprice, oprice, odisprice, curRegID, jb_worker.Worker_id, "", 0, AddCom, AddComNum, ParentMealName,
-                       out ErrString, jb_worker.Worker_id);
+                       ref ErrString, jb_worker.Worker_id);
                     }
                 }
 

@@ -440,7 +440,7 @@ namespace CheckUpManager5
                     // The group payment is recorded before the group registration. Its output
                     // flag2 is passed into the registration, and an error message from the payment
                     // is thrown as an exception, so nothing is registered after a failed payment.
-                    tj_group_sf.Insert(ref flag2, groupId, jb_worker.Worker_id, 1, hasPayMoneyItem, cal_collectionID, ref Error, jb_worker.Worker_id);
+                    tj_group_sf.Insert(out flag2, groupId, jb_worker.Worker_id, 1, hasPayMoneyItem, cal_collectionID, out Error, jb_worker.Worker_id);
                     if (Error != null && Error != "")
                     {
                         throw new Exception(Error);
