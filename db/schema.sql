@@ -24,6 +24,14 @@ begin
   if s is null or trim(s) = '' then return null; end if;
   return cast(trim(s) as decimal(38,10));
 end//
+-- get_mobile_by_cid(cid): a client's mobile number, from his mobile contact or else his record.
+create function get_mobile_by_cid(p_cid int) returns varchar(50)
+begin
+  declare m varchar(50);
+  select max(content) into m from kh_client_contact where cid = p_cid and contact_type_id = 1 and nvl(use_state_id, 1) = 1;
+  if m is null then select max(mobile_code) into m from kh_client where cid = p_cid; end if;
+  return m;
+end//
 delimiter ;
 set sql_mode=ORACLE;
 
@@ -776,7 +784,8 @@ create table qt_use_state (
 create view v_tj_trade_type as select * from tj_trade_type;
 
 -- ---------------------------------------------------------------- jb_department_lst
--- The departments of the centre (a tree by father).
+-- The departments of the centre (a tree by father), the rooms that clients queue for; is_special 1:
+-- a room that receives everyone who still has items there.
 create sequence seq_jb_department_lst start with 100;
 create table jb_department_lst (
   depa_id number(10) primary key,
@@ -786,6 +795,7 @@ create table jb_department_lst (
   pym varchar2(50),
   place number(10),
   use_state_id number(10) default 1,
+  is_special number(1) default 0,
   memo varchar2(400),
   create_by number(10),
   create_time date,
@@ -914,7 +924,8 @@ create table kh_client_info (
 
 -- ---------------------------------------------------------------- tt_groups
 -- The groups (companies) that send clients, a tree by father; the group 个人 holds the single
--- clients. zyb_up_state 1: occupational results may be entered.
+-- clients. zyb_up_state 1: occupational results may be entered; max_money caps what the group's
+-- registrations may cost in all (0: no cap).
 create sequence seq_tt_groups start with 100;
 create table tt_groups (
   group_id number(10) primary key,
@@ -926,7 +937,7 @@ create table tt_groups (
   place number(10),
   use_state_id number(10) default 1,
   zyb_up_state number(1) default 0,
-  max_money number(12,2),
+  max_money number(12,2) default 0,
   memo varchar2(400),
   create_by number(10),
   create_time date,
@@ -935,13 +946,14 @@ create table tt_groups (
 );
 
 -- ---------------------------------------------------------------- tt_gr_batch
--- The batches (批次) in which a group sends its clients, a tree by father.
+-- The batches (批次) in which a group sends its clients, a tree by father; ywy_id the salesman.
 create sequence seq_tt_gr_batch start with 100;
 create table tt_gr_batch (
   gr_batch_id number(10) primary key,
   group_id number(10),
   batch_name varchar2(200),
   father number(10) default 0,
+  ywy_id number(10),
   start_time date,
   end_time date,
   use_state_id number(10) default 1,
@@ -1003,7 +1015,9 @@ create table tj_regist (
   create_by number(10),
   create_time date,
   modify_by number(10),
-  modify_time date
+  modify_time date,
+  blood_state number(1) default 0,
+  blood_time date
 );
 
 -- ---------------------------------------------------------------- tj_reg_clerk
@@ -1609,7 +1623,9 @@ create table cx_blood_record (
   reg_bar_gr_id number(10),
   use_state_id number(10) default 1,
   create_by number(10),
-  create_time date
+  create_time date,
+  blood_rec_id number(10),
+  blood_time date
 );
 
 -- ---------------------------------------------------------------- zj_disease_type
@@ -1732,7 +1748,8 @@ create table cx_bar_group (
   create_by number(10),
   create_time date,
   modify_by number(10),
-  modify_time date
+  modify_time date,
+  is_after_eat number(1) default 0
 );
 
 -- ---------------------------------------------------------------- tj_check_in
@@ -1794,8 +1811,10 @@ create table xm_worker_item (
   item_id number(10),
   create_by number(10),
   create_time date,
-  primary key (worker_id, item_id)
+  primary key (worker_id, item_id),
+  worker_item_id number(10)
 );
+create sequence seq_xm_worker_item start with 100;
 
 -- ---------------------------------------------------------------- xm_range
 -- The reference ranges of items for kinds of people (xm_person): ck reference, lj critical,
@@ -1848,7 +1867,8 @@ create table xm_result_disc (
   create_by number(10),
   create_time date,
   modify_by number(10),
-  modify_time date
+  modify_time date,
+  familiar_check_result varchar2(2000)
 );
 
 -- ---------------------------------------------------------------- xm_wk_result_disc
@@ -1944,16 +1964,30 @@ create sequence seq_tj_process_record start with 100;
 create table tj_process_record (
   process_record_id number(10) primary key,
   reg_id number(10),
-  node_name varchar2(200),
+  node_name varchar2(100),
   curr_ksid number(10),
-  next_node_tip varchar2(400),
   realnext_node_id number(10),
-  realnext_node_name varchar2(200),
+  realnext_node_name varchar2(100),
+  next_node_tip varchar2(400),
   create_by number(10),
   create_time date,
   modify_by number(10),
   modify_time date
 );
+
+-- ---------------------------------------------------------------- kh_photo
+-- A client's photo.
+create table kh_photo (
+  cid number(10) primary key,
+  photo longblob,
+  photo_memo varchar2(400),
+  create_by number(10),
+  create_time date,
+  modify_by number(10),
+  modify_time date,
+  photo_id number(10)
+);
+create sequence seq_kh_photo start with 100;
 
 -- ---------------------------------------------------------------- bb_rpt_template_lst
 -- The report templates: rpt_url is the report file's path relative to the program's folder.
@@ -1967,8 +2001,50 @@ create table bb_rpt_template_lst (
   memo varchar2(400)
 );
 
+-- ---------------------------------------------------------------- ka_client_account
+-- The membership cards (ka_card_type_detail) bound to a client.
+create sequence seq_ka_client_account start with 100;
+create table ka_client_account (
+  client_account_id number(10) primary key,
+  cid number(10),
+  acount_id number(10),
+  place number(10),
+  use_state_id number(10) default 1,
+  memo varchar2(400),
+  create_by number(10),
+  create_time date,
+  modify_by number(10),
+  modify_time date
+);
+
+-- ---------------------------------------------------------------- kh_client_hst
+-- A client's record as it stood before each change at the front desk.
+create sequence seq_kh_client_hst start with 100;
+create table kh_client_hst (
+  c_hst_id number(10) primary key,
+  cid number(10),
+  ccode varchar2(50),
+  name varchar2(50),
+  pym varchar2(50),
+  sex_id number(10),
+  birthday date,
+  mobile_code varchar2(50),
+  identity_card varchar2(50),
+  address varchar2(400),
+  country_type_id number(10),
+  nation_type_id number(10),
+  marriage_type_id number(10),
+  group_id number(10),
+  client_class_id number(10),
+  client_use_state_id number(10),
+  memo varchar2(400),
+  is_pigeonhole number(1) default 0,
+  worker_name varchar2(50),
+  create_time date
+);
+
 -- ---------------------------------------------------------------- jb_log
--- What workers did: the kind (LogTypeS), the operation and the content before and after it.
+-- The operation log: what a worker changed, before and after.
 create sequence seq_jb_log start with 100;
 create table jb_log (
   log_id number(10) primary key,
@@ -1982,18 +2058,6 @@ create table jb_log (
   content_after_operate varchar2(2000),
   create_by number(10),
   create_time date
-);
-
--- ---------------------------------------------------------------- kh_photo
--- The photo of each client.
-create table kh_photo (
-  cid number(10) primary key,
-  photo blob,
-  photo_memo varchar2(400),
-  create_by number(10),
-  create_time date,
-  modify_by number(10),
-  modify_time date
 );
 
 -- ---------------------------------------------------------------- fw_reg_srvbody
@@ -2017,7 +2081,9 @@ create table xm_item_bw (
   place number(10),
   isshow number(1) default 1,
   xgr number(10),
-  time date
+  time date,
+  type number(10) default 1,
+  create_by number(10)
 );
 
 -- ---------------------------------------------------------------- xm_person
@@ -2041,7 +2107,8 @@ create table xm_person (
   create_by number(10),
   create_time date,
   modify_by number(10),
-  modify_time date
+  modify_time date,
+  sex_id number(10) default 0
 );
 
 -- ---------------------------------------------------------------- wz_zdb
@@ -2058,6 +2125,275 @@ create table wz_zdb (
   place number(10),
   use_state_id number(10) default 1,
   memo varchar2(400)
+);
+
+-- ---------------------------------------------------------------- tj_m_arrange
+-- The check-up periods of a day (上午, 下午, ...), their hours and how many clients each takes.
+create sequence seq_tj_m_arrange start with 100;
+create table tj_m_arrange (
+  m_arrange_id number(10) primary key,
+  m_arrange_name varchar2(100),
+  start_time varchar2(10),
+  end_time varchar2(10),
+  nums number(10) default 0,
+  place number(10),
+  use_state_id number(10) default 1
+);
+
+-- ---------------------------------------------------------------- v_qt_reg
+-- The bookings and registrations as the front desk's workbench lists them, with the columns its
+-- searches are written on (barcode, name, pym, ccode, identity_card, passport, card_code,
+-- group_id, batch_id, check_state_id, outpatientno, clerk_code, cid).
+create view v_qt_reg as
+  select r.reg_id, r.cid, r.check_state_id, r.trade_type_id, c.ccode, r.reg_group_code group_id, r.gr_batch_id batch_id,
+         c.pym, c.name, r.barcode, i.identity_card, i.passport, r.card_code, c.outpatientno, k.clerk_code, r.create_time,
+         a.state_time, a.end_time,
+         decode(r.check_state_id, 22, '预约', '登记') "记录类型", r.barcode "预约单号", c.name "姓名", s.sex_name "性别",
+         nvl(r.reg_age, timestampdiff(year, c.birthday, sysdate)) "年龄", m.marriage_type_name "婚姻", i.identity_card "身份证",
+         get_mobile_by_cid(r.cid) "手机", c.ccode "客户编号", g.group_name "团体", r.gr_batch_id "批次", b.batch_name "批次编码",
+         (select max(p.meal_name) from tj_person_meal p where p.reg_id = r.reg_id) "套餐",
+         (select max(p.meal_id) from tj_person_meal p where p.reg_id = r.reg_id) "套餐ID",
+         (select sum(p.pay_price) from tj_person_meal p where p.reg_id = r.reg_id) "套餐价格",
+         cs.check_state_name "体检状态", gb.guide_back_state_name "指引单状态",
+         (select decode(min(nvl(p.is_pay, 0)), 1, '已缴费', '未缴费') from tj_person_meal p where p.reg_id = r.reg_id) "缴费状态",
+         case when exists (select 1 from tj_reg_time x where x.reg_id = r.reg_id and x.check_state_id = 57) then '已打印' else '未打印' end "指引单打印状态",
+         a.state_time "排检开始日期", a.end_time "排检终止日期", k.clerk_name "业务员", k.clerk_code "业务员号", t.trade_type_name "行业类型",
+         r.card_code "卡号", r.memo "体检备注", au.auditing_state_name "审核状态", r.reg_id "登记顺序", r.modify_time "操作时间",
+         r.cid "客户ID", c.sex_id "性别编码", n.nation_type_name "民族", i.address "地址", i.passport "护照",
+         (select max(e.content) from kh_client_contact e where e.cid = r.cid and e.contact_type_id = 3) "邮箱"
+  from tj_regist r
+  inner join kh_client c on c.cid = r.cid
+  left join kh_client_info i on i.cid = r.cid
+  left join jb_sex_lst s on s.sex_id = c.sex_id
+  left join kh_marriage_type m on m.marriage_type_id = i.marriage_type_id
+  left join kh_nation_type n on n.nation_type_id = i.nation_type_id
+  left join tt_groups g on g.group_id = r.reg_group_code
+  left join tt_gr_batch b on b.gr_batch_id = r.gr_batch_id
+  left join tj_check_state cs on cs.check_state_id = r.check_state_id
+  left join tj_guide_b_state gb on gb.guide_back_state_id = r.guide_b_state_id
+  left join tj_auditing_state au on au.auditing_state_id = r.auditing_state_id
+  left join tj_trade_type t on t.trade_type_id = r.trade_type_id
+  left join tj_reg_clerk k on k.reg_id = r.reg_id
+  left join tj_arrange a on a.arrange_id = r.arrange_id;
+
+-- ---------------------------------------------------------------- xm_item_node_type
+-- Meanings given to item tree nodes; note_meaning_type_id 15 on a department = its results are
+-- audited before the report.
+create sequence seq_xm_item_node_type start with 100;
+create table xm_item_node_type (
+  xm_item_node_type_id number(10) primary key,
+  item_id number(10),
+  note_meaning_type_id number(10),
+  use_state_id number(10) default 1,
+  create_by number(10),
+  modify_by number(10)
+);
+
+-- ---------------------------------------------------------------- v_xm_result_disc
+create view v_xm_result_disc as select * from xm_result_disc;
+
+-- ---------------------------------------------------------------- v_client_base_info
+-- A registration with its client's details.
+create view v_client_base_info as
+  select r.reg_id, r.barcode, r.cid, c.ccode, c.name, c.pym, c.sex_id, s.sex_name, r.reg_age age, c.birthday,
+    c.mobile_code, i.identity_card, r.reg_group_code group_id, r.gr_batch_id, r.create_time reg_date, r.check_state_id,
+    c.client_class_id
+  from tj_regist r
+  join kh_client c on c.cid = r.cid
+  left join kh_client_info i on i.cid = c.cid
+  left join jb_sex_lst s on s.sex_id = c.sex_id;
+
+-- ---------------------------------------------------------------- v_llr_tj_check_items
+-- The items of registrations with their department (ksnameid = the item's father).
+create view v_llr_tj_check_items as
+  select t.check_item_id, t.reg_id, t.item_id, i.item_name, i.father ksnameid, k.item_name ksname,
+    t.com_id comid, t.check_rusult, t.errresult, t.check_result_flag_id, t.is_checked, t.is_giveup,
+    t.mark_checked, t.is_pay, t.check_time, t.create_by, t.modify_by
+  from tj_check_item t
+  join xm_item i on i.item_id = t.item_id
+  left join xm_item k on k.item_id = i.father;
+
+-- ---------------------------------------------------------------- v_kh_check_items
+-- The departments of registrations: kscheck 1 when every item of the department is checked.
+create view v_kh_check_items as
+  select b.cid, b.reg_id, b.barcode, b.name, b.sex_name, v.ksnameid, v.ksname,
+    case when sum(case when v.is_checked = 1 then 0 else 1 end) = 0 then 1 else 0 end kscheck
+  from v_llr_tj_check_items v
+  join v_client_base_info b on b.reg_id = v.reg_id
+  group by b.cid, b.reg_id, b.barcode, b.name, b.sex_name, v.ksnameid, v.ksname;
+
+-- ---------------------------------------------------------------- v_llr_todayqiandao
+-- The registrations checked in today.
+create view v_llr_todayqiandao as
+  select reg_id, barcode, check_card, check_in_date from tj_check_in
+  where check_in_date >= date(sysdate) and use_state_id = 1;
+
+-- ---------------------------------------------------------------- v_tj_check_today_person_info
+-- The people checked in today, as the entry forms list those still waiting.
+create view v_tj_check_today_person_info as
+  select b.reg_id, b.barcode 体检号, b.name 姓名, b.sex_name 性别, b.age 年龄, q.check_in_date 签到时间
+  from v_client_base_info b
+  join v_llr_todayqiandao q on q.reg_id = b.reg_id;
+
+-- ---------------------------------------------------------------- tj_notcheckitemsamechecked
+-- Items that the lists of those still waiting leave out.
+create table tj_notcheckitemsamechecked (
+  item_id number(10) primary key
+);
+
+-- ---------------------------------------------------------------- xm_item_expressions
+-- Items whose result is worked out from other items' results ([item_id:name] in the formula).
+create sequence seq_xm_item_expressions start with 100;
+create table xm_item_expressions (
+  item_expressions_id number(10) primary key,
+  item_id number(10),
+  expressions varchar2(1000),
+  memo varchar2(400),
+  use_state_id number(10) default 1,
+  create_by number(10),
+  modify_by number(10)
+);
+
+-- ---------------------------------------------------------------- xm_important_tip
+-- The critical values of items: a result between value_down and value_up (for the sex and ages
+-- given) gets the tip's level (importanttip) and text.
+create sequence seq_xm_important_tip start with 100;
+create table xm_important_tip (
+  important_tip_id number(10) primary key,
+  item_id number(10),
+  sex_id number(10) default 0,
+  age_down number(10),
+  age_up number(10),
+  value_down number(12,4),
+  value_up number(12,4),
+  importanttip number(10),
+  importanttipvalue varchar2(400)
+);
+
+-- ---------------------------------------------------------------- xm_zyyx_range
+-- The ranges of an item's result that make an important positive finding of a kind; type: 0
+-- ck_down..ck_up, 1 below ck_up, 2 up to ck_up, 3 above ck_down, 4 from ck_down.
+create sequence seq_xm_zyyx_range start with 100;
+create table xm_zyyx_range (
+  zyyx_range_id number(10) primary key,
+  item_id number(10),
+  jb_zyyxzb_type_id number(10),
+  type number(10) default 0,
+  ck_down number(12,4),
+  ck_up number(12,4),
+  sex_id number(10) default 0,
+  use_state_id number(10) default 1
+);
+
+-- ---------------------------------------------------------------- tj_person_zyyx
+-- The important positive findings of registrations.
+create sequence seq_tj_person_zyyx start with 1000;
+create table tj_person_zyyx (
+  person_zyyx_id number(10) primary key,
+  reg_id number(10),
+  item_id number(10),
+  item_name varchar2(200),
+  ksnameid number(10),
+  ks_name varchar2(200),
+  check_rusult varchar2(4000),
+  errresult varchar2(4000),
+  jb_zyyxzb_type_id number(10),
+  create_by number(10),
+  create_time date
+);
+
+-- ---------------------------------------------------------------- tj_check_photo
+-- The pictures taken at a registration's checks (file in a folder or on FTP).
+create sequence seq_tj_check_photo start with 100;
+create table tj_check_photo (
+  check_photo_id number(10) primary key,
+  reg_id number(10),
+  ksnameid number(10),
+  file_name varchar2(400),
+  imagetype varchar2(50),
+  imagesavetype varchar2(50),
+  ftpuserid varchar2(50),
+  ftppassword varchar2(50),
+  pacs_hit varchar2(200),
+  create_by number(10),
+  create_time date
+);
+
+-- ---------------------------------------------------------------- zj_m_advice
+-- The chief check's advices, each under a department (item_id).
+create sequence seq_zj_m_advice start with 1000;
+create table zj_m_advice (
+  m_advice_id number(10) primary key,
+  item_id number(10),
+  advicename varchar2(400),
+  advice varchar2(4000),
+  advice_type_id number(10) default 1,
+  familiar_check_result varchar2(2000),
+  pym varchar2(100),
+  "KEY" varchar2(50),
+  place number(10),
+  use_state_id number(10) default 1,
+  check_result varchar2(1000),
+  is_countercheck number(1) default 0,
+  worker_id number(10) default 0,
+  create_by number(10),
+  create_time date,
+  modify_by number(10),
+  modify_time date
+);
+
+-- ---------------------------------------------------------------- tj_finish_confirm
+-- Registrations confirmed as finished (paperless checks): their results may no longer change.
+create sequence seq_tj_finish_confirm start with 100;
+create table tj_finish_confirm (
+  finish_confirm_id number(10) primary key,
+  reg_id number(10),
+  create_by number(10),
+  create_time date,
+  confirm_by number(10),
+  confirm_time date
+);
+
+-- ---------------------------------------------------------------- tj_zyb_whys
+-- The occupational hazards (whys = 危害因素) and their kinds.
+create sequence seq_tj_zyb_whys start with 100;
+create table tj_zyb_whys (
+  whys_id number(10) primary key,
+  whys_name varchar2(200),
+  whystype_name varchar2(100),
+  pym varchar2(50),
+  place number(10),
+  use_state_id number(10) default 1
+);
+
+-- ---------------------------------------------------------------- tj_zyb_wxys_result
+-- The occupational hazards a registration was checked for.
+create sequence seq_tj_zyb_wxys_result start with 100;
+create table tj_zyb_wxys_result (
+  wxys_result_id number(10) primary key,
+  reg_id number(10),
+  group_id number(10),
+  whys_id number(10),
+  whys_name varchar2(200),
+  whystype_name varchar2(100),
+  creat_by number(10),
+  create_time date
+);
+
+-- ---------------------------------------------------------------- kh_paidui
+-- The queues: a registration waiting for (state 0), called into (1), being checked in (3) or done
+-- with (4) a queue room.
+create sequence seq_kh_paidui start with 1000;
+create table kh_paidui (
+  paidui_id number(10) primary key,
+  reg_id number(10),
+  barcode varchar2(50),
+  depa_id number(10),
+  state number(10) default 0,
+  join_time date,
+  call_time date,
+  finish_time date,
+  worker_id number(10)
 );
 
 -- ---------------------------------------------------------------- kh_client_zyb
@@ -2147,29 +2483,6 @@ create table zj_mc_diagnose (
   create_time date
 );
 
--- ---------------------------------------------------------------- zj_m_advice
--- The advice templates of departments (item_id): worker_id 0 shared, else a doctor's own.
-create sequence seq_zj_m_advice start with 100;
-create table zj_m_advice (
-  m_advice_id number(10) primary key,
-  item_id number(10),
-  check_result varchar2(1000),
-  familiar_check_result varchar2(1000),
-  advice varchar2(2000),
-  advicename varchar2(200),
-  advice_type_id number(10),
-  is_countercheck number(1) default 0,
-  worker_id number(10) default 0,
-  pym varchar2(50),
-  "KEY" varchar2(50),
-  place number(10),
-  use_state_id number(10) default 1,
-  create_by number(10),
-  create_time date,
-  modify_by number(10),
-  modify_time date
-);
-
 -- ---------------------------------------------------------------- zj_m_diagnose
 -- The diagnoses a chief check chooses from, with their advice on medicine and re-checks.
 create sequence seq_zj_m_diagnose start with 100;
@@ -2192,16 +2505,6 @@ create table zj_m_diagnose (
   modify_time date
 );
 
--- ---------------------------------------------------------------- tj_finish_confirm
--- The confirmations that a registration's check-up is finished.
-create sequence seq_tj_finish_confirm start with 100;
-create table tj_finish_confirm (
-  finish_confirm_id number(10) primary key,
-  reg_id number(10),
-  confirm_by number(10),
-  confirm_time date
-);
-
 -- ---------------------------------------------------------------- wz_hy_mcjlb
 -- The steps of the health-certificate office's registrations (kind 0: check-in).
 create sequence seq_wz_hy_mcjlb start with 100;
@@ -2212,3 +2515,95 @@ create table wz_hy_mcjlb (
   jl_time date,
   memo varchar2(400)
 );
+-- ---------------------------------------------------------------- cx_blood_record_tmp
+-- The blood records of a registration kept under a mark while its combos change, to be put back.
+create table cx_blood_record_tmp (
+  flag_guid varchar2(50),
+  reg_id number(10),
+  bar_gr_id number(10),
+  create_by number(10),
+  create_time date
+);
+-- ---------------------------------------------------------------- v_tj_check_in2
+-- Each registration with its client, batch and check-in (签到日期) and how many check-ups the
+-- client has had (体检次数).
+create view v_tj_check_in2 as
+  select b.reg_id, b.barcode 体检号, b.ccode 档案号, b.name 姓名, b.pym, b.sex_id, b.sex_name 性别, b.age 年龄,
+    b.client_class_id, b.group_id, g.group_name 团体, t.batch_name 批次, q.check_in_date 签到日期,
+    (select count(*) from tj_regist x where x.cid = b.cid) 体检次数
+  from v_client_base_info b
+  left join tj_check_in q on q.reg_id = b.reg_id
+  left join tt_groups g on g.group_id = b.group_id
+  left join tt_gr_batch t on t.gr_batch_id = b.gr_batch_id;
+
+-- ---------------------------------------------------------------- cx_reg_bar_gr
+-- The tubes of a registration: one a barcode group, its number (reg_bar_gr_id) the laboratory
+-- barcode; content names the items sampled in it.
+create sequence seq_cx_reg_bar_gr start with 100000000;
+create table cx_reg_bar_gr (
+  reg_bar_gr_id number(10) primary key,
+  reg_id number(10),
+  bar_gr_id number(10),
+  lis_barcode varchar2(50),
+  content varchar2(1000),
+  create_by number(10),
+  create_time date
+);
+
+-- ---------------------------------------------------------------- cx_blood_bar_bube_bar
+-- The number on the tube drawn into (bube_bar) for each laboratory barcode (blood_bar).
+create sequence seq_cx_blood_bar_bube_bar start with 1000;
+create table cx_blood_bar_bube_bar (
+  blood_bube_id number(10) primary key,
+  reg_id number(10),
+  blood_bar varchar2(50),
+  bube_bar varchar2(50),
+  create_by number(10),
+  create_time date,
+  modify_by number(10),
+  modify_time date
+);
+
+-- ---------------------------------------------------------------- cx_lis_blood_sign
+-- The two signatures (who hands the tubes over, who receives them) of a batch taken to the
+-- laboratory.
+create sequence seq_cx_lis_blood_sign start with 100;
+create table cx_lis_blood_sign (
+  sign_id number(10) primary key,
+  sign1 blob,
+  sign2 blob,
+  memo varchar2(400),
+  create_by number(10),
+  create_time date
+);
+
+-- ---------------------------------------------------------------- cx_lis_blood_record
+-- The tubes the laboratory received, by batch.
+create sequence seq_cx_lis_blood_record start with 1000;
+create table cx_lis_blood_record (
+  lis_blood_record_id number(10) primary key,
+  sign_id number(10),
+  name varchar2(50),
+  accountcode varchar2(50),
+  batch varchar2(100),
+  content varchar2(1000),
+  lisbarcode varchar2(50),
+  cname varchar2(50),
+  csex varchar2(50),
+  cage varchar2(100),
+  barcode varchar2(50),
+  datetime date
+);
+
+-- ---------------------------------------------------------------- v_cx_reg_bar_gr
+-- The tubes of registrations with their group, tube colour, drawn number and draw.
+create view v_cx_reg_bar_gr as
+  select g.reg_bar_gr_id, g.reg_id, b.cid, b.barcode, b.name, b.sex_name, g.bar_gr_id, c.bar_gr_name,
+    c.bar_gr_type_id, c.is_after_eat, t.tube_clour_type_name, g.content, g.lis_barcode,
+    (select max(u.bube_bar) from cx_blood_bar_bube_bar u where u.blood_bar = concat(g.reg_bar_gr_id, '')) tube_bar,
+    r.blood_rec_id, r.blood_time, r.create_by
+  from cx_reg_bar_gr g
+  join v_client_base_info b on b.reg_id = g.reg_id
+  join cx_bar_group c on c.bar_gr_id = g.bar_gr_id
+  left join cx_tube_clour_type t on t.tube_clour_type_id = c.tube_clour_type_id
+  left join cx_blood_record r on r.reg_bar_gr_id = g.reg_bar_gr_id and r.use_state_id = 1;

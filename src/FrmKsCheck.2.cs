@@ -7,8 +7,6 @@ using CheckUpBF;             //访问、调用CheckUpBF类中的方法、属性�
 using CheckUpBE;            //访问、调用CheckUpBE类中的方法、属性等
 using System.IO.Ports;
 using CheckUpManager5;
-using CheckUpManager5.sys_Manager_cg.Set;
-using CheckUpManager5.XTGL;
 using BarCodeReder;
 using Websharp.Data;
 using Common;

@@ -1,45 +1,51 @@
-using System;
 using System.Data;
 using CheckUpBE;
 
 namespace CheckUpBF
 {
     /// <summary>
-    /// The further information of clients (kh_client_ext_info), by kh_client_info_type.
+    /// A client's further information (kh_client_ext_info) of the kinds in kh_client_info_type.
     /// </summary>
     public class Kh_client_ext_infoBF
     {
         QueryBF query = new QueryBF();
 
-        /// <summary>The client's further information with its type, use state and authors.</summary>
+        /// <summary>A client's further information in its order, with the names of its kinds, use states and authors.</summary>
         public DataTable GetDateByCid(int cid)
         {
-            return query.GetTable("select k.*, t.info_type_name, u.use_state_name, w1.real_name create_by_name, w2.real_name modify_by_name from kh_client_ext_info k"
-                + " left join kh_client_info_type t on t.info_type_id = k.info_type_id left join qt_use_state u on u.use_state_id = k.use_state_id"
-                + " left join jb_worker_lst w1 on w1.worker_id = k.create_by left join jb_worker_lst w2 on w2.worker_id = k.modify_by"
-                + " where k.cid = ? order by k.place, k.client_ext_info_id", cid);
+            return query.GetTable("select t.client_ext_info_id, t.info_type_id, y.info_type_name, t.cid, t.ext_info_content, t.memo, t.place, t.use_state_id, u.use_state_name,"
+                + " t.create_by, t.modify_by, c.real_name create_by_name, m.real_name modify_by_name, t.create_time, t.modify_time"
+                + " from kh_client_ext_info t left join kh_client_info_type y on y.info_type_id = t.info_type_id" + query.Authors("t")
+                + " where t.cid = ? order by t.place, t.client_ext_info_id", cid);
         }
 
-        /// <summary>Adds the information; errorMessage stays "" on success.</summary>
-        public void Insert(Kh_client_ext_infoBE info, ref string errorMessage, int workID)
+        /// <summary>Adds further information at the end of the client's list.</summary>
+        public void Insert(Kh_client_ext_infoBE info, ref string errorMessage, int workerId)
         {
-            errorMessage = query.Run("insert into kh_client_ext_info (client_ext_info_id, cid, info_type_id, ext_info_content, place, use_state_id, memo, create_by, create_time, modify_by, modify_time)"
-                + " values (seq_kh_client_ext_info.nextval, ?, ?, ?, ?, ?, ?, ?, sysdate, ?, sysdate)", info.Cid, info.Info_type_id, info.Ext_info_content, info.Place,
-                info.Use_state_id == 0 ? 1 : info.Use_state_id, info.Memo, workID, workID);
+            errorMessage = query.Try(() => query.execSql("insert into kh_client_ext_info (client_ext_info_id, cid, info_type_id, ext_info_content, place, use_state_id, memo,"
+                + " create_by, create_time, modify_by, modify_time) values (seq_kh_client_ext_info.nextval, ?, ?, ?, ?, ?, ?, ?, sysdate, ?, sysdate)",
+                info.Cid, info.Info_type_id, info.Ext_info_content, query.NextPlace("kh_client_ext_info", info.Cid),
+                info.Use_state_id == 0 ? 1 : info.Use_state_id, info.Memo, workerId, workerId));
         }
 
-        /// <summary>Stores the information; errorMessage stays "" on success.</summary>
-        public void UpDate(Kh_client_ext_infoBE info, ref string errorMessage, int workID)
+        /// <summary>Changes further information (info.Client_ext_info_id).</summary>
+        public void UpDate(Kh_client_ext_infoBE info, ref string errorMessage, int workerId)
         {
-            errorMessage = query.Run("update kh_client_ext_info set info_type_id = ?, ext_info_content = ?, place = ?, use_state_id = ?, memo = ?, modify_by = ?, modify_time = sysdate"
-                + " where client_ext_info_id = ?", info.Info_type_id, info.Ext_info_content, info.Place, info.Use_state_id == 0 ? 1 : info.Use_state_id,
-                info.Memo, workID, info.Client_ext_info_id);
+            errorMessage = query.Try(() => query.execSql("update kh_client_ext_info set info_type_id = ?, ext_info_content = ?, place = ?, use_state_id = ?, memo = ?,"
+                + " modify_by = ?, modify_time = sysdate where client_ext_info_id = ?", info.Info_type_id, info.Ext_info_content, info.Place,
+                info.Use_state_id == 0 ? 1 : info.Use_state_id, info.Memo, workerId, info.Client_ext_info_id));
         }
 
-        /// <summary>Deletes the information; errorMessage stays "" on success.</summary>
-        public void Delete(Kh_client_ext_infoBE info, ref string errorMessage, int workID)
+        /// <summary>Removes further information (info.Client_ext_info_id).</summary>
+        public void Delete(Kh_client_ext_infoBE info, ref string errorMessage, int workerId)
         {
-            errorMessage = query.Run("delete from kh_client_ext_info where client_ext_info_id = ?", info.Client_ext_info_id);
+            errorMessage = query.Try(() => query.execSql("delete from kh_client_ext_info where client_ext_info_id = ?", info.Client_ext_info_id));
+        }
+
+        /// <summary>Moves further information to a place in the client's list.</summary>
+        public void UpDatePlace(int id, int place, int workerId)
+        {
+            query.SetPlace("kh_client_ext_info", "client_ext_info_id", id, place, workerId);
         }
     }
 }

@@ -1,10 +1,10 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
-using System.Net;
-using System.Text;
 using CheckUpBE;
 using CommonAccess;
+using System.Net;
+using System.Text;
 
 namespace CheckUpBF
 {
@@ -138,28 +138,153 @@ namespace CheckUpBF
             return "";
         }
 
-        /// <summary>The department is done with the client (cid) waiting there: his row there is done; false when that failed.</summary>
-        public bool AlterKhPaiduiState3(int depaId, int cid)
+        /// <summary>Queues the client of the registration again after its combos changed, as RuDui_SEVEN does.</summary>
+        public void ReCreateExamCom(int regId, int workerId)
         {
-            return query.Run("update pd_queue set state = 2, modify_time = sysdate where depa_id = ? and state = 0 and reg_id in (select reg_id from tj_regist where cid = ?)", depaId, cid) == "";
+            RuDui_SEVEN(query.GetScalar("select barcode from tj_regist where reg_id = ?", regId), workerId);
         }
 
-        /// <summary>The departments of the queue service at that address (its answer to GET department).</summary>
+        /// <summary>Whether the client of the registration waits in a queue.</summary>
+        public bool isPaiDui(int regId)
+        {
+            return query.GetInt("select count(*) from pd_queue where reg_id = ? and state = 0", regId) > 0;
+        }
+
+        /// <summary>The text a finished room sends the client on with.</summary>
+        const string NextTip = "请您去下一体检科室：";
+
+        /// <summary>The name of a queue entry's state.</summary>
+        const string StateName = "case p.state when 0 then '等待' when 1 then '请进入' when 3 then '检查中' when 5 then '拒检' else '已完成' end";
+
+        /// <summary>The rooms whose departments still have unchecked items for the registration.</summary>
+        const string OpenRooms = "select distinct k.depa_id from tj_check_item t join xm_item i on i.item_id = t.item_id"
+            + " join xm_item k on k.item_id = i.father where t.reg_id = ? and nvl(t.is_checked, 0) = 0 and k.depa_id is not null";
+
+        /// <summary>Marks the registration as being checked in the room; false when it is not queued there.</summary>
+        public bool AlterKhPaiduiState3(int depaID, int regID)
+        {
+            return query.execSql("update kh_paidui set state = 3, call_time = nvl(call_time, sysdate) where reg_id = ? and depa_id = ? and state in (0, 1)",
+                regID, depaID) > 0;
+        }
+
+        /// <summary>The queue of a room: 编号 (reg_id), 部门, 预约编号, 姓名, 性别, 排队号, 排队状态, those called in first.</summary>
+        public DataTable GetPaiduiStateNameByDepaID(int depaID)
+        {
+            return query.GetTable(RoomQueue + " where p.depa_id = ? and p.state in (0, 1) order by p.state desc, p.join_time", depaID);
+        }
+
+        /// <summary>
+        /// The queue of a room that receives everyone who still has items there (a special room):
+        /// GetPaiduiStateNameByDepaID's columns for each client checked in today with unchecked items
+        /// in the room, queued or not.
+        /// </summary>
+        public DataTable GetPaiduiStateNameByDepaID_Specail(int depaID)
+        {
+            return query.GetTable("select b.reg_id 编号, d.depa_name 部门, b.barcode 预约编号, b.name 姓名, b.sex_name 性别,"
+                + " nvl(concat(p.paidui_id, ''), '') 排队号, " + StateName.Replace("p.state", "nvl(p.state, 0)") + " 排队状态"
+                + " from v_client_base_info b join v_llr_todayqiandao q on q.reg_id = b.reg_id join jb_department_lst d on d.depa_id = ?"
+                + " left join kh_paidui p on p.reg_id = b.reg_id and p.depa_id = d.depa_id and p.state in (0, 1, 3)"
+                + " where exists (select 1 from tj_check_item t join xm_item i on i.item_id = t.item_id join xm_item k on k.item_id = i.father"
+                + " where t.reg_id = b.reg_id and nvl(t.is_checked, 0) = 0 and k.depa_id = d.depa_id)"
+                + " order by nvl(p.state, 0) desc, q.check_in_date", depaID);
+        }
+
+        const string RoomQueue = "select p.reg_id 编号, d.depa_name 部门, p.barcode 预约编号, b.name 姓名, b.sex_name 性别,"
+            + " concat(p.paidui_id, '') 排队号, " + StateName + " 排队状态 from kh_paidui p"
+            + " join jb_department_lst d on d.depa_id = p.depa_id join v_client_base_info b on b.reg_id = p.reg_id";
+
+        /// <summary>Whether the room receives everyone who still has items there (jb_department_lst.is_special).</summary>
+        public bool IsSpecialDep(int depaID)
+        {
+            return query.GetInt("select count(*) from jb_department_lst where depa_id = ? and is_special = 1", depaID) > 0;
+        }
+
+        /// <summary>Calls the registration into the room; false when it does not wait there.</summary>
+        public bool AlterKhPaiduiState2(int depaID, int regID, string ksName)
+        {
+            if (query.GetInt("select count(*) from kh_paidui where reg_id = ? and depa_id = ? and state = 0", regID, depaID) == 0)
+            {
+                query.execSql("insert into kh_paidui (paidui_id, reg_id, barcode, depa_id, state, join_time)"
+                    + " select seq_kh_paidui.nextval, reg_id, barcode, ?, 0, sysdate from tj_regist where reg_id = ?"
+                    + " and not exists (select 1 from kh_paidui p where p.reg_id = ? and p.depa_id = ? and p.state in (1, 3))", depaID, regID, regID, depaID);
+            }
+            return query.execSql("update kh_paidui set state = 1, call_time = sysdate where reg_id = ? and depa_id = ? and state = 0", regID, depaID) > 0;
+        }
+
+        /// <summary>The registrations whose queue entry in the room is in the named state (请进入, 等待, ...).</summary>
+        public List<int> GetPleaseInRegList(int depaID, string stateName)
+        {
+            List<int> list = new List<int>();
+            foreach (DataRow dr in query.GetTable("select p.reg_id from kh_paidui p where p.depa_id = ? and " + StateName + " = ? order by p.call_time",
+                depaID, stateName).Rows)
+            {
+                list.Add(Convert.ToInt32(dr[0]));
+            }
+            return list;
+        }
+
+        /// <summary>Refuses the registration of the barcode in the room (拒检); queuing again at the front desk brings it back.</summary>
+        public bool PauseDepByRegID(string barcode, int depaID)
+        {
+            return query.execSql("update kh_paidui set state = 5, finish_time = sysdate where barcode = ? and depa_id = ? and state in (0, 1, 3)", barcode, depaID) > 0;
+        }
+
+        /// <summary>The queue service's list of the room's queue.</summary>
+        public pdResultState GetDepartmentPdState_API(string url, int depaID)
+        {
+            return Call<pdResultState>(url, "GetDepartmentPdState?depa_id=" + depaID, null);
+        }
+
+        /// <summary>Asks the queue service to call the client in.</summary>
+        public pdResult CallNext_API(string url, callnextBE next)
+        {
+            return Call<pdResult>(url, "CallNext", next);
+        }
+
+        /// <summary>The queue service's rooms.</summary>
         public pdResultList GetAllNamesAndID_API(string url)
         {
-            return Call<pdResultList>(url.TrimEnd('/') + "/department", null);
+            return Call<pdResultList>(url, "GetAllNamesAndID", null);
+        }
+
+        /// <summary>Asks the queue service to mark the client as being checked in the room.</summary>
+        public pdResult AlterKhPaiduiState3Api(string url, pdBarcodeDepa barcodeDepa)
+        {
+            return Call<pdResult>(url, "AlterKhPaiduiState3", barcodeDepa);
+        }
+
+        /// <summary>Asks the queue service whether the client is queued in the room.</summary>
+        public pdResult2 isPaiDui_API(string url, pdBarcodeDepa barcodeDepa)
+        {
+            return Call<pdResult2>(url, "isPaiDui", barcodeDepa);
+        }
+
+        /// <summary>Tells the queue service the room is done with the client; its reply names the next room.</summary>
+        public pdResult SaveAndGotoNextKs(string url, pdReqeustNext request)
+        {
+            return Call<pdResult>(url, "SaveAndGotoNextKs", request);
+        }
+
+        /// <summary>Posts the request as JSON to the queue service's method and reads its reply; a failed call gives a reply that is not a success.</summary>
+        static T Call<T>(string url, string method, object request) where T : new()
+        {
+            JsonDataConvert json = new JsonDataConvert();
+            string reply = WebApiHelper.HttpApiAuth(url.TrimEnd('/') + "/" + method, request == null ? "" : json.ClassToJson(request),
+                request == null ? "get" : "post", "", "");
+            if (reply.StartsWith("错误："))
+            {
+                T failed = new T();
+                typeof(T).GetProperty("code").SetValue(failed, "-1", null);
+                typeof(T).GetProperty("message").SetValue(failed, reply, null);
+                return failed;
+            }
+            return (T)json.JsonToClass(reply, typeof(T));
         }
 
         /// <summary>Queues the client of that barcode through the queue service (POST join): where he waits.</summary>
         public pdResult JoinApi(string url, string barcode)
         {
             return Call<pdResult>(url.TrimEnd('/') + "/join", new pdReqeustNext { barcode = barcode });
-        }
-
-        /// <summary>Tells the queue service that the department saved the client's results (POST next): where he goes next.</summary>
-        public pdResult SaveAndGotoNextKs(string url, pdReqeustNext request)
-        {
-            return Call<pdResult>(url.TrimEnd('/') + "/next", request);
         }
 
         /// <summary>Calls the queue service (JSON; GET without a body); a failed call gives success false with the reason as message.</summary>

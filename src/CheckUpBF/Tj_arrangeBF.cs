@@ -44,5 +44,18 @@ namespace CheckUpBF
                 errorMessage = "没有找到该登记记录";
             }
         }
+
+        /// <summary>The arrangement of the registration of that barcode, as GetArrangeByRegID.</summary>
+        public DataTable GetArrangeByBarcode(string barcode)
+        {
+            return GetArrangeByRegID(query.GetRegIDByBarcode(barcode));
+        }
+
+        /// <summary>The arrangements of the client's registrations, the latest first.</summary>
+        public DataTable GetArrangeByCid(int cid)
+        {
+            return query.GetTable("select a.arrange_id 排检ID, a.arrange_id, a.state_time, a.end_time, a.memo, r.reg_id, r.barcode from tj_regist r"
+                + " inner join tj_arrange a on a.arrange_id = r.arrange_id where r.cid = ? order by r.reg_id desc", cid);
+        }
     }
 }

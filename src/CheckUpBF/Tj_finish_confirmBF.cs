@@ -4,17 +4,16 @@ using System.Data;
 namespace CheckUpBF
 {
     /// <summary>
-    /// The confirmations that a registration's check-up is finished (体检完确认, tj_finish_confirm),
-    /// which let it go to the chief check.
+    /// Registrations confirmed as finished (tj_finish_confirm): their results no longer change.
     /// </summary>
     public class Tj_finish_confirmBF
     {
         QueryBF query = new QueryBF();
 
-        /// <summary>The registration's confirmation; no row when it is not confirmed.</summary>
-        public DataTable GetDateByRegid(int regId)
+        /// <summary>The finish confirmation of a registration, if there is one.</summary>
+        public DataTable GetDateByRegid(int regID)
         {
-            return query.GetTable("select * from tj_finish_confirm where reg_id = ?", regId);
+            return query.GetTable("select * from tj_finish_confirm where reg_id = ?", regID);
         }
 
         /// <summary>

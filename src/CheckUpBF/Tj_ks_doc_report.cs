@@ -4,21 +4,22 @@ using System.Data;
 namespace CheckUpBF
 {
     /// <summary>
-    /// The table the chief check's advice lines are gathered in before they are saved.
+    /// The department result sheet that the entry forms print after saving.
     /// </summary>
     public class Tj_ks_doc_report
     {
-        /// <summary>An empty table of advice lines: KSNAMEID, KS_NAME, ITEM_NAMES, CHECK_RESULT, ADVICE, CLASS, ISRECHECK.</summary>
+        /// <summary>
+        /// The empty table of the sheet ("tj" in its template): one row an item result (type 1) or a
+        /// summary line (type 2), with the client's details.
+        /// </summary>
         public DataTable BuildTJResultTable()
         {
-            DataTable dt = new DataTable("TJResult");
-            dt.Columns.Add("KSNAMEID", typeof(string));
-            dt.Columns.Add("KS_NAME", typeof(string));
-            dt.Columns.Add("ITEM_NAMES", typeof(string));
-            dt.Columns.Add("CHECK_RESULT", typeof(string));
-            dt.Columns.Add("ADVICE", typeof(string));
-            dt.Columns.Add("CLASS", typeof(string));
-            dt.Columns.Add("ISRECHECK", typeof(bool));
+            DataTable dt = new DataTable("tj");
+            foreach (string name in new[] { "userbarcode", "username", "usersex", "userage", "userno", "ksname", "itemname",
+                "checkresult", "zhengduan", "jianyi", "errorstate", "checkdoc", "checkdate", "type" })
+            {
+                dt.Columns.Add(name, typeof(string));
+            }
             return dt;
         }
     }
