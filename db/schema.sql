@@ -2607,3 +2607,15 @@ create view v_cx_reg_bar_gr as
   join cx_bar_group c on c.bar_gr_id = g.bar_gr_id
   left join cx_tube_clour_type t on t.tube_clour_type_id = c.tube_clour_type_id
   left join cx_blood_record r on r.reg_bar_gr_id = g.reg_bar_gr_id and r.use_state_id = 1;
+
+-- ---------------------------------------------------------------- kh_face
+-- The faces kept for clients at registration and check-in, by their picture's SHA-1 (face_hash).
+create sequence seq_kh_face start with 100;
+create table kh_face (
+  face_id number(10) primary key,
+  identity_card varchar2(50),
+  face_hash varchar2(64),
+  photo_path varchar2(400),
+  kind varchar2(20),
+  create_time date
+);

@@ -1,4 +1,6 @@
 using System;
+using System.IO;
+using System.Net;
 using System.Drawing;
 using System.Drawing.Imaging;
 using System.IO;
@@ -6,7 +8,7 @@ using System.IO;
 namespace CheckUpBF
 {
     /// <summary>
-    /// Reading pictures from files, FTP and the picture service.
+    /// Reading pictures kept in the database, in files or on FTP.
     /// </summary>
     public static class ImageHelper
     {

@@ -1,7 +1,7 @@
 using System;
 using System.Data;
 
-namespace CheckUpBF
+namespace CheckUpBF.WZY
 {
     /// <summary>
     /// The printing of reports: the print state of registrations (tj_print_state: 0 not printed,
