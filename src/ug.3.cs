@@ -455,7 +455,7 @@ namespace CheckUpManager5
         private void Show_Group(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e)
         {
             DevExpress.XtraEditors.ButtonEdit txt = (DevExpress.XtraEditors.ButtonEdit)sender;
-            MyControl.FrmCZTree frm = new MyControl.FrmCZTree();
+            FrmCZTree frm = new FrmCZTree();
             if (txt.Tag != null)
             {
                 frm.SetTreeValues(txt.Tag.ToString());
@@ -465,8 +465,8 @@ namespace CheckUpManager5
             frm.ShowDialog();
             // Tag and Text are overwritten with whatever the static members hold, however the
             // dialog was closed.
-            txt.Tag = MyControl.FrmCZTree.SelectedGroupId;
-            txt.Text = MyControl.FrmCZTree.SelectedGroupName;
+            txt.Tag = FrmCZTree.SelectedGroupId;
+            txt.Text = FrmCZTree.SelectedGroupName;
         }
 
         private void barPersonYSF_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
