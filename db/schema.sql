@@ -2386,3 +2386,15 @@ create table kh_paidui (
   worker_id number(10)
 );
 
+-- ---------------------------------------------------------------- fw_custosrvbody
+-- The services each client is entitled to (from his grade's, fw_gradetoserver).
+create sequence seq_fw_custosrvbody start with 100;
+create table fw_custosrvbody (
+  custosrvbody_id number(10) primary key,
+  cid number(10),
+  body_id number(10),
+  isdefault number(1) default 1,
+  isuse number(1) default 1,
+  create_by number(10),
+  create_time date
+);

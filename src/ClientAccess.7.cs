@@ -103,7 +103,7 @@ namespace CheckUpManager5
                 // The returned id is written into SelectRow before strMessage is checked. The
                 // failure branch resets it to an empty string, and the check after the branches
                 // relies on that.
-                SelectRow["cId"] = qianTaiBF.OpenAcount(kh_clientBE, kh_client_infoBE, out str, out strMessage, jb_worker.Worker_id, strNum);
+                SelectRow["cId"] = qianTaiBF.OpenAcount(kh_clientBE, kh_client_infoBE, ref str, ref strMessage, jb_worker.Worker_id, strNum);
                 if (strMessage == "")
                 {
                     txtUserCode.Text = str;
@@ -126,7 +126,7 @@ namespace CheckUpManager5
                         fw_CustosrvbodyBE.Body_id = StaticTool.ToInt(grade2Server.Rows[i]["BODY_ID"]);
                         fw_CustosrvbodyBE.Isdefault = 1;
                         fw_CustosrvbodyBE.Isuse = 1;
-                        fw_CustosrvbodyBF.Insert(fw_CustosrvbodyBE, out bz__, jb_worker.Worker_id);
+                        fw_CustosrvbodyBF.Insert(fw_CustosrvbodyBE, ref bz__, jb_worker.Worker_id);
                     }
                     //家庭电话
                     if (this.textEdit3.Text.Trim() != "")

@@ -57,22 +57,5 @@ namespace CheckUpBF
             return query.GetTable("select a.arrange_id 排检ID, a.arrange_id, a.state_time, a.end_time, a.memo, r.reg_id, r.barcode from tj_regist r"
                 + " inner join tj_arrange a on a.arrange_id = r.arrange_id where r.cid = ? order by r.reg_id desc", cid);
         }
-
-        /// <summary>Saves a new arrangement (its start and end) and hands back its id; errorMessage stays "" on success.</summary>
-        public void Insert(Tj_arrangeBE arrange, ref string errorMessage, int workerId, ref int arrangeId)
-        {
-            int id = query.GetInt("select seq_tj_arrange.nextval from dual");
-            errorMessage = query.Try(() => query.execSql("insert into tj_arrange (arrange_id, state_time, end_time, use_state_id, memo, create_by, create_time, modify_by, modify_time)"
-                + " values (?, ?, ?, ?, ?, ?, sysdate, ?, sysdate)", id, arrange.State_time, arrange.End_time, arrange.Use_state_id == 0 ? 1 : arrange.Use_state_id,
-                arrange.Memo, workerId, workerId));
-            arrangeId = errorMessage == "" ? id : 0;
-        }
-
-        /// <summary>Changes an arrangement (arrange.Arrange_id).</summary>
-        public void UpDate(Tj_arrangeBE arrange, ref string errorMessage, int workerId)
-        {
-            errorMessage = query.Try(() => query.execSql("update tj_arrange set state_time = ?, end_time = ?, use_state_id = ?, memo = ?, modify_by = ?, modify_time = sysdate where arrange_id = ?",
-                arrange.State_time, arrange.End_time, arrange.Use_state_id == 0 ? 1 : arrange.Use_state_id, arrange.Memo, workerId, arrange.Arrange_id));
-        }
     }
 }
