@@ -15,19 +15,14 @@ namespace CheckUpBF
     {
         QueryBF query = new QueryBF();
 
-        /// <summary>
-        /// A combo with its type, prices and discount, as the combo lists show it; the front desk
-        /// reads the discount as the fourth column. MEALCOM (是 for a combo of the meal) and MEMO
-        /// (+ for an added one) mark where a registration's combos came from.
-        /// </summary>
-        const string ComColumns = "select c.com_id, c.com_name, c.com_price * nvl(c.discount, 1) pay_price, nvl(c.discount, 1) discount, c.com_type_id, t.com_type_name,"
-            + " c.com_price, c.com_m_price, c.use_state_id com_use_state_id, '否' mealcom, '' memo, c.pym, c.ksname_id, c.bar_gr_id, c.applysex"
+        /// <summary>A combo with its type, prices and discount, as the combo lists show it.</summary>
+        const string ComColumns = "select c.com_id, c.com_name, c.com_type_id, t.com_type_name, c.com_price, c.com_m_price, c.com_price * nvl(c.discount, 1) pay_price,"
+            + " nvl(c.discount, 1) discount, c.pym, c.ksname_id, c.bar_gr_id, c.applysex, c.use_state_id com_use_state_id"
             + " from tc_com c left join tc_com_type t on t.com_type_id = c.com_type_id";
 
         /// <summary>A registration's combos as the registration screens show them.</summary>
-        const string PersonComColumns = "select m.com_id, m.com_name, m.pay_price, nvl(m.discount, 1) discount, c.com_type_id, t.com_type_name, c.com_price, c.com_m_price,"
-            + " c.use_state_id com_use_state_id, nvl2(m.meal_id, '是', '否') mealcom, nvl2(m.meal_id, '', '+') memo, m.price,"
-            + " m.price 原价, nvl(m.discount, 1) 折扣, m.pay_price 收费价格, m.meal_id, m.meal_name, m.is_pay, c.pym, c.ksname_id"
+        const string PersonComColumns = "select m.com_id, m.com_name, c.com_type_id, t.com_type_name, c.com_price, c.com_m_price, m.price, m.pay_price,"
+            + " nvl(m.discount, 1) discount, m.price 原价, nvl(m.discount, 1) 折扣, m.pay_price 收费价格, m.meal_id, m.meal_name, m.is_pay, c.pym, c.ksname_id"
             + " from tj_person_meal m left join tc_com c on c.com_id = m.com_id left join tc_com_type t on t.com_type_id = c.com_type_id";
 
         /// <summary>The registration of that barcode; 0 when there is none.</summary>
@@ -83,38 +78,24 @@ namespace CheckUpBF
             return query.GetScalar("select price_type from tj_regist where reg_id = ?", regId);
         }
 
-        /// <summary>
-        /// An empty list of combos for the screens to fill (the combos booked, added or removed):
-        /// COM_ID, COM_NAME, COM_TYPE_ID, COM_PRICE, PAY_PRICE (the fifth column), DISCOUNT, ...
-        /// </summary>
+        /// <summary>Every combo in use.</summary>
         public DataTable GetComMeal()
         {
-            return query.GetTable("select com_id, com_name, com_type_id, com_price, pay_price, discount, com_type_name, pym, com_use_state_id, mealcom, com_m_price, memo"
-                + " from (" + ComColumns + " where 1 = 0) t");
+            return query.GetTable(ComColumns + " where nvl(c.use_state_id, 1) = 1 order by c.com_type_id, c.place, c.com_id");
         }
 
-        /// <summary>An empty list of combos to add, as GetComMeal.</summary>
-        public DataTable GetComMealForAdd()
-        {
-            return GetComMeal();
-        }
-
-        /// <summary>
-        /// The combos of a meal (MEALCOM 是) charged at their price in it (PAY_PRICE), with that
-        /// price again (PRICE), what the meal takes for them (S_PRICE) and the meal's discount.
-        /// </summary>
+        /// <summary>The combos of a meal with their price in it (PRICE) and charged price (S_PRICE).</summary>
         public DataTable GetComByMealID(int mealId)
         {
-            return query.GetTable("select c.com_id, c.com_name, nvl(mc.price, c.com_price) pay_price, nvl(mc.discount, 1) discount, c.com_type_id, t.com_type_name,"
-                + " c.com_price, c.com_m_price, c.use_state_id com_use_state_id, '是' mealcom, '' memo, c.pym, mc.price, mc.pay_price s_price, mc.discount meal_discount"
-                + " from tc_meal_com mc inner join tc_com c on c.com_id = mc.com_id left join tc_com_type t on t.com_type_id = c.com_type_id where mc.meal_id = ? order by mc.place, c.com_id", mealId);
+            return query.GetTable("select v.*, mc.price, mc.pay_price s_price, mc.discount meal_discount from (" + ComColumns + ") v"
+                + " inner join tc_meal_com mc on mc.com_id = v.com_id where mc.meal_id = ? order by mc.place, v.com_id", mealId);
         }
 
-        /// <summary>The combos in use for the sex (or for either) that the meal does not hold.</summary>
-        public DataTable GetComNotInMealID(int mealId, int sexId)
+        /// <summary>The combos in use that the meal does not hold (of any trade).</summary>
+        public DataTable GetComNotInMealID(int mealId, int tradeTypeId)
         {
-            return query.GetTable(ComColumns + " where nvl(c.use_state_id, 1) = 1 and nvl(c.applysex, 0) in (0, ?) and c.com_id not in (select com_id from tc_meal_com where meal_id = ?)"
-                + " order by c.com_type_id, c.place, c.com_id", sexId, mealId);
+            return query.GetTable(ComColumns + " where nvl(c.use_state_id, 1) = 1 and c.com_id not in (select com_id from tc_meal_com where meal_id = ?)"
+                + " order by c.com_type_id, c.place, c.com_id", mealId);
         }
 
         /// <summary>The registration's combos.</summary>
@@ -123,11 +104,10 @@ namespace CheckUpBF
             return query.GetTable(PersonComColumns + " where m.reg_id = ? order by m.person_meal_id", regId);
         }
 
-        /// <summary>The combos in use for the sex (or for either) that the registration does not take.</summary>
-        public DataTable Getperson_mealComNotInMealID(int sexId, int regId)
+        /// <summary>The registration's combos that the meal does not hold (its added combos).</summary>
+        public DataTable Getperson_mealComNotInMealID(int regId, int mealId)
         {
-            return query.GetTable(ComColumns + " where nvl(c.use_state_id, 1) = 1 and nvl(c.applysex, 0) in (0, ?) and c.com_id not in (select com_id from tj_person_meal where reg_id = ?)"
-                + " order by c.com_type_id, c.place, c.com_id", sexId, regId);
+            return query.GetTable(PersonComColumns + " where m.reg_id = ? and m.com_id not in (select com_id from tc_meal_com where meal_id = ?) order by m.person_meal_id", regId, mealId);
         }
 
         /// <summary>The combos an earlier registration took.</summary>
@@ -264,6 +244,30 @@ namespace CheckUpBF
             query.execSql("delete from tj_reg_clerk where reg_id = ?", regId);
             query.execSql("update tj_regist set modify_by = ?, modify_time = sysdate where reg_id = ?", workerId, regId);
             return query.execSql("insert into tj_reg_clerk (reg_id, clerk_code, clerk_name) values (?, ?, ?)", regId, clerkCode, clerkName) > 0;
+        }
+
+        /// <summary>Gives the registration the combo at that price, with an item to check for each of the combo's items it has not yet.</summary>
+        internal void AddCombo(int regId, int comId, int mealId, string mealName, decimal payPrice, decimal discount, int workID)
+        {
+            query.execSql("insert into tj_person_meal (person_meal_id, reg_id, meal_id, meal_name, com_id, com_name, price, pay_price, discount, is_pay, create_by, create_time)"
+                + " select seq_tj_person_meal.nextval, ?, ?, ?, c.com_id, c.com_name, c.com_price, ?, ?, 0, ?, sysdate from tc_com c where c.com_id = ?",
+                regId, mealId == 0 ? (object)null : mealId, mealName, payPrice, discount, workID, comId);
+            query.execSql("insert into tj_check_item (check_item_id, reg_id, item_id, com_id, is_checked, is_pay, create_by, create_time)"
+                + " select seq_tj_check_item.nextval, ?, d.item_id, d.com_id, 0, 0, ?, sysdate from tc_com_detail d"
+                + " where d.com_id = ? and not exists (select 1 from tj_check_item i where i.reg_id = ? and i.item_id = d.item_id)", regId, workID, comId, regId);
+        }
+
+        /// <summary>Takes the combo from the registration with its unchecked items.</summary>
+        internal void RemoveCombo(int regId, int comId)
+        {
+            query.execSql("delete from tj_person_meal where reg_id = ? and com_id = ?", regId, comId);
+            query.execSql("delete from tj_check_item where reg_id = ? and com_id = ? and nvl(is_checked, 0) = 0", regId, comId);
+        }
+
+        /// <summary>An empty list of combos to add, as GetComMeal.</summary>
+        public DataTable GetComMealForAdd()
+        {
+            return GetComMeal();
         }
 
         #region 前台登记
@@ -505,6 +509,5 @@ namespace CheckUpBF
             return query.Try(() => query.execSql("insert into cx_blood_record (blood_record_id, reg_id, reg_bar_gr_id, use_state_id, create_by, create_time)"
                 + " select seq_cx_blood_record.nextval, reg_id, bar_gr_id, 1, ?, sysdate from cx_lis_barcode where to_number(lis_barcode) = ?", workerId, lisBarcode));
         }
-        #endregion
     }
 }
