@@ -34,56 +34,7 @@ namespace CheckUpBF
             return barcode;
         }
 
-        /// <summary>
-        /// The next archive number (档案号) of a new client: the text prefix (档案号字符前缀内容) when
-        /// 档案号是否要字符前缀 is on, today's date when 档案号是否要日期前缀 is on, and a running
-        /// number of six digits, kept in 最大档案号 (with the date) or 不要日期前缀的最大档案号.
-        /// </summary>
-        public string NewCCode()
-        {
-            Query_sys_para_lstBF para = new Query_sys_para_lstBF();
-            bool withDate = para.Get_DAH_ShiFouYaoRiQiQianZui();
-            string prefix = (para.Get_DAH_ShiFouYaoZiFuQianZui() ? para.Get_DAH_ZiFuQianZuiNeiRong().Trim() : "")
-                + (withDate ? Convert.ToDateTime(query.GetServerDateShortString()).ToString("yyyyMMdd") : "");
-            string last = withDate ? para.Get_DAH_ZuiDaDangAnHao() : para.Get_DAH_BuYaoRiQiQianZuiDeZuiDaDangAnHao();
-            int number = last.StartsWith(prefix) && last.Length > prefix.Length ? Convert.ToInt32("0" + last.Substring(prefix.Length)) : 0;
-            string ccode;
-            do
-            {
-                number++;
-                ccode = prefix + number.ToString("000000");
-            }
-            while (query.GetInt("select count(*) from kh_client where ccode = ?", ccode) > 0);
-            if (withDate)
-            {
-                para.SET_DAH_ZuiDaDangAnHao(ccode, 0);
-            }
-            else
-            {
-                para.SET_DAH_BuYaoRiQiQianZuiDeZuiDaDangAnHao(ccode, 0);
-            }
-            return ccode;
-        }
 
-        /// <summary>
-        /// Tells the check-up interface of a client's changed record and gives back his archive
-        /// number; "" with errorMessage when the interface refuses or the client is unknown.
-        /// </summary>
-        public string EditCcodeInfoByOnly(ref string errorMessage, CheckUpInterFace.ICheckUp checkUp)
-        {
-            string refused = checkUp.UpdateClinetMangerFromHis();
-            if (refused != "")
-            {
-                errorMessage = refused;
-                return "";
-            }
-            string ccode = checkUp.Kh_client == null ? "" : query.GetScalar("select ccode from kh_client where cid = ?", checkUp.Kh_client.Cid);
-            if (ccode == "")
-            {
-                errorMessage = "未找到此客户的档案号！";
-            }
-            return ccode;
-        }
 
         /// <summary>
         /// Hands the client's changed particulars to the check-up interface; his archive number when

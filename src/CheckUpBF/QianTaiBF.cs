@@ -396,46 +396,7 @@ namespace CheckUpBF
         }
 
         #region 客户
-        /// <summary>
-        /// Opens a client's record and returns its cid. An empty archive number is made by
-        /// GivenCodeBF; one already in use is refused with errorMessage.
-        /// </summary>
-        public int OpenAcount(CheckUpBE.Kh_clientBE client, CheckUpBE.Kh_client_infoBE info, ref string ccode, ref string errorMessage, int workerId, string mobile)
-        {
-            errorMessage = "";
-            ccode = (ccode ?? "").Trim();
-            if (ccode == "")
-            {
-                ccode = new GivenCodeBF().NewCCode();
-            }
-            else if (IsCCodeExist(ccode))
-            {
-                errorMessage = "客户编号已经存在，请重新输入！";
-                return 0;
-            }
-            int cid = query.GetInt("select seq_kh_client.nextval from dual");
-            query.execSql("insert into kh_client (cid, ccode, name, pym, sex_id, birthday, mobile_code, client_class_id, client_use_state_id, create_by, create_time, modify_by, modify_time)"
-                + " values (?, ?, ?, ?, ?, ?, ?, ?, ?, ?, sysdate, ?, sysdate)", cid, ccode, client.Name, CommonAccess.GetStringSpell.NPinyin_GetPYM_Frist(client.Name ?? ""),
-                client.Sex_id, client.Birthday, mobile, client.Client_class_id, client.Client_use_state_id == 0 ? 1 : client.Client_use_state_id, workerId, workerId);
-            query.execSql("insert into kh_client_info (cid, identity_card, passport, address, country_type_id, nation_type_id, marriage_type_id, group_id, memo) values (?, ?, ?, ?, ?, ?, ?, ?, ?)",
-                cid, info.Identity_card, info.Passport, info.Address, info.Country_type_id, info.Nation_type_id, info.Marriage_type_id, info.Group_id, info.Memo);
-            return cid;
-        }
 
-        /// <summary>Opens a client's record as above; the outside check-up interface is handed the client.</summary>
-        public int OpenAcount(CheckUpBE.Kh_clientBE client, CheckUpBE.Kh_client_infoBE info, ref string ccode, ref string errorMessage, int workerId, string mobile, CheckUpInterFace.ICheckUp checkUp)
-        {
-            int cid = OpenAcount(client, info, ref ccode, ref errorMessage, workerId, mobile);
-            if (checkUp != null && errorMessage == "")
-            {
-                client.Cid = cid;
-                client.Ccode = ccode;
-                checkUp.Kh_client = client;
-                checkUp.Kh_client_info = info;
-                checkUp.Kh_mobile = mobile;
-            }
-            return cid;
-        }
 
         /// <summary>Changes a client's record (client.Cid); what it held before is kept in kh_client_hst.</summary>
         public void UpDate(CheckUpBE.Kh_clientBE client, CheckUpBE.Kh_client_infoBE info, ref string errorMessage, int workerId)
@@ -663,15 +624,6 @@ namespace CheckUpBF
             return "";
         }
 
-        /// <summary>
-        /// Tells the hospital's system (HIS) that a check-up was deleted or its guide sheet voided;
-        /// no HIS link is set up here, so the change is logged. "" when done.
-        /// </summary>
-        public string his_deleteChange(CheckUpBE.STHisBE_Input input, int workerId, string reason)
-        {
-            Log(workerId, reason + "：体检号：" + input.TJBH + "，档案号：" + input.GRBH + "，姓名：" + input.XM + "，身份证：" + input.SFZH, "");
-            return "";
-        }
 
         void Log(int workerId, string before, string after)
         {
@@ -773,21 +725,6 @@ namespace CheckUpBF
             return ccode;
         }
 
-        /// <summary>Stores the client's particulars (by client.Cid); errorMessage stays "" on success.</summary>
-        public void UpDate(Kh_clientBE client, Kh_client_infoBE info, ref string errorMessage, int workID)
-        {
-            errorMessage = query.Run("update kh_client set ccode = nvl(?, ccode), name = ?, pym = ?, sex_id = ?, birthday = ?, mobile_code = ?, client_class_id = ?,"
-                + " client_use_state_id = ?, modify_by = ?, modify_time = sysdate where cid = ?", client.Ccode, client.Name, CommonAccess.GetStringSpell.NPinyin_GetPYM_Frist(client.Name), client.Sex_id,
-                client.Birthday == DateTime.MinValue ? (object)null : client.Birthday, client.Mobile_code, client.Client_class_id,
-                client.Client_use_state_id == 0 ? 1 : client.Client_use_state_id, workID, client.Cid);
-            if (errorMessage == "")
-            {
-                query.execSql("delete from kh_client_info where cid = ?", client.Cid);
-                errorMessage = query.Run("insert into kh_client_info (cid, identity_card, passport, address, country_type_id, nation_type_id, marriage_type_id, group_id, memo)"
-                    + " values (?, ?, ?, ?, ?, ?, ?, ?, ?)", client.Cid, info.Identity_card, info.Passport, info.Address, info.Country_type_id, info.Nation_type_id,
-                    info.Marriage_type_id, info.Group_id, info.Memo);
-            }
-        }
 
         /// <summary>
         /// Notes for the HIS that a registration's guide sheet was voided (his_change, which the

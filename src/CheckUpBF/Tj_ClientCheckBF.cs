@@ -17,7 +17,7 @@ namespace CheckUpBF
         QueryBF query = new QueryBF();
 
         /// <summary>The registration's items with their department, result, flag and doctor; a condition follows.</summary>
-        const string CheckItems = "select i.check_item_id, i.reg_id, i.item_id, x.item_name, x.father ksnameid, k.item_name ksname, i.com_id comid,"
+        const string CheckItemSql = "select i.check_item_id, i.reg_id, i.item_id, x.item_name, x.father ksnameid, k.item_name ksname, i.com_id comid,"
             + " i.check_rusult, i.check_result_flag_id, f.check_result_flag_name, i.errresult errreslut, i.errresult, i.is_checked checked, i.is_giveup giveup,"
             + " i.mark_checked, i.is_pay, i.origin_id, i.result_state, i.aftercheck, i.report_afrter_check report_after_check, i.importanttip,"
             + " x.unit, x.window_type_id, x.right_key_type_id, x.result_type_id, x.defaul_value, x.place, w.real_name worker_name, i.modify_time check_time,"
@@ -95,7 +95,7 @@ namespace CheckUpBF
         /// <summary>The registration's items of the department (only the paid ones when onlyPaid).</summary>
         public DataTable GetKhKsCheckItem(int regId, int ksnameId, bool onlyPaid)
         {
-            return query.GetTable(CheckItems + "i.reg_id = ? and x.father = ?" + (onlyPaid ? " and i.is_pay = 1" : "") + " order by x.place, i.item_id", regId, ksnameId);
+            return query.GetTable(CheckItemSql + "i.reg_id = ? and x.father = ?" + (onlyPaid ? " and i.is_pay = 1" : "") + " order by x.place, i.item_id", regId, ksnameId);
         }
 
         /// <summary>The departments of the registration with an item still unchecked (comid: one of its combos).</summary>
@@ -132,9 +132,9 @@ namespace CheckUpBF
             }
             if (ids.Count == 0)
             {
-                return query.GetTable(CheckItems + "1 = 0");
+                return query.GetTable(CheckItemSql + "1 = 0");
             }
-            return query.GetTable("select r.barcode 体检号, c.name 姓名, v.ksname 科室, v.item_name 项目, v.reg_id from (" + CheckItems
+            return query.GetTable("select r.barcode 体检号, c.name 姓名, v.ksname 科室, v.item_name 项目, v.reg_id from (" + CheckItemSql
                 + "i.reg_id in (" + string.Join(",", marks.ToArray()) + ") and nvl(i.is_checked, 0) = 0 and nvl(i.mark_checked, 0) = 0 and nvl(i.is_giveup, 0) = 0) v"
                 + " inner join tj_regist r on r.reg_id = v.reg_id inner join kh_client c on c.cid = r.cid order by v.reg_id, v.ksnameid, v.place", ids.ToArray());
         }
@@ -143,50 +143,50 @@ namespace CheckUpBF
         public DataTable GetKHCheckAllItemDate(int regId)
         {
             return query.GetTable("select v.ksname 科室名称, v.item_name 已检项目, v.check_rusult 主检结果, v.check_result_flag_name 结果标识, v.check_time 时间, v.ksnameid from ("
-                + CheckItems + "i.reg_id = ? and i.is_checked = 1) v order by v.ksnameid, v.place", regId);
+                + CheckItemSql + "i.reg_id = ? and i.is_checked = 1) v order by v.ksnameid, v.place", regId);
         }
 
         /// <summary>The abnormal results of the registration by department (科室异常结果).</summary>
         public DataTable GetKHCheckAllerrItemDate(int regId)
         {
             return query.GetTable("select v.ksname 科室名称, v.item_name 项目名称, v.check_rusult 检查结果, v.ksname || '：' || v.item_name || ' ' || v.check_rusult 科室异常结果, v.ksnameid from ("
-                + CheckItems + "i.reg_id = ? and i.is_checked = 1 and i.check_result_flag_id <> 1) v order by v.ksnameid, v.place", regId);
+                + CheckItemSql + "i.reg_id = ? and i.is_checked = 1 and i.check_result_flag_id <> 1) v order by v.ksnameid, v.place", regId);
         }
 
         /// <summary>The registration's results in a department (项目名称, 检查结果, 参考范围, 生成小结内容 ...).</summary>
         public DataTable GetKHCheckResultByRegid_ksnameid(int regId, int ksnameId)
         {
             return query.GetTable("select v.ksnameid ksid, v.ksname 科室名称, v.item_name 项目名称, v.check_rusult 检查结果, v.参考范围, v.check_result_flag_name 结果标识,"
-                + " v.item_name || '：' || v.check_rusult 生成小结内容, v.check_time 时间 from (" + CheckItems + "i.reg_id = ? and x.father = ?) v order by v.place", regId, ksnameId);
+                + " v.item_name || '：' || v.check_rusult 生成小结内容, v.check_time 时间 from (" + CheckItemSql + "i.reg_id = ? and x.father = ?) v order by v.place", regId, ksnameId);
         }
 
         /// <summary>The results of the client's earlier check-ups (历史体检结果) by department: 科室名称 (科室), 项目名称, 检查结果, 检查时间.</summary>
         public DataTable GetKhCheckDataByCid(int cid)
         {
-            return query.GetTable(History + " order by r.reg_id desc, v.ksnameid, v.place", cid);
+            return query.GetTable(HistorySql + " order by r.reg_id desc, v.ksnameid, v.place", cid);
         }
 
         /// <summary>As GetKhCheckDataByCid, leaving out the registration regId; the last kind 2 keeps only the abnormal results.</summary>
         public DataTable GetKhCheckDataByCid(int cid, int regId, int kind)
         {
-            return query.GetTable(History + " and r.reg_id <> ?" + (kind == 2 ? " and v.check_result_flag_id <> 1" : "") + " order by r.reg_id desc, v.ksnameid, v.place", cid, regId);
+            return query.GetTable(HistorySql + " and r.reg_id <> ?" + (kind == 2 ? " and v.check_result_flag_id <> 1" : "") + " order by r.reg_id desc, v.ksnameid, v.place", cid, regId);
         }
 
-        const string History = "select r.barcode 体检号, v.ksname 科室, v.ksname 科室名称, v.item_name 项目名称, v.item_name 已检项目, v.check_rusult 检查结果,"
-            + " v.check_rusult 历史体检结果, v.check_time 检查时间, v.ksnameid, v.item_id from (" + CheckItems + "i.is_checked = 1) v"
+        const string HistorySql = "select r.barcode 体检号, v.ksname 科室, v.ksname 科室名称, v.item_name 项目名称, v.item_name 已检项目, v.check_rusult 检查结果,"
+            + " v.check_rusult 历史体检结果, v.check_time 检查时间, v.ksnameid, v.item_id from (" + CheckItemSql + "i.is_checked = 1) v"
             + " inner join tj_regist r on r.reg_id = v.reg_id where r.cid = ?";
 
         /// <summary>The client's earlier results in a department (检查时间, 科室名称, item_id, CHECK_RUSULT).</summary>
         public DataTable GetKHCheckLiShiItemDate(int cid, int ksnameId)
         {
-            return query.GetTable("select v.*, v.check_time 检查时间, v.ksname 科室名称, r.barcode 体检号 from (" + CheckItems + "i.is_checked = 1 and x.father = ?) v"
+            return query.GetTable("select v.*, v.check_time 检查时间, v.ksname 科室名称, r.barcode 体检号 from (" + CheckItemSql + "i.is_checked = 1 and x.father = ?) v"
                 + " inner join tj_regist r on r.reg_id = v.reg_id where r.cid = ? order by r.reg_id desc, v.place", ksnameId, cid);
         }
 
         /// <summary>The routine items (常规) of the registration: the items of department type 一般检查 with their results.</summary>
         public DataTable GetChangGuiItemDate(int regId)
         {
-            return query.GetTable("select v.item_name 项目名称, v.check_rusult 检查结果, v.unit 单位, v.item_id, r.barcode 预约单号 from (" + CheckItems + "i.reg_id = ?) v"
+            return query.GetTable("select v.item_name 项目名称, v.check_rusult 检查结果, v.unit 单位, v.item_id, r.barcode 预约单号 from (" + CheckItemSql + "i.reg_id = ?) v"
                 + " inner join tj_regist r on r.reg_id = v.reg_id inner join xm_item k on k.item_id = v.ksnameid"
                 + " inner join xm_item t on t.item_id = k.father where t.item_name like '%一般%' order by v.place", regId);
         }
