@@ -53,5 +53,36 @@ namespace CheckUpBF
             }
             return checkUp.Kh_client.Ccode ?? "";
         }
+
+        /// <summary>
+        /// The next archive number (档案号) of a new client: the text prefix (档案号字符前缀内容) when
+        /// 档案号是否要字符前缀 is on, today's date when 档案号是否要日期前缀 is on, and a running
+        /// number of six digits, kept in 最大档案号 (with the date) or 不要日期前缀的最大档案号.
+        /// </summary>
+        public string NewCCode()
+        {
+            Query_sys_para_lstBF para = new Query_sys_para_lstBF();
+            bool withDate = para.Get_DAH_ShiFouYaoRiQiQianZui();
+            string prefix = (para.Get_DAH_ShiFouYaoZiFuQianZui() ? para.Get_DAH_ZiFuQianZuiNeiRong().Trim() : "")
+                + (withDate ? Convert.ToDateTime(query.GetServerDateShortString()).ToString("yyyyMMdd") : "");
+            string last = withDate ? para.Get_DAH_ZuiDaDangAnHao() : para.Get_DAH_BuYaoRiQiQianZuiDeZuiDaDangAnHao();
+            int number = last.StartsWith(prefix) && last.Length > prefix.Length ? Convert.ToInt32("0" + last.Substring(prefix.Length)) : 0;
+            string ccode;
+            do
+            {
+                number++;
+                ccode = prefix + number.ToString("000000");
+            }
+            while (query.GetInt("select count(*) from kh_client where ccode = ?", ccode) > 0);
+            if (withDate)
+            {
+                para.SET_DAH_ZuiDaDangAnHao(ccode, 0);
+            }
+            else
+            {
+                para.SET_DAH_BuYaoRiQiQianZuiDeZuiDaDangAnHao(ccode, 0);
+            }
+            return ccode;
+        }
     }
 }

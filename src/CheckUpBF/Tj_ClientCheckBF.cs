@@ -467,5 +467,14 @@ namespace CheckUpBF
                 + " left join jb_worker_lst w on w.worker_id = t.modify_by"
                 + " where t.is_checked = 1 " + where + " order by t.check_time desc, k.place, i.place";
         }
+
+        /// <summary>The registration's items with their department, result, flag and doctor; a condition follows.</summary>
+        const string CheckItemsSql = "select i.check_item_id, i.reg_id, i.item_id, x.item_name, x.father ksnameid, k.item_name ksname, i.com_id comid,"
+            + " i.check_rusult, i.check_result_flag_id, f.check_result_flag_name, i.errresult errreslut, i.errresult, i.is_checked checked, i.is_giveup giveup,"
+            + " i.mark_checked, i.is_pay, i.origin_id, i.result_state, i.aftercheck, i.report_afrter_check report_after_check, i.importanttip,"
+            + " x.unit, x.window_type_id, x.right_key_type_id, x.result_type_id, x.defaul_value, x.place, w.real_name worker_name, i.modify_time check_time,"
+            + " (select min(g.ck_down) || '-' || min(g.ck_up) from xm_range g where g.item_id = i.item_id) 参考范围"
+            + " from tj_check_item i inner join xm_item x on x.item_id = i.item_id left join xm_item k on k.item_id = x.father"
+            + " left join xm_check_result_state f on f.check_result_flag_id = i.check_result_flag_id left join jb_worker_lst w on w.worker_id = i.modify_by where ";
     }
 }
