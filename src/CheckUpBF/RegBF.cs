@@ -455,6 +455,7 @@ namespace CheckUpBF
         }
         #endregion
 
+        #region 抽血记录
         /// <summary>Keeps the registration's blood records under a mark (guid) before its combos change; "" when done.</summary>
         public string SaveOld_CX_Blood_Record(int regId, string comIds, string guid)
         {
