@@ -126,7 +126,7 @@ namespace CheckUpManager5
                         fw_CustosrvbodyBE.Body_id = StaticTool.ToInt(grade2Server.Rows[i]["BODY_ID"]);
                         fw_CustosrvbodyBE.Isdefault = 1;
                         fw_CustosrvbodyBE.Isuse = 1;
-                        fw_CustosrvbodyBF.Insert(fw_CustosrvbodyBE, out bz__, jb_worker.Worker_id);
+                        fw_CustosrvbodyBF.Insert(fw_CustosrvbodyBE, ref bz__, jb_worker.Worker_id);
                     }
                     //家庭电话
                     if (this.textEdit3.Text.Trim() != "")
