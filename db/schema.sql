@@ -1870,3 +1870,13 @@ create view v_cx_reg_bar_gr as
   join cx_bar_group c on c.bar_gr_id = g.bar_gr_id
   left join cx_tube_clour_type t on t.tube_clour_type_id = c.tube_clour_type_id
   left join cx_blood_record r on r.reg_bar_gr_id = g.reg_bar_gr_id and r.use_state_id = 1;
+
+-- ---------------------------------------------------------------- kh_face
+-- The faces registered for look-up: the print of a face photo (its pixels' hash) and the ID card
+-- of whom it shows.
+create table kh_face (
+  face_hash varchar2(100) primary key,
+  identity_card varchar2(50),
+  photo_path varchar2(400),
+  create_time date
+);

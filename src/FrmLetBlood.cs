@@ -11,7 +11,6 @@ using Common;
 using CheckUpBF;
 using DevExpress.XtraPrinting;
 using MyControl;
-using CheckUpManagerFifthly;
 namespace CheckUpManager5
 {
     /// <summary>

@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using CheckUpBE;
 using CheckUpBF;
 using Common;
-using Common.TubeClass;
 using CommonAccess;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Base;

@@ -46,5 +46,18 @@ namespace CheckUpBF
             return query.GetTable("select * from v_tj_check_in2 where 批次 in (" + marks + ") " + where + " order by 体检次数 desc, reg_id",
                 Array.ConvertAll(names, n => (object)n.Trim()));
         }
+
+        /// <summary>
+        /// The registrations whose blood was drawn (check state 47, 采血) between two days
+        /// (yyyy-MM-dd): 预约单号, 姓名, 性别, 年龄, 时间 (of the draw), 应收金额.
+        /// </summary>
+        public DataTable GetAllRegStateByTime_FrmLeyBlood(int checkStateID, string startDay, string endDay)
+        {
+            return query.GetTable("select b.barcode 预约单号, b.name 姓名, b.sex_name 性别, b.age 年龄, r.blood_time 时间,"
+                + " (select nvl(sum(m.price), 0) from tj_person_meal m where m.reg_id = r.reg_id) 应收金额"
+                + " from tj_regist r join v_client_base_info b on b.reg_id = r.reg_id"
+                + " where r.blood_time >= to_date(?, 'yyyy-mm-dd') and r.blood_time < date_add(to_date(?, 'yyyy-mm-dd'), interval 1 day)"
+                + " order by r.blood_time", startDay, endDay);
+        }
     }
 }
