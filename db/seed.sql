@@ -166,7 +166,7 @@ insert into jb_sys_para_lst (para_id, para_name, para_values) values (154, '员�
 insert into jb_sys_para_lst (para_id, para_name, para_values) values (155, '员工体检文件尾信息', '');
 insert into jb_sys_para_lst (para_id, para_name, para_values) values (156, '员工总检文件头信息', '');
 insert into jb_sys_para_lst (para_id, para_name, para_values) values (157, '员工总检文件尾信息', '');
-insert into jb_sys_para_lst (para_id, para_name, para_values) values (158, '条码号是否用4位年份', '0');
+insert into jb_sys_para_lst (para_id, para_name, para_values) values (158, '条码号是否用4位年份', '1');
 insert into jb_sys_para_lst (para_id, para_name, para_values) values (159, '收费界面是否可以输入付款金额', '1');
 insert into jb_sys_para_lst (para_id, para_name, para_values) values (160, '是否自动追加标本状态', '0');
 insert into jb_sys_para_lst (para_id, para_name, para_values) values (161, '组合价格变动时是否重新计算套餐价格', '0');
@@ -200,6 +200,7 @@ insert into tc_meal_type (meal_type_id, meal_type_name, pym, place) values (1, '
 insert into tc_meal_type (meal_type_id, meal_type_name, pym, place) values (2, '团体套餐', 'TTTC', 2);
 insert into tj_auditing_state (auditing_state_id, auditing_state_name, place) values (0, '未审核', 1);
 insert into tj_auditing_state (auditing_state_id, auditing_state_name, place) values (1, '已审核', 2);
+insert into tj_auditing_state (auditing_state_id, auditing_state_name, place) values (2, '已签到', 3);
 insert into tj_check_state (check_state_id, check_state_name, place) values (22, '预约', 1);
 insert into tj_check_state (check_state_id, check_state_name, place) values (23, '登记', 2);
 insert into tj_check_state (check_state_id, check_state_name, place) values (57, '打印指引单', 3);
@@ -212,7 +213,7 @@ insert into tj_guide_b_state (guide_back_state_id, guide_back_state_name, place)
 insert into tj_guide_b_state (guide_back_state_id, guide_back_state_name, place) values (2, '已回收', 2);
 insert into tj_guide_b_state (guide_back_state_id, guide_back_state_name, place) values (3, '作废', 3);
 insert into tj_print_state (print_state_id, print_state_name, place) values (0, '未打印', 1);
-insert into tj_print_state (print_state_id, print_state_name, place) values (1, '已打印', 2);
+insert into tj_print_state (print_state_id, print_state_name, place) values (2, '已打印', 2);
 insert into tj_item_type (item_type_id, item_type_name, place) values (1, '普通项目', 1);
 insert into tj_origin (origin_id, origin_name, place) values (1, '本院', 1);
 insert into tt_contact_type (contact_type_id, contact_type_name, place) values (1, '电话', 1);
@@ -244,3 +245,24 @@ insert into ka_client_class (client_class_id, class_name, pym, place) values (1,
 insert into sf_pay_kind (pay_kind_id, pay_kind_name) values (1, '现金');
 insert into sf_pay_kind (pay_kind_id, pay_kind_name) values (2, '记账');
 update sf_pay_mode set pay_kind_id = 1;
+
+-- The report templates the screens print with.
+insert into bb_rpt_template_lst (rpt_template_id, rpt_template_name, rpt_url) values (25, '体检指引单', '\\Report\\tj_guide.frx');
+insert into bb_rpt_template_lst (rpt_template_id, rpt_template_name, rpt_url) values (26, '常规体检报告', '\\Report\\tjbg.frx');
+insert into bb_rpt_template_lst (rpt_template_id, rpt_template_name, rpt_url) values (27, '体检报告(全)', '\\Report\\tjbg_qx.frx');
+insert into bb_rpt_template_lst (rpt_template_id, rpt_template_name, rpt_url) values (30, '收费票据', '\\Report\\sf_bill.frx');
+insert into bb_rpt_template_lst (rpt_template_id, rpt_template_name, rpt_url) values (41, '抽血条码', '\\Report\\blood_lis.frx');
+insert into bb_rpt_template_lst (rpt_template_id, rpt_template_name, rpt_url) values (63, '体检状况汇总', '\\Report\\state_all.frx');
+insert into bb_rpt_template_lst (rpt_template_id, rpt_template_name, rpt_url) values (103, '体检报告封面', '\\Report\\tjbg_fm.frx');
+insert into bb_rpt_template_lst (rpt_template_id, rpt_template_name, rpt_url) values (104, '体检报告(单影印)', '\\Report\\tjbg_dyy.frx');
+insert into bb_rpt_template_lst (rpt_template_id, rpt_template_name, rpt_url) values (122, '会员卡', '\\Report\\card.frx');
+insert into bb_rpt_template_lst (rpt_template_id, rpt_template_name, rpt_url) values (150, '地址标签', '\\Report\\tj_guide_bq.frx');
+insert into bb_rpt_template_lst (rpt_template_id, rpt_template_name, rpt_url) values (151, '科室检查单', '\\Report\\ks_check.frx');
+insert into bb_rpt_template_lst (rpt_template_id, rpt_template_name, rpt_url) values (152, '主检单', '\\Report\\zj_slip.frx');
+insert into bb_rpt_template_lst (rpt_template_id, rpt_template_name, rpt_url) values (153, '姓名标签', '\\Report\\name_bq.frx');
+insert into bb_rpt_template_lst (rpt_template_id, rpt_template_name, rpt_url) values (160, '条码', '\\Report\\tj_barcode.frx');
+insert into bb_rpt_template_lst (rpt_template_id, rpt_template_name, rpt_url) values (182, '工作证安全体检报告', '\\Report\\tjbg_gzz.frx');
+insert into bb_rpt_template_lst (rpt_template_id, rpt_template_name, rpt_url) values (200, '入职体检报告', '\\Report\\tjbg_rz.frx');
+insert into bb_rpt_template_lst (rpt_template_id, rpt_template_name, rpt_url) values (201, '在岗体检报告', '\\Report\\tjbg_zg.frx');
+insert into bb_rpt_template_lst (rpt_template_id, rpt_template_name, rpt_url) values (202, '健康证体检报告', '\\Report\\tjbg_jkz.frx');
+insert into bb_rpt_template_lst (rpt_template_id, rpt_template_name, rpt_url) values (203, '增补体检报告', '\\Report\\tjbg_zb.frx');

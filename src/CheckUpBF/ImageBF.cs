@@ -4,13 +4,13 @@ using System.Data;
 namespace CheckUpBF
 {
     /// <summary>
-    /// Pictures kept in the database.
+    /// Pictures kept in the database (blobs).
     /// </summary>
     public class ImageBF
     {
         QueryBF query = new QueryBF();
 
-        /// <summary>The picture the query selects (its first column of its first row); empty when there is none.</summary>
+        /// <summary>The picture that the caller's select gives in its first column; empty when there is none.</summary>
         public byte[] ShowImage(string sql)
         {
             DataTable dt = query.GetTable(sql);
@@ -18,7 +18,7 @@ namespace CheckUpBF
             {
                 return new byte[0];
             }
-            return (byte[])dt.Rows[0][0];
+            return dt.Rows[0][0] as byte[] ?? new byte[0];
         }
     }
 }

@@ -6,7 +6,7 @@ using System.IO;
 namespace CheckUpBF
 {
     /// <summary>
-    /// Pictures as the screens store and show them: as bytes (PNG) and from files.
+    /// Reading pictures from files, FTP and the picture service.
     /// </summary>
     public static class ImageHelper
     {

@@ -1,30 +1,29 @@
 using System;
+using System.Data;
 using CheckUpBE;
 
 namespace CheckUpBF
 {
     /// <summary>
-    /// The log of what workers changed (jb_log).
+    /// The log of what workers did (jb_log): the kind (LogTypeS), the operation, and the content
+    /// before and after it.
     /// </summary>
     public class Jb_logBF
     {
         QueryBF query = new QueryBF();
 
-        /// <summary>Records a change.</summary>
-        public void Insert(Jb_logBE be, ref string error, int workID)
+        /// <summary>Writes the entry for the worker workID; errorMessage stays "" on success.</summary>
+        public void Insert(Jb_logBE log, ref string errorMessage, int workID)
         {
-            try
-            {
-                query.execSql("insert into jb_log (log_id, log_type_id, operate_type_id, worker_id, worker_name, worker_ip, wks_id,"
-                    + " content_before_operate, content_after_operate, create_time) values (seq_jb_log.nextval, ?, ?, ?, ?, ?, ?, ?, ?, sysdate)",
-                    be.Log_type_id, be.Operate_type_id, be.Worker_id, be.Worker_name, be.Worker_ip, be.Wks_id,
-                    be.Content_before_operate, be.Content_after_operate);
-                error = "";
-            }
-            catch (Exception ex)
-            {
-                error = ex.Message;
-            }
+            errorMessage = Write(log, workID);
+        }
+
+        /// <summary>Writes the entry; "" on success, else why not.</summary>
+        internal string Write(Jb_logBE log, int workID)
+        {
+            return query.Run("insert into jb_log (log_id, log_type_id, operate_type_id, wks_id, worker_id, worker_name, worker_ip, content_before_operate, content_after_operate, create_by, create_time)"
+                    + " values (seq_jb_log.nextval, ?, ?, ?, ?, ?, ?, ?, ?, ?, sysdate)", log.Log_type_id, log.Operate_type_id, log.Wks_id, log.Worker_id,
+                    log.Worker_name, log.Worker_ip, log.Content_before_operate, log.Content_after_operate, workID);
         }
     }
 }

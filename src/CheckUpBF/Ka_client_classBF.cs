@@ -4,16 +4,18 @@ using System.Data;
 namespace CheckUpBF
 {
     /// <summary>
-    /// The classes (levels) of clients: the dictionary ka_client_class.
+    /// The grades of clients (ka_client_class) with their types (ka_client_class_type).
     /// </summary>
     public class Ka_client_classBF
     {
         QueryBF query = new QueryBF();
 
-        /// <summary>Every row in its order, with the names of its use state and of its authors.</summary>
+        /// <summary>Every grade in its order, with the name of its type and of its use state.</summary>
         public DataTable GetAll()
         {
-            return query.GetDictionary("ka_client_class", "client_class_id");
+            return query.GetTable("select k.*, t.client_class_type_name, u.use_state_name from ka_client_class k"
+                + " left join ka_client_class_type t on t.client_class_type_id = k.client_class_type_id"
+                + " left join qt_use_state u on u.use_state_id = k.use_state_id order by k.place, k.client_class_id");
         }
     }
 }

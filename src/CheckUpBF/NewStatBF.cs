@@ -4,7 +4,7 @@ using System.Data;
 namespace CheckUpBF
 {
     /// <summary>
-    /// The statistics screens' queries: a client's check-ups (his archive).
+    /// The statistics of check-ups.
     /// </summary>
     public class NewStatBF
     {

@@ -3,19 +3,152 @@ using System.Collections.Generic;
 using System.Data;
 using CheckUpBE;
 using CommonAccess;
+using System.Net;
+using System.Text;
 
 namespace CheckUpBF
 {
     /// <summary>
-    /// The queues of the rooms (kh_paidui): a registration waits (state 0, 等待) in the queue of each
-    /// room whose departments (xm_item.depa_id) still have items for it to check, is called in (1,
-    /// 请进入), checked (3), done (4) or refused (5, 拒检), and sent on to the room with the shortest
-    /// queue. Where the queue is kept by the queue service (Config/PaiDui), the _API/Api methods ask
-    /// it instead.
+    /// The queues before the departments (pd_queue). A client waits (state 0) in one department at
+    /// a time, with a number of that department's day (排队号); when the department is done with
+    /// him (state 2) he is queued in the next department that still has unchecked items of his,
+    /// the one with the fewest waiting. A stopped client (state 3) leaves every queue. A
+    /// department of the queue (jb_department_lst) checks the items whose xm_item.depa_id is it.
     /// </summary>
     public class PaiDuiBF
     {
         QueryBF query = new QueryBF();
+
+        /// <summary>The open queue rows with the client's barcode (体检号), department (部门ID, 部门) and number (排队号).</summary>
+        const string QueueRows = "select q.queue_id, q.reg_id, q.barcode 体检号, q.depa_id 部门ID, d.depa_name 部门, q.queue_no 排队号, q.state, q.create_time 入队时间"
+            + " from pd_queue q left join jb_department_lst d on d.depa_id = q.depa_id where q.state = 0 ";
+
+        /// <summary>Whether queues are in use (parameter 是否开启排队).</summary>
+        public bool usePaidui()
+        {
+            return new Query_sys_para_lstBF().PaiD_IsStartupPaiDui();
+        }
+
+        /// <summary>Whether the client of that barcode waits in a queue.</summary>
+        public bool isPaiDui(string barcode)
+        {
+            return query.GetInt("select count(*) from pd_queue where barcode = ? and state = 0", barcode) > 0;
+        }
+
+        /// <summary>Whether the client of that barcode waits in the queue of that department.</summary>
+        public bool isPaiDui(string barcode, int depaId)
+        {
+            return query.GetInt("select count(*) from pd_queue where barcode = ? and depa_id = ? and state = 0", barcode, depaId) > 0;
+        }
+
+        /// <summary>Every client waiting today, by department and number.</summary>
+        public DataTable GetPaiduiState()
+        {
+            return query.GetTable(QueueRows + "and to_char(q.create_time, 'yyyy-mm-dd') = to_char(sysdate, 'yyyy-mm-dd') order by q.depa_id, q.queue_no");
+        }
+
+        /// <summary>Where the client of that barcode waits.</summary>
+        public DataTable GetPaiduiStateByBarcode(string barcode)
+        {
+            return query.GetTable(QueueRows + "and q.barcode = ? order by q.queue_id desc", barcode);
+        }
+
+        /// <summary>Lets a client who was stopped queue again: drops his stopped rows; true when there were any.</summary>
+        public bool RecoverDepByRegID(string barcode)
+        {
+            return query.execSql("delete from pd_queue where barcode = ? and state = 3", barcode) > 0;
+        }
+
+        /// <summary>
+        /// Queues the client of that barcode: his waiting row (if any) is done, and he waits in the
+        /// next department that has unchecked items of his and has not been done with him, the one
+        /// with the fewest waiting.
+        /// </summary>
+        public void RuDui_SEVEN(string barcode, int workerId)
+        {
+            query.execSql("update pd_queue set state = 2, modify_by = ?, modify_time = sysdate where barcode = ? and state = 0", workerId, barcode);
+            int regId = query.GetRegIDByBarcode(barcode);
+            DataTable next = query.GetTable("select x.depa_id, (select count(*) from pd_queue w where w.depa_id = x.depa_id and w.state = 0) waiting"
+                + " from tj_check_item i inner join xm_item x on x.item_id = i.item_id"
+                + " where i.reg_id = ? and nvl(i.is_checked, 0) = 0 and nvl(i.is_giveup, 0) = 0 and x.depa_id is not null"
+                + " and x.depa_id not in (select depa_id from pd_queue where reg_id = ? and state = 2)"
+                + " group by x.depa_id order by 2, 1", regId, regId);
+            if (next.Rows.Count == 0)
+            {
+                return;
+            }
+            int depaId = Convert.ToInt32(next.Rows[0]["depa_id"]);
+            int number = query.GetInt("select nvl(max(queue_no), 0) + 1 from pd_queue where depa_id = ? and to_char(create_time, 'yyyy-mm-dd') = to_char(sysdate, 'yyyy-mm-dd')", depaId);
+            query.execSql("insert into pd_queue (queue_id, reg_id, barcode, depa_id, queue_no, state, create_by, create_time) values (seq_pd_queue.nextval, ?, ?, ?, ?, 0, ?, sysdate)",
+                regId, barcode, depaId, number, workerId);
+        }
+
+        /// <summary>Whether every item of the client that the department checks has been checked.</summary>
+        public bool IsFinishedDepaCom(int depaId, string barcode)
+        {
+            return query.GetInt("select count(*) from tj_check_item i inner join xm_item x on x.item_id = i.item_id inner join tj_regist r on r.reg_id = i.reg_id"
+                + " where r.barcode = ? and x.depa_id = ? and nvl(i.is_checked, 0) = 0 and nvl(i.mark_checked, 0) = 0 and nvl(i.is_giveup, 0) = 0", barcode, depaId) == 0;
+        }
+
+        /// <summary>
+        /// The department is done with the client: he is queued in the next one; the text tells
+        /// him where to go ("请您去下一体检科室：..."), or that his check-up is over.
+        /// </summary>
+        public string FinishKsShowNext(string barcode, int workerId, int depaId, bool finished)
+        {
+            query.execSql("update pd_queue set state = 2, modify_by = ?, modify_time = sysdate where barcode = ? and depa_id = ? and state = 0", workerId, barcode, depaId);
+            if (!finished)
+            {
+                return "";
+            }
+            RuDui_SEVEN(barcode, workerId);
+            DataTable dt = GetPaiduiStateByBarcode(barcode);
+            if (dt.Rows.Count == 0)
+            {
+                return "您的体检项目已全部完成";
+            }
+            return "请您去下一体检科室：" + dt.Rows[0]["部门"];
+        }
+
+        /// <summary>The departments still to come for the registration after the one he waits in: "(还需检查：...)"; "" when none.</summary>
+        public string GetSpecailTip(int regId)
+        {
+            DataTable dt = query.GetTable("select distinct d.depa_name from tj_check_item i inner join xm_item x on x.item_id = i.item_id"
+                + " inner join jb_department_lst d on d.depa_id = x.depa_id where i.reg_id = ? and nvl(i.is_checked, 0) = 0 and nvl(i.is_giveup, 0) = 0"
+                + " and x.depa_id not in (select depa_id from pd_queue where reg_id = ? and state in (0, 2))", regId, regId);
+            if (dt.Rows.Count == 0)
+            {
+                return "";
+            }
+            List<string> names = new List<string>();
+            foreach (DataRow dr in dt.Rows)
+            {
+                names.Add(dr["depa_name"].ToString());
+            }
+            return "(还需检查：" + string.Join("、", names.ToArray()) + ")";
+        }
+
+        /// <summary>Takes the client of that barcode out of every queue; "" on success, else why not.</summary>
+        public string Stop(string barcode, int workerId)
+        {
+            if (query.execSql("update pd_queue set state = 3, modify_by = ?, modify_time = sysdate where barcode = ? and state = 0", workerId, barcode) == 0)
+            {
+                return "该人员没有在排队";
+            }
+            return "";
+        }
+
+        /// <summary>Queues the client of the registration again after its combos changed, as RuDui_SEVEN does.</summary>
+        public void ReCreateExamCom(int regId, int workerId)
+        {
+            RuDui_SEVEN(query.GetScalar("select barcode from tj_regist where reg_id = ?", regId), workerId);
+        }
+
+        /// <summary>Whether the client of the registration waits in a queue.</summary>
+        public bool isPaiDui(int regId)
+        {
+            return query.GetInt("select count(*) from pd_queue where reg_id = ? and state = 0", regId) > 0;
+        }
 
         /// <summary>The text a finished room sends the client on with.</summary>
         const string NextTip = "请您去下一体检科室：";
@@ -23,86 +156,15 @@ namespace CheckUpBF
         /// <summary>The name of a queue entry's state.</summary>
         const string StateName = "case p.state when 0 then '等待' when 1 then '请进入' when 3 then '检查中' when 5 then '拒检' else '已完成' end";
 
-        /// <summary>Whether queues are used.</summary>
-        public bool usePaidui()
-        {
-            return new Query_sys_para_lstBF().PaiD_IsStartupPaiDui();
-        }
-
-        /// <summary>Whether the registration of the barcode waits in, or is in, the room.</summary>
-        public bool isPaiDui(string barcode, int depaID)
-        {
-            return query.GetInt("select count(*) from kh_paidui where barcode = ? and depa_id = ? and state in (0, 1, 3)", barcode, depaID) > 0;
-        }
-
         /// <summary>The rooms whose departments still have unchecked items for the registration.</summary>
         const string OpenRooms = "select distinct k.depa_id from tj_check_item t join xm_item i on i.item_id = t.item_id"
             + " join xm_item k on k.item_id = i.father where t.reg_id = ? and nvl(t.is_checked, 0) = 0 and k.depa_id is not null";
-
-        /// <summary>Whether every item of the room's departments is checked for the barcode's registration.</summary>
-        public bool IsFinishedDepaCom(int depaID, string barcode)
-        {
-            int regID = query.GetRegIDByBarcode(barcode);
-            return query.GetInt("select count(*) from (" + OpenRooms + ") r where r.depa_id = ?", regID, depaID) == 0;
-        }
-
-        /// <summary>Puts the registration in the queue of every room it still has to go to, where it is not queued yet.</summary>
-        public void RuDui_SEVEN(string barcode, int workID)
-        {
-            int regID = query.GetRegIDByBarcode(barcode);
-            query.execSql("insert into kh_paidui (paidui_id, reg_id, barcode, depa_id, state, join_time, worker_id)"
-                + " select seq_kh_paidui.nextval, ?, ?, r.depa_id, 0, sysdate, ? from (" + OpenRooms + ") r"
-                + " where not exists (select 1 from kh_paidui p where p.reg_id = ? and p.depa_id = r.depa_id and p.state in (0, 1, 3))",
-                regID, barcode, workID, regID, regID);
-        }
 
         /// <summary>Marks the registration as being checked in the room; false when it is not queued there.</summary>
         public bool AlterKhPaiduiState3(int depaID, int regID)
         {
             return query.execSql("update kh_paidui set state = 3, call_time = nvl(call_time, sysdate) where reg_id = ? and depa_id = ? and state in (0, 1)",
                 regID, depaID) > 0;
-        }
-
-        /// <summary>
-        /// Ends the registration's turn in the room (done when finished, else back to waiting) and
-        /// sends it on to the room with the shortest queue of those it still has to go to: the
-        /// text for the client ("请您去下一体检科室：" and the room), or 体检完毕 when there is none.
-        /// </summary>
-        public string FinishKsShowNext(string barcode, int workID, int depaID, bool finished)
-        {
-            int regID = query.GetRegIDByBarcode(barcode);
-            query.execSql("update kh_paidui set state = ?, finish_time = sysdate, worker_id = ? where reg_id = ? and depa_id = ? and state in (0, 1, 3)",
-                finished ? 4 : 0, workID, regID, depaID);
-            RuDui_SEVEN(barcode, workID);
-            string next = query.GetScalar("select d.depa_name from kh_paidui p join jb_department_lst d on d.depa_id = p.depa_id"
-                + " where p.reg_id = ? and p.state = 0 and p.depa_id <> ?"
-                + " order by (select count(*) from kh_paidui q where q.depa_id = p.depa_id and q.state in (0, 1)), d.place",
-                regID, depaID);
-            return next == "" ? "体检完毕" : NextTip + next;
-        }
-
-        /// <summary>The registration's queue entries, the active ones first: 部门ID, 部门, 状态.</summary>
-        public DataTable GetPaiduiStateByBarcode(string barcode)
-        {
-            return query.GetTable("select p.depa_id 部门ID, d.depa_name 部门,"
-                + " " + StateName + " 状态, p.join_time 入队时间"
-                + " from kh_paidui p join jb_department_lst d on d.depa_id = p.depa_id"
-                + " where p.barcode = ? and p.state in (0, 1, 3) order by p.state desc, p.join_time", barcode);
-        }
-
-        /// <summary>A note for the queue about the client: its class where the class is not the common one; "" else.</summary>
-        public string GetSpecailTip(int regID)
-        {
-            string name = query.GetScalar("select k.class_name from tj_regist r join kh_client c on c.cid = r.cid"
-                + " join ka_client_class k on k.client_class_id = c.client_class_id where r.reg_id = ? and k.client_class_id <> 1", regID);
-            return name == "" ? "" : "（" + name + "）";
-        }
-
-        /// <summary>Takes the registration out of every queue it waits in.</summary>
-        public string Stop(string barcode, int workID)
-        {
-            query.execSql("update kh_paidui set state = 4, finish_time = sysdate, worker_id = ? where barcode = ? and state in (0, 1, 3)", workID, barcode);
-            return "";
         }
 
         /// <summary>The queue of a room: 编号 (reg_id), 部门, 预约编号, 姓名, 性别, 排队号, 排队状态, those called in first.</summary>
@@ -217,6 +279,36 @@ namespace CheckUpBF
                 return failed;
             }
             return (T)json.JsonToClass(reply, typeof(T));
+        }
+
+        /// <summary>Queues the client of that barcode through the queue service (POST join): where he waits.</summary>
+        public pdResult JoinApi(string url, string barcode)
+        {
+            return Call<pdResult>(url.TrimEnd('/') + "/join", new pdReqeustNext { barcode = barcode });
+        }
+
+        /// <summary>Calls the queue service (JSON; GET without a body); a failed call gives success false with the reason as message.</summary>
+        static T Call<T>(string url, object body) where T : new()
+        {
+            JsonDataConvert json = new JsonDataConvert();
+            try
+            {
+                using (WebClient web = new WebClient())
+                {
+                    web.Encoding = Encoding.UTF8;
+                    web.Headers[HttpRequestHeader.ContentType] = "application/json";
+                    string answer = body == null ? web.DownloadString(url) : web.UploadString(url, json.ClassToJson(body));
+                    return (T)json.JsonToClass(answer, typeof(T));
+                }
+            }
+            catch (Exception ex)
+            {
+                T failed = new T();
+                typeof(T).GetProperty("success").SetValue(failed, false, null);
+                typeof(T).GetProperty("code").SetValue(failed, "-1", null);
+                typeof(T).GetProperty("message").SetValue(failed, ex.Message, null);
+                return failed;
+            }
         }
     }
 }

@@ -1,47 +1,178 @@
 using System;
+using System.Collections.Generic;
 using System.Data;
 
 namespace CheckUpBF
 {
     /// <summary>
-    /// The department result entry: a registration found by its barcode, the departments and items a
-    /// doctor enters results for, their result and summary templates, and the client's earlier
-    /// results. A department is an xm_item node (note type 2); its items hang under it (father), and
-    /// its id is the "ksnameid" the entry forms pass.
+    /// Entering results in the departments. A department is an xm_item node of note type 2 (its
+    /// item_id is the KSNAMEID); its items are the nodes below it. A registration's items are
+    /// tj_check_item (result check_rusult, flag check_result_flag_id); a department's summary of
+    /// a registration is tj_ks_summary with its lines in tj_ks_sumary_detail; the doctors of a
+    /// department are in xm_worker_item; the result texts offered for items are xm_result_disc
+    /// (shared) and xm_wk_result_disc (a doctor's own).
     /// </summary>
     public class Tj_ClientCheckBF
     {
         QueryBF query = new QueryBF();
 
-        /// <summary>The flag name of a result flag id, as the entry grids show it.</summary>
-        const string FlagName = "(select f.check_result_flag_name from xm_check_result_state f where f.check_result_flag_id = {0})";
+        /// <summary>The registration's items with their department, result, flag and doctor; a condition follows.</summary>
+        const string CheckItems = "select i.check_item_id, i.reg_id, i.item_id, x.item_name, x.father ksnameid, k.item_name ksname, i.com_id comid,"
+            + " i.check_rusult, i.check_result_flag_id, f.check_result_flag_name, i.errresult errreslut, i.errresult, i.is_checked checked, i.is_giveup giveup,"
+            + " i.mark_checked, i.is_pay, i.origin_id, i.result_state, i.aftercheck, i.report_afrter_check report_after_check, i.importanttip,"
+            + " x.unit, x.window_type_id, x.right_key_type_id, x.result_type_id, x.defaul_value, x.place, w.real_name worker_name, i.modify_time check_time,"
+            + " (select min(g.ck_down) || '-' || min(g.ck_up) from xm_range g where g.item_id = i.item_id) 参考范围"
+            + " from tj_check_item i inner join xm_item x on x.item_id = i.item_id left join xm_item k on k.item_id = x.father"
+            + " left join xm_check_result_state f on f.check_result_flag_id = i.check_result_flag_id left join jb_worker_lst w on w.worker_id = i.modify_by where ";
 
-        /// <summary>
-        /// The registration of a barcode: its ids and states (reg_id, cid, group_id, check_state_id,
-        /// guide_b_state_id, iscancheck 0 while only booked) and the client's details under Chinese
-        /// names, which the entry forms show as they are.
-        /// </summary>
+        /// <summary>A registration with its client as the entry screens show it; a condition on r follows.</summary>
+        const string RegInfo = "select r.reg_id, r.cid, r.barcode, r.check_state_id, r.trade_type_id, r.reg_group_code group_id, r.guide_b_state_id, r.auditing_state_id,"
+            + " decode(r.check_state_id, 22, 0, 1) iscancheck, c.name 姓名, s.sex_name 性别, r.reg_age 年龄, k.class_name 会员等级, g.group_name 单位"
+            + " from tj_regist r inner join kh_client c on c.cid = r.cid left join jb_sex_lst s on s.sex_id = c.sex_id"
+            + " left join ka_client_class k on k.client_class_id = c.client_class_id left join tt_groups g on g.group_id = r.reg_group_code where ";
+
+        /// <summary>The registration of that barcode with its client (姓名, 性别, 年龄, 会员等级, 单位); iscancheck 0 when it is only booked.</summary>
         public DataTable GetTj_registByBarCode(string barcode)
         {
-            return query.GetTable("select r.barcode 体检号, c.ccode 档案号, c.name 姓名, s.sex_name 性别, r.reg_age 年龄,"
-                + " i.identity_card 身份证号, c.mobile_code 手机, k.class_name 会员等级, to_char(r.create_time, 'yyyy-mm-dd') 登记日期,"
-                + " r.reg_id, r.cid, nvl(r.reg_group_code, 0) group_id, r.check_state_id,"
-                + " case when r.check_state_id = 22 then 0 else 1 end iscancheck, r.guide_b_state_id"
-                + " from tj_regist r join kh_client c on c.cid = r.cid"
-                + " left join kh_client_info i on i.cid = c.cid"
-                + " left join jb_sex_lst s on s.sex_id = c.sex_id"
-                + " left join ka_client_class k on k.client_class_id = c.client_class_id"
-                + " where r.barcode = ?", barcode);
+            return query.GetTable(RegInfo + "r.barcode = ?", barcode);
         }
 
-        /// <summary>The departments that the doctor may enter results for (ITEM_ID, ITEM_NAME).</summary>
-        public DataTable GetDocCanCheckKsTableWorkid(int workID)
+        /// <summary>The registration's approval state (tj_auditing_state: 2 checked in), as text.</summary>
+        public string GetReg_Auditing(int regId)
         {
-            return query.GetTable("select k.item_id, k.item_name from xm_item k"
-                + " where k.note_type_id = 2 and k.use_state_id = 1"
-                + " and exists (select 1 from xm_worker_item w where w.item_id = k.item_id and w.worker_id = ?)"
-                + " order by k.place, k.item_id", workID);
+            return query.GetScalar("select auditing_state_id from tj_regist where reg_id = ?", regId);
         }
+
+        /// <summary>The state of the registration's chief check: 未主检, 初审 (check state 56) or 主检完 (48).</summary>
+        public string GetZJState(int regId)
+        {
+            return query.GetScalar("select decode(check_state_id, 48, '主检完', 56, '初审', '未主检') from tj_regist where reg_id = ?", regId);
+        }
+
+        /// <summary>Whether some combo of the registration is still unpaid (the entry screens then refuse it).</summary>
+        public bool Get_TiJLR_IsPayAllCanCheck(int regId)
+        {
+            return query.GetInt("select count(*) from tj_person_meal where reg_id = ? and nvl(is_pay, 0) = 0", regId) > 0;
+        }
+
+        /// <summary>Whether a combo of the registration has been paid.</summary>
+        public bool TiJLR_IsPayCanCheck(int regId)
+        {
+            return query.GetInt("select count(*) from tj_person_meal where reg_id = ? and is_pay = 1", regId) > 0;
+        }
+
+        /// <summary>The barcode of the registration a laboratory barcode belongs to; "" when none.</summary>
+        public string GetBarcodeByLisBarcode(string lisBarcode)
+        {
+            return query.GetScalar("select r.barcode from cx_lis_barcode l inner join tj_regist r on r.reg_id = l.reg_id where l.lis_barcode = ?", lisBarcode);
+        }
+
+        /// <summary>The barcode of the registration a laboratory barcode belongs to; "" when none.</summary>
+        public string GetLisBarcode(string lisBarcode)
+        {
+            return GetBarcodeByLisBarcode(lisBarcode);
+        }
+
+        /// <summary>The departments (ITEM_ID, ITEM_NAME) the doctor checks.</summary>
+        public DataTable GetDocCanCheckKsTableWorkid(int workerId)
+        {
+            return query.GetTable("select x.item_id, x.item_name, x.item_id ksnameid, x.item_name ksname from xm_item x inner join xm_worker_item w on w.item_id = x.item_id"
+                + " where w.worker_id = ? and x.note_type_id = 2 order by x.place, x.item_id", workerId);
+        }
+
+        /// <summary>The departments of the registration with an item still unchecked (comid: one of its combos).</summary>
+        public DataTable GetKHWJKs(int regId)
+        {
+            return query.GetTable("select x.father ksnameid, k.item_name ksname, min(i.com_id) comid from tj_check_item i inner join xm_item x on x.item_id = i.item_id"
+                + " left join xm_item k on k.item_id = x.father where i.reg_id = ? and nvl(i.is_checked, 0) = 0 and nvl(i.mark_checked, 0) = 0 and nvl(i.is_giveup, 0) = 0"
+                + " group by x.father, k.item_name", regId);
+        }
+
+        /// <summary>The registration's departments with their state (体检状态: 未检, 未检完, 已检) as the report and chief check list them.</summary>
+        public DataTable GetKHYJWJKs(int regId)
+        {
+            return query.GetTable("select i.reg_id regid, i.reg_id 登记ID, x.father ksid, k.item_name 科室, k.place 位置,"
+                + " case when sum(case when nvl(i.is_checked, 0) = 1 or nvl(i.mark_checked, 0) = 1 or nvl(i.is_giveup, 0) = 1 then 1 else 0 end) = 0 then '未检'"
+                + " when sum(case when nvl(i.is_checked, 0) = 0 and nvl(i.mark_checked, 0) = 0 and nvl(i.is_giveup, 0) = 0 then 1 else 0 end) > 0 then '未检完' else '已检' end 体检状态"
+                + " from tj_check_item i inner join xm_item x on x.item_id = i.item_id left join xm_item k on k.item_id = x.father"
+                + " where i.reg_id = ? group by i.reg_id, x.father, k.item_name, k.place order by k.place", regId);
+        }
+
+        /// <summary>The unchecked departments and items of the registrations (reg_ids, comma separated).</summary>
+        public DataTable NotCheckKsAndItem(string regIds)
+        {
+            List<object> ids = new List<object>();
+            List<string> marks = new List<string>();
+            foreach (string id in (regIds ?? "").Split(','))
+            {
+                int n;
+                if (int.TryParse(id.Trim(), out n))
+                {
+                    ids.Add(n);
+                    marks.Add("?");
+                }
+            }
+            if (ids.Count == 0)
+            {
+                return query.GetTable(CheckItems + "1 = 0");
+            }
+            return query.GetTable("select r.barcode 体检号, c.name 姓名, v.ksname 科室, v.item_name 项目, v.reg_id from (" + CheckItems
+                + "i.reg_id in (" + string.Join(",", marks.ToArray()) + ") and nvl(i.is_checked, 0) = 0 and nvl(i.mark_checked, 0) = 0 and nvl(i.is_giveup, 0) = 0) v"
+                + " inner join tj_regist r on r.reg_id = v.reg_id inner join kh_client c on c.cid = r.cid order by v.reg_id, v.ksnameid, v.place", ids.ToArray());
+        }
+
+        /// <summary>Every checked item of the registration by department (科室名称, 已检项目, 主检结果 the result, 时间).</summary>
+        public DataTable GetKHCheckAllItemDate(int regId)
+        {
+            return query.GetTable("select v.ksname 科室名称, v.item_name 已检项目, v.check_rusult 主检结果, v.check_result_flag_name 结果标识, v.check_time 时间, v.ksnameid from ("
+                + CheckItems + "i.reg_id = ? and i.is_checked = 1) v order by v.ksnameid, v.place", regId);
+        }
+
+        /// <summary>The abnormal results of the registration by department (科室异常结果).</summary>
+        public DataTable GetKHCheckAllerrItemDate(int regId)
+        {
+            return query.GetTable("select v.ksname 科室名称, v.item_name 项目名称, v.check_rusult 检查结果, v.ksname || '：' || v.item_name || ' ' || v.check_rusult 科室异常结果, v.ksnameid from ("
+                + CheckItems + "i.reg_id = ? and i.is_checked = 1 and i.check_result_flag_id <> 1) v order by v.ksnameid, v.place", regId);
+        }
+
+        /// <summary>The registration's results in a department (项目名称, 检查结果, 参考范围, 生成小结内容 ...).</summary>
+        public DataTable GetKHCheckResultByRegid_ksnameid(int regId, int ksnameId)
+        {
+            return query.GetTable("select v.ksnameid ksid, v.ksname 科室名称, v.item_name 项目名称, v.check_rusult 检查结果, v.参考范围, v.check_result_flag_name 结果标识,"
+                + " v.item_name || '：' || v.check_rusult 生成小结内容, v.check_time 时间 from (" + CheckItems + "i.reg_id = ? and x.father = ?) v order by v.place", regId, ksnameId);
+        }
+
+        /// <summary>Every summary of the client (科室名称, 预约单号), the latest registration first.</summary>
+        public DataTable GetKhKSAllSummarys(int cid)
+        {
+            return query.GetTable(Summaries + "r.cid = ? order by r.reg_id desc, k.place, d.ks_sumary_detail_id", cid);
+        }
+
+        /// <summary>The client's earlier summaries of a department (检查时间, 科室名称).</summary>
+        public DataTable GetKhKsLiShiSummarys(int cid, int ksnameId)
+        {
+            return query.GetTable(Summaries + "r.cid = ? and s.item_id = ? order by r.reg_id desc, d.ks_sumary_detail_id", cid, ksnameId);
+        }
+
+        const string Summaries = "select s.ks_summary_id, s.reg_id, s.item_id ksnameid, k.item_name 科室名称, d.ks_sumary_detail_id, d.sum_content, d.sum_content content,"
+            + " d.is_abnormity, d.jb_zyyxzb_type_id, d.select_diagnosis, r.barcode 预约单号, nvl(d.modify_time, d.create_time) 检查时间"
+            + " from tj_ks_summary s inner join tj_regist r on r.reg_id = s.reg_id left join xm_item k on k.item_id = s.item_id"
+            + " left join tj_ks_sumary_detail d on d.ks_summary_id = s.ks_summary_id where ";
+
+        /// <summary>The registration's occupational findings (MainDT: the summary lines marked with a kind of jb_zyyxzb_type).</summary>
+        public DataSet GetCheckZYYX(int regId)
+        {
+            DataTable dt = query.GetTable("select k.item_name 科室, d.sum_content 小结内容, t.type_name 职业异常类型, d.jb_zyyxzb_type_id, d.select_diagnosis"
+                + " from tj_ks_summary s inner join tj_ks_sumary_detail d on d.ks_summary_id = s.ks_summary_id left join xm_item k on k.item_id = s.item_id"
+                + " left join jb_zyyxzb_type t on t.jb_zyyxzb_type_id = d.jb_zyyxzb_type_id where s.reg_id = ? and nvl(d.jb_zyyxzb_type_id, 0) <> 0 order by k.place", regId);
+            dt.TableName = "MainDT";
+            DataSet ds = new DataSet();
+            ds.Tables.Add(dt);
+            return ds;
+        }
+
+        /// <summary>The flag name of a result flag id, as the entry grids show it.</summary>
+        const string FlagName = "(select f.check_result_flag_name from xm_check_result_state f where f.check_result_flag_id = {0})";
 
         /// <summary>
         /// Per department of a registration: KSNAMEID, KSNAME, the order (位置) and the state
@@ -66,20 +197,6 @@ namespace CheckUpBF
                 + ") d order by 位置, ksnameid", regID, workID);
         }
 
-        /// <summary>Every department of the registration with its state: 科室, 体检状态, ksid, 位置.</summary>
-        public DataTable GetKHYJWJKs(int regID)
-        {
-            return query.GetTable("select ksname 科室, state 体检状态, ksnameid ksid, 位置 from (" + DepartmentStates("")
-                + ") d order by 位置, ksnameid", regID);
-        }
-
-        /// <summary>The departments of the registration that are not all checked yet.</summary>
-        public DataTable GetKHWJKs(int regID)
-        {
-            return query.GetTable("select ksname 科室, ksnameid ksid from (" + DepartmentStates("")
-                + ") d where state <> '已检' order by 位置", regID);
-        }
-
         /// <summary>The registration's departments as the routine panel lists them: KSID, 科室名称, 体检状态, 检查时间.</summary>
         public DataTable GetChangGuiItemDate(int regID)
         {
@@ -98,16 +215,16 @@ namespace CheckUpBF
         /// </summary>
         public DataTable GetKhKsCheckItem(int regID, int ksNameID, bool paidOnly)
         {
-            return CheckItems("t.reg_id = ? and i.father = ?" + (paidOnly ? " and t.is_pay = 1" : ""), regID, ksNameID);
+            return CheckItemRows("t.reg_id = ? and i.father = ?" + (paidOnly ? " and t.is_pay = 1" : ""), regID, ksNameID);
         }
 
         /// <summary>GetKhKsCheckItem's columns for every item of the registration, department by department.</summary>
         public DataTable GetKhKsCheckItem(int regID)
         {
-            return CheckItems("t.reg_id = ?", regID);
+            return CheckItemRows("t.reg_id = ?", regID);
         }
 
-        DataTable CheckItems(string where, params object[] values)
+        DataTable CheckItemRows(string where, params object[] values)
         {
             DataTable dt = query.GetTable("select t.check_item_id, t.item_id, i.item_name, i.father ksnameid, t.check_rusult, t.errresult errreslut,"
                 + " i.unit, t.result_state, nvl(t.check_result_flag_id, 1) check_result_flag_id,"
@@ -192,37 +309,13 @@ namespace CheckUpBF
                 + " order by t.place, t.result_disc_id", ksNameID);
         }
 
-        /// <summary>Every department summary the client has had: 预约单号 (the visit's barcode), 科室, 小结内容, 是否异常, 检查时间.</summary>
-        public DataTable GetKhKSAllSummarys(int cid)
-        {
-            return query.GetTable("select r.barcode 预约单号, k.item_name 科室, d.sum_content 小结内容,"
-                + " f.check_result_flag_name 是否异常, s.modify_time 检查时间"
-                + " from tj_ks_summary s join tj_regist r on r.reg_id = s.reg_id"
-                + " join tj_ks_sumary_detail d on d.ks_summary_id = s.ks_summary_id"
-                + " join xm_item k on k.item_id = s.item_id"
-                + " left join xm_check_result_state f on f.check_result_flag_id = d.is_abnormity"
-                + " where r.cid = ? order by r.reg_id desc, k.place", cid);
-        }
-
-        /// <summary>The summaries of the department on the client's visits: 科室名称, 检查时间, 小结内容, 是否异常, 检查医生.</summary>
-        public DataTable GetKhKsLiShiSummarys(int cid, int ksNameID)
-        {
-            return query.GetTable("select k.item_name 科室名称, s.modify_time 检查时间, d.sum_content 小结内容,"
-                + " f.check_result_flag_name 是否异常, w.real_name 检查医生"
-                + " from tj_ks_summary s join tj_regist r on r.reg_id = s.reg_id"
-                + " join tj_ks_sumary_detail d on d.ks_summary_id = s.ks_summary_id"
-                + " join xm_item k on k.item_id = s.item_id"
-                + " left join xm_check_result_state f on f.check_result_flag_id = d.is_abnormity"
-                + " left join jb_worker_lst w on w.worker_id = d.modify_by"
-                + " where r.cid = ? and s.item_id = ? order by s.modify_time desc", cid, ksNameID);
-        }
-
         /// <summary>The checked results of a client's items, as the history grids show them.</summary>
-        string History(string where)
+        string HistoryOf(string where)
         {
             return "select k.item_name 科室名称, k.item_name 科室, i.item_name 项目名称, t.check_rusult 检查结果,"
                 + " f.check_result_flag_name 是否异常, t.result_state 结果状态, t.memo 参考范围, i.unit 单位,"
-                + " w.real_name 检查人, t.check_time 检查时间, r.barcode 体检号, t.item_id, k.item_id ksnameid"
+                + " w.real_name 检查人, t.check_time 检查时间, r.barcode 体检号, t.item_id, k.item_id ksnameid,"
+                + " i.item_name 已检项目, t.check_rusult 历史体检结果, t.check_rusult"
                 + " from tj_check_item t join tj_regist r on r.reg_id = t.reg_id"
                 + " join xm_item i on i.item_id = t.item_id join xm_item k on k.item_id = i.father"
                 + " left join xm_check_result_state f on f.check_result_flag_id = t.check_result_flag_id"
@@ -233,31 +326,19 @@ namespace CheckUpBF
         /// <summary>The client's results of the department on all visits.</summary>
         public DataTable GetKHCheckLiShiItemDate(int cid, int ksNameID)
         {
-            return query.GetTable(History("and r.cid = ? and k.item_id = ?"), cid, ksNameID);
-        }
-
-        /// <summary>All the results of a registration, every department.</summary>
-        public DataTable GetKHCheckAllItemDate(int regID)
-        {
-            return query.GetTable(History("and t.reg_id = ?").Replace("t.check_time 检查时间", "t.check_time 检查时间, t.check_time 时间"), regID);
-        }
-
-        /// <summary>The results of one department of a registration.</summary>
-        public DataTable GetKHCheckResultByRegid_ksnameid(int regID, int ksNameID)
-        {
-            return query.GetTable(History("and t.reg_id = ? and k.item_id = ?").Replace("t.check_time 检查时间", "t.check_time 检查时间, t.check_time 时间"), regID, ksNameID);
+            return query.GetTable(HistoryOf("and r.cid = ? and k.item_id = ?"), cid, ksNameID);
         }
 
         /// <summary>All the client's results on all visits.</summary>
         public DataTable GetKhCheckDataByCid(int cid)
         {
-            return query.GetTable(History("and r.cid = ?"), cid);
+            return query.GetTable(HistoryOf("and r.cid = ?"), cid);
         }
 
         /// <summary>The client's results on the last <paramref name="visits"/> visits up to this registration.</summary>
         public DataTable GetKhCheckDataByCid(int cid, int regID, int visits)
         {
-            return query.GetTable(History("and r.cid = ? and r.reg_id <= ? and (select count(*) from tj_regist x"
+            return query.GetTable(HistoryOf("and r.cid = ? and r.reg_id <= ? and (select count(*) from tj_regist x"
                 + " where x.cid = r.cid and x.reg_id > r.reg_id and x.reg_id <= ?) < ?"), cid, regID, regID, visits);
         }
 
@@ -347,54 +428,16 @@ namespace CheckUpBF
                 + " order by a.place, a.m_advice_id", ksNameID, pym + "%");
         }
 
-        /// <summary>The chief-check state of a registration: 主检完, 初审 or 未主检.</summary>
-        public string GetZJState(int regID)
-        {
-            int state = query.GetInt("select check_state_id from tj_regist where reg_id = ?", regID);
-            return state == 48 ? "主检完" : state == 56 ? "初审" : "未主检";
-        }
-
-        /// <summary>The registration's auditing (sign-in) state; "2" when signed in.</summary>
-        public string GetReg_Auditing(int regID)
-        {
-            return query.GetScalar("select auditing_state_id from tj_regist where reg_id = ?", regID);
-        }
-
-        /// <summary>Whether the registration has paid for its items: true when some item is paid or there is nothing to pay.</summary>
-        public bool TiJLR_IsPayCanCheck(int regID)
-        {
-            return query.GetInt("select count(*) from tj_check_item where reg_id = ? and is_pay = 1", regID) > 0
-                || query.GetInt("select count(*) from tj_check_item where reg_id = ?", regID) == 0;
-        }
-
-        /// <summary>Whether some of the registration's items are still unpaid (then it may not be checked).</summary>
-        public bool Get_TiJLR_IsPayAllCanCheck(int regID)
-        {
-            return query.GetInt("select count(*) from tj_check_item where reg_id = ? and nvl(is_pay, 0) = 0", regID) > 0;
-        }
-
-        /// <summary>The check-up barcode of a laboratory (tube) barcode; "" when there is none.</summary>
-        public string GetLisBarcode(string lisBarcode)
-        {
-            return query.GetScalar("select r.barcode from cx_reg_bar_gr g join tj_regist r on r.reg_id = g.reg_id"
-                + " where concat(g.reg_bar_gr_id, '') = ? or g.lis_barcode = ?", lisBarcode, lisBarcode);
-        }
-
-        /// <summary>As GetLisBarcode.</summary>
-        public string GetBarcodeByLisBarcode(string lisBarcode)
-        {
-            return GetLisBarcode(lisBarcode);
-        }
-
         /// <summary>
-        /// The client's history photos (file_name, the photo's kind and store: IMAGETYPE, IMAGESAVETYPE,
-        /// FTP user and password, PACS_HIT) of earlier visits.
+        /// The pictures of the client's checks (tj_check_image): PHOTO, file_name, IMAGETYPE,
+        /// IMAGESAVETYPE (0 database, 1 file, 2 FTP), FTP user and password, PACS_HIT (the department).
         /// </summary>
         public DataTable GetClientHistoryPhoto(int cid)
         {
-            return query.GetTable("select p.file_name, p.imagetype, p.imagesavetype, p.ftpuserid, p.ftppassword, p.pacs_hit,"
-                + " r.barcode 体检号, p.create_time 检查时间 from tj_check_photo p join tj_regist r on r.reg_id = p.reg_id"
-                + " where r.cid = ? order by p.create_time desc", cid);
+            return query.GetTable("select m.photo, m.file_name, m.imagetype, m.imagesavetype, m.ftpuserid, m.ftppassword, k.item_name pacs_hit,"
+                + " r.barcode 体检号, m.create_time 检查时间 from tj_check_image m join tj_regist r on r.reg_id = m.reg_id"
+                + " left join xm_item i on i.item_id = m.item_id left join xm_item k on k.item_id = i.father"
+                + " where r.cid = ? order by m.create_time desc", cid);
         }
 
         /// <summary>The important (critical-value) tip of an item's result for a sex and age: IMPORTANTTIP, IMPORTANTTIPVALUE.</summary>
@@ -404,19 +447,6 @@ namespace CheckUpBF
                 + " where t.item_id = ? and ? between t.value_down and t.value_up"
                 + " and (nvl(t.sex_id, 0) = 0 or t.sex_id = (select sex_id from jb_sex_lst where sex_name = ?))"
                 + " and ? between nvl(t.age_down, 0) and nvl(t.age_up, 200) order by t.importanttip desc", itemID, value, sex, age);
-        }
-
-        /// <summary>The positive findings of a registration, in the table "MainDT".</summary>
-        public DataSet GetCheckZYYX(int regID)
-        {
-            DataTable dt = query.GetTable("select p.ks_name 科室, p.item_name 项目, p.check_rusult 检查结果, p.errresult 小结,"
-                + " z.type_name 阳性类别, w.real_name 检查医生, p.create_time 时间"
-                + " from tj_person_zyyx p left join jb_zyyxzb_type z on z.jb_zyyxzb_type_id = p.jb_zyyxzb_type_id"
-                + " left join jb_worker_lst w on w.worker_id = p.create_by where p.reg_id = ? order by p.person_zyyx_id", regID);
-            dt.TableName = "MainDT";
-            DataSet ds = new DataSet();
-            ds.Tables.Add(dt);
-            return ds;
         }
 
         /// <summary>Removes the registration's positive findings of a department (before they are written again).</summary>

@@ -5,23 +5,21 @@ using CheckUpBE;
 namespace CheckUpBF
 {
     /// <summary>
-    /// Drawing blood: the tubes of registrations (cx_reg_bar_gr, their number the laboratory
-    /// barcode), the draws recorded on them (cx_blood_record), and the batches of tubes handed to the
-    /// laboratory with the two signatures (cx_lis_blood_record, cx_lis_blood_sign).
+    /// Look-ups of registrations by barcode.
     /// </summary>
     public class Tj_CxBF
     {
         QueryBF query = new QueryBF();
 
+        /// <summary>Whether a registration (or booking) has that barcode.</summary>
+        public bool IsHaveRegRecord(string barcode)
+        {
+            return query.GetInt("select count(*) from tj_regist where barcode = ?", barcode) > 0;
+        }
+
         /// <summary>The tubes as the draw room lists them (v_cx_reg_bar_gr); a condition follows.</summary>
         const string Tubes = "select reg_bar_gr_id, reg_id, cid, barcode, name, sex_name, bar_gr_id, bar_gr_name, bar_gr_type_id,"
             + " is_after_eat, tube_clour_type_name, content, tube_bar, blood_rec_id, blood_time, create_by from v_cx_reg_bar_gr where 1=1 ";
-
-        /// <summary>Whether the barcode has a registration.</summary>
-        public bool IsHaveRegRecord(string barcode)
-        {
-            return query.GetRegIDByBarcode((barcode ?? "").Trim()) > 0;
-        }
 
         /// <summary>The registration of the barcode; -1 when there is none.</summary>
         public int isExistBarcode2(string barcode)
@@ -68,7 +66,7 @@ namespace CheckUpBF
         /// <summary>Whether the tube was drawn already.</summary>
         public bool isHasRecorder(int regBarGrID)
         {
-            return query.GetInt("select count(*) from cx_blood_record where reg_bar_gr_id = ? and use_state_id = 1", regBarGrID) > 0;
+            return query.GetInt("select count(*) from v_cx_reg_bar_gr where reg_bar_gr_id = ? and blood_rec_id is not null", regBarGrID) > 0;
         }
 
         /// <summary>Records the draw of a tube.</summary>
@@ -76,8 +74,9 @@ namespace CheckUpBF
         {
             try
             {
-                query.execSql("insert into cx_blood_record (blood_rec_id, reg_bar_gr_id, blood_time, use_state_id, create_by)"
-                    + " values (seq_cx_blood_record.nextval, ?, sysdate, ?, ?)", be.Reg_bar_gr_id, be.Use_state_id, be.Create_by);
+                query.execSql("insert into cx_blood_record (blood_record_id, reg_id, reg_bar_gr_id, use_state_id, create_by, create_time)"
+                    + " select seq_cx_blood_record.nextval, reg_id, bar_gr_id, ?, ?, sysdate from cx_lis_barcode where lis_barcode = ?",
+                    be.Use_state_id, be.Create_by, be.Reg_bar_gr_id.ToString());
                 error = "";
             }
             catch (Exception ex)
@@ -133,8 +132,7 @@ namespace CheckUpBF
         /// <summary>The tubes of the registration whose draw that is.</summary>
         public DataTable GetAllRegArrangeByRecID(int bloodRecID)
         {
-            return query.GetTable(Tubes + "and reg_id = (select g.reg_id from cx_blood_record r join cx_reg_bar_gr g on g.reg_bar_gr_id = r.reg_bar_gr_id"
-                + " where r.blood_rec_id = ?) order by bar_gr_id", bloodRecID);
+            return query.GetTable(Tubes + "and reg_id = (select reg_id from cx_blood_record where blood_record_id = ?) order by bar_gr_id", bloodRecID);
         }
 
         /// <summary>The draws that both conditions keep (on BARCODE, NAME, BAR_GR_ID, BLOOD_TIME, CREATE_BY, BUBE_CODE, check_in_no, ...).</summary>
@@ -142,7 +140,7 @@ namespace CheckUpBF
         {
             return query.GetTable("select * from (select v.blood_rec_id, v.blood_time, v.barcode, v.name, v.sex_name 性别, v.reg_bar_gr_id,"
                 + " v.bar_gr_id, v.bar_gr_name 条码组名称, v.bar_gr_type_id, v.is_after_eat, v.tube_bar bube_code, v.create_by,"
-                + " w.real_name 抽血人, i.check_card check_in_no from v_cx_reg_bar_gr v left join jb_worker_lst w on w.worker_id = v.create_by"
+                + " w.real_name 抽血人, i.check_in_no from v_cx_reg_bar_gr v left join jb_worker_lst w on w.worker_id = v.create_by"
                 + " left join tj_check_in i on i.reg_id = v.reg_id where v.blood_rec_id is not null) d where 1=1 " + where + " " + groups
                 + " order by blood_time desc");
         }
@@ -152,7 +150,7 @@ namespace CheckUpBF
         {
             return query.GetTable("select * from (select v.barcode, v.name, v.reg_bar_gr_id 实验室条码号, v.tube_bar bube_code, v.bar_gr_id,"
                 + " v.bar_gr_name 条码组名称, v.bar_gr_type_id, v.is_after_eat, v.tube_clour_type_name 抽血管颜色, v.blood_time, v.create_by,"
-                + " v.reg_bar_gr_id, i.check_card check_in_no from v_cx_reg_bar_gr v left join tj_check_in i on i.reg_id = v.reg_id) d"
+                + " v.reg_bar_gr_id, i.check_in_no from v_cx_reg_bar_gr v left join tj_check_in i on i.reg_id = v.reg_id) d"
                 + " where 1=1 " + where + " " + groups + " order by barcode, bar_gr_id");
         }
 

@@ -1,28 +1,39 @@
 using System;
 using System.Data;
+using CheckUpBE;
 
 namespace CheckUpBF
 {
     /// <summary>
-    /// The check-ins at the front desk (tj_check_in). A check-in's number (check_card) is the date
-    /// and the day's sequence (yyyyMMdd###); its last three digits are the day's short number.
+    /// Check-ins (签到, tj_check_in): a client who arrives gets a check number (检查序号,
+    /// check_in_no: the date yyyyMMdd and his short number of the day, check_in_sn).
     /// </summary>
     public class Tj_check_inBF
     {
         QueryBF query = new QueryBF();
 
-        const string Columns = "select i.barcode 预约编号, i.check_card 检查序号, i.reg_id, i.check_in_date 签到时间 from tj_check_in i where i.use_state_id = 1 ";
+        const string CheckIns = "select i.*, r.barcode 预约编号, i.check_in_no 检查序号, i.check_in_sn 短号 from tj_check_in i"
+            + " inner join tj_regist r on r.reg_id = i.reg_id where nvl(i.use_state_id, 1) = 1 and ";
 
-        /// <summary>The check-in of a check-in number: 预约编号 (barcode), 检查序号.</summary>
+        /// <summary>The check-in with that check number.</summary>
         public DataTable GetDateByCheckInNo(string checkInNo)
         {
-            return query.GetTable(Columns + "and i.check_card = ?", checkInNo);
+            return query.GetTable(CheckIns + "i.check_in_no = ? order by i.tj_check_in_id desc", checkInNo);
         }
 
-        /// <summary>Today's check-in of a short number (the number's last three digits).</summary>
-        public DataTable GetDateByCheckInSN(string shortNo)
+        /// <summary>Today's check-in with that short number.</summary>
+        public DataTable GetDateByCheckInSN(string checkInSn)
         {
-            return query.GetTable(Columns + "and i.check_in_date >= date(sysdate) and substr(i.check_card, -3) = ?", shortNo);
+            return query.GetTable(CheckIns + "i.check_in_sn = ? and to_char(i.check_in_date, 'yyyy-mm-dd') = to_char(sysdate, 'yyyy-mm-dd') order by i.tj_check_in_id desc", checkInSn);
+        }
+
+        /// <summary>Signs the registration in (tj_check_in) under its next number of the day; errorMessage stays "" on success.</summary>
+        public void Insert(Tj_check_inBE checkIn, ref string errorMessage, int workerId)
+        {
+            errorMessage = query.Try(() => query.execSql("insert into tj_check_in (tj_check_in_id, reg_id, barcode, check_in_no, check_in_sn, check_card, check_in_date, use_state_id,"
+                + " create_by, create_time, modify_by, modify_time) select seq_tj_check_in.nextval, ?, ?, ?, lpad(count(*) + 1, 4, '0'), ?, ?, ?, ?, sysdate, ?, sysdate"
+                + " from tj_check_in where to_char(check_in_date, 'yyyy-mm-dd') = to_char(sysdate, 'yyyy-mm-dd')", checkIn.Reg_id, checkIn.Barcode, checkIn.Barcode,
+                checkIn.Check_card, checkIn.Check_in_date, checkIn.Use_state_id == 0 ? 1 : checkIn.Use_state_id, workerId, workerId));
         }
     }
 }

@@ -5,17 +5,40 @@ using CheckUpBE;
 namespace CheckUpBF
 {
     /// <summary>
-    /// The items of registrations (tj_check_item): their saved results, and the states of the
-    /// combinations and registrations that the results decide.
+    /// The items of registrations (tj_check_item) and what their checking means for the
+    /// registration's combos (tj_person_meal.check_state: 1 all items checked) and its state of
+    /// checking (tj_regist.tj_state: 3 checking, 4 checked).
     /// </summary>
     public class Tj_check_itemBF
     {
         QueryBF query = new QueryBF();
 
-        /// <summary>Saves the result of an item (by its check_item_id); the time it was checked is kept from the first save.</summary>
-        public void UpDate(Tj_check_itemBE be, ref string error, int workID)
+        /// <summary>Marks the registration's combo checked when none of its items is left unchecked.</summary>
+        public void Upd_Tj_Pesion_meal_state(int regId, int comId)
         {
-            Save(be, be.Is_checked, 0, ref error);
+            query.execSql("update tj_person_meal set check_state = case when exists (select 1 from tj_check_item i inner join tc_com_detail d on d.item_id = i.item_id"
+                + " where i.reg_id = ? and d.com_id = ? and nvl(i.is_checked, 0) = 0 and nvl(i.mark_checked, 0) = 0 and nvl(i.is_giveup, 0) = 0) then 0 else 1 end"
+                + " where reg_id = ? and com_id = ?", regId, comId, regId, comId);
+        }
+
+        /// <summary>Sets the registration's state of checking (3 checking, 4 checked); errorMessage stays "" on success.</summary>
+        public void Dpd_tj_regist_check_state(int tjState, int regId, ref string errorMessage, int workerId)
+        {
+            errorMessage = "";
+            if (query.execSql("update tj_regist set tj_state = ?, modify_by = ?, modify_time = sysdate where reg_id = ?", tjState, workerId, regId) == 0)
+            {
+                errorMessage = "没有找到该登记记录";
+            }
+        }
+
+        /// <summary>Stores the item's result, flag and state as the doctor entered them; errorMessage stays "" on success.</summary>
+        public void UpDate(Tj_check_itemBE item, ref string errorMessage, int workID)
+        {
+            errorMessage = query.Run("update tj_check_item set check_rusult = ?, check_result_flag_id = ?, errresult = ?, is_checked = ?, is_giveup = ?, mark_checked = ?,"
+                + " origin_id = ?, result_state = ?, aftercheck = ?, report_afrter_check = ?, importanttip = ?, importanttipvalue = ?, memo = ?,"
+                + " check_time = nvl(check_time, sysdate), modify_by = ?, modify_time = sysdate where check_item_id = ?",
+                item.Check_rusult, item.Check_result_flag_id, item.Errresult, item.Is_checked, item.Is_giveup, item.mark_checked, item.Origin_id, item.Result_state,
+                item.Aftercheck, item.Report_afrter_check, item.ImportantTip, item.ImportantTipValue, item.Memo, workID, item.Check_item_id);
         }
 
         /// <summary>Marks an item checked, its result to be entered later (mark_checked 1, not yet checked).</summary>
@@ -37,29 +60,6 @@ namespace CheckUpBF
                     isChecked, be.Is_giveup, markChecked, be.Aftercheck, be.Report_afrter_check,
                     be.ImportantTip, be.ImportantTipValue ?? "", be.Memo, be.Is_pay, be.Item_type_id, be.Origin_id,
                     isChecked, be.Create_by, be.Modify_by, be.Check_item_id);
-                error = "";
-            }
-            catch (Exception ex)
-            {
-                error = ex.Message;
-            }
-        }
-
-        /// <summary>Marks the registration's combination checked once every item of it is checked.</summary>
-        public void Upd_Tj_Pesion_meal_state(int regID, int comID)
-        {
-            query.execSql("update tj_person_meal set check_state = case when (select count(*) from tj_check_item"
-                + " where reg_id = ? and com_id = ? and nvl(is_checked, 0) = 0) = 0 then 1 else 0 end where reg_id = ? and com_id = ?",
-                regID, comID, regID, comID);
-        }
-
-        /// <summary>Sets the check state of a registration (3 partly checked, 4 all checked).</summary>
-        public void Dpd_tj_regist_check_state(int state, int regID, ref string error, int workID)
-        {
-            try
-            {
-                query.execSql("update tj_regist set check_state_id = ?, check_date = sysdate, modify_by = ?, modify_time = sysdate where reg_id = ?",
-                    state, workID, regID);
                 error = "";
             }
             catch (Exception ex)

@@ -1,45 +1,37 @@
 using System;
+using System.Data;
 using CheckUpBE;
 
 namespace CheckUpBF
 {
     /// <summary>
-    /// The lines of department summaries (tj_ks_sumary_detail), each with its flag (is_abnormity:
-    /// an id of xm_check_result_state).
+    /// The lines of department summaries (tj_ks_sumary_detail); each line also belongs to the
+    /// history entry (tj_ks_summary_hst) of the save that wrote it.
     /// </summary>
     public class Tj_ks_sumary_detailBF
     {
         QueryBF query = new QueryBF();
 
-        /// <summary>Removes every line of a summary (before the lines are written again).</summary>
-        public void DeleteBySummary_id(int summaryID)
+        /// <summary>Adds the line to its summary (and its history entry); errorMessage stays "" on success.</summary>
+        public void Insert(Tj_ks_sumary_detailBE detail, ref string errorMessage, int workID)
         {
-            query.execSql("delete from tj_ks_sumary_detail where ks_summary_id = ?", summaryID);
+            errorMessage = query.Run("insert into tj_ks_sumary_detail (ks_sumary_detail_id, ks_summary_id, ks_summary_hst_id, sum_content, is_abnormity, jb_zyyxzb_type_id,"
+                + " select_diagnosis, memo, create_by, create_time, modify_by, modify_time) values (seq_tj_ks_sumary_detail.nextval, ?, ?, ?, ?, ?, ?, ?, ?, sysdate, ?, sysdate)",
+                detail.Ks_summary_id, detail.Ks_summary_hst_id, detail.Sum_content, detail.Is_abnormity, detail.JB_ZYYXZB_TYPE_ID, detail.SELECT_DIAGNOSIS,
+                detail.Memo, workID, workID);
         }
 
-        /// <summary>The id of a result flag by its name (正常, 异常, 未知); 3 (未知) for a name it does not know.</summary>
-        public int GetCheck_Result_Flag_IDByName(string name)
+        /// <summary>Takes every line out of the summary; a line of a history entry stays there, the others go.</summary>
+        public void DeleteBySummary_id(int ksSummaryId)
         {
-            int id = query.GetInt("select check_result_flag_id from xm_check_result_state where check_result_flag_name = ?", (name ?? "").Trim());
-            return id == 0 ? 3 : id;
+            query.execSql("delete from tj_ks_sumary_detail where ks_summary_id = ? and nvl(ks_summary_hst_id, 0) = 0", ksSummaryId);
+            query.execSql("update tj_ks_sumary_detail set ks_summary_id = null where ks_summary_id = ?", ksSummaryId);
         }
 
-        /// <summary>Adds a line to a summary.</summary>
-        public void Insert(Tj_ks_sumary_detailBE be, ref string error, int workID)
+        /// <summary>The id of the result flag of that name (正常, 异常, ...); 0 when there is none.</summary>
+        public int GetCheck_Result_Flag_IDByName(string flagName)
         {
-            try
-            {
-                query.execSql("insert into tj_ks_sumary_detail (ks_sumary_detail_id, ks_summary_id, ks_summary_hst_id, sum_content, is_abnormity,"
-                    + " memo, jb_zyyxzb_type_id, select_diagnosis, create_by, create_time, modify_by, modify_time)"
-                    + " values (seq_tj_ks_sumary_detail.nextval, ?, ?, ?, ?, ?, ?, ?, ?, sysdate, ?, sysdate)",
-                    be.Ks_summary_id, be.Ks_summary_hst_id, be.Sum_content, be.Is_abnormity, be.Memo,
-                    be.JB_ZYYXZB_TYPE_ID, be.SELECT_DIAGNOSIS, be.Create_by, be.Modify_by);
-                error = "";
-            }
-            catch (Exception ex)
-            {
-                error = ex.Message;
-            }
+            return query.GetInt("select min(check_result_flag_id) from xm_check_result_state where check_result_flag_name = ?", flagName);
         }
     }
 }

@@ -4,7 +4,7 @@ using System.Data;
 namespace CheckUpBF
 {
     /// <summary>
-    /// The workers as the work screens list them.
+    /// The work of the workers.
     /// </summary>
     public class WorksBF
     {

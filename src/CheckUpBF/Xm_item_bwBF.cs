@@ -4,24 +4,17 @@ using System.Data;
 namespace CheckUpBF
 {
     /// <summary>
-    /// The body parts (sides) an item's result may name (xm_item_bw).
+    /// The body parts (部位) an item is checked at (xm_item_bw): eye, ear, ... left or right.
     /// </summary>
     public class Xm_item_bwBF
     {
         QueryBF query = new QueryBF();
 
-        /// <summary>The parts of an item of a type: XM_ITEM_BW_ID, BW_NAME, and BWChecked (false) for the entry grid's tick.</summary>
-        public DataTable GetDateByItemID(int itemID, int type)
+        /// <summary>The item's parts (XM_ITEM_BW_ID, BW_NAME/部位, PLACE, ISSHOW): those shown (kind 1) or all of them (any other kind).</summary>
+        public DataTable GetDateByItemID(int itemId, int kind)
         {
-            DataTable dt = query.GetTable("select xm_item_bw_id, item_id, bw_name, place from xm_item_bw where item_id = ? and type = ?"
-                + " order by place, xm_item_bw_id", itemID, type);
-            dt.Columns.Add("BWChecked", typeof(bool)).DefaultValue = false;
-            foreach (DataRow dr in dt.Rows)
-            {
-                dr["BWChecked"] = false;
-            }
-            dt.AcceptChanges();
-            return dt;
+            return query.GetTable("select b.*, b.bw_name 部位, b.place 排序位置, decode(b.isshow, 1, '是', '否') 是否显示, 0 bwchecked from xm_item_bw b"
+                + " where b.item_id = ?" + (kind == 1 ? " and b.isshow = 1" : "") + " order by b.place, b.xm_item_bw_id", itemId);
         }
     }
 }

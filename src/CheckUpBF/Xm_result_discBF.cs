@@ -5,24 +5,31 @@ using CheckUpBE;
 namespace CheckUpBF
 {
     /// <summary>
-    /// The public result templates of items (xm_result_disc); those of a department's own row are
-    /// its summary templates.
+    /// The result texts offered for items (xm_result_disc).
     /// </summary>
     public class Xm_result_discBF
     {
         QueryBF query = new QueryBF();
 
-        /// <summary>The templates of an item, in their order, with the item's ITEM_NAME.</summary>
-        public DataTable Get_xm_resultByItemid(int itemID)
+        const string Texts = "select d.*, x.item_name, x.father ksnameid, f.check_result_flag_name from xm_result_disc d inner join xm_item x on x.item_id = d.item_id"
+            + " left join xm_check_result_state f on f.check_result_flag_id = d.check_result_flag_id where ";
+
+        /// <summary>The texts of the item.</summary>
+        public DataTable Get_xm_resultByItemid(int itemId)
         {
-            return query.GetTable("select t.*, i.item_name from xm_result_disc t left join xm_item i on i.item_id = t.item_id"
-                + " where t.item_id = ? and t.use_state_id = 1 order by t.place, t.result_disc_id", itemID);
+            return query.GetTable(Texts + "d.item_id = ? order by d.place, d.result_disc_id", itemId);
         }
 
-        /// <summary>The templates of a department's own row (its summary templates).</summary>
-        public DataTable Get_xm_resultByKsNameid(int ksNameID)
+        /// <summary>The texts of the department's items.</summary>
+        public DataTable Get_xm_resultByKsNameid(int ksnameId)
         {
-            return Get_xm_resultByItemid(ksNameID);
+            return query.GetTable(Texts + "x.father = ? order by x.place, d.place, d.result_disc_id", ksnameId);
+        }
+
+        /// <summary>Deletes the text; errorMessage stays "" on success.</summary>
+        public void Delete(Xm_result_discBE text, ref string errorMessage, int workID)
+        {
+            errorMessage = query.Run("delete from xm_result_disc where result_disc_id = ?", text.Result_disc_id);
         }
 
         /// <summary>Adds a template and returns its id.</summary>
@@ -62,13 +69,6 @@ namespace CheckUpBF
             {
                 error = ex.Message;
             }
-        }
-
-        /// <summary>Removes a template.</summary>
-        public void Delete(Xm_result_discBE be, ref string error, int workID)
-        {
-            query.execSql("delete from xm_result_disc where result_disc_id = ?", be.Result_disc_id);
-            error = "";
         }
     }
 }

@@ -5,17 +5,24 @@ using CheckUpBE;
 namespace CheckUpBF
 {
     /// <summary>
-    /// A doctor's own result and summary templates (xm_wk_result_disc).
+    /// The doctors' own result texts for items (xm_wk_result_disc).
     /// </summary>
     public class Xm_wk_result_discBF
     {
         QueryBF query = new QueryBF();
 
-        /// <summary>The doctor's templates of an item (or of a department's own row), in their order.</summary>
-        public DataTable Getxm_wk_result_discByItemid(int itemID, int workID)
+        /// <summary>The doctor's texts of the item.</summary>
+        public DataTable Getxm_wk_result_discByItemid(int itemId, int workerId)
         {
-            return query.GetTable("select * from xm_wk_result_disc where item_id = ? and worker_id = ? and use_state_id = 1"
-                + " order by place, result_disc_id", itemID, workID);
+            return query.GetTable("select d.*, x.item_name, x.father ksnameid, f.check_result_flag_name from xm_wk_result_disc d inner join xm_item x on x.item_id = d.item_id"
+                + " left join xm_check_result_state f on f.check_result_flag_id = d.check_result_flag_id where d.item_id = ? and d.worker_id = ?"
+                + " order by d.place, d.result_disc_id", itemId, workerId);
+        }
+
+        /// <summary>Deletes the text; errorMessage stays "" on success.</summary>
+        public void Delete(Xm_wk_result_discBE text, ref string errorMessage, int workID)
+        {
+            errorMessage = query.Run("delete from xm_wk_result_disc where result_disc_id = ?", text.Result_disc_id);
         }
 
         /// <summary>Adds one of the doctor's templates and returns its id.</summary>
@@ -52,13 +59,6 @@ namespace CheckUpBF
             {
                 error = ex.Message;
             }
-        }
-
-        /// <summary>Removes one of the doctor's templates.</summary>
-        public void Delete(Xm_wk_result_discBE be, ref string error, int workID)
-        {
-            query.execSql("delete from xm_wk_result_disc where result_disc_id = ?", be.Result_disc_id);
-            error = "";
         }
     }
 }

@@ -1,10 +1,11 @@
 using System;
+using System.Data;
 using CheckUpBE;
 
 namespace CheckUpBF
 {
     /// <summary>
-    /// The way registrations go through the departments (tj_process_record).
+    /// The steps a registration went through (tj_process_record).
     /// </summary>
     public class tj_process_recordBF
     {

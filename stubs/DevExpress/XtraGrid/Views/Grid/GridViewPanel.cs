@@ -9,6 +9,8 @@ using System.Linq;
 using System.Windows.Forms;
 using DevExpress.Data;
 using DevExpress.Utils;
+using DevExpress.XtraEditors;
+using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
@@ -19,11 +21,12 @@ namespace DevExpress.XtraGrid.Views.Grid
     {
         const int GroupIndent = 18;
         readonly GridView view;
-        readonly DataGridView grid = new DataGridView();
+        readonly RowsGrid grid = new RowsGrid();
         readonly Label groupPanel = new Label();
         readonly Panel findPanel = new Panel();
         readonly TextBox findBox = new TextBox();
         readonly Panel footer = new Panel();
+        readonly Panel filterRow = new Panel();
         readonly Label loading = new Label();
         readonly GridColumn selectorColumn = new GridColumn { FieldName = "DX$CheckboxSelectorColumn", Caption = "" };
         bool syncing, inGridEvent, findShown, focusedBeforeClick;
@@ -31,18 +34,9 @@ namespace DevExpress.XtraGrid.Views.Grid
         public GridViewPanel(GridView view)
         {
             this.view = view;
-            grid.Dock = DockStyle.Fill;
-            grid.VirtualMode = true;
-            grid.ReadOnly = true;
-            grid.AllowUserToAddRows = false;
-            grid.AllowUserToDeleteRows = false;
-            grid.AllowUserToResizeRows = false;
-            grid.EditMode = DataGridViewEditMode.EditProgrammatically;
-            grid.SelectionMode = DataGridViewSelectionMode.FullRowSelect;
-            grid.MultiSelect = false;
-            grid.BackgroundColor = SystemColors.Window;
-            grid.BorderStyle = BorderStyle.None;
             grid.StandardTab = true;
+            grid.BeforePaint += UpdateLayout;
+            grid.EditorDialogKey = view.ProcessEditorDialogKey;
             grid.RowHeadersWidth = 30;
             grid.CellValueNeeded += OnCellValueNeeded;
             grid.CellFormatting += OnCellFormatting;
@@ -56,7 +50,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             grid.ColumnWidthChanged += OnColumnWidthChanged;
             grid.KeyDown += OnGridKeyDown;
             grid.KeyPress += OnGridKeyPress;
-            grid.Scroll += (s, e) => { view.CloseEditor(); footer.Invalidate(); };
+            grid.Scroll += (s, e) => { view.CloseEditor(); footer.Invalidate(); PlaceFilterBoxes(); };
 
             groupPanel.Dock = DockStyle.Top;
             groupPanel.Height = 24;
@@ -68,6 +62,9 @@ namespace DevExpress.XtraGrid.Views.Grid
             findPanel.Padding = new Padding(3);
             findPanel.Controls.Add(findBox);
             findPanel.Visible = false;
+            filterRow.Dock = DockStyle.Top;
+            filterRow.Height = findBox.PreferredHeight;
+            filterRow.Visible = false;
             footer.Dock = DockStyle.Bottom;
             footer.Height = 22;
             footer.Paint += OnFooterPaint;
@@ -78,6 +75,7 @@ namespace DevExpress.XtraGrid.Views.Grid
 
             Controls.Add(grid);
             Controls.Add(footer);
+            Controls.Add(filterRow);
             Controls.Add(findPanel);
             Controls.Add(groupPanel);
             Controls.Add(loading);
@@ -101,40 +99,83 @@ namespace DevExpress.XtraGrid.Views.Grid
 
         bool IsCheckColumn(GridColumn column)
         {
-            return column == selectorColumn || view.GetFieldType(column.FieldName) == typeof(bool);
+            return column == selectorColumn || column.ColumnEdit is BaseRepositoryItemCheckEdit
+                || (column.ColumnEdit == null && view.GetFieldType(column.FieldName) == typeof(bool));
         }
 
         #region layout
 
-        /// <summary>Shows or hides the group panel and the footer, and sets the indicator.</summary>
+        /// <summary>Applies the view's options and looks: the group panel, find panel and footer, the
+        /// indicator, the headers, the column sizing. It runs before each paint, so options set at any
+        /// time show; a setting is only touched when it differs.</summary>
         public void UpdateLayout()
         {
             GridOptionsView options = view.OptionsView;
-            groupPanel.Visible = options.ShowGroupPanel;
             string grouped = string.Join(" > ", view.GroupedColumns.Select(c => c.GetTextCaption()));
-            groupPanel.Text = grouped.Length > 0 ? grouped : view.GroupPanelText.Length > 0 ? view.GroupPanelText : "拖动列标题至此，根据该列分组";
-            Apply(view.Appearance.GroupPanel, groupPanel, SystemColors.ControlDark, SystemColors.ControlText);
-            footer.Visible = options.ShowFooter;
-            Apply(view.Appearance.FooterPanel, footer, SystemColors.Control, SystemColors.ControlText);
-            findPanel.Visible = findShown || view.OptionsFind.AlwaysVisible;
-            grid.RowHeadersVisible = options.ShowIndicator;
-            grid.RowHeadersWidth = Math.Max(4, view.IndicatorWidth > 0 ? view.IndicatorWidth : 30);
-            grid.ColumnHeadersVisible = options.ShowColumnHeaders;
-            grid.AutoSizeColumnsMode = options.ColumnAutoWidth ? DataGridViewAutoSizeColumnsMode.Fill : DataGridViewAutoSizeColumnsMode.None;
-            grid.AllowUserToResizeColumns = view.OptionsCustomization.AllowColumnResizing;
-            if (view.Appearance.Empty.Options.UseBackColor) grid.BackgroundColor = view.Appearance.Empty.BackColor;
-            AppearanceObject header = view.Appearance.HeaderPanel;
-            grid.EnableHeadersVisualStyles = !header.Options.UseBackColor;
-            if (header.Options.UseBackColor) grid.ColumnHeadersDefaultCellStyle.BackColor = header.BackColor;
-            if (header.Options.UseForeColor) grid.ColumnHeadersDefaultCellStyle.ForeColor = header.ForeColor;
-            if (header.Options.UseFont) grid.ColumnHeadersDefaultCellStyle.Font = header.Font;
-            if (view.RowHeight > 0) grid.RowTemplate.Height = view.RowHeight;
+            Apply(groupPanel, options.ShowGroupPanel, grouped.Length > 0 ? grouped : view.GroupPanelText.Length > 0 ? view.GroupPanelText : "拖动列标题至此，根据该列分组",
+                view.Appearance.GroupPanel, SystemColors.ControlDark);
+            Apply(footer, options.ShowFooter, "", view.Appearance.FooterPanel, SystemColors.Control);
+            if (findPanel.Visible != (findShown || view.OptionsFind.AlwaysVisible)) findPanel.Visible = !findPanel.Visible;
+            if (filterRow.Visible != options.ShowAutoFilterRow) filterRow.Visible = options.ShowAutoFilterRow;
+            if (options.ShowAutoFilterRow) PlaceFilterBoxes();
+            if (grid.RowHeadersVisible != options.ShowIndicator) grid.RowHeadersVisible = options.ShowIndicator;
+            int indicator = Math.Max(4, view.IndicatorWidth > 0 ? view.IndicatorWidth : 30);
+            if (grid.RowHeadersWidth != indicator) grid.RowHeadersWidth = indicator;
+            if (grid.ColumnHeadersVisible != options.ShowColumnHeaders) grid.ColumnHeadersVisible = options.ShowColumnHeaders;
+            DataGridViewAutoSizeColumnsMode sizing = options.ColumnAutoWidth ? DataGridViewAutoSizeColumnsMode.Fill : DataGridViewAutoSizeColumnsMode.None;
+            if (grid.AutoSizeColumnsMode != sizing) grid.AutoSizeColumnsMode = sizing;
+            if (grid.AllowUserToResizeColumns != view.OptionsCustomization.AllowColumnResizing) grid.AllowUserToResizeColumns = !grid.AllowUserToResizeColumns;
+            AppearanceObject empty = view.Appearance.Empty, header = view.Appearance.HeaderPanel;
+            if (empty.Options.UseBackColor && grid.BackgroundColor != empty.BackColor) grid.BackgroundColor = empty.BackColor;
+            DataGridViewCellStyle headers = grid.ColumnHeadersDefaultCellStyle;
+            if (grid.EnableHeadersVisualStyles == header.Options.UseBackColor) grid.EnableHeadersVisualStyles = !header.Options.UseBackColor;
+            if (header.Options.UseBackColor && headers.BackColor != header.BackColor) headers.BackColor = header.BackColor;
+            if (header.Options.UseForeColor && headers.ForeColor != header.ForeColor) headers.ForeColor = header.ForeColor;
+            if (header.Options.UseFont && headers.Font != header.Font) headers.Font = header.Font;
+            if (view.RowHeight > 0 && grid.RowTemplate.Height != view.RowHeight) grid.RowTemplate.Height = view.RowHeight;
+            if (view.ColumnPanelRowHeight > 0 && grid.ColumnHeadersHeight != view.ColumnPanelRowHeight)
+            {
+                grid.ColumnHeadersHeightSizeMode = DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
+                grid.ColumnHeadersHeight = view.ColumnPanelRowHeight;
+            }
+            DataGridViewAutoSizeRowsMode rowSizing = options.RowAutoHeight ? DataGridViewAutoSizeRowsMode.DisplayedCells : DataGridViewAutoSizeRowsMode.None;
+            if (grid.AutoSizeRowsMode != rowSizing)
+            {
+                grid.DefaultCellStyle.WrapMode = options.RowAutoHeight ? DataGridViewTriState.True : DataGridViewTriState.NotSet;
+                grid.AutoSizeRowsMode = rowSizing;
+            }
+            if (HasSelector != (grid.Columns.Count > 0 && grid.Columns[0].Tag == selectorColumn) && IsHandleCreated) BeginInvoke((Action)UpdateColumns);
         }
 
-        static void Apply(AppearanceObject appearance, Control control, Color back, Color fore)
+        /// <summary>Puts the auto filter row's boxes over their columns and shows the view's filter texts.</summary>
+        void PlaceFilterBoxes()
         {
-            control.BackColor = appearance.Options.UseBackColor ? appearance.BackColor : back;
-            control.ForeColor = appearance.Options.UseForeColor ? appearance.ForeColor : fore;
+            foreach (TextBox box in filterRow.Controls)
+            {
+                DataGridViewColumn c = (DataGridViewColumn)box.Tag;
+                if (c.Index < 0 || c.Index >= grid.Columns.Count || grid.Columns[c.Index] != c) continue;
+                Rectangle r = grid.GetColumnDisplayRectangle(c.Index, false);
+                Rectangle bounds = new Rectangle(r.Left, 0, r.Width, filterRow.Height);
+                if (box.Bounds != bounds) box.Bounds = bounds;
+                if (box.Visible != c.Displayed) box.Visible = c.Displayed;
+                string text = view.GetAutoFilterText((GridColumn)c.Tag);
+                if (box.Text != text) box.Text = text;
+            }
+        }
+
+        bool HasSelector
+        {
+            get { return view.OptionsSelection.MultiSelect && view.OptionsSelection.MultiSelectMode == GridMultiSelectMode.CheckBoxRowSelect; }
+        }
+
+        static void Apply(Control control, bool visible, string text, AppearanceObject appearance, Color back)
+        {
+            if (control.Visible != visible) control.Visible = visible;
+            if (control.Text != text) control.Text = text;
+            Color backColor = appearance.Options.UseBackColor ? appearance.BackColor : back;
+            Color foreColor = appearance.Options.UseForeColor ? appearance.ForeColor : SystemColors.ControlText;
+            if (control.BackColor != backColor) control.BackColor = backColor;
+            if (control.ForeColor != foreColor) control.ForeColor = foreColor;
         }
 
         /// <summary>Makes the DataGridView's columns for the view's shown columns.</summary>
@@ -146,7 +187,8 @@ namespace DevExpress.XtraGrid.Views.Grid
             try
             {
                 grid.Columns.Clear();
-                if (view.OptionsSelection.MultiSelect && view.OptionsSelection.MultiSelectMode == GridMultiSelectMode.CheckBoxRowSelect)
+                UpdateLayout();
+                if (HasSelector)
                     grid.Columns.Add(new DataGridViewCheckBoxColumn { Tag = selectorColumn, Width = 30, FillWeight = 30, SortMode = DataGridViewColumnSortMode.NotSortable, Frozen = true });
                 foreach (GridColumn column in view.VisibleColumns)
                 {
@@ -165,10 +207,23 @@ namespace DevExpress.XtraGrid.Views.Grid
                     grid.Columns.Add(c);
                     if (column.Fixed == FixedStyle.Left) c.Frozen = true;
                 }
-                UpdateLayout();
+                MakeFilterBoxes();
             }
             finally { syncing = false; }
             UpdateRows();
+        }
+
+        void MakeFilterBoxes()
+        {
+            foreach (Control box in filterRow.Controls.Cast<Control>().ToList()) box.Dispose();
+            foreach (DataGridViewColumn c in grid.Columns)
+            {
+                GridColumn column = c.Tag as GridColumn;
+                if (column == selectorColumn) continue;
+                TextBox box = new TextBox { Tag = c, BorderStyle = BorderStyle.FixedSingle };
+                box.TextChanged += (s, e) => view.SetAutoFilterText(column, box.Text);
+                filterRow.Controls.Add(box);
+            }
         }
 
         static DataGridViewContentAlignment ToAlignment(HorzAlignment alignment)
@@ -192,7 +247,6 @@ namespace DevExpress.XtraGrid.Views.Grid
                 if (grid.RowCount != count) grid.RowCount = count;
                 grid.Invalidate();
                 footer.Invalidate();
-                UpdateLayout();
             }
             finally { syncing = false; }
             SyncFocus();
@@ -305,7 +359,8 @@ namespace DevExpress.XtraGrid.Views.Grid
             if (IsCheckColumn(column))
             {
                 object value = view.GetRowCellValue(handle, column);
-                e.Value = value is bool && (bool)value;
+                BaseRepositoryItemCheckEdit item = column.ColumnEdit as BaseRepositoryItemCheckEdit;
+                e.Value = item != null ? item.GetCheckState(value) == CheckState.Checked : value is bool && (bool)value;
                 return;
             }
             e.Value = view.GetRowCellDisplayText(handle, column);
@@ -473,8 +528,11 @@ namespace DevExpress.XtraGrid.Views.Grid
             if (e.Button != MouseButtons.Left || !view.CanEditCell(handle, column)) return;
             if (IsCheckColumn(column))
             {
-                object value = view.GetRowCellValue(handle, column);
-                view.SetRowCellValue(handle, column, !(value is bool && (bool)value));
+                view.ShowEditor();
+                CheckEdit check = view.ActiveEditor as CheckEdit;
+                if (check == null) return;
+                check.Checked = !check.Checked;
+                view.CloseEditor();
             }
             else if (focusedBeforeClick && e.Clicks == 1) view.ShowEditor();
         }
@@ -519,6 +577,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         void OnColumnWidthChanged(object sender, DataGridViewColumnEventArgs e)
         {
             footer.Invalidate();
+            PlaceFilterBoxes();
             GridColumn column = e.Column.Tag as GridColumn;
             if (syncing || column == null || column == selectorColumn || grid.AutoSizeColumnsMode != DataGridViewAutoSizeColumnsMode.None) return;
             syncing = true;
@@ -548,7 +607,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             GridColumn column = view.FocusedColumn;
             if (char.IsControl(e.KeyChar) || column == null || IsCheckColumn(column) || !view.CanEditCell(view.FocusedRowHandle, column)) return;
             view.ShowEditor();
-            XtraEditors.TextEdit edit = view.ActiveEditor as XtraEditors.TextEdit;
+            TextEdit edit = view.ActiveEditor as TextEdit;
             if (edit == null) return;
             edit.EditValue = e.KeyChar.ToString();
             edit.SelectionStart = 1;

@@ -1,0 +1,78 @@
+using System;
+using System.Data;
+using CheckUpBE;
+
+namespace CheckUpBF
+{
+    /// <summary>
+    /// The arrangements (排检, tj_arrange): the time a registration is arranged for.
+    /// </summary>
+    public class Tj_arrangeBF
+    {
+        QueryBF query = new QueryBF();
+
+        /// <summary>The registration's arrangement (排检ID, times) with its client's age and meal.</summary>
+        public DataTable GetArrangeByRegID(int regId)
+        {
+            return query.GetTable("select a.arrange_id 排检ID, a.arrange_id, a.state_time, a.end_time, a.memo, r.reg_id, r.reg_age,"
+                + " (select max(m.meal_name) from tj_person_meal m where m.reg_id = r.reg_id) meal_name"
+                + " from tj_regist r inner join tj_arrange a on a.arrange_id = r.arrange_id where r.reg_id = ?", regId);
+        }
+
+        /// <summary>Adds the arrangement; arrangeId is set to it, errorMessage stays "" on success.</summary>
+        public void Insert(Tj_arrangeBE arrange, ref string errorMessage, int workID, ref int arrangeId)
+        {
+            arrangeId = query.GetInt("select seq_tj_arrange.nextval from dual");
+            errorMessage = query.Run("insert into tj_arrange (arrange_id, state_time, end_time, use_state_id, memo, create_by, create_time, modify_by, modify_time)"
+                + " values (?, ?, ?, ?, ?, ?, sysdate, ?, sysdate)", arrangeId, arrange.State_time, arrange.End_time,
+                arrange.Use_state_id == 0 ? 1 : arrange.Use_state_id, arrange.Memo, workID, workID);
+        }
+
+        /// <summary>Stores the arrangement's times; errorMessage stays "" on success.</summary>
+        public void UpDate(Tj_arrangeBE arrange, ref string errorMessage, int workID)
+        {
+            errorMessage = query.Run("update tj_arrange set state_time = ?, end_time = ?, memo = ?, modify_by = ?, modify_time = sysdate where arrange_id = ?",
+                arrange.State_time, arrange.End_time, arrange.Memo, workID, arrange.Arrange_id);
+        }
+
+        /// <summary>Gives the registration that arrangement; errorMessage stays "" on success.</summary>
+        public void UpDateTjRegistByTjArrange(int regId, int arrangeId, int workerId, ref string errorMessage)
+        {
+            errorMessage = "";
+            if (query.execSql("update tj_regist set arrange_id = ?, modify_by = ?, modify_time = sysdate where reg_id = ?", arrangeId, workerId, regId) == 0)
+            {
+                errorMessage = "没有找到该登记记录";
+            }
+        }
+
+        /// <summary>The arrangement of the registration of that barcode, as GetArrangeByRegID.</summary>
+        public DataTable GetArrangeByBarcode(string barcode)
+        {
+            return GetArrangeByRegID(query.GetRegIDByBarcode(barcode));
+        }
+
+        /// <summary>The arrangements of the client's registrations, the latest first.</summary>
+        public DataTable GetArrangeByCid(int cid)
+        {
+            return query.GetTable("select a.arrange_id 排检ID, a.arrange_id, a.state_time, a.end_time, a.memo, r.reg_id, r.barcode from tj_regist r"
+                + " inner join tj_arrange a on a.arrange_id = r.arrange_id where r.cid = ? order by r.reg_id desc", cid);
+        }
+
+        /// <summary>Saves a new arrangement (its start and end) and hands back its id; errorMessage stays "" on success.</summary>
+        public void Insert(Tj_arrangeBE arrange, ref string errorMessage, int workerId, ref int arrangeId)
+        {
+            int id = query.GetInt("select seq_tj_arrange.nextval from dual");
+            errorMessage = query.Try(() => query.execSql("insert into tj_arrange (arrange_id, state_time, end_time, use_state_id, memo, create_by, create_time, modify_by, modify_time)"
+                + " values (?, ?, ?, ?, ?, ?, sysdate, ?, sysdate)", id, arrange.State_time, arrange.End_time, arrange.Use_state_id == 0 ? 1 : arrange.Use_state_id,
+                arrange.Memo, workerId, workerId));
+            arrangeId = errorMessage == "" ? id : 0;
+        }
+
+        /// <summary>Changes an arrangement (arrange.Arrange_id).</summary>
+        public void UpDate(Tj_arrangeBE arrange, ref string errorMessage, int workerId)
+        {
+            errorMessage = query.Try(() => query.execSql("update tj_arrange set state_time = ?, end_time = ?, use_state_id = ?, memo = ?, modify_by = ?, modify_time = sysdate where arrange_id = ?",
+                arrange.State_time, arrange.End_time, arrange.Use_state_id == 0 ? 1 : arrange.Use_state_id, arrange.Memo, workerId, arrange.Arrange_id));
+        }
+    }
+}
