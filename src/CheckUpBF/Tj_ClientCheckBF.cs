@@ -462,5 +462,64 @@ namespace CheckUpBF
                 + " ksnameid, ks_name, item_name, create_by, create_time) values (seq_tj_person_zyyx.nextval, ?, ?, ?, ?, ?, ?, ?, ?, ?, sysdate)",
                 regID, itemID, checkResult, errResult, typeID, ksNameID, ksName, itemName, workID);
         }
+
+        /// <summary>The registration's items with their department, result, flag and doctor; a condition follows.</summary>
+        const string CheckItemsSql = "select i.check_item_id, i.reg_id, i.item_id, x.item_name, x.father ksnameid, k.item_name ksname, i.com_id comid,"
+            + " i.check_rusult, i.check_result_flag_id, f.check_result_flag_name, i.errresult errreslut, i.errresult, i.is_checked checked, i.is_giveup giveup,"
+            + " i.mark_checked, i.is_pay, i.origin_id, i.result_state, i.aftercheck, i.report_afrter_check report_after_check, i.importanttip,"
+            + " x.unit, x.window_type_id, x.right_key_type_id, x.result_type_id, x.defaul_value, x.place, w.real_name worker_name, i.modify_time check_time,"
+            + " (select min(g.ck_down) || '-' || min(g.ck_up) from xm_range g where g.item_id = i.item_id) 参考范围"
+            + " from tj_check_item i inner join xm_item x on x.item_id = i.item_id left join xm_item k on k.item_id = x.father"
+            + " left join xm_check_result_state f on f.check_result_flag_id = i.check_result_flag_id left join jb_worker_lst w on w.worker_id = i.modify_by where ";
+
+        const string HistorySql = "select r.barcode 体检号, v.ksname 科室, v.ksname 科室名称, v.item_name 项目名称, v.item_name 已检项目, v.check_rusult 检查结果,"
+            + " v.check_rusult 历史体检结果, v.check_time 检查时间, v.ksnameid, v.item_id from (" + CheckItemsSql + "i.is_checked = 1) v"
+            + " inner join tj_regist r on r.reg_id = v.reg_id where r.cid = ?";
+
+        /// <summary>The result texts (shared, own 1; the doctor's, own 0) with their item; a condition on v and x follows.</summary>
+        const string ResultTexts = "select v.own, v.result_disc_id, v.item_id, x.father ksnameid, x.item_name, x.window_type_id, x.right_key_type_id, v.result check_rusult, v.result,"
+            + " v.\"DESCRIBE\" content, v.check_result_flag_id, f.check_result_flag_name, v.create_summary, v.select_diagnosis, v.jb_zyyxzb_type_id, v.pym, v.place"
+            + " from (select 1 own, result_disc_id, item_id, result, \"DESCRIBE\", check_result_flag_id, create_summary, select_diagnosis, jb_zyyxzb_type_id, pym, place, use_state_id, 0 worker_id from xm_result_disc"
+            + " union all select 0, result_disc_id, item_id, result, \"DESCRIBE\", check_result_flag_id, 0, null, jb_zyyxzb_type_id, pym, place, use_state_id, worker_id from xm_wk_result_disc) v"
+            + " inner join xm_item x on x.item_id = v.item_id left join xm_check_result_state f on f.check_result_flag_id = v.check_result_flag_id"
+            + " where nvl(v.use_state_id, 1) = 1 and (v.own = 1 or v.worker_id = ?) and";
+
+        DataTable CheckItems(string where, params object[] values)
+        {
+            DataTable dt = query.GetTable("select t.check_item_id, t.item_id, i.item_name, i.father ksnameid, t.check_rusult, t.errresult errreslut,"
+                + " i.unit, t.result_state, nvl(t.check_result_flag_id, 1) check_result_flag_id,"
+                + " case when t.is_checked = 1 then " + string.Format(FlagName, "t.check_result_flag_id") + " else '' end check_result_flag_name,"
+                + " t.is_checked checked, t.is_giveup giveup,"
+                + " nvl(t.memo, (select g.ck_down || '-' || g.ck_up from xm_range g join xm_person p on p.person_id = g.person_id"
+                + "   where g.item_id = t.item_id and g.use_state_id = 1 and p.sex_id in (0, c.sex_id)"
+                + "   and nvl(r.reg_age, 0) between p.age_down and p.age_up and rownum <= 1)) downandup,"
+                + " t.memo, nvl(t.modify_by, 0) worker_id, w.worker_name, w.real_name, w.real_name modify_by,"
+                + " o.real_name old_worker_name, t.create_by old_worker_id, t.com_id comid,"
+                + " i.result_type_id, y.result_type_name, i.is_result_uncon, i.defaul_value, i.window_type_id,"
+                + " i.right_key_type_id, i.is_important_flag, i.precision_value, i.item_kind_id,"
+                + " t.is_pay, t.item_type_id, t.origin_id, nvl(t.importanttip, 0) importanttip, nvl(t.importanttipvalue, '') importanttipvalue,"
+                + " t.aftercheck is_aftercheck, t.aftercheck, t.report_afrter_check report_after_check, t.place, t.check_time"
+                + " from tj_check_item t join xm_item i on i.item_id = t.item_id"
+                + " join tj_regist r on r.reg_id = t.reg_id join kh_client c on c.cid = r.cid"
+                + " left join xm_item k on k.item_id = i.father"
+                + " left join xm_result_type y on y.result_type_id = i.result_type_id"
+                + " left join jb_worker_lst w on w.worker_id = t.modify_by"
+                + " left join jb_worker_lst o on o.worker_id = t.create_by"
+                + " where " + where + " order by k.place, i.father, i.place, t.item_id", values);
+            return ToBoolean(dt, "checked", "giveup");
+        }
+
+        /// <summary>The checked results of a client's items, as the history grids show them.</summary>
+        string History(string where)
+        {
+            return "select k.item_name 科室名称, k.item_name 科室, i.item_name 项目名称, t.check_rusult 检查结果,"
+                + " f.check_result_flag_name 是否异常, t.result_state 结果状态, t.memo 参考范围, i.unit 单位,"
+                + " w.real_name 检查人, t.check_time 检查时间, r.barcode 体检号, t.item_id, k.item_id ksnameid"
+                + " from tj_check_item t join tj_regist r on r.reg_id = t.reg_id"
+                + " join xm_item i on i.item_id = t.item_id join xm_item k on k.item_id = i.father"
+                + " left join xm_check_result_state f on f.check_result_flag_id = t.check_result_flag_id"
+                + " left join jb_worker_lst w on w.worker_id = t.modify_by"
+                + " where t.is_checked = 1 " + where + " order by t.check_time desc, k.place, i.place";
+        }
     }
 }
