@@ -508,6 +508,5 @@ namespace CheckUpBF
             return query.Try(() => query.execSql("insert into cx_blood_record (blood_record_id, reg_id, reg_bar_gr_id, use_state_id, create_by, create_time)"
                 + " select seq_cx_blood_record.nextval, reg_id, bar_gr_id, 1, ?, sysdate from cx_lis_barcode where to_number(lis_barcode) = ?", workerId, lisBarcode));
         }
-        #endregion
     }
 }
