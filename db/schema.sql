@@ -1751,28 +1751,6 @@ create table bb_rpt_template_lst (
   memo varchar2(400)
 );
 
--- ---------------------------------------------------------------- kh_paidui
--- The queues: a registration waiting for (state 0), called into (1), being checked in (3) or done
--- with (4) a queue room.
-create sequence seq_kh_paidui start with 1000;
-create table kh_paidui (
-  paidui_id number(10) primary key,
-  reg_id number(10),
-  barcode varchar2(50),
-  depa_id number(10),
-  state number(10) default 0,
-  join_time date,
-  call_time date,
-  finish_time date,
-  worker_id number(10)
-);
-
--- ---------------------------------------------------------------- wv_depa_dispose_kh
--- The department each client waits in.
-create view wv_depa_dispose_kh as
-  select q.reg_id, q.barcode, q.depa_id, d.depa_name from pd_queue q
-  inner join jb_department_lst d on d.depa_id = q.depa_id where q.state = 0;
-
 -- ---------------------------------------------------------------- v_tj_check_in2
 -- Each registration with its client, batch and check-in (签到日期) and how many check-ups the
 -- client has had (体检次数).
@@ -1887,22 +1865,6 @@ create table cx_lis_blood_record (
   barcode varchar2(50),
   datetime date
 );
-
--- ---------------------------------------------------------------- v_cx_reg_bar_gr
--- The tubes of registrations (their laboratory barcodes as numbers, reg_bar_gr_id) with their
--- group, tube colour, the combos sampled in them, the number of the tube drawn into and the draw.
-create view v_cx_reg_bar_gr as
-  select cast(l.lis_barcode as decimal(10)) reg_bar_gr_id, l.reg_id, b.cid, b.barcode, b.name, b.sex_name, l.bar_gr_id,
-    c.bar_gr_name, c.bar_gr_type_id, c.is_after_eat, t.tube_clour_type_name, l.lis_barcode,
-    (select group_concat(m.com_name) from tj_person_meal m join tc_com o on o.com_id = m.com_id
-      where m.reg_id = l.reg_id and o.bar_gr_id = l.bar_gr_id) content,
-    (select max(u.bube_bar) from cx_blood_bar_bube_bar u where u.blood_bar = l.lis_barcode) tube_bar,
-    r.blood_record_id blood_rec_id, r.create_time blood_time, r.create_by
-  from cx_lis_barcode l
-  join v_client_base_info b on b.reg_id = l.reg_id
-  join cx_bar_group c on c.bar_gr_id = l.bar_gr_id
-  left join cx_tube_clour_type t on t.tube_clour_type_id = c.tube_clour_type_id
-  left join cx_blood_record r on r.reg_id = l.reg_id and r.reg_bar_gr_id = l.bar_gr_id and r.use_state_id = 1;
 
 -- ---------------------------------------------------------------- kh_face
 -- The faces registered for look-up: the print of a face photo (its pixels' hash) and the ID card
@@ -2112,8 +2074,8 @@ create table wj_qst_item_result_mdl (
 );
 
 -- ---------------------------------------------------------------- pd_queue
--- The queues before the departments: state 0 waiting, 2 done, 3 stopped; queue_no counts the
--- department's day.
+-- The queues before the departments: state 0 waiting (called in once call_time is set), 2 done, 3
+-- stopped; queue_no counts the department's day.
 create sequence seq_pd_queue start with 100;
 create table pd_queue (
   queue_id number(10) primary key,
@@ -2122,11 +2084,18 @@ create table pd_queue (
   depa_id number(10),
   queue_no number(10),
   state number(2) default 0,
+  call_time date,
   create_by number(10),
   create_time date,
   modify_by number(10),
   modify_time date
 );
+
+-- ---------------------------------------------------------------- wv_depa_dispose_kh
+-- The department each client waits in.
+create view wv_depa_dispose_kh as
+  select q.reg_id, q.barcode, q.depa_id, d.depa_name from pd_queue q
+  inner join jb_department_lst d on d.depa_id = q.depa_id where q.state = 0;
 
 -- ---------------------------------------------------------------- tj_reg_time
 -- When a registration passed each state (tj_check_state): 57 guide sheet printed, 55 report
@@ -2587,3 +2556,18 @@ create table cx_blood_record_tmp (
   create_by number(10),
   create_time date
 );
+-- ---------------------------------------------------------------- v_cx_reg_bar_gr
+-- The tubes of registrations (their laboratory barcodes as numbers, reg_bar_gr_id) with their
+-- group, tube colour, the combos sampled in them, the number of the tube drawn into and the draw.
+create view v_cx_reg_bar_gr as
+  select cast(l.lis_barcode as decimal(10)) reg_bar_gr_id, l.reg_id, b.cid, b.barcode, b.name, b.sex_name, l.bar_gr_id,
+    c.bar_gr_name, c.bar_gr_type_id, c.is_after_eat, t.tube_clour_type_name, l.lis_barcode,
+    (select group_concat(m.com_name) from tj_person_meal m join tc_com o on o.com_id = m.com_id
+      where m.reg_id = l.reg_id and o.bar_gr_id = l.bar_gr_id) content,
+    (select max(u.bube_bar) from cx_blood_bar_bube_bar u where u.blood_bar = l.lis_barcode) tube_bar,
+    r.blood_record_id blood_rec_id, r.create_time blood_time, r.create_by
+  from cx_lis_barcode l
+  join v_client_base_info b on b.reg_id = l.reg_id
+  join cx_bar_group c on c.bar_gr_id = l.bar_gr_id
+  left join cx_tube_clour_type t on t.tube_clour_type_id = c.tube_clour_type_id
+  left join cx_blood_record r on r.reg_id = l.reg_id and r.reg_bar_gr_id = l.bar_gr_id and r.use_state_id = 1;

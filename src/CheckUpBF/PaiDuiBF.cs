@@ -150,27 +150,22 @@ namespace CheckUpBF
             return query.GetInt("select count(*) from pd_queue where reg_id = ? and state = 0", regId) > 0;
         }
 
-        /// <summary>The text a finished room sends the client on with.</summary>
-        const string NextTip = "请您去下一体检科室：";
+        /// <summary>The name of a queue entry's state: waiting (等待) until called in (请进入, call_time), done, refused.</summary>
+        const string StateName = "case when q.state = 0 and q.call_time is null then '等待' when q.state = 0 then '请进入'"
+            + " when q.state = 3 then '拒检' else '已完成' end";
 
-        /// <summary>The name of a queue entry's state.</summary>
-        const string StateName = "case p.state when 0 then '等待' when 1 then '请进入' when 3 then '检查中' when 5 then '拒检' else '已完成' end";
-
-        /// <summary>The rooms whose departments still have unchecked items for the registration.</summary>
-        const string OpenRooms = "select distinct k.depa_id from tj_check_item t join xm_item i on i.item_id = t.item_id"
-            + " join xm_item k on k.item_id = i.father where t.reg_id = ? and nvl(t.is_checked, 0) = 0 and k.depa_id is not null";
-
-        /// <summary>Marks the registration as being checked in the room; false when it is not queued there.</summary>
+        /// <summary>Marks the registration, queued in the room, as being checked there; false when it does not wait there.</summary>
         public bool AlterKhPaiduiState3(int depaID, int regID)
         {
-            return query.execSql("update kh_paidui set state = 3, call_time = nvl(call_time, sysdate) where reg_id = ? and depa_id = ? and state in (0, 1)",
-                regID, depaID) > 0;
+            return query.execSql("update pd_queue set call_time = nvl(call_time, sysdate) where reg_id = ? and depa_id = ? and state = 0", regID, depaID) > 0;
         }
 
-        /// <summary>The queue of a room: 编号 (reg_id), 部门, 预约编号, 姓名, 性别, 排队号, 排队状态, those called in first.</summary>
+        /// <summary>The queue of a room as its window shows it: 编号 (reg_id), 部门, 预约编号, 姓名, 性别, 排队号, 排队状态, those called in first.</summary>
         public DataTable GetPaiduiStateNameByDepaID(int depaID)
         {
-            return query.GetTable(RoomQueue + " where p.depa_id = ? and p.state in (0, 1) order by p.state desc, p.join_time", depaID);
+            return query.GetTable("select q.reg_id 编号, d.depa_name 部门, q.barcode 预约编号, b.name 姓名, b.sex_name 性别, q.queue_no 排队号, "
+                + StateName + " 排队状态 from pd_queue q join jb_department_lst d on d.depa_id = q.depa_id join v_client_base_info b on b.reg_id = q.reg_id"
+                + " where q.depa_id = ? and q.state = 0 order by q.call_time desc, q.queue_no", depaID);
         }
 
         /// <summary>
@@ -180,18 +175,13 @@ namespace CheckUpBF
         /// </summary>
         public DataTable GetPaiduiStateNameByDepaID_Specail(int depaID)
         {
-            return query.GetTable("select b.reg_id 编号, d.depa_name 部门, b.barcode 预约编号, b.name 姓名, b.sex_name 性别,"
-                + " nvl(concat(p.paidui_id, ''), '') 排队号, " + StateName.Replace("p.state", "nvl(p.state, 0)") + " 排队状态"
-                + " from v_client_base_info b join v_llr_todayqiandao q on q.reg_id = b.reg_id join jb_department_lst d on d.depa_id = ?"
-                + " left join kh_paidui p on p.reg_id = b.reg_id and p.depa_id = d.depa_id and p.state in (0, 1, 3)"
-                + " where exists (select 1 from tj_check_item t join xm_item i on i.item_id = t.item_id join xm_item k on k.item_id = i.father"
-                + " where t.reg_id = b.reg_id and nvl(t.is_checked, 0) = 0 and k.depa_id = d.depa_id)"
-                + " order by nvl(p.state, 0) desc, q.check_in_date", depaID);
+            return query.GetTable("select b.reg_id 编号, d.depa_name 部门, b.barcode 预约编号, b.name 姓名, b.sex_name 性别, q.queue_no 排队号,"
+                + " nvl(" + StateName + ", '等待') 排队状态 from v_client_base_info b join v_llr_todayqiandao t on t.reg_id = b.reg_id"
+                + " join jb_department_lst d on d.depa_id = ? left join pd_queue q on q.reg_id = b.reg_id and q.depa_id = d.depa_id and q.state = 0"
+                + " where exists (select 1 from tj_check_item i join xm_item x on x.item_id = i.item_id"
+                + " where i.reg_id = b.reg_id and nvl(i.is_checked, 0) = 0 and x.depa_id = d.depa_id)"
+                + " order by q.call_time desc, t.check_in_date", depaID);
         }
-
-        const string RoomQueue = "select p.reg_id 编号, d.depa_name 部门, p.barcode 预约编号, b.name 姓名, b.sex_name 性别,"
-            + " concat(p.paidui_id, '') 排队号, " + StateName + " 排队状态 from kh_paidui p"
-            + " join jb_department_lst d on d.depa_id = p.depa_id join v_client_base_info b on b.reg_id = p.reg_id";
 
         /// <summary>Whether the room receives everyone who still has items there (jb_department_lst.is_special).</summary>
         public bool IsSpecialDep(int depaID)
@@ -199,23 +189,17 @@ namespace CheckUpBF
             return query.GetInt("select count(*) from jb_department_lst where depa_id = ? and is_special = 1", depaID) > 0;
         }
 
-        /// <summary>Calls the registration into the room; false when it does not wait there.</summary>
+        /// <summary>Calls the registration waiting in the room in (请进入); false when it does not wait there.</summary>
         public bool AlterKhPaiduiState2(int depaID, int regID, string ksName)
         {
-            if (query.GetInt("select count(*) from kh_paidui where reg_id = ? and depa_id = ? and state = 0", regID, depaID) == 0)
-            {
-                query.execSql("insert into kh_paidui (paidui_id, reg_id, barcode, depa_id, state, join_time)"
-                    + " select seq_kh_paidui.nextval, reg_id, barcode, ?, 0, sysdate from tj_regist where reg_id = ?"
-                    + " and not exists (select 1 from kh_paidui p where p.reg_id = ? and p.depa_id = ? and p.state in (1, 3))", depaID, regID, regID, depaID);
-            }
-            return query.execSql("update kh_paidui set state = 1, call_time = sysdate where reg_id = ? and depa_id = ? and state = 0", regID, depaID) > 0;
+            return query.execSql("update pd_queue set call_time = sysdate where reg_id = ? and depa_id = ? and state = 0", regID, depaID) > 0;
         }
 
         /// <summary>The registrations whose queue entry in the room is in the named state (请进入, 等待, ...).</summary>
         public List<int> GetPleaseInRegList(int depaID, string stateName)
         {
             List<int> list = new List<int>();
-            foreach (DataRow dr in query.GetTable("select p.reg_id from kh_paidui p where p.depa_id = ? and " + StateName + " = ? order by p.call_time",
+            foreach (DataRow dr in query.GetTable("select q.reg_id from pd_queue q where q.depa_id = ? and " + StateName + " = ? order by q.call_time",
                 depaID, stateName).Rows)
             {
                 list.Add(Convert.ToInt32(dr[0]));
@@ -226,7 +210,7 @@ namespace CheckUpBF
         /// <summary>Refuses the registration of the barcode in the room (拒检); queuing again at the front desk brings it back.</summary>
         public bool PauseDepByRegID(string barcode, int depaID)
         {
-            return query.execSql("update kh_paidui set state = 5, finish_time = sysdate where barcode = ? and depa_id = ? and state in (0, 1, 3)", barcode, depaID) > 0;
+            return query.execSql("update pd_queue set state = 3, modify_time = sysdate where barcode = ? and depa_id = ? and state = 0", barcode, depaID) > 0;
         }
 
         /// <summary>The queue service's list of the room's queue.</summary>
