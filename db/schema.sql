@@ -1507,8 +1507,8 @@ create table wj_qst_item_result_mdl (
 );
 
 -- ---------------------------------------------------------------- pd_queue
--- The queues before the departments: state 0 waiting, 2 done, 3 stopped; queue_no counts the
--- department's day.
+-- The queues before the departments: state 0 waiting (called in once call_time is set), 2 done, 3
+-- stopped; queue_no counts the department's day.
 create sequence seq_pd_queue start with 100;
 create table pd_queue (
   queue_id number(10) primary key,
@@ -1517,6 +1517,7 @@ create table pd_queue (
   depa_id number(10),
   queue_no number(10),
   state number(2) default 0,
+  call_time date,
   create_by number(10),
   create_time date,
   modify_by number(10),
@@ -1623,9 +1624,7 @@ create table cx_blood_record (
   reg_bar_gr_id number(10),
   use_state_id number(10) default 1,
   create_by number(10),
-  create_time date,
-  blood_rec_id number(10),
-  blood_time date
+  create_time date
 );
 
 -- ---------------------------------------------------------------- zj_disease_type
@@ -2302,23 +2301,6 @@ create table tj_person_zyyx (
   create_time date
 );
 
--- ---------------------------------------------------------------- tj_check_photo
--- The pictures taken at a registration's checks (file in a folder or on FTP).
-create sequence seq_tj_check_photo start with 100;
-create table tj_check_photo (
-  check_photo_id number(10) primary key,
-  reg_id number(10),
-  ksnameid number(10),
-  file_name varchar2(400),
-  imagetype varchar2(50),
-  imagesavetype varchar2(50),
-  ftpuserid varchar2(50),
-  ftppassword varchar2(50),
-  pacs_hit varchar2(200),
-  create_by number(10),
-  create_time date
-);
-
 -- ---------------------------------------------------------------- zj_m_advice
 -- The chief check's advices, each under a department (item_id).
 create sequence seq_zj_m_advice start with 1000;
@@ -2378,22 +2360,6 @@ create table tj_zyb_wxys_result (
   whystype_name varchar2(100),
   creat_by number(10),
   create_time date
-);
-
--- ---------------------------------------------------------------- kh_paidui
--- The queues: a registration waiting for (state 0), called into (1), being checked in (3) or done
--- with (4) a queue room.
-create sequence seq_kh_paidui start with 1000;
-create table kh_paidui (
-  paidui_id number(10) primary key,
-  reg_id number(10),
-  barcode varchar2(50),
-  depa_id number(10),
-  state number(10) default 0,
-  join_time date,
-  call_time date,
-  finish_time date,
-  worker_id number(10)
 );
 
 -- ---------------------------------------------------------------- kh_client_zyb
@@ -2536,20 +2502,6 @@ create view v_tj_check_in2 as
   left join tt_groups g on g.group_id = b.group_id
   left join tt_gr_batch t on t.gr_batch_id = b.gr_batch_id;
 
--- ---------------------------------------------------------------- cx_reg_bar_gr
--- The tubes of a registration: one a barcode group, its number (reg_bar_gr_id) the laboratory
--- barcode; content names the items sampled in it.
-create sequence seq_cx_reg_bar_gr start with 100000000;
-create table cx_reg_bar_gr (
-  reg_bar_gr_id number(10) primary key,
-  reg_id number(10),
-  bar_gr_id number(10),
-  lis_barcode varchar2(50),
-  content varchar2(1000),
-  create_by number(10),
-  create_time date
-);
-
 -- ---------------------------------------------------------------- cx_blood_bar_bube_bar
 -- The number on the tube drawn into (bube_bar) for each laboratory barcode (blood_bar).
 create sequence seq_cx_blood_bar_bube_bar start with 1000;
@@ -2607,3 +2559,27 @@ create view v_cx_reg_bar_gr as
   join cx_bar_group c on c.bar_gr_id = g.bar_gr_id
   left join cx_tube_clour_type t on t.tube_clour_type_id = c.tube_clour_type_id
   left join cx_blood_record r on r.reg_bar_gr_id = g.reg_bar_gr_id and r.use_state_id = 1;
+
+-- ---------------------------------------------------------------- kh_face
+-- The faces kept for clients at registration and check-in, by their picture's SHA-1 (face_hash).
+create sequence seq_kh_face start with 100;
+create table kh_face (
+  face_id number(10) primary key,
+  identity_card varchar2(50),
+  face_hash varchar2(64),
+  photo_path varchar2(400),
+  kind varchar2(20),
+  create_time date
+);
+-- ---------------------------------------------------------------- fw_custosrvbody
+-- The services each client is entitled to (from his grade's, fw_gradetoserver).
+create sequence seq_fw_custosrvbody start with 100;
+create table fw_custosrvbody (
+  custosrvbody_id number(10) primary key,
+  cid number(10),
+  body_id number(10),
+  isdefault number(1) default 1,
+  isuse number(1) default 1,
+  create_by number(10),
+  create_time date
+);
