@@ -50,6 +50,7 @@ namespace DevExpress.XtraGrid.Views.Base
         int editingRowHandle;
         GridColumn editingColumn;
         bool posting;
+        int shownRowCount;
 
         protected ColumnView()
         {
@@ -83,6 +84,7 @@ namespace DevExpress.XtraGrid.Views.Base
         public event FocusedColumnChangedEventHandler FocusedColumnChanged;
         public event CellValueChangedEventHandler CellValueChanged;
         public event CellValueChangedEventHandler CellValueChanging;
+        public event EventHandler RowCountChanged;
         public event CancelEventHandler ShowingEditor;
         public event EventHandler ShownEditor;
         public event EventHandler HiddenEditor;
@@ -115,7 +117,7 @@ namespace DevExpress.XtraGrid.Views.Base
             if (rows.Count > 0 || groups.Count > 0) focusedRowHandle = visibleRows[0];
             if (focusedRowHandle >= 0 || focusedRowHandle != prev) RaiseFocusedRowChanged(prev, focusedRowHandle);
             if (OptionsSelection.MultiSelect && focusedRowHandle != GridControl.InvalidRowHandle) selection.Add(focusedRowHandle);
-            OnRowsChanged();
+            RowsChanged();
             base.OnDataSourceChanged();
         }
 
@@ -170,7 +172,7 @@ namespace DevExpress.XtraGrid.Views.Base
         protected internal override void OnEndUpdate()
         {
             if (rebuildPending) RefreshRows();
-            else OnRowsChanged();
+            else RowsChanged();
         }
 
         /// <summary>Builds the rows again from the list, keeping the focused and selected rows.</summary>
@@ -211,7 +213,7 @@ namespace DevExpress.XtraGrid.Views.Base
             focusedRowHandle = handle;
             if (handle != prev || (focused != null && !ReferenceEquals(focused, GetRow(handle))))
                 RaiseFocusedRowChanged(prev, handle);
-            OnRowsChanged();
+            RowsChanged();
         }
 
         int GetClosestHandle(int prev)
@@ -366,7 +368,7 @@ namespace DevExpress.XtraGrid.Views.Base
                 while (h != GridControl.InvalidRowHandle && (h >= 0 || !visibleRows.Contains(h))) h = GetParentRowHandle(h);
                 FocusedRowHandle = h;
             }
-            OnRowsChanged();
+            RowsChanged();
         }
 
         static int CompareValues(object a, object b)
@@ -433,6 +435,15 @@ namespace DevExpress.XtraGrid.Views.Base
             if (columnFilters.Count == 0) return;
             columnFilters.Clear();
             RefreshRows();
+        }
+
+        /// <summary>Shows the rows as they now are, raising RowCountChanged when their number changed.</summary>
+        void RowsChanged()
+        {
+            OnRowsChanged();
+            if (visibleRows.Count == shownRowCount) return;
+            shownRowCount = visibleRows.Count;
+            RowCountChanged?.Invoke(this, EventArgs.Empty);
         }
 
         /// <summary>Tells the drawing part that the rows or their values changed.</summary>
