@@ -31,6 +31,9 @@ namespace DevExpress.XtraGrid.Views.Grid
         readonly GridColumn selectorColumn = new GridColumn { FieldName = "DX$CheckboxSelectorColumn", Caption = "" };
         bool syncing, inGridEvent, findShown, focusedBeforeClick, rowsPending, queued;
         string searchText = "";
+        Font boldFont;
+
+        Font BoldFont { get { return boldFont ?? (boldFont = new Font(grid.Font, FontStyle.Bold)); } }
         DateTime lastTyped;
 
         public GridViewPanel(GridView view)
@@ -505,7 +508,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             e.Graphics.DrawLine(SystemPens.ControlText, box.Left + 2, box.Top + 4, box.Right - 2, box.Top + 4);
             if (!view.GetRowExpanded(handle)) e.Graphics.DrawLine(SystemPens.ControlText, box.Left + 4, box.Top + 2, box.Left + 4, box.Bottom - 2);
             Rectangle text = new Rectangle(box.Right + 6, row.Top, Math.Max(0, row.Right - box.Right - 6), row.Height);
-            Font font = look.Options.UseFont ? look.Font : new Font(grid.Font, FontStyle.Bold);
+            Font font = look.Options.UseFont ? look.Font : BoldFont;
             TextRenderer.DrawText(e.Graphics, view.GetGroupRowDisplayText(handle), font, text, look.Options.UseForeColor ? look.ForeColor : SystemColors.ControlText,
                 TextFormatFlags.VerticalCenter | TextFormatFlags.EndEllipsis | TextFormatFlags.NoPrefix);
             if (handle == view.FocusedRowHandle) ControlPaint.DrawFocusRectangle(e.Graphics, row);

@@ -19,6 +19,9 @@ namespace DevExpress.XtraGrid.Views.Tile
         readonly List<KeyValuePair<int, Rectangle>> tiles = new List<KeyValuePair<int, Rectangle>>();
         readonly Dictionary<object, Image> images = new Dictionary<object, Image>();
         int captionHeight;
+        Font boldFont;
+
+        Font BoldFont { get { return boldFont ?? (boldFont = new Font(Font, FontStyle.Bold)); } }
 
         public TilePanel(TileView view)
         {
@@ -106,7 +109,7 @@ namespace DevExpress.XtraGrid.Views.Tile
             foreach (KeyValuePair<int, Rectangle> tile in tiles)
             {
                 if (view.IsGroupRow(tile.Key))
-                    TextRenderer.DrawText(g, Convert.ToString(view.GetRowCellDisplayText(tile.Key, view.ColumnSet.GroupColumn)), new Font(Font, FontStyle.Bold),
+                    TextRenderer.DrawText(g, Convert.ToString(view.GetRowCellDisplayText(tile.Key, view.ColumnSet.GroupColumn)), BoldFont,
                         tile.Value, SystemColors.ControlText, TextFormatFlags.Left | TextFormatFlags.VerticalCenter | TextFormatFlags.NoPrefix);
                 else DrawTile(g, tile.Key, tile.Value);
             }
