@@ -15,7 +15,12 @@ namespace DevExpress.XtraGrid.Views.Tile
         {
             Font font = Options.UseFont ? Font : tileFont;
             if (FontSizeDelta == 0 && FontStyleDelta == FontStyle.Regular) return font;
-            return new Font(font.FontFamily, System.Math.Max(1, font.Size + FontSizeDelta), font.Style | FontStyleDelta);
+            float size = System.Math.Max(1, font.Size + FontSizeDelta);
+            if (changed == null || changed.FontFamily.Name != font.FontFamily.Name || changed.Size != size || changed.Style != (font.Style | FontStyleDelta))
+                changed = new Font(font.FontFamily, size, font.Style | FontStyleDelta);
+            return changed;
         }
+
+        Font changed;
     }
 }
