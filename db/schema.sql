@@ -1287,7 +1287,16 @@ create table fw_serverbodys (
   body_id number(10) primary key,
   body_name varchar2(200),
   use_state_id number(10) default 1,
-  memo varchar2(400)
+  memo varchar2(400),
+  father number(10) default 0,
+  isuse number(1) default 1,
+  ismodifydel number(1) default 1,
+  bodytype_id number(10),
+  bodynode_type_id number(10),
+  srvboy_crerule_id number(10),
+  bodyrule_code varchar2(50),
+  create_by_id number(10),
+  create_time date
 );
 
 -- ---------------------------------------------------------------- fw_gradetoserver
@@ -1624,7 +1633,9 @@ create table cx_blood_record (
   reg_bar_gr_id number(10),
   use_state_id number(10) default 1,
   create_by number(10),
-  create_time date
+  create_time date,
+  blood_rec_id number(10),
+  blood_time date
 );
 
 -- ---------------------------------------------------------------- zj_disease_type
@@ -2067,7 +2078,9 @@ create table fw_reg_srvbody (
   reg_id number(10),
   body_id number(10),
   create_by number(10),
-  create_time date
+  create_time date,
+  is_finished number(1) default 0,
+  finish_time date
 );
 
 -- ---------------------------------------------------------------- xm_item_bw
@@ -2545,6 +2558,53 @@ create table cx_lis_blood_record (
   cage varchar2(100),
   barcode varchar2(50),
   datetime date
+);
+
+-- ---------------------------------------------------------------- cx_reg_bar_gr
+-- The tubes of a registration: one a barcode group, its number (reg_bar_gr_id) the laboratory
+-- barcode; content names the items sampled in it.
+create sequence seq_cx_reg_bar_gr start with 100000000;
+create table cx_reg_bar_gr (
+  reg_bar_gr_id number(10) primary key,
+  reg_id number(10),
+  bar_gr_id number(10),
+  lis_barcode varchar2(50),
+  content varchar2(1000),
+  create_by number(10),
+  create_time date
+);
+
+-- ---------------------------------------------------------------- kh_paidui
+-- The queues: a registration waiting for (state 0), called into (1), being checked in (3) or done
+-- with (4) a queue room.
+create sequence seq_kh_paidui start with 1000;
+create table kh_paidui (
+  paidui_id number(10) primary key,
+  reg_id number(10),
+  barcode varchar2(50),
+  depa_id number(10),
+  state number(10) default 0,
+  join_time date,
+  call_time date,
+  finish_time date,
+  worker_id number(10)
+);
+
+-- ---------------------------------------------------------------- tj_check_photo
+-- The pictures taken at a registration's checks (file in a folder or on FTP).
+create sequence seq_tj_check_photo start with 100;
+create table tj_check_photo (
+  check_photo_id number(10) primary key,
+  reg_id number(10),
+  ksnameid number(10),
+  file_name varchar2(400),
+  imagetype varchar2(50),
+  imagesavetype varchar2(50),
+  ftpuserid varchar2(50),
+  ftppassword varchar2(50),
+  pacs_hit varchar2(200),
+  create_by number(10),
+  create_time date
 );
 
 -- ---------------------------------------------------------------- v_cx_reg_bar_gr
