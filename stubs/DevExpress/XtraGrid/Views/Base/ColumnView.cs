@@ -406,7 +406,12 @@ namespace DevExpress.XtraGrid.Views.Base
         public string FindFilterText
         {
             get { return findFilterText; }
-            set { findFilterText = value ?? ""; RefreshRows(); }
+            set
+            {
+                if (findFilterText == (value ?? "")) return;
+                findFilterText = value ?? "";
+                RefreshRows();
+            }
         }
 
         public void ClearFindFilter()

@@ -31,10 +31,10 @@ namespace DevExpress.XtraGrid.Views.Grid
         readonly GridColumn selectorColumn = new GridColumn { FieldName = "DX$CheckboxSelectorColumn", Caption = "" };
         bool syncing, inGridEvent, findShown, focusedBeforeClick, rowsPending, queued;
         string searchText = "";
+        DateTime lastTyped;
         Font boldFont;
 
         Font BoldFont { get { return boldFont ?? (boldFont = new Font(grid.Font, FontStyle.Bold)); } }
-        DateTime lastTyped;
 
         public GridViewPanel(GridView view)
         {
@@ -122,6 +122,7 @@ namespace DevExpress.XtraGrid.Views.Grid
                 view.Appearance.GroupPanel, SystemColors.ControlDark);
             Apply(footer, options.ShowFooter, "", view.Appearance.FooterPanel, SystemColors.Control);
             if (findPanel.Visible != (findShown || view.OptionsFind.AlwaysVisible)) findPanel.Visible = !findPanel.Visible;
+            if (findBox.Text != view.FindFilterText) findBox.Text = view.FindFilterText;
             if (filterRow.Visible != options.ShowAutoFilterRow) filterRow.Visible = options.ShowAutoFilterRow;
             if (options.ShowAutoFilterRow) PlaceFilterBoxes();
             if (grid.RowHeadersVisible != options.ShowIndicator) grid.RowHeadersVisible = options.ShowIndicator;
