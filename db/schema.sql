@@ -1287,7 +1287,37 @@ create table fw_serverbodys (
   body_id number(10) primary key,
   body_name varchar2(200),
   use_state_id number(10) default 1,
-  memo varchar2(400)
+  memo varchar2(400),
+  father number(10) default 0,
+  isuse number(1) default 1,
+  ismodifydel number(1) default 1,
+  bodytype_id number(10),
+  bodynode_type_id number(10),
+  srvboy_crerule_id number(10),
+  bodyrule_code varchar2(50),
+  create_by_id number(10),
+  create_time date
+);
+
+-- ---------------------------------------------------------------- fw_bodytype
+-- The kinds of service (health talk, follow-up call, ...).
+create table fw_bodytype (
+  bodytype_id number(10) primary key,
+  bodytype_name varchar2(100)
+);
+
+-- ---------------------------------------------------------------- fw_bodynode_type
+-- Whether a service node is a group of services or a service.
+create table fw_bodynode_type (
+  bodynode_type_id number(10) primary key,
+  typename varchar2(100)
+);
+
+-- ---------------------------------------------------------------- fw_srvbody_crerule
+-- The rules by which a service's dates are made.
+create table fw_srvbody_crerule (
+  srvboy_crerule_id number(10) primary key,
+  rulename varchar2(100)
 );
 
 -- ---------------------------------------------------------------- fw_gradetoserver
@@ -2125,6 +2155,8 @@ create table fw_reg_srvbody (
   reg_srvbody_id number(10) primary key,
   reg_id number(10),
   body_id number(10),
+  is_finished number(1) default 0,
+  finish_time date,
   create_by number(10),
   create_time date
 );

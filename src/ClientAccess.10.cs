@@ -3,13 +3,10 @@ using System.ComponentModel;
 using System.Data;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
-using CheckUpInterFace.CommonFunctions;
 using CheckUpInterFace;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraEditors.Controls;
-using MyControl.customerinfo.Code;
 using MyControl;
-using CheckUpManager5.frmMyControl;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Layout;
@@ -26,7 +23,6 @@ using DevExpress.Utils;
 using CheckUpBE;
 using DevExpress.XtraGrid.Columns;
 using IVideo;
-using CheckUpBE.MyTable;
 using System.ServiceModel;
 using CommonAccess;
 
@@ -544,11 +540,11 @@ namespace CheckUpManager5
                 // down, a later click in the same form is treated as registration.
                 if (this.Text.Trim() == "客户预约")
                 {
-                    this.bOr=BookOrReg.bookToreg;
+                    bOr=BookOrReg.bookToreg;
                 }
                 else
                 {
-                    this.bOr = BookOrReg.reg;
+                    bOr = BookOrReg.reg;
                 }
 
                 // The booking and registration save buttons are hidden so that only add/remove
@@ -599,7 +595,7 @@ namespace CheckUpManager5
                     MealMoeny = new RegBF().getBookDiscontPrice(RegId);
                     // Booked amounts are carried over only when coming from a booking. A plain
                     // registration starts both money boxes at 0.0.
-                    if (this.bOr==BookOrReg.bookToreg||this.bOr==BookOrReg.booking)
+                    if (bOr==BookOrReg.bookToreg||bOr==BookOrReg.booking)
                     {
                         this.txtMoney_AddStract.Text = MealToPay.ToString();
                         this.txtMoney_AddStract_Sj.Text = MealMoeny.ToString();

@@ -6,7 +6,6 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
-using CheckUpManager5.Properties;
 using CheckUpBE;
 using CheckUpBF;
 using DevExpress.XtraEditors.Controls;
@@ -14,7 +13,6 @@ using DevExpress.XtraTreeList;
 using DevExpress.XtraGrid.Columns;
 using System.Data.OleDb;
 using DevExpress.Utils;
-using CommonInterface;
 using CommonAccess;
 using System.Drawing.Printing;
 using System.Drawing.Imaging;
@@ -474,7 +472,7 @@ namespace CheckUpManager5
         /// <summary>
         /// 添加联系方式
         /// </summary>
-        private bool InsertOrUpdate_JoinType(int cId, int contact_type_id, string content, bool isInsert, int contact_id,int place)
+        private bool InsertOrUpdate_JoinType(int cId, int contact_type_id, string content, bool isInsert, int contact_id = 0, int place = 0)
         {
             // The shared kh_client_contactBE is reused and overwritten on every call, so each call
             // sets every field it needs. Place and Client_contact_id are set only on update.

@@ -11,7 +11,6 @@ using DevExpress.XtraBars;
 using SurePostion;
 using DevExpress.XtraGrid.Columns;
 using CheckUpInterFace;
-using CheckUpManager5.Codes.ShiFuRdCard;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 
 namespace CheckUpManager5

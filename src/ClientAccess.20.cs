@@ -18,7 +18,6 @@ using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.BandedGrid;
 using DevExpress.XtraGrid.Views.Grid;
 
-using BarCode;
 
 using BarCodeReder;
 
@@ -34,10 +33,7 @@ using LogHelper;
 
 using SurePostion;
 
-using CheckUpManager5.PrintNote;
-using LANBEDOR_ID.MyPort;
 
-using Checkup.DAL;
 
 using Websharp.Data;
 

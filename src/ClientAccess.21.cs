@@ -18,9 +18,6 @@ using CommonAccess;
 using DevExpress.Utils;
 using DevExpress.XtraEditors;
 using System.Drawing;
-using Checkup.DAL;
-using CheckUpBF.AcceptReg;
-using Checkup.Model;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Columns;
 #endregion

@@ -5,7 +5,6 @@ using System.Drawing.Drawing2D;
 using System.Windows.Forms;
 using CheckUpBF;
 
-using PublicClass;
 using CommonAccess;
 using DevExpress.XtraEditors;
 using CheckUpBE;

@@ -2,30 +2,19 @@ using System.Collections.Generic;
 using System.Data;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
-using CheckUpManager5.SortTime;
 using CheckUpBF;
 using CheckUpBE;
-using CheckUpManager5.Common;
-using CheckUpManager5.StatisticsReport;
 using System.Collections;
 using MyControl;
-using WebsharpData;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Card;
-using CheckUpManager5.Login;
-using CheckUpManager5.SettingSys;
-using CheckUpManager5.MedicalProduct;
-using CheckUpManager5.Arrangements;
-using CheckUpManager5.Authority;
 
 using Common;
-using AutoDockManage;
 using ReportBF;
 using IdCardHelper;
 using SignHelper;
 using CheckUpInterFace;
-using Checkup.DAL;
 using MyDevTree;
 namespace CheckUpManager5
 {

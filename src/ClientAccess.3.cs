@@ -19,8 +19,6 @@ using DevExpress.Xpo;
 using DevExpress.Xpo.DB;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid;
-using PortDll;
-using ReportAccess;
 
 namespace CheckUpManager5
 {

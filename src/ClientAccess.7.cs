@@ -10,10 +10,7 @@ using System.Web;
 using System.Windows.Forms;
 using CheckUpBE;
 using CheckUpBF;
-using CheckUpInterface;
-using ChoiceDevices.Hardlinks;
 using CommonAccess;
-using CommonAccess.HttpHelper;
 using DevExpress.Utils;
 using DevExpress.XtraCharts;
 using DevExpress.XtraEditors;
@@ -26,29 +23,11 @@ using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Layout;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraTreeList.Nodes;
-using GlobalInfo;
 using IdCardHelper;
 using LogHelper;
-using MyEntityConvert;
-using PrintToMZPZDLL;
-using ThoughtWorks.QRCode.Codec;
-using VideoCSharp;
-using Websharp.Core;
-using Checkup.DAL;
-using AutoDock;
 using System.ServiceModel;
-using LypaperDll;
-using VIPCard.VipCardBE;
-using VIPCard.VipCardBF;
-using CheckUpManager5.NewUserSurvey;
 using System.Management;
 using System.Collections.Generic;
-using Newtonsoft.Json;
-using CheckUpManger5.AstOperator.Request;
-using CheckUpManger5.AstOperator;
-using CheckUpManger5.AstOperator.BE;
-using HisInterface;
-using HisInterface.BE;
 
 namespace CheckUpManager5
 {
@@ -156,7 +135,7 @@ namespace CheckUpManager5
             {
                 kh_clientBE.Cid = StaticTool.ToInt(SelectRow["cId"]);
                 kh_clientBE.Ccode = txtUserCode.Text;
-                qianTaiBF.UpDate(kh_clientBE, kh_client_infoBE, out strMessage, jb_worker.Worker_id);
+                qianTaiBF.UpDate(kh_clientBE, kh_client_infoBE, ref strMessage, jb_worker.Worker_id);
                 if (strMessage == "")
                 {
                     XtraMessageBox.Show("客户信息修改成功！", "提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);

@@ -11,7 +11,6 @@ using System.Drawing.Drawing2D;
 using DevExpress.XtraGrid.Views.Grid;
 using CheckUpBF;
 using CheckUpBE;
-using CheckUpManager5.Properties;
 using DevExpress.XtraGrid;
 using Common;
 using DevExpress.XtraTreeList;
@@ -140,7 +139,7 @@ namespace CheckUpManager5
             MealToPay = decimal.Round(StaticTool.ToDecimal(new RegBF().getBookMealPrice(StaticTool.ToInt(SelectRow["RegId"]))), 2);
             // Bookings show the new package price as a running total. Registrations below show
             // only the difference.
-            if (this.bOr == BookOrReg.booking || this.bOr == BookOrReg.bookToreg)
+            if (bOr == BookOrReg.booking || bOr == BookOrReg.bookToreg)
             {
                 if (total < 0)
                 {
@@ -194,7 +193,7 @@ namespace CheckUpManager5
             // rounding differences in the branches no longer matter here. For example, 500 + 120 -
             // 200 = 420.
             CompareToMealPrice = decimal.Round(MealToPay + sum_CAdd - sum_CSubtract, 2);
-            if (this.bOr == BookOrReg.booking || this.bOr == BookOrReg.bookToreg)
+            if (bOr == BookOrReg.booking || bOr == BookOrReg.bookToreg)
             {
                 // In booking mode the discounted text box already holds the full package figure.
                 // In registration mode it holds only the difference, which is why MealMoeny is
@@ -346,7 +345,7 @@ namespace CheckUpManager5
             }
 
             #region 预约加减项
-            if (this.bOr == BookOrReg.bookToreg)
+            if (bOr == BookOrReg.bookToreg)
             {
                 // Booking-to-registration with no item changes still inserts the package record.
                 // The totals are recomputed first so the price fields are current.
@@ -355,7 +354,7 @@ namespace CheckUpManager5
                     btnChangeDisCount_AddStract_Click(this, null);
                     new Ins_tj_regist_bookinghasmealBF().Insert(mealName, addComIndexs, addComNames, jb_worker.Real_name,
                     txtBarCode.Text.Trim(), CompareToMealPrice, MealDiscountPrice, disCount, regid,
-                    jb_worker.Worker_id, "", mealDiscount, MealDiscountPrice, out exemsg, jb_worker.Worker_id);
+                    jb_worker.Worker_id, "", mealDiscount, MealDiscountPrice, ref exemsg, jb_worker.Worker_id);
 
                 }
                 else
@@ -374,16 +373,16 @@ namespace CheckUpManager5
                     new Booking_addandremoveitemBF().Insert(false, "", "", "", "",
                                                                     addComIndexs, CompareToMealPrice,
                                                                     MealDiscountPrice, disCount, regid, jb_worker.Worker_id, addComs, countAdd, subComs, countSub,
-                                                                    mealName, out exemsg, jb_worker.Worker_id);
+                                                                    mealName, ref exemsg, jb_worker.Worker_id);
                     new Ins_tj_regist_bookinghasmealBF().Insert(mealName, addComIndexs, addComNames, jb_worker.Real_name,
                         txtBarCode.Text.Trim(), CompareToMealPrice, MealDiscountPrice, disCount, regid,
-                        jb_worker.Worker_id, "", mealDiscount, MealDiscountPrice, out exemsg, jb_worker.Worker_id);
+                        jb_worker.Worker_id, "", mealDiscount, MealDiscountPrice, ref exemsg, jb_worker.Worker_id);
                 }
             }
             #endregion
 
             #region　补录与登记加减项
-            if (this.bOr == BookOrReg.reg)
+            if (bOr == BookOrReg.reg)
             {
                 bool isGroupSanKe = false;
                 //isRegGroup表示当且客户是团体客户
@@ -689,7 +688,7 @@ namespace CheckUpManager5
             #endregion
 
             #region 预约中加减项
-            if (this.bOr == BookOrReg.booking)
+            if (bOr == BookOrReg.booking)
             {
                 if (addComs.Trim() == "" && subComs.Trim() == "")
                 {
@@ -707,7 +706,7 @@ namespace CheckUpManager5
                 new Booking_addandremoveitemBF().Insert(true, subComNames, addComNames, txtBarCode.Text.Trim(), jb_worker.Real_name,
                                                                 addComIndexs, CompareToMealPrice,
                                                                 MealDiscountPrice, disCount, regid, jb_worker.Worker_id, addComs, countAdd, subComs, countSub,
-                                                                mealName, out exemsg, jb_worker.Worker_id);
+                                                                mealName, ref exemsg, jb_worker.Worker_id);
             }
             #endregion
 
@@ -729,7 +728,7 @@ namespace CheckUpManager5
                     jb_LogBE.Worker_name = jb_worker.Worker_name;
                     jb_LogBE.Content_before_operate = "原加减项目界面,隐私项用户确认保存,体检号：" + txtBarCode.Text + "，隐私组合项目：" + priGroupItemNames + ",套餐名称：" + txtmeal_Name.Text;
                     jb_LogBE.Content_after_operate = "";
-                    new LogBF().Insert(jb_LogBE, out exemsg);
+                    new LogBF().Insert(jb_LogBE, ref exemsg);
                 }
 
                 // Booking-to-registration reports a completed registration and does not rebuild

@@ -518,8 +518,8 @@ namespace CheckUpManager5
                         int flag = 0;
                         string strError = null;
                         // 插入一条团体缴费数据
-                        new Ins_tt_group_sf_payBF().Insert(ref flag, tt_id, jb_worker.Worker_id, type_id, shouldpay, tpc_Id,
-                                                   ref strError, jb_worker.Worker_id);
+                        new Ins_tt_group_sf_payBF().Insert(out flag, tt_id, jb_worker.Worker_id, type_id, shouldpay, tpc_Id,
+                                                   out strError, jb_worker.Worker_id);
                         if (strError != null && strError != "")
                         {
                             throw new Exception(strError);

@@ -15,12 +15,11 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraEditors.ViewInfo;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.Data.Filtering;
-using SurePostion.UserControls;
 using MyDevTree;
+using CommonAccess;
 using DevExpress.XtraGrid.Repository;
 using DevExpress.XtraTreeList.Nodes;
 using DevExpress.XtraEditors.Popup;
-using Checkup.DAL;
 namespace CheckUpManager5
 {
     public partial class ClientAccess :DevExpress.XtraEditors.XtraForm

@@ -32,5 +32,17 @@ namespace CheckUpBF
                 errorMessage = "没有找到该登记记录";
             }
         }
+
+        /// <summary>Deletes the registration as above and logs content (who was deleted) in jb_log.</summary>
+        public void delReg(int regId, out string errorMessage, int workID, string content)
+        {
+            errorMessage = "";
+            delReg(regId, ref errorMessage, workID);
+            if (errorMessage == "")
+            {
+                query.execSql("insert into jb_log (log_id, operate_type_id, worker_id, content_before_operate, create_by, create_time) values (seq_jb_log.nextval, 3, ?, ?, ?, sysdate)",
+                    workID, content, workID);
+            }
+        }
     }
 }

@@ -42,7 +42,7 @@ namespace CommonAccess
         }
 
         /// <summary>The value as a date and time; DateTime.MinValue when empty or not a date.</summary>
-        public static DateTime ToDataTime(object value)
+        public static DateTime ToDataTime(this object value)
         {
             if (IsEmpty(value)) return DateTime.MinValue;
             if (value is DateTime) return (DateTime)value;
