@@ -2643,3 +2643,24 @@ create table fw_custosrvbody (
   create_by number(10),
   create_time date
 );
+-- ---------------------------------------------------------------- fw_bodytype
+-- The kinds of service (health talk, follow-up call, ...).
+create table fw_bodytype (
+  bodytype_id number(10) primary key,
+  bodytype_name varchar2(100)
+);
+
+-- ---------------------------------------------------------------- fw_bodynode_type
+-- Whether a service node is a group of services or a service.
+create table fw_bodynode_type (
+  bodynode_type_id number(10) primary key,
+  typename varchar2(100)
+);
+
+-- ---------------------------------------------------------------- fw_srvbody_crerule
+-- The rules by which a service's dates are made.
+create table fw_srvbody_crerule (
+  srvboy_crerule_id number(10) primary key,
+  rulename varchar2(100)
+);
+
