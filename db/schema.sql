@@ -32,6 +32,21 @@ begin
   if m is null then select max(mobile_code) into m from kh_client where cid = p_cid; end if;
   return m;
 end//
+-- GetBaiDaiTypeID, GetPeeTypeID, GetBianTypeID: the barcode-group types of leucorrhoea (白带),
+-- urine (尿) and stool (便) samples, which the blood-draw room leaves out.
+create function GetBaiDaiTypeID() returns int reads sql data
+  return (select min(bar_gr_type_id) from cx_bar_gr_type where bar_gr_type_name = '白带')//
+create function GetPeeTypeID() returns int reads sql data
+  return (select min(bar_gr_type_id) from cx_bar_gr_type where bar_gr_type_name = '尿')//
+create function GetBianTypeID() returns int reads sql data
+  return (select min(bar_gr_type_id) from cx_bar_gr_type where bar_gr_type_name = '便')//
+-- Get_ksid_ByName(name): the department (xm_item node of note type 2) of that name.
+create function Get_ksid_ByName(n varchar(200)) returns int reads sql data
+  return (select min(item_id) from xm_item where note_type_id = 2 and item_name = n)//
+-- Get_TJ_SgTzSbpDbp_ID(code): the item of height (sg), weight (tz), systolic (sbp) or diastolic
+-- (dbp) blood pressure, by its item code.
+create function Get_TJ_SgTzSbpDbp_ID(c varchar(20)) returns int reads sql data
+  return (select min(item_id) from xm_item where upper(item_code) = upper(c))//
 delimiter ;
 set sql_mode=ORACLE;
 

@@ -24,6 +24,7 @@ using System.Runtime.Serialization.Formatters.Binary;
 using System.Runtime.Serialization.Json;
 using System.ServiceModel.Description;
 using System.ServiceModel;
+using GridClass = CommonAccess.GridClass;
 
 namespace CheckUpManager5
 {

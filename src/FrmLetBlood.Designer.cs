@@ -176,7 +176,7 @@ namespace CheckUpManager5
             gridColumn3.Caption = "试管颜色";
             gridColumn3.FieldName = "TUBE_CLOUR_TYPE_NAME";
             gridColumn4.Caption = "项目";
-            gridColumn4.FieldName = "CONTENT";
+            gridColumn4.FieldName = "COM_NAMES";
             gridColumn5.Caption = "体检号";
             gridColumn5.FieldName = "BARCODE";
             gridColumn6.Caption = "姓名";

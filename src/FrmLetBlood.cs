@@ -11,6 +11,7 @@ using Common;
 using CheckUpBF;
 using DevExpress.XtraPrinting;
 using MyControl;
+using GridClass = CommonAccess.GridClass;
 namespace CheckUpManager5
 {
     /// <summary>

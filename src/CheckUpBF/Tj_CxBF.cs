@@ -19,7 +19,7 @@ namespace CheckUpBF
 
         /// <summary>The tubes as the draw room lists them (v_cx_reg_bar_gr); a condition follows.</summary>
         const string Tubes = "select reg_bar_gr_id, reg_id, cid, barcode, name, sex_name, bar_gr_id, bar_gr_name, bar_gr_type_id,"
-            + " is_after_eat, tube_clour_type_name, content, tube_bar, blood_rec_id, blood_time, create_by from v_cx_reg_bar_gr where 1=1 ";
+            + " is_after_eat, tube_clour_type_name, content com_names, tube_bar, blood_rec_id, blood_time, create_by from v_cx_reg_bar_gr where 1=1 ";
 
         /// <summary>The registration of the barcode; -1 when there is none.</summary>
         public int isExistBarcode2(string barcode)

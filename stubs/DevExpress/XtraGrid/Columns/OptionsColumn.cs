@@ -6,7 +6,7 @@ namespace DevExpress.XtraGrid.Columns
     {
         public bool AllowEdit { get; set; } = true;
         public bool ReadOnly { get; set; }
-        public bool AllowSort { get; set; } = true;
+        public Utils.DefaultBoolean AllowSort { get; set; } = Utils.DefaultBoolean.Default;
         public bool AllowFocus { get; set; } = true;
         public bool AllowSize { get; set; } = true;
         public bool FixedWidth { get; set; }

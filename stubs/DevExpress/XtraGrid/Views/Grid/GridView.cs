@@ -87,6 +87,8 @@ namespace DevExpress.XtraGrid.Views.Grid
         public event CustomRowCellEditEventHandler CustomRowCellEditForEditing;
         public event CustomMasterRowEventHandler MasterRowExpanded;
         public event ProgressChangedEventHandler PrintExportProgress;
+        /// <summary>Raised when the number of visible rows changes after the rows were rebuilt.</summary>
+        public event EventHandler RowCountChanged;
 
         protected internal override Control ViewControl { get { return panel; } }
         protected internal override Control EventSource { get { return panel.Rows; } }
@@ -98,7 +100,16 @@ namespace DevExpress.XtraGrid.Views.Grid
             return panel.GetCellBounds(rowHandle, column);
         }
 
-        protected override void OnRowsChanged() { panel.UpdateRows(); }
+        protected override void OnRowsChanged()
+        {
+            panel.UpdateRows();
+            int count = RowCount;
+            if (count == lastRowCount) return;
+            lastRowCount = count;
+            RowCountChanged?.Invoke(this, EventArgs.Empty);
+        }
+
+        int lastRowCount;
         protected override void OnFocusChanged() { panel.SyncFocus(); }
         protected override void OnSelectionChanged() { panel.SyncSelection(); }
         protected internal override void OnColumnLayoutChanged() { if (!IsUpdateLocked) panel.UpdateColumns(); }

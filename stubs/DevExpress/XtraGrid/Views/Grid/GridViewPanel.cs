@@ -548,7 +548,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         {
             GridColumn column = ColumnAt(e.ColumnIndex);
             if (e.Button != MouseButtons.Left || column == null || column == selectorColumn
-                || !view.OptionsCustomization.AllowSort || !column.OptionsColumn.AllowSort) return;
+                || !view.OptionsCustomization.AllowSort || column.OptionsColumn.AllowSort == DevExpress.Utils.DefaultBoolean.False) return;
             if ((ModifierKeys & Keys.Control) != 0) { column.SortOrder = ColumnSortOrder.None; return; }
             ColumnSortOrder order = column.SortOrder == ColumnSortOrder.Ascending ? ColumnSortOrder.Descending : ColumnSortOrder.Ascending;
             view.BeginUpdate();
