@@ -1882,12 +1882,14 @@ create table cx_lis_blood_record (
 );
 
 -- ---------------------------------------------------------------- kh_face
--- The faces registered for look-up: the print of a face photo (its pixels' hash) and the ID card
--- of whom it shows.
+-- The faces kept for clients at registration and check-in, by their picture's SHA-1 (face_hash).
+create sequence seq_kh_face start with 100;
 create table kh_face (
-  face_hash varchar2(100) primary key,
+  face_id number(10) primary key,
   identity_card varchar2(50),
+  face_hash varchar2(64),
   photo_path varchar2(400),
+  kind varchar2(20),
   create_time date
 );
 -- ---------------------------------------------------------------- tt_analyse_m_type
@@ -2586,3 +2588,16 @@ create view v_cx_reg_bar_gr as
   join cx_bar_group c on c.bar_gr_id = l.bar_gr_id
   left join cx_tube_clour_type t on t.tube_clour_type_id = c.tube_clour_type_id
   left join cx_blood_record r on r.reg_id = l.reg_id and r.reg_bar_gr_id = l.bar_gr_id and r.use_state_id = 1;
+
+-- ---------------------------------------------------------------- fw_custosrvbody
+-- The services each client is entitled to (from his grade's, fw_gradetoserver).
+create sequence seq_fw_custosrvbody start with 100;
+create table fw_custosrvbody (
+  custosrvbody_id number(10) primary key,
+  cid number(10),
+  body_id number(10),
+  isdefault number(1) default 1,
+  isuse number(1) default 1,
+  create_by number(10),
+  create_time date
+);

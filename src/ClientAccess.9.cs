@@ -374,7 +374,7 @@ namespace CheckUpManager5
                     new Booking_addandremoveitemBF().Insert(false, "", "", "", "",
                                                                     addComIndexs, CompareToMealPrice,
                                                                     MealDiscountPrice, disCount, regid, jb_worker.Worker_id, addComs, countAdd, subComs, countSub,
-                                                                    mealName, out exemsg, jb_worker.Worker_id);
+                                                                    mealName, ref exemsg, jb_worker.Worker_id);
                     new Ins_tj_regist_bookinghasmealBF().Insert(mealName, addComIndexs, addComNames, jb_worker.Real_name,
                         txtBarCode.Text.Trim(), CompareToMealPrice, MealDiscountPrice, disCount, regid,
                         jb_worker.Worker_id, "", mealDiscount, MealDiscountPrice, out exemsg, jb_worker.Worker_id);
@@ -707,7 +707,7 @@ namespace CheckUpManager5
                 new Booking_addandremoveitemBF().Insert(true, subComNames, addComNames, txtBarCode.Text.Trim(), jb_worker.Real_name,
                                                                 addComIndexs, CompareToMealPrice,
                                                                 MealDiscountPrice, disCount, regid, jb_worker.Worker_id, addComs, countAdd, subComs, countSub,
-                                                                mealName, out exemsg, jb_worker.Worker_id);
+                                                                mealName, ref exemsg, jb_worker.Worker_id);
             }
             #endregion
 
@@ -729,7 +729,7 @@ namespace CheckUpManager5
                     jb_LogBE.Worker_name = jb_worker.Worker_name;
                     jb_LogBE.Content_before_operate = "原加减项目界面,隐私项用户确认保存,体检号：" + txtBarCode.Text + "，隐私组合项目：" + priGroupItemNames + ",套餐名称：" + txtmeal_Name.Text;
                     jb_LogBE.Content_after_operate = "";
-                    new LogBF().Insert(jb_LogBE, out exemsg);
+                    new LogBF().Insert(jb_LogBE, ref exemsg);
                 }
 
                 // Booking-to-registration reports a completed registration and does not rebuild

@@ -396,46 +396,7 @@ namespace CheckUpBF
         }
 
         #region 客户
-        /// <summary>
-        /// Opens a client's record and returns its cid. An empty archive number is made by
-        /// GivenCodeBF; one already in use is refused with errorMessage.
-        /// </summary>
-        public int OpenAcount(CheckUpBE.Kh_clientBE client, CheckUpBE.Kh_client_infoBE info, ref string ccode, ref string errorMessage, int workerId, string mobile)
-        {
-            errorMessage = "";
-            ccode = (ccode ?? "").Trim();
-            if (ccode == "")
-            {
-                ccode = new GivenCodeBF().NewCCode();
-            }
-            else if (IsCCodeExist(ccode))
-            {
-                errorMessage = "客户编号已经存在，请重新输入！";
-                return 0;
-            }
-            int cid = query.GetInt("select seq_kh_client.nextval from dual");
-            query.execSql("insert into kh_client (cid, ccode, name, pym, sex_id, birthday, mobile_code, client_class_id, client_use_state_id, create_by, create_time, modify_by, modify_time)"
-                + " values (?, ?, ?, ?, ?, ?, ?, ?, ?, ?, sysdate, ?, sysdate)", cid, ccode, client.Name, CommonAccess.GetStringSpell.NPinyin_GetPYM_Frist(client.Name ?? ""),
-                client.Sex_id, client.Birthday, mobile, client.Client_class_id, client.Client_use_state_id == 0 ? 1 : client.Client_use_state_id, workerId, workerId);
-            query.execSql("insert into kh_client_info (cid, identity_card, passport, address, country_type_id, nation_type_id, marriage_type_id, group_id, memo) values (?, ?, ?, ?, ?, ?, ?, ?, ?)",
-                cid, info.Identity_card, info.Passport, info.Address, info.Country_type_id, info.Nation_type_id, info.Marriage_type_id, info.Group_id, info.Memo);
-            return cid;
-        }
 
-        /// <summary>Opens a client's record as above; the outside check-up interface is handed the client.</summary>
-        public int OpenAcount(CheckUpBE.Kh_clientBE client, CheckUpBE.Kh_client_infoBE info, ref string ccode, ref string errorMessage, int workerId, string mobile, CheckUpInterFace.ICheckUp checkUp)
-        {
-            int cid = OpenAcount(client, info, ref ccode, ref errorMessage, workerId, mobile);
-            if (checkUp != null && errorMessage == "")
-            {
-                client.Cid = cid;
-                client.Ccode = ccode;
-                checkUp.Kh_client = client;
-                checkUp.Kh_client_info = info;
-                checkUp.Kh_mobile = mobile;
-            }
-            return cid;
-        }
 
         /// <summary>Changes a client's record (client.Cid); what it held before is kept in kh_client_hst.</summary>
         public void UpDate(CheckUpBE.Kh_clientBE client, CheckUpBE.Kh_client_infoBE info, ref string errorMessage, int workerId)
@@ -663,15 +624,6 @@ namespace CheckUpBF
             return "";
         }
 
-        /// <summary>
-        /// Tells the hospital's system (HIS) that a check-up was deleted or its guide sheet voided;
-        /// no HIS link is set up here, so the change is logged. "" when done.
-        /// </summary>
-        public string his_deleteChange(CheckUpBE.STHisBE_Input input, int workerId, string reason)
-        {
-            Log(workerId, reason + "：体检号：" + input.TJBH + "，档案号：" + input.GRBH + "，姓名：" + input.XM + "，身份证：" + input.SFZH, "");
-            return "";
-        }
 
         void Log(int workerId, string before, string after)
         {
@@ -702,6 +654,58 @@ namespace CheckUpBF
                 + " where nvl(m.check_state, 0) = 0 " + where + " order by b.barcode, m.com_id");
         }
 
+        /// <summary>
+        /// Opens an account for the client: his archive number is ccode, or the next one (the
+        /// parameters 档案号...) when ccode is blank and they allow it; his mobile number is kept as
+        /// a contact too. Returns his cid, 0 with errorMessage set on failure.
+        /// </summary>
+        public int OpenAcount(Kh_clientBE client, Kh_client_infoBE info, ref string ccode, ref string errorMessage, int workID, string mobile)
+        {
+            errorMessage = "";
+            if ((ccode ?? "").Trim() == "")
+            {
+                if (!new Query_sys_para_lstBF().Get_DAH_BuTianXieShiShiFouZiDongShengCheng())
+                {
+                    errorMessage = "档案号不能为空";
+                    return 0;
+                }
+                ccode = NextCcode(workID);
+            }
+            if (IsCCodeExist(ccode))
+            {
+                errorMessage = "档案号" + ccode + "已存在";
+                return 0;
+            }
+            int cid = query.GetInt("select seq_kh_client.nextval from dual");
+            client.Cid = cid;
+            client.Ccode = ccode;
+            errorMessage = query.Run("insert into kh_client (cid, ccode, name, pym, sex_id, birthday, mobile_code, client_class_id, client_use_state_id, create_by, create_time, modify_by, modify_time)"
+                + " values (?, ?, ?, ?, ?, ?, ?, ?, ?, ?, sysdate, ?, sysdate)", cid, ccode, client.Name, CommonAccess.GetStringSpell.NPinyin_GetPYM_Frist(client.Name), client.Sex_id,
+                client.Birthday == DateTime.MinValue ? (object)null : client.Birthday, mobile, client.Client_class_id,
+                client.Client_use_state_id == 0 ? 1 : client.Client_use_state_id, workID, workID);
+            if (errorMessage == "")
+            {
+                errorMessage = query.Run("insert into kh_client_info (cid, identity_card, passport, address, country_type_id, nation_type_id, marriage_type_id, group_id, memo)"
+                    + " values (?, ?, ?, ?, ?, ?, ?, ?, ?)", cid, info.Identity_card, info.Passport, info.Address, info.Country_type_id, info.Nation_type_id,
+                    info.Marriage_type_id, info.Group_id, info.Memo);
+            }
+            return errorMessage == "" ? cid : 0;
+        }
+
+        /// <summary>As OpenAcount, then hands the new client to the check-up interface; its complaint, if any, is the errorMessage.</summary>
+        public int OpenAcount(Kh_clientBE client, Kh_client_infoBE info, ref string ccode, ref string errorMessage, int workID, string mobile, ICheckUp checkUp)
+        {
+            int cid = OpenAcount(client, info, ref ccode, ref errorMessage, workID, mobile);
+            if (cid != 0 && checkUp != null)
+            {
+                checkUp.Kh_client = client;
+                checkUp.Kh_client_info = info;
+                checkUp.Kh_mobile = mobile;
+                errorMessage = checkUp.OutputPersonBaseInfo() ?? "";
+            }
+            return cid;
+        }
+
         /// <summary>The next archive number: the text prefix, the date (when set) and a running number, noted in 最大档案号.</summary>
         string NextCcode(int workID)
         {
@@ -719,6 +723,17 @@ namespace CheckUpBF
             while (IsCCodeExist(ccode));
             para.SET_DAH_ZuiDaDangAnHao(last.ToString(), workID);
             return ccode;
+        }
+
+
+        /// <summary>
+        /// Notes for the HIS that a registration's guide sheet was voided (his_change, which the
+        /// HIS link sends on); "" when noted, else why not.
+        /// </summary>
+        public string his_deleteChange(STHisBE_Input input, int workerId, string memo)
+        {
+            return query.Run("insert into his_change (his_change_id, barcode, name, client_code, identity_card, change_type, memo, is_sent, create_by, create_time)"
+                + " values (seq_his_change.nextval, ?, ?, ?, ?, 'delete', ?, 0, ?, sysdate)", input.TJBH, input.XM, input.GRBH, input.SFZH, memo, workerId);
         }
         #endregion
     }

@@ -17,7 +17,7 @@ namespace CheckUpBF
         QueryBF query = new QueryBF();
 
         /// <summary>The registration's items with their department, result, flag and doctor; a condition follows.</summary>
-        const string CheckItemsSql = "select i.check_item_id, i.reg_id, i.item_id, x.item_name, x.father ksnameid, k.item_name ksname, i.com_id comid,"
+        const string CheckItemSql = "select i.check_item_id, i.reg_id, i.item_id, x.item_name, x.father ksnameid, k.item_name ksname, i.com_id comid,"
             + " i.check_rusult, i.check_result_flag_id, f.check_result_flag_name, i.errresult errreslut, i.errresult, i.is_checked checked, i.is_giveup giveup,"
             + " i.mark_checked, i.is_pay, i.origin_id, i.result_state, i.aftercheck, i.report_afrter_check report_after_check, i.importanttip,"
             + " x.unit, x.window_type_id, x.right_key_type_id, x.result_type_id, x.defaul_value, x.place, w.real_name worker_name, i.modify_time check_time,"
@@ -134,9 +134,9 @@ namespace CheckUpBF
             }
             if (ids.Count == 0)
             {
-                return query.GetTable(CheckItemsSql + "1 = 0");
+                return query.GetTable(CheckItemSql + "1 = 0");
             }
-            return query.GetTable("select r.barcode 体检号, c.name 姓名, v.ksname 科室, v.item_name 项目, v.reg_id from (" + CheckItemsSql
+            return query.GetTable("select r.barcode 体检号, c.name 姓名, v.ksname 科室, v.item_name 项目, v.reg_id from (" + CheckItemSql
                 + "i.reg_id in (" + string.Join(",", marks.ToArray()) + ") and nvl(i.is_checked, 0) = 0 and nvl(i.mark_checked, 0) = 0 and nvl(i.is_giveup, 0) = 0) v"
                 + " inner join tj_regist r on r.reg_id = v.reg_id inner join kh_client c on c.cid = r.cid order by v.reg_id, v.ksnameid, v.place", ids.ToArray());
         }
@@ -145,21 +145,21 @@ namespace CheckUpBF
         public DataTable GetKHCheckAllItemDate(int regId)
         {
             return query.GetTable("select v.ksname 科室名称, v.item_name 已检项目, v.check_rusult 主检结果, v.check_result_flag_name 结果标识, v.check_time 时间, v.ksnameid from ("
-                + CheckItemsSql + "i.reg_id = ? and i.is_checked = 1) v order by v.ksnameid, v.place", regId);
+                + CheckItemSql + "i.reg_id = ? and i.is_checked = 1) v order by v.ksnameid, v.place", regId);
         }
 
         /// <summary>The abnormal results of the registration by department (科室异常结果).</summary>
         public DataTable GetKHCheckAllerrItemDate(int regId)
         {
             return query.GetTable("select v.ksname 科室名称, v.item_name 项目名称, v.check_rusult 检查结果, v.ksname || '：' || v.item_name || ' ' || v.check_rusult 科室异常结果, v.ksnameid from ("
-                + CheckItemsSql + "i.reg_id = ? and i.is_checked = 1 and i.check_result_flag_id <> 1) v order by v.ksnameid, v.place", regId);
+                + CheckItemSql + "i.reg_id = ? and i.is_checked = 1 and i.check_result_flag_id <> 1) v order by v.ksnameid, v.place", regId);
         }
 
         /// <summary>The registration's results in a department (项目名称, 检查结果, 参考范围, 生成小结内容 ...).</summary>
         public DataTable GetKHCheckResultByRegid_ksnameid(int regId, int ksnameId)
         {
             return query.GetTable("select v.ksnameid ksid, v.ksname 科室名称, v.item_name 项目名称, v.check_rusult 检查结果, v.参考范围, v.check_result_flag_name 结果标识,"
-                + " v.item_name || '：' || v.check_rusult 生成小结内容, v.check_time 时间 from (" + CheckItemsSql + "i.reg_id = ? and x.father = ?) v order by v.place", regId, ksnameId);
+                + " v.item_name || '：' || v.check_rusult 生成小结内容, v.check_time 时间 from (" + CheckItemSql + "i.reg_id = ? and x.father = ?) v order by v.place", regId, ksnameId);
         }
 
         /// <summary>All the client's results on all visits.</summary>

@@ -110,6 +110,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         }
 
         int lastRowCount;
+        protected override void OnRowValuesChanged() { panel.InvalidateRows(); }
         protected override void OnFocusChanged() { panel.SyncFocus(); }
         protected override void OnSelectionChanged() { panel.SyncSelection(); }
         protected internal override void OnColumnLayoutChanged() { if (!IsUpdateLocked) panel.UpdateColumns(); }
