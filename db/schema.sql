@@ -32,6 +32,21 @@ begin
   if m is null then select max(mobile_code) into m from kh_client where cid = p_cid; end if;
   return m;
 end//
+-- GetBaiDaiTypeID, GetPeeTypeID, GetBianTypeID: the barcode-group types of leucorrhoea (白带),
+-- urine (尿) and stool (便) samples, which the blood-draw room leaves out.
+create function GetBaiDaiTypeID() returns int reads sql data
+  return (select min(bar_gr_type_id) from cx_bar_gr_type where bar_gr_type_name = '白带')//
+create function GetPeeTypeID() returns int reads sql data
+  return (select min(bar_gr_type_id) from cx_bar_gr_type where bar_gr_type_name = '尿')//
+create function GetBianTypeID() returns int reads sql data
+  return (select min(bar_gr_type_id) from cx_bar_gr_type where bar_gr_type_name = '便')//
+-- Get_ksid_ByName(name): the department (xm_item node of note type 2) of that name.
+create function Get_ksid_ByName(n varchar(200)) returns int reads sql data
+  return (select min(item_id) from xm_item where note_type_id = 2 and item_name = n)//
+-- Get_TJ_SgTzSbpDbp_ID(code): the item of height (sg), weight (tz), systolic (sbp) or diastolic
+-- (dbp) blood pressure, by its item code.
+create function Get_TJ_SgTzSbpDbp_ID(c varchar(20)) returns int reads sql data
+  return (select min(item_id) from xm_item where upper(item_code) = upper(c))//
 delimiter ;
 set sql_mode=ORACLE;
 
@@ -2608,17 +2623,20 @@ create table tj_check_photo (
 );
 
 -- ---------------------------------------------------------------- v_cx_reg_bar_gr
--- The tubes of registrations with their group, tube colour, drawn number and draw.
+-- The tubes of registrations (their laboratory barcodes as numbers, reg_bar_gr_id) with their
+-- group, tube colour, the combos sampled in them, the number of the tube drawn into and the draw.
 create view v_cx_reg_bar_gr as
-  select g.reg_bar_gr_id, g.reg_id, b.cid, b.barcode, b.name, b.sex_name, g.bar_gr_id, c.bar_gr_name,
-    c.bar_gr_type_id, c.is_after_eat, t.tube_clour_type_name, g.content, g.lis_barcode,
-    (select max(u.bube_bar) from cx_blood_bar_bube_bar u where u.blood_bar = concat(g.reg_bar_gr_id, '')) tube_bar,
-    r.blood_rec_id, r.blood_time, r.create_by
-  from cx_reg_bar_gr g
-  join v_client_base_info b on b.reg_id = g.reg_id
-  join cx_bar_group c on c.bar_gr_id = g.bar_gr_id
+  select cast(l.lis_barcode as decimal(10)) reg_bar_gr_id, l.reg_id, b.cid, b.barcode, b.name, b.sex_name, l.bar_gr_id,
+    c.bar_gr_name, c.bar_gr_type_id, c.is_after_eat, t.tube_clour_type_name, l.lis_barcode,
+    (select group_concat(m.com_name) from tj_person_meal m join tc_com o on o.com_id = m.com_id
+      where m.reg_id = l.reg_id and o.bar_gr_id = l.bar_gr_id) content,
+    (select max(u.bube_bar) from cx_blood_bar_bube_bar u where u.blood_bar = l.lis_barcode) tube_bar,
+    r.blood_record_id blood_rec_id, r.create_time blood_time, r.create_by
+  from cx_lis_barcode l
+  join v_client_base_info b on b.reg_id = l.reg_id
+  join cx_bar_group c on c.bar_gr_id = l.bar_gr_id
   left join cx_tube_clour_type t on t.tube_clour_type_id = c.tube_clour_type_id
-  left join cx_blood_record r on r.reg_bar_gr_id = g.reg_bar_gr_id and r.use_state_id = 1;
+  left join cx_blood_record r on r.reg_id = l.reg_id and r.reg_bar_gr_id = l.bar_gr_id and r.use_state_id = 1;
 
 -- ---------------------------------------------------------------- kh_face
 -- The faces kept for clients at registration and check-in, by their picture's SHA-1 (face_hash).

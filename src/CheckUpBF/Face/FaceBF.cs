@@ -2,8 +2,6 @@ using System;
 using System.Data;
 using System.IO;
 using System.Security.Cryptography;
-using System.Drawing;
-using System.Drawing.Imaging;
 
 namespace CheckUpBF.Face
 {
@@ -37,29 +35,15 @@ namespace CheckUpBF.Face
                 return BitConverter.ToString(sha.ComputeHash(picture)).Replace("-", "");
             }
         }
-        /// <summary>Registers the face in the photo under the ID card, for check-in.</summary>
+        /// <summary>Keeps the face in the photo under the ID card, for check-in.</summary>
         public static void SaveCheckInFace(string photoPath, string identityCard)
         {
-            string print = Print(photoPath);
-            if (print == "") return;
+            if (string.IsNullOrEmpty(photoPath) || !File.Exists(photoPath)) return;
+            string hash = Hash(File.ReadAllBytes(photoPath));
             QueryBF query = new QueryBF();
-            query.execSql("delete from kh_face where face_hash = ?", print);
-            query.execSql("insert into kh_face (face_hash, identity_card, photo_path, create_time) values (?, ?, ?, sysdate)", print, identityCard, photoPath);
-        }
-
-        /// <summary>The hash of the photo's pixels; "" when there is no photo.</summary>
-        static string Print(string photoPath)
-        {
-            if (string.IsNullOrEmpty(photoPath) || !File.Exists(photoPath)) return "";
-            using (Bitmap image = new Bitmap(photoPath))
-            using (MemoryStream ms = new MemoryStream())
-            {
-                image.Save(ms, ImageFormat.Bmp);
-                using (SHA1 sha = SHA1.Create())
-                {
-                    return BitConverter.ToString(sha.ComputeHash(ms.ToArray())).Replace("-", "");
-                }
-            }
+            query.execSql("delete from kh_face where face_hash = ? and kind = 'checkin'", hash);
+            query.execSql("insert into kh_face (face_id, identity_card, face_hash, photo_path, kind, create_time) values (seq_kh_face.nextval, ?, ?, ?, 'checkin', sysdate)",
+                identityCard, hash, photoPath);
         }
     }
 }
