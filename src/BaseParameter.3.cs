@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using CheckUpBF;
 using CheckUpBE;
-using CheckUpManager5.BaseSetting;
 
 namespace CheckUpManager5
 {

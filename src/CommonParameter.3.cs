@@ -3,11 +3,9 @@ using System.Windows.Forms;
 using CheckUpBE;
 using CheckUpBF;
 using CommonAccess;
-using CheckUpCommon;
 using DevExpress.XtraEditors;
 using System.Data;
 using DevExpress.XtraGrid.Views.Grid;
-using CheckUpCommon.ControlHelper;
 using DevExpress.Skins;
 
 namespace CheckUpManager5

@@ -18,7 +18,6 @@ using DevExpress.XtraTreeList;
 using DevExpress.XtraTreeList.Columns;
 using DevExpress.XtraTreeList.Nodes;
 using CommonAccess;
-using CheckUpInterFace.CheckUpInterFace;
 
 namespace CheckUpManager5
 {

@@ -10,7 +10,6 @@ using DevExpress.XtraEditors;
 using CheckUpManager5;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid;
-using SkinForm;
 using System.Windows.Forms.VisualStyles;
 using MyControl;
 using DevExpress.XtraGrid.Views.Layout;

@@ -9,11 +9,8 @@ using SurePostion;
 using DevExpress.XtraGrid.Views.Grid;
 using PageEditor;
 using DevExpress.XtraTreeList.Nodes;
-using CheckUpManager5.Properties;
 using MyControl;
 using DevExpress.XtraEditors.Controls;
-using CheckUpBF.Common;
-using CheckUpBE.Common;
 
 namespace CheckUpManager5
 {
