@@ -34,6 +34,26 @@ namespace CheckUpBF
             return barcode;
         }
 
+
+
+        /// <summary>
+        /// Hands the client's changed particulars to the check-up interface; his archive number when
+        /// it took them, "" with errorMessage set when it did not.
+        /// </summary>
+        public string EditCcodeInfoByOnly(ref string errorMessage, ICheckUp checkUp)
+        {
+            errorMessage = checkUp.OutputPersonBaseInfo() ?? "";
+            if (errorMessage != "" || checkUp.Kh_client == null)
+            {
+                if (errorMessage == "")
+                {
+                    errorMessage = "没有客户信息";
+                }
+                return "";
+            }
+            return checkUp.Kh_client.Ccode ?? "";
+        }
+
         /// <summary>
         /// The next archive number (档案号) of a new client: the text prefix (档案号字符前缀内容) when
         /// 档案号是否要字符前缀 is on, today's date when 档案号是否要日期前缀 is on, and a running
@@ -61,26 +81,6 @@ namespace CheckUpBF
             else
             {
                 para.SET_DAH_BuYaoRiQiQianZuiDeZuiDaDangAnHao(ccode, 0);
-            }
-            return ccode;
-        }
-
-        /// <summary>
-        /// Tells the check-up interface of a client's changed record and gives back his archive
-        /// number; "" with errorMessage when the interface refuses or the client is unknown.
-        /// </summary>
-        public string EditCcodeInfoByOnly(ref string errorMessage, CheckUpInterFace.ICheckUp checkUp)
-        {
-            string refused = checkUp.UpdateClinetMangerFromHis();
-            if (refused != "")
-            {
-                errorMessage = refused;
-                return "";
-            }
-            string ccode = checkUp.Kh_client == null ? "" : query.GetScalar("select ccode from kh_client where cid = ?", checkUp.Kh_client.Cid);
-            if (ccode == "")
-            {
-                errorMessage = "未找到此客户的档案号！";
             }
             return ccode;
         }
