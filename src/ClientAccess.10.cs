@@ -9,7 +9,6 @@ using DevExpress.XtraEditors.Controls;
 using MyControl;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid;
-using DevExpress.XtraGrid.Views.Layout;
 using DevExpress.XtraLayout;
 using DevExpress.XtraEditors.DXErrorProvider;
 using TJGLCtrlLib;

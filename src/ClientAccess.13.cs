@@ -24,7 +24,6 @@ using System.Drawing.Drawing2D;
 using Websharp.Data;
 using DevExpress.XtraGauges.Base;
 using DevExpress.XtraGauges.Core.Base;
-using DevExpress.XtraGauges.Win.Gauges.Bullet;
 #endregion
 
 namespace CheckUpManager5

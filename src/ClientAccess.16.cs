@@ -6,7 +6,6 @@ using CommonAccess;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Columns;
 using System.Data;
-using DevExpress.XtraGrid.Views.Layout;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraEditors.Mask;
 using DevExpress.XtraEditors.Repository;

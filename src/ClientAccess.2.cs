@@ -14,7 +14,6 @@ using System.ServiceModel;
 using CheckUpInterFace;
 using System.Collections.Generic;
 using Websharp.Data;
-using DevExpress.XtraPrinting.BarCode;
 using Microsoft.VisualBasic;
 namespace CheckUpManager5
 {

@@ -10,7 +10,6 @@ using CheckUpInterFace;
 using DevExpress.XtraTreeList.Nodes;
 using DevExpress.XtraTreeList;
 using System.Security.Policy;
-using DevExpress.XtraGrid.Scrolling;
 using System.Windows.Forms;
 using MyControl;
 using System.Security.Cryptography;

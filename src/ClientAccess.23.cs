@@ -8,7 +8,6 @@ using System.Collections;
 using MyControl;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Columns;
-using DevExpress.XtraGrid.Views.Card;
 
 using Common;
 using ReportBF;

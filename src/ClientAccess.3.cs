@@ -9,14 +9,10 @@ using CheckUpBE;
 using CheckUpBF;
 using CommonAccess;
 using System.Net.Sockets;
-using DevExpress.XtraGrid.Views.Layout;
 using DevExpress.XtraGrid.Columns;
-using DevExpress.Data.Filtering;
 using DevExpress.XtraGrid.Views.Base;
-using DevExpress.XtraGrid.Views.Layout.Events;
 using DevExpress.XtraTreeList.Nodes;
 using DevExpress.Xpo;
-using DevExpress.Xpo.DB;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid;
 

@@ -17,8 +17,6 @@ using DevExpress.XtraTreeList;
 using LogHelper;
 using CheckUpInterFace;
 using CommonAccess;
-using DevExpress.XtraGrid.Views.Layout;
-using DevExpress.XtraGrid.Views.Layout.ViewInfo;
 using DevExpress.XtraGrid.Columns;
 using System.Xml.Serialization;
 

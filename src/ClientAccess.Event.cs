@@ -14,7 +14,6 @@ using CheckUpBF;
 
 using DevExpress.XtraEditors.ViewInfo;
 
-using DevExpress.XtraGrid.Views.Card;
 using DevExpress.XtraGrid.Columns;
 
 namespace CheckUpManager5

@@ -14,12 +14,9 @@ using DevExpress.XtraCharts;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraEditors.ViewInfo;
 using DevExpress.XtraEditors.Repository;
-using DevExpress.Data.Filtering;
 using MyDevTree;
 using CommonAccess;
-using DevExpress.XtraGrid.Repository;
 using DevExpress.XtraTreeList.Nodes;
-using DevExpress.XtraEditors.Popup;
 namespace CheckUpManager5
 {
     public partial class ClientAccess :DevExpress.XtraEditors.XtraForm

@@ -1,4 +1,3 @@
-using BarCode;
 using CheckUpBE;
 using CheckUpBF;
 using CommonAccess;

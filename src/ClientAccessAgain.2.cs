@@ -11,10 +11,8 @@ using DevExpress.XtraPrinting;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraEditors.Controls;
-using BarCodeReader;
 using PortDLL;
 using ReportBF;
-using Checkup.DAL.Helper;
 using DevExpress.Utils;
 using FastReport;
 namespace CheckUpManager5

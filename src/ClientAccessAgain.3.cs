@@ -5,14 +5,11 @@ using System.Windows.Forms;
 using CheckUpBF;
 using CheckUpBE;
 using System.Data;
-using CheckUpManagerFifthly.Properties;
 using System.Management;
 using SignHelper;
 using DevExpress.XtraBars.Docking2010;
 using Websharp.Data;
 using DevExpress.XtraGrid.Columns;
-using CheckUpInterface;
-using CheckUpInterface.Model;
 
 namespace CheckUpManager5
 {

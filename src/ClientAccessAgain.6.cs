@@ -23,12 +23,10 @@ using ReportBF;
 using IdCardHelper;
 using BarCodeReder;
 using DevExpress.XtraGrid.Views.Grid;
-using DevExpress.XtraGrid.Views.Layout;
 using System.ServiceModel;
 using DevExpress.XtraTab;
 using System.IO.Ports;
 using DevExpress.XtraGrid.Views.BandedGrid;
-using SkinForm;
 using IVideo;
 using System.Management;
 

@@ -16,7 +16,6 @@ using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraGrid.Views.BandedGrid;
 using DevExpress.XtraGrid.Columns;
 using Common;
-using CommonAccess.UI;
 using System.Data.SqlClient;
 
 namespace CheckUpManager5

@@ -8,20 +8,13 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraBars.Docking2010;
 using DevExpress.Utils;
 using CheckUpBF;
-using CheckUpInterFace.TJBarCode;
-using CheckUpBF.BarCodeHelper;
 using System.ServiceModel;
-using CheckUpInterFace.ClientTx;
 using CommonAccess;
 using System.Data;
 using CheckUpBE;
 using System.IO;
 using TJGLCtrlLib;
 using IdCardHelper;
-using TJBarCodePrint;
-using FM.IdCardCSharpDll;
-using FM.IDCardIntegration;
-using CheckUpBF.GroupHealthService;
 
 namespace CheckUpManager5
 {

@@ -19,13 +19,11 @@ using DevExpress.XtraTreeList;
 using DevExpress.XtraTreeList.Columns;
 using DevExpress.XtraTreeList.Nodes;
 using PageEditor;
-using CheckUpInterFace.Model;
 using System.ServiceModel;
 using Common;
 using CommonAccess;
 
 using DevExpress.XtraLayout.Customization;
-using DrawChartDLL;
 using SurePostion;
 
 namespace CheckUpManager5

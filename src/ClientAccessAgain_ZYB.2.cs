@@ -9,17 +9,9 @@ using DevExpress.XtraEditors;
 using FastReport;
 using IdCardHelper;
 using BarCodeReder;
-using BarCode;//导入报告单时引用
 using System.Net.Mail;
 using CommonAccess;
-using MyToolControl;
-using AutoDockDLL;
 using PortDLL;
-using Checkup.DAL;
-using CheckUpBE.Statistical;
-using CheckUpBF.SystemOption_Statistical;
-using CheckUpBF.Statistical;
-using SkinForm;
 using DevExpress.Data;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;

@@ -13,7 +13,6 @@ using System.Windows.Forms;
 using DevExpress.XtraGrid.Columns;
 using Common;
 using DevExpress.Xpo;
-using DevExpress.Xpo.DB;
 using PortDLL;
 using System.Drawing.Imaging;
 using System.Windows.Forms.VisualStyles;

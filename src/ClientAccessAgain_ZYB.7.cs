@@ -5,16 +5,12 @@ using System.Drawing;
 using System.IO;
 using System.Windows.Forms;
 using CommonAccess;
-using CoreReport;
 using CheckUpBF;
 using CheckUpInterFace;
 using CheckUpBE;
-using Websharp.ExcelHelper;
 using DevExpress.XtraEditors;
-using OOMDal;
 using ExcelFormat;
 using DevExpress.XtraEditors.Controls;
-using DevExpress.Data.Filtering;
 using Common;
 using DevExpress.XtraEditors.DXErrorProvider;
 using DevExpress.XtraGrid.Views.Grid;
@@ -22,14 +18,8 @@ using DevExpress.XtraPrinting;
 using System.Linq;
 using System.ServiceModel;
 using Microsoft.VisualBasic;
-using Student;
-using DrawChartDLL.Models.Zyb;
-using CheckUpManager5.Student;
 using LogHelper;
-using DrawChartDLL;
-using CheckUpManager5.Html;
 using DevExpress.XtraLayout.Utils;
-using CheckUpManager5.helper;
 
 namespace CheckUpManager5
 {

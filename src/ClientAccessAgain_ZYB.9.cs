@@ -3,8 +3,6 @@ using System.Windows.Forms;
 using CheckUpBE;
 using DevExpress.XtraEditors;
 using CheckUpBF;
-using Checkup.DAL;
-using CheckUpBE.Common;
 using CommonAccess;
 
 namespace CheckUpManager5

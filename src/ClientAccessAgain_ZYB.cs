@@ -14,8 +14,6 @@ using Microsoft.Win32;
 using System.Collections;
 using IdCardHelper;
 using SignHelper;
-using AutoDockManage;
-using DevExpress.Data.Helpers;
 using DevExpress.XtraEditors;
 namespace CheckUpManager5
 {

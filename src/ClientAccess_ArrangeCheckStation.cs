@@ -7,7 +7,6 @@ using CheckUpBF;
 using CheckUpBE;
 using DevExpress.Utils;
 using DevExpress.XtraBars.Docking2010;
-using DevExpress.XtraBars.Docking2010.Customization;
 using DevExpress.XtraCharts;
 using DevExpress.XtraEditors;
 using CommonAccess;

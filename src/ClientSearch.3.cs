@@ -9,7 +9,6 @@ using CheckUpBF;
 using DevExpress.XtraEditors;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraCharts;
-using DrawChartDLL;
 using DevExpress.XtraBars;
 
 namespace CheckUpManager5

@@ -1,6 +1,4 @@
 using CommonAccess;
-using CommonAccess.Tool;
-using CommonController.Manager;
 using CheckUpBF;
 using CheckUpBE;
 using DevExpress.XtraEditors.Controls;
@@ -8,7 +6,6 @@ using System;
 using System.Windows.Forms;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraPrinting;
-using CheckUpBF.ManagerInfo;
 
 namespace CheckUpManager5
 {

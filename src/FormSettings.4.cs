@@ -1,7 +1,6 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using CheckUpManager5.Properties;
 using DevExpress.Skins;
 using CheckUpBF;
 using CheckUpBE;

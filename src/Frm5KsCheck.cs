@@ -9,27 +9,16 @@ using DevExpress.XtraGrid.Views.Base;
 using CheckUpBF;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraEditors.Repository;
-using CheckUpManager5.FrmHj;
-using GSCheckUp.AppFrms;
 using Common;
 using DevExpress.XtraBars;
 using System.Collections;
 using CheckUpInterFace;
-using CheckUpInterFace.ABOUTFORMATE;
 using DevExpress.XtraEditors;
-using MyPacsControl;
 using DevExpress.XtraEditors.Controls;
-using CheckupInterFace;
-using CheckUpManager5.JbFrms;
 using CheckUpBE;
 
-using CheckUpManager5.AppFrms;
-using CheckUpManager5.ResumeFrms;
 using MyControl;
-using IdCard;
 using CommonAccess;
-using MyPeisDeptSelecter;
-using CheckUpInterFace.DAL;
 using Websharp.Data;
 using System.IO.Ports;
 namespace CheckUpManager5

@@ -17,11 +17,9 @@ using Microsoft.VisualBasic;
 using SignHelper;
 using MyControl;
 using DevExpress.XtraEditors.Repository;
-using SkinForm;
 using DevExpress.XtraLayout.Utils;
 using LogHelper;
 using DevExpress.Utils;
-using CheckUpManager5.Properties;
 
 namespace CheckUpManager5
 {

@@ -6,7 +6,6 @@ using CheckUpBF;
 using CommonAccess;
 using DevExpress.XtraBars;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
-using Checkup.DAL;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraEditors.Mask;
@@ -15,9 +14,7 @@ using DevExpress.XtraCharts;
 using DevExpress.XtraGrid.Columns;
 using Common;
 using CheckUpBE;
-using BarCode;
 using DevExpress.XtraPivotGrid;
-using SkinForm;
 using System.Media;
 
 

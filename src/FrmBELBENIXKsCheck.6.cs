@@ -13,11 +13,9 @@ using CheckUpBE;
 using SureImage = CheckUpBF.ImageBF;
 using System.Collections.Generic;
 using System.Linq;
-using CheckUpManager5.EditMedicalSummary;
 using DevExpress.XtraLayout;
 using LogHelper;
 using System.Data;
-using CheckUpManager5.History_Result_Review;
 
 
 namespace CheckUpManager5

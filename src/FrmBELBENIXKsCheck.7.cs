@@ -15,8 +15,6 @@ using CheckUpBE;
 using PageEditor;
 using CommonAccess;
 using MyControl;
-using CommonAccess.PubClass;
-using Checkup.DAL;
 
 namespace CheckUpManager5
 {

@@ -9,11 +9,9 @@ using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraTreeList.Columns;
 using DevExpress.XtraTreeList.Nodes;
 using CheckUpBF;
-using CheckUpManager5.PhotoHelp;
 using CommonAccess;
 using CheckUpInterFace;
 using CheckUpBE;
-using ReportBF.DrawCommon;
 using System.Linq;
 using Websharp.Data;
 

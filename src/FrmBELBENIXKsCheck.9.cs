@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using CheckUpBF;
 using System.Management;
 using CheckUpBE;
-using SurePostion.Sure3000;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Grid;
 using CheckUpInterFace;

@@ -8,7 +8,6 @@ using CheckUpBF;
 using CommonAccess;
 using DevExpress.XtraNavBar;
 using System.Data;
-using Checkup.DAL;
 using DevExpress.XtraBars;
 
 namespace CheckUpManager5

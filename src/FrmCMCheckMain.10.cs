@@ -1,7 +1,6 @@
 using CheckUpBE;
 using CheckUpBF;
 using CheckUpManagerFifthly;
-using CheckUpManagerFifthly.ClassHelper;
 using Common;
 using CommonAccess;
 using DevExpress.XtraEditors;
@@ -11,7 +10,6 @@ using DevExpress.XtraEditors.ViewInfo;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
-using DevExpress.XtraGrid.Views.Layout;
 using DevExpress.XtraLayout.Utils;
 using DevExpress.XtraNavBar;
 using DevExpress.XtraPrinting;

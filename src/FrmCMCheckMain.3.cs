@@ -20,7 +20,6 @@ using System.Collections.Generic;
 using Common;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraTreeList.Columns;
-using DevExpress.XtraGrid.Views.Layout;
 
 namespace CheckUpManager5
 {

@@ -1,21 +1,17 @@
 namespace CheckUpManager5
 {
-    using AutoDockManage;
     using BarCodeReder;
     using CheckUpBE;
     using CheckUpBF;
     using CheckUpInterFace;
-    using CheckUpManagerFourthly;
     using Common;
     using CommonAccess;
-    using DevExpress.BonusSkins;
     using DevExpress.Data;
     using DevExpress.Skins;
     using DevExpress.Utils;
     using DevExpress.Utils.Menu;
     using DevExpress.XtraBars;
     using DevExpress.XtraDataLayout;
-    using DevExpress.XtraDataLayout.Module;
     using DevExpress.XtraEditors;
     using DevExpress.XtraEditors.Controls;
     using DevExpress.XtraEditors.DXErrorProvider;
@@ -24,15 +20,12 @@ namespace CheckUpManager5
     using DevExpress.XtraGrid.Columns;
     using DevExpress.XtraGrid.Views.Base;
     using DevExpress.XtraGrid.Views.Grid;
-    using DevExpress.XtraGrid.Views.Layout;
     using DevExpress.XtraLayout;
     using DevExpress.XtraLayout.Utils;
     using DevExpress.XtraNavBar;
     using DevExpress.XtraPivotGrid;
     using DevExpress.XtraPrinting;
     using DevExpress.XtraTreeList;
-    using DevExpress.XtraVerticalGrid;
-    using ElectroDialog;
     using IdCardHelper;
     using MyControl;
     using PageEditor.UI;

@@ -1,6 +1,5 @@
 using CheckUpBE;
 using CheckUpBF;
-using CheckUpBF.CommonUITools;
 using CheckUpInterFace;
 using Common;
 using DevExpress.XtraEditors;
@@ -9,10 +8,8 @@ using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.BandedGrid;
 using DevExpress.XtraGrid.Views.Base;
-using DevExpress.XtraGrid.Views.Card;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
-using FtpManage;
 using MyControl;
 using System;
 using System.Collections;

@@ -11,24 +11,15 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraBars;
-using DevExpress.XtraGrid.Views.Layout;
-using DevExpress.XtraGrid.Views.Layout.Events;
 using DevExpress.XtraEditors.Controls;
 using CheckUpBF;
 using CheckUpBE;
 using CheckUpInterFace;
 using DevExpress.XtraNavBar;
-using Websharp.Plugin.IdcardReader;
-using Websharp.Plugin.BarCodeReader;
 using DevExpress.Utils;
-using MyControl.Document.Data;
-using MyControl.Document;
 using DevExpress.XtraPrintingLinks;
-using AutoDockManage;
 using PortDLL;
-using ManageSum;
 using System.Management;
-using Checkup.DAL;
 using LogHelper;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraPivotGrid;
@@ -36,7 +27,6 @@ using TJGLCtrlLib;
 using ReportBF;
 using MyDevTree;
 using IVideo;
-using DrawChartDLL;
 
 namespace CheckUpManager5
 {

@@ -7,7 +7,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using CheckUpBF;
 using CheckUpBE;
-using CheckUpManager5.ClassPhoto;
 using FastReport;
 
 using PageEditor;
@@ -19,9 +18,7 @@ using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Tile;
 using Common;
 using System.Linq;
-using DevExpress.Charts;
 using DevExpress.XtraEditors.Filtering;
-using DrawChartDLL;
 
 #endregion
 

@@ -18,7 +18,6 @@ using CheckUpBF;
 using CheckUpBE;
 using Common;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
-using DrawChartDLL;
 using LogHelper;
 using Websharp.Data;
 using CheckUpManagerFifthly;

@@ -7,7 +7,6 @@ using CheckUpBF;
 using DevExpress.XtraEditors.DXErrorProvider;
 using DevExpress.XtraBars;
 using DevExpress.XtraPrinting;
-using CommonAccess.PrintControl;
 using CheckUpInterFace;
 using System.ServiceModel.Description;
 using System.ServiceModel.Channels;

@@ -9,7 +9,6 @@ using CheckUpBE;
 using System.Data.Odbc;
 using System.Data;
 using System.IO.Ports;
-using BarCode;
 using CheckUpInterFace;
 using Websharp.Data;
 

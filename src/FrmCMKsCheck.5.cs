@@ -16,8 +16,6 @@ using MyControl;
 using FastReport;
 using System.Net.NetworkInformation;
 using SignHelper;
-using CheckUpBE.Interface;
-using CheckUpManager4.gluelineprint;
 
 namespace CheckUpManager5
 {

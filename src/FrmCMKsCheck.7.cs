@@ -17,7 +17,6 @@ using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Base;
 using System.ServiceModel;
-using ObroViaService;
 using System.Security.Cryptography;
 
 namespace CheckUpManager5

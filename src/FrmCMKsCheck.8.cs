@@ -13,7 +13,6 @@ using DevExpress.XtraEditors.Repository;
 using TJGLCtrlLib;
 using CheckUpManager5;
 using System.Drawing.Imaging;
-using DevExpress.XtraGrid.Views.Layout;
 using DevExpress.XtraTreeList.Nodes;
 using DevExpress;
 using Common;

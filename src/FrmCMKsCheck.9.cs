@@ -12,7 +12,6 @@ using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraGrid.Views.Base;
 using CheckUpManagerFifthly;
 using DevExpress.XtraEditors;
-using CheckUpManager5.WorkList;
 
 namespace CheckUpManager5
 {

@@ -12,14 +12,8 @@ using DevExpress.XtraLayout;
 using CommonAccess;
 using System.IO;
 using Websharp.Data;
-using CheckUpBF.IDCard;
 using DevExpress.XtraGrid.Views.Grid;
-using CheckUpBF.PEIS;
 using System.IO.Ports;
-using CheckUpMain.PEIS;
-using BarCodeReader;
-using DrawPoint;
-using CheckUpBF.FileTransfer;
 using CheckUpInterFace;
 
 namespace CheckUpManager5

@@ -9,9 +9,7 @@ using FastReport;
 using DevExpress.XtraEditors;
 using IdCardHelper;
 using SignHelper;
-using CheckUp.Win;
 using System.Data.SqlClient;
-using Checkup.DAL;
 
 namespace CheckUpManager5
 {

@@ -28,7 +28,6 @@ namespace CheckUpManager5
     using DevExpress.XtraTreeList;
     using DevExpress.XtraTreeList.Columns;
     using DevExpress.XtraTreeList.Nodes;
-    using SkinForm;
     using System;
     using System.Collections;
     using System.Collections.Generic;

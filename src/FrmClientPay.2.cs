@@ -10,7 +10,6 @@ using System.Drawing.Imaging;
 using DevExpress.XtraPrinting;
 using Common;
 using CheckUpInterFace;
-using CheckUpInterFace.Interface;
 
 namespace CheckUpManager5
 {

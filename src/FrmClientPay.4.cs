@@ -8,20 +8,16 @@ using CheckUpBF;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using MyControl;
 using DevExpress.XtraPivotGrid;
-using DevExpress.PivotGrid.OLAP;
 using DevExpress.XtraGrid.Views.BandedGrid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.Utils;
-using CommonAccess.Model;
 using BarCodeReder;
 using IVideo;
 using System.IO.Ports;
 using PortDLL;
 using TJGLCtrlLib;
 using Websharp.Data;
-using DevExpress.XtraGrid.Views.Layout;
 using Common;
-using CheckUpFifthlyForm.DAO;
 
 namespace CheckUpManager5
 {

@@ -14,7 +14,6 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraEditors.DXErrorProvider;
 using DevExpress.XtraEditors.ViewInfo;
 
-using DevExpress.Data.Filtering;
 using DevExpress.Utils;
 using DevExpress.XtraNavBar;
 using CheckUpBF;
@@ -22,7 +21,6 @@ using CheckUpBE;
 
 using CommonAccess;
 
-using SkinForm;
 using MyControl;
 
 using System.Security.Cryptography;

@@ -8,7 +8,6 @@ using System.Diagnostics;
 using CheckUpBE;
 using CheckUpBF;
 using CommonAccess;
-using IDCardHelper;
 using DevExpress.XtraGrid.Views.Grid;
 
 namespace CheckUpManager5

@@ -14,7 +14,6 @@ using CheckUpManager5;
 using CheckUpBF;
 using DevExpress.XtraLayout;
 using DevExpress.XtraPivotGrid;
-using DevExpress.Export;
 using DevExpress.XtraNavBar;
 using PortDLL;
 using ReportBF;

@@ -11,7 +11,6 @@ using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using ExcelFormat;
-using DevExpress.XtraGrid.StyleFormatConditions;
 using DevExpress.XtraCharts;
 using System.Collections.Concurrent;
 using Common;

@@ -12,7 +12,6 @@ using Websharp.Data;
 using Common;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
-using DevExpress.XtraGrid.StyleFormatConditions;
 using SignHelper;
 
 namespace CheckUpManager5

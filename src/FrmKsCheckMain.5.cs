@@ -6,8 +6,6 @@ using CheckUpBF;
 using Common;
 using CommonAccess;
 using CheckUpBE;
-using LogHelper.Core;
-using LogHelper.Core.SubManage;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraEditors;

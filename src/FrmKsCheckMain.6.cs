@@ -12,7 +12,6 @@ using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.ViewInfo;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Views.BandedGrid;
-using DevExpress.XtraGrid.Views.Card;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Columns;
@@ -21,7 +20,6 @@ using DevExpress.XtraGrid;
 using DevExpress.XtraPivotGrid;
 using DevExpress.XtraCharts;
 using DevExpress.XtraNavBar;
-using DevExpress.XtraGrid.Tab;
 using DevExpress.XtraLayout;
 using DevExpress.XtraTreeList;
 

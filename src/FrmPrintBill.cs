@@ -11,7 +11,6 @@ using DevExpress.XtraEditors.Controls;
 using CheckUpBE;
 using CheckUpBF;
 
-using FastReport.BarCode;
 
 namespace CheckUpManager5
 {

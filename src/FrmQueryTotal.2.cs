@@ -13,10 +13,8 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraTreeList;
 using CommonAccess;
-using CommonAccess.CommonClass;
 using Common;
 using System.Data.Sql;
-using ExcelFormat.Read;
 namespace CheckUpManager5
 {
     public partial class FrmQueryTotal : DevExpress.XtraEditors.XtraForm

@@ -10,7 +10,6 @@ using CheckUpBE;
 using System.Windows.Forms;
 using DevExpress.XtraGrid.Views.Grid;
 using System.Drawing.Drawing2D;
-using DevExpress.XtraGrid.Views.Layout.ViewInfo;
 using System.Drawing.Printing;
 using System.Linq;
 namespace CheckUpManager5

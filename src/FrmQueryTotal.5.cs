@@ -10,7 +10,6 @@ using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraCharts;
 using System.Runtime.Serialization.Formatters.Binary;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
-using DevExpress.XtraGrid.Views.Layout;
 using System.Drawing;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid;

@@ -3,17 +3,9 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using CheckUpDLL;
-using ReportHandHelp;
-using ReportBFLayer;
 using CheckUpBF;
-using MyDllPrint;
-using Convert.ToDate;
-using FileUtilHelper;
-using MyCaChe;
 using CheckUpInterFace;
 using CheckUpBE;
-using SkinForm.Resource;
 using LogHelper;
 
 

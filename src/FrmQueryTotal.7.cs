@@ -1,10 +1,4 @@
 using System.Windows.Forms;
-using CheckUpBF.CheckRelBF;
-using CheckUpBE.CheckBE;
-using CheckUpBF.CheckSetBF;
-using CheckUpBE.CheckRelBE;
-using CheckUpBE.CheckSysBE;
-using CheckUpBF.CheckSysBF;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraTreeList.Columns;
 using DevExpress.XtraTreeList;

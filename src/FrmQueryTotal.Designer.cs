@@ -5,9 +5,6 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
 using CheckUpInterFace;
-using CheckUpBE.Constant;
-using CheckUpBF.项目视图;
-using CheckUpBE.ENTITY;
 
 namespace CheckUpManager5
 {

@@ -3,13 +3,11 @@ using System.Windows.Forms;
 using Marshal = System.Runtime.InteropServices.Marshal;
 
 using Common;
-using CheckUp_BF;
 using CheckUpBE;
 using CommonAccess;
 using DevExpress.XtraEditors;
 using Image = System.Drawing.Image;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
-using DevExpress.XtraGrid.Views.Layout;
 
 namespace CheckUpManager5
 {

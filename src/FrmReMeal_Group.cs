@@ -5,7 +5,6 @@ using System.Drawing;
 using CheckUpBF;
 using CheckUpBE;
 using Common ;
-using CheckUpManager5.UIForms;
 using System.Data;
 using CommonAccess;
 using System.Collections;

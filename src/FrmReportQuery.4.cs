@@ -18,10 +18,7 @@ using System.ServiceModel.Description;
 using ExcelFormat;
 using SignHelper;
 using IVideo;
-using CheckUpInterFace.Model;
 using System.Linq;
-using CheckUpBE.ReceptionInstance;
-using TJGLCtrlLib.IDCard;
 using System.Drawing;
 using IdCardHelper;
 

@@ -6,9 +6,7 @@ using CheckUpBF.WZY;
 using System.Windows.Forms;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraGrid.Views.Grid;
-using DevExpress.XtraGrid.Views.Base.Handler;
 using CommonAccess;
-using CheckUpBF.Query;
 using DevExpress.XtraGrid;
 using Common;
 

@@ -9,15 +9,10 @@ using DevExpress.XtraEditors.Repository;
 using CommonAccess;
 using CheckUpInterFace;
 using BarCodeReder;
-using PageEditor.LogicSql;
-using DevExpress.XtraPivotGrid.Data;
-using DevExpress.XtraPivotGrid.Customization;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraBars;
-using DevExpress.Printing;
 using DevExpress.Skins;
 using DevExpress.LookAndFeel;
-using CheckUpInterFace.Entity;
 
 
 namespace CheckUpManager5

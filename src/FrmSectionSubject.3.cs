@@ -12,7 +12,6 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid;
 using System.Windows.Forms.VisualStyles;
 using MyControl;
-using DevExpress.XtraGrid.Views.Layout;
 using DevExpress.XtraGrid.Views.BandedGrid;
 
 namespace CheckUpManager5

@@ -4,7 +4,6 @@ using System.Data;
 using DevExpress.XtraGrid;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Repository;
-using CommonAccess.Data_Class;
 using CommonAccess;
 using DevExpress.XtraGrid.Views.Grid;
 using CheckUpBE;

@@ -1,17 +1,10 @@
 using System.Data;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
-using Checkup.BusinessFacade;
 using DevExpress.XtraGrid.Columns;
-using CheckupDataAccess;
 using DevExpress.XtraGrid.Views.Base;
-using PELDEZACommon;
-using CheckUpManager5.CommonForm;
-using CheckUpManager5.Common;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraGrid.Views.Grid;
-using NetSql;
-using MyNetSql;
 
 namespace CheckUpManager5
 {

@@ -1,14 +1,10 @@
 using CheckUpBF;
 using CheckUpBE;
-using CheckUpManager5.Modal;
-using CheckUpManager5.SpecialCrowdManager;
 using CommonAccess;
 using DevExpress.Utils;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.DXErrorProvider;
 using DevExpress.XtraGrid.Columns;
-using DevExpress.XtraGrid.Views.Layout;
-using DevExpress.XtraGrid.Views.Layout.ViewInfo;
 using FastReport;
 using MyControl;
 using System.Drawing.Drawing2D;

@@ -7,7 +7,6 @@ using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraLayout.Utils;
 using CommonAccess;//所有表对象都在此命名空间里
-using CheckUpManager;
 using CheckUpManagerFifthly;
 namespace CheckUpManager5
 {

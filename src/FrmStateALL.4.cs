@@ -7,7 +7,6 @@ using System.Data;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraEditors;
-using DevExpress.XtraCharts.Designer;
 using DevExpress.XtraGrid.Views.BandedGrid;
 
 

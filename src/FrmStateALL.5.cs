@@ -13,12 +13,7 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraCharts;
 using DevExpress.XtraGrid.Columns;
 using Common;
-using DevExpress.XtraCharts.Native;
-using DevExpress.XtraCharts.Wizard;
-using DevExpress.XtraCharts.Wizard;
-using DevExpress.XtraCharts.Wizard;
 using MyControl;
-using FastReport.Design.QuickReportTool;
 using DevExpress.XtraTreeList.Columns;
 using DevExpress.XtraTreeList;
 namespace CheckUpManager5

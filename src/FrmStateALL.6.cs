@@ -4,7 +4,6 @@ using System.Data;
 using CheckUpBF;
 using CheckUpBE;
 using CheckUpInterFace;
-using CheckUpManager5.Tools;
 using CommonAccess;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Grid;
@@ -16,7 +15,6 @@ using PageEditor;
 using DevExpress.XtraEditors.Controls;
 using LogHelper;
 using System.Diagnostics;
-using CheckUpBF.CommonBF;
 
 
 

@@ -1,8 +1,5 @@
 using CheckUpBE;
 using CheckUpBF;
-using CheckUpBF.BaseInfo;
-using CheckUpBF.TJPersionInformation;
-using DevExpress.Data.Filtering;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid;

@@ -12,17 +12,10 @@ using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraTreeList;
 using DevExpress.XtraTreeList.Nodes;
-using Model_Entitys;
-using MyWindows;
 using DevExpress.XtraGrid;
 using DevExpress.XtraTreeList.Columns;
-using DevExpress.XtraCharts.Wizard;
-using MyLoadingDialog;
 using CheckUpBE;
 using CheckUpBF;
-using Checkup.DAL;
-using CheckUpManager5.Properties;
-using CheckUpManager5.Dialog;
 namespace CheckUpManager5
 {
 	public partial class FrmStateALL : XtraForm

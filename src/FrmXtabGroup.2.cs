@@ -2,11 +2,9 @@ using System;
 using System.Windows.Forms;
 using Common;
 using CommonAccess;
-using CheckUpXtraForm;
 using CheckUpBF;
 using CheckUpBE;
 using System.Data;
-using CommonAccess.UI;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid;
 

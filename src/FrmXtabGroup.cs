@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Data;
 using System.Windows.Forms;
-using CheckUpManager5.Busi;
 using CommonAccess;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
@@ -16,9 +15,7 @@ using CheckUpBF;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraCharts;
 using DevExpress.XtraNavBar;
-using CheckUpManager5.ClientNet;
 using CheckUpManager5;
-using MyControls;
 using System.Data.SqlClient;
 namespace CheckUpManager5
 {

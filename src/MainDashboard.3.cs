@@ -5,7 +5,6 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraGauges.Core.Base;
 using DevExpress.XtraGauges.Core.Drawing;
 using DevExpress.XtraGauges.Core.Model;
-using DevExpress.XtraGauges.Label;
 using DevExpress.XtraGauges.Win;
 using DevExpress.XtraGauges.Win.Gauges.Circular;
 using System;
@@ -13,8 +12,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using DevExpress.XtraGauges.Win.Base;
 using DevExpress.XtraCharts;
-using ReportOut;
-using CheckUpBE.SystemConfigEntity;
 
 namespace CheckUpManager5
 {

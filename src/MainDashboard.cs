@@ -12,14 +12,12 @@ using System.Linq;
 using System.IO;
 using DevExpress.XtraTab;
 using DevExpress.XtraLayout;
-using DevExpress.XtraBars.Navigation;
 using DevExpress.XtraTreeList;
 using DevExpress.XtraTreeList.Nodes;
 using DevExpress.XtraPivotGrid;
 using DevExpress.XtraGauges.Win;
 using DevExpress.XtraGauges.Win.Base;
 using DevExpress.XtraGauges.Win.Gauges.Circular;
-using CheckUpBE.CheckUpBE;
 
 namespace CheckUpManager5
 {

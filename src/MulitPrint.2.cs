@@ -8,7 +8,6 @@ using DevExpress.XtraGrid.Views.BandedGrid;
 using DevExpress.XtraEditors;
 using CommonAccess;
 using PortDLL;
-using Checkup.DAL;
 using LogHelper;
 using CheckUpBF;
 using CheckUpBE;

@@ -4,14 +4,10 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using System.Net.Sockets;
 using DevExpress.XtraGrid.Columns;
-using DevExpress.XtraGrid.Menu;
-using DevExpress.XtraGrid.Views.Base.ViewInfo;
-using DevExpress.XtraEditors.Popup;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using System.Management;
 using DevExpress.XtraEditors.Repository;
 using System.Drawing.Drawing2D;
-using DevExpress.XtraGrid.Views.Card;
 using CheckUpBE;
 using CheckUpBF;
 namespace CheckUpManager5

@@ -13,10 +13,8 @@ using System.Data.SqlClient;
 using CheckUpBE;
 using CheckUpBF;
 using DevExpress.XtraGrid;
-using DevExpress.XtraGrid.Views.Base.ViewInfo;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Base;
-using DevExpress.Utils.Win;
 
 namespace CheckUpManager5
 {

@@ -8,13 +8,9 @@ using DevExpress.XtraGrid.Columns;
 using CheckUpBF;
 using CheckUpBE;
 using CommonAccess;
-using IDCard;
 using DevExpress.XtraGrid.Views.Grid;
-using IdCardHelper.Port;
-using DevExpress.XtraGrid.Views.Layout;
 using PageEditor.Model;
 using PageEditor.UI;
-using CheckUpInterFace.CommUnit;
 
 
 namespace CheckUpManager5

@@ -7,8 +7,6 @@ using System.Management;
 
 using CommonAccess;
 using BarCodeReder;
-using CommonAccess.UserControls;
-using CommonAccess.CustControl;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.Data;

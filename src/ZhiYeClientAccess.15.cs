@@ -4,11 +4,8 @@ using System.Collections.Generic;
 using System.Data;
 using System.Data.SqlClient;
 using System.Windows.Forms;
-using CheckUp;
 using DevExpress.XtraEditors;
-using CheckUp.ClientAccess;
 using DevExpress.XtraEditors.Controls;
-using CheckUpManager5.Properties;
 using System.Collections;
 
 #endregion

@@ -2,33 +2,21 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Windows.Forms;
-using CheckUpCommon;
 using CheckUpBE;
 using CheckUpBF;
-using CheckUpInterFace.Tj;
-using CheckUpCommon.ToolCommon.Validation;
 using DevExpress.XtraEditors;
-using CheckUpCommon.ToolCommon;
-using CheckUp.DAL;
 using BarCodeReder;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraEditors.DXErrorProvider;
-using DevExpress.XtraEditors.ListControlConvertor;
 using CommonAccess;
-using CommonAccess.Tool;
-using CommonAccess.ClassHelper;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.Utils;
-using Common.KhPhoto;
 using FastReport;
 using PortDLL;
 using System.Drawing;
-using FastReport.Preview;
 using DevExpress.XtraBars;
-using IdCardHelper.idcardcs;
-using CheckUp.UFIdCard;
 
 namespace CheckUpManager5
 {

@@ -11,8 +11,6 @@ using BarCodeReder;
 using DevExpress.XtraEditors;
 using DevExpress.XtraPrinting;
 using FastReport;
-using FastReport.Export.Xml;
-using CheckUpManager5.Access.Regedit;
 
 namespace CheckUpManager5
 {

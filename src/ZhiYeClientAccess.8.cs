@@ -6,18 +6,13 @@ using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using CommonAccess;
-using MyToolLab;
-using Lib_DriveCardReder;
-using DevExpress.XtraGrid.Views.Layout;
 using CheckUpBE;
 using CheckUpBF;
 using DevExpress.XtraGrid.Columns;
 using System.Management;
 using System.IO;
-using CheckUpManager5.PrintImplement;
 using DevExpress.XtraLayout;
 using CheckUpInterFace;
-using CheckUpManager5.PostionSet;
 namespace CheckUpManager5
 {
     /// <summary>

@@ -11,7 +11,6 @@ using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraNavBar;
 using DevExpress.XtraGrid.Views.BandedGrid;
 using System.IO;
-using CheckUpBE.SysParameterManagerInterface;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.Utils;
 using CheckUpBE;

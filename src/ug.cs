@@ -8,11 +8,7 @@ using DevExpress.XtraCharts;
 using CheckUpBE;
 using System.Data;
 using System.Drawing;
-using CommonUIDesign;
 using CommonAccess;
-using Checkup.DAL.HealthOrgNet.PublicReport.Body;
-using Checkup.DAL.Model;
-using Checkup.DAL.HealthOrgNet.PublicReport;
 
 namespace CheckUpManager5
 {

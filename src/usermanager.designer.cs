@@ -1,5 +1,4 @@
 using Common;
-using Common.Permission;
 using CheckUpBE;
 using CheckUpBF;
 using DevExpress.XtraGrid;

@@ -1,8 +1,0 @@
-// Stand-in for DevExpress (commercial UI suite, not served): the namespace DevExpress.Utils.Win, which files of the
-// program import though they use nothing of it; it has to exist for them to compile.
-namespace DevExpress.Utils.Win
-{
-    public static class NamespaceMarker
-    {
-    }
-}

@@ -1,8 +1,0 @@
-// Stand-in for DevExpress (commercial UI suite, not served): the namespace DevExpress.XtraCharts.Designer, which files of the
-// program import though they use nothing of it; it has to exist for them to compile.
-namespace DevExpress.XtraCharts.Designer
-{
-    public static class NamespaceMarker
-    {
-    }
-}

@@ -1,8 +1,0 @@
-// Stand-in for DevExpress (commercial UI suite, not served): the namespace DevExpress.XtraGrid.Tab, which
-// src/ names only in its usings; no type of it is used.
-namespace DevExpress.XtraGrid.Tab
-{
-    internal static class NamespaceDoc
-    {
-    }
-}
