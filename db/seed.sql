@@ -241,7 +241,7 @@ insert into jb_wk_group_lst (group_id, group_name, parent_id, order_id) values (
 insert into jb_wk_role_lst (role_id, role_name, parent_id, order_id) values (1, '管理员', 0, 1);
 insert into jb_wk_group_role (group_id, role_id) values (1, 1);
 update jb_worker_lst set group_id = 1 where worker_id = 6;
-insert into tt_groups (group_id, group_name, pym, place) values (1, '个人', 'GR', 1);
+insert into tt_groups (group_id, group_name, pym, place) values (7303, '个人', 'GR', 1);
 insert into ka_client_class (client_class_id, class_name, pym, place) values (1, '普通', 'PT', 1);
 insert into sf_pay_kind (pay_kind_id, pay_kind_name) values (1, '现金');
 insert into sf_pay_kind (pay_kind_id, pay_kind_name) values (2, '记账');
@@ -267,3 +267,45 @@ insert into bb_rpt_template_lst (rpt_template_id, rpt_template_name, rpt_url) va
 insert into bb_rpt_template_lst (rpt_template_id, rpt_template_name, rpt_url) values (201, '在岗体检报告', '\\Report\\tjbg_zg.frx');
 insert into bb_rpt_template_lst (rpt_template_id, rpt_template_name, rpt_url) values (202, '健康证体检报告', '\\Report\\tjbg_jkz.frx');
 insert into bb_rpt_template_lst (rpt_template_id, rpt_template_name, rpt_url) values (203, '增补体检报告', '\\Report\\tjbg_zb.frx');
+
+-- The front desk: papers, extended information, the arrangement periods, the departments with
+-- their items, the combos and the meals a client is booked and registered with.
+insert into kh_client_certificate_type (client_certificate_type_id, client_certificate_type_name, place) values (1, '身份证', 1);
+insert into kh_client_certificate_type (client_certificate_type_id, client_certificate_type_name, place) values (2, '护照', 2);
+insert into kh_client_certificate_type (client_certificate_type_id, client_certificate_type_name, place) values (3, '军官证', 3);
+insert into kh_client_info_type (info_type_id, info_type_name, place) values (1, '工作单位', 1);
+insert into kh_client_info_type (info_type_id, info_type_name, place) values (2, '职务', 2);
+insert into tj_m_arrange (m_arrange_id, m_arrange_name, start_time, end_time, nums, place) values (1, '上午', '08:00', '12:00', 50, 1);
+insert into tj_m_arrange (m_arrange_id, m_arrange_name, start_time, end_time, nums, place) values (2, '下午', '14:00', '17:00', 30, 2);
+insert into jb_department_lst (depa_id, depa_name, pym, place) values (1, '一般检查', 'YBJC', 1);
+insert into jb_department_lst (depa_id, depa_name, pym, place) values (2, '内科', 'NK', 2);
+insert into jb_department_lst (depa_id, depa_name, pym, place) values (3, '检验科', 'JYK', 3);
+insert into xm_item (item_id, item_name, father, note_type_id, pym, place, depa_id) values (1, '一般检查', 0, 2, 'YBJC', 1, 1);
+insert into xm_item (item_id, item_name, father, note_type_id, pym, place, depa_id) values (2, '内科', 0, 2, 'NK', 2, 2);
+insert into xm_item (item_id, item_name, father, note_type_id, pym, place, depa_id) values (3, '检验科', 0, 2, 'JYK', 3, 3);
+insert into xm_item (item_id, item_name, father, note_type_id, pym, unit, place, depa_id) values (11, '身高', 1, 3, 'SG', 'cm', 1, 1);
+insert into xm_item (item_id, item_name, father, note_type_id, pym, unit, place, depa_id) values (12, '体重', 1, 3, 'TZ', 'kg', 2, 1);
+insert into xm_item (item_id, item_name, father, note_type_id, pym, unit, place, depa_id) values (13, '血压', 1, 3, 'XY', 'mmHg', 3, 1);
+insert into xm_item (item_id, item_name, father, note_type_id, pym, place, depa_id) values (21, '心脏', 2, 3, 'XZ', 1, 2);
+insert into xm_item (item_id, item_name, father, note_type_id, pym, place, depa_id) values (22, '肝脏', 2, 3, 'GZ', 2, 2);
+insert into xm_item (item_id, item_name, father, note_type_id, pym, unit, place, depa_id) values (31, '白细胞', 3, 3, 'BXB', '10^9/L', 1, 3);
+insert into xm_item (item_id, item_name, father, note_type_id, pym, unit, place, depa_id) values (32, '红细胞', 3, 3, 'HXB', '10^12/L', 2, 3);
+insert into cx_bar_group (bar_gr_id, bar_gr_name, bar_gr_type_id, pym, place) values (1, '血常规管', 1, 'XCGG', 1);
+insert into tc_com (com_id, com_name, com_type_id, ksname_id, com_price, com_m_price, pym, place) values (1, '一般检查', 2, 1, 10, 10, 'YBJC', 1);
+insert into tc_com (com_id, com_name, com_type_id, ksname_id, com_price, com_m_price, pym, place) values (2, '内科检查', 2, 2, 20, 20, 'NKJC', 2);
+insert into tc_com (com_id, com_name, com_type_id, ksname_id, com_price, com_m_price, bar_gr_id, pym, place) values (3, '血常规', 1, 3, 30, 30, 1, 'XCG', 3);
+insert into tc_com_detail (com_id, item_id, place) values (1, 11, 1);
+insert into tc_com_detail (com_id, item_id, place) values (1, 12, 2);
+insert into tc_com_detail (com_id, item_id, place) values (1, 13, 3);
+insert into tc_com_detail (com_id, item_id, place) values (2, 21, 1);
+insert into tc_com_detail (com_id, item_id, place) values (2, 22, 2);
+insert into tc_com_detail (com_id, item_id, place) values (3, 31, 1);
+insert into tc_com_detail (com_id, item_id, place) values (3, 32, 2);
+insert into tc_meal (meal_id, meal_name, meal_code, meal_type_id, applysex, marriage_type_id, price, s_price, m_price, discount, pym, place) values (1, '入职体检套餐', 'RZ', 1, 0, 0, 60, 60, 60, 1, 'RZTJTC', 1);
+insert into tc_meal_com (meal_id, com_id, price, pay_price, discount, place) values (1, 1, 10, 10, 1, 1);
+insert into tc_meal_com (meal_id, com_id, price, pay_price, discount, place) values (1, 2, 20, 20, 1, 2);
+insert into tc_meal_com (meal_id, com_id, price, pay_price, discount, place) values (1, 3, 30, 30, 1, 3);
+insert into fw_bodytype (bodytype_id, bodytype_name) values (1, '健康咨询');
+insert into fw_bodynode_type (bodynode_type_id, typename) values (1, '服务项');
+insert into fw_srvbody_crerule (srvboy_crerule_id, rulename) values (1, '体检后一周');
+insert into fw_serverbodys (body_id, body_name, father, isuse, bodytype_id, bodynode_type_id, srvboy_crerule_id, bodyrule_code) values (1, '报告解读', 0, 1, 1, 1, 1, 'BGJD');

@@ -704,21 +704,29 @@ namespace CheckUpManager5
             // 
             this.barDockControlTop.CausesValidation = false;
             this.barDockControlTop.Dock = System.Windows.Forms.DockStyle.Top;
+            this.barDockControlTop.Manager = this.barManager1;
+            this.barDockControlTop.Size = new System.Drawing.Size(1280, 0);
             // 
             // barDockControlBottom
             // 
             this.barDockControlBottom.CausesValidation = false;
             this.barDockControlBottom.Dock = System.Windows.Forms.DockStyle.Bottom;
+            this.barDockControlBottom.Manager = this.barManager1;
+            this.barDockControlBottom.Size = new System.Drawing.Size(1280, 0);
             // 
             // barDockControlLeft
             // 
             this.barDockControlLeft.CausesValidation = false;
             this.barDockControlLeft.Dock = System.Windows.Forms.DockStyle.Left;
+            this.barDockControlLeft.Manager = this.barManager1;
+            this.barDockControlLeft.Size = new System.Drawing.Size(0, 760);
             // 
             // barDockControlRight
             // 
             this.barDockControlRight.CausesValidation = false;
             this.barDockControlRight.Dock = System.Windows.Forms.DockStyle.Right;
+            this.barDockControlRight.Manager = this.barManager1;
+            this.barDockControlRight.Size = new System.Drawing.Size(0, 760);
             // 
             // splitContainerControl2
             // 
@@ -2953,6 +2961,7 @@ namespace CheckUpManager5
             this.treeMealGroup.Dock = System.Windows.Forms.DockStyle.Fill;
             this.treeMealGroup.KeyFieldName = "KEYID";
             this.treeMealGroup.ParentFieldName = "PARENTID";
+            this.treeMealGroup.OptionsBehavior.PopulateServiceColumns = true;
             this.treeMealGroup.OptionsBehavior.Editable = false;
             // 
             // layoutControl_MealPYM

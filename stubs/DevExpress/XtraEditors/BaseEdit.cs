@@ -17,6 +17,7 @@ namespace DevExpress.XtraEditors
         readonly RepositoryItem properties;
         object editValue;
         bool showing;
+        bool setting;
         int lastIndex = -1;
 
         public BaseEdit()
@@ -59,7 +60,9 @@ namespace DevExpress.XtraEditors
             get { return editValue; }
             set
             {
-                ChangeValue(value);
+                setting = true;
+                try { ChangeValue(value); }
+                finally { setting = false; }
                 ShowValue();
             }
         }
@@ -81,6 +84,9 @@ namespace DevExpress.XtraEditors
         public string ErrorText { get; set; }
         public IDXMenuManager MenuManager { get; set; }
         public bool EnterMoveNextControl { get; set; }
+
+        /// <summary>True while the code sets the value: its handlers read the new value's text.</summary>
+        protected bool SettingValue { get { return setting; } }
 
         /// <summary>True while the value is being shown, so the inner control's echo is ignored.</summary>
         protected bool Showing { get { return showing; } }

@@ -54,7 +54,7 @@ namespace DevExpress.XtraEditors
 
         public override string Text
         {
-            get { return box.Text; }
+            get { return SettingValue ? Properties.GetEditText(EditValue) : box.Text; }
             set { EditValue = value; }
         }
 

@@ -19,7 +19,8 @@ namespace DevExpress.XtraLayout
         public object Tag { get; set; }
         public Point Location { get; set; }
         public Size Size { get; set; }
-        public int Width { get { return Size.Width; } set { Size = new Size(value, Size.Height); } }
+        /// <summary>The item's width; in a group it takes no more than the group's items span to its right.</summary>
+        public int Width { get { return Size.Width; } set { Size = new Size(System.Math.Min(value, Room()), Size.Height); } }
         public int Height { get { return Size.Height; } set { Size = new Size(Size.Width, value); } }
         public bool AllowHotTrack { get; set; } = true;
         public Utils.Padding Spacing { get; set; }
@@ -39,6 +40,15 @@ namespace DevExpress.XtraLayout
 
         /// <summary>The control the item lays out (none for groups and empty space).</summary>
         public System.Windows.Forms.Control Control { get { return control; } set { control = value; Changed(); } }
+
+        /// <summary>The width from the item's left edge to the right edge of its group's items.</summary>
+        int Room()
+        {
+            if (Parent == null || Parent.Items.Count == 0) return int.MaxValue;
+            int right = 0;
+            foreach (BaseLayoutItem item in Parent.Items) right = System.Math.Max(right, item.Location.X + item.Size.Width);
+            return System.Math.Max(Size.Width, right - Location.X);
+        }
 
         /// <summary>Whether the item shows at run time.</summary>
         public bool IsVisible

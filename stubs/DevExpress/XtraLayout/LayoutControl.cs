@@ -156,7 +156,7 @@ namespace DevExpress.XtraLayout
             {
                 AppearanceObject a = c.Key.AppearanceItemCaption;
                 Font font = a.Options.UseFont ? a.Font : Font;
-                Color fore = a.Options.UseForeColor ? a.ForeColor : ForeColor;
+                Color fore = a.Options.UseForeColor && !a.ForeColor.IsEmpty ? a.ForeColor : ForeColor;
                 TextRenderer.DrawText(e.Graphics, c.Key.Text, font, c.Value, fore, TextFormatFlags.VerticalCenter | TextFormatFlags.Left | TextFormatFlags.EndEllipsis);
             }
         }

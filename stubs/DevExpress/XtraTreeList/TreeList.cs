@@ -114,13 +114,13 @@ namespace DevExpress.XtraTreeList
             else BuildNodes(true);
         }
 
-        /// <summary>Makes a column for each field but the key and parent fields.</summary>
+        /// <summary>Makes a column for each field but the key and parent fields (unless PopulateServiceColumns).</summary>
         public void PopulateColumns()
         {
             if (props == null) return;
             foreach (PropertyDescriptor pd in props)
             {
-                if (string.Equals(pd.Name, keyFieldName, StringComparison.OrdinalIgnoreCase) || string.Equals(pd.Name, parentFieldName, StringComparison.OrdinalIgnoreCase)) continue;
+                if (!OptionsBehavior.PopulateServiceColumns && (string.Equals(pd.Name, keyFieldName, StringComparison.OrdinalIgnoreCase) || string.Equals(pd.Name, parentFieldName, StringComparison.OrdinalIgnoreCase))) continue;
                 Columns.Add(new TreeListColumn { FieldName = pd.Name, Caption = pd.DisplayName, Visible = true });
             }
         }
@@ -166,9 +166,10 @@ namespace DevExpress.XtraTreeList
             nextId = 0;
         }
 
+        /// <summary>The node's key, read from its own record (which may be of the data source before).</summary>
         string KeyOf(TreeListNode node)
         {
-            PropertyDescriptor key = FindProperty(keyFieldName);
+            PropertyDescriptor key = node.Record == null || string.IsNullOrEmpty(keyFieldName) ? null : TypeDescriptor.GetProperties(node.Record).Find(keyFieldName, true);
             return key != null && node.Record != null ? Convert.ToString(key.GetValue(node.Record)) : "#" + node.Id;
         }
 

@@ -10,5 +10,8 @@ namespace DevExpress.XtraTreeList
         public bool AllowIncrementalSearch { get; set; }
         public bool DragNodes { get; set; }
         public bool EnableFiltering { get; set; }
+
+        /// <summary>Whether the key and parent fields get columns too when the columns are made.</summary>
+        public bool PopulateServiceColumns { get; set; }
     }
 }

@@ -13,6 +13,7 @@ namespace CheckUpManager5.Tests
         readonly Timer timer = new Timer { Interval = 50 };
         readonly DialogResult answer;
         readonly HashSet<Form> known = new HashSet<Form>();
+        readonly Dictionary<Type, Action<Form>> fills = new Dictionary<Type, Action<Form>>();
         public readonly List<string> Texts = new List<string>();
 
         /// <param name="answer">The button every box is answered with.</param>
@@ -29,6 +30,13 @@ namespace CheckUpManager5.Tests
             foreach (Form f in new List<Form>(OpenForms()))
             {
                 if (known.Contains(f) || !f.Modal) continue;
+                Action<Form> fill;
+                if (fills.TryGetValue(f.GetType(), out fill))
+                {
+                    known.Add(f);
+                    fill(f);
+                    continue;
+                }
                 Texts.Add(TextOf(f));
                 f.DialogResult = answer;
                 f.Close();
@@ -49,6 +57,13 @@ namespace CheckUpManager5.Tests
                     s += "\n" + fi.GetValue(c);
             foreach (Control child in c.Controls) s += "\n" + TextOf(child);
             return s;
+        }
+
+        /// <summary>A dialog of type T is filled in by the test (which closes it) instead of answered.</summary>
+        public MessageBoxes On<T>(Action<T> fill) where T : Form
+        {
+            fills[typeof(T)] = f => fill((T)f);
+            return this;
         }
 
         /// <summary>All that the boxes said, one box a line block.</summary>

@@ -3,7 +3,18 @@ namespace DevExpress.XtraEditors.Repository
 {
     public class RepositoryItemPopupContainerEdit : RepositoryItemPopupBase
     {
-        public PopupContainerControl PopupControl { get; set; }
+        PopupContainerControl popupControl;
+
+        /// <summary>The panel shown as the drop-down; it stays hidden on the form until then.</summary>
+        public PopupContainerControl PopupControl
+        {
+            get { return popupControl; }
+            set
+            {
+                popupControl = value;
+                if (value != null && value.OwnerEdit == null) value.Visible = false;
+            }
+        }
 
         protected override BaseEdit NewEditor()
         {

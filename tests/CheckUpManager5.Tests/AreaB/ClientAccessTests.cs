@@ -1,0 +1,111 @@
+using System;
+using System.Data;
+using System.Reflection;
+using System.Windows.Forms;
+using CheckUpBE;
+using CheckUpBF;
+using DevExpress.XtraTreeList;
+using DevExpress.XtraTreeList.Nodes;
+using Xunit;
+
+namespace CheckUpManager5.Tests.AreaB
+{
+    /// <summary>
+    /// The booking and registration window as the main window opens it (items 46 and 47).
+    /// </summary>
+    public class ClientAccessTests
+    {
+        readonly QueryBF q = new QueryBF();
+
+        internal static Jb_worker_lstBE Worker()
+        {
+            return new LoginBF().Login("admin", "admin", "127.0.0.1");
+        }
+
+        /// <summary>What the main window does before it opens the window.</summary>
+        internal static ClientAccess Open(ClientAccess.QueryAcs qAcs, ClientAccess.BookOrReg bOr)
+        {
+            foreach (string key in new[] { "cId", "RegId", "meal_Name", "barCode", "Trade_Id", "Trade_Name", "bus_Id", "bus_Name" })
+            {
+                ClientAccess.SelectRow.Remove(key);
+                ClientAccess.SelectRow.Add(key, "");
+            }
+            ClientAccess.qAcs = qAcs;
+            ClientAccess.bOr = bOr;
+            ClientAccess form = new ClientAccess(Worker(), ClientAccess.ShowArea.登记预约);
+            form.Show();
+            Application.DoEvents();
+            return form;
+        }
+
+        internal static T Get<T>(object o, string name)
+        {
+            return (T)o.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(o);
+        }
+
+        internal static void Call(object o, string name, params object[] args)
+        {
+            try
+            {
+                MethodInfo m = o.GetType().GetMethod(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public);
+                m.Invoke(o, args.Length == 0 && m.GetParameters().Length == 2 ? new object[] { o, EventArgs.Empty } : args);
+            }
+            catch (TargetInvocationException e)
+            {
+                throw e.InnerException;
+            }
+        }
+
+        /// <summary>The arrangement dialog as the clerk fills it: today, the first period.</summary>
+        internal static void ArrangeToday(ClientAccess_ArrangeCheckStation d)
+        {
+            Get<DevExpress.XtraEditors.DateEdit>(d, "dateSetPJ_Start").DateTime = DateTime.Today;
+            Call(d, "btnSetPJ_Click");
+        }
+
+        /// <summary>Name, sex, birthday and mobile of a new client, then the meal picked in the tree.</summary>
+        internal static void FillClient(ClientAccess form, string name, string mobile)
+        {
+            Get<DevExpress.XtraEditors.TextEdit>(form, "txtUserName_All").Text = name;
+            Get<DevExpress.XtraEditors.LookUpEdit>(form, "lookUp_Sex").EditValue = 1;
+            Get<DevExpress.XtraEditors.DateEdit>(form, "txtBirthday").DateTime = new DateTime(1990, 5, 1);
+            Get<DevExpress.XtraEditors.TextEdit>(form, "textEdit2").Text = mobile;
+            TreeList tree = Get<TreeList>(form, "treeMealGroup");
+            tree.FocusedNode = Find(tree.Nodes, "入职体检套餐");
+            Call(form, "treeMealGroup_DoubleClick");
+        }
+
+        /// <summary>The meal (not a category) shown under the name.</summary>
+        internal static TreeListNode Find(TreeListNodes nodes, string name)
+        {
+            foreach (TreeListNode n in nodes)
+            {
+                if (n.GetValue("SHOWNAME").ToString() == name && n.GetValue("PARENTID").ToString() != "-1") return n;
+                TreeListNode found = Find(n.Nodes, name);
+                if (found != null) return found;
+            }
+            return null;
+        }
+
+        [Fact]
+        public void ABookingKeepsTheClientHisMealItsCombosAndTheArrangedDay()
+        {
+            using (MessageBoxes boxes = new MessageBoxes().On<ClientAccess_ArrangeCheckStation>(ArrangeToday))
+            {
+                ClientAccess form = Open(ClientAccess.QueryAcs.booking, ClientAccess.BookOrReg.booking);
+                FillClient(form, "李预约", "13900000001");
+                Call(form, "btnMealRegister_Save_Click");
+                Assert.Contains("预约操作完毕", boxes.All);
+
+                int regId = Convert.ToInt32(ClientAccess.SelectRow["RegId"]);
+                DataTable reg = q.GetTable("select r.check_state_id, r.barcode, c.name, r.arrange_id from tj_regist r join kh_client c on c.cid = r.cid where r.reg_id = ?", regId);
+                Assert.Equal(22, Convert.ToInt32(reg.Rows[0]["check_state_id"]));
+                Assert.Equal("李预约", reg.Rows[0]["name"].ToString());
+                Assert.Equal(Get<DevExpress.XtraEditors.TextEdit>(form, "txtBarCode").Text, reg.Rows[0]["barcode"].ToString());
+                Assert.Equal(3, q.GetInt("select count(*) from tj_person_meal where reg_id = ?", regId));
+                Assert.Equal(DateTime.Today, Convert.ToDateTime(q.GetScalar("select state_time from tj_arrange where arrange_id = ?", reg.Rows[0]["arrange_id"])).Date);
+                form.Close();
+            }
+        }
+    }
+}
