@@ -13,8 +13,8 @@ namespace CheckUpBF
     {
         QueryBF query = new QueryBF();
 
-        /// <summary>A client with his particulars, grade and group.</summary>
-        const string ClientColumns = "select c.cid, c.cid 客户ID, c.ccode, c.ccode 客户编号, c.name, c.name 姓名, c.name 客户姓名, c.pym, c.sex_id, c.sex_id 性别编码,"
+        /// <summary>A client with his particulars, grade and group; '序号' (quotes in the name) is left for the lists to number.</summary>
+        const string ClientColumns = "select '' \"'序号'\", c.cid, c.cid 客户ID, c.ccode, c.ccode 客户编号, c.name, c.name 姓名, c.name 客户姓名, c.pym, c.sex_id, c.sex_id 性别编码,"
             + " s.sex_name 性别, s.sex_name 性别名称, c.birthday, c.birthday 出生日期, timestampdiff(year, c.birthday, sysdate) 年龄, c.mobile_code, c.mobile_code 手机号码,"
             + " c.client_class_id, k.class_name 客户等级, c.client_use_state_id, i.identity_card, i.identity_card 身份证号, i.passport, i.address, i.address 地址,"
             + " i.country_type_id, i.nation_type_id, n.nation_type_name 民族, i.marriage_type_id, m.marriage_type_name 婚姻, i.group_id, g.group_name, c.memo";

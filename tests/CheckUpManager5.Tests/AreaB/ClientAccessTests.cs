@@ -88,7 +88,7 @@ namespace CheckUpManager5.Tests.AreaB
         }
 
         [Fact]
-        public void ABookingKeepsTheClientHisMealItsCombosAndTheArrangedDay()
+        public void ABookingKeepsTheClientHisMealItsCombosAndTheArrangedDayAndIsListedToday()
         {
             using (MessageBoxes boxes = new MessageBoxes().On<ClientAccess_ArrangeCheckStation>(ArrangeToday))
             {
@@ -104,6 +104,62 @@ namespace CheckUpManager5.Tests.AreaB
                 Assert.Equal(Get<DevExpress.XtraEditors.TextEdit>(form, "txtBarCode").Text, reg.Rows[0]["barcode"].ToString());
                 Assert.Equal(3, q.GetInt("select count(*) from tj_person_meal where reg_id = ?", regId));
                 Assert.Equal(DateTime.Today, Convert.ToDateTime(q.GetScalar("select state_time from tj_arrange where arrange_id = ?", reg.Rows[0]["arrange_id"])).Date);
+
+                // Today's bookings list it on the query page.
+                Call(form, "btnQuery_BorR_Click");
+                DataTable list = (DataTable)Get<DevExpress.XtraGrid.GridControl>(form, "grdQuery").DataSource;
+                Assert.Single(list.Select("体检号 = '" + reg.Rows[0]["barcode"] + "'"));
+                form.Close();
+            }
+        }
+
+        [Fact]
+        public void ARegistrationGivesABarcodeAndTheMealsItemsToCheck()
+        {
+            using (MessageBoxes boxes = new MessageBoxes())
+            {
+                ClientAccess form = Open(ClientAccess.QueryAcs.register, ClientAccess.BookOrReg.reg);
+                Assert.Equal("保存登记信息", Get<DevExpress.XtraEditors.SimpleButton>(form, "btnMealRegister_Save").Text);
+                FillClient(form, "王登记", "13900000002");
+                Call(form, "btnMealRegister_Save_Click");
+                Assert.Contains("登记操作完毕", boxes.All);
+
+                int regId = Convert.ToInt32(ClientAccess.SelectRow["RegId"]);
+                string barcode = Get<DevExpress.XtraEditors.TextEdit>(form, "txtBarCode").Text;
+                Assert.NotEqual("", barcode);
+                Assert.Equal(23, q.GetInt("select check_state_id from tj_regist where reg_id = ? and barcode = ?", regId, barcode));
+                Assert.Equal(7, q.GetInt("select count(*) from tj_check_item where reg_id = ?", regId));
+                Assert.Equal(60m, Convert.ToDecimal(q.GetScalar("select sum(price) from tj_person_meal where reg_id = ?", regId)));
+                form.Close();
+            }
+        }
+
+        [Fact]
+        public void SavingRefusesAMissingSexOrBirthdayAMissingMealAndASecondBooking()
+        {
+            using (MessageBoxes boxes = new MessageBoxes().On<ClientAccess_ArrangeCheckStation>(ArrangeToday))
+            {
+                ClientAccess form = Open(ClientAccess.QueryAcs.register, ClientAccess.BookOrReg.reg);
+                Get<DevExpress.XtraEditors.TextEdit>(form, "txtUserName_All").Text = "赵无性";
+                Call(form, "btnMealRegister_Save_Click");
+                Assert.Contains("性别不能为空，请确认！", boxes.All);
+                Assert.Equal(0, q.GetInt("select count(*) from kh_client where name = '赵无性'"));
+
+                Get<DevExpress.XtraEditors.LookUpEdit>(form, "lookUp_Sex").EditValue = 1;
+                Call(form, "btnMealRegister_Save_Click");
+                Assert.Contains("必填项必须输入！", boxes.All);
+                Get<DevExpress.XtraEditors.DateEdit>(form, "txtBirthday").DateTime = new DateTime(1980, 1, 2);
+                Call(form, "btnMealRegister_Save_Click");
+                Assert.Contains("请选择收费项目在执行操作！", boxes.All);
+                Assert.Equal(0, q.GetInt("select count(*) from tj_regist r join kh_client c on c.cid = r.cid where c.name = '赵无性'"));
+                form.Close();
+
+                form = Open(ClientAccess.QueryAcs.booking, ClientAccess.BookOrReg.booking);
+                FillClient(form, "钱两次", "13900000003");
+                Call(form, "btnMealRegister_Save_Click");
+                Call(form, "btnMealRegister_Save_Click");
+                Assert.Contains("此版本不在提供预约修改的功能!", boxes.All);
+                Assert.Equal(1, q.GetInt("select count(*) from tj_regist r join kh_client c on c.cid = r.cid where c.name = '钱两次'"));
                 form.Close();
             }
         }
