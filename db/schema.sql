@@ -2577,7 +2577,7 @@ create table cx_blood_record_tmp (
 -- The tubes of registrations (their laboratory barcodes as numbers, reg_bar_gr_id) with their
 -- group, tube colour, the combos sampled in them, the number of the tube drawn into and the draw.
 create view v_cx_reg_bar_gr as
-  select cast(l.lis_barcode as decimal(10)) reg_bar_gr_id, l.reg_id, b.cid, b.barcode, b.name, b.sex_name, l.bar_gr_id,
+  select cast(l.lis_barcode as decimal(10)) reg_bar_gr_id, l.reg_id, b.cid, b.ccode, b.barcode, b.name, b.sex_name, l.bar_gr_id,
     c.bar_gr_name, c.bar_gr_type_id, c.is_after_eat, t.tube_clour_type_name, l.lis_barcode,
     (select group_concat(m.com_name) from tj_person_meal m join tc_com o on o.com_id = m.com_id
       where m.reg_id = l.reg_id and o.bar_gr_id = l.bar_gr_id) content,

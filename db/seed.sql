@@ -266,3 +266,13 @@ insert into bb_rpt_template_lst (rpt_template_id, rpt_template_name, rpt_url) va
 insert into bb_rpt_template_lst (rpt_template_id, rpt_template_name, rpt_url) values (201, '在岗体检报告', '\\Report\\tjbg_zg.frx');
 insert into bb_rpt_template_lst (rpt_template_id, rpt_template_name, rpt_url) values (202, '健康证体检报告', '\\Report\\tjbg_jkz.frx');
 insert into bb_rpt_template_lst (rpt_template_id, rpt_template_name, rpt_url) values (203, '增补体检报告', '\\Report\\tjbg_zb.frx');
+
+-- Department entry and the blood-draw room: the unknown result flag, the kinds of samples (the
+-- draw room leaves out urine, stool and leucorrhoea).
+insert into xm_check_result_state (check_result_flag_id, check_result_flag_name, place) values (3, '未知', 3);
+insert into cx_bar_gr_type (bar_gr_type_id, bar_gr_type_name, place) values (1, '血', 1);
+insert into cx_bar_gr_type (bar_gr_type_id, bar_gr_type_name, place) values (2, '尿', 2);
+insert into cx_bar_gr_type (bar_gr_type_id, bar_gr_type_name, place) values (3, '便', 3);
+insert into cx_bar_gr_type (bar_gr_type_id, bar_gr_type_name, place) values (4, '白带', 4);
+insert into xm_result_type (result_type_id, result_type_name, place) values (3, '整数', 3);
+insert into xm_result_type (result_type_id, result_type_name, place) values (4, '小数', 4);

@@ -252,8 +252,8 @@ namespace CheckUpBF
             query.execSql("insert into tj_person_meal (person_meal_id, reg_id, meal_id, meal_name, com_id, com_name, price, pay_price, discount, is_pay, create_by, create_time)"
                 + " select seq_tj_person_meal.nextval, ?, ?, ?, c.com_id, c.com_name, c.com_price, ?, ?, 0, ?, sysdate from tc_com c where c.com_id = ?",
                 regId, mealId == 0 ? (object)null : mealId, mealName, payPrice, discount, workID, comId);
-            query.execSql("insert into tj_check_item (check_item_id, reg_id, item_id, com_id, is_checked, is_pay, create_by, create_time)"
-                + " select seq_tj_check_item.nextval, ?, d.item_id, d.com_id, 0, 0, ?, sysdate from tc_com_detail d"
+            query.execSql("insert into tj_check_item (check_item_id, reg_id, item_id, com_id, item_type_id, origin_id, is_checked, is_pay, create_by, create_time)"
+                + " select seq_tj_check_item.nextval, ?, d.item_id, d.com_id, 1, 1, 0, 0, ?, sysdate from tc_com_detail d"
                 + " where d.com_id = ? and not exists (select 1 from tj_check_item i where i.reg_id = ? and i.item_id = d.item_id)", regId, workID, comId, regId);
         }
 

@@ -18,7 +18,7 @@ namespace CheckUpBF
         }
 
         /// <summary>The tubes as the draw room lists them (v_cx_reg_bar_gr); a condition follows.</summary>
-        const string Tubes = "select reg_bar_gr_id, reg_id, cid, barcode, name, sex_name, bar_gr_id, bar_gr_name, bar_gr_type_id,"
+        const string Tubes = "select reg_bar_gr_id, reg_id, cid, ccode, barcode, name, sex_name, bar_gr_id, bar_gr_name, bar_gr_type_id,"
             + " is_after_eat, tube_clour_type_name, content com_names, tube_bar, blood_rec_id, blood_time, create_by from v_cx_reg_bar_gr where 1=1 ";
 
         /// <summary>The registration of the barcode; -1 when there is none.</summary>
@@ -53,14 +53,17 @@ namespace CheckUpBF
         }
 
         /// <summary>
-        /// A drawn tube by its laboratory barcode, as the laboratory receives it: 实验室条码号, 体检号,
-        /// 姓名, 条码组名称, 抽血管颜色, 条码组内容; nothing for a tube not drawn.
+        /// A drawn tube by its laboratory barcode, as the laboratory's batch lists it: '序号' (to be
+        /// numbered), 实验室条码号, 体检号 and 姓名 (客户体检号, 客户姓名), 条码组名称, 抽血管颜色, 条码组内容,
+        /// 抽血时间 and its last receipt (接收姓名, 接收账号, 批次说明, 接收时间); nothing for a tube not drawn.
         /// </summary>
         public DataTable GetCxRegBarGroupByBarcode(int regBarGrID)
         {
-            return query.GetTable("select reg_bar_gr_id 实验室条码号, barcode 体检号, name 姓名, bar_gr_name 条码组名称,"
-                + " tube_clour_type_name 抽血管颜色, content 条码组内容, blood_time 抽血时间 from v_cx_reg_bar_gr"
-                + " where reg_bar_gr_id = ? and blood_rec_id is not null", regBarGrID);
+            return query.GetTable("select '' \"'序号'\", v.reg_bar_gr_id 实验室条码号, v.barcode 体检号, v.name 姓名, v.barcode 客户体检号, v.name 客户姓名,"
+                + " v.bar_gr_name 条码组名称, v.tube_clour_type_name 抽血管颜色, v.content 条码组内容, v.blood_time 抽血时间,"
+                + " r.name 接收姓名, r.accountcode 接收账号, r.batch 批次说明, r.datetime 接收时间 from v_cx_reg_bar_gr v"
+                + " left join cx_lis_blood_record r on r.lis_blood_record_id = (select max(x.lis_blood_record_id) from cx_lis_blood_record x where x.lisbarcode = v.lis_barcode)"
+                + " where v.reg_bar_gr_id = ? and v.blood_rec_id is not null", regBarGrID);
         }
 
         /// <summary>Whether the tube was drawn already.</summary>
@@ -139,7 +142,7 @@ namespace CheckUpBF
         public DataTable GetCxRecordAll(string where, string groups)
         {
             return query.GetTable("select * from (select v.blood_rec_id, v.blood_time, v.barcode, v.name, v.sex_name 性别, v.reg_bar_gr_id,"
-                + " v.bar_gr_id, v.bar_gr_name 条码组名称, v.bar_gr_type_id, v.is_after_eat, v.tube_bar bube_code, v.create_by,"
+                + " v.ccode, v.bar_gr_id, v.bar_gr_name 条码组名称, v.bar_gr_type_id, v.is_after_eat, v.tube_bar bube_code, v.create_by,"
                 + " w.real_name 抽血人, i.check_in_no from v_cx_reg_bar_gr v left join jb_worker_lst w on w.worker_id = v.create_by"
                 + " left join tj_check_in i on i.reg_id = v.reg_id where v.blood_rec_id is not null) d where 1=1 " + where + " " + groups
                 + " order by blood_time desc");

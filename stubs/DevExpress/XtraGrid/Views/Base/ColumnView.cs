@@ -468,7 +468,7 @@ namespace DevExpress.XtraGrid.Views.Base
         /// <summary>The handle of the row at an index of the DataSource.</summary>
         public int GetRowHandle(int dataSourceIndex)
         {
-            int h = dataSourceIndex >= 0 && dataSourceIndex < list.Count ? rows.IndexOf(list[dataSourceIndex]) : -1;
+            int h = list != null && dataSourceIndex >= 0 && dataSourceIndex < list.Count ? rows.IndexOf(list[dataSourceIndex]) : -1;
             return h < 0 ? GridControl.InvalidRowHandle : h;
         }
 
