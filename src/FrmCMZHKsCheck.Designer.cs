@@ -10,11 +10,11 @@ namespace CheckUpManager5
             components = new System.ComponentModel.Container();
             xtraTabPage4 = new DevExpress.XtraTab.XtraTabPage();
             pictureBox1 = new System.Windows.Forms.PictureBox();
-            gdbw = new GridControl();
-            gvbw = new GridView();
-            XM_ITEM_BW_ID = new GridColumn();
-            BWChecked = new GridColumn();
-            BW_NAME = new GridColumn();
+            gdbw = new DevExpress.XtraGrid.GridControl();
+            gvbw = new DevExpress.XtraGrid.Views.Grid.GridView();
+            XM_ITEM_BW_ID = new DevExpress.XtraGrid.Columns.GridColumn();
+            BWChecked = new DevExpress.XtraGrid.Columns.GridColumn();
+            BW_NAME = new DevExpress.XtraGrid.Columns.GridColumn();
             repositoryItemCheckEdit1 = new DevExpress.XtraEditors.Repository.RepositoryItemCheckEdit();
             repositoryItemCheckEdit4 = new DevExpress.XtraEditors.Repository.RepositoryItemCheckEdit();
             repositoryItemCheckEdit3 = new DevExpress.XtraEditors.Repository.RepositoryItemCheckEdit();
@@ -28,8 +28,8 @@ namespace CheckUpManager5
             labsex = new System.Windows.Forms.Label();
             label4 = new System.Windows.Forms.Label();
             labName = new System.Windows.Forms.Label();
-            lueworker = new LookUpEdit();
-            labelControl9 = new LabelControl();
+            lueworker = new DevExpress.XtraEditors.LookUpEdit();
+            labelControl9 = new DevExpress.XtraEditors.LabelControl();
             DevExpress.XtraGrid.GridLevelNode gridLevelNode1 = new DevExpress.XtraGrid.GridLevelNode();
             DevExpress.XtraGrid.GridLevelNode gridLevelNode2 = new DevExpress.XtraGrid.GridLevelNode();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(FrmKsCheck));
