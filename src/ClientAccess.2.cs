@@ -7,17 +7,13 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Grid;
 using ReportBF;
 using PortDLL;
-using DrawChartDLL;
 using System.Management;
 using System.Drawing.Imaging;
-using ReportMoudle;
-using BarCode;
 using DevExpress.Utils;
 using System.ServiceModel;
 using CheckUpInterFace;
 using System.Collections.Generic;
 using Websharp.Data;
-using DevExpress.XtraPrinting.BarCode;
 using Microsoft.VisualBasic;
 namespace CheckUpManager5
 {
