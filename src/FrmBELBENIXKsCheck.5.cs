@@ -379,7 +379,7 @@ namespace CheckUpManager5
                         // This runs after the save above, so any save happens while
                         // checkedKsNameid still holds the department being left.
                         checkedKsNameid = gvCheckks.GetFocusedDataRow()["KSNAMEID"].ToString();
-                        gdCheckKsLis.DataSource = tclcbf.GetDocCanCheckKsTableByReg_idAndWorkid(wkid, regid);
+                        dgCheckKsLis.DataSource = tclcbf.GetDocCanCheckKsTableByReg_idAndWorkid(wkid, regid);
                         QueryBarcode();
                         #endregion
                     }

@@ -31,7 +31,7 @@ namespace CheckUpManager5
             delSummary = new List<int>();
             delSummarystr = new List<string>();
             Tj_ClientCheckBF ClientCheckBF = new Tj_ClientCheckBF();
-            gridView_Search_Histroy_result.ClearSearchText();
+            gridView_Search_Histroy_result.ClearFindFilter();
             dgyjwjKs.DataSource = ClientCheckBF.GetKHYJWJKs(regid);
             // Groups the booked-department grid by exam status, ascending, with all groups
             // expanded.

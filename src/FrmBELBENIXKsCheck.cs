@@ -457,6 +457,11 @@ namespace CheckUpManager5
         private DevExpress.XtraGrid.Columns.GridColumn gridColumn42;
         private DevExpress.XtraGrid.Columns.GridColumn gridColumn43;
         private DevExpress.XtraGrid.Columns.GridColumn gridColumn44;
+        private DevExpress.XtraGrid.Views.Grid.GridView gridView_Search_Histroy_result;
+        /// <summary>Counts the barcode queries; the history page is refreshed on every second one.</summary>
+        private int labx;
+        /// <summary>Whether the history was already reviewed; the history page is then left as it is.</summary>
+        private bool History_Review_Results;
         #endregion
 
         #region Method

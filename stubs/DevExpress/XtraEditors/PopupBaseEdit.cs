@@ -29,6 +29,8 @@ namespace DevExpress.XtraEditors
 
         public event CancelEventHandler QueryPopUp { add { Properties.QueryPopUp += value; } remove { Properties.QueryPopUp -= value; } }
         public event EventHandler Popup { add { Properties.Popup += value; } remove { Properties.Popup -= value; } }
+        /// <summary>Raised when the popup is about to open, after QueryPopUp let it (a handler may fill the list).</summary>
+        public event EventHandler BeforePopup;
         public event ClosedEventHandler Closed { add { Properties.Closed += value; } remove { Properties.Closed -= value; } }
 
         protected override ButtonPredefines DefaultButtonKind { get { return ButtonPredefines.Combo; } }
@@ -50,6 +52,7 @@ namespace DevExpress.XtraEditors
             CancelEventArgs e = new CancelEventArgs();
             Properties.RaiseQueryPopUp(this, e);
             if (e.Cancel) return;
+            BeforePopup?.Invoke(this, EventArgs.Empty);
             Control popup = CreatePopupControl();
             if (popup == null) return;
             popup.Width = Math.Max(Properties.PopupWidth > 0 ? Properties.PopupWidth : 0, Math.Max(Width, popup.Width));
