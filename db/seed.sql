@@ -309,3 +309,12 @@ insert into fw_bodytype (bodytype_id, bodytype_name) values (1, '健康咨询');
 insert into fw_bodynode_type (bodynode_type_id, typename) values (1, '服务项');
 insert into fw_srvbody_crerule (srvboy_crerule_id, rulename) values (1, '体检后一周');
 insert into fw_serverbodys (body_id, body_name, father, isuse, bodytype_id, bodynode_type_id, srvboy_crerule_id, bodyrule_code) values (1, '报告解读', 0, 1, 1, 1, 1, 'BGJD');
+-- Department entry and the blood-draw room: the unknown result flag, the kinds of samples (the
+-- draw room leaves out urine, stool and leucorrhoea).
+insert into xm_check_result_state (check_result_flag_id, check_result_flag_name, place) values (3, '未知', 3);
+insert into cx_bar_gr_type (bar_gr_type_id, bar_gr_type_name, place) values (1, '血', 1);
+insert into cx_bar_gr_type (bar_gr_type_id, bar_gr_type_name, place) values (2, '尿', 2);
+insert into cx_bar_gr_type (bar_gr_type_id, bar_gr_type_name, place) values (3, '便', 3);
+insert into cx_bar_gr_type (bar_gr_type_id, bar_gr_type_name, place) values (4, '白带', 4);
+insert into xm_result_type (result_type_id, result_type_name, place) values (3, '整数', 3);
+insert into xm_result_type (result_type_id, result_type_name, place) values (4, '小数', 4);
