@@ -74,8 +74,11 @@ create table tj_trade_type (
   can_del number(1) default 1,
   is_show number(1) default 1,
   is_defalt_show number(1) default 0,
+  memo varchar2(400),
   create_by number(10),
-  modify_by number(10)
+  create_time date,
+  modify_by number(10),
+  modify_time date
 );
 
 -- ---------------------------------------------------------------- jb_worker_lst

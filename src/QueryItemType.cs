@@ -147,7 +147,7 @@ namespace CheckUpManager5
         {
             // The lookup displays USE_STATE_NAME and stores USE_STATE_ID, which is the value saved
             // as Use_state_id.
-            List<CheckUpBE.UseStateBE> list = new CheckUpBF.UseStateBF().GetUseState();
+            DataTable list = new CheckUpBF.UseStateBF().GetUseState();
             this.lookUpUseState.Properties.DataSource = list;
             this.lookUpUseState.Properties.DisplayMember = "USE_STATE_NAME";
             this.lookUpUseState.Properties.ValueMember = "USE_STATE_ID";
@@ -236,7 +236,7 @@ namespace CheckUpManager5
                 SaveTreeExCloState();//保存当前节点展开状态
                 string msg = "";
                 //删除
-                wj_qst_item_typeBF.Delete(wj_qst_item_typeBE, out msg, jb_worker.Worker_id);
+                wj_qst_item_typeBF.Delete(wj_qst_item_typeBE, ref msg, jb_worker.Worker_id);
                 treeQestionType.DataSource = wj_qst_item_typeBF.GetAll();//刷新树
                 if (msg != "")
                 {

@@ -6,9 +6,14 @@ namespace CheckUpBF
     /// <summary>
     /// The use states (in use, stopped): the dictionary qt_use_state.
     /// </summary>
-    public class Qt_use_stateBF
+    public class Qt_use_stateBF : DictionaryBF
     {
         QueryBF query = new QueryBF();
+
+        public Qt_use_stateBF()
+            : base("qt_use_state", "use_state_id")
+        {
+        }
 
         /// <summary>Every use state in its order.</summary>
         public DataTable GetAll()

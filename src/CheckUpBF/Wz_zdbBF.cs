@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using CommonAccess;
 
 namespace CheckUpBF
 {
@@ -15,6 +16,21 @@ namespace CheckUpBF
         public DataTable GetDateByWZ_ZDFLB_ID(int categoryId, int kind)
         {
             return query.GetTable("select * from wz_zdb where wz_zdflb_id = ?" + (kind == 1 ? "" : " and nvl(use_state_id, 1) = 1") + " order by place, wz_zdb_id", categoryId);
+        }
+
+        /// <summary>Adds an entry at the end of its category.</summary>
+        public void Insert(int zdflbId, string code, string name, string memo, int useStateId, int clientClassId, int workerId)
+        {
+            query.execSql("insert into wz_zdb (wz_zdb_id, wz_zdflb_id, code, name, pym, memo, use_state_id, client_class_id, place)"
+                + " select seq_wz_zdb.nextval, ?, ?, ?, ?, ?, ?, ?, nvl(max(place), 0) + 1 from wz_zdb where wz_zdflb_id = ?",
+                zdflbId, code, name, GetStringSpell.NPinyin_GetPYM_Frist(name), memo, useStateId, clientClassId, zdflbId);
+        }
+
+        /// <summary>Changes an entry and its place.</summary>
+        public void UpDate(int id, int zdflbId, string code, string name, string memo, int place, int useStateId, int clientClassId, int workerId)
+        {
+            query.execSql("update wz_zdb set wz_zdflb_id = ?, code = ?, name = ?, pym = ?, memo = ?, place = ?, use_state_id = ?, client_class_id = ? where wz_zdb_id = ?",
+                zdflbId, code, name, GetStringSpell.NPinyin_GetPYM_Frist(name), memo, place, useStateId, clientClassId, id);
         }
     }
 }
