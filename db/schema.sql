@@ -32,6 +32,21 @@ begin
   if m is null then select max(mobile_code) into m from kh_client where cid = p_cid; end if;
   return m;
 end//
+-- GetBaiDaiTypeID, GetPeeTypeID, GetBianTypeID: the barcode-group types of leucorrhoea (白带),
+-- urine (尿) and stool (便) samples, which the blood-draw room leaves out.
+create function GetBaiDaiTypeID() returns int reads sql data
+  return (select min(bar_gr_type_id) from cx_bar_gr_type where bar_gr_type_name = '白带')//
+create function GetPeeTypeID() returns int reads sql data
+  return (select min(bar_gr_type_id) from cx_bar_gr_type where bar_gr_type_name = '尿')//
+create function GetBianTypeID() returns int reads sql data
+  return (select min(bar_gr_type_id) from cx_bar_gr_type where bar_gr_type_name = '便')//
+-- Get_ksid_ByName(name): the department (xm_item node of note type 2) of that name.
+create function Get_ksid_ByName(n varchar(200)) returns int reads sql data
+  return (select min(item_id) from xm_item where note_type_id = 2 and item_name = n)//
+-- Get_TJ_SgTzSbpDbp_ID(code): the item of height (sg), weight (tz), systolic (sbp) or diastolic
+-- (dbp) blood pressure, by its item code.
+create function Get_TJ_SgTzSbpDbp_ID(c varchar(20)) returns int reads sql data
+  return (select min(item_id) from xm_item where upper(item_code) = upper(c))//
 delimiter ;
 set sql_mode=ORACLE;
 
@@ -1290,7 +1305,16 @@ create table fw_serverbodys (
   body_id number(10) primary key,
   body_name varchar2(200),
   use_state_id number(10) default 1,
-  memo varchar2(400)
+  memo varchar2(400),
+  father number(10) default 0,
+  isuse number(1) default 1,
+  ismodifydel number(1) default 1,
+  bodytype_id number(10),
+  bodynode_type_id number(10),
+  srvboy_crerule_id number(10),
+  bodyrule_code varchar2(50),
+  create_by_id number(10),
+  create_time date
 );
 
 -- ---------------------------------------------------------------- fw_gradetoserver
@@ -1627,7 +1651,9 @@ create table cx_blood_record (
   reg_bar_gr_id number(10),
   use_state_id number(10) default 1,
   create_by number(10),
-  create_time date
+  create_time date,
+  blood_rec_id number(10),
+  blood_time date
 );
 
 -- ---------------------------------------------------------------- zj_disease_type
@@ -2070,7 +2096,9 @@ create table fw_reg_srvbody (
   reg_id number(10),
   body_id number(10),
   create_by number(10),
-  create_time date
+  create_time date,
+  is_finished number(1) default 0,
+  finish_time date
 );
 
 -- ---------------------------------------------------------------- xm_item_bw
@@ -2551,17 +2579,20 @@ create table cx_lis_blood_record (
 );
 
 -- ---------------------------------------------------------------- v_cx_reg_bar_gr
--- The tubes of registrations with their group, tube colour, drawn number and draw.
+-- The tubes of registrations (their laboratory barcodes as numbers, reg_bar_gr_id) with their
+-- group, tube colour, the combos sampled in them, the number of the tube drawn into and the draw.
 create view v_cx_reg_bar_gr as
-  select g.reg_bar_gr_id, g.reg_id, b.cid, b.barcode, b.name, b.sex_name, g.bar_gr_id, c.bar_gr_name,
-    c.bar_gr_type_id, c.is_after_eat, t.tube_clour_type_name, g.content, g.lis_barcode,
-    (select max(u.bube_bar) from cx_blood_bar_bube_bar u where u.blood_bar = concat(g.reg_bar_gr_id, '')) tube_bar,
-    r.blood_rec_id, r.blood_time, r.create_by
-  from cx_reg_bar_gr g
-  join v_client_base_info b on b.reg_id = g.reg_id
-  join cx_bar_group c on c.bar_gr_id = g.bar_gr_id
+  select cast(l.lis_barcode as decimal(10)) reg_bar_gr_id, l.reg_id, b.cid, b.barcode, b.name, b.sex_name, l.bar_gr_id,
+    c.bar_gr_name, c.bar_gr_type_id, c.is_after_eat, t.tube_clour_type_name, l.lis_barcode,
+    (select group_concat(m.com_name) from tj_person_meal m join tc_com o on o.com_id = m.com_id
+      where m.reg_id = l.reg_id and o.bar_gr_id = l.bar_gr_id) content,
+    (select max(u.bube_bar) from cx_blood_bar_bube_bar u where u.blood_bar = l.lis_barcode) tube_bar,
+    r.blood_record_id blood_rec_id, r.create_time blood_time, r.create_by
+  from cx_lis_barcode l
+  join v_client_base_info b on b.reg_id = l.reg_id
+  join cx_bar_group c on c.bar_gr_id = l.bar_gr_id
   left join cx_tube_clour_type t on t.tube_clour_type_id = c.tube_clour_type_id
-  left join cx_blood_record r on r.reg_bar_gr_id = g.reg_bar_gr_id and r.use_state_id = 1;
+  left join cx_blood_record r on r.reg_id = l.reg_id and r.reg_bar_gr_id = l.bar_gr_id and r.use_state_id = 1;
 
 -- ---------------------------------------------------------------- kh_face
 -- The faces kept for clients at registration and check-in, by their picture's SHA-1 (face_hash).
@@ -2586,3 +2617,71 @@ create table fw_custosrvbody (
   create_by number(10),
   create_time date
 );
+-- ---------------------------------------------------------------- cx_reg_bar_gr
+-- The tubes of a registration: one a barcode group, its number (reg_bar_gr_id) the laboratory
+-- barcode; content names the items sampled in it.
+create sequence seq_cx_reg_bar_gr start with 100000000;
+create table cx_reg_bar_gr (
+  reg_bar_gr_id number(10) primary key,
+  reg_id number(10),
+  bar_gr_id number(10),
+  lis_barcode varchar2(50),
+  content varchar2(1000),
+  create_by number(10),
+  create_time date
+);
+
+-- ---------------------------------------------------------------- kh_paidui
+-- The queues: a registration waiting for (state 0), called into (1), being checked in (3) or done
+-- with (4) a queue room.
+create sequence seq_kh_paidui start with 1000;
+create table kh_paidui (
+  paidui_id number(10) primary key,
+  reg_id number(10),
+  barcode varchar2(50),
+  depa_id number(10),
+  state number(10) default 0,
+  join_time date,
+  call_time date,
+  finish_time date,
+  worker_id number(10)
+);
+
+-- ---------------------------------------------------------------- tj_check_photo
+-- The pictures taken at a registration's checks (file in a folder or on FTP).
+create sequence seq_tj_check_photo start with 100;
+create table tj_check_photo (
+  check_photo_id number(10) primary key,
+  reg_id number(10),
+  ksnameid number(10),
+  file_name varchar2(400),
+  imagetype varchar2(50),
+  imagesavetype varchar2(50),
+  ftpuserid varchar2(50),
+  ftppassword varchar2(50),
+  pacs_hit varchar2(200),
+  create_by number(10),
+  create_time date
+);
+
+-- ---------------------------------------------------------------- fw_bodytype
+-- The kinds of service (health talk, follow-up call, ...).
+create table fw_bodytype (
+  bodytype_id number(10) primary key,
+  bodytype_name varchar2(100)
+);
+
+-- ---------------------------------------------------------------- fw_bodynode_type
+-- Whether a service node is a group of services or a service.
+create table fw_bodynode_type (
+  bodynode_type_id number(10) primary key,
+  typename varchar2(100)
+);
+
+-- ---------------------------------------------------------------- fw_srvbody_crerule
+-- The rules by which a service's dates are made.
+create table fw_srvbody_crerule (
+  srvboy_crerule_id number(10) primary key,
+  rulename varchar2(100)
+);
+

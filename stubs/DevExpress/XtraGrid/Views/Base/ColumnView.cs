@@ -50,6 +50,7 @@ namespace DevExpress.XtraGrid.Views.Base
         int editingRowHandle;
         GridColumn editingColumn;
         bool posting;
+        int shownRowCount;
 
         protected ColumnView()
         {
@@ -83,6 +84,7 @@ namespace DevExpress.XtraGrid.Views.Base
         public event FocusedColumnChangedEventHandler FocusedColumnChanged;
         public event CellValueChangedEventHandler CellValueChanged;
         public event CellValueChangedEventHandler CellValueChanging;
+        public event EventHandler RowCountChanged;
         public event CancelEventHandler ShowingEditor;
         public event EventHandler ShownEditor;
         public event EventHandler HiddenEditor;
@@ -115,7 +117,7 @@ namespace DevExpress.XtraGrid.Views.Base
             if (rows.Count > 0 || groups.Count > 0) focusedRowHandle = visibleRows[0];
             if (focusedRowHandle >= 0 || focusedRowHandle != prev) RaiseFocusedRowChanged(prev, focusedRowHandle);
             if (OptionsSelection.MultiSelect && focusedRowHandle != GridControl.InvalidRowHandle) selection.Add(focusedRowHandle);
-            OnRowsChanged();
+            RowsChanged();
             base.OnDataSourceChanged();
         }
 
@@ -152,6 +154,7 @@ namespace DevExpress.XtraGrid.Views.Base
                 {
                     if (typeof(IList).IsAssignableFrom(pd.PropertyType) && pd.PropertyType != typeof(byte[])) continue;
                     GridColumn column = Columns.AddField(pd.Name);
+                    column.Name = "col" + pd.Name;
                     column.Caption = pd.DisplayName;
                     column.Visible = true;
                 }
@@ -169,7 +172,7 @@ namespace DevExpress.XtraGrid.Views.Base
         protected internal override void OnEndUpdate()
         {
             if (rebuildPending) RefreshRows();
-            else OnRowsChanged();
+            else RowsChanged();
         }
 
         /// <summary>Builds the rows again from the list, keeping the focused and selected rows.</summary>
@@ -182,7 +185,7 @@ namespace DevExpress.XtraGrid.Views.Base
 
         public void RefreshRow(int rowHandle)
         {
-            OnRowsChanged();
+            OnRowValuesChanged();
         }
 
         /// <summary>Builds the rows again (taking in just the one record a change added or deleted when it can).</summary>
@@ -191,22 +194,26 @@ namespace DevExpress.XtraGrid.Views.Base
             if (IsUpdateLocked) { rebuildPending = true; return; }
             rebuildPending = false;
             object focused = GetRow(focusedRowHandle);
+            string focusedGroup = IsGroupRow(focusedRowHandle) ? GroupKey(-1 - focusedRowHandle) : null;
             List<object> selected = selection.Where(h => h >= 0).Select(GetRow).ToList();
             int prev = focusedRowHandle;
             if (change == null || !TakeChange(change)) BuildRows(CollectExpanded());
+            Dictionary<object, int> handles = new Dictionary<object, int>();
+            for (int h = rows.Count - 1; h >= 0; h--) handles[rows[h]] = h;
             selection.Clear();
+            int found;
             foreach (object item in selected)
-            {
-                int h = FindHandle(item);
-                if (h != GridControl.InvalidRowHandle) selection.Add(h);
-            }
-            int handle = focused == null ? GridControl.InvalidRowHandle : FindHandle(focused);
+                if (handles.TryGetValue(item, out found)) selection.Add(found);
+            int handle = focused != null && handles.TryGetValue(focused, out found) ? found : GridControl.InvalidRowHandle;
+            if (focusedGroup != null)
+                for (int g = 0; g < groups.Count; g++)
+                    if (GroupKey(g) == focusedGroup) handle = -1 - g;
             if (handle == GridControl.InvalidRowHandle && visibleRows.Count > 0)
                 handle = prev == GridControl.InvalidRowHandle || prev < 0 ? visibleRows[0] : GetClosestHandle(prev);
             focusedRowHandle = handle;
             if (handle != prev || (focused != null && !ReferenceEquals(focused, GetRow(handle))))
                 RaiseFocusedRowChanged(prev, handle);
-            OnRowsChanged();
+            RowsChanged();
         }
 
         int GetClosestHandle(int prev)
@@ -358,10 +365,10 @@ namespace DevExpress.XtraGrid.Views.Base
             if (!visibleRows.Contains(focusedRowHandle) && IsValidRowHandle(focusedRowHandle))
             {
                 int h = focusedRowHandle;
-                while (h >= 0 || !visibleRows.Contains(h)) h = GetParentRowHandle(h);
+                while (h != GridControl.InvalidRowHandle && (h >= 0 || !visibleRows.Contains(h))) h = GetParentRowHandle(h);
                 FocusedRowHandle = h;
             }
-            OnRowsChanged();
+            RowsChanged();
         }
 
         static int CompareValues(object a, object b)
@@ -399,7 +406,12 @@ namespace DevExpress.XtraGrid.Views.Base
         public string FindFilterText
         {
             get { return findFilterText; }
-            set { findFilterText = value ?? ""; RefreshRows(); }
+            set
+            {
+                if (findFilterText == (value ?? "")) return;
+                findFilterText = value ?? "";
+                RefreshRows();
+            }
         }
 
         public void ClearFindFilter()
@@ -428,6 +440,15 @@ namespace DevExpress.XtraGrid.Views.Base
             if (columnFilters.Count == 0) return;
             columnFilters.Clear();
             RefreshRows();
+        }
+
+        /// <summary>Shows the rows as they now are, raising RowCountChanged when their number changed.</summary>
+        void RowsChanged()
+        {
+            OnRowsChanged();
+            if (visibleRows.Count == shownRowCount) return;
+            shownRowCount = visibleRows.Count;
+            RowCountChanged?.Invoke(this, EventArgs.Empty);
         }
 
         /// <summary>Tells the drawing part that the rows or their values changed.</summary>
