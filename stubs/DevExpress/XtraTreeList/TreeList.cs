@@ -370,14 +370,9 @@ namespace DevExpress.XtraTreeList
             if (column == null) return;
             int sign = column.SortOrder == SortOrder.Descending ? -1 : 1;
             Comparer<TreeListNode> comparer = Comparer<TreeListNode>.Create((a, b) =>
-                sign * Comparer<object>.Default.Compare(Comparable(GetNodeValue(a, column)), Comparable(GetNodeValue(b, column))));
+                sign * XtraGrid.Views.Base.ColumnView.CompareValues(GetNodeValue(a, column), GetNodeValue(b, column)));
             Nodes.Sort(comparer);
             foreach (TreeListNode node in AllNodes()) node.Nodes.Sort(comparer);
-        }
-
-        static object Comparable(object value)
-        {
-            return value == null || value == DBNull.Value ? "" : value is IComparable ? value : value.ToString();
         }
 
         internal void OnNodeChanged(TreeListNode node, NodeChangeTypeEnum changeType)

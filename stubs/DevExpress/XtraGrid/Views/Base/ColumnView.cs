@@ -371,7 +371,7 @@ namespace DevExpress.XtraGrid.Views.Base
             RowsChanged();
         }
 
-        static int CompareValues(object a, object b)
+        internal static int CompareValues(object a, object b)
         {
             bool na = a == null || a == DBNull.Value, nb = b == null || b == DBNull.Value;
             if (na || nb) return na == nb ? 0 : na ? -1 : 1;
