@@ -2607,3 +2607,75 @@ create view v_cx_reg_bar_gr as
   join cx_bar_group c on c.bar_gr_id = g.bar_gr_id
   left join cx_tube_clour_type t on t.tube_clour_type_id = c.tube_clour_type_id
   left join cx_blood_record r on r.reg_bar_gr_id = g.reg_bar_gr_id and r.use_state_id = 1;
+
+-- ---------------------------------------------------------------- ex_supply
+-- The make-up checks (补检): a registration that comes back on supply_time for what it missed.
+create sequence seq_ex_supply start with 100;
+create table ex_supply (
+  supply_id number(10) primary key,
+  reg_id number(10),
+  supply_time date,
+  create_by number(10),
+  create_time date,
+  modify_by number(10),
+  modify_time date
+);
+
+-- ---------------------------------------------------------------- ex_hand_type
+-- The steps at which the papers (and films) of a registration are handed over, in their order
+-- (place). "KEY" C marks a collective step that shows the items still unchecked; is_show 0 hides
+-- the film column, 1 shows it, 2 lets it be changed; is_defalt_show 1 lists the records of the
+-- step before. A step with a department (depa_id) is offered to that department's workers only.
+create sequence seq_ex_hand_type start with 100;
+create table ex_hand_type (
+  hand_type_id number(10) primary key,
+  hand_type_name varchar2(100),
+  "KEY" varchar2(50),
+  place number(10),
+  is_show number(1) default 0,
+  is_defalt_show number(1) default 0,
+  depa_id number(10),
+  use_state_id number(10) default 1,
+  create_by number(10),
+  create_time date
+);
+
+-- ---------------------------------------------------------------- ex_hand
+-- The hand-overs (交接) of registrations at each step: hand_state 1 valid, 0 void; x_state 1
+-- when films went with the papers.
+create sequence seq_ex_hand start with 100;
+create table ex_hand (
+  hand_id number(10) primary key,
+  reg_id number(10),
+  hand_type_id number(10),
+  hand_state number(1) default 1,
+  x_state number(1) default 0,
+  hand_time date,
+  create_by number(10)
+);
+
+-- ---------------------------------------------------------------- ex_paijian
+-- The check-up schedules of groups (排检): from start_date to end_date, total clients, and up to
+-- ten days left out (not1 .. not10).
+create sequence seq_ex_paijian start with 100;
+create table ex_paijian (
+  paijian_id number(10) primary key,
+  group_id number(10),
+  start_date date,
+  end_date date,
+  total number(10),
+  not1 date,
+  not2 date,
+  not3 date,
+  not4 date,
+  not5 date,
+  not6 date,
+  not7 date,
+  not8 date,
+  not9 date,
+  not10 date,
+  create_by number(10),
+  create_time date,
+  modify_by number(10),
+  modify_time date
+);

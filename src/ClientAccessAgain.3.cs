@@ -19,9 +19,6 @@ namespace CheckUpManager5
     public partial class ClientAccessAgain : DevExpress.XtraEditors.XtraForm
     {
 
-        Tj_reg_timeBE tj_reg_TimeBE;
-        Tj_reg_timeBF tj_reg_TimeBF;
-        Jb_worker_lstBE jb_worker = new Jb_worker_lstBE();
 
         #region 自定义事件
         /// <summary>

@@ -29,7 +29,6 @@ namespace CheckUpManager5
     {
 
         #region 全局变量
-        private DevExpress.XtraEditors.LookUpEdit lookUp_WorkType;
 
         #endregion
 

@@ -401,7 +401,6 @@ namespace CheckUpManager5
         }
 
         IList<Int32> checkedCom = new List<Int32>();
-        bool isChangeDistinct = false;
         private System.ComponentModel.IContainer components = null;
 
         private void GetItemStr()

@@ -155,7 +155,7 @@ namespace CheckUpBF
                 + " where r.reg_id = ? and r.reg_group_code not in (select group_id from tt_groups where group_name = '个人')", regId) > 0;
         }
 
-        /// <summary>The registration of a barcode; 0 when there is none.</summary>
+        /// <summary>The registration of a barcode; -1 when there is none.</summary>
         public int GetRegIDByBarcode(string barcode)
         {
             return query.GetRegIDByBarcode((barcode ?? "").Trim());

@@ -11,7 +11,7 @@ namespace CheckUpBF
     {
         QueryBF query = new QueryBF();
 
-        /// <summary>The registration of that barcode; 0 when there is none.</summary>
+        /// <summary>The registration of that barcode; -1 when there is none.</summary>
         public int getRegIDByBarCode(string barcode)
         {
             return query.GetRegIDByBarcode(barcode);

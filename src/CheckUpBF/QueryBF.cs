@@ -58,10 +58,25 @@ namespace CheckUpBF
             return result;
         }
 
-        /// <summary>The registration (tj_regist.reg_id) of a check-up barcode; 0 when there is none.</summary>
+        /// <summary>A column of the first row that a filter expression selects, as text; "" when none does.</summary>
+        public string GetConditionScalar(DataTable dt, string column, string condition)
+        {
+            DataRow[] rows = dt.Select(condition);
+            return rows.Length == 0 || rows[0][column] == DBNull.Value ? "" : rows[0][column].ToString();
+        }
+
+        /// <summary>A column of the first row that a filter expression selects, as a number; 0 when none does.</summary>
+        public int GetConditionInt(DataTable dt, string column, string condition)
+        {
+            string s = GetConditionScalar(dt, column, condition);
+            return s == "" ? 0 : Convert.ToInt32(Convert.ToDecimal(s));
+        }
+
+        /// <summary>The registration (tj_regist.reg_id) of a check-up barcode; -1 when there is none.</summary>
         public int GetRegIDByBarcode(string barcode)
         {
-            return GetInt("select reg_id from tj_regist where barcode = ?", barcode);
+            int regId = GetInt("select reg_id from tj_regist where barcode = ?", barcode);
+            return regId == 0 ? -1 : regId;
         }
 
         /// <summary>The database server's date as yyyy-MM-dd.</summary>

@@ -25,7 +25,7 @@ namespace CheckUpBF
             + " nvl(m.discount, 1) discount, m.price 原价, nvl(m.discount, 1) 折扣, m.pay_price 收费价格, m.meal_id, m.meal_name, m.is_pay, c.pym, c.ksname_id"
             + " from tj_person_meal m left join tc_com c on c.com_id = m.com_id left join tc_com_type t on t.com_type_id = c.com_type_id";
 
-        /// <summary>The registration of that barcode; 0 when there is none.</summary>
+        /// <summary>The registration of that barcode; -1 when there is none.</summary>
         public int getRegIDByBarCode(string barcode)
         {
             return query.GetRegIDByBarcode(barcode);

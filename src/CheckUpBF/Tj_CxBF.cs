@@ -24,8 +24,7 @@ namespace CheckUpBF
         /// <summary>The registration of the barcode; -1 when there is none.</summary>
         public int isExistBarcode2(string barcode)
         {
-            int regID = query.GetRegIDByBarcode(barcode);
-            return regID == 0 ? -1 : regID;
+            return query.GetRegIDByBarcode(barcode);
         }
 
         /// <summary>Whether the registration is registered (not only booked).</summary>

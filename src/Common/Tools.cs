@@ -51,14 +51,14 @@ namespace Common
             return "127.0.0.1";
         }
 
-        /// <summary>A copy of the table with a first column 编号 numbering its rows from 1.</summary>
+        /// <summary>A copy of the table with a first column 序号 numbering its rows from 1.</summary>
         public DataTable AddTableBianHaoColumn(DataTable dt)
         {
             DataTable result = dt.Copy();
-            DataColumn col = result.Columns.Add("编号", typeof(int));
+            DataColumn col = result.Columns.Add("序号", typeof(int));
             col.SetOrdinal(0);
             for (int i = 0; i < result.Rows.Count; i++)
-                result.Rows[i]["编号"] = i + 1;
+                result.Rows[i]["序号"] = i + 1;
             return result;
         }
 

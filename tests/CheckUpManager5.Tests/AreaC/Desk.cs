@@ -1,0 +1,66 @@
+using System;
+using System.Reflection;
+using CheckUpBE;
+using CheckUpBF;
+
+namespace CheckUpManager5.Tests.AreaC
+{
+    /// <summary>What the tests of the front-desk services share: the worker, a registration, and reaching a form's parts.</summary>
+    static class Desk
+    {
+        static readonly QueryBF q = new QueryBF();
+
+        internal static Jb_worker_lstBE Worker()
+        {
+            return new LoginBF().Login("admin", "admin", "127.0.0.1");
+        }
+
+        /// <summary>A new client registered today; its barcode.</summary>
+        internal static string Register(string name)
+        {
+            int cid = q.GetInt("select seq_kh_client.nextval from dual");
+            q.execSql("insert into kh_client (cid, ccode, name, sex_id, birthday, create_by, create_time) values (?, ?, ?, 1, ?, 1, sysdate)",
+                cid, "K" + cid, name, new DateTime(1980, 3, 1));
+            int regId = q.GetInt("select seq_tj_regist.nextval from dual");
+            string barcode = "T" + regId + DateTime.Now.ToString("HHmmssfff");
+            q.execSql("insert into tj_regist (reg_id, cid, barcode, check_state_id, reg_age, create_by, create_time) values (?, ?, ?, 23, 46, 1, sysdate)",
+                regId, cid, barcode);
+            return barcode;
+        }
+
+        internal static int RegId(string barcode)
+        {
+            return q.GetRegIDByBarcode(barcode);
+        }
+
+        internal static T Get<T>(object o, string name)
+        {
+            for (Type t = o.GetType(); t != null; t = t.BaseType)
+            {
+                FieldInfo f = t.GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.DeclaredOnly);
+                if (f != null) return (T)f.GetValue(o);
+            }
+            throw new ArgumentException(name);
+        }
+
+        /// <summary>Calls a method of the form; a handler without arguments given gets (form, EventArgs.Empty).</summary>
+        internal static object Call(object o, string name, params object[] args)
+        {
+            MethodInfo m = o.GetType().GetMethod(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public);
+            try
+            {
+                return m.Invoke(o, args.Length == 0 && m.GetParameters().Length == 2 ? new object[] { o, EventArgs.Empty } : args);
+            }
+            catch (TargetInvocationException e)
+            {
+                throw e.InnerException;
+            }
+        }
+
+        /// <summary>Enter pressed in an editor: its KeyDown handler.</summary>
+        internal static void Enter(object form, string handler)
+        {
+            Call(form, handler, form, new System.Windows.Forms.KeyEventArgs(System.Windows.Forms.Keys.Enter));
+        }
+    }
+}
