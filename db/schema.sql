@@ -32,6 +32,21 @@ begin
   if m is null then select max(mobile_code) into m from kh_client where cid = p_cid; end if;
   return m;
 end//
+-- GetBaiDaiTypeID, GetPeeTypeID, GetBianTypeID: the barcode-group types of leucorrhoea (白带),
+-- urine (尿) and stool (便) samples, which the blood-draw room leaves out.
+create function GetBaiDaiTypeID() returns int reads sql data
+  return (select min(bar_gr_type_id) from cx_bar_gr_type where bar_gr_type_name = '白带')//
+create function GetPeeTypeID() returns int reads sql data
+  return (select min(bar_gr_type_id) from cx_bar_gr_type where bar_gr_type_name = '尿')//
+create function GetBianTypeID() returns int reads sql data
+  return (select min(bar_gr_type_id) from cx_bar_gr_type where bar_gr_type_name = '便')//
+-- Get_ksid_ByName(name): the department (xm_item node of note type 2) of that name.
+create function Get_ksid_ByName(n varchar(200)) returns int reads sql data
+  return (select min(item_id) from xm_item where note_type_id = 2 and item_name = n)//
+-- Get_TJ_SgTzSbpDbp_ID(code): the item of height (sg), weight (tz), systolic (sbp) or diastolic
+-- (dbp) blood pressure, by its item code.
+create function Get_TJ_SgTzSbpDbp_ID(c varchar(20)) returns int reads sql data
+  return (select min(item_id) from xm_item where upper(item_code) = upper(c))//
 delimiter ;
 set sql_mode=ORACLE;
 
@@ -74,8 +89,11 @@ create table tj_trade_type (
   can_del number(1) default 1,
   is_show number(1) default 1,
   is_defalt_show number(1) default 0,
+  memo varchar2(400),
   create_by number(10),
-  modify_by number(10)
+  create_time date,
+  modify_by number(10),
+  modify_time date
 );
 
 -- ---------------------------------------------------------------- jb_worker_lst
@@ -1287,7 +1305,16 @@ create table fw_serverbodys (
   body_id number(10) primary key,
   body_name varchar2(200),
   use_state_id number(10) default 1,
-  memo varchar2(400)
+  memo varchar2(400),
+  father number(10) default 0,
+  isuse number(1) default 1,
+  ismodifydel number(1) default 1,
+  bodytype_id number(10),
+  bodynode_type_id number(10),
+  srvboy_crerule_id number(10),
+  bodyrule_code varchar2(50),
+  create_by_id number(10),
+  create_time date
 );
 
 -- ---------------------------------------------------------------- fw_gradetoserver
@@ -1507,8 +1534,8 @@ create table wj_qst_item_result_mdl (
 );
 
 -- ---------------------------------------------------------------- pd_queue
--- The queues before the departments: state 0 waiting, 2 done, 3 stopped; queue_no counts the
--- department's day.
+-- The queues before the departments: state 0 waiting (called in once call_time is set), 2 done, 3
+-- stopped; queue_no counts the department's day.
 create sequence seq_pd_queue start with 100;
 create table pd_queue (
   queue_id number(10) primary key,
@@ -1517,6 +1544,7 @@ create table pd_queue (
   depa_id number(10),
   queue_no number(10),
   state number(2) default 0,
+  call_time date,
   create_by number(10),
   create_time date,
   modify_by number(10),
@@ -2068,7 +2096,9 @@ create table fw_reg_srvbody (
   reg_id number(10),
   body_id number(10),
   create_by number(10),
-  create_time date
+  create_time date,
+  is_finished number(1) default 0,
+  finish_time date
 );
 
 -- ---------------------------------------------------------------- xm_item_bw
@@ -2679,3 +2709,47 @@ create table ex_paijian (
   modify_by number(10),
   modify_time date
 );
+-- ---------------------------------------------------------------- kh_face
+-- The faces kept for clients at registration and check-in, by their picture's SHA-1 (face_hash).
+create sequence seq_kh_face start with 100;
+create table kh_face (
+  face_id number(10) primary key,
+  identity_card varchar2(50),
+  face_hash varchar2(64),
+  photo_path varchar2(400),
+  kind varchar2(20),
+  create_time date
+);
+-- ---------------------------------------------------------------- fw_custosrvbody
+-- The services each client is entitled to (from his grade's, fw_gradetoserver).
+create sequence seq_fw_custosrvbody start with 100;
+create table fw_custosrvbody (
+  custosrvbody_id number(10) primary key,
+  cid number(10),
+  body_id number(10),
+  isdefault number(1) default 1,
+  isuse number(1) default 1,
+  create_by number(10),
+  create_time date
+);
+-- ---------------------------------------------------------------- fw_bodytype
+-- The kinds of service (health talk, follow-up call, ...).
+create table fw_bodytype (
+  bodytype_id number(10) primary key,
+  bodytype_name varchar2(100)
+);
+
+-- ---------------------------------------------------------------- fw_bodynode_type
+-- Whether a service node is a group of services or a service.
+create table fw_bodynode_type (
+  bodynode_type_id number(10) primary key,
+  typename varchar2(100)
+);
+
+-- ---------------------------------------------------------------- fw_srvbody_crerule
+-- The rules by which a service's dates are made.
+create table fw_srvbody_crerule (
+  srvboy_crerule_id number(10) primary key,
+  rulename varchar2(100)
+);
+

@@ -10,7 +10,6 @@ using CheckUpInterFace;
 using DevExpress.XtraTreeList.Nodes;
 using DevExpress.XtraTreeList;
 using System.Security.Policy;
-using DevExpress.XtraGrid.Scrolling;
 using System.Windows.Forms;
 using MyControl;
 using System.Security.Cryptography;
@@ -18,9 +17,6 @@ using CommonAccess;
 using DevExpress.Utils;
 using DevExpress.XtraEditors;
 using System.Drawing;
-using Checkup.DAL;
-using CheckUpBF.AcceptReg;
-using Checkup.Model;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Columns;
 #endregion

@@ -1,21 +1,17 @@
 namespace CheckUpManager5
 {
-    using AutoDockManage;
     using BarCodeReder;
     using CheckUpBE;
     using CheckUpBF;
     using CheckUpInterFace;
-    using CheckUpManagerFourthly;
     using Common;
     using CommonAccess;
-    using DevExpress.BonusSkins;
     using DevExpress.Data;
     using DevExpress.Skins;
     using DevExpress.Utils;
     using DevExpress.Utils.Menu;
     using DevExpress.XtraBars;
     using DevExpress.XtraDataLayout;
-    using DevExpress.XtraDataLayout.Module;
     using DevExpress.XtraEditors;
     using DevExpress.XtraEditors.Controls;
     using DevExpress.XtraEditors.DXErrorProvider;
@@ -24,15 +20,12 @@ namespace CheckUpManager5
     using DevExpress.XtraGrid.Columns;
     using DevExpress.XtraGrid.Views.Base;
     using DevExpress.XtraGrid.Views.Grid;
-    using DevExpress.XtraGrid.Views.Layout;
     using DevExpress.XtraLayout;
     using DevExpress.XtraLayout.Utils;
     using DevExpress.XtraNavBar;
     using DevExpress.XtraPivotGrid;
     using DevExpress.XtraPrinting;
     using DevExpress.XtraTreeList;
-    using DevExpress.XtraVerticalGrid;
-    using ElectroDialog;
     using IdCardHelper;
     using MyControl;
     using PageEditor.UI;
@@ -661,7 +654,7 @@ namespace CheckUpManager5
             Report_m_iilsBE core = new Report_m_iilsBE();
             core.Report_m_iils_id = StaticTool.ToInt(ill_id);
             string error2 = "";
-            new Report_m_iilsBF().Delete(core, out error2, this.jb_worker_lstBE.Worker_id);
+            new Report_m_iilsBF().Delete(core, ref error2, this.jb_worker_lstBE.Worker_id);
             // An empty error string means the database delete succeeded. Only then are the
             // in-memory lists changed.
             if (error2 == "")

@@ -1,6 +1,5 @@
 using CheckUpBE;
 using CheckUpBF;
-using CheckUpBF.CommonUITools;
 using CheckUpInterFace;
 using Common;
 using DevExpress.XtraEditors;
@@ -9,10 +8,8 @@ using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.BandedGrid;
 using DevExpress.XtraGrid.Views.Base;
-using DevExpress.XtraGrid.Views.Card;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
-using FtpManage;
 using MyControl;
 using System;
 using System.Collections;
@@ -496,7 +493,7 @@ namespace CheckUpManager5
             jb_logbe.Worker_name = this.wkName;
             jb_logbe.Content_after_operate = content;
             string strErrorInfo = "";
-            jb_lg.Insert(jb_logbe, out strErrorInfo, wkid);
+            jb_lg.Insert(jb_logbe, ref strErrorInfo, wkid);
         }
 
         private void gvAdviceCheck_MouseDown(object sender, MouseEventArgs e)

@@ -4,7 +4,6 @@ using System.Data;
 using DevExpress.XtraGrid;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Repository;
-using CommonAccess.Data_Class;
 using CommonAccess;
 using DevExpress.XtraGrid.Views.Grid;
 using CheckUpBE;
@@ -146,7 +145,7 @@ namespace CheckUpManager5
                         int curRegID = bookBF.getRegIDByBarCode(txtBarCode.Text.Trim());
                         new Booking_addandremoveitemBF().Insert(false, "", "", "", "", odisprice.ToString()
                        , mprice, oprice, odisprice, curRegID, jb_worker.Worker_id, "", 0, AddCom, AddComNum, ParentMealName,
-                       out ErrString, jb_worker.Worker_id);
+                       ref ErrString, jb_worker.Worker_id);
                     }
                 }
 

@@ -4,14 +4,10 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using System.Net.Sockets;
 using DevExpress.XtraGrid.Columns;
-using DevExpress.XtraGrid.Menu;
-using DevExpress.XtraGrid.Views.Base.ViewInfo;
-using DevExpress.XtraEditors.Popup;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using System.Management;
 using DevExpress.XtraEditors.Repository;
 using System.Drawing.Drawing2D;
-using DevExpress.XtraGrid.Views.Card;
 using CheckUpBE;
 using CheckUpBF;
 namespace CheckUpManager5
@@ -353,7 +349,7 @@ namespace CheckUpManager5
                         // State 100 is inserted after printing, and any error message is ignored,
                         // so a failed insert leaves the barcode looking unprinted on the next
                         // check.
-                        new Tj_reg_timeBF().Insert(tj_Reg_TimeBE, out errMsg, jb_worker.Worker_id);
+                        new Tj_reg_timeBF().Insert(tj_Reg_TimeBE, ref errMsg, jb_worker.Worker_id);
                     }
 
                 }
@@ -539,7 +535,7 @@ namespace CheckUpManager5
                         tj_reg_TimeBE.Create_by = jb_worker.Worker_id;
                         string errMsg = "";
 
-                        tj_reg_TimeBF.Insert(tj_reg_TimeBE, out errMsg, jb_worker.Worker_id);
+                        tj_reg_TimeBF.Insert(tj_reg_TimeBE, ref errMsg, jb_worker.Worker_id);
                     }
                     if (chkPrintView.Checked)
                     {
@@ -616,7 +612,7 @@ namespace CheckUpManager5
                             tj_reg_TimeBE.Check_state_id = 57;
                             tj_reg_TimeBE.Create_by = jb_worker.Worker_id;
                             string errMsg = "";
-                            tj_reg_TimeBF.Insert(tj_reg_TimeBE, out errMsg, jb_worker.Worker_id);
+                            tj_reg_TimeBF.Insert(tj_reg_TimeBE, ref errMsg, jb_worker.Worker_id);
                         }
                     }
                 }
@@ -653,7 +649,7 @@ namespace CheckUpManager5
                             tj_reg_TimeBE.Check_state_id = 57;
                             tj_reg_TimeBE.Create_by = jb_worker.Worker_id;
                             string errMsg = "";
-                            tj_reg_TimeBF.Insert(tj_reg_TimeBE, out errMsg, jb_worker.Worker_id);
+                            tj_reg_TimeBF.Insert(tj_reg_TimeBE, ref errMsg, jb_worker.Worker_id);
                         }
                     }
                     if (tjTab.Rows.Count > 0)
@@ -794,7 +790,7 @@ namespace CheckUpManager5
                             tj_reg_TimeBE.Check_state_id = 57;
                             tj_reg_TimeBE.Create_by = jb_worker.Worker_id;
                             string errMsg = "";
-                            tj_reg_TimeBF.Insert(tj_reg_TimeBE, out errMsg, jb_worker.Worker_id);
+                            tj_reg_TimeBF.Insert(tj_reg_TimeBE, ref errMsg, jb_worker.Worker_id);
                         }
                     }
                 }
@@ -831,7 +827,7 @@ namespace CheckUpManager5
                             tj_reg_TimeBE.Check_state_id = 57;
                             tj_reg_TimeBE.Create_by = jb_worker.Worker_id;
                             string errMsg = "";
-                            tj_reg_TimeBF.Insert(tj_reg_TimeBE, out errMsg, jb_worker.Worker_id);
+                            tj_reg_TimeBF.Insert(tj_reg_TimeBE, ref errMsg, jb_worker.Worker_id);
                         }
                     }
                     if (tjTab.Rows.Count > 0)

@@ -8,13 +8,9 @@ using DevExpress.XtraGrid.Columns;
 using CheckUpBF;
 using CheckUpBE;
 using CommonAccess;
-using IDCard;
 using DevExpress.XtraGrid.Views.Grid;
-using IdCardHelper.Port;
-using DevExpress.XtraGrid.Views.Layout;
 using PageEditor.Model;
 using PageEditor.UI;
-using CheckUpInterFace.CommUnit;
 
 
 namespace CheckUpManager5
@@ -843,7 +839,7 @@ namespace CheckUpManager5
             {
                 // The third argument sets the audit state: "1" audits the record and "0" cancels
                 // the audit.
-                up.UpDate_Auditing_State_Id_200809(out Err, reg_id.ToString(), "1", jb_worker.Worker_id,"UC_Today_Reg 选中审核");
+                up.UpDate_Auditing_State_Id_200809(ref Err, reg_id.ToString(), "1", jb_worker.Worker_id,"UC_Today_Reg 选中审核");
 
                 if (Err == string.Empty)
                 {
@@ -908,7 +904,7 @@ namespace CheckUpManager5
             {
                 // Same call as auditing, with "0" to cancel the audit; the confirmation text is
                 // the same as for auditing.
-                up.UpDate_Auditing_State_Id_200809(out Err, reg_id.ToString(), "0", jb_worker.Worker_id,"UC_Today_Reg 选中取消审核");
+                up.UpDate_Auditing_State_Id_200809(ref Err, reg_id.ToString(), "0", jb_worker.Worker_id,"UC_Today_Reg 选中取消审核");
 
                 if (Err == string.Empty)
                 {

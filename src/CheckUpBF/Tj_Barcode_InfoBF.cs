@@ -4,14 +4,21 @@ using System.Data;
 namespace CheckUpBF
 {
     /// <summary>
-    /// The labels of a registration's tubes: one a tube group (cx_bar_group) of its combos, with
-    /// the client, the combos (COM_NAMES), their items (COM_ITEMS) and the tube (管型). Each tube
-    /// gets a laboratory barcode of nine digits (cx_lis_barcode) the first time its label is
-    /// asked for; the labels for the LIS-less flow carry the registration's barcode.
+    /// What the barcode labels print.
     /// </summary>
     public class Tj_Barcode_InfoBF
     {
         QueryBF query = new QueryBF();
+
+        /// <summary>
+        /// The tube labels of the registration of a barcode that the condition (on bar_gr_type_id,
+        /// is_after_eat, ...) keeps: the laboratory barcode, the client, the group and its items.
+        /// </summary>
+        public DataTable GetLisBarcodeInfoByDataTable(string barcode, string where)
+        {
+            return query.GetTable("select lpad(reg_bar_gr_id, 9, '0') lisbarcode, barcode, name, sex_name, bar_gr_name, tube_clour_type_name, content"
+                + " from v_cx_reg_bar_gr where barcode = ? " + where + " order by bar_gr_id", barcode);
+        }
 
         /// <summary>The labels; barcodeColumn gives each label's barcode, a condition on the combo m follows.</summary>
         DataTable Labels(string barcodeColumn, string condition, string barcode)

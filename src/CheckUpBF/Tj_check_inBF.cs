@@ -35,7 +35,5 @@ namespace CheckUpBF
                 + " from tj_check_in where to_char(check_in_date, 'yyyy-mm-dd') = to_char(sysdate, 'yyyy-mm-dd')", checkIn.Reg_id, checkIn.Barcode, checkIn.Barcode,
                 checkIn.Check_card, checkIn.Check_in_date, checkIn.Use_state_id == 0 ? 1 : checkIn.Use_state_id, workerId, workerId));
         }
-
-        const string Columns = "select i.barcode 预约编号, i.check_card 检查序号, i.reg_id, i.check_in_date 签到时间 from tj_check_in i where i.use_state_id = 1 ";
     }
 }
