@@ -318,3 +318,7 @@ insert into cx_bar_gr_type (bar_gr_type_id, bar_gr_type_name, place) values (3, 
 insert into cx_bar_gr_type (bar_gr_type_id, bar_gr_type_name, place) values (4, '白带', 4);
 insert into xm_result_type (result_type_id, result_type_name, place) values (3, '整数', 3);
 insert into xm_result_type (result_type_id, result_type_name, place) values (4, '小数', 4);
+
+-- The hand-over steps of a registration's papers: the guide desk hands them to the chief check.
+insert into ex_hand_type (hand_type_id, hand_type_name, "KEY", place, is_show, is_defalt_show, use_state_id) values (1, '导检台交接', 'A', 1, 0, 0, 1);
+insert into ex_hand_type (hand_type_id, hand_type_name, "KEY", place, is_show, is_defalt_show, use_state_id) values (2, '总检交接', 'C', 2, 2, 0, 1);
