@@ -1001,7 +1001,8 @@ create table tj_arrange (
 -- The registrations (登记): one check-up of a client, found by its barcode (体检号/预约单号).
 -- reg_group_code is the group, check_state_id the state (tj_check_state: 22 booked, 23
 -- registered, ...), guide_b_state_id the guide sheet (1 given, 2 taken back, 3 voided), tj_state
--- how far its items are checked (1 none, 3 checking, 4 checked).
+-- how far its items are checked (1 none, 3 checking, 4 checked); auditing_by and auditing_time
+-- who approved it and when.
 create sequence seq_tj_regist start with 100;
 create table tj_regist (
   reg_id number(10) primary key,
@@ -1035,7 +1036,9 @@ create table tj_regist (
   modify_by number(10),
   modify_time date,
   blood_state number(1) default 0,
-  blood_time date
+  blood_time date,
+  auditing_by number(10),
+  auditing_time date
 );
 
 -- ---------------------------------------------------------------- tj_reg_clerk

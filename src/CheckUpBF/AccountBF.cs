@@ -160,5 +160,25 @@ namespace CheckUpBF
         {
             return query.GetRegIDByBarcode((barcode ?? "").Trim());
         }
+
+        /// <summary>What the groups of the listed registrations (单位, 套餐价格) owe: a line a group and the total.</summary>
+        public string GetGroupAccountCountInfo(DataTable regs)
+        {
+            System.Text.StringBuilder sb = new System.Text.StringBuilder();
+            decimal total = 0;
+            foreach (DataRow g in regs.DefaultView.ToTable(true, "单位").Rows)
+            {
+                DataRow[] rows = regs.Select("单位 = '" + g["单位"].ToString().Replace("'", "''") + "'");
+                decimal sum = 0;
+                foreach (DataRow r in rows)
+                {
+                    sum += CommonAccess.StaticTool.ToDecimal(r["套餐价格"]);
+                }
+                total += sum;
+                sb.AppendLine(g["单位"] + "：" + rows.Length + "人，应收" + sum.ToString("0.00") + "元");
+            }
+            sb.Append("合计：" + regs.Rows.Count + "人，应收" + total.ToString("0.00") + "元");
+            return sb.ToString();
+        }
     }
 }

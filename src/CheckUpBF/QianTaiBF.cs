@@ -736,5 +736,51 @@ namespace CheckUpBF
                 + " values (seq_his_change.nextval, ?, ?, ?, ?, 'delete', ?, 0, ?, sysdate)", input.TJBH, input.XM, input.GRBH, input.SFZH, memo, workerId);
         }
         #endregion
+
+        #region 审核
+        /// <summary>
+        /// The registrations as the batch audit lists them (登记ID, 收费编号, 类型 团体 or 个人,
+        /// 预约编号, 姓名, 客户编号, 身份证号, 单位, 套餐, 套餐价格, 审核时间, 签到时间, ...); the
+        /// state and then a condition on those names follow.
+        /// </summary>
+        const string AuditList = "select 登记ID, 收费编号, 类型, 预约编号, 姓名, 性别, 年龄, 客户编号, 身份证号, 单位, 套餐, 套餐价格, 体检状态, 审核状态,"
+            + " 登记时间, 签到时间, 审核时间 from (select v.reg_id 登记ID, (select max(p.check_pay_id) from sf_check_pay p where p.reg_id = v.reg_id) 收费编号,"
+            + " case when v.团体 is null or v.团体 = '个人' then '个人' else '团体' end 类型, v.预约单号 预约编号, v.姓名, v.性别, v.年龄, v.客户编号,"
+            + " v.身份证 身份证号, v.团体 单位, v.套餐, v.套餐价格, v.体检状态, v.审核状态, v.create_time 登记时间,"
+            + " (select max(i.check_in_date) from tj_check_in i where i.reg_id = v.reg_id) 签到时间, r.auditing_time 审核时间,"
+            + " nvl(r.auditing_state_id, 0) auditing_state_id, v.check_state_id from v_qt_reg v inner join tj_regist r on r.reg_id = v.reg_id) t"
+            + " where check_state_id <> 22 and ";
+
+        /// <summary>The registrations not yet audited that meet the condition.</summary>
+        public DataTable GetAllInfoByWeiSh(string condition)
+        {
+            return query.GetTable(AuditList + "auditing_state_id = 0 " + condition + " order by 登记ID desc");
+        }
+
+        /// <summary>The registrations audited that meet the condition.</summary>
+        public DataTable GetAllInfoByYiSh(string condition)
+        {
+            return query.GetTable(AuditList + "auditing_state_id >= 1 " + condition + " order by 审核时间 desc, 登记ID desc");
+        }
+
+        /// <summary>Today's registrations not yet audited.</summary>
+        public DataTable GetToday_WeiSh()
+        {
+            return GetAllInfoByWeiSh(" and to_char(登记时间, 'yyyy-mm-dd') = to_char(sysdate, 'yyyy-mm-dd')");
+        }
+
+        /// <summary>The registrations audited today.</summary>
+        public DataTable GetToday_YiSh()
+        {
+            return GetAllInfoByYiSh(" and to_char(审核时间, 'yyyy-mm-dd') = to_char(sysdate, 'yyyy-mm-dd')");
+        }
+
+        /// <summary>The combos of a registration with its meal and their prices.</summary>
+        public DataTable GetV_REG_MEAL_COMByRegId(int regId)
+        {
+            return query.GetTable("select p.meal_name 套餐, p.com_name 组合, p.price 原价, p.pay_price 应收, p.discount 折扣, decode(nvl(p.is_pay, 0), 1, '已缴费', '未缴费') 缴费状态"
+                + " from tj_person_meal p where p.reg_id = ? order by p.person_meal_id", regId);
+        }
+        #endregion
     }
 }

@@ -48,6 +48,27 @@ namespace CheckUpBF
             return new AccountBF().IsEndPayByReg_Id(Convert.ToInt32("0" + regId));
         }
 
+        /// <summary>
+        /// Audits a registration (its state stateId as text, who and when) and its charge (payId,
+        /// when it has one); one batch shares the guid (made when it is ""), noted in the log.
+        /// </summary>
+        public void UpDate_Account_check_Id(ref string guid, string regId, string stateId, string payId, int workerId)
+        {
+            if (guid == "")
+            {
+                guid = Guid.NewGuid().ToString("N");
+            }
+            query.execSql("update tj_regist set auditing_state_id = ?, auditing_by = ?, auditing_time = sysdate where reg_id = ?",
+                Convert.ToInt32(stateId), workerId, Convert.ToInt32(regId));
+            if (payId != "")
+            {
+                query.execSql("update sf_check_pay set account_chk_time = sysdate, modify_by = ?, modify_time = sysdate where check_pay_id = ?", workerId, Convert.ToInt32(payId));
+            }
+            CheckUpBE.Jb_logBE log = new CheckUpBE.Jb_logBE { Log_type_id = 1, Operate_type_id = 2, Worker_id = workerId, Content_before_operate = "批量审核 " + guid + "：登记ID " + regId, Content_after_operate = "审核状态 " + stateId };
+            string logError = "";
+            new LogBF().Insert(log, ref logError);
+        }
+
         int State(string regId)
         {
             return query.GetInt("select nvl(auditing_state_id, 0) from tj_regist where reg_id = ?", Convert.ToInt32("0" + regId));

@@ -18,13 +18,27 @@ namespace CheckUpManager5.Tests.AreaC
         /// <summary>A new client registered today; its barcode.</summary>
         internal static string Register(string name)
         {
+            return Register(name, null);
+        }
+
+        /// <summary>A new group (company); its id.</summary>
+        internal static int Group(string name)
+        {
+            int id = q.GetInt("select seq_tt_groups.nextval from dual");
+            q.execSql("insert into tt_groups (group_id, group_name, father, place) values (?, ?, 0, ?)", id, name, id);
+            return id;
+        }
+
+        /// <summary>A new client registered today, sent by the group (null: on his own); its barcode.</summary>
+        internal static string Register(string name, object groupId)
+        {
             int cid = q.GetInt("select seq_kh_client.nextval from dual");
             q.execSql("insert into kh_client (cid, ccode, name, sex_id, birthday, create_by, create_time) values (?, ?, ?, 1, ?, 1, sysdate)",
                 cid, "K" + cid, name, new DateTime(1980, 3, 1));
             int regId = q.GetInt("select seq_tj_regist.nextval from dual");
             string barcode = "T" + regId + DateTime.Now.ToString("HHmmssfff");
-            q.execSql("insert into tj_regist (reg_id, cid, barcode, check_state_id, reg_age, create_by, create_time) values (?, ?, ?, 23, 46, 1, sysdate)",
-                regId, cid, barcode);
+            q.execSql("insert into tj_regist (reg_id, cid, barcode, reg_group_code, check_state_id, reg_age, create_by, create_time) values (?, ?, ?, ?, 23, 46, 1, sysdate)",
+                regId, cid, barcode, groupId);
             return barcode;
         }
 
