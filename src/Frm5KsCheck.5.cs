@@ -274,7 +274,6 @@ namespace CheckUpManager5
             }
         }
         #endregion
-        FrmQueueTop qt;
         //排队显示
         public void simpleButton6_Click(object sender, EventArgs e)
         {

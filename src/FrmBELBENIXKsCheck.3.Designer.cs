@@ -998,7 +998,7 @@ namespace CheckUpManager5
             // 
             // chkFace
             // 
-            chkFace.Location = new System.Drawing.Point(866, 5);
+            chkFace.Location = new System.Drawing.Point(225, 5);
             chkFace.Name = "chkFace";
             chkFace.Properties.Caption = "人脸识别";
             chkFace.Size = new System.Drawing.Size(75, 19);
@@ -1008,16 +1008,16 @@ namespace CheckUpManager5
             // simpleButton8
             // 
             simpleButton8.Enabled = false;
-            simpleButton8.Location = new System.Drawing.Point(943, 2);
+            simpleButton8.Location = new System.Drawing.Point(302, 2);
             simpleButton8.Name = "simpleButton8";
-            simpleButton8.Size = new System.Drawing.Size(60, 25);
+            simpleButton8.Size = new System.Drawing.Size(50, 25);
             simpleButton8.TabIndex = 10;
             simpleButton8.Text = "识别";
             simpleButton8.Click += new System.EventHandler(simpleButton8_Click);
             // 
             // cheInputForOther
             // 
-            cheInputForOther.Location = new System.Drawing.Point(1009, 5);
+            cheInputForOther.Location = new System.Drawing.Point(356, 5);
             cheInputForOther.Name = "cheInputForOther";
             cheInputForOther.Properties.Caption = "代录入";
             cheInputForOther.Size = new System.Drawing.Size(65, 19);
@@ -1027,7 +1027,7 @@ namespace CheckUpManager5
             // lookEdit_InputUser
             // 
             lookEdit_InputUser.Enabled = false;
-            lookEdit_InputUser.Location = new System.Drawing.Point(1076, 4);
+            lookEdit_InputUser.Location = new System.Drawing.Point(423, 4);
             lookEdit_InputUser.Name = "lookEdit_InputUser";
             lookEdit_InputUser.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
                             new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
@@ -1037,7 +1037,7 @@ namespace CheckUpManager5
             lookEdit_InputUser.Properties.DisplayMember = "REAL_NAME";
             lookEdit_InputUser.Properties.NullText = "";
             lookEdit_InputUser.Properties.ValueMember = "WORKER_ID";
-            lookEdit_InputUser.Size = new System.Drawing.Size(100, 20);
+            lookEdit_InputUser.Size = new System.Drawing.Size(76, 20);
             lookEdit_InputUser.TabIndex = 12;
             lookEdit_InputUser.BeforePopup += new System.EventHandler(lookEdit_InputUser_BeforePopup);
             lookEdit_InputUser.EditValueChanged += new System.EventHandler(lookEdit_InputUser_EditValueChanged);

@@ -39,10 +39,10 @@ namespace CheckUpManager5
             this.delSummary = new List<int>();
             this.delSummarystr = new List<string>();
             Tj_ClientCheckBF cl = new Tj_ClientCheckBF();
-            // "0" means no department was chosen yet, so the focused row is taken. Otherwise the
-            // loop index is reused as FocusedRowHandle, which matches the table row only while the
-            // grid shows rows in table order.
-            if (checkedKsNameid == "0")
+            // An empty id (as Load leaves it) means no department was chosen yet, so the focused row
+            // is taken. Otherwise the loop index is reused as FocusedRowHandle, which matches the
+            // table row only while the grid shows rows in table order.
+            if (checkedKsNameid == "")
             {
                 checkedKsNameid = gvCheckks.GetFocusedDataRow()["KSNAMEID"].ToString();
                 ks_name = gvCheckks.GetFocusedDataRow()["KSNAME"].ToString();

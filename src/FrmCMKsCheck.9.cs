@@ -10,7 +10,6 @@ using CommonAccess;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraGrid.Views.Base;
-using CheckUpManagerFifthly;
 using DevExpress.XtraEditors;
 
 namespace CheckUpManager5

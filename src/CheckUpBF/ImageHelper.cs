@@ -67,5 +67,22 @@ namespace CheckUpBF
                 return null;
             }
         }
+            /// <summary>
+        /// The pictures of one kept record of a department's check (hit names the department): as
+        /// GetImageByType, for each of the files fileName lists (separated by ';'); a picture kept
+        /// in the database is the one picture. errorMessage is set on the first that can't be read.
+        /// </summary>
+        public static System.Collections.Generic.List<byte[]> GetImageByTypeMulitWithHit(string hit, string imageSaveType, string fileName, string imageType, string ftpUser, string ftpPassword, byte[] photo, ref string errorMessage)
+        {
+            System.Collections.Generic.List<byte[]> pictures = new System.Collections.Generic.List<byte[]>();
+            string[] files = (imageSaveType ?? "").Trim() == "0" || (imageSaveType ?? "").Trim() == "" ? new[] { fileName } : (fileName ?? "").Split(new[] { ';' }, StringSplitOptions.RemoveEmptyEntries);
+            foreach (string file in files)
+            {
+                byte[] picture = GetImageByType(imageSaveType, file.Trim(), imageType, ftpUser, ftpPassword, photo, ref errorMessage);
+                if (errorMessage != "" && errorMessage != null) return pictures;
+                if (picture != null && picture.Length > 0) pictures.Add(picture);
+            }
+            return pictures;
+        }
     }
 }

@@ -171,6 +171,12 @@ namespace DevExpress.XtraEditors
             properties.RaiseKeyPress(this, e);
         }
 
+        protected override void OnLeave(EventArgs e)
+        {
+            base.OnLeave(e);
+            properties.RaiseLeave(this, e);
+        }
+
         protected override void OnKeyUp(KeyEventArgs e)
         {
             base.OnKeyUp(e);

@@ -49,6 +49,7 @@ namespace DevExpress.XtraEditors.Repository
         public event KeyEventHandler KeyDown;
         public event KeyEventHandler KeyUp;
         public event KeyPressEventHandler KeyPress;
+        public event EventHandler Leave;
 
         protected void OnPropertiesChanged()
         {
@@ -61,6 +62,7 @@ namespace DevExpress.XtraEditors.Repository
         public void RaiseKeyDown(object sender, KeyEventArgs e) { KeyDown?.Invoke(sender, e); }
         public void RaiseKeyUp(object sender, KeyEventArgs e) { KeyUp?.Invoke(sender, e); }
         public void RaiseKeyPress(object sender, KeyPressEventArgs e) { KeyPress?.Invoke(sender, e); }
+        public void RaiseLeave(object sender, EventArgs e) { Leave?.Invoke(sender, e); }
 
         /// <summary>A new editor of this item's kind, carrying these settings.</summary>
         public BaseEdit CreateEditor()
@@ -120,6 +122,7 @@ namespace DevExpress.XtraEditors.Repository
             KeyDown = item.KeyDown;
             KeyUp = item.KeyUp;
             KeyPress = item.KeyPress;
+            Leave = item.Leave;
             OnPropertiesChanged();
         }
 

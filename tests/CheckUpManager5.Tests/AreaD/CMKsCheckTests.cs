@@ -1,0 +1,64 @@
+using System;
+using System.Windows.Forms;
+using CheckUpBE;
+using CheckUpBF;
+using DevExpress.XtraEditors;
+using DevExpress.XtraGrid.Views.Grid;
+using Xunit;
+
+namespace CheckUpManager5.Tests.AreaD
+{
+    /// <summary>The entry form the main window opens for Config/Form/tjlr 2 (kept single by it).</summary>
+    public class CMKsCheckTests
+    {
+        readonly EntryData d = new EntryData();
+
+        FrmCMKsCheck Open(MessageBoxes boxes)
+        {
+            new XmlControl().SetNodeValue("Config/FontSize/tjlr", "9");
+            Jb_worker_lstBE admin = EntryData.Admin();
+            FrmCMKsCheck f = new FrmCMKsCheck(admin, new Jb_worker_lstBE(), new ug(admin, new Jb_worker_lstBE(), "", ""));
+            f.Show();
+            EntryData.Scan(f, "txtBarcodeInfo", d.Barcode, "txtBarcodeInfo_KeyDown");
+            Assert.Equal(2, EntryData.Field<GridView>(f, "gvCheckItem").RowCount);
+            return f;
+        }
+
+        [Fact]
+        public void WhereDoctorsMayEditEachOthersResultsTheResultsOfTheScannedClientAreSaved()
+        {
+            Query_sys_para_lstBF para = new Query_sys_para_lstBF();
+            para.SET_ZhuJian_IsCanEditOtherCheckMain(true, 6);
+            try
+            {
+                using (MessageBoxes boxes = new MessageBoxes(DialogResult.OK))
+                {
+                    FrmCMKsCheck f = Open(boxes);
+                    Assert.True(EntryData.Field<SimpleButton>(f, "btnSave").Enabled);
+                    GridView items = EntryData.Field<GridView>(f, "gvCheckItem");
+                    items.SetRowCellValue(0, "CHECK_RUSULT", "125/82");
+                    items.SetRowCellValue(1, "CHECK_RUSULT", "70");
+                    EntryData.Call(f, "btnSave_Click", f, EventArgs.Empty);
+                    f.Close();
+                }
+            }
+            finally
+            {
+                para.SET_ZhuJian_IsCanEditOtherCheckMain(false, 6);
+            }
+            Assert.Equal("1:125/82,1:70", d.Q.GetScalar("select group_concat(concat(is_checked, ':', check_rusult) order by item_id) from tj_check_item where reg_id = ?", d.RegId));
+        }
+
+        [Fact]
+        public void OtherwiseADoctorOutsideTheEditingDepartmentCannotSave()
+        {
+            using (MessageBoxes boxes = new MessageBoxes(DialogResult.OK))
+            {
+                FrmCMKsCheck f = Open(boxes);
+                Assert.False(EntryData.Field<SimpleButton>(f, "btnSave").Enabled);
+                f.Close();
+                Assert.Contains("的操作员保存的，其他人不能修改！", boxes.All);
+            }
+        }
+    }
+}
