@@ -1,0 +1,132 @@
+using System.Data;
+using System.Windows.Forms;
+using CheckUpBF;
+using CommonAccess;
+using DevExpress.XtraEditors;
+using DevExpress.XtraGrid.Views.Grid;
+using DevExpress.XtraTreeList;
+using Xunit;
+
+namespace CheckUpManager5.Tests.Dictionaries
+{
+    /// <summary>
+    /// The check-up parameters (体检参数) as the back office opens them: a tab picked by the menu
+    /// entry, its list loaded, rows added and changed in the Show... dialogs, deleted and reordered.
+    /// </summary>
+    public class FrmTJparameterTests
+    {
+        readonly QueryBF q = new QueryBF();
+
+        /// <summary>The screen as FrmBackManagerMain's combo-type entry opens it, on that tab.</summary>
+        static FrmTJparameter Open(int tab)
+        {
+            FrmTJparameter frm = new FrmTJparameter(Dialogs.Admin());
+            frm.SetXtraTabPageShow(tab);
+            frm.SetDataSource_ComType(new Tc_com_typeBF().GetAll());
+            frm.Show();
+            return frm;
+        }
+
+        static void Focus(GridView view, string column, object value)
+        {
+            for (int i = 0; i < view.DataRowCount; i++)
+                if (view.GetRowCellValue(i, column).ToString() == value.ToString()) view.FocusedRowHandle = i;
+        }
+
+        [Fact]
+        public void ACombinationTypeIsAddedAtTheEndChangedAndDeleted()
+        {
+            FrmTJparameter frm = Open(0);
+            using (new Dialogs(f =>
+            {
+                Dialogs.Find<TextEdit>(f, "COM_TYPE_NAME").Text = "功能检查";
+                Dialogs.Press(f, "保存");
+            }))
+            {
+                Dialogs.Call(frm, "barComType_Add_ItemClick");
+            }
+            DataTable row = q.GetTable("select * from tc_com_type where com_type_name = '功能检查'");
+            Assert.Equal(1, row.Rows.Count);
+            Assert.Equal("GNJC", row.Rows[0]["PYM"]);
+            Assert.Equal(q.GetInt("select max(place) from tc_com_type"), q.GetInt("select place from tc_com_type where com_type_name = '功能检查'"));
+            Assert.Equal(6, q.GetInt("select create_by from tc_com_type where com_type_name = '功能检查'"));
+            GridView view = Dialogs.Field<GridView>(frm, "grv_ComType");
+            int id = q.GetInt("select com_type_id from tc_com_type where com_type_name = '功能检查'");
+            Focus(view, "COM_TYPE_ID", id);
+
+            string shown = null;
+            using (new Dialogs(f =>
+            {
+                shown = Dialogs.Find<TextEdit>(f, "COM_TYPE_NAME").Text;
+                Dialogs.Find<TextEdit>(f, "COM_TYPE_NAME").Text = "功能科检查";
+                Dialogs.Press(f, "保存");
+            }))
+            {
+                Dialogs.Call(frm, "barComType_Modify_ItemClick");
+            }
+            Assert.Equal("功能检查", shown);
+            Assert.Equal("功能科检查", q.GetScalar("select com_type_name from tc_com_type where com_type_id = ?", id));
+
+            Focus(view, "COM_TYPE_ID", id);
+            using (new Dialogs(f => { }, DialogResult.Yes))
+            {
+                Dialogs.Call(frm, "barComType_Delete_ItemClick");
+            }
+            Assert.Equal(0, q.GetInt("select count(*) from tc_com_type where com_type_id = ?", id));
+            frm.Close();
+        }
+
+        [Fact]
+        public void AnEmptyOrTakenNameIsRefusedAndARowThatMayNotGoStays()
+        {
+            FrmTJparameter frm = Open(0);
+            int before = q.GetInt("select count(*) from tc_com_type");
+            Dialogs empty = new Dialogs(f => Dialogs.Press(f, "保存"));
+            using (empty)
+            {
+                Dialogs.Call(frm, "barComType_Add_ItemClick");
+            }
+            Assert.Contains("请输入组合类型名称", empty.All);
+            Dialogs taken = new Dialogs(f =>
+            {
+                Dialogs.Find<TextEdit>(f, "COM_TYPE_NAME").Text = "检验";
+                Dialogs.Press(f, "保存");
+            });
+            using (taken)
+            {
+                Dialogs.Call(frm, "barComType_Add_ItemClick");
+            }
+            Assert.Contains("已存在", taken.All);
+            Assert.Equal(before, q.GetInt("select count(*) from tc_com_type"));
+
+            q.execSql("update tc_com_type set can_del = 0 where com_type_id = 1");
+            Focus(Dialogs.Field<GridView>(frm, "grv_ComType"), "COM_TYPE_ID", 1);
+            Dialogs refused = new Dialogs(f => { }, DialogResult.Yes);
+            using (refused)
+            {
+                Dialogs.Call(frm, "barComType_Delete_ItemClick");
+            }
+            q.execSql("update tc_com_type set can_del = 1 where com_type_id = 1");
+            Assert.Contains("不能删除", refused.All);
+            Assert.Equal(1, q.GetInt("select count(*) from tc_com_type where com_type_id = 1"));
+            frm.Close();
+        }
+
+        [Fact]
+        public void MovingARowDownSwapsItsPlaceWithTheNextRow()
+        {
+            FrmTJparameter frm = Open(0);
+            GridView view = Dialogs.Field<GridView>(frm, "grv_ComType");
+            Focus(view, "COM_TYPE_ID", 1);
+            int first = q.GetInt("select place from tc_com_type where com_type_id = 1");
+            int second = q.GetInt("select place from tc_com_type where com_type_id = 2");
+            Dialogs.Call(frm, "barComType_MoveDown_ItemClick");
+            Assert.Equal(second, q.GetInt("select place from tc_com_type where com_type_id = 1"));
+            Assert.Equal(first, q.GetInt("select place from tc_com_type where com_type_id = 2"));
+            Assert.Equal(1, view.GetRowCellValue(view.FocusedRowHandle, "COM_TYPE_ID").ToInt());
+            Dialogs.Call(frm, "barComType_MoveUp_ItemClick");
+            Assert.Equal(first, q.GetInt("select place from tc_com_type where com_type_id = 1"));
+            frm.Close();
+        }
+    }
+}
