@@ -134,8 +134,9 @@ namespace DevExpress.XtraTreeList
         void BuildNodes(bool keepState)
         {
             if (list == null) { ClearAll(); UpdateRows(); SetFocusedNode(null); return; }
-            HashSet<string> expanded = new HashSet<string>(AllNodes().Where(n => n.Expanded).Select(KeyOf));
-            string focusedKey = focusedNode == null ? null : KeyOf(focusedNode);
+            // A new data source has other records: the old nodes' keys are not read through its properties.
+            HashSet<string> expanded = keepState ? new HashSet<string>(AllNodes().Where(n => n.Expanded).Select(KeyOf)) : new HashSet<string>();
+            string focusedKey = focusedNode == null || !keepState ? null : KeyOf(focusedNode);
             ClearAll();
             PropertyDescriptor key = FindProperty(keyFieldName), parent = FindProperty(parentFieldName);
             List<TreeListNode> made = new List<TreeListNode>();
