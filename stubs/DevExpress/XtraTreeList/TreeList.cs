@@ -114,13 +114,13 @@ namespace DevExpress.XtraTreeList
             else BuildNodes(true);
         }
 
-        /// <summary>Makes a column for each field but the key and parent fields.</summary>
+        /// <summary>Makes a column for each field but the key and parent fields (named in the same capitals).</summary>
         public void PopulateColumns()
         {
             if (props == null) return;
             foreach (PropertyDescriptor pd in props)
             {
-                if (string.Equals(pd.Name, keyFieldName, StringComparison.OrdinalIgnoreCase) || string.Equals(pd.Name, parentFieldName, StringComparison.OrdinalIgnoreCase)) continue;
+                if (pd.Name == keyFieldName || pd.Name == parentFieldName) continue;
                 Columns.Add(new TreeListColumn { FieldName = pd.Name, Caption = pd.DisplayName, Visible = true });
             }
         }

@@ -95,6 +95,8 @@ namespace Websharp.Data
             {
                 DataTable dt = new DataTable();
                 da.Fill(dt);
+                // Oracle gives the names of the columns in capitals.
+                foreach (DataColumn c in dt.Columns) c.ColumnName = c.ColumnName.ToUpperInvariant();
                 return dt;
             }
         }

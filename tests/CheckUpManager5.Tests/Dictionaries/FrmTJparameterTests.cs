@@ -128,5 +128,72 @@ namespace CheckUpManager5.Tests.Dictionaries
             Assert.Equal(first, q.GetInt("select place from tc_com_type where com_type_id = 1"));
             frm.Close();
         }
+        [Fact]
+        public void AQuestionnaireTypeIsAddedUnderTheFocusedTypeAndRaisedToTheTop()
+        {
+            int root = q.GetInt("select seq_wj_qst_item_type.nextval from dual");
+            q.execSql("insert into wj_qst_item_type (qst_item_type_id, qst_item_type_name, father, place) values (?, '生活习惯', 0, 1)", root);
+            FrmTJparameter frm = new FrmTJparameter(Dialogs.Admin());
+            frm.SetXtraTabPageShow(8);
+            frm.SetDataSource_Qst_Item_Type(new Wj_qst_item_typeBF().GetAll());
+            frm.Show();
+            TreeList tree = Dialogs.Field<TreeList>(frm, "treeQestionType");
+            tree.FocusedNode = tree.FindNodeByFieldValue("QST_ITEM_TYPE_ID", root);
+            using (new Dialogs(f =>
+            {
+                Dialogs.Find<TextEdit>(f, "QST_ITEM_TYPE_NAME").Text = "饮食";
+                Dialogs.Press(f, "保存");
+            }))
+            {
+                Dialogs.Call(frm, "barAddChildNode_ItemClick");
+            }
+            int child = q.GetInt("select qst_item_type_id from wj_qst_item_type where qst_item_type_name = '饮食'");
+            Assert.Equal(root, q.GetInt("select father from wj_qst_item_type where qst_item_type_id = ?", child));
+
+            tree.FocusedNode = tree.FindNodeByFieldValue("QST_ITEM_TYPE_ID", child);
+            Dialogs.Call(frm, "barQst_Item_Type_UpLevel_ItemClick");
+            Assert.Equal(0, q.GetInt("select father from wj_qst_item_type where qst_item_type_id = ?", child));
+            Assert.Null(tree.FocusedNode.ParentNode);
+            frm.Close();
+        }
+
+        [Fact]
+        public void AQuestionnaireItemAndAnAnswerOfItAreAdded()
+        {
+            int type = q.GetInt("select seq_wj_qst_item_type.nextval from dual");
+            q.execSql("insert into wj_qst_item_type (qst_item_type_id, qst_item_type_name, father, place) values (?, '吸烟史', 0, 1)", type);
+            FrmTJparameter frm = new FrmTJparameter(Dialogs.Admin());
+            frm.SetXtraTabPageShow(7);
+            frm.SetDataSource_Qst_Item(new Wj_qst_itemBF().GetAll());
+            frm.Show();
+            using (new Dialogs(f =>
+            {
+                Dialogs.Find<TextEdit>(f, "QST_ITEM_NAME").Text = "是否吸烟";
+                Dialogs.Find<LookUpEdit>(f, "QST_ITEM_TYPE_ID").EditValue = type;
+                Dialogs.Find<LookUpEdit>(f, "RESULT_TYPE_ID").EditValue = 1;
+                Dialogs.Find<CheckEdit>(f, "IS_MUST_FILL").Checked = true;
+                Dialogs.Press(f, "保存");
+            }))
+            {
+                Dialogs.Call(frm, "barQst_Item_Add_ItemClick");
+            }
+            Assert.Equal(1, q.GetInt("select is_must_fill from wj_qst_item where qst_item_name = '是否吸烟'"));
+            int item = q.GetInt("select qst_item_id from wj_qst_item where qst_item_name = '是否吸烟'");
+
+            frm.SetXtraTabPageShow(9);
+            frm.SetDataSource_Qst_Item_Reulst_Mdl(new Wj_qst_item_result_mdlBF().GetAll());
+            using (new Dialogs(f =>
+            {
+                Dialogs.Find<LookUpEdit>(f, "QST_ITEM_ID").EditValue = item;
+                Dialogs.Find<TextEdit>(f, "RESULT_NAME").Text = "吸烟";
+                Dialogs.Find<TextEdit>(f, "RESULT_VALUE").Text = "是";
+                Dialogs.Press(f, "保存");
+            }))
+            {
+                Dialogs.Call(frm, "barQst_Result_Mdl_Add_ItemClick");
+            }
+            Assert.Equal("吸烟", new Wj_qst_item_result_mdlBF().GetDateByQstItemID(item).Rows[0]["RESULT_NAME"]);
+            frm.Close();
+        }
     }
 }
