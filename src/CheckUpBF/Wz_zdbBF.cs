@@ -21,9 +21,10 @@ namespace CheckUpBF
         /// <summary>Adds an entry at the end of its category.</summary>
         public void Insert(int zdflbId, string code, string name, string memo, int useStateId, int clientClassId, int workerId)
         {
+            int id = query.GetInt("select seq_wz_zdb.nextval from dual");
             query.execSql("insert into wz_zdb (wz_zdb_id, wz_zdflb_id, code, name, pym, memo, use_state_id, client_class_id, place)"
-                + " select seq_wz_zdb.nextval, ?, ?, ?, ?, ?, ?, ?, nvl(max(place), 0) + 1 from wz_zdb where wz_zdflb_id = ?",
-                zdflbId, code, name, GetStringSpell.NPinyin_GetPYM_Frist(name), memo, useStateId, clientClassId, zdflbId);
+                + " select ?, ?, ?, ?, ?, ?, ?, ?, nvl(max(place), 0) + 1 from wz_zdb where wz_zdflb_id = ?",
+                id, zdflbId, code, name, GetStringSpell.NPinyin_GetPYM_Frist(name), memo, useStateId, clientClassId, zdflbId);
         }
 
         /// <summary>Changes an entry and its place.</summary>
