@@ -371,7 +371,7 @@ namespace DevExpress.XtraGrid.Views.Base
             RowsChanged();
         }
 
-        static int CompareValues(object a, object b)
+        internal static int CompareValues(object a, object b)
         {
             bool na = a == null || a == DBNull.Value, nb = b == null || b == DBNull.Value;
             if (na || nb) return na == nb ? 0 : na ? -1 : 1;
@@ -489,7 +489,7 @@ namespace DevExpress.XtraGrid.Views.Base
         /// <summary>The handle of the row at an index of the DataSource.</summary>
         public int GetRowHandle(int dataSourceIndex)
         {
-            int h = dataSourceIndex >= 0 && dataSourceIndex < list.Count ? rows.IndexOf(list[dataSourceIndex]) : -1;
+            int h = list != null && dataSourceIndex >= 0 && dataSourceIndex < list.Count ? rows.IndexOf(list[dataSourceIndex]) : -1;
             return h < 0 ? GridControl.InvalidRowHandle : h;
         }
 
