@@ -2631,15 +2631,17 @@ create table cx_lis_blood_record (
 -- ---------------------------------------------------------------- v_cx_reg_bar_gr
 -- The tubes of registrations with their group, tube colour, drawn number and draw.
 create view v_cx_reg_bar_gr as
-  select g.reg_bar_gr_id, g.reg_id, b.cid, b.barcode, b.name, b.sex_name, g.bar_gr_id, c.bar_gr_name,
-    c.bar_gr_type_id, c.is_after_eat, t.tube_clour_type_name, g.content, g.lis_barcode,
-    (select max(u.bube_bar) from cx_blood_bar_bube_bar u where u.blood_bar = concat(g.reg_bar_gr_id, '')) tube_bar,
-    r.blood_rec_id, r.blood_time, r.create_by
-  from cx_reg_bar_gr g
-  join v_client_base_info b on b.reg_id = g.reg_id
-  join cx_bar_group c on c.bar_gr_id = g.bar_gr_id
+  select cast(l.lis_barcode as decimal(10)) reg_bar_gr_id, l.reg_id, b.cid, b.ccode, b.barcode, b.name, b.sex_name, l.bar_gr_id,
+    c.bar_gr_name, c.bar_gr_type_id, c.is_after_eat, t.tube_clour_type_name, l.lis_barcode,
+    (select group_concat(m.com_name) from tj_person_meal m join tc_com o on o.com_id = m.com_id
+      where m.reg_id = l.reg_id and o.bar_gr_id = l.bar_gr_id) content,
+    (select max(u.bube_bar) from cx_blood_bar_bube_bar u where u.blood_bar = l.lis_barcode) tube_bar,
+    r.blood_record_id blood_rec_id, r.create_time blood_time, r.create_by
+  from cx_lis_barcode l
+  join v_client_base_info b on b.reg_id = l.reg_id
+  join cx_bar_group c on c.bar_gr_id = l.bar_gr_id
   left join cx_tube_clour_type t on t.tube_clour_type_id = c.tube_clour_type_id
-  left join cx_blood_record r on r.reg_bar_gr_id = g.reg_bar_gr_id and r.use_state_id = 1;
+  left join cx_blood_record r on r.reg_id = l.reg_id and r.reg_bar_gr_id = l.bar_gr_id and r.use_state_id = 1;
 
 -- ---------------------------------------------------------------- ex_supply
 -- The make-up checks (补检): a registration that comes back on supply_time for what it missed.
