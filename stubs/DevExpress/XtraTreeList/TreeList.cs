@@ -114,13 +114,13 @@ namespace DevExpress.XtraTreeList
             else BuildNodes(true);
         }
 
-        /// <summary>Makes a column for each field but the key and parent fields (unless PopulateServiceColumns).</summary>
+        /// <summary>Makes a column for each field but the key and parent fields, named in the same capitals (unless PopulateServiceColumns).</summary>
         public void PopulateColumns()
         {
             if (props == null) return;
             foreach (PropertyDescriptor pd in props)
             {
-                if (!OptionsBehavior.PopulateServiceColumns && (string.Equals(pd.Name, keyFieldName, StringComparison.OrdinalIgnoreCase) || string.Equals(pd.Name, parentFieldName, StringComparison.OrdinalIgnoreCase))) continue;
+                if (!OptionsBehavior.PopulateServiceColumns && (pd.Name == keyFieldName || pd.Name == parentFieldName)) continue;
                 Columns.Add(new TreeListColumn { FieldName = pd.Name, Caption = pd.DisplayName, Visible = true });
             }
         }
@@ -134,8 +134,9 @@ namespace DevExpress.XtraTreeList
         void BuildNodes(bool keepState)
         {
             if (list == null) { ClearAll(); UpdateRows(); SetFocusedNode(null); return; }
-            HashSet<string> expanded = new HashSet<string>(AllNodes().Where(n => n.Expanded).Select(KeyOf));
-            string focusedKey = focusedNode == null ? null : KeyOf(focusedNode);
+            // A new data source has other records: the old nodes' keys are not read through its properties.
+            HashSet<string> expanded = keepState ? new HashSet<string>(AllNodes().Where(n => n.Expanded).Select(KeyOf)) : new HashSet<string>();
+            string focusedKey = focusedNode == null || !keepState ? null : KeyOf(focusedNode);
             ClearAll();
             PropertyDescriptor key = FindProperty(keyFieldName), parent = FindProperty(parentFieldName);
             List<TreeListNode> made = new List<TreeListNode>();
