@@ -2758,3 +2758,48 @@ create table fw_srvbody_crerule (
   rulename varchar2(100)
 );
 
+
+-- ---------------------------------------------------------------- jb_workstation_set
+-- The panels and figures each worker chose for his dashboard (the names of the boxes of the
+-- workstation settings, joined by commas).
+create table jb_workstation_set (
+  worker_id number(10) primary key,
+  items varchar2(1000),
+  modify_time date
+);
+
+-- ---------------------------------------------------------------- tj_report_storage
+-- The reports put in store (in_time) and handed out (out_time) to whom (get_name).
+create sequence seq_tj_report_storage start with 100;
+create table tj_report_storage (
+  storage_id number(10) primary key,
+  reg_id number(10),
+  in_batch varchar2(50),
+  in_memo varchar2(400),
+  in_time date,
+  rec_name varchar2(50),
+  rec_oper varchar2(50),
+  out_time date,
+  out_name varchar2(50),
+  out_oper varchar2(50),
+  get_code varchar2(50),
+  get_name varchar2(50),
+  get_phone varchar2(50)
+);
+
+-- ---------------------------------------------------------------- ka_client_class_disc
+-- The discounts each client grade (ka_client_class) gets, by kind of discount.
+create sequence seq_ka_client_class_disc start with 100;
+create table ka_client_class_disc (
+  client_class_disc_id number(10) primary key,
+  client_class_id number(10),
+  client_discount_type_id number(10),
+  discount number(12,4) default 1,
+  place number(10),
+  use_state_id number(10) default 1,
+  memo varchar2(400),
+  create_by number(10),
+  create_time date,
+  modify_by number(10),
+  modify_time date
+);

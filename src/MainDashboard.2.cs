@@ -28,7 +28,7 @@ namespace CheckUpManager5
                 chart_TodayData.Legends[0].CustomItems[0].Text = string.Format("未检：{0}人", a);
                 chart_TodayData.Series[0].Points[1].Values[0] = a;
 
-                int b = mainDashBoardBF.GetTodayCheckInfo_NotCheck(RealTimeDate).Rows.Count;
+                int b = mainDashBoardBF.GetTodayCheckInfo_Checking(RealTimeDate).Rows.Count;
                 chart_TodayData.Legends[0].CustomItems[1].Text = string.Format("检中：{0}人", b);
                 chart_TodayData.Series[0].Points[2].Values[0] = b;
 
@@ -433,7 +433,7 @@ namespace CheckUpManager5
                 chart_TodayData.Legends[0].CustomItems[0].Text = string.Format("未检：{0}人", a);
                 chart_TodayData.Series[0].Points[1].Values[0] = a;
 
-                int b = mainDashBoardBF.GetTodayCheckInfo_NotCheck(RealTimeDate).Rows.Count;
+                int b = mainDashBoardBF.GetTodayCheckInfo_Checking(RealTimeDate).Rows.Count;
                 chart_TodayData.Legends[0].CustomItems[1].Text = string.Format("检中：{0}人", b);
                 chart_TodayData.Series[0].Points[2].Values[0] = b;
 

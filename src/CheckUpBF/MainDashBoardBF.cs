@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Data;
 
 namespace CheckUpBF
@@ -137,6 +138,163 @@ namespace CheckUpBF
             return query.GetTable("select k.item_id ksnameid, k.item_name ksname, i.reg_id, i.modify_time from tj_check_item i"
                 + " inner join xm_item x on x.item_id = i.item_id inner join xm_item k on k.item_id = x.father"
                 + " where i.is_checked = 1 and i.modify_time >= to_date(to_char(sysdate, 'yyyy') || '-01-01', 'yyyy-mm-dd')");
+        }
+
+        /// <summary>The registrations of the day (yyyy-MM-dd) that came (not only booked).</summary>
+        const string DayRegistered = "select count(*) from tj_regist r where to_char(r.create_time, 'yyyy-mm-dd') = ? and r.check_state_id <> 22";
+
+        /// <summary>The guide sheets of the day's registrations that were taken back.</summary>
+        public int GetGuidelist1(string date)
+        {
+            return query.GetInt(DayRegistered + " and r.guide_b_state_id = 2", date);
+        }
+
+        /// <summary>The guide sheets given out that day: one a registration that came.</summary>
+        public int GetGuidelist2(string date)
+        {
+            return query.GetInt(DayRegistered, date);
+        }
+
+        /// <summary>The make-up checks (ex_supply) of the day whose items are all checked.</summary>
+        public int GetsupplyNum1(string date)
+        {
+            return query.GetInt("select count(distinct r.reg_id) from ex_supply s inner join tj_regist r on r.reg_id = s.reg_id"
+                + " where to_char(s.supply_time, 'yyyy-mm-dd') = ? and not exists (select 1 from tj_check_item i where i.reg_id = r.reg_id and nvl(i.is_checked, 0) = 0)", date);
+        }
+
+        /// <summary>The clients who come back that day for a make-up check.</summary>
+        public int GetsupplyNum2(string date)
+        {
+            return query.GetInt("select count(distinct s.reg_id) from ex_supply s where to_char(s.supply_time, 'yyyy-mm-dd') = ?", date);
+        }
+
+        /// <summary>The day's registrations whose papers were handed over (a valid ex_hand).</summary>
+        public int GetJoinNum1(string date)
+        {
+            return query.GetInt(DayRegistered + " and exists (select 1 from ex_hand h where h.reg_id = r.reg_id and h.hand_state = 1)", date);
+        }
+
+        /// <summary>The day's registrations that have papers to hand over: every one that came.</summary>
+        public int GetJoinNum2(string date)
+        {
+            return query.GetInt(DayRegistered, date);
+        }
+
+        /// <summary>The clients who came and registered that day.</summary>
+        public int GetRegisterNum(string date)
+        {
+            return query.GetInt(DayRegistered, date);
+        }
+
+        /// <summary>The day's registrations whose guide sheet was voided.</summary>
+        public int GetNullifyGuideNum(string date)
+        {
+            return query.GetInt(DayRegistered + " and r.guide_b_state_id = 3", date);
+        }
+
+        /// <summary>The make-up checks arranged that day.</summary>
+        public int GetrepairNumNew(string date)
+        {
+            return query.GetInt("select count(*) from ex_supply where to_char(create_time, 'yyyy-mm-dd') = ?", date);
+        }
+
+        /// <summary>The chief checks (zj_main_check, mc_state 1) finished that day.</summary>
+        public int GetmainCheckedNum(string date)
+        {
+            return query.GetInt("select count(*) from zj_main_check where mc_state = 1 and to_char(create_time, 'yyyy-mm-dd') = ?", date);
+        }
+
+        /// <summary>The registrations whose report was printed that day (tj_reg_time, state 55).</summary>
+        public int GetreportPrintNum(string date)
+        {
+            return query.GetInt("select count(distinct reg_id) from tj_reg_time where check_state_id = 55 and to_char(create_time, 'yyyy-mm-dd') = ?", date);
+        }
+
+        /// <summary>The reports put in store that day (tj_report_storage.in_time).</summary>
+        public int GetreportInNum(string date)
+        {
+            return query.GetInt("select count(*) from tj_report_storage where to_char(in_time, 'yyyy-mm-dd') = ?", date);
+        }
+
+        /// <summary>The reports handed out of store that day.</summary>
+        public int GetreportOutNum(string date)
+        {
+            return query.GetInt("select count(*) from tj_report_storage where to_char(out_time, 'yyyy-mm-dd') = ?", date);
+        }
+
+        /// <summary>
+        /// The work of each department that day: KSNAMEID, KSNAME, PERSONCOUNT (the clients whose
+        /// items there were checked) and MONEY (the price of those items), the busiest first.
+        /// </summary>
+        public DataTable GetWorkData_Today(string date)
+        {
+            return query.GetTable("select k.item_id ksnameid, k.item_name ksname, count(distinct t.reg_id) personCount, nvl(sum(i.price), 0) money"
+                + " from tj_check_item t inner join xm_item i on i.item_id = t.item_id inner join xm_item k on k.item_id = i.father"
+                + " where t.is_checked = 1 and to_char(t.check_time, 'yyyy-mm-dd') = ?"
+                + " group by k.item_id, k.item_name order by personCount desc, k.item_id", date);
+        }
+
+        /// <summary>
+        /// The groups with registrations that day: GROUP_ID, GROUP_NAME, ALLCOUNT (booked and
+        /// came), YESCOUNT (came) and NOCOUNT (booked, not yet come); single clients (个人) left out.
+        /// </summary>
+        public DataTable GetGroupData_Today2(string date)
+        {
+            return query.GetTable("select g.group_id, g.group_name, count(*) allCount,"
+                + " sum(case when r.check_state_id <> 22 then 1 else 0 end) yesCount, sum(case when r.check_state_id = 22 then 1 else 0 end) noCount"
+                + " from tj_regist r inner join tt_groups g on g.group_id = r.reg_group_code"
+                + " where to_char(r.create_time, 'yyyy-mm-dd') = ? and g.group_name <> '个人'"
+                + " group by g.group_id, g.group_name order by allCount desc, g.group_id", date);
+        }
+
+        /// <summary>The clients who came on each day from the first to the last (yyyy-MM-dd): CHECKDATE, CHECKCOUNT.</summary>
+        public DataTable GetNearCheckedNum(string startDate, string endDate)
+        {
+            return query.GetTable("select to_char(create_time, 'yyyy-mm-dd') checkDate, count(*) checkCount from tj_regist"
+                + " where check_state_id <> 22 and" + DayRange("create_time")
+                + " group by to_char(create_time, 'yyyy-mm-dd') order by checkDate", startDate, endDate);
+        }
+
+        /// <summary>The reports of each group handed out of store that day: 团体名称, 今日领取数.</summary>
+        public DataTable GetReportOutByGroup(string date)
+        {
+            return query.GetTable("select g.group_name 团体名称, count(*) 今日领取数 from tj_report_storage s"
+                + " inner join tj_regist r on r.reg_id = s.reg_id inner join tt_groups g on g.group_id = r.reg_group_code"
+                + " where to_char(s.out_time, 'yyyy-mm-dd') = ? and g.group_name <> '个人'"
+                + " group by g.group_name order by 今日领取数 desc, g.group_name", date);
+        }
+
+        /// <summary>
+        /// The dashboard's panels and figures the worker may show: the controls of the form
+        /// "MainDashboard" in the rights (named as the boxes of the workstation settings).
+        /// </summary>
+        public List<string> GetRolesByWorker_IdForWorkDashBoard_List(int workerId)
+        {
+            List<string> list = new List<string>();
+            foreach (DataRow row in new Back_Works().GetFunctionListByWorkerID(workerId, "MainDashboard").Rows)
+            {
+                list.Add(row["ctrl_name"].ToString());
+            }
+            return list;
+        }
+
+        /// <summary>The panels and figures the worker chose for his dashboard, joined by commas; "" when none.</summary>
+        public string GetWorkStaion_SetList(int workerId)
+        {
+            return query.GetScalar("select items from jb_workstation_set where worker_id = ?", workerId);
+        }
+
+        /// <summary>Keeps the worker's choice of panels and figures (joined by commas); mess is "" when it went through.</summary>
+        public void Insert_WorkStation(ref string mess, int workerId, string items)
+        {
+            if (query.GetInt("select count(*) from jb_workstation_set where worker_id = ?", workerId) > 0)
+            {
+                mess = query.Run("update jb_workstation_set set items = ?, modify_time = sysdate where worker_id = ?", items, workerId);
+            }
+            else
+            {
+                mess = query.Run("insert into jb_workstation_set (worker_id, items, modify_time) values (?, ?, sysdate)", workerId, items);
+            }
         }
     }
 }

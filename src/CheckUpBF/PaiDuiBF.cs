@@ -23,6 +23,14 @@ namespace CheckUpBF
         const string QueueRows = "select q.queue_id, q.reg_id, q.barcode 体检号, q.depa_id 部门ID, d.depa_name 部门, q.queue_no 排队号, q.state, q.create_time 入队时间"
             + " from pd_queue q left join jb_department_lst d on d.depa_id = q.depa_id where q.state = 0 ";
 
+        /// <summary>Starts the queues afresh: every client leaves every queue; the worker is noted in the log.</summary>
+        public void ChuShiHua(int workerId)
+        {
+            int rows = query.execSql("delete from pd_queue");
+            string logError = "";
+            new LogBF().Insert(new Jb_logBE { Log_type_id = 1, Operate_type_id = 3, Worker_id = workerId, Content_before_operate = "排队初始化", Content_after_operate = "清除排队记录 " + rows }, ref logError);
+        }
+
         /// <summary>Whether queues are in use (parameter 是否开启排队).</summary>
         public bool usePaidui()
         {

@@ -84,5 +84,43 @@ namespace CheckUpBF
                 + " where r.blood_time >= to_date(?, 'yyyy-mm-dd') and r.blood_time < date_add(to_date(?, 'yyyy-mm-dd'), interval 1 day)"
                 + " order by r.blood_time", startDay, endDay);
         }
+
+        /// <summary>The database server's date as yyyy-MM-dd.</summary>
+        public string GetCurrentDate()
+        {
+            return query.GetServerDateShortString();
+        }
+
+        /// <summary>The columns of the registrations as the main window's lists show them.</summary>
+        const string RegColumns = "select r.barcode 体检号, b.name 姓名, b.sex_name 性别, b.age 年龄, g.group_name 单位, cs.check_state_name 状态, r.create_time 登记时间";
+
+        /// <summary>The registration r with its client b, group g and check state cs.</summary>
+        const string RegFrom = " from tj_regist r join v_client_base_info b on b.reg_id = r.reg_id left join tt_groups g on g.group_id = r.reg_group_code"
+            + " left join tj_check_state cs on cs.check_state_id = r.check_state_id";
+
+        /// <summary>
+        /// The registrations made between two days (yyyy-MM-dd) that are in a state: a check state
+        /// (tj_check_state: 22 booked, 23 registered, ...), or 1 for the audited ones (tj_auditing_state 1).
+        /// </summary>
+        public DataTable GetAllRegStateByTime(int state, string startDay, string endDay)
+        {
+            return query.GetTable(RegColumns + RegFrom + " where (r.check_state_id = ? or (? = 1 and r.auditing_state_id = 1))"
+                + " and r.create_time >= to_date(?, 'yyyy-mm-dd') and r.create_time < date_add(to_date(?, 'yyyy-mm-dd'), interval 1 day) order by r.create_time",
+                state, state, startDay, endDay);
+        }
+
+        /// <summary>The registrations arranged (排检) for the days between two days, with the time they are arranged for (排检时间).</summary>
+        public DataTable GetAllRegArrangeByTime(string startDay, string endDay)
+        {
+            return query.GetTable(RegColumns + ", a.state_time 排检时间" + RegFrom + " join tj_arrange a on a.arrange_id = r.arrange_id"
+                + " where a.state_time >= to_date(?, 'yyyy-mm-dd') and a.state_time < date_add(to_date(?, 'yyyy-mm-dd'), interval 1 day) order by a.state_time",
+                startDay, endDay);
+        }
+
+        /// <summary>The check states of registrations: 状态编号, 状态名称.</summary>
+        public DataTable GetAllTjState()
+        {
+            return query.GetTable("select check_state_id 状态编号, check_state_name 状态名称 from tj_check_state where nvl(use_state_id, 1) = 1 order by place, check_state_id");
+        }
     }
 }
