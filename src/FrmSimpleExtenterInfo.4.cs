@@ -1,7 +1,5 @@
 using CheckUpBF;
 using CheckUpBE;
-using CheckUpManager5.Modal;
-using CheckUpManager5.SpecialCrowdManager;
 using CommonAccess;
 using DevExpress.Utils;
 using DevExpress.XtraEditors;

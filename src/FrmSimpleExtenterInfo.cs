@@ -6,7 +6,6 @@ using CheckUpBE;
 using CheckUpBF;
 using CommonAccess;
 using DevExpress.XtraGrid.Columns;
-using CheckUpManager3;
 using ReportBF;
 using ExcelFormat;
 using DevExpress.XtraEditors;
