@@ -1002,7 +1002,9 @@ create table tj_arrange (
 -- reg_group_code is the group, check_state_id the state (tj_check_state: 22 booked, 23
 -- registered, ...), guide_b_state_id the guide sheet (1 given, 2 taken back, 3 voided), tj_state
 -- how far its items are checked (1 none, 3 checking, 4 checked); auditing_by and auditing_time
--- who approved it and when.
+-- who approved it and when; guide_back_by and guide_back_time who took the guide sheet back (or
+-- voided it) and when, report_get_method how the report goes out (0 fetched, 1 posted, 2 sent to
+-- the phone).
 create sequence seq_tj_regist start with 100;
 create table tj_regist (
   reg_id number(10) primary key,
@@ -1038,7 +1040,10 @@ create table tj_regist (
   blood_state number(1) default 0,
   blood_time date,
   auditing_by number(10),
-  auditing_time date
+  auditing_time date,
+  guide_back_by number(10),
+  guide_back_time date,
+  report_get_method number(1) default 0
 );
 
 -- ---------------------------------------------------------------- tj_reg_clerk
@@ -2756,3 +2761,30 @@ create table fw_srvbody_crerule (
   rulename varchar2(100)
 );
 
+
+-- ---------------------------------------------------------------- v_client_reg_workstation
+-- The bookings and registrations of the workbench by their client's archive number, name and
+-- identity card.
+create view v_client_reg_workstation as
+  select r.reg_id, r.cid, r.barcode, c.ccode, c.name, i.identity_card, r.reg_group_code group_id, r.check_state_id
+  from tj_regist r
+  inner join kh_client c on c.cid = r.cid
+  left join kh_client_info i on i.cid = r.cid;
+
+-- ---------------------------------------------------------------- tj_dirbillphoto
+-- The pictures of returned guide sheets: in the database (photo, savetype 0), in a shared folder
+-- (file_name, 1), on FTP (ftpcatalogue, 2) or with the photo service (file_name url@id, 3).
+create sequence seq_tj_dirbillphoto start with 100;
+create table tj_dirbillphoto (
+  dirbillphoto_id number(10) primary key,
+  reg_id number(10),
+  barcode varchar2(100),
+  photo longblob,
+  file_name varchar2(400),
+  savetype number(1) default 0,
+  ftpcatalogue varchar2(400),
+  ftpuserid varchar2(100),
+  ftppassword varchar2(100),
+  create_by number(10),
+  create_time date
+);

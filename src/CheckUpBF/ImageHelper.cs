@@ -3,7 +3,8 @@ using System.IO;
 using System.Net;
 using System.Drawing;
 using System.Drawing.Imaging;
-using System.IO;
+using System.Text;
+using CheckUpBE;
 
 namespace CheckUpBF
 {
@@ -66,6 +67,77 @@ namespace CheckUpBF
                 errorMessage = ex.Message;
                 return null;
             }
+        }
+
+        /// <summary>The bytes of a picture file.</summary>
+        public static byte[] GetByteFromImgPath(string path)
+        {
+            return File.ReadAllBytes(path);
+        }
+
+        /// <summary>
+        /// A picture file as JPEG bytes made smaller by the level (each level takes ten off the
+        /// quality, from 100); the copy is written in the folder given and removed again.
+        /// </summary>
+        public static byte[] GetByteWithAutoZip(string path, string folder, int level)
+        {
+            ImageCodecInfo jpeg = Array.Find(ImageCodecInfo.GetImageEncoders(), c => c.FormatID == ImageFormat.Jpeg.Guid);
+            EncoderParameters quality = new EncoderParameters(1);
+            quality.Param[0] = new EncoderParameter(System.Drawing.Imaging.Encoder.Quality, (long)Math.Max(10, 100 - 10 * level));
+            string copy = Path.Combine(folder, Guid.NewGuid().ToString("N") + ".jpg");
+            try
+            {
+                using (Image image = GetImageFromImgPath(path))
+                {
+                    image.Save(copy, jpeg, quality);
+                }
+                return File.ReadAllBytes(copy);
+            }
+            finally
+            {
+                File.Delete(copy);
+            }
+        }
+
+        /// <summary>Sends the file's bytes to the photo service (POST url); RetMessage holds the id it keeps them under.</summary>
+        public static Opt_resultP SavePhotoByApi(FileServiceBE file, string url, string user, string password)
+        {
+            try
+            {
+                using (WebClient web = PhotoService(user, password))
+                {
+                    string id = Encoding.UTF8.GetString(web.UploadData(url, file.FileBytes));
+                    return new Opt_resultP { IsSucess = true, RetCode = "0", RetMessage = id.Trim() };
+                }
+            }
+            catch (Exception ex)
+            {
+                return new Opt_resultP { IsSucess = false, RetCode = "-1", RetMessage = ex.Message };
+            }
+        }
+
+        /// <summary>The bytes the photo service keeps under the id (GET url/id).</summary>
+        public static PhotoResult GetPhotoApi(string id, string url, string user, string password)
+        {
+            try
+            {
+                using (WebClient web = PhotoService(user, password))
+                {
+                    byte[] bytes = web.DownloadData(url.TrimEnd('/') + "/" + Uri.EscapeDataString(id));
+                    return new PhotoResult { opt_resultP = new Opt_resultP { IsSucess = true, RetCode = "0", RetMessage = "" }, fileServiceBE = new FileServiceBE { FileBytes = bytes } };
+                }
+            }
+            catch (Exception ex)
+            {
+                return new PhotoResult { opt_resultP = new Opt_resultP { IsSucess = false, RetCode = "-1", RetMessage = ex.Message }, fileServiceBE = new FileServiceBE() };
+            }
+        }
+
+        static WebClient PhotoService(string user, string password)
+        {
+            WebClient web = new WebClient();
+            web.Credentials = new NetworkCredential(user, password);
+            return web;
         }
     }
 }

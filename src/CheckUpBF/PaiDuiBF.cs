@@ -271,6 +271,18 @@ namespace CheckUpBF
             return Call<pdResult>(url.TrimEnd('/') + "/join", new pdReqeustNext { barcode = barcode });
         }
 
+        /// <summary>Asks the queue service whether the client of that barcode is queued (success when he is).</summary>
+        public pdResult IsqueueApi(string url, string barcode)
+        {
+            return Call<pdResult>(url.TrimEnd('/') + "/isqueue", new pdReqeustNext { barcode = barcode });
+        }
+
+        /// <summary>Takes the client of that barcode out of the queue service's queues.</summary>
+        public pdResult StopqueueApi(string url, string barcode)
+        {
+            return Call<pdResult>(url.TrimEnd('/') + "/stopqueue", new pdReqeustNext { barcode = barcode });
+        }
+
         /// <summary>Calls the queue service (JSON; GET without a body); a failed call gives success false with the reason as message.</summary>
         static T Call<T>(string url, object body) where T : new()
         {

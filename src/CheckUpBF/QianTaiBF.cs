@@ -26,9 +26,10 @@ namespace CheckUpBF
 
         /// <summary>
         /// The bookings and registrations as the desk's lists show them (体检号, 预约单号, 套餐,
-        /// 记录类型, 体检状态, 业务员, ...); a condition on the registration r or client c follows.
+        /// 记录类型, 体检状态, 业务员, 体检序号 the check-in number, ...); a condition on the registration r or client c follows.
         /// </summary>
-        const string RegList = ClientColumns + ", r.reg_id, r.reg_id 登记顺序, r.barcode, r.barcode 体检号, r.barcode 预约单号,"
+        const string RegList = ClientColumns + ", r.reg_id, r.reg_id 登记顺序, r.barcode, r.barcode 体检号, r.barcode 预约单号, r.barcode 预约编号, i.passport 护照,"
+            + " (select max(ci.check_in_no) from tj_check_in ci where ci.reg_id = r.reg_id) 体检序号, a.state_time pj_start_time, a.end_time pj_end_time,"
             + " decode(r.check_state_id, 22, '预约', '登记') 记录类型, r.check_state_id, cs.check_state_name 体检状态, r.trade_type_id, tt.trade_type_name 行业类型,"
             + " r.reg_group_code 团体ID, rg.group_name 团体, r.gr_batch_id 批次, b.batch_name 批次编码, r.gr_batch_id, rc.clerk_name 业务员, rc.clerk_code 业务员号, r.card_code 卡号,"
             + " i.identity_card 身份证, r.memo 体检备注, (select max(p.meal_id) from tj_person_meal p where p.reg_id = r.reg_id) 套餐ID,"

@@ -21,6 +21,12 @@ namespace CheckUpBF
             return query.GetTable(CheckIns + "i.check_in_no = ? order by i.tj_check_in_id desc", checkInNo);
         }
 
+        /// <summary>The check-in of the registration with that barcode.</summary>
+        public DataTable GetDateByCheckInNoByBarCode(string barcode)
+        {
+            return query.GetTable(CheckIns + "r.barcode = ? order by i.tj_check_in_id desc", barcode);
+        }
+
         /// <summary>Today's check-in with that short number.</summary>
         public DataTable GetDateByCheckInSN(string checkInSn)
         {

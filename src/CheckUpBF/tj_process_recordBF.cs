@@ -21,6 +21,14 @@ namespace CheckUpBF
             error = id.ToString();
         }
 
+        /// <summary>Records that the registration passed a step (Node_Name) of the desk; error stays "" on success.</summary>
+        public void Insert(tj_process_recordBE be, ref string error, int workID)
+        {
+            error = query.Run("insert into tj_process_record (process_record_id, reg_id, node_name, next_node_tip, create_by, create_time, modify_by, modify_time)"
+                + " values (seq_tj_process_record.nextval, ?, ?, ?, ?, sysdate, ?, sysdate)", be.Reg_Id, be.Node_Name, be.Next_Node_Tip,
+                be.Create_By == 0 ? workID : be.Create_By, be.Modify_By == 0 ? workID : be.Modify_By);
+        }
+
         /// <summary>Notes on the registration's latest record of the department where it was sent next.</summary>
         public void UpdateKs(tj_process_recordBE be, ref string error, int workID)
         {
