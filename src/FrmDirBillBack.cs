@@ -215,11 +215,11 @@ namespace CheckUpManager5
             string jcsxh = "";
             if (barcodes.Length == 3)//输入的为三位体检短号
             {
-                DataTable dt = new Tj_check_inBF().GetDateByCheckInSN(barcodes);
-                if (dt.Rows.Count > 0)
+                DataTable dtCheckIn = new Tj_check_inBF().GetDateByCheckInSN(barcodes);
+                if (dtCheckIn.Rows.Count > 0)
                 {
-                    barcodes = dt.Rows[0]["预约编号"].ToString();
-                    jcsxh = dt.Rows[0]["检查序号"].ToString().Trim();
+                    barcodes = dtCheckIn.Rows[0]["预约编号"].ToString();
+                    jcsxh = dtCheckIn.Rows[0]["检查序号"].ToString().Trim();
                     // The box is overwritten with the check-in sequence number. Later steps read
                     // txtTjCode again, so for short-number input the image folder and image form
                     // are keyed by this sequence number, not by the booking number held in
@@ -235,10 +235,10 @@ namespace CheckUpManager5
             }
             else if (barcodes.Length == 13 && barcodes.Substring(0, 2).Equals("20"))//输入的为20开头的体检号
             {
-                DataTable dt = new Tj_check_inBF().GetDateByCheckInNoByBarCode(barcodes);
-                if (dt.Rows.Count > 0)
+                DataTable dtCheckIn = new Tj_check_inBF().GetDateByCheckInNoByBarCode(barcodes);
+                if (dtCheckIn.Rows.Count > 0)
                 {
-                    barcodes = dt.Rows[0]["预约编号"].ToString();
+                    barcodes = dtCheckIn.Rows[0]["预约编号"].ToString();
                 }
                 else
                 {
@@ -248,10 +248,10 @@ namespace CheckUpManager5
             }
             else if (barcodes.Length == 11 && barcodes.Substring(0, 1).Equals("9"))//输入的检查序号
             {
-                DataTable dt = new Tj_check_inBF().GetDateByCheckInNo(barcodes);
-                if (dt.Rows.Count > 0)
+                DataTable dtCheckIn = new Tj_check_inBF().GetDateByCheckInNo(barcodes);
+                if (dtCheckIn.Rows.Count > 0)
                 {
-                    barcodes = dt.Rows[0]["预约编号"].ToString();
+                    barcodes = dtCheckIn.Rows[0]["预约编号"].ToString();
                 }
                 else
                 {

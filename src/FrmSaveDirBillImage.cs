@@ -247,6 +247,15 @@ namespace CheckUpManager5
         private void pictureBill_EditValueChanged(object sender, EventArgs e)
         {
 
+        }
+
+        /// <summary>Shows the guide sheet's picture whole.</summary>
+        private void pictureBill_MouseDoubleClick(object sender, MouseEventArgs e)
+        {
+            if (pictureBill.Image != null)
+            {
+                new FrmCheckMainPhoto(pictureBill.Image).Show();
+            }
         }        
     }
 }

@@ -83,14 +83,17 @@ namespace IVideo
             return 1;
         }
 
-        /// <summary>Writes a snapped frame as a JPEG of the given quality (1-100).</summary>
+        /// <summary>Writes a snapped frame as a JPEG of the given quality (1-100), through a stream so that the program's backslash paths are mapped as its other files are.</summary>
         public void SaveSnap(int index, string fileName, int quality, int dpi)
         {
             ImageCodecInfo jpeg = ImageCodecInfo.GetImageEncoders().First(c => c.FormatID == ImageFormat.Jpeg.Guid);
             using (EncoderParameters parameters = new EncoderParameters(1))
             {
                 parameters.Param[0] = new EncoderParameter(System.Drawing.Imaging.Encoder.Quality, (long)quality);
-                SnapBitmap[index].Save(fileName, jpeg, parameters);
+                using (FileStream file = File.Create(fileName))
+                {
+                    SnapBitmap[index].Save(file, jpeg, parameters);
+                }
             }
         }
 

@@ -1,5 +1,6 @@
 using System;
 using System.Reflection;
+using System.Windows.Forms;
 using CheckUpBE;
 using CheckUpBF;
 
@@ -42,6 +43,22 @@ namespace CheckUpManager5.Tests.AreaC
             return barcode;
         }
 
+        /// <summary>An item of a new department that the registration is to be checked for, in a combo of its meal; the item's check_item_id.</summary>
+        internal static int AddItem(string barcode, string itemName)
+        {
+            int regId = RegId(barcode);
+            int depa = q.GetInt("select seq_xm_item.nextval from dual"), item = q.GetInt("select seq_xm_item.nextval from dual");
+            q.execSql("insert into xm_item (item_id, item_name, father, note_type_id, place) values (?, ?, 0, 2, 1)", depa, itemName + "科");
+            q.execSql("insert into xm_item (item_id, item_name, father, note_type_id, place) values (?, ?, ?, 3, 1)", item, itemName, depa);
+            int com = q.GetInt("select seq_tc_com.nextval from dual");
+            q.execSql("insert into tc_com (com_id, com_name, ksname_id, com_price) values (?, ?, ?, 50)", com, itemName, depa);
+            q.execSql("insert into tj_person_meal (person_meal_id, reg_id, meal_name, com_id, com_name, price, pay_price) values (seq_tj_person_meal.nextval, ?, '套餐', ?, ?, 50, 50)",
+                regId, com, itemName);
+            int id = q.GetInt("select seq_tj_check_item.nextval from dual");
+            q.execSql("insert into tj_check_item (check_item_id, reg_id, item_id, com_id) values (?, ?, ?, ?)", id, regId, item, com);
+            return id;
+        }
+
         internal static int RegId(string barcode)
         {
             return q.GetRegIDByBarcode(barcode);
@@ -69,6 +86,26 @@ namespace CheckUpManager5.Tests.AreaC
             {
                 throw e.InnerException;
             }
+        }
+
+        /// <summary>Does what the clerk does in the window of that kind when it opens (a modal one that the handler waits on).</summary>
+        internal static IDisposable WhenShown<T>(Action<T> act) where T : Form
+        {
+            Timer timer = new Timer { Interval = 50 };
+            timer.Tick += delegate
+            {
+                foreach (Form f in Application.OpenForms)
+                {
+                    if (f is T && f.Visible)
+                    {
+                        timer.Stop();
+                        act((T)f);
+                        return;
+                    }
+                }
+            };
+            timer.Start();
+            return timer;
         }
 
         /// <summary>Enter pressed in an editor: its KeyDown handler.</summary>
