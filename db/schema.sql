@@ -1004,7 +1004,7 @@ create table tj_arrange (
 -- how far its items are checked (1 none, 3 checking, 4 checked); auditing_by and auditing_time
 -- who approved it and when; guide_back_by and guide_back_time who took the guide sheet back (or
 -- voided it) and when, report_get_method how the report goes out (0 fetched, 1 posted, 2 sent to
--- the phone).
+-- the phone); dining_time when the client had the meal after the fasting checks.
 create sequence seq_tj_regist start with 100;
 create table tj_regist (
   reg_id number(10) primary key,
@@ -1043,7 +1043,8 @@ create table tj_regist (
   auditing_time date,
   guide_back_by number(10),
   guide_back_time date,
-  report_get_method number(1) default 0
+  report_get_method number(1) default 0,
+  dining_time date
 );
 
 -- ---------------------------------------------------------------- tj_reg_clerk

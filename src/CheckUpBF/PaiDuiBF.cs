@@ -271,6 +271,12 @@ namespace CheckUpBF
             return Call<pdResult>(url.TrimEnd('/') + "/join", new pdReqeustNext { barcode = barcode });
         }
 
+        /// <summary>Whether the tubes of the registration with that barcode that are drawn before the meal (not is_after_eat) have all been drawn.</summary>
+        public bool IsPrepMealAllChecked(string barcode)
+        {
+            return query.GetInt("select count(*) from v_cx_reg_bar_gr where barcode = ? and nvl(is_after_eat, 0) <> 1 and blood_rec_id is null", barcode) == 0;
+        }
+
         /// <summary>Asks the queue service whether the client of that barcode is queued (success when he is).</summary>
         public pdResult IsqueueApi(string url, string barcode)
         {

@@ -61,6 +61,12 @@ namespace CheckUpBF
             return query.GetInt("select count(*) from tj_person_meal where reg_id = ? and is_pay = 1", regId) > 0;
         }
 
+        /// <summary>Whether a combo of the registration with that barcode has been paid.</summary>
+        public bool TiJLR_IsPayCanCheck(string barcode)
+        {
+            return TiJLR_IsPayCanCheck(query.GetRegIDByBarcode(barcode));
+        }
+
         /// <summary>The barcode of the registration a laboratory barcode belongs to; "" when none.</summary>
         public string GetBarcodeByLisBarcode(string lisBarcode)
         {

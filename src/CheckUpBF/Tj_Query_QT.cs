@@ -84,5 +84,11 @@ namespace CheckUpBF
                 + " where r.blood_time >= to_date(?, 'yyyy-mm-dd') and r.blood_time < date_add(to_date(?, 'yyyy-mm-dd'), interval 1 day)"
                 + " order by r.blood_time", startDay, endDay);
         }
+
+        /// <summary>Whether the registration with that barcode is in the check state (23 registered).</summary>
+        public bool Is_RegistByBarcodeAndStateID(string barcode, int checkStateId)
+        {
+            return query.GetInt("select count(*) from tj_regist where barcode = ? and check_state_id = ?", barcode, checkStateId) > 0;
+        }
     }
 }
