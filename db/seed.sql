@@ -210,6 +210,7 @@ insert into tj_check_state (check_state_id, check_state_name, place) values (48,
 insert into tj_check_state (check_state_id, check_state_name, place) values (55, '打印报告', 7);
 insert into tj_check_state (check_state_id, check_state_name, place) values (100, '登记完成', 8);
 insert into tj_check_state (check_state_id, check_state_name, place) values (58, '打印条码', 9);
+insert into tj_check_state (check_state_id, check_state_name, place) values (59, '盘点', 10);
 insert into tj_guide_b_state (guide_back_state_id, guide_back_state_name, place) values (1, '未回收', 1);
 insert into tj_guide_b_state (guide_back_state_id, guide_back_state_name, place) values (2, '已回收', 2);
 insert into tj_guide_b_state (guide_back_state_id, guide_back_state_name, place) values (3, '作废', 3);

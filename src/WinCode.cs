@@ -4,6 +4,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.Data;
 using CheckUpManager5;
+using CommonAccess;
 
 namespace CheckUpManager5
 {

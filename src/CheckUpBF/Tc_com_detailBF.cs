@@ -16,5 +16,12 @@ namespace CheckUpBF
             return query.GetTable("select d.com_id, d.item_id, x.item_name from tc_com_detail d inner join xm_item x on x.item_id = d.item_id"
                 + " where d.com_id = ? order by d.place, d.item_id", comId);
         }
+
+        /// <summary>The items of the combo with their short names (itemjc), as tube labels print them.</summary>
+        public DataTable GetDateByCOMID(int comId)
+        {
+            return query.GetTable("select d.com_id, d.item_id, x.item_name, nvl(x.short_name, x.item_name) itemjc from tc_com_detail d"
+                + " inner join xm_item x on x.item_id = d.item_id where d.com_id = ? order by d.place, d.item_id", comId);
+        }
     }
 }
