@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Linq;
 using System.Drawing;
 using System.Windows.Forms;
 using CheckUpBF;
@@ -85,7 +86,7 @@ namespace CheckUpManager5.Tests.AreaD
         }
 
         [Fact]
-        public void TheLaboratoryReceivesADrawnTubeUnderTheBatchsSignatures()
+        public void TheLaboratoryReceivesADrawnTubeUnderTheBatchsSignaturesAndFindsItByBatch()
         {
             using (MessageBoxes boxes = new MessageBoxes(DialogResult.OK))
             {
@@ -95,6 +96,10 @@ namespace CheckUpManager5.Tests.AreaD
                 DataTable batch = (DataTable)EntryData.Field<DevExpress.XtraGrid.GridControl>(l, "gridControl1").DataSource;
                 Assert.Equal("1", batch.Rows[0]["'序号'"]);
                 Assert.Equal(d.Barcode, batch.Rows[0]["体检号"]);
+                EntryData.Field<DevExpress.XtraEditors.CheckEdit>(l, "checkEdit3").Checked = true;
+                EntryData.Field<Control>(l, "textEdit2").Text = "上午第一批";
+                EntryData.Call(l, "btnQuery_Click", l, EventArgs.Empty);
+                Assert.Contains(d.Barcode, ((DataTable)EntryData.Field<DevExpress.XtraGrid.GridControl>(l, "gridControl2").DataSource).Rows.Cast<DataRow>().Select(r => r["客户体检号"].ToString()));
                 l.Close();
             }
             DataTable rec = d.Q.GetTable("select r.batch, r.barcode, r.accountcode, s.sign1 from cx_lis_blood_record r join cx_lis_blood_sign s on s.sign_id = r.sign_id where r.lisbarcode = ?", lisBarcode);
