@@ -2483,6 +2483,22 @@ create table zj_mc_diagnose (
   create_time date
 );
 
+-- ---------------------------------------------------------------- zj_split
+-- The first reviews of chief checks given to doctors (初审分配): split_to the doctor, extract_state
+-- 1 once he took the registration out for its first review.
+create sequence seq_zj_split start with 100;
+create table zj_split (
+  split_id number(10) primary key,
+  reg_id number(10),
+  split_by number(10),
+  split_to number(10),
+  extract_state number(1) default 0,
+  extract_by number(10),
+  extract_time date,
+  create_by number(10),
+  create_time date
+);
+
 -- ---------------------------------------------------------------- zj_m_diagnose
 -- The diagnoses a chief check chooses from, with their advice on medicine and re-checks.
 create sequence seq_zj_m_diagnose start with 100;

@@ -266,3 +266,17 @@ insert into bb_rpt_template_lst (rpt_template_id, rpt_template_name, rpt_url) va
 insert into bb_rpt_template_lst (rpt_template_id, rpt_template_name, rpt_url) values (201, '在岗体检报告', '\\Report\\tjbg_zg.frx');
 insert into bb_rpt_template_lst (rpt_template_id, rpt_template_name, rpt_url) values (202, '健康证体检报告', '\\Report\\tjbg_jkz.frx');
 insert into bb_rpt_template_lst (rpt_template_id, rpt_template_name, rpt_url) values (203, '增补体检报告', '\\Report\\tjbg_zb.frx');
+
+-- The chief check's rights, granted to the administrators' role (1): the main window's 主检录入
+-- (item11, whose holders are the doctors first reviews are given to) and the chief check's buttons.
+insert into jb_ctrl_model (ctrl_mdl_id, ctrl_name, name_on_ctrl, father)
+  select seq_jb_ctrl_model.nextval, 'MainForm', '主界面', 0 from dual where not exists (select 1 from jb_ctrl_model where ctrl_name = 'MainForm' and father = 0);
+insert into jb_ctrl_model (ctrl_mdl_id, ctrl_name, name_on_ctrl, father)
+  select seq_jb_ctrl_model.nextval, 'FrmCheckMain', '主检录入', 0 from dual;
+insert into jb_ctrl_model (ctrl_mdl_id, ctrl_name, name_on_ctrl, father)
+  select seq_jb_ctrl_model.nextval, 'item11', '主检录入', ctrl_mdl_id from jb_ctrl_model where ctrl_name = 'MainForm' and father = 0;
+insert into jb_function_lst (function_id, function_name, parent_id, order_id, ctrl_mdl_id)
+  select seq_jb_function_lst.nextval, c.name_on_ctrl, 0, 0, c.ctrl_mdl_id from jb_ctrl_model c inner join jb_ctrl_model p on p.ctrl_mdl_id = c.father
+  where p.ctrl_name = 'MainForm' and c.ctrl_name = 'item11';
+insert into jb_worker_role_function (role_id, function_id, use_flag)
+  select 1, f.function_id, 1 from jb_function_lst f inner join jb_ctrl_model c on c.ctrl_mdl_id = f.ctrl_mdl_id where c.ctrl_name = 'item11';

@@ -1,7 +1,6 @@
 using CheckUpBE;
 using CheckUpBF;
 using CheckUpManagerFifthly;
-using CheckUpManagerFifthly.ClassHelper;
 using Common;
 using CommonAccess;
 using DevExpress.XtraEditors;

@@ -12,8 +12,6 @@ using CommonAccess;
 using CheckUpBE;
 using CheckUpBF;
 using ReportBF;
-using Checkup.DAL;
-using CommonAccess.extend;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Columns;
@@ -29,14 +27,12 @@ using DevExpress.XtraPrinting;
 using System.Management;
 using Microsoft.VisualBasic;
 using DevExpress.XtraGrid.Views.Base.ViewInfo;
-using DrawChartDLL;
 
 using System.Runtime.Serialization.Formatters.Binary;
 using System.IO.Ports;
 using DevExpress.XtraTreeList.Nodes;
 using TJGLCtrlLib;
 using System.Net.NetworkInformation;//需添加网络类库监控服务器是否在线
-using SkinForm;
 using CheckUpInterFace;
 using DevExpress.XtraBars.Docking;
 using System.Net.Sockets;

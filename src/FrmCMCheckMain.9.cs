@@ -1,11 +1,9 @@
 namespace CheckUpManager5
 {
-    using AutoDockManage;
     using BarCodeReder;
     using CheckUpBE;
     using CheckUpBF;
     using CheckUpInterFace;
-    using CheckUpManagerFourthly;
     using Common;
     using CommonAccess;
     using DevExpress.BonusSkins;
@@ -32,7 +30,6 @@ namespace CheckUpManager5
     using DevExpress.XtraPrinting;
     using DevExpress.XtraTreeList;
     using DevExpress.XtraVerticalGrid;
-    using ElectroDialog;
     using IdCardHelper;
     using MyControl;
     using PageEditor.UI;

@@ -6,7 +6,6 @@ using CheckUpBF;
 using System.Data;
 using System.Drawing;
 using System.Drawing.Imaging;
-using MControl;
 using DevExpress.XtraGrid.Views.Grid;
 using System.Collections;
 using CheckUpInterFace;

@@ -9,14 +9,10 @@ using System.IO;
 using System.Drawing;
 using System.Data.OleDb;
 using DevExpress.XtraGrid.Columns;
-using CheckUpBF.组合小结;
 using PageEditor;
 using CommonAccess;
 using System.Xml;
-using DrawChartDLL;
-using CheckUpBF.管理后维护;
 using DevExpress.XtraCharts;
-using SurePoint.SureSpcChart;
 using LogHelper;
 namespace CheckUpManager5
 {

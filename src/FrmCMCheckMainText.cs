@@ -12,7 +12,6 @@ using DevExpress.XtraEditors;
 using System.IO;
 using DevExpress.XtraGrid.Columns;
 using MyControl;
-using Checkup.DAL;
 using LogHelper;
 
 

@@ -6,24 +6,17 @@ using System.Windows.Forms;
 using CommonAccess;
 using CheckUpBE;
 using CheckUpBF;
-using PETCT;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraLayout.Utils;
 using Common;
 using Websharp.Data;
 using DevExpress.XtraGrid.Views.Grid;
-using CheckUpInterFace.SelectHospital;
-using CheckUpInterFace.ReadCard;
 using SurePostion;
 using DevExpress.XtraTreeList;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
-using CheckUpInterFace.Paymetn;
-using BarCode;
-using CheckUpInterFace.SendExam;
-using Checkup.DAL.BLL;
 #endregion
 namespace CheckUpManager5
 {

@@ -1,6 +1,5 @@
 using CheckUpBE;
 using CheckUpBF;
-using CheckUpBF.CommonUITools;
 using CheckUpInterFace;
 using Common;
 using DevExpress.XtraEditors;
@@ -12,7 +11,6 @@ using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Card;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
-using FtpManage;
 using MyControl;
 using System;
 using System.Collections;

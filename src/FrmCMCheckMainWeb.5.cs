@@ -11,7 +11,6 @@ using DevExpress.XtraPrinting;
 using CommonAccess;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Filtering;
-using CheckUpManager5.ctrlCommon;
 using System.Net;
 using System.IO;
 
@@ -21,8 +20,6 @@ using DevExpress.XtraGrid.Views.Layout;
 using DevExpress.XtraTreeList.Nodes;
 using DevExpress.XtraGrid.Columns;
 using CheckUpBF;
-using CheckUpManager5.Fifthly.CriticalValues;
-using IVideo.BarCode.Arguments;
 
 
 // 检查窗口单试图界面

@@ -18,10 +18,7 @@ using CheckUpInterFace;
 using CommonAccess;
 using LogHelper;
 using MyControl;
-using CheckUpManager5.AD;
-using CheckUpManager5.JY;
 using Websharp.Data;
-using Websharp.Data.Model;
 
 namespace CheckUpManager5 {
     public partial class FrmCMCheckMainWeb : DevExpress.XtraEditors.XtraForm {

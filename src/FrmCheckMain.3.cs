@@ -10,7 +10,6 @@ using System.Runtime.Serialization.Formatters.Binary;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraEditors;
 using CheckUpInterFace;
-using ExcelUp;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraTreeList.Nodes;
 

@@ -28,7 +28,6 @@ namespace CheckUpManager5
     using DevExpress.XtraTreeList;
     using DevExpress.XtraTreeList.Columns;
     using DevExpress.XtraTreeList.Nodes;
-    using SkinForm;
     using System;
     using System.Collections;
     using System.Collections.Generic;
@@ -47,19 +46,14 @@ namespace CheckUpManager5
         private DataTable checkitemDT;
         private DataTable checkSummaryDT;
         private string ip;
-        private int regid;
         private int cid;
         private int usid;
         private CheckUpBF.WorksBF qerr;
-        private string errStr;
         private Jb_worker_lstBE jb_worker_lstBE;
         private IList<int> delSummary;
         private string mianfrmtext;
-        private Zj_main_checkBF zjbf;
-        private ug frmian;
         private bool canChuShen;
         private Bitmap bitmapPhoto;
-        private int firstRowHandle;
         private Jb_worker_lstBE jb_wks_lst2;
         private int wkid = 5;
         private string wkName = "管理员";
@@ -67,7 +61,6 @@ namespace CheckUpManager5
         private int zjjyreghtketrowindxid = 0;
         private int oleRegTjjg = 0;
         private int oleRegTjxj = 0;
-        private string bar;
         private BarManager barManager1;
         private Bar bar2;
         private Bar bar3;

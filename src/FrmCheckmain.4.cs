@@ -14,7 +14,6 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraPrinting;
 using FastReport;
-using FastReport.Export.Html;
 using Point = System.Drawing.Point;
 namespace CheckUpManager5
 {

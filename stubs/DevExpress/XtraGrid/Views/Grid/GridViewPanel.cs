@@ -144,7 +144,7 @@ namespace DevExpress.XtraGrid.Views.Grid
                 grid.DefaultCellStyle.WrapMode = options.RowAutoHeight ? DataGridViewTriState.True : DataGridViewTriState.NotSet;
                 grid.AutoSizeRowsMode = rowSizing;
             }
-            if (HasSelector != (grid.Columns.Count > 0 && grid.Columns[0].Tag == selectorColumn) && IsHandleCreated) BeginInvoke((Action)UpdateColumns);
+            if (!syncing && HasSelector != (grid.Columns.Count > 0 && grid.Columns[0].Tag == selectorColumn) && IsHandleCreated) BeginInvoke((Action)UpdateColumns);
         }
 
         /// <summary>Puts the auto filter row's boxes over their columns and shows the view's filter texts.</summary>

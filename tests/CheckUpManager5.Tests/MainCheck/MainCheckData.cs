@@ -1,0 +1,47 @@
+using System;
+using CheckUpBE;
+using CheckUpBF;
+
+namespace CheckUpManager5.Tests
+{
+    /// <summary>
+    /// A client whose check-up the departments have finished, as the chief check finds it: a
+    /// registration (all items checked, tj_state 4) with a department whose item has an abnormal
+    /// result and whose summary gives the finding.
+    /// </summary>
+    public class MainCheckData
+    {
+        public readonly int Cid, RegId, KsId, ItemId;
+        public readonly string Barcode, Name, Finding;
+
+        public MainCheckData(string finding = "血压偏高")
+        {
+            QueryBF q = new QueryBF();
+            string mark = Guid.NewGuid().ToString("N").Substring(0, 8);
+            Barcode = "E" + mark;
+            Name = "主检" + mark.Substring(0, 4);
+            Finding = finding;
+            Cid = q.GetInt("select seq_kh_client.nextval from dual");
+            q.execSql("insert into kh_client (cid, ccode, name, sex_id, client_class_id, create_time) values (?, ?, ?, 1, 1, sysdate)", Cid, "C" + mark, Name);
+            RegId = q.GetInt("select seq_tj_regist.nextval from dual");
+            q.execSql("insert into tj_regist (reg_id, cid, barcode, reg_group_code, trade_type_id, check_state_id, tj_state, reg_age, create_by, create_time)"
+                + " values (?, ?, ?, 1, 1, 23, 4, 40, 6, sysdate)", RegId, Cid, Barcode);
+            KsId = q.GetInt("select seq_xm_item.nextval from dual");
+            q.execSql("insert into xm_item (item_id, item_name, father, note_type_id, pym, place, use_state_id) values (?, ?, 0, 2, 'NK', 1, 1)", KsId, "内科" + mark.Substring(0, 4));
+            ItemId = q.GetInt("select seq_xm_item.nextval from dual");
+            q.execSql("insert into xm_item (item_id, item_name, father, note_type_id, pym, place, use_state_id) values (?, '血压', ?, 3, 'XY', 1, 1)", ItemId, KsId);
+            q.execSql("insert into tj_check_item (check_item_id, reg_id, item_id, check_rusult, check_result_flag_id, is_checked, check_time, create_by, create_time, modify_by, modify_time)"
+                + " values (seq_tj_check_item.nextval, ?, ?, '150/95', 2, 1, sysdate, 6, sysdate, 6, sysdate)", RegId, ItemId);
+            int summaryId = q.GetInt("select seq_tj_ks_summary.nextval from dual");
+            q.execSql("insert into tj_ks_summary (ks_summary_id, reg_id, item_id, create_by, create_time) values (?, ?, ?, 6, sysdate)", summaryId, RegId, KsId);
+            q.execSql("insert into tj_ks_sumary_detail (ks_sumary_detail_id, ks_summary_id, sum_content, is_abnormity, create_by, create_time)"
+                + " values (seq_tj_ks_sumary_detail.nextval, ?, ?, 1, 6, sysdate)", summaryId, finding);
+        }
+
+        /// <summary>The administrator, as the login hands him to the screens.</summary>
+        public static Jb_worker_lstBE Admin()
+        {
+            return new Jb_worker_lstBE { Worker_id = 6, Worker_name = "admin", Real_name = "管理员" };
+        }
+    }
+}
