@@ -323,3 +323,16 @@ insert into xm_result_type (result_type_id, result_type_name, place) values (4, 
 -- The hand-over steps of a registration's papers: the guide desk hands them to the chief check.
 insert into ex_hand_type (hand_type_id, hand_type_name, "KEY", place, is_show, is_defalt_show, use_state_id) values (1, '导检台交接', 'A', 1, 0, 0, 1);
 insert into ex_hand_type (hand_type_id, hand_type_name, "KEY", place, is_show, is_defalt_show, use_state_id) values (2, '总检交接', 'C', 2, 2, 0, 1);
+-- The chief check's rights, granted to the administrators' role (1): the main window's 主检录入
+-- (item11, whose holders are the doctors first reviews are given to) and the chief check's buttons.
+insert into jb_ctrl_model (ctrl_mdl_id, ctrl_name, name_on_ctrl, father)
+  select seq_jb_ctrl_model.nextval, 'MainForm', '主界面', 0 from dual where not exists (select 1 from jb_ctrl_model where ctrl_name = 'MainForm' and father = 0);
+insert into jb_ctrl_model (ctrl_mdl_id, ctrl_name, name_on_ctrl, father)
+  select seq_jb_ctrl_model.nextval, 'FrmCheckMain', '主检录入', 0 from dual;
+insert into jb_ctrl_model (ctrl_mdl_id, ctrl_name, name_on_ctrl, father)
+  select seq_jb_ctrl_model.nextval, 'item11', '主检录入', ctrl_mdl_id from jb_ctrl_model where ctrl_name = 'MainForm' and father = 0;
+insert into jb_function_lst (function_id, function_name, parent_id, order_id, ctrl_mdl_id)
+  select seq_jb_function_lst.nextval, c.name_on_ctrl, 0, 0, c.ctrl_mdl_id from jb_ctrl_model c inner join jb_ctrl_model p on p.ctrl_mdl_id = c.father
+  where p.ctrl_name = 'MainForm' and c.ctrl_name = 'item11';
+insert into jb_worker_role_function (role_id, function_id, use_flag)
+  select 1, f.function_id, 1 from jb_function_lst f inner join jb_ctrl_model c on c.ctrl_mdl_id = f.ctrl_mdl_id where c.ctrl_name = 'item11';
