@@ -2681,4 +2681,47 @@ create table fw_srvbody_crerule (
   srvboy_crerule_id number(10) primary key,
   rulename varchar2(100)
 );
-
+-- ---------------------------------------------------------------- fw_province
+-- The provinces, by the first two digits of their ID card region code (110000).
+create table fw_province (
+  province_id varchar2(6) primary key,
+  province_name varchar2(100)
+);
+-- ---------------------------------------------------------------- fw_city
+-- The cities of provinces, by the first four digits of their region code (110100).
+create table fw_city (
+  city_code varchar2(6) primary key,
+  city_name varchar2(100),
+  province_id varchar2(6)
+);
+-- ---------------------------------------------------------------- fw_area
+-- The districts of cities: area_id is the six-digit region code that ID card numbers start with.
+create table fw_area (
+  area_id number(10) primary key,
+  area_name varchar2(100),
+  city_code varchar2(6)
+);
+-- ---------------------------------------------------------------- v_llr_fw_area_client
+-- The region of each client, read off his ID card number: p_code the province, city_code the
+-- city, area_id the district.
+create view v_llr_fw_area_client as
+  select i.cid, concat(substr(i.identity_card, 1, 2), '0000') p_code, concat(substr(i.identity_card, 1, 4), '00') city_code,
+    cast(substr(i.identity_card, 1, 6) as decimal(10)) area_id
+  from kh_client_info i
+  where length(i.identity_card) in (15, 18);
+-- ---------------------------------------------------------------- v_llr_check_time
+-- The times a registration's items were checked (time), a row an item.
+create view v_llr_check_time as
+  select reg_id, modify_time time from tj_check_item where is_checked = 1;
+-- ---------------------------------------------------------------- v_llr_batch_reg_base
+-- The registrations with their group and batch.
+create view v_llr_batch_reg_base as
+  select r.reg_id, r.cid, r.barcode, r.reg_group_code group_id, r.gr_batch_id, b.batch_name, r.create_time reg_date
+  from tj_regist r
+  left join tt_gr_batch b on b.gr_batch_id = r.gr_batch_id;
+-- ---------------------------------------------------------------- v_llr_zj_mc_detail_jbrymd
+-- The findings (check_result) and diagnoses (diagnose_result) of chief checks, a row each.
+create view v_llr_zj_mc_detail_jbrymd as
+  select reg_id, check_result, cast(null as char(1000)) diagnose_result from zj_mc_detail
+  union all
+  select reg_id, cast(null as char(2000)), diagnose_result from zj_mc_diagnose;

@@ -20,6 +20,13 @@ namespace CheckUpManager5
             InitializeComponent();
         }
 
+        /// <summary>Shows a group's results, a row a check-up (one column an item).</summary>
+        public void SetGroup_HXTJ(DataTable results)
+        {
+            SetPerson_HXTJ(results);
+            this.Text = "团体横向体检结果";
+        }
+
         /// <summary>Shows the results (one column an item).</summary>
         public void SetPerson_HXTJ(DataTable results)
         {

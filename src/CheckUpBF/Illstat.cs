@@ -34,16 +34,17 @@ namespace CheckUpBF
 
         /// <summary>
         /// The findings and diagnoses of chief checks that match the where-clause fragment (on
-        /// REG_ID, SEX_ID, GROUP_ID, REG_DATE, IDENTITY_CARD, DIAGNOSE_RESULT, PYM).
+        /// REG_ID, SEX_ID, GROUP_ID, REG_DATE, IDENTITY_CARD, DIAGNOSE_RESULT, PYM), values taking the
+        /// places of its ? marks.
         /// </summary>
-        public DataTable GetIllResultAndAdvice(string sqlWhere)
+        public DataTable GetIllResultAndAdvice(string sqlWhere, params object[] values)
         {
             return query.GetTable("select * from (select r.reg_id, c.pym, c.sex_id, r.reg_group_code group_id, r.reg_group_code dwid, r.create_time reg_date, i.identity_card,"
                 + " g.diagnose_result, c.ccode 客户编号, c.name 姓名, s.sex_name 性别, r.reg_age 登记时年龄, tg.group_name 团体名称, m.create_time 主检日期,"
                 + " g.diagnose_result 诊断结果, (select group_concat(d.check_result || '：' || d.advice order by d.place separator '\n') from zj_mc_detail d where d.reg_id = r.reg_id) 检查结果及主检建议"
                 + " from zj_mc_diagnose g inner join tj_regist r on r.reg_id = g.reg_id inner join kh_client c on c.cid = r.cid left join kh_client_info i on i.cid = c.cid"
                 + " left join jb_sex_lst s on s.sex_id = c.sex_id left join tt_groups tg on tg.group_id = r.reg_group_code"
-                + " left join zj_main_check m on m.main_check_id = g.main_check_id) v where 1 = 1 " + sqlWhere + " order by v.reg_id");
+                + " left join zj_main_check m on m.main_check_id = g.main_check_id) v where 1 = 1 " + sqlWhere + " order by v.reg_id", values);
         }
 
         /// <summary>Each item of the registration with its state (已检, 未检, 放弃); a where-clause fragment on them follows.</summary>
@@ -58,23 +59,214 @@ namespace CheckUpBF
         /// <summary>The registration's results in one row (横向): 体检号, 姓名, 性别, 年龄, then a column for each checked item.</summary>
         public DataTable GetHengCheckItemByRegId(int regId)
         {
-            DataTable row = query.GetTable("select r.reg_id, r.cid, r.barcode 体检号, c.name 姓名, s.sex_name 性别, r.reg_age 年龄 from tj_regist r"
-                + " inner join kh_client c on c.cid = r.cid left join jb_sex_lst s on s.sex_id = c.sex_id where r.reg_id = ?", regId);
-            DataTable items = query.GetTable("select x.item_name, i.check_rusult from tj_check_item i inner join xm_item x on x.item_id = i.item_id"
-                + " left join xm_item k on k.item_id = x.father where i.reg_id = ? and i.is_checked = 1 order by k.place, x.place", regId);
-            foreach (DataRow dr in items.Rows)
+            return Heng(false, "r.reg_id = ?", regId);
+        }
+
+        /// <summary>
+        /// The results of a group's registrations (with those of its sub-groups when withChildren)
+        /// registered in the days (yyyy-MM-dd; "" leaves that end open), a row each (横向).
+        /// </summary>
+        public DataTable GetHengCheckItemGroup(int groupId, string startDate, string endDate, bool withChildren)
+        {
+            string groups = withChildren ? new GroupPayQueryBF().getItSlefAndChilder(groupId) : "(" + groupId + ")";
+            return Heng(false, "r.reg_group_code in " + groups + DateRange("r.create_time", startDate, endDate), Dates(startDate, endDate));
+        }
+
+        /// <summary>The abnormal results of the registrations (reg_ids joined by commas) registered in the days, a row each.</summary>
+        public DataTable GetHengCheckItemGroupDorleRio(string regIds, string startDate, string endDate)
+        {
+            return Heng(true, RegList(regIds) + DateRange("r.create_time", startDate, endDate), Dates(startDate, endDate));
+        }
+
+        /// <summary>Every result, normal ones too (正常), of the registrations registered in the days, a row each.</summary>
+        public DataTable GetHengCheckItemGroupObroRio(string regIds, string startDate, string endDate)
+        {
+            return Heng(false, RegList(regIds) + DateRange("r.create_time", startDate, endDate), Dates(startDate, endDate));
+        }
+
+        /// <summary>Every result of the registrations with their occupational particulars (工种, 接害工龄, 危害因素), a row each.</summary>
+        public DataTable GetHengCheckItemGroupForZyb(string regIds, string startDate, string endDate)
+        {
+            DataTable table = Heng(false, RegList(regIds) + DateRange("r.create_time", startDate, endDate), Dates(startDate, endDate));
+            DataTable zyb = query.GetTable("select z.regid, z.workertype 工种, z.harmfulyears 接害工龄, (select group_concat(w.whys_name separator '；') from tj_zyb_wxys_result w"
+                + " where w.reg_id = z.regid) 危害因素 from kh_client_zyb z inner join tj_regist r on r.reg_id = z.regid where " + RegList(regIds));
+            int place = table.Columns.IndexOf("登记日期") + 1;
+            foreach (string name in new[] { "危害因素", "接害工龄", "工种" })
             {
-                string name = dr["item_name"].ToString();
-                if (!row.Columns.Contains(name))
+                table.Columns.Add(name, typeof(string)).SetOrdinal(place);
+            }
+            foreach (DataRow z in zyb.Rows)
+            {
+                foreach (DataRow dr in table.Select("reg_id = " + z["regid"]))
                 {
-                    row.Columns.Add(name, typeof(string));
-                }
-                if (row.Rows.Count > 0)
-                {
-                    row.Rows[0][name] = dr["check_rusult"].ToString();
+                    dr["工种"] = z["工种"];
+                    dr["接害工龄"] = z["接害工龄"];
+                    dr["危害因素"] = z["危害因素"];
                 }
             }
-            return row;
+            return table;
+        }
+
+        /// <summary>
+        /// The registrations that match the condition (on tj_regist r), a row each with their
+        /// checked results side by side: reg_id, cid, 体检号, 姓名, 性别, 年龄, 团体名称, 登记日期,
+        /// then a column an item (its name; the department's before it when two share a name).
+        /// Only the results flagged other than normal when abnormalOnly.
+        /// </summary>
+        DataTable Heng(bool abnormalOnly, string regWhere, params object[] values)
+        {
+            DataTable rows = query.GetTable("select r.reg_id, r.cid, r.barcode 体检号, c.name 姓名, s.sex_name 性别, r.reg_age 年龄, g.group_name 团体名称,"
+                + " r.create_time 登记日期 from tj_regist r inner join kh_client c on c.cid = r.cid left join jb_sex_lst s on s.sex_id = c.sex_id"
+                + " left join tt_groups g on g.group_id = r.reg_group_code where " + regWhere + " order by r.reg_id", values);
+            DataTable items = query.GetTable("select i.reg_id, i.item_id, x.item_name, k.item_name ks_name, i.check_rusult from tj_check_item i"
+                + " inner join tj_regist r on r.reg_id = i.reg_id inner join xm_item x on x.item_id = i.item_id left join xm_item k on k.item_id = x.father"
+                + " where i.is_checked = 1" + (abnormalOnly ? " and nvl(i.check_result_flag_id, 1) <> 1" : "") + " and " + regWhere
+                + " order by k.place, k.item_id, x.place, x.item_id", values);
+            Dictionary<string, string> columns = new Dictionary<string, string>();
+            foreach (DataRow dr in items.Rows)
+            {
+                string id = dr["item_id"].ToString();
+                if (!columns.ContainsKey(id))
+                {
+                    string name = dr["item_name"].ToString();
+                    columns[id] = rows.Columns.Contains(name) ? dr["ks_name"] + "-" + name : name;
+                    rows.Columns.Add(columns[id], typeof(string));
+                }
+                foreach (DataRow row in rows.Select("reg_id = " + dr["reg_id"]))
+                {
+                    row[columns[id]] = dr["check_rusult"].ToString();
+                }
+            }
+            return rows;
+        }
+
+        /// <summary>A condition on r.reg_id for registration ids joined by commas (none: no registration).</summary>
+        static string RegList(string regIds)
+        {
+            List<string> ids = new List<string>();
+            foreach (string id in (regIds ?? "").Split(','))
+            {
+                int value;
+                if (int.TryParse(id.Trim(), out value))
+                {
+                    ids.Add(value.ToString());
+                }
+            }
+            return ids.Count == 0 ? "1 = 0" : "r.reg_id in (" + string.Join(",", ids.ToArray()) + ")";
+        }
+
+        /// <summary>Conditions on a date column for the days (yyyy-MM-dd) that are given, taking their values from Dates.</summary>
+        static string DateRange(string column, string startDate, string endDate)
+        {
+            return (string.IsNullOrEmpty(startDate) ? "" : " and " + column + " >= to_date(?, 'yyyy-mm-dd')")
+                + (string.IsNullOrEmpty(endDate) ? "" : " and " + column + " < to_date(?, 'yyyy-mm-dd') + interval 1 day");
+        }
+
+        static object[] Dates(string startDate, string endDate)
+        {
+            List<object> values = new List<object>();
+            if (!string.IsNullOrEmpty(startDate))
+            {
+                values.Add(startDate);
+            }
+            if (!string.IsNullOrEmpty(endDate))
+            {
+                values.Add(endDate);
+            }
+            return values.ToArray();
+        }
+
+        /// <summary>
+        /// The clients (kh_client) with their English filter columns (CID, CCODE, PYM, SEX_ID, AGE,
+        /// PHONE, IDENTITY_CARD, CLIENT_CLASS_ID, GROUP_ID, CREATE_TIME: opened) and the Chinese
+        /// ones the list shows; a where-clause fragment follows.
+        /// </summary>
+        const string Clients = "select * from (select c.cid, c.ccode, c.pym, c.sex_id, timestampdiff(year, c.birthday, sysdate) age, c.mobile_code phone,"
+            + " i.identity_card, c.client_class_id, nvl(i.group_id, (select max(r.reg_group_code) from tj_regist r where r.cid = c.cid)) group_id, c.create_time,"
+            + " c.ccode 档案号, c.name 姓名, s.sex_name 性别, timestampdiff(year, c.birthday, sysdate) 年龄, i.identity_card 身份证号, c.mobile_code 电话,"
+            + " k.class_name 级别, c.create_time 开户日期, (select count(*) from tj_regist r where r.cid = c.cid and r.check_state_id <> 22) 体检次数"
+            + " from kh_client c left join kh_client_info i on i.cid = c.cid left join jb_sex_lst s on s.sex_id = c.sex_id"
+            + " left join ka_client_class k on k.client_class_id = c.client_class_id where nvl(c.client_use_state_id, 1) = 1) a where 1 = 1 ";
+
+        /// <summary>The clients that match the where-clause fragment, and have a check-up of that barcode when one is given.</summary>
+        public DataTable BaseInfo(string sqlWhere, string barcode)
+        {
+            return BaseInfoByPiCi(sqlWhere, barcode, "");
+        }
+
+        /// <summary>As BaseInfo, of the clients registered in the batches named (their names joined by commas).</summary>
+        public DataTable BaseInfoByPiCi(string sqlWhere, string barcode, string batchNames)
+        {
+            List<object> values = new List<object>();
+            string where = sqlWhere;
+            if (!string.IsNullOrEmpty(barcode))
+            {
+                where += " and a.cid in (select cid from tj_regist where barcode = ?)";
+                values.Add(barcode);
+            }
+            where += InBatches("a.cid in (select r.cid from tj_regist r where ", batchNames, values);
+            return query.GetTable(Clients + where + " order by a.cid", values.ToArray());
+        }
+
+        /// <summary>" and " + the opening (ending in a where) + the registrations r in the batches named, ")"; "" when none is named.</summary>
+        static string InBatches(string opening, string batchNames, List<object> values)
+        {
+            List<string> marks = new List<string>();
+            foreach (string name in (batchNames ?? "").Split(','))
+            {
+                if (name.Trim() != "")
+                {
+                    marks.Add("?");
+                    values.Add(name.Trim());
+                }
+            }
+            return marks.Count == 0 ? "" : " and " + opening + "r.gr_batch_id in (select gr_batch_id from tt_gr_batch where batch_name in (" + string.Join(",", marks.ToArray()) + ")))";
+        }
+
+        /// <summary>
+        /// The people with findings (zj_mc_detail's check_result) or diagnoses (zj_mc_diagnose's
+        /// diagnose_result) of chief checks, a row a finding: the filter columns REG_ID, CID, CCODE,
+        /// PYM, REG_AGE, SEX_ID, CLIENT_CLASS_ID, GROUP_ID, DWID, REG_DATE, MC_DATE and the result,
+        /// then the list's; a where-clause fragment on a follows.
+        /// </summary>
+        static string IllPersons(bool diagnoses)
+        {
+            string result = diagnoses ? "d.diagnose_result" : "d.check_result";
+            return "select * from (select r.reg_id, r.cid, c.ccode, c.pym, r.reg_age, c.sex_id, c.client_class_id, r.reg_group_code group_id, r.reg_group_code dwid,"
+                + " r.create_time reg_date, nvl(m.modify_time, m.create_time) mc_date, " + result + (diagnoses ? " diagnose_result" : " check_result") + ","
+                + " r.barcode 体检号, c.name 姓名, s.sex_name 性别, r.reg_age 年龄, g.group_name 团体名称, r.create_time 登记日期, nvl(m.modify_time, m.create_time) 主检日期,"
+                + " " + result + (diagnoses ? " 诊断结果" : " 检查结果, d.advice 主检建议")
+                + " from " + (diagnoses ? "zj_mc_diagnose" : "zj_mc_detail") + " d inner join tj_regist r on r.reg_id = d.reg_id inner join kh_client c on c.cid = r.cid"
+                + " left join zj_main_check m on m.main_check_id = d.main_check_id left join jb_sex_lst s on s.sex_id = c.sex_id"
+                + " left join tt_groups g on g.group_id = r.reg_group_code) a where 1 = 1 ";
+        }
+
+        /// <summary>The people whose chief-check findings match the where-clause fragment (on CHECK_RESULT, ...).</summary>
+        public DataTable GetIllPersonName(string sqlWhere)
+        {
+            return GetIllPersonName_Pici(sqlWhere, "");
+        }
+
+        /// <summary>As GetIllPersonName, of the registrations of the batches named (joined by commas).</summary>
+        public DataTable GetIllPersonName_Pici(string sqlWhere, string batchNames)
+        {
+            List<object> values = new List<object>();
+            string batches = InBatches("a.reg_id in (select r.reg_id from tj_regist r where ", batchNames, values);
+            return query.GetTable(IllPersons(false) + sqlWhere + batches + " order by a.reg_id", values.ToArray());
+        }
+
+        /// <summary>The people whose chief-check diagnoses match the where-clause fragment (on DIAGNOSE_RESULT, ...).</summary>
+        public DataTable GetIllPersonName2(string sqlWhere)
+        {
+            return GetIllPersonName2_Pici(sqlWhere, "");
+        }
+
+        /// <summary>As GetIllPersonName2, of the registrations of the batches named (joined by commas).</summary>
+        public DataTable GetIllPersonName2_Pici(string sqlWhere, string batchNames)
+        {
+            List<object> values = new List<object>();
+            string batches = InBatches("a.reg_id in (select r.reg_id from tj_regist r where ", batchNames, values);
+            return query.GetTable(IllPersons(true) + sqlWhere + batches + " order by a.reg_id", values.ToArray());
         }
     }
 }

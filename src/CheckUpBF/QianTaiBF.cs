@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Data;
 using CheckUpBE;
 using CheckUpInterFace;
@@ -736,5 +737,26 @@ namespace CheckUpBF
                 + " values (seq_his_change.nextval, ?, ?, ?, ?, 'delete', ?, 0, ?, sysdate)", input.TJBH, input.XM, input.GRBH, input.SFZH, memo, workerId);
         }
         #endregion
+
+        /// <summary>
+        /// Merges client records (合并档案): the check-ups of the others move to the client kept, and
+        /// the others' records are stopped (client_use_state_id 2). "" when it went through.
+        /// </summary>
+        public string UnionClients(int keepCid, IList<int> otherCids)
+        {
+            return query.Try(() =>
+            {
+                int moved = 0;
+                foreach (int cid in otherCids)
+                {
+                    if (cid != keepCid)
+                    {
+                        moved += query.execSql("update tj_regist set cid = ? where cid = ?", keepCid, cid);
+                        query.execSql("update kh_client set client_use_state_id = 2, modify_time = sysdate where cid = ?", cid);
+                    }
+                }
+                return moved;
+            });
+        }
     }
 }

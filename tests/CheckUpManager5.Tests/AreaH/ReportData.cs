@@ -92,6 +92,23 @@ namespace CheckUpManager5.Tests.AreaH
             Q.execSql("update tj_regist set guide_b_state_id = 2 where reg_id = ?", regId);
         }
 
+        /// <summary>Chief-checks the registration with a finding of the department and a diagnosis.</summary>
+        public void MainCheck(int regId, string finding, string diagnosis)
+        {
+            string id = "", no = "", err = "";
+            Zj_main_checkBF mc = new Zj_main_checkBF();
+            mc.Ins_zj_main_check(6, ref id, ref no, regId, 1, "", ref err, 6);
+            mc.Ins_zj_mc_detail2("血压", Convert.ToInt32(id), 1, KsId, finding, "低盐饮食", "", 0, ref err, 6, "");
+            mc.Ins_zj_mc_diagnose(0, Convert.ToInt32(id), "", diagnosis, 0, 0, "", ref err, 6, "");
+            Assert.Equal("", err);
+        }
+
+        /// <summary>The admin worker as the login hands him to the main window.</summary>
+        public static Jb_worker_lstBE Admin()
+        {
+            return new LoginBF().Login("admin", "admin", "127.0.0.1");
+        }
+
         public static T Field<T>(object form, string name)
         {
             return (T)form.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(form);
