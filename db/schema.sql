@@ -89,8 +89,11 @@ create table tj_trade_type (
   can_del number(1) default 1,
   is_show number(1) default 1,
   is_defalt_show number(1) default 0,
+  memo varchar2(400),
   create_by number(10),
-  modify_by number(10)
+  create_time date,
+  modify_by number(10),
+  modify_time date
 );
 
 -- ---------------------------------------------------------------- jb_worker_lst
@@ -998,7 +1001,8 @@ create table tj_arrange (
 -- The registrations (登记): one check-up of a client, found by its barcode (体检号/预约单号).
 -- reg_group_code is the group, check_state_id the state (tj_check_state: 22 booked, 23
 -- registered, ...), guide_b_state_id the guide sheet (1 given, 2 taken back, 3 voided), tj_state
--- how far its items are checked (1 none, 3 checking, 4 checked).
+-- how far its items are checked (1 none, 3 checking, 4 checked); auditing_by and auditing_time
+-- who approved it and when.
 create sequence seq_tj_regist start with 100;
 create table tj_regist (
   reg_id number(10) primary key,
@@ -1032,7 +1036,9 @@ create table tj_regist (
   modify_by number(10),
   modify_time date,
   blood_state number(1) default 0,
-  blood_time date
+  blood_time date,
+  auditing_by number(10),
+  auditing_time date
 );
 
 -- ---------------------------------------------------------------- tj_reg_clerk
@@ -2623,10 +2629,9 @@ create table tj_check_photo (
 );
 
 -- ---------------------------------------------------------------- v_cx_reg_bar_gr
--- The tubes of registrations (their laboratory barcodes as numbers, reg_bar_gr_id) with their
--- group, tube colour, the combos sampled in them, the number of the tube drawn into and the draw.
+-- The tubes of registrations with their group, tube colour, drawn number and draw.
 create view v_cx_reg_bar_gr as
-  select cast(l.lis_barcode as decimal(10)) reg_bar_gr_id, l.reg_id, b.cid, b.barcode, b.name, b.sex_name, l.bar_gr_id,
+  select cast(l.lis_barcode as decimal(10)) reg_bar_gr_id, l.reg_id, b.cid, b.ccode, b.barcode, b.name, b.sex_name, l.bar_gr_id,
     c.bar_gr_name, c.bar_gr_type_id, c.is_after_eat, t.tube_clour_type_name, l.lis_barcode,
     (select group_concat(m.com_name) from tj_person_meal m join tc_com o on o.com_id = m.com_id
       where m.reg_id = l.reg_id and o.bar_gr_id = l.bar_gr_id) content,
@@ -2725,3 +2730,74 @@ create view v_llr_zj_mc_detail_jbrymd as
   select reg_id, check_result, cast(null as char(1000)) diagnose_result from zj_mc_detail
   union all
   select reg_id, cast(null as char(2000)), diagnose_result from zj_mc_diagnose;
+-- ---------------------------------------------------------------- ex_supply
+-- The make-up checks (补检): a registration that comes back on supply_time for what it missed.
+create sequence seq_ex_supply start with 100;
+create table ex_supply (
+  supply_id number(10) primary key,
+  reg_id number(10),
+  supply_time date,
+  create_by number(10),
+  create_time date,
+  modify_by number(10),
+  modify_time date
+);
+
+-- ---------------------------------------------------------------- ex_hand_type
+-- The steps at which the papers (and films) of a registration are handed over, in their order
+-- (place). "KEY" C marks a collective step that shows the items still unchecked; is_show 0 hides
+-- the film column, 1 shows it, 2 lets it be changed; is_defalt_show 1 lists the records of the
+-- step before. A step with a department (depa_id) is offered to that department's workers only.
+create sequence seq_ex_hand_type start with 100;
+create table ex_hand_type (
+  hand_type_id number(10) primary key,
+  hand_type_name varchar2(100),
+  "KEY" varchar2(50),
+  place number(10),
+  is_show number(1) default 0,
+  is_defalt_show number(1) default 0,
+  depa_id number(10),
+  use_state_id number(10) default 1,
+  create_by number(10),
+  create_time date
+);
+
+-- ---------------------------------------------------------------- ex_hand
+-- The hand-overs (交接) of registrations at each step: hand_state 1 valid, 0 void; x_state 1
+-- when films went with the papers.
+create sequence seq_ex_hand start with 100;
+create table ex_hand (
+  hand_id number(10) primary key,
+  reg_id number(10),
+  hand_type_id number(10),
+  hand_state number(1) default 1,
+  x_state number(1) default 0,
+  hand_time date,
+  create_by number(10)
+);
+
+-- ---------------------------------------------------------------- ex_paijian
+-- The check-up schedules of groups (排检): from start_date to end_date, total clients, and up to
+-- ten days left out (not1 .. not10).
+create sequence seq_ex_paijian start with 100;
+create table ex_paijian (
+  paijian_id number(10) primary key,
+  group_id number(10),
+  start_date date,
+  end_date date,
+  total number(10),
+  not1 date,
+  not2 date,
+  not3 date,
+  not4 date,
+  not5 date,
+  not6 date,
+  not7 date,
+  not8 date,
+  not9 date,
+  not10 date,
+  create_by number(10),
+  create_time date,
+  modify_by number(10),
+  modify_time date
+);

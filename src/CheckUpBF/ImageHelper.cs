@@ -32,5 +32,57 @@ namespace CheckUpBF
                 return new Bitmap(Image.FromStream(ms));
             }
         }
+            /// <summary>
+        /// The bytes of a check's picture as tj_check_image keeps it: imageSaveType 0 in the
+        /// database (photo), 1 in a file (fileName), 2 on FTP (fileName the ftp:// address, with
+        /// the user and password given). imageType (the picture's format) is not needed to read it.
+        /// errorMessage is set and null returned when it can't be read.
+        /// </summary>
+        public static byte[] GetImageByType(string imageSaveType, string fileName, string imageType, string ftpUser, string ftpPassword, byte[] photo, ref string errorMessage)
+        {
+            try
+            {
+                switch ((imageSaveType ?? "").Trim())
+                {
+                    case "1":
+                        return File.ReadAllBytes(fileName);
+                    case "2":
+                        FtpWebRequest request = (FtpWebRequest)WebRequest.Create(fileName);
+                        request.Method = WebRequestMethods.Ftp.DownloadFile;
+                        request.Credentials = new NetworkCredential(ftpUser, ftpPassword);
+                        using (WebResponse response = request.GetResponse())
+                        using (Stream stream = response.GetResponseStream())
+                        using (MemoryStream ms = new MemoryStream())
+                        {
+                            stream.CopyTo(ms);
+                            return ms.ToArray();
+                        }
+                    default:
+                        return photo;
+                }
+            }
+            catch (Exception ex)
+            {
+                errorMessage = ex.Message;
+                return null;
+            }
+        }
+            /// <summary>
+        /// The pictures of one kept record of a department's check (hit names the department): as
+        /// GetImageByType, for each of the files fileName lists (separated by ';'); a picture kept
+        /// in the database is the one picture. errorMessage is set on the first that can't be read.
+        /// </summary>
+        public static System.Collections.Generic.List<byte[]> GetImageByTypeMulitWithHit(string hit, string imageSaveType, string fileName, string imageType, string ftpUser, string ftpPassword, byte[] photo, ref string errorMessage)
+        {
+            System.Collections.Generic.List<byte[]> pictures = new System.Collections.Generic.List<byte[]>();
+            string[] files = (imageSaveType ?? "").Trim() == "0" || (imageSaveType ?? "").Trim() == "" ? new[] { fileName } : (fileName ?? "").Split(new[] { ';' }, StringSplitOptions.RemoveEmptyEntries);
+            foreach (string file in files)
+            {
+                byte[] picture = GetImageByType(imageSaveType, file.Trim(), imageType, ftpUser, ftpPassword, photo, ref errorMessage);
+                if (errorMessage != "" && errorMessage != null) return pictures;
+                if (picture != null && picture.Length > 0) pictures.Add(picture);
+            }
+            return pictures;
+        }
     }
 }

@@ -114,13 +114,13 @@ namespace DevExpress.XtraTreeList
             else BuildNodes(true);
         }
 
-        /// <summary>Makes a column for each field but the key and parent fields.</summary>
+        /// <summary>Makes a column for each field but the key and parent fields, named in the same capitals (unless PopulateServiceColumns).</summary>
         public void PopulateColumns()
         {
             if (props == null) return;
             foreach (PropertyDescriptor pd in props)
             {
-                if (string.Equals(pd.Name, keyFieldName, StringComparison.OrdinalIgnoreCase) || string.Equals(pd.Name, parentFieldName, StringComparison.OrdinalIgnoreCase)) continue;
+                if (!OptionsBehavior.PopulateServiceColumns && (pd.Name == keyFieldName || pd.Name == parentFieldName)) continue;
                 Columns.Add(new TreeListColumn { FieldName = pd.Name, Caption = pd.DisplayName, Visible = true });
             }
         }
@@ -134,8 +134,9 @@ namespace DevExpress.XtraTreeList
         void BuildNodes(bool keepState)
         {
             if (list == null) { ClearAll(); UpdateRows(); SetFocusedNode(null); return; }
-            HashSet<string> expanded = new HashSet<string>(AllNodes().Where(n => n.Expanded).Select(KeyOf));
-            string focusedKey = focusedNode == null ? null : KeyOf(focusedNode);
+            // A new data source has other records: the old nodes' keys are not read through its properties.
+            HashSet<string> expanded = keepState ? new HashSet<string>(AllNodes().Where(n => n.Expanded).Select(KeyOf)) : new HashSet<string>();
+            string focusedKey = focusedNode == null || !keepState ? null : KeyOf(focusedNode);
             ClearAll();
             PropertyDescriptor key = FindProperty(keyFieldName), parent = FindProperty(parentFieldName);
             List<TreeListNode> made = new List<TreeListNode>();
@@ -166,9 +167,10 @@ namespace DevExpress.XtraTreeList
             nextId = 0;
         }
 
+        /// <summary>The node's key, read from its own record (which may be of the data source before).</summary>
         string KeyOf(TreeListNode node)
         {
-            PropertyDescriptor key = FindProperty(keyFieldName);
+            PropertyDescriptor key = node.Record == null || string.IsNullOrEmpty(keyFieldName) ? null : TypeDescriptor.GetProperties(node.Record).Find(keyFieldName, true);
             return key != null && node.Record != null ? Convert.ToString(key.GetValue(node.Record)) : "#" + node.Id;
         }
 
@@ -369,14 +371,9 @@ namespace DevExpress.XtraTreeList
             if (column == null) return;
             int sign = column.SortOrder == SortOrder.Descending ? -1 : 1;
             Comparer<TreeListNode> comparer = Comparer<TreeListNode>.Create((a, b) =>
-                sign * Comparer<object>.Default.Compare(Comparable(GetNodeValue(a, column)), Comparable(GetNodeValue(b, column))));
+                sign * XtraGrid.Views.Base.ColumnView.CompareValues(GetNodeValue(a, column), GetNodeValue(b, column)));
             Nodes.Sort(comparer);
             foreach (TreeListNode node in AllNodes()) node.Nodes.Sort(comparer);
-        }
-
-        static object Comparable(object value)
-        {
-            return value == null || value == DBNull.Value ? "" : value is IComparable ? value : value.ToString();
         }
 
         internal void OnNodeChanged(TreeListNode node, NodeChangeTypeEnum changeType)
