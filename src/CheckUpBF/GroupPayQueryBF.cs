@@ -51,5 +51,112 @@ namespace CheckUpBF
             }
             return "(" + string.Join(",", ids.ToArray()) + ")";
         }
+
+        /// <summary>The workers who check, to choose from: 医生编码, 医生用户名, 医生姓名, 所属部门.</summary>
+        public DataTable GetAllDoctorList()
+        {
+            return query.GetTable("select w.worker_id 医生编码, w.worker_name 医生用户名, w.real_name 医生姓名, d.depa_name 所属部门 from jb_worker_lst w"
+                + " left join jb_department_lst d on d.depa_id = w.depa_id where nvl(w.use_flag, 1) = 1 order by w.worker_id");
+        }
+
+        /// <summary>
+        /// The combos the doctors (ids joined by commas) checked, a row a check-up and combo, whose
+        /// checking time (modify_time) matches the where-clause fragment: modify_by (the doctor),
+        /// ks_id, com_id, then 体检号, 姓名, 科室, 组合, 医生, 检查时间, 费用 (what the combo is charged).
+        /// </summary>
+        const string CheckedCombos = "select * from (select i.modify_by, k.item_id ks_id, i.com_id, i.reg_id, max(i.modify_time) modify_time, r.barcode 体检号, c.name 姓名,"
+            + " k.item_name 科室, t.com_name 组合, w.real_name 医生, max(i.modify_time) 检查时间,"
+            + " nvl((select max(m.pay_price) from tj_person_meal m where m.reg_id = i.reg_id and m.com_id = i.com_id), max(t.com_price)) 费用"
+            + " from tj_check_item i inner join tj_regist r on r.reg_id = i.reg_id inner join kh_client c on c.cid = r.cid inner join xm_item x on x.item_id = i.item_id"
+            + " left join xm_item k on k.item_id = x.father left join tc_com t on t.com_id = i.com_id left join jb_worker_lst w on w.worker_id = i.modify_by"
+            + " where i.is_checked = 1 group by i.modify_by, k.item_id, k.item_name, i.com_id, t.com_name, i.reg_id, r.barcode, c.name, w.real_name) v where 1 = 1 ";
+
+        /// <summary>
+        /// The workload of the doctors (ids joined by commas) in the time the where-clause fragment
+        /// (on modify_time) gives, a row a doctor and department (rtnflag 1) or combo (2): 医生编号,
+        /// 医生用户名, 医生姓名, the department or combo, 科室编号 (its id), 检查人次, 费用, all text.
+        /// detailTable gets the combos checked, as DoubleDoctorDetail shows them.
+        /// </summary>
+        public DataTable QueryDoctorDetail(string doctorIds, string sqlWhere, ref DataTable detailTable, int rtnflag)
+        {
+            return QueryDoctorDetail(doctorIds, sqlWhere, ref detailTable, rtnflag, 0);
+        }
+
+        /// <summary>As QueryDoctorDetail, of the check-ups of the salesman's clients (tj_reg_clerk) when ywyId is not 0.</summary>
+        public DataTable QueryDoctorDetail(string doctorIds, string sqlWhere, ref DataTable detailTable, int rtnflag, int ywyId)
+        {
+            string where = " and v.modify_by in " + IdList(doctorIds) + sqlWhere
+                + (ywyId == 0 ? "" : " and v.reg_id in (select u.reg_id from tj_reg_clerk u where u.clerk_code = (select t.worker_name from jb_worker_lst t where t.worker_id = ?))");
+            object[] values = ywyId == 0 ? new object[0] : new object[] { ywyId };
+            detailTable = query.GetTable(CheckedCombos + where + " order by v.modify_by, v.体检号", values);
+            DoubleDoctorDetail(ref detailTable, rtnflag);
+            string group = rtnflag == 2 ? "v.com_id, v.组合" : "v.ks_id, v.科室";
+            return query.GetTable("select cast(v.modify_by as char(20)) 医生编号, max(w.worker_name) 医生用户名, max(w.real_name) 医生姓名, " + (rtnflag == 2 ? "v.组合" : "v.科室") + " 名称,"
+                + " cast(" + (rtnflag == 2 ? "v.com_id" : "v.ks_id") + " as char(20)) 科室编号, cast(count(distinct v.reg_id) as char(20)) 检查人次, cast(sum(v.费用) as char(20)) 费用"
+                + " from (" + CheckedCombos + where + ") v left join jb_worker_lst w on w.worker_id = v.modify_by group by v.modify_by, " + group
+                + " order by v.modify_by, " + group, values);
+        }
+
+        /// <summary>
+        /// Readies the combos checked for the detail window: ksnameid is set to the id they are
+        /// grouped by (the department for rtnflag 1, the combo for 2).
+        /// </summary>
+        public void DoubleDoctorDetail(ref DataTable detailTable, int rtnflag)
+        {
+            if (!detailTable.Columns.Contains("ksnameid"))
+            {
+                detailTable.Columns.Add("ksnameid", typeof(decimal));
+            }
+            foreach (DataRow dr in detailTable.Rows)
+            {
+                dr["ksnameid"] = dr[rtnflag == 2 ? "com_id" : "ks_id"];
+            }
+        }
+
+        /// <summary>As DoubleDoctorDetail, keeping only the rows of the doctor and the department or combo (ksid).</summary>
+        public void DoubleDoctorDetail(int ksid, int doctorId, ref DataTable detailTable, int rtnflag)
+        {
+            DoubleDoctorDetail(ref detailTable, rtnflag);
+            detailTable = query.GetCondisonTable(detailTable, "modify_by = " + doctorId + " and ksnameid = " + ksid);
+        }
+
+        /// <summary>
+        /// The chief checks of the doctors in the time the where-clause fragment (on modify_time)
+        /// gives, a row a doctor: 医生编号, 医生用户名, 医生姓名, 主检人次; detailTable gets the
+        /// chief checks (modify_by: the doctor, 体检号, 姓名, 主检时间).
+        /// </summary>
+        public DataTable QueryDoctorDetailZJ(string doctorIds, string sqlWhere, ref DataTable detailTable)
+        {
+            string checks = "select * from (select m.doctor_id modify_by, m.reg_id, nvl(m.modify_time, m.create_time) modify_time, r.barcode 体检号, c.name 姓名,"
+                + " w.real_name 医生, nvl(m.modify_time, m.create_time) 主检时间 from zj_main_check m inner join tj_regist r on r.reg_id = m.reg_id"
+                + " inner join kh_client c on c.cid = r.cid left join jb_worker_lst w on w.worker_id = m.doctor_id where m.mc_state = 1) v where v.modify_by in "
+                + IdList(doctorIds) + sqlWhere;
+            detailTable = query.GetTable(checks + " order by v.modify_by, v.modify_time");
+            return query.GetTable("select cast(v.modify_by as char(20)) 医生编号, max(w.worker_name) 医生用户名, max(w.real_name) 医生姓名, count(*) 主检人次"
+                + " from (" + checks + ") v left join jb_worker_lst w on w.worker_id = v.modify_by group by v.modify_by order by v.modify_by");
+        }
+
+        /// <summary>The days (yyyy-MM-dd, both included) each of the doctors checked something on: MODIFY_BY, WORKCOUNT.</summary>
+        public DataTable GetWorkdaysGroupByModifyBy(string beginDate, string endDate, string doctorIds)
+        {
+            return query.GetTable("select modify_by, count(distinct to_char(modify_time, 'yyyy-mm-dd')) workcount from tj_check_item where is_checked = 1"
+                + " and modify_by in " + IdList(doctorIds) + " and modify_time >= to_date(?, 'yyyy-mm-dd') and modify_time < to_date(?, 'yyyy-mm-dd') + interval 1 day"
+                + " group by modify_by", beginDate, endDate);
+        }
+
+        /// <summary>Ids joined by commas as an SQL list of numbers: "(12,15)"; "(-1)" when there is none.</summary>
+        static string IdList(string ids)
+        {
+            List<string> list = new List<string>();
+            foreach (string id in (ids ?? "").Split(','))
+            {
+                int value;
+                if (int.TryParse(id.Trim(), out value))
+                {
+                    list.Add(value.ToString());
+                }
+            }
+            return "(" + (list.Count == 0 ? "-1" : string.Join(",", list.ToArray())) + ")";
+        }
     }
 }
