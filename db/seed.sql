@@ -268,6 +268,22 @@ insert into bb_rpt_template_lst (rpt_template_id, rpt_template_name, rpt_url) va
 insert into bb_rpt_template_lst (rpt_template_id, rpt_template_name, rpt_url) values (201, '在岗体检报告', '\\Report\\tjbg_zg.frx');
 insert into bb_rpt_template_lst (rpt_template_id, rpt_template_name, rpt_url) values (202, '健康证体检报告', '\\Report\\tjbg_jkz.frx');
 insert into bb_rpt_template_lst (rpt_template_id, rpt_template_name, rpt_url) values (203, '增补体检报告', '\\Report\\tjbg_zb.frx');
+insert into fw_province (province_id, province_name) values ('110000', '北京市');
+insert into fw_province (province_id, province_name) values ('310000', '上海市');
+insert into fw_province (province_id, province_name) values ('440000', '广东省');
+insert into fw_city (city_code, city_name, province_id) values ('110100', '北京市市辖区', '110000');
+insert into fw_city (city_code, city_name, province_id) values ('310100', '上海市市辖区', '310000');
+insert into fw_city (city_code, city_name, province_id) values ('440100', '广州市', '440000');
+insert into fw_city (city_code, city_name, province_id) values ('440300', '深圳市', '440000');
+insert into fw_area (area_id, area_name, city_code) values (110101, '东城区', '110100');
+insert into fw_area (area_id, area_name, city_code) values (110102, '西城区', '110100');
+insert into fw_area (area_id, area_name, city_code) values (110105, '朝阳区', '110100');
+insert into fw_area (area_id, area_name, city_code) values (110108, '海淀区', '110100');
+insert into fw_area (area_id, area_name, city_code) values (310101, '黄浦区', '310100');
+insert into fw_area (area_id, area_name, city_code) values (310104, '徐汇区', '310100');
+insert into fw_area (area_id, area_name, city_code) values (440104, '越秀区', '440100');
+insert into fw_area (area_id, area_name, city_code) values (440106, '天河区', '440100');
+insert into fw_area (area_id, area_name, city_code) values (440304, '福田区', '440300');
 
 -- The front desk: papers, extended information, the arrangement periods, the departments with
 -- their items, the combos and the meals a client is booked and registered with.

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Data;
 using CheckUpBE;
 using CheckUpInterFace;
@@ -13,8 +14,8 @@ namespace CheckUpBF
     {
         QueryBF query = new QueryBF();
 
-        /// <summary>A client with his particulars, grade and group; '序号' (quotes in the name) is left for the lists to number.</summary>
-        const string ClientColumns = "select '' \"'序号'\", c.cid, c.cid 客户ID, c.ccode, c.ccode 客户编号, c.name, c.name 姓名, c.name 客户姓名, c.pym, c.sex_id, c.sex_id 性别编码,"
+        /// <summary>A client with his particulars, grade and group.</summary>
+        const string ClientColumns = "select c.cid, c.cid 客户ID, c.ccode, c.ccode 客户编号, c.name, c.name 姓名, c.name 客户姓名, c.pym, c.sex_id, c.sex_id 性别编码,"
             + " s.sex_name 性别, s.sex_name 性别名称, c.birthday, c.birthday 出生日期, timestampdiff(year, c.birthday, sysdate) 年龄, c.mobile_code, c.mobile_code 手机号码,"
             + " c.client_class_id, k.class_name 客户等级, c.client_use_state_id, i.identity_card, i.identity_card 身份证号, i.passport, i.address, i.address 地址,"
             + " i.country_type_id, i.nation_type_id, n.nation_type_name 民族, i.marriage_type_id, m.marriage_type_name 婚姻, i.group_id, g.group_name, c.memo";
@@ -738,8 +739,28 @@ namespace CheckUpBF
         }
         #endregion
 
-        #region 审核
         /// <summary>
+        /// Merges client records (合并档案): the check-ups of the others move to the client kept, and
+        /// the others' records are stopped (client_use_state_id 2). "" when it went through.
+        /// </summary>
+        public string UnionClients(int keepCid, IList<int> otherCids)
+        {
+            return query.Try(() =>
+            {
+                int moved = 0;
+                foreach (int cid in otherCids)
+                {
+                    if (cid != keepCid)
+                    {
+                        moved += query.execSql("update tj_regist set cid = ? where cid = ?", keepCid, cid);
+                        query.execSql("update kh_client set client_use_state_id = 2, modify_time = sysdate where cid = ?", cid);
+                    }
+                }
+                return moved;
+            });
+        }
+        
+                /// <summary>
         /// The registrations as the batch audit lists them (登记ID, 收费编号, 类型 团体 or 个人,
         /// 预约编号, 姓名, 客户编号, 身份证号, 单位, 套餐, 套餐价格, 审核时间, 签到时间, ...); the
         /// state and then a condition on those names follow.
@@ -782,6 +803,5 @@ namespace CheckUpBF
             return query.GetTable("select p.meal_name 套餐, p.com_name 组合, p.price 原价, p.pay_price 应收, p.discount 折扣, decode(nvl(p.is_pay, 0), 1, '已缴费', '未缴费') 缴费状态"
                 + " from tj_person_meal p where p.reg_id = ? order by p.person_meal_id", regId);
         }
-        #endregion
     }
 }
