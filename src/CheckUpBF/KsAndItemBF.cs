@@ -23,5 +23,13 @@ namespace CheckUpBF
                 + " left join jb_zyyxzb_type t on t.jb_zyyxzb_type_id = r.jb_zyyxzb_type_id"
                 + " where r.item_id = ? and r.use_state_id = 1", itemID);
         }
+
+        /// <summary>The department types and departments in use as a tree: ITEM_ID, FATHER, ITEM_NAME, NOTE_TYPE_ID, NOTE_TYPE_NAME.</summary>
+        public DataTable GetKsTypeAndKs()
+        {
+            return query.GetTable("select x.item_id, x.father, x.item_name, x.note_type_id, n.note_type_name from xm_item x"
+                + " left join xm_note_type n on n.note_type_id = x.note_type_id"
+                + " where x.note_type_id in (1, 2) and nvl(x.use_state_id, 1) = 1 order by x.place, x.item_id");
+        }
     }
 }
