@@ -1766,6 +1766,27 @@ create table tj_zyb_wxys_result (
   create_time date
 );
 
+-- ---------------------------------------------------------------- bb_datasheet_type_lst
+-- The categories of the data sheets (reports), a tree by father; 1 is the root category.
+create sequence seq_bb_datasheet_type_lst start with 100;
+create table bb_datasheet_type_lst (
+  datasheet_type_id number(10) primary key,
+  datasheet_type_name varchar2(100),
+  father number(10) default 0,
+  pym varchar2(50),
+  "KEY" varchar2(50),
+  place number(10),
+  use_state_id number(10) default 1,
+  memo varchar2(400),
+  can_del number(1) default 1,
+  is_show number(1) default 1,
+  is_defalt_show number(1) default 0,
+  create_by number(10),
+  create_time date,
+  modify_by number(10),
+  modify_time date
+);
+
 -- ---------------------------------------------------------------- bb_rpt_template_lst
 -- The report templates: rpt_url is the report file's path relative to the program's folder.
 create sequence seq_bb_rpt_template_lst start with 1000;

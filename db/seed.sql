@@ -318,3 +318,4 @@ insert into cx_bar_gr_type (bar_gr_type_id, bar_gr_type_name, place) values (3, 
 insert into cx_bar_gr_type (bar_gr_type_id, bar_gr_type_name, place) values (4, '白带', 4);
 insert into xm_result_type (result_type_id, result_type_name, place) values (3, '整数', 3);
 insert into xm_result_type (result_type_id, result_type_name, place) values (4, '小数', 4);
+insert into bb_datasheet_type_lst (datasheet_type_id, datasheet_type_name, father, pym, place, can_del, create_by, create_time, modify_by, modify_time) values (1, '报表分类', 0, 'BBFL', 1, 0, 6, sysdate, 6, sysdate);

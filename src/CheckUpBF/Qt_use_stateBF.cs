@@ -26,5 +26,11 @@ namespace CheckUpBF
         {
             return query.GetTable("select * from qt_use_state where use_state_id = ?", useStateId);
         }
+
+        /// <summary>The use states for a pick list: USE_STATE_ID, USE_STATE_NAME.</summary>
+        public DataTable GetAllState_Wei()
+        {
+            return query.GetTable("select use_state_id, use_state_name from qt_use_state order by place, use_state_id");
+        }
     }
 }
