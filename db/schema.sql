@@ -2280,6 +2280,17 @@ create table report_m_iils (
   modify_time date
 );
 
+-- ---------------------------------------------------------------- report_m_iils_coms
+-- The combos that check for each illness.
+create sequence seq_report_m_iils_coms start with 100;
+create table report_m_iils_coms (
+  report_m_iils_coms_id number(10) primary key,
+  report_m_iils_id number(10),
+  com_id number(10),
+  create_by number(10),
+  create_time date
+);
+
 -- ---------------------------------------------------------------- report_m_iils_detial
 -- Other names of illnesses: conclusions that count as the illness.
 create sequence seq_report_m_iils_detial start with 100;

@@ -8,9 +8,14 @@ namespace CheckUpBF
     /// The illnesses that reports count (report_m_iils), with their statistics type
     /// (zj_disease_type) and other names (report_m_iils_detial).
     /// </summary>
-    public class Report_m_iilsBF
+    public class Report_m_iilsBF : DictionaryBF
     {
         QueryBF query = new QueryBF();
+
+        public Report_m_iilsBF()
+            : base("report_m_iils", "report_m_iils_id")
+        {
+        }
 
         /// <summary>The illnesses as the chief check picks them (疾病ID, 疾病名称, 疾病编码, 拼音码, ...).</summary>
         const string IllModel = "select r.report_m_iils_id 疾病ID, r.ills_name 疾病名称, r.ills_number 疾病编码, r.pym 拼音码, t.disease_type_name 疾病统计类型,"

@@ -1,0 +1,24 @@
+using System;
+using System.Data;
+
+namespace CheckUpBF
+{
+    /// <summary>
+    /// The statistics types of illnesses: the dictionary zj_disease_type.
+    /// </summary>
+    public class Zj_disease_typeBF : DictionaryBF
+    {
+        QueryBF query = new QueryBF();
+
+        public Zj_disease_typeBF()
+            : base("zj_disease_type", "disease_type_id")
+        {
+        }
+
+        /// <summary>Every row in its order, with the names of its use state and of its authors.</summary>
+        public DataTable GetAll()
+        {
+            return query.GetDictionary("zj_disease_type", "disease_type_id");
+        }
+    }
+}
