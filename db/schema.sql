@@ -1062,10 +1062,10 @@ create table xm_item (
   short_name varchar2(100),
   pro_name varchar2(200),
   pym varchar2(50),
-  item_kind_id number(10),
-  result_type_id number(10),
-  right_key_type_id number(10),
-  window_type_id number(10),
+  item_kind_id number(10) default 1,
+  result_type_id number(10) default 1,
+  right_key_type_id number(10) default 1,
+  window_type_id number(10) default 1,
   unit varchar2(50),
   price number(12,2),
   discount number(12,4),
@@ -1327,6 +1327,81 @@ create table fw_gradetoserver (
   body_id number(10),
   primary key (client_class_id, body_id)
 );
+
+-- ---------------------------------------------------------------- xm_item_discont
+-- The discounts of an item over a time.
+create sequence seq_xm_item_discont start with 100;
+create table xm_item_discont (
+  item_discont_id number(10) primary key,
+  item_id number(10),
+  discount number(12,4),
+  start_time date,
+  end_time date,
+  use_state_id number(10) default 1,
+  memo varchar2(400),
+  create_by number(10),
+  create_time date,
+  modify_by number(10),
+  modify_time date
+);
+
+-- ---------------------------------------------------------------- xm_item_lis
+-- The laboratory system's codes of an item.
+create sequence seq_xm_item_lis start with 100;
+create table xm_item_lis (
+  item_lis_id number(10) primary key,
+  item_id number(10),
+  lis_id number(10),
+  interface_code varchar2(100),
+  interface_type varchar2(100),
+  use_state_id number(10) default 1,
+  memo varchar2(400),
+  create_by number(10),
+  create_time date,
+  modify_by number(10),
+  modify_time date
+);
+
+-- ---------------------------------------------------------------- xm_item_equipment
+-- The instruments that check an item.
+create sequence seq_xm_item_equipment start with 100;
+create table xm_item_equipment (
+  item_equ_id number(10) primary key,
+  item_id number(10),
+  e_code varchar2(100),
+  e_name varchar2(200),
+  use_state_id number(10) default 1,
+  memo varchar2(400),
+  create_by number(10),
+  create_time date,
+  modify_by number(10),
+  modify_time date
+);
+
+-- ---------------------------------------------------------------- xm_note_meaning_type
+-- What a node of the item tree means to the doctors' orders.
+create sequence seq_xm_note_meaning_type start with 100;
+create table xm_note_meaning_type (
+  note_meaning_type_id number(10) primary key,
+  note_meaning_type_name varchar2(100),
+  place number(10),
+  use_state_id number(10) default 1
+);
+
+-- ---------------------------------------------------------------- xm_item_relevant_item
+-- The items checked along with an item.
+create sequence seq_xm_item_relevant_item start with 100;
+create table xm_item_relevant_item (
+  item_relevant_item_id number(10) primary key,
+  item_id number(10),
+  relevant_item_id number(10)
+);
+
+-- ---------------------------------------------------------------- v_items
+-- The items with their department (KSNAME).
+create view v_items as
+  select x.item_id, x.item_name, x.father, k.item_name ksname, x.note_type_id, x.use_state_id, x.window_place, x.place, x.pym
+  from xm_item x left join xm_item k on k.item_id = x.father;
 
 -- ---------------------------------------------------------------- xm_item_node_type
 -- Meanings given to item tree nodes; note_meaning_type_id 15 on a department = its results are
@@ -1647,14 +1722,20 @@ create table jb_zyyxzb_type (
 -- ck_down..ck_up, 1 below ck_up, 2 up to ck_up, 3 above ck_down, 4 from ck_down.
 create sequence seq_xm_zyyx_range start with 100;
 create table xm_zyyx_range (
-  zyyx_range_id number(10) primary key,
+  xm_zyyx_range_id number(10) primary key,
   item_id number(10),
   jb_zyyxzb_type_id number(10),
   type number(10) default 0,
   ck_down number(12,4),
   ck_up number(12,4),
   sex_id number(10) default 0,
-  use_state_id number(10) default 1
+  use_state_id number(10) default 1,
+  memo varchar2(400),
+  place number(10),
+  create_by number(10),
+  create_time date,
+  modify_by number(10),
+  modify_time date
 );
 
 -- ---------------------------------------------------------------- tj_person_zyyx

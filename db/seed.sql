@@ -323,3 +323,7 @@ insert into bb_datasheet_type_lst (datasheet_type_id, datasheet_type_name, fathe
 -- The hand-over steps of a registration's papers: the guide desk hands them to the chief check.
 insert into ex_hand_type (hand_type_id, hand_type_name, "KEY", place, is_show, is_defalt_show, use_state_id) values (1, '导检台交接', 'A', 1, 0, 0, 1);
 insert into ex_hand_type (hand_type_id, hand_type_name, "KEY", place, is_show, is_defalt_show, use_state_id) values (2, '总检交接', 'C', 2, 2, 0, 1);
+insert into xm_note_meaning_type (note_meaning_type_id, note_meaning_type_name, place) values (15, '报告前审核', 1);
+insert into xm_person (person_id, person_code, person_name, sex, sex_id, age_down, age_up, pym, place) values (1, '01', '男性', 1, 1, 0, 150, 'NX', 1);
+insert into xm_person (person_id, person_code, person_name, sex, sex_id, age_down, age_up, pym, place) values (2, '02', '女性', 2, 2, 0, 150, 'NX', 2);
+insert into xm_person (person_id, person_code, person_name, sex, sex_id, age_down, age_up, pym, place) values (3, '03', '不限', 0, 0, 0, 150, 'BX', 3);

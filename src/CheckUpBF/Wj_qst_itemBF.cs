@@ -36,7 +36,7 @@ namespace CheckUpBF
         /// <summary>Adds the item at the end of the list; strRes tells why it could not.</summary>
         public void Insert(Wj_qst_itemBE be, ref string strRes, int workerId)
         {
-            strRes = query.Try(() => InsertRow(Values(be), workerId));
+            strRes = query.Try(() => InsertRow(ItemValues(be), workerId));
         }
 
         /// <summary>Changes the item; strRes tells why it could not.</summary>
@@ -44,12 +44,12 @@ namespace CheckUpBF
         {
             strRes = query.Try(() =>
             {
-                UpdateRow(be.Qst_item_id, Values(be), workerId);
+                UpdateRow(be.Qst_item_id, ItemValues(be), workerId);
                 return 0;
             });
         }
 
-        static Dictionary<string, object> Values(Wj_qst_itemBE be)
+        static Dictionary<string, object> ItemValues(Wj_qst_itemBE be)
         {
             return new Dictionary<string, object>
             {

@@ -42,7 +42,7 @@ namespace CheckUpBF
         /// <summary>Adds the answer at the end of the list; strRes tells why it could not.</summary>
         public void Insert(Wj_qst_item_result_mdlBE be, ref string strRes, int workerId)
         {
-            strRes = query.Try(() => InsertRow(Values(be), workerId));
+            strRes = query.Try(() => InsertRow(AnswerValues(be), workerId));
         }
 
         /// <summary>Changes the answer; strRes tells why it could not.</summary>
@@ -50,12 +50,12 @@ namespace CheckUpBF
         {
             strRes = query.Try(() =>
             {
-                UpdateRow(be.Qst_item_result_mdl_id, Values(be), workerId);
+                UpdateRow(be.Qst_item_result_mdl_id, AnswerValues(be), workerId);
                 return 0;
             });
         }
 
-        static Dictionary<string, object> Values(Wj_qst_item_result_mdlBE be)
+        static Dictionary<string, object> AnswerValues(Wj_qst_item_result_mdlBE be)
         {
             return new Dictionary<string, object>
             {

@@ -33,7 +33,7 @@ namespace CheckUpBF
         /// <summary>Adds the type under its Father; message tells why it could not.</summary>
         public void Insert(Wj_qst_item_typeBE be, out string message, int workerId)
         {
-            message = query.Try(() => InsertRow(Values(be), workerId));
+            message = query.Try(() => InsertRow(TypeValues(be), workerId));
         }
 
         /// <summary>Changes the type; message tells why it could not.</summary>
@@ -41,12 +41,12 @@ namespace CheckUpBF
         {
             message = query.Try(() =>
             {
-                UpdateRow(be.Qst_item_type_id, Values(be), workerId);
+                UpdateRow(be.Qst_item_type_id, TypeValues(be), workerId);
                 return 0;
             });
         }
 
-        static Dictionary<string, object> Values(Wj_qst_item_typeBE be)
+        static Dictionary<string, object> TypeValues(Wj_qst_item_typeBE be)
         {
             return new Dictionary<string, object>
             {

@@ -1,0 +1,105 @@
+using System.Windows.Forms;
+using CheckUpBF;
+using DevExpress.XtraEditors;
+using DevExpress.XtraGrid.Views.Grid;
+using DevExpress.XtraTreeList;
+using Xunit;
+
+namespace CheckUpManager5.Tests.Dictionaries
+{
+    /// <summary>
+    /// The departments and their items (科室项目设置) as the back office opens them: an item added
+    /// under a department, its reference range, and the rules of the tree's levels.
+    /// </summary>
+    public class FrmSectionSubjectTests
+    {
+        readonly QueryBF q = new QueryBF();
+
+        FrmSectionSubject Open(out int ks)
+        {
+            int type = q.GetInt("select seq_xm_item.nextval from dual");
+            q.execSql("insert into xm_item (item_id, item_name, father, note_type_id, place) values (?, '功能检查', 0, 1, 0)", type);
+            ks = q.GetInt("select seq_xm_item.nextval from dual");
+            q.execSql("insert into xm_item (item_id, item_name, father, note_type_id, place) values (?, '心电图室', ?, 2, 0)", ks, type);
+            FrmSectionSubject frm = new FrmSectionSubject(6);
+            frm.Show();
+            TreeList tree = Dialogs.Field<TreeList>(frm, "trlItem");
+            tree.FocusedNode = tree.FindNodeByKeyID(ks);
+            return frm;
+        }
+
+        static void Fill(FrmSectionSubject frm, string name, int noteType)
+        {
+            Dialogs.Field<TextEdit>(frm, "txtItemName").Text = name;
+            Dialogs.Field<TextEdit>(frm, "txtItemCode").Text = "XDT";
+            Dialogs.Field<LookUpEdit>(frm, "lueNodeType").EditValue = noteType;
+            Dialogs.Field<LookUpEdit>(frm, "lueItemNature").EditValue = 1;
+            Dialogs.Field<LookUpEdit>(frm, "lueResType").EditValue = 2;
+            Dialogs.Field<LookUpEdit>(frm, "lueMousRight").EditValue = 1;
+            Dialogs.Field<LookUpEdit>(frm, "lueUIType").EditValue = 1;
+            Dialogs.Field<LookUpEdit>(frm, "lueUseState").EditValue = 1;
+            Dialogs.Field<ComboBoxEdit>(frm, "cmbUncon").SelectedIndex = 1;
+        }
+
+        [Fact]
+        public void AnItemIsAddedUnderTheDepartmentAndGivenAReferenceRange()
+        {
+            int ks;
+            FrmSectionSubject frm = Open(out ks);
+            Dialogs.Call(frm, "增加子科室ToolStripMenuItem_Click");
+            Fill(frm, "心率", 3);
+            Dialogs saved = new Dialogs(f => { });
+            using (saved)
+            {
+                Dialogs.Call(frm, "btnSave_Click");
+            }
+            Assert.Contains("保存成功", saved.All);
+            int item = q.GetInt("select item_id from xm_item where item_name = '心率'");
+            Assert.Equal(ks, q.GetInt("select father from xm_item where item_id = ?", item));
+            Assert.Equal("XDT|2", q.GetScalar("select item_code || '|' || result_type_id from xm_item where item_id = ?", item));
+            Assert.Equal(item.ToString(), Dialogs.Field<TreeList>(frm, "trlItem").FocusedNode.GetValue("ITEM_ID").ToString());
+
+            Dialogs.Call(frm, "btn_Click");
+            Dialogs.Field<LookUpEdit>(frm, "lueScopePerson").EditValue = q.GetInt("select min(person_id) from xm_person");
+            Dialogs.Field<LookUpEdit>(frm, "lueScopeUseState").EditValue = 1;
+            Dialogs.Field<SpinEdit>(frm, "speConsultMin").EditValue = 60m;
+            Dialogs.Field<SpinEdit>(frm, "speConsultMax").EditValue = 100m;
+            using (new Dialogs(f => { }))
+            {
+                Dialogs.Call(frm, "btnScopeSave_Click");
+            }
+            Assert.Equal("60|100", q.GetScalar("select round(ck_down) || '|' || round(ck_up) from xm_range where item_id = ?", item));
+            Assert.Equal(1, Dialogs.Field<GridView>(frm, "grvScope").DataRowCount);
+            frm.Close();
+        }
+
+        [Fact]
+        public void AnItemMayNotSitDirectlyUnderADepartmentTypeNorARangeRunDownwards()
+        {
+            int ks;
+            FrmSectionSubject frm = Open(out ks);
+            Dialogs.Call(frm, "增加同级科室ToolStripMenuItem_Click");
+            Fill(frm, "血糖", 3);
+            Dialogs refused = new Dialogs(f => { });
+            using (refused)
+            {
+                Dialogs.Call(frm, "btnSave_Click");
+            }
+            Assert.Contains("科室类型下不可保存项目", refused.All);
+            Assert.Equal(0, q.GetInt("select count(*) from xm_item where item_name = '血糖'"));
+
+            Dialogs.Call(frm, "btn_Click");
+            Dialogs.Field<LookUpEdit>(frm, "lueScopePerson").EditValue = q.GetInt("select min(person_id) from xm_person");
+            Dialogs.Field<LookUpEdit>(frm, "lueScopeUseState").EditValue = 1;
+            Dialogs.Field<SpinEdit>(frm, "speConsultMin").EditValue = 10m;
+            Dialogs.Field<SpinEdit>(frm, "speConsultMax").EditValue = 5m;
+            Dialogs wrong = new Dialogs(f => { });
+            using (wrong)
+            {
+                Dialogs.Call(frm, "btnScopeSave_Click");
+            }
+            Assert.Contains("参考的下限不得大于参考上限", wrong.All);
+            frm.Close();
+        }
+    }
+}
