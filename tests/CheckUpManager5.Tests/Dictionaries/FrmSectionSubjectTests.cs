@@ -47,14 +47,14 @@ namespace CheckUpManager5.Tests.Dictionaries
             int ks;
             FrmSectionSubject frm = Open(out ks);
             Dialogs.Call(frm, "增加子科室ToolStripMenuItem_Click");
-            Fill(frm, "心率", 3);
+            Fill(frm, "QT间期", 3);
             Dialogs saved = new Dialogs(f => { });
             using (saved)
             {
                 Dialogs.Call(frm, "btnSave_Click");
             }
             Assert.Contains("保存成功", saved.All);
-            int item = q.GetInt("select item_id from xm_item where item_name = '心率'");
+            int item = q.GetInt("select item_id from xm_item where item_name = 'QT间期'");
             Assert.Equal(ks, q.GetInt("select father from xm_item where item_id = ?", item));
             Assert.Equal("XDT|2", q.GetScalar("select item_code || '|' || result_type_id from xm_item where item_id = ?", item));
             Assert.Equal(item.ToString(), Dialogs.Field<TreeList>(frm, "trlItem").FocusedNode.GetValue("ITEM_ID").ToString());
