@@ -41,6 +41,16 @@ namespace CheckUpManager5.Tests.Dictionaries
             Dialogs.Field<ComboBoxEdit>(frm, "cmbUncon").SelectedIndex = 1;
         }
 
+        /// <summary>Starts a new reference range of the focused item, for everyone, in use.</summary>
+        void NewRange(FrmSectionSubject frm, decimal down, decimal up)
+        {
+            Dialogs.Call(frm, "btn_Click");
+            Dialogs.Field<LookUpEdit>(frm, "lueScopePerson").EditValue = q.GetInt("select min(person_id) from xm_person");
+            Dialogs.Field<LookUpEdit>(frm, "lueScopeUseState").EditValue = 1;
+            Dialogs.Field<SpinEdit>(frm, "speConsultMin").EditValue = down;
+            Dialogs.Field<SpinEdit>(frm, "speConsultMax").EditValue = up;
+        }
+
         [Fact]
         public void AnItemIsAddedUnderTheDepartmentAndGivenAReferenceRange()
         {
@@ -59,11 +69,7 @@ namespace CheckUpManager5.Tests.Dictionaries
             Assert.Equal("XDT|2", q.GetScalar("select item_code || '|' || result_type_id from xm_item where item_id = ?", item));
             Assert.Equal(item.ToString(), Dialogs.Field<TreeList>(frm, "trlItem").FocusedNode.GetValue("ITEM_ID").ToString());
 
-            Dialogs.Call(frm, "btn_Click");
-            Dialogs.Field<LookUpEdit>(frm, "lueScopePerson").EditValue = q.GetInt("select min(person_id) from xm_person");
-            Dialogs.Field<LookUpEdit>(frm, "lueScopeUseState").EditValue = 1;
-            Dialogs.Field<SpinEdit>(frm, "speConsultMin").EditValue = 60m;
-            Dialogs.Field<SpinEdit>(frm, "speConsultMax").EditValue = 100m;
+            NewRange(frm, 60m, 100m);
             using (new Dialogs(f => { }))
             {
                 Dialogs.Call(frm, "btnScopeSave_Click");
@@ -88,11 +94,7 @@ namespace CheckUpManager5.Tests.Dictionaries
             Assert.Contains("科室类型下不可保存项目", refused.All);
             Assert.Equal(0, q.GetInt("select count(*) from xm_item where item_name = '血糖'"));
 
-            Dialogs.Call(frm, "btn_Click");
-            Dialogs.Field<LookUpEdit>(frm, "lueScopePerson").EditValue = q.GetInt("select min(person_id) from xm_person");
-            Dialogs.Field<LookUpEdit>(frm, "lueScopeUseState").EditValue = 1;
-            Dialogs.Field<SpinEdit>(frm, "speConsultMin").EditValue = 10m;
-            Dialogs.Field<SpinEdit>(frm, "speConsultMax").EditValue = 5m;
+            NewRange(frm, 10m, 5m);
             Dialogs wrong = new Dialogs(f => { });
             using (wrong)
             {
