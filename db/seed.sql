@@ -335,6 +335,7 @@ insert into cx_bar_gr_type (bar_gr_type_id, bar_gr_type_name, place) values (3, 
 insert into cx_bar_gr_type (bar_gr_type_id, bar_gr_type_name, place) values (4, '白带', 4);
 insert into xm_result_type (result_type_id, result_type_name, place) values (3, '整数', 3);
 insert into xm_result_type (result_type_id, result_type_name, place) values (4, '小数', 4);
+insert into bb_datasheet_type_lst (datasheet_type_id, datasheet_type_name, father, pym, place, can_del, create_by, create_time, modify_by, modify_time) values (1, '报表分类', 0, 'BBFL', 1, 0, 6, sysdate, 6, sysdate);
 
 -- The hand-over steps of a registration's papers: the guide desk hands them to the chief check.
 insert into ex_hand_type (hand_type_id, hand_type_name, "KEY", place, is_show, is_defalt_show, use_state_id) values (1, '导检台交接', 'A', 1, 0, 0, 1);
@@ -352,3 +353,7 @@ insert into jb_function_lst (function_id, function_name, parent_id, order_id, ct
   where p.ctrl_name = 'MainForm' and c.ctrl_name = 'item11';
 insert into jb_worker_role_function (role_id, function_id, use_flag)
   select 1, f.function_id, 1 from jb_function_lst f inner join jb_ctrl_model c on c.ctrl_mdl_id = f.ctrl_mdl_id where c.ctrl_name = 'item11';
+insert into xm_note_meaning_type (note_meaning_type_id, note_meaning_type_name, place) values (15, '报告前审核', 1);
+insert into xm_person (person_id, person_code, person_name, sex, sex_id, age_down, age_up, pym, place) values (1, '01', '男性', 1, 1, 0, 150, 'NX', 1);
+insert into xm_person (person_id, person_code, person_name, sex, sex_id, age_down, age_up, pym, place) values (2, '02', '女性', 2, 2, 0, 150, 'NX', 2);
+insert into xm_person (person_id, person_code, person_name, sex, sex_id, age_down, age_up, pym, place) values (3, '03', '不限', 0, 0, 0, 150, 'BX', 3);
