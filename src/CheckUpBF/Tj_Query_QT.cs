@@ -122,5 +122,11 @@ namespace CheckUpBF
         {
             return query.GetTable("select check_state_id 状态编号, check_state_name 状态名称 from tj_check_state where nvl(use_state_id, 1) = 1 order by place, check_state_id");
         }
+
+        /// <summary>Whether the registration with that barcode is in the check state (23 registered).</summary>
+        public bool Is_RegistByBarcodeAndStateID(string barcode, int checkStateId)
+        {
+            return query.GetInt("select count(*) from tj_regist where barcode = ? and check_state_id = ?", barcode, checkStateId) > 0;
+        }
     }
 }
