@@ -36,9 +36,10 @@ namespace CheckUpBF
         /// <summary>Signs the registration in (tj_check_in) under its next number of the day; errorMessage stays "" on success.</summary>
         public void Insert(Tj_check_inBE checkIn, ref string errorMessage, int workerId)
         {
+            // The day's count is taken in a subquery: beside an aggregate MariaDB gives nextval and sysdate as 0.
             errorMessage = query.Try(() => query.execSql("insert into tj_check_in (tj_check_in_id, reg_id, barcode, check_in_no, check_in_sn, check_card, check_in_date, use_state_id,"
-                + " create_by, create_time, modify_by, modify_time) select seq_tj_check_in.nextval, ?, ?, ?, lpad(count(*) + 1, 4, '0'), ?, ?, ?, ?, sysdate, ?, sysdate"
-                + " from tj_check_in where to_char(check_in_date, 'yyyy-mm-dd') = to_char(sysdate, 'yyyy-mm-dd')", checkIn.Reg_id, checkIn.Barcode, checkIn.Barcode,
+                + " create_by, create_time, modify_by, modify_time) select seq_tj_check_in.nextval, ?, ?, ?, lpad(t.n + 1, 4, '0'), ?, ?, ?, ?, sysdate, ?, sysdate"
+                + " from (select count(*) n from tj_check_in where to_char(check_in_date, 'yyyy-mm-dd') = to_char(sysdate, 'yyyy-mm-dd')) t", checkIn.Reg_id, checkIn.Barcode, checkIn.Barcode,
                 checkIn.Check_card, checkIn.Check_in_date, checkIn.Use_state_id == 0 ? 1 : checkIn.Use_state_id, workerId, workerId));
         }
     }

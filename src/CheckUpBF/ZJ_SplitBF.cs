@@ -43,13 +43,13 @@ namespace CheckUpBF
                 + " left join jb_worker_lst w on w.worker_id = z.split_to) v where 1 = 1 " + sqlCondtion + " order by v.分配时间, v.reg_id");
         }
 
-        /// <summary>The doctors who may make chief checks (WORKER_ID, REAL_NAME, PYM): those given the main window's 主检录入 (item11).</summary>
+        /// <summary>The doctors who may make chief checks (WORKER_ID, REAL_NAME, PYM): those given the main window's 主检录入 (barLargeButtonItem11).</summary>
         public DataTable GetChuShenWorkerList()
         {
             return query.GetTable("select distinct w.worker_id, w.real_name, w.worker_name pym from jb_worker_lst w"
                 + " inner join jb_wk_group_role gr on gr.group_id = w.group_id inner join jb_worker_role_function rf on rf.role_id = gr.role_id and nvl(rf.use_flag, 1) = 1"
                 + " inner join jb_function_lst f on f.function_id = rf.function_id inner join jb_ctrl_model c on c.ctrl_mdl_id = f.ctrl_mdl_id"
-                + " where c.ctrl_name = 'item11' and nvl(w.use_flag, 1) = 1 order by w.worker_id");
+                + " where c.ctrl_name = 'barLargeButtonItem11' and nvl(w.use_flag, 1) = 1 order by w.worker_id");
         }
 
         /// <summary>Gives the registration to a doctor (splitTo), by the worker splitBy.</summary>
