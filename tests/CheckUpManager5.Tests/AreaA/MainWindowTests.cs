@@ -130,10 +130,42 @@ namespace CheckUpManager5.Tests.AreaA
                 Assert.Equal(1, q.GetInt("select count(*) from jb_worker_login where worker_id = 6"));
                 Click(main, "barLargeButtonItem23_ItemClick", "barLargeButtonItem23");
                 Assert.True(main.IsDisposed);
-                Assert.True(FrmLogin.InitFrmLogin().Visible);
+                FrmLogin login = FrmLogin.InitFrmLogin();
+                Assert.True(login.Visible);
                 Assert.Equal(0, q.GetInt("select count(*) from jb_worker_login where worker_id = 6"));
-                FrmLogin.InitFrmLogin().Hide();
+
+                // And in again.
+                EntryData.Field<Control>(login, "txtName").Text = "admin";
+                EntryData.Field<Control>(login, "txtPwd").Text = "admin";
+                EntryData.Call(login, "btnLogin_Click", login, EventArgs.Empty);
+                Assert.False(login.Visible);
+                Assert.Equal(1, q.GetInt("select count(*) from jb_worker_login where worker_id = 6"));
+                ug again = ug.GetUg();
+                if (again != null) again.Dispose();
             });
+        }
+
+        [Fact]
+        public void TheOtherMainWindowResetsTheQueuesAfterAsking()
+        {
+            EntryData d = new EntryData();
+            q.execSql("insert into pd_queue (queue_id, reg_id, barcode, depa_id, queue_no, state, create_time) values (seq_pd_queue.nextval, ?, ?, 1, 1, 0, sysdate)", d.RegId, d.Barcode);
+            Assert.True(new PaiDuiBF().isPaiDui(d.Barcode));
+            MainFormNew main = new MainFormNew(EntryData.Admin(), new Jb_worker_lstBE(), "DevExpress Style", "60");
+            main.Show();
+            try
+            {
+                using (MessageBoxes boxes = new MessageBoxes(DialogResult.Yes))
+                {
+                    EntryData.Call(main, "barButtonItem86_ItemClick", main, new ItemClickEventArgs(EntryData.Field<BarItem>(main, "barButtonItem86"), null));
+                    Assert.Contains("初始化成功", boxes.All);
+                }
+                Assert.False(new PaiDuiBF().isPaiDui(d.Barcode));
+            }
+            finally
+            {
+                main.Dispose();
+            }
         }
 
         [Fact]
