@@ -180,5 +180,47 @@ namespace CheckUpBF
             sb.Append("合计：" + regs.Rows.Count + "人，应收" + total.ToString("0.00") + "元");
             return sb.ToString();
         }
+    
+
+        /// <summary>What was paid between the two times, way by way (支付方式): how many payments (笔数) and how much (金额).</summary>
+        public DataTable GetPayCountByTime(DateTime start, DateTime end)
+        {
+            return query.GetTable("select o.pay_mode_name 支付方式, count(*) 笔数, sum(d.pay_money) 金额 from sf_pay_detail d"
+                + " left join sf_pay_mode o on o.pay_mode_id = d.pay_mode_id where d.create_time between ? and ?"
+                + " group by d.pay_mode_id, o.pay_mode_name order by d.pay_mode_id", start, end);
+        }
+
+        /// <summary>The payments of single clients made between the two times, one by one.</summary>
+        public DataTable GetPayDetailByTime(DateTime start, DateTime end)
+        {
+            return query.GetTable(ChargePayments + "d.create_time between ? and ? order by d.pay_detail_id", start, end);
+        }
+
+        /// <summary>What each cashier (收费员) took between the two times, way by way: the account he settles.</summary>
+        public DataTable GetAccountByTime(DateTime start, DateTime end)
+        {
+            return query.GetTable("select w.real_name 收费员, o.pay_mode_name 支付方式, count(*) 笔数, sum(d.pay_money) 金额 from sf_pay_detail d"
+                + " left join sf_pay_mode o on o.pay_mode_id = d.pay_mode_id left join jb_worker_lst w on w.worker_id = d.create_by"
+                + " where d.create_time between ? and ? group by d.create_by, w.real_name, d.pay_mode_id, o.pay_mode_name order by d.create_by, d.pay_mode_id", start, end);
+        }
+
+        /// <summary>
+        /// The combos charged to the registrations made between the two times: how many took each
+        /// (人次), their list price (原价), what is charged (应收) and what of it is paid (已收).
+        /// </summary>
+        public DataTable GetChargeByComTime(DateTime start, DateTime end)
+        {
+            return query.GetTable("select m.com_name 组合, count(*) 人次, sum(m.price) 原价, sum(m.pay_price) 应收, sum(case when m.is_pay = 1 then m.pay_price else 0 end) 已收"
+                + " from tj_person_meal m inner join tj_regist r on r.reg_id = m.reg_id where r.create_time between ? and ?"
+                + " group by m.com_id, m.com_name order by m.com_id", start, end);
+        }
+
+        /// <summary>What the registrations each salesman (业务员) brought between the two times are charged (应收) and have paid (已收).</summary>
+        public DataTable GetYwyChargeByTime(DateTime start, DateTime end)
+        {
+            return query.GetTable("select nvl(k.clerk_name, '无') 业务员, count(distinct r.reg_id) 人数, sum(m.pay_price) 应收,"
+                + " sum(case when m.is_pay = 1 then m.pay_price else 0 end) 已收 from tj_regist r left join tj_reg_clerk k on k.reg_id = r.reg_id"
+                + " left join tj_person_meal m on m.reg_id = r.reg_id where r.create_time between ? and ? group by k.clerk_name order by 1", start, end);
+        }
     }
 }

@@ -76,5 +76,44 @@ namespace CheckUpBF
             }
             return row;
         }
+    
+
+        /// <summary>The diagnoses of the chief checks made between the two times, with the clients' sex; a grouping follows.</summary>
+        const string Diagnoses = " from zj_mc_diagnose d inner join tj_regist r on r.reg_id = d.reg_id inner join kh_client c on c.cid = r.cid"
+            + " left join report_m_iils l on l.report_m_iils_id = d.ill_id where d.create_time between ? and ? ";
+
+        /// <summary>How many people each diagnosis (诊断) was given to between the two times, in all and by sex.</summary>
+        public DataTable GetDiagnoseSumByTime(DateTime start, DateTime end)
+        {
+            return query.GetTable("select d.diagnose_result 诊断, count(distinct d.reg_id) 人数, count(distinct case when c.sex_id = 1 then d.reg_id end) 男,"
+                + " count(distinct case when c.sex_id = 2 then d.reg_id end) 女" + Diagnoses + "group by d.diagnose_result order by 2 desc, 1", start, end);
+        }
+
+        /// <summary>How many people each of the illnesses that reports count (疾病名称) was found in between the two times, in all and by sex.</summary>
+        public DataTable GetIllNameSumByTime(DateTime start, DateTime end)
+        {
+            return query.GetTable("select l.ills_name 疾病名称, count(distinct d.reg_id) 人数, count(distinct case when c.sex_id = 1 then d.reg_id end) 男,"
+                + " count(distinct case when c.sex_id = 2 then d.reg_id end) 女" + Diagnoses + "and l.report_m_iils_id is not null"
+                + " group by l.report_m_iils_id, l.ills_name, l.place order by l.place, l.report_m_iils_id", start, end);
+        }
+
+        /// <summary>The abnormal results (flag 异常) as the illness lists show them; a condition on i and r follows.</summary>
+        const string AbnormalResults = "select r.reg_id, i.item_id, r.barcode 体检号, c.name 姓名, s.sex_name 性别, r.reg_age 年龄, k.item_name 科室,"
+            + " x.item_name 项目, i.check_rusult 检查结果, i.check_time 检查时间 from tj_check_item i inner join tj_regist r on r.reg_id = i.reg_id"
+            + " inner join kh_client c on c.cid = r.cid inner join xm_item x on x.item_id = i.item_id left join xm_item k on k.item_id = x.father"
+            + " left join jb_sex_lst s on s.sex_id = c.sex_id where i.is_checked = 1 and i.check_result_flag_id = 2 ";
+
+        /// <summary>The abnormal results checked between the two times; itemStr ("and item_id in(3,7)" or "") keeps those of chosen items.</summary>
+        public DataTable GetAbnormalByTime(DateTime start, DateTime end, string itemStr)
+        {
+            return query.GetTable(AbnormalResults + "and i.check_time between ? and ? " + itemStr.Replace("item_id", "i.item_id")
+                + " order by r.reg_id, k.place, x.place", start, end);
+        }
+
+        /// <summary>The abnormal results of the registration with that barcode; itemStr as in GetAbnormalByTime.</summary>
+        public DataTable GetAbnormalByBarcode(string barcode, string itemStr)
+        {
+            return query.GetTable(AbnormalResults + "and r.barcode = ? " + itemStr.Replace("item_id", "i.item_id") + " order by k.place, x.place", barcode);
+        }
     }
 }

@@ -74,5 +74,37 @@ namespace CheckUpBF
             return query.GetTable("select e.item_id, e.expressions, nvl(i.precision_value, 2) precision_value, 0 rowindex"
                 + " from xm_item_expressions e join xm_item i on i.item_id = e.item_id where e.use_state_id = 1");
         }
+    
+
+        /// <summary>The items checked between the two times with their department (科室) and doctor (医生); a grouping follows.</summary>
+        const string CheckedItems = " from tj_check_item i inner join xm_item x on x.item_id = i.item_id left join xm_item k on k.item_id = x.father"
+            + " left join jb_worker_lst w on w.worker_id = i.modify_by where i.is_checked = 1 and i.check_time between ? and ? ";
+
+        /// <summary>Each department's work between the two times: the people (人数) and items (项目数) it checked.</summary>
+        public DataTable GetKsWorkLoad(DateTime start, DateTime end)
+        {
+            return query.GetTable("select k.item_name 科室, count(distinct i.reg_id) 人数, count(*) 项目数" + CheckedItems
+                + "group by k.item_id, k.item_name, k.place order by k.place, k.item_id", start, end);
+        }
+
+        /// <summary>Each doctor's work between the two times, department by department: the people and items he checked.</summary>
+        public DataTable GetDoctorWorkLoad(DateTime start, DateTime end)
+        {
+            return query.GetTable("select w.real_name 医生, k.item_name 科室, count(distinct i.reg_id) 人数, count(*) 项目数" + CheckedItems
+                + "group by i.modify_by, w.real_name, k.item_id, k.item_name, k.place order by i.modify_by, k.place", start, end);
+        }
+
+        /// <summary>
+        /// Each department's people among the registrations made between the two times: those
+        /// with items there (应检人数), those done with them all (已检人数) and the rest (未检人数).
+        /// </summary>
+        public DataTable GetKsSum(DateTime start, DateTime end)
+        {
+            return query.GetTable("select 科室, count(*) 应检人数, sum(done) 已检人数, count(*) - sum(done) 未检人数 from ("
+                + " select k.item_id, k.item_name 科室, k.place, i.reg_id, min(case when i.is_checked = 1 or i.mark_checked = 1 or i.is_giveup = 1 then 1 else 0 end) done"
+                + " from tj_check_item i inner join tj_regist r on r.reg_id = i.reg_id inner join xm_item x on x.item_id = i.item_id"
+                + " inner join xm_item k on k.item_id = x.father where r.create_time between ? and ? group by k.item_id, k.item_name, k.place, i.reg_id) t"
+                + " group by item_id, 科室, place order by place, item_id", start, end);
+        }
     }
 }

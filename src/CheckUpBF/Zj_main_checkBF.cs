@@ -266,5 +266,14 @@ namespace CheckUpBF
         {
             query.execSql("update tj_regist set yysj_flag = 0, yysj_class = null, yysj_max_class = null, yysj_content = null where barcode = ?", barcode);
         }
+    
+
+        /// <summary>The chief checks each doctor made between the two times: done (已主检), first reviews (初审) and in all (合计).</summary>
+        public DataTable GetWorkNumByTime(DateTime start, DateTime end)
+        {
+            return query.GetTable("select w.real_name 医生, sum(case when m.mc_state = 1 then 1 else 0 end) 已主检, sum(case when m.mc_state = 5 then 1 else 0 end) 初审,"
+                + " count(*) 合计 from zj_main_check m left join jb_worker_lst w on w.worker_id = m.doctor_id where m.create_time between ? and ?"
+                + " group by m.doctor_id, w.real_name order by m.doctor_id", start, end);
+        }
     }
 }
