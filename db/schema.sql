@@ -1402,6 +1402,28 @@ create table jb_wk_extend_info_lst (
   content varchar2(4000)
 );
 
+-- ---------------------------------------------------------------- ka_client_class_disc
+-- The discounts of client grades: the kind of discount a grade gets (ka_client_discount_type),
+-- with its score coefficient, from start_time to end_time when is_has_time is 1.
+create sequence seq_ka_client_class_disc start with 100;
+create table ka_client_class_disc (
+  client_class_disc_id number(10) primary key,
+  client_class_id number(10),
+  client_discount_type_id number(10),
+  score_coefficient number(12,4) default 1,
+  is_has_time number(1) default 0,
+  is_has_year number(1) default 0,
+  start_time date,
+  end_time date,
+  place number(10),
+  use_state_id number(10) default 1,
+  memo varchar2(400),
+  create_by number(10),
+  create_time date,
+  modify_by number(10),
+  modify_time date
+);
+
 -- ---------------------------------------------------------------- ka_client_class_type
 -- The types of client grades.
 create sequence seq_ka_client_class_type start with 100;

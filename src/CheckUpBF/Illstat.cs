@@ -115,5 +115,13 @@ namespace CheckUpBF
         {
             return query.GetTable(AbnormalResults + "and r.barcode = ? " + itemStr.Replace("item_id", "i.item_id") + " order by k.place, x.place", barcode);
         }
+    
+
+        /// <summary>The results checked between the two times; the item (0: every item) and a where-clause fragment on the results (the condition of 体检结果统计) follow.</summary>
+        public DataTable GetCheckResultByTime(DateTime start, DateTime end, int itemId, string sqlWhere)
+        {
+            return query.GetTable(Results + "and v.modify_time between ? and ? and (? = 0 or v.item_id = ?) " + sqlWhere + " order by v.reg_id, v.科室编号, v.项目编号",
+                start, end, itemId, itemId);
+        }
     }
 }

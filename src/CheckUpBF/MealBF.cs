@@ -68,5 +68,14 @@ namespace CheckUpBF
                 + " left join xm_right_key_type r on r.right_key_type_id = x.right_key_type_id left join xm_result_type t on t.result_type_id = x.result_type_id"
                 + " left join qt_use_state u on u.use_state_id = x.use_state_id order by x.place, x.item_id");
         }
+    
+
+        /// <summary>Every combo of every meal in use with its list price (原价), its price in the meal (套餐价) and the discount.</summary>
+        public DataTable GetMealComDiscountAll()
+        {
+            return query.GetTable("select m.meal_name 套餐, c.com_name 组合, c.com_price 原价, mc.price 套餐价, mc.pay_price 折后价, nvl(mc.discount, 1) 折扣"
+                + " from tc_meal m inner join tc_meal_com mc on mc.meal_id = m.meal_id inner join tc_com c on c.com_id = mc.com_id"
+                + " where nvl(m.use_state_id, 1) = 1 order by m.place, m.meal_id, mc.place, c.com_id");
+        }
     }
 }

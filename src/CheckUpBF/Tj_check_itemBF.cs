@@ -106,5 +106,15 @@ namespace CheckUpBF
                 + " inner join xm_item k on k.item_id = x.father where r.create_time between ? and ? group by k.item_id, k.item_name, k.place, i.reg_id) t"
                 + " group by item_id, 科室, place order by place, item_id", start, end);
         }
+    
+
+        /// <summary>The departments the registration with that barcode has items in: how many (项目数), how many checked (已检) and its state there (已检, 部分已检, 未检).</summary>
+        public DataTable GetKsStateByBarcode(string barcode)
+        {
+            return query.GetTable("select 科室, 项目数, 已检, case when 已检 = 项目数 then '已检' when 已检 > 0 then '部分已检' else '未检' end 状态 from ("
+                + " select k.item_name 科室, k.place, count(*) 项目数, sum(case when i.is_checked = 1 or i.mark_checked = 1 or i.is_giveup = 1 then 1 else 0 end) 已检"
+                + " from tj_check_item i inner join tj_regist r on r.reg_id = i.reg_id inner join xm_item x on x.item_id = i.item_id"
+                + " inner join xm_item k on k.item_id = x.father where r.barcode = ? group by k.item_id, k.item_name, k.place) t order by place", barcode);
+        }
     }
 }

@@ -36,8 +36,8 @@ namespace CheckUpManager5.Tests.MenuScreens
         /// <summary>An item of the registration, checked at that time by the doctor (null: not checked) with the flag (1 normal, 2 abnormal).</summary>
         internal static void Item(int regId, int itemId, object checkedAt, int doctor = 6, int flag = 1, string result = "")
         {
-            q.execSql("insert into tj_check_item (check_item_id, reg_id, item_id, check_rusult, check_result_flag_id, is_checked, check_time, modify_by)"
-                + " values (seq_tj_check_item.nextval, ?, ?, ?, ?, ?, ?, ?)", regId, itemId, result, flag, checkedAt == null ? 0 : 1, checkedAt, doctor);
+            q.execSql("insert into tj_check_item (check_item_id, reg_id, item_id, check_rusult, check_result_flag_id, is_checked, check_time, modify_by, modify_time)"
+                + " values (seq_tj_check_item.nextval, ?, ?, ?, ?, ?, ?, ?, ?)", regId, itemId, result, flag, checkedAt == null ? 0 : 1, checkedAt, doctor, checkedAt);
         }
 
         /// <summary>The form's list for the one day: its dates set to it and 查询 pressed.</summary>

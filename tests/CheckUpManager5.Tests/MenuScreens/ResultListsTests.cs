@@ -1,0 +1,63 @@
+using System.Data;
+using CheckUpManager5.Tests.AreaC;
+using Xunit;
+
+namespace CheckUpManager5.Tests.MenuScreens
+{
+    /// <summary>个人异常结果汇总 and 体检结果统计 as the main window (items 38, 36) and the illness list open them.</summary>
+    public class ResultListsTests
+    {
+        static DataTable Query(DevExpress.XtraEditors.XtraForm f, System.DateTime day)
+        {
+            f.Show();
+            Desk.Get<DevExpress.XtraEditors.DateEdit>(f, "dateStart").DateTime = day;
+            Desk.Get<DevExpress.XtraEditors.DateEdit>(f, "dateEnd").DateTime = day;
+            Desk.Call(f, "btnQuery_Click");
+            return (DataTable)Desk.Get<DevExpress.XtraGrid.GridControl>(f, "grdList").DataSource;
+        }
+
+        [Fact]
+        public void ListTheAbnormalResultsOfTheDayOrOfOneClientKeptToTheItemsChosen()
+        {
+            int reg = Menu.Register("异常甲", Menu.Day(15));
+            Menu.Item(reg, 13, Menu.Day(15).AddHours(9), 6, 2, "160/100");
+            Menu.Item(reg, 31, Menu.Day(15).AddHours(9), 6, 2, "12.5");
+            Menu.Item(reg, 12, Menu.Day(15).AddHours(9), 6, 1, "60");
+            using (var f = new FrmPersonIllSum(Desk.Worker()))
+            {
+                Assert.Equal(2, Query(f, Menu.Day(15)).Rows.Count);
+                f.itemStr = "and item_id in(13)";
+                DataTable list = Query(f, Menu.Day(15));
+                Assert.Single(list.Rows);
+                Assert.Equal("160/100", list.Rows[0]["检查结果"]);
+            }
+            using (var f = new FrmPersonIllSum(Menu.Barcode(reg)))
+            {
+                f.Show();
+                Assert.Equal(2, ((DataTable)Desk.Get<DevExpress.XtraGrid.GridControl>(f, "grdList").DataSource).Rows.Count);
+            }
+        }
+
+        [Fact]
+        public void ListTheResultsOfAnItemThatMeetTheCondition()
+        {
+            int a = Menu.Register("结果甲", Menu.Day(16));
+            int b = Menu.Register("结果乙", Menu.Day(16));
+            Menu.Item(a, 12, Menu.Day(16).AddHours(9), 6, 1, "60");
+            Menu.Item(b, 12, Menu.Day(16).AddHours(9), 6, 1, "90");
+            Menu.Item(b, 11, Menu.Day(16).AddHours(9), 6, 1, "170");
+            using (var f = new FrmTJResult(Desk.Worker()))
+            {
+                f.Show();
+                Desk.Get<DevExpress.XtraEditors.LookUpEdit>(f, "lkpItem").EditValue = 12;
+                Assert.Equal(2, Query(f, Menu.Day(16)).Rows.Count);
+                f.whereStr = "and (item_id = 12 and check_rusult > 80)";
+                f.showStr = "体重 > 80";
+                DataTable list = Query(f, Menu.Day(16));
+                Assert.Single(list.Rows);
+                Assert.Equal("结果乙", list.Rows[0]["姓名"]);
+                Assert.Equal("条件：体重 > 80", Desk.Get<DevExpress.XtraEditors.LabelControl>(f, "lblCondition").Text);
+            }
+        }
+    }
+}
