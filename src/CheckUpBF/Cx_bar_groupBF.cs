@@ -16,5 +16,19 @@ namespace CheckUpBF
             return query.GetTable("select g.bar_gr_id, g.bar_gr_name, g.bar_gr_type_id, t.bar_gr_type_name, g.tube_clour_type_id, g.is_after_eat"
                 + " from cx_bar_group g left join cx_bar_gr_type t on t.bar_gr_type_id = g.bar_gr_type_id where g.use_state_id = 1 order by g.place, g.bar_gr_id");
         }
+    
+
+        /// <summary>The tube groups in use and whether each is drawn after the meal (IS_AFTER_EAT 1) or before it.</summary>
+        public DataTable GetEatState()
+        {
+            return query.GetTable("select bar_gr_id, bar_gr_name 条码组, nvl(is_after_eat, 0) is_after_eat, case when nvl(is_after_eat, 0) = 1 then '餐后' else '餐前' end 采样时间"
+                + " from cx_bar_group where nvl(use_state_id, 1) = 1 order by place, bar_gr_id");
+        }
+
+        /// <summary>Sets whether the tube group is drawn after the meal.</summary>
+        public void SetAfterEat(int barGrId, bool afterEat, int workerId)
+        {
+            query.execSql("update cx_bar_group set is_after_eat = ?, modify_by = ?, modify_time = sysdate where bar_gr_id = ?", afterEat ? 1 : 0, workerId, barGrId);
+        }
     }
 }

@@ -59,5 +59,18 @@ namespace CheckUpBF
                 + " where w.use_flag = 1 and exists (select 1 from xm_worker_item i where i.worker_id = w.worker_id and i.item_id = ?)"
                 + " order by w.worker_id", ksNameID);
         }
+    
+
+        /// <summary>Whether the password is the worker's.</summary>
+        public bool IsPassword(int workerId, string password)
+        {
+            return query.GetInt("select count(*) from jb_worker_lst where worker_id = ? and nvl(password, '') = ?", workerId, password ?? "") > 0;
+        }
+
+        /// <summary>Changes the worker's password when the old one is his; false (nothing changed) when it is not.</summary>
+        public bool ChangePassword(int workerId, string oldPassword, string newPassword)
+        {
+            return query.execSql("update jb_worker_lst set password = ? where worker_id = ? and nvl(password, '') = ?", newPassword, workerId, oldPassword ?? "") > 0;
+        }
     }
 }

@@ -294,5 +294,34 @@ namespace CheckUpBF
                 return failed;
             }
         }
+    
+
+        /// <summary>Each department of the queue with how many wait before it today (等候人数) and how many it is done with (已完成).</summary>
+        public DataTable GetQueueSpace()
+        {
+            return query.GetTable("select d.depa_id, d.depa_name 部门, sum(case when q.state = 0 then 1 else 0 end) 等候人数, sum(case when q.state = 2 then 1 else 0 end) 已完成"
+                + " from jb_department_lst d left join pd_queue q on q.depa_id = d.depa_id and to_char(q.create_time, 'yyyy-mm-dd') = to_char(sysdate, 'yyyy-mm-dd')"
+                + " where nvl(d.use_state_id, 1) = 1 group by d.depa_id, d.depa_name, d.place order by d.place, d.depa_id");
+        }
+
+        /// <summary>The combos with the queue department (jb_department_lst) their items are checked in (DEPA_ID, 部门).</summary>
+        public DataTable GetComDepartments()
+        {
+            return query.GetTable("select c.com_id, c.com_name 组合, max(x.depa_id) depa_id, max(d.depa_name) 部门 from tc_com c"
+                + " left join tc_com_detail t on t.com_id = c.com_id left join xm_item x on x.item_id = t.item_id left join jb_department_lst d on d.depa_id = x.depa_id"
+                + " where nvl(c.use_state_id, 1) = 1 group by c.com_id, c.com_name, c.place order by c.place, c.com_id");
+        }
+
+        /// <summary>Sends the clients for the combo's items to that queue department.</summary>
+        public void SetComDepartment(int comId, int depaId)
+        {
+            query.execSql("update xm_item set depa_id = ? where item_id in (select item_id from tc_com_detail where com_id = ?)", depaId, comId);
+        }
+
+        /// <summary>The departments of the queue in use (DEPA_ID, DEPA_NAME).</summary>
+        public DataTable GetDepartments()
+        {
+            return query.GetTable("select depa_id, depa_name from jb_department_lst where nvl(use_state_id, 1) = 1 order by place, depa_id");
+        }
     }
 }

@@ -116,5 +116,26 @@ namespace CheckUpBF
                 + " from tj_check_item i inner join tj_regist r on r.reg_id = i.reg_id inner join xm_item x on x.item_id = i.item_id"
                 + " inner join xm_item k on k.item_id = x.father where r.barcode = ? group by k.item_id, k.item_name, k.place) t order by place", barcode);
         }
+    
+
+        /// <summary>The combos the registrations made between the two times take, with the department and how many are checked; a grouping follows.</summary>
+        const string TakenComs = " from tj_person_meal m inner join tj_regist r on r.reg_id = m.reg_id inner join tc_com c on c.com_id = m.com_id"
+            + " left join xm_item k on k.item_id = c.ksname_id where r.check_state_id <> 22 and r.create_time between ? and ? ";
+
+        /// <summary>Each combo of the registrations made between the two times: how many take it (人数), have it checked (已检) and not (未检).</summary>
+        public DataTable GetComCheckedByTime(DateTime start, DateTime end)
+        {
+            return query.GetTable("select k.item_name 科室名称, c.com_id 组合编码, c.com_name 组合名称, count(*) 人数, sum(case when m.check_state = 1 then 1 else 0 end) 已检,"
+                + " sum(case when m.check_state = 1 then 0 else 1 end) 未检" + TakenComs + "group by k.item_name, k.place, c.com_id, c.com_name, c.place order by k.place, c.place, c.com_id",
+                start, end);
+        }
+
+        /// <summary>The registrations made between the two times that take the combo, with whether they have it checked (检查状态).</summary>
+        public DataTable GetComCheckedUsers(DateTime start, DateTime end, int comId)
+        {
+            return query.GetTable("select k.item_name 科室名称, c.com_id 组合编码, r.barcode 体检号, (select x.name from kh_client x where x.cid = r.cid) 姓名,"
+                + " case when m.check_state = 1 then '已检' else '未检' end 检查状态, r.create_time 登记时间" + TakenComs + "and m.com_id = ? order by r.reg_id",
+                start, end, comId);
+        }
     }
 }

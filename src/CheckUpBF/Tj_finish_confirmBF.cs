@@ -26,5 +26,22 @@ namespace CheckUpBF
             string condition = pool == 2 ? "r.check_state_id = 56" : "r.check_state_id not in (22, 48, 56) and exists (select 1 from tj_finish_confirm f where f.reg_id = r.reg_id)";
             return query.GetScalar("select min(r.barcode) from tj_regist r where " + condition + " " + (sqlWhere ?? ""));
         }
+    
+
+        /// <summary>The registrations whose items are all checked, whose chief check is not done and that are not confirmed yet.</summary>
+        public DataTable GetWaitConfirm()
+        {
+            return query.GetTable("select r.reg_id, r.barcode 体检号, c.name 姓名, s.sex_name 性别, r.reg_age 年龄, g.group_name 单位, r.create_time 登记时间"
+                + " from tj_regist r inner join kh_client c on c.cid = r.cid left join jb_sex_lst s on s.sex_id = c.sex_id left join tt_groups g on g.group_id = r.reg_group_code"
+                + " where r.tj_state = 4 and r.check_state_id not in (22, 48, 56) and not exists (select 1 from tj_finish_confirm f where f.reg_id = r.reg_id) order by r.reg_id");
+        }
+
+        /// <summary>Confirms the registration finished: its results are final and it goes to the chief check.</summary>
+        public void Confirm(int regId, int workerId)
+        {
+            query.execSql("insert into tj_finish_confirm (finish_confirm_id, reg_id, create_by, create_time, confirm_by, confirm_time)"
+                + " select seq_tj_finish_confirm.nextval, ?, ?, sysdate, ?, sysdate from dual where not exists (select 1 from tj_finish_confirm where reg_id = ?)",
+                regId, workerId, workerId, regId);
+        }
     }
 }

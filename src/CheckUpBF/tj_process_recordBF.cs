@@ -29,5 +29,14 @@ namespace CheckUpBF
                 be.Next_Node_Tip, be.Modify_By, be.Reg_Id, be.Curr_KsId);
             error = "";
         }
+    
+
+        /// <summary>The steps of the registration with that barcode, in order: 节点, 科室, 下一节点, 提示, 操作人, 时间.</summary>
+        public DataTable GetByBarcode(string barcode)
+        {
+            return query.GetTable("select p.process_record_id, p.node_name 节点, k.item_name 科室, p.realnext_node_name 下一节点, p.next_node_tip 提示,"
+                + " w.real_name 操作人, p.create_time 时间 from tj_process_record p inner join tj_regist r on r.reg_id = p.reg_id"
+                + " left join xm_item k on k.item_id = p.curr_ksid left join jb_worker_lst w on w.worker_id = p.create_by where r.barcode = ? order by p.process_record_id", barcode);
+        }
     }
 }

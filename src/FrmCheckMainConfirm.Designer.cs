@@ -1,0 +1,63 @@
+namespace CheckUpManager5
+{
+    partial class FrmCheckMainConfirm
+    {
+        private System.ComponentModel.IContainer components = null;
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        private void InitializeComponent()
+        {
+            this.panelTop = new DevExpress.XtraEditors.PanelControl();
+            this.btnRefresh = new DevExpress.XtraEditors.SimpleButton();
+            this.btnConfirm = new DevExpress.XtraEditors.SimpleButton();
+            this.grdList = new DevExpress.XtraGrid.GridControl();
+            this.grvList = new DevExpress.XtraGrid.Views.Grid.GridView();
+            this.panelTop.SuspendLayout();
+            this.SuspendLayout();
+            // btnRefresh
+            this.btnRefresh.Location = new System.Drawing.Point(12, 8);
+            this.btnRefresh.Size = new System.Drawing.Size(75, 25);
+            this.btnRefresh.Text = "刷新";
+            this.btnRefresh.Click += new System.EventHandler(this.btnRefresh_Click);
+            // btnConfirm
+            this.btnConfirm.Location = new System.Drawing.Point(95, 8);
+            this.btnConfirm.Size = new System.Drawing.Size(75, 25);
+            this.btnConfirm.Text = "确认";
+            this.btnConfirm.Click += new System.EventHandler(this.btnConfirm_Click);
+            // panelTop
+            this.panelTop.Controls.AddRange(new System.Windows.Forms.Control[] { this.btnRefresh, this.btnConfirm });
+            this.panelTop.Dock = System.Windows.Forms.DockStyle.Top;
+            this.panelTop.Height = 42;
+            // grdList
+            this.grdList.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.grdList.MainView = this.grvList;
+            this.grdList.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] { this.grvList });
+            this.grvList.GridControl = this.grdList;
+            this.grvList.OptionsBehavior.Editable = false;
+            this.grvList.OptionsView.ShowGroupPanel = false;
+            // FrmCheckMainConfirm
+            this.ClientSize = new System.Drawing.Size(760, 460);
+            this.Controls.Add(this.grdList);
+            this.Controls.Add(this.panelTop);
+            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
+            this.Text = "主检确认";
+            this.Load += new System.EventHandler(this.FrmCheckMainConfirm_Load);
+            this.panelTop.ResumeLayout(false);
+            this.ResumeLayout(false);
+        }
+
+        private DevExpress.XtraEditors.PanelControl panelTop;
+        private DevExpress.XtraEditors.SimpleButton btnRefresh;
+        private DevExpress.XtraEditors.SimpleButton btnConfirm;
+        private DevExpress.XtraGrid.GridControl grdList;
+        private DevExpress.XtraGrid.Views.Grid.GridView grvList;
+    }
+}
