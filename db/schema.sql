@@ -1002,7 +1002,9 @@ create table tj_arrange (
 -- reg_group_code is the group, check_state_id the state (tj_check_state: 22 booked, 23
 -- registered, ...), guide_b_state_id the guide sheet (1 given, 2 taken back, 3 voided), tj_state
 -- how far its items are checked (1 none, 3 checking, 4 checked); auditing_by and auditing_time
--- who approved it and when.
+-- who approved it and when; guide_back_by and guide_back_time who took the guide sheet back (or
+-- voided it) and when, report_get_method how the report goes out (0 fetched, 1 posted, 2 sent to
+-- the phone); dining_time when the client had the meal after the fasting checks.
 create sequence seq_tj_regist start with 100;
 create table tj_regist (
   reg_id number(10) primary key,
@@ -1038,7 +1040,11 @@ create table tj_regist (
   blood_state number(1) default 0,
   blood_time date,
   auditing_by number(10),
-  auditing_time date
+  auditing_time date,
+  guide_back_by number(10),
+  guide_back_time date,
+  report_get_method number(1) default 0,
+  dining_time date
 );
 
 -- ---------------------------------------------------------------- tj_reg_clerk
@@ -1062,10 +1068,10 @@ create table xm_item (
   short_name varchar2(100),
   pro_name varchar2(200),
   pym varchar2(50),
-  item_kind_id number(10),
-  result_type_id number(10),
-  right_key_type_id number(10),
-  window_type_id number(10),
+  item_kind_id number(10) default 1,
+  result_type_id number(10) default 1,
+  right_key_type_id number(10) default 1,
+  window_type_id number(10) default 1,
   unit varchar2(50),
   price number(12,2),
   discount number(12,4),
@@ -2330,14 +2336,20 @@ create table xm_important_tip (
 -- ck_down..ck_up, 1 below ck_up, 2 up to ck_up, 3 above ck_down, 4 from ck_down.
 create sequence seq_xm_zyyx_range start with 100;
 create table xm_zyyx_range (
-  zyyx_range_id number(10) primary key,
+  xm_zyyx_range_id number(10) primary key,
   item_id number(10),
   jb_zyyxzb_type_id number(10),
   type number(10) default 0,
   ck_down number(12,4),
   ck_up number(12,4),
   sex_id number(10) default 0,
-  use_state_id number(10) default 1
+  use_state_id number(10) default 1,
+  memo varchar2(400),
+  place number(10),
+  create_by number(10),
+  create_time date,
+  modify_by number(10),
+  modify_time date
 );
 
 -- ---------------------------------------------------------------- tj_person_zyyx
@@ -2778,5 +2790,199 @@ create table fw_bodynode_type (
 create table fw_srvbody_crerule (
   srvboy_crerule_id number(10) primary key,
   rulename varchar2(100)
+);
+
+
+-- ---------------------------------------------------------------- v_client_reg_workstation
+-- The bookings and registrations of the workbench by their client's archive number, name and
+-- identity card.
+create view v_client_reg_workstation as
+  select r.reg_id, r.cid, r.barcode, c.ccode, c.name, i.identity_card, r.reg_group_code group_id, r.check_state_id
+  from tj_regist r
+  inner join kh_client c on c.cid = r.cid
+  left join kh_client_info i on i.cid = r.cid;
+
+-- ---------------------------------------------------------------- tj_dirbillphoto
+-- The pictures of returned guide sheets: in the database (photo, savetype 0), in a shared folder
+-- (file_name, 1), on FTP (ftpcatalogue, 2) or with the photo service (file_name url@id, 3).
+create sequence seq_tj_dirbillphoto start with 100;
+create table tj_dirbillphoto (
+  dirbillphoto_id number(10) primary key,
+  reg_id number(10),
+  barcode varchar2(100),
+  photo longblob,
+  file_name varchar2(400),
+  savetype number(1) default 0,
+  ftpcatalogue varchar2(400),
+  ftpuserid varchar2(100),
+  ftppassword varchar2(100),
+  create_by number(10),
+  create_time date
+);
+-- ---------------------------------------------------------------- zj_split
+-- The first reviews of chief checks given to doctors (初审分配): split_to the doctor, extract_state
+-- 1 once he took the registration out for its first review.
+create sequence seq_zj_split start with 100;
+create table zj_split (
+  split_id number(10) primary key,
+  reg_id number(10),
+  split_by number(10),
+  split_to number(10),
+  extract_state number(1) default 0,
+  extract_by number(10),
+  extract_time date,
+  create_by number(10),
+  create_time date
+);
+
+-- ---------------------------------------------------------------- fw_province
+-- The provinces, by the first two digits of their ID card region code (110000).
+create table fw_province (
+  province_id varchar2(6) primary key,
+  province_name varchar2(100)
+);
+-- ---------------------------------------------------------------- fw_city
+-- The cities of provinces, by the first four digits of their region code (110100).
+create table fw_city (
+  city_code varchar2(6) primary key,
+  city_name varchar2(100),
+  province_id varchar2(6)
+);
+-- ---------------------------------------------------------------- fw_area
+-- The districts of cities: area_id is the six-digit region code that ID card numbers start with.
+create table fw_area (
+  area_id number(10) primary key,
+  area_name varchar2(100),
+  city_code varchar2(6)
+);
+-- ---------------------------------------------------------------- v_llr_fw_area_client
+-- The region of each client, read off his ID card number: p_code the province, city_code the
+-- city, area_id the district.
+create view v_llr_fw_area_client as
+  select i.cid, concat(substr(i.identity_card, 1, 2), '0000') p_code, concat(substr(i.identity_card, 1, 4), '00') city_code,
+    cast(substr(i.identity_card, 1, 6) as decimal(10)) area_id
+  from kh_client_info i
+  where length(i.identity_card) in (15, 18);
+-- ---------------------------------------------------------------- v_llr_check_time
+-- The times a registration's items were checked (time), a row an item.
+create view v_llr_check_time as
+  select reg_id, modify_time time from tj_check_item where is_checked = 1;
+-- ---------------------------------------------------------------- v_llr_batch_reg_base
+-- The registrations with their group and batch.
+create view v_llr_batch_reg_base as
+  select r.reg_id, r.cid, r.barcode, r.reg_group_code group_id, r.gr_batch_id, b.batch_name, r.create_time reg_date
+  from tj_regist r
+  left join tt_gr_batch b on b.gr_batch_id = r.gr_batch_id;
+-- ---------------------------------------------------------------- v_llr_zj_mc_detail_jbrymd
+-- The findings (check_result) and diagnoses (diagnose_result) of chief checks, a row each.
+create view v_llr_zj_mc_detail_jbrymd as
+  select reg_id, check_result, cast(null as char(1000)) diagnose_result from zj_mc_detail
+  union all
+  select reg_id, cast(null as char(2000)), diagnose_result from zj_mc_diagnose;
+-- ---------------------------------------------------------------- xm_item_discont
+-- The discounts of an item over a time.
+create sequence seq_xm_item_discont start with 100;
+create table xm_item_discont (
+  item_discont_id number(10) primary key,
+  item_id number(10),
+  discount number(12,4),
+  start_time date,
+  end_time date,
+  use_state_id number(10) default 1,
+  memo varchar2(400),
+  create_by number(10),
+  create_time date,
+  modify_by number(10),
+  modify_time date
+);
+
+-- ---------------------------------------------------------------- xm_item_lis
+-- The laboratory system's codes of an item.
+create sequence seq_xm_item_lis start with 100;
+create table xm_item_lis (
+  item_lis_id number(10) primary key,
+  item_id number(10),
+  lis_id number(10),
+  interface_code varchar2(100),
+  interface_type varchar2(100),
+  use_state_id number(10) default 1,
+  memo varchar2(400),
+  create_by number(10),
+  create_time date,
+  modify_by number(10),
+  modify_time date
+);
+
+-- ---------------------------------------------------------------- xm_item_equipment
+-- The instruments that check an item.
+create sequence seq_xm_item_equipment start with 100;
+create table xm_item_equipment (
+  item_equ_id number(10) primary key,
+  item_id number(10),
+  e_code varchar2(100),
+  e_name varchar2(200),
+  use_state_id number(10) default 1,
+  memo varchar2(400),
+  create_by number(10),
+  create_time date,
+  modify_by number(10),
+  modify_time date
+);
+
+-- ---------------------------------------------------------------- xm_note_meaning_type
+-- What a node of the item tree means to the doctors' orders.
+create sequence seq_xm_note_meaning_type start with 100;
+create table xm_note_meaning_type (
+  note_meaning_type_id number(10) primary key,
+  note_meaning_type_name varchar2(100),
+  place number(10),
+  use_state_id number(10) default 1
+);
+
+-- ---------------------------------------------------------------- xm_item_relevant_item
+-- The items checked along with an item.
+create sequence seq_xm_item_relevant_item start with 100;
+create table xm_item_relevant_item (
+  item_relevant_item_id number(10) primary key,
+  item_id number(10),
+  relevant_item_id number(10)
+);
+
+-- ---------------------------------------------------------------- v_items
+-- The items with their department (KSNAME).
+create view v_items as
+  select x.item_id, x.item_name, x.father, k.item_name ksname, x.note_type_id, x.use_state_id, x.window_place, x.place, x.pym
+  from xm_item x left join xm_item k on k.item_id = x.father;
+
+-- ---------------------------------------------------------------- bb_datasheet_type_lst
+-- The categories of the data sheets (reports), a tree by father; 1 is the root category.
+create sequence seq_bb_datasheet_type_lst start with 100;
+create table bb_datasheet_type_lst (
+  datasheet_type_id number(10) primary key,
+  datasheet_type_name varchar2(100),
+  father number(10) default 0,
+  pym varchar2(50),
+  "KEY" varchar2(50),
+  place number(10),
+  use_state_id number(10) default 1,
+  memo varchar2(400),
+  can_del number(1) default 1,
+  is_show number(1) default 1,
+  is_defalt_show number(1) default 0,
+  create_by number(10),
+  create_time date,
+  modify_by number(10),
+  modify_time date
+);
+
+-- ---------------------------------------------------------------- report_m_iils_coms
+-- The combos that check for each illness.
+create sequence seq_report_m_iils_coms start with 100;
+create table report_m_iils_coms (
+  report_m_iils_coms_id number(10) primary key,
+  report_m_iils_id number(10),
+  com_id number(10),
+  create_by number(10),
+  create_time date
 );
 

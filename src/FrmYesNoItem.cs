@@ -1,38 +1,24 @@
-using System;
 using System.Data;
 using CheckUpBE;
 
 namespace CheckUpManager5
 {
     /// <summary>
-    /// 项目检查情况: the items of a registration with their state (已检, 未检, 放弃), as its
-    /// opener hands them in.
+    /// 项目检查情况: the items of a check-up with their state (已检, 未检, 放弃), grouped by state.
     /// </summary>
-    public partial class FrmYesNoItem : DevExpress.XtraEditors.XtraForm
+    public class FrmYesNoItem : FrmGridList
     {
-        public FrmYesNoItem(Jb_worker_lstBE jb_worker)
+        private Jb_worker_lstBE jb_worker;
+
+        public FrmYesNoItem(Jb_worker_lstBE jb_worker) : base("项目检查情况", 700, 500)
         {
-            InitializeComponent();
+            this.jb_worker = jb_worker;
         }
 
-        /// <summary>Shows the items (Illstat.getPersonByCheckItemState).</summary>
+        /// <summary>Shows the items (科室名称, 项目名称, 检查结果, 检查状态), grouped by their state.</summary>
         public void SetItemsDataSource(DataTable items)
         {
-            grdItems.DataSource = items;
-            foreach (string column in new[] { "REG_ID", "KS_PLACE", "ITEM_PLACE" })
-            {
-                CommonAccess.GridClass.SetCellVisible(grvItems, column, false);
-            }
-            if (items.Rows.Count > 0)
-            {
-                Text = "项目检查情况 - " + items.Rows[0]["体检号"];
-            }
-            grvItems.BestFitColumns();
-        }
-
-        private void btnClose_Click(object sender, EventArgs e)
-        {
-            Close();
+            Fill(items, new[] { "REG_ID", "KS_PLACE", "ITEM_PLACE" }, "检查状态");
         }
     }
 }

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Data;
 using CheckUpBE;
 using CheckUpInterFace;
@@ -13,8 +14,8 @@ namespace CheckUpBF
     {
         QueryBF query = new QueryBF();
 
-        /// <summary>A client with his particulars, grade and group; '序号' (quotes in the name) is left for the lists to number.</summary>
-        const string ClientColumns = "select '' \"'序号'\", c.cid, c.cid 客户ID, c.ccode, c.ccode 客户编号, c.name, c.name 姓名, c.name 客户姓名, c.pym, c.sex_id, c.sex_id 性别编码,"
+        /// <summary>A client with his particulars, grade and group.</summary>
+        const string ClientColumns = "select c.cid, c.cid 客户ID, c.ccode, c.ccode 客户编号, c.name, c.name 姓名, c.name 客户姓名, c.pym, c.sex_id, c.sex_id 性别编码,"
             + " s.sex_name 性别, s.sex_name 性别名称, c.birthday, c.birthday 出生日期, timestampdiff(year, c.birthday, sysdate) 年龄, c.mobile_code, c.mobile_code 手机号码,"
             + " c.client_class_id, k.class_name 客户等级, c.client_use_state_id, i.identity_card, i.identity_card 身份证号, i.passport, i.address, i.address 地址,"
             + " i.country_type_id, i.nation_type_id, n.nation_type_name 民族, i.marriage_type_id, m.marriage_type_name 婚姻, i.group_id, g.group_name, c.memo";
@@ -26,9 +27,10 @@ namespace CheckUpBF
 
         /// <summary>
         /// The bookings and registrations as the desk's lists show them (体检号, 预约单号, 套餐,
-        /// 记录类型, 体检状态, 业务员, ...); a condition on the registration r or client c follows.
+        /// 记录类型, 体检状态, 业务员, 体检序号 the check-in number, ...); a condition on the registration r or client c follows.
         /// </summary>
-        const string RegList = ClientColumns + ", r.reg_id, r.reg_id 登记顺序, r.barcode, r.barcode 体检号, r.barcode 预约单号,"
+        const string RegList = ClientColumns + ", r.reg_id, r.reg_id 登记顺序, r.barcode, r.barcode 体检号, r.barcode 预约单号, r.barcode 预约编号, i.passport 护照,"
+            + " (select max(ci.check_in_no) from tj_check_in ci where ci.reg_id = r.reg_id) 体检序号, a.state_time pj_start_time, a.end_time pj_end_time,"
             + " decode(r.check_state_id, 22, '预约', '登记') 记录类型, r.check_state_id, cs.check_state_name 体检状态, r.trade_type_id, tt.trade_type_name 行业类型,"
             + " r.reg_group_code 团体ID, rg.group_name 团体, r.gr_batch_id 批次, b.batch_name 批次编码, r.gr_batch_id, rc.clerk_name 业务员, rc.clerk_code 业务员号, r.card_code 卡号,"
             + " i.identity_card 身份证, r.memo 体检备注, (select max(p.meal_id) from tj_person_meal p where p.reg_id = r.reg_id) 套餐ID,"
@@ -737,8 +739,28 @@ namespace CheckUpBF
         }
         #endregion
 
-        #region 审核
         /// <summary>
+        /// Merges client records (合并档案): the check-ups of the others move to the client kept, and
+        /// the others' records are stopped (client_use_state_id 2). "" when it went through.
+        /// </summary>
+        public string UnionClients(int keepCid, IList<int> otherCids)
+        {
+            return query.Try(() =>
+            {
+                int moved = 0;
+                foreach (int cid in otherCids)
+                {
+                    if (cid != keepCid)
+                    {
+                        moved += query.execSql("update tj_regist set cid = ? where cid = ?", keepCid, cid);
+                        query.execSql("update kh_client set client_use_state_id = 2, modify_time = sysdate where cid = ?", cid);
+                    }
+                }
+                return moved;
+            });
+        }
+        
+                /// <summary>
         /// The registrations as the batch audit lists them (登记ID, 收费编号, 类型 团体 or 个人,
         /// 预约编号, 姓名, 客户编号, 身份证号, 单位, 套餐, 套餐价格, 审核时间, 签到时间, ...); the
         /// state and then a condition on those names follow.
@@ -781,6 +803,5 @@ namespace CheckUpBF
             return query.GetTable("select p.meal_name 套餐, p.com_name 组合, p.price 原价, p.pay_price 应收, p.discount 折扣, decode(nvl(p.is_pay, 0), 1, '已缴费', '未缴费') 缴费状态"
                 + " from tj_person_meal p where p.reg_id = ? order by p.person_meal_id", regId);
         }
-        #endregion
     }
 }

@@ -4,8 +4,8 @@ using Xunit;
 
 namespace CheckUpManager5.Tests.MenuScreens
 {
-    /// <summary>个人异常结果汇总 and 体检结果统计 as the main window (items 38, 36) and the illness list open them.</summary>
-    public class ResultListsTests
+    /// <summary>体检结果统计 as the main window opens it (item 36).</summary>
+    public class FrmTJResultTests
     {
         static DataTable Query(DevExpress.XtraEditors.XtraForm f, System.DateTime day)
         {
@@ -14,28 +14,6 @@ namespace CheckUpManager5.Tests.MenuScreens
             Desk.Get<DevExpress.XtraEditors.DateEdit>(f, "dateEnd").DateTime = day;
             Desk.Call(f, "btnQuery_Click");
             return (DataTable)Desk.Get<DevExpress.XtraGrid.GridControl>(f, "grdList").DataSource;
-        }
-
-        [Fact]
-        public void ListTheAbnormalResultsOfTheDayOrOfOneClientKeptToTheItemsChosen()
-        {
-            int reg = Menu.Register("异常甲", Menu.Day(15));
-            Menu.Item(reg, 13, Menu.Day(15).AddHours(9), 6, 2, "160/100");
-            Menu.Item(reg, 31, Menu.Day(15).AddHours(9), 6, 2, "12.5");
-            Menu.Item(reg, 12, Menu.Day(15).AddHours(9), 6, 1, "60");
-            using (var f = new FrmPersonIllSum(Desk.Worker()))
-            {
-                Assert.Equal(2, Query(f, Menu.Day(15)).Rows.Count);
-                f.itemStr = "and item_id in(13)";
-                DataTable list = Query(f, Menu.Day(15));
-                Assert.Single(list.Rows);
-                Assert.Equal("160/100", list.Rows[0]["检查结果"]);
-            }
-            using (var f = new FrmPersonIllSum(Menu.Barcode(reg)))
-            {
-                f.Show();
-                Assert.Equal(2, ((DataTable)Desk.Get<DevExpress.XtraGrid.GridControl>(f, "grdList").DataSource).Rows.Count);
-            }
         }
 
         [Fact]
