@@ -2060,6 +2060,23 @@ create table bb_rpt_template_lst (
   memo varchar2(400)
 );
 
+-- ---------------------------------------------------------------- ka_card_log
+-- What was done to a card after it was made: money loaded (充值) or its state changed (状态),
+-- with the balance before and after and who did it from where.
+create sequence seq_ka_card_log start with 100;
+create table ka_card_log (
+  card_log_id number(10) primary key,
+  card_code varchar2(50),
+  log_kind varchar2(20),
+  money number(12,2),
+  before_money number(12,2),
+  after_money number(12,2),
+  memo varchar2(400),
+  worker_id number(10),
+  worker_ip varchar2(50),
+  create_time date
+);
+
 -- ---------------------------------------------------------------- ka_client_account
 -- The membership cards (ka_card_type_detail) bound to a client.
 create sequence seq_ka_client_account start with 100;

@@ -17,5 +17,80 @@ namespace CheckUpBF
             return query.GetTable("select t.*, t.now_money nowmoney, k.card_type_name katype from ka_card_type_detail t"
                 + " left join ka_card_type k on k.card_type_id = t.card_type_id where 1 = 1 " + sqlWhere + " order by t.card_type_detail_id");
         }
+    
+
+        /// <summary>The cards as the card screens show them: 卡号, 卡类型, 持卡人, 电话, 状态, 面值, 余额, 发卡时间; a condition on t follows.</summary>
+        const string Cards = "select t.card_type_detail_id, t.card_state, t.card_code 卡号, k.card_type_name 卡类型, t.owner_name 持卡人, t.phone 电话,"
+            + " u.use_state_name 状态, t.card_money 面值, t.now_money 余额, t.create_time 发卡时间 from ka_card_type_detail t"
+            + " left join ka_card_type k on k.card_type_id = t.card_type_id left join qt_use_state u on u.use_state_id = t.card_state where ";
+
+        /// <summary>The card with that code (no row when there is none).</summary>
+        public DataTable GetByCode(string cardCode)
+        {
+            return query.GetTable(Cards + "t.card_code = ?", cardCode);
+        }
+
+        /// <summary>The cards made between the two times.</summary>
+        public DataTable GetByTime(DateTime start, DateTime end)
+        {
+            return query.GetTable(Cards + "t.create_time between ? and ? order by t.card_type_detail_id", start, end);
+        }
+
+        /// <summary>What was done to the card after it was made (充值, 状态), the latest first.</summary>
+        public DataTable GetCardLog(string cardCode)
+        {
+            return query.GetTable("select l.log_kind 操作, l.money 金额, l.before_money 操作前余额, l.after_money 操作后余额, l.memo 说明, w.real_name 操作人,"
+                + " l.worker_ip 操作地址, l.create_time 操作时间 from ka_card_log l left join jb_worker_lst w on w.worker_id = l.worker_id"
+                + " where l.card_code = ? order by l.card_log_id desc", cardCode);
+        }
+
+        /// <summary>The states a card can be in (USE_STATE_ID, USE_STATE_NAME).</summary>
+        public DataTable GetAllState()
+        {
+            return query.GetTable("select use_state_id, use_state_name from qt_use_state order by place, use_state_id");
+        }
+
+        /// <summary>Loads money on a card in use; "" when done, else why not.</summary>
+        public string AddMoney(string cardCode, decimal money, int workerId, string workerIp)
+        {
+            DataTable card = GetByCode(cardCode);
+            if (card.Rows.Count == 0)
+            {
+                return "没有该卡号的卡！";
+            }
+            if (Convert.ToInt32(card.Rows[0]["card_state"]) != 1)
+            {
+                return "此卡已经" + card.Rows[0]["状态"] + "，无法充值！";
+            }
+            if (money <= 0)
+            {
+                return "充值金额必须大于零！";
+            }
+            decimal before = card.Rows[0]["余额"] == DBNull.Value ? 0 : Convert.ToDecimal(card.Rows[0]["余额"]);
+            query.execSql("update ka_card_type_detail set now_money = ?, card_money = nvl(card_money, 0) + ?, modify_by = ?, modify_time = sysdate where card_code = ?",
+                before + money, money, workerId, cardCode);
+            Log(cardCode, "充值", money, before, before + money, "", workerId, workerIp);
+            return "";
+        }
+
+        /// <summary>Puts the card in that state (qt_use_state), noting the change.</summary>
+        public void SetState(string cardCode, int stateId, int workerId, string workerIp)
+        {
+            DataTable card = GetByCode(cardCode);
+            if (card.Rows.Count == 0)
+            {
+                return;
+            }
+            string stateName = query.GetScalar("select use_state_name from qt_use_state where use_state_id = ?", stateId);
+            query.execSql("update ka_card_type_detail set card_state = ?, modify_by = ?, modify_time = sysdate where card_code = ?", stateId, workerId, cardCode);
+            object balance = card.Rows[0]["余额"];
+            Log(cardCode, "状态", 0, balance, balance, card.Rows[0]["状态"] + "→" + stateName, workerId, workerIp);
+        }
+
+        void Log(string cardCode, string kind, decimal money, object before, object after, string memo, int workerId, string workerIp)
+        {
+            query.execSql("insert into ka_card_log (card_log_id, card_code, log_kind, money, before_money, after_money, memo, worker_id, worker_ip, create_time)"
+                + " values (seq_ka_card_log.nextval, ?, ?, ?, ?, ?, ?, ?, ?, sysdate)", cardCode, kind, money, before, after, memo, workerId, workerIp);
+        }
     }
 }
