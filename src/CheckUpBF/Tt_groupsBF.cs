@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using System.Data;
+using CheckUpBE;
 using System;
 
 namespace CheckUpBF
@@ -82,6 +83,37 @@ namespace CheckUpBF
                 + " left join ka_client_class k on k.client_class_id = g.client_class_id"
                 + " left join tt_gr_batch b on b.gr_batch_id = (select min(x.gr_batch_id) from tt_gr_batch x where x.group_id = g.group_id)"
                 + " where g.group_id = ?", groupId);
+        }
+    
+
+        /// <summary>Whether another group (not exceptId) has that name.</summary>
+        public bool IsNameUsed(string groupName, int exceptId)
+        {
+            return query.GetInt("select count(*) from tt_groups where group_name = ? and group_id <> ?", groupName, exceptId) > 0;
+        }
+
+        /// <summary>Adds the group at the end; its new id.</summary>
+        public int Insert(Tt_groupsBE group, int workID)
+        {
+            int id = query.GetInt("select seq_tt_groups.nextval from dual");
+            query.execSql("insert into tt_groups (group_id, group_name, father, client_class_id, pym, \"KEY\", place, use_state_id, memo, create_by, create_time)"
+                + " select ?, ?, ?, ?, ?, ?, nvl(max(place), 0) + 1, 1, ?, ?, sysdate from tt_groups", id, group.Group_name, group.Father, group.Client_class_id,
+                CommonAccess.GetStringSpell.NPinyin_GetPYM_Frist(group.Group_name), group.Key, group.Memo, workID);
+            return id;
+        }
+
+        /// <summary>Changes the group's name, place in the tree, grade, code and memo.</summary>
+        public void UpDate(Tt_groupsBE group, int workID)
+        {
+            query.execSql("update tt_groups set group_name = ?, father = ?, client_class_id = ?, pym = ?, \"KEY\" = ?, memo = ?, modify_by = ?, modify_time = sysdate where group_id = ?",
+                group.Group_name, group.Father, group.Client_class_id, CommonAccess.GetStringSpell.NPinyin_GetPYM_Frist(group.Group_name), group.Key, group.Memo, workID, group.Group_id);
+        }
+
+        /// <summary>Moves the registration out of its group to the group 个人.</summary>
+        public void MoveToGeRen(int regId, int workID)
+        {
+            query.execSql("update tj_regist set reg_group_code = (select min(group_id) from tt_groups where group_name = '个人'), gr_batch_id = null,"
+                + " modify_by = ?, modify_time = sysdate where reg_id = ?", workID, regId);
         }
     }
 }
