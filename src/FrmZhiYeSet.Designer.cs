@@ -15,60 +15,45 @@ namespace CheckUpManager5
 
         private void InitializeComponent()
         {
-            this.panelTop = new DevExpress.XtraEditors.PanelControl();
-            this.labelControl1 = new DevExpress.XtraEditors.LabelControl();
-            this.cmbKind = new DevExpress.XtraEditors.ComboBoxEdit();
-            this.btnAdd = new DevExpress.XtraEditors.SimpleButton();
-            this.btnModify = new DevExpress.XtraEditors.SimpleButton();
-            this.grdList = new DevExpress.XtraGrid.GridControl();
-            this.grvList = new DevExpress.XtraGrid.Views.Grid.GridView();
-            this.panelTop.SuspendLayout();
+            this.btnWorkType = new DevExpress.XtraEditors.SimpleButton();
+            this.btnWorkshop = new DevExpress.XtraEditors.SimpleButton();
+            this.btnIndustry = new DevExpress.XtraEditors.SimpleButton();
+            this.btnHarmful = new DevExpress.XtraEditors.SimpleButton();
             this.SuspendLayout();
-            // labelControl1
-            this.labelControl1.Location = new System.Drawing.Point(12, 14);
-            this.labelControl1.Text = "类别";
-            // cmbKind
-            this.cmbKind.Location = new System.Drawing.Point(50, 10);
-            this.cmbKind.Size = new System.Drawing.Size(140, 20);
-            this.cmbKind.EditValueChanged += new System.EventHandler(this.cmbKind_EditValueChanged);
-            // btnAdd
-            this.btnAdd.Location = new System.Drawing.Point(205, 8);
-            this.btnAdd.Size = new System.Drawing.Size(75, 25);
-            this.btnAdd.Text = "增加";
-            this.btnAdd.Click += new System.EventHandler(this.btnAdd_Click);
-            // btnModify
-            this.btnModify.Location = new System.Drawing.Point(290, 8);
-            this.btnModify.Size = new System.Drawing.Size(75, 25);
-            this.btnModify.Text = "修改";
-            this.btnModify.Click += new System.EventHandler(this.btnModify_Click);
-            // panelTop
-            this.panelTop.Controls.AddRange(new System.Windows.Forms.Control[] { this.labelControl1, this.cmbKind, this.btnAdd, this.btnModify });
-            this.panelTop.Dock = System.Windows.Forms.DockStyle.Top;
-            this.panelTop.Height = 42;
-            // grdList
-            this.grdList.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.grdList.MainView = this.grvList;
-            this.grdList.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] { this.grvList });
-            this.grvList.GridControl = this.grdList;
-            this.grvList.OptionsBehavior.Editable = false;
-            this.grvList.OptionsView.ShowGroupPanel = false;
+            // btnWorkType
+            this.btnWorkType.Location = new System.Drawing.Point(40, 25);
+            this.btnWorkType.Size = new System.Drawing.Size(100, 30);
+            this.btnWorkType.Text = "工种";
+            this.btnWorkType.Click += new System.EventHandler(this.btnWorkType_Click);
+            // btnWorkshop
+            this.btnWorkshop.Location = new System.Drawing.Point(160, 25);
+            this.btnWorkshop.Size = new System.Drawing.Size(100, 30);
+            this.btnWorkshop.Text = "车间";
+            this.btnWorkshop.Click += new System.EventHandler(this.btnWorkshop_Click);
+            // btnIndustry
+            this.btnIndustry.Location = new System.Drawing.Point(40, 80);
+            this.btnIndustry.Size = new System.Drawing.Size(100, 30);
+            this.btnIndustry.Text = "行业类型";
+            this.btnIndustry.Click += new System.EventHandler(this.btnIndustry_Click);
+            // btnHarmful
+            this.btnHarmful.Location = new System.Drawing.Point(160, 80);
+            this.btnHarmful.Size = new System.Drawing.Size(100, 30);
+            this.btnHarmful.Text = "有害因素";
+            this.btnHarmful.Click += new System.EventHandler(this.btnHarmful_Click);
             // FrmZhiYeSet
-            this.ClientSize = new System.Drawing.Size(560, 440);
-            this.Controls.Add(this.grdList);
-            this.Controls.Add(this.panelTop);
+            this.ClientSize = new System.Drawing.Size(300, 150);
+            this.Controls.Add(this.btnWorkType);
+            this.Controls.Add(this.btnWorkshop);
+            this.Controls.Add(this.btnIndustry);
+            this.Controls.Add(this.btnHarmful);
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "职业参数设置";
-            this.Load += new System.EventHandler(this.FrmZhiYeSet_Load);
-            this.panelTop.ResumeLayout(false);
             this.ResumeLayout(false);
         }
 
-        private DevExpress.XtraEditors.PanelControl panelTop;
-        private DevExpress.XtraEditors.LabelControl labelControl1;
-        private DevExpress.XtraEditors.ComboBoxEdit cmbKind;
-        private DevExpress.XtraEditors.SimpleButton btnAdd;
-        private DevExpress.XtraEditors.SimpleButton btnModify;
-        private DevExpress.XtraGrid.GridControl grdList;
-        private DevExpress.XtraGrid.Views.Grid.GridView grvList;
+        private DevExpress.XtraEditors.SimpleButton btnWorkType;
+        private DevExpress.XtraEditors.SimpleButton btnWorkshop;
+        private DevExpress.XtraEditors.SimpleButton btnIndustry;
+        private DevExpress.XtraEditors.SimpleButton btnHarmful;
     }
 }

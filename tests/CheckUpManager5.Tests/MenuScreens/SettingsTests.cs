@@ -35,23 +35,20 @@ namespace CheckUpManager5.Tests.MenuScreens
         }
 
         [Fact]
-        public void AddsAnEntryToAnOccupationalDictionary()
+        public void OpensTheWorkshopsOfTheOccupationalDictionaries()
         {
+            int opened = 0;
             using (var f = new FrmZhiYeSet())
+            using (new MessageBoxes().On<Frm_WZ_ZDB>(d =>
+            {
+                opened = Desk.Get<int>(d, "zdflbId");
+                d.Close();
+            }))
             {
                 f.Show();
-                Desk.Get<DevExpress.XtraEditors.ComboBoxEdit>(f, "cmbKind").SelectedIndex = 1;
-                using (var boxes = new MessageBoxes().On<FrmCanShuAcs>(d =>
-                {
-                    Desk.Get<Control>(d, "txtName").Text = "喷漆车间";
-                    Desk.Call(d, "simpleButton1_Click");
-                }))
-                {
-                    Desk.Call(f, "btnAdd_Click");
-                }
-                Assert.Equal("10002", q.GetScalar("select wz_zdflb_id from wz_zdb where name = '喷漆车间'"));
-                Menu.Row(Grid(f), "NAME", "喷漆车间");
+                Desk.Call(f, "btnWorkshop_Click");
             }
+            Assert.Equal(10002, opened);
         }
 
         [Fact]
