@@ -50,7 +50,7 @@ namespace CheckUpManager5.Tests.MenuScreens
                 Desk.Get<DevExpress.XtraEditors.LookUpEdit>(s, "lkpState").EditValue = 2;
                 Desk.Call(s, "btnSave_Click");
                 Assert.Equal(2, q.GetInt("select card_state from ka_card_type_detail where card_code = ?", code));
-                Assert.Equal("使用→停用", ((DataTable)Desk.Get<DevExpress.XtraGrid.GridControl>(s, "grdLog").DataSource).Rows[0]["说明"]);
+                Assert.Equal("使用→" + q.GetScalar("select use_state_name from qt_use_state where use_state_id = 2"), ((DataTable)Desk.Get<DevExpress.XtraGrid.GridControl>(s, "grdLog").DataSource).Rows[0]["说明"]);
             }
             using (var boxes = new MessageBoxes())
             using (f = FrmSCardAddMoney.Init_FrmSCardAddMoney(6, "127.0.0.1"))
@@ -58,7 +58,7 @@ namespace CheckUpManager5.Tests.MenuScreens
                 Enter(f, code);
                 Desk.Get<DevExpress.XtraEditors.SpinEdit>(f, "spinMoney").Value = 50;
                 Desk.Call(f, "btnAdd_Click");
-                Assert.Contains("此卡已经停用", boxes.All);
+                Assert.Contains("此卡已经" + q.GetScalar("select use_state_name from qt_use_state where use_state_id = 2"), boxes.All);
                 Assert.Equal(150m, decimal.Parse(q.GetScalar("select now_money from ka_card_type_detail where card_code = ?", code)));
             }
         }
