@@ -1056,7 +1056,7 @@ create table tj_reg_clerk (
 );
 
 -- ---------------------------------------------------------------- xm_item
--- The item tree: department types (note_type_id 1), departments (2) and their items (3); a
+-- The item tree: department types (note_type_id 1), departments (2) and their items (9); a
 -- department is found by its item_id (ksnameid).
 create sequence seq_xm_item start with 1000;
 create table xm_item (

@@ -12,7 +12,7 @@ namespace CheckUpManager5
     /// <summary>
     /// 个人疾病情况: a client's diagnoses and advice and his results of all his check-ups, found by
     /// the number of one of them (体检号). itemStr ("and item_id in(...)") limits the results to
-    /// the items chosen.
+    /// the items chosen in FrmSelectItem (选择项目).
     /// </summary>
     public class FrmPersonIllSum : XtraForm
     {
@@ -72,6 +72,9 @@ namespace CheckUpManager5
             panelTop.Controls.Add(new LabelControl { Text = "体检号", Location = new System.Drawing.Point(20, 13) });
             panelTop.Controls.Add(this.txtCheckNo);
             panelTop.Controls.Add(this.btnQuery);
+            SimpleButton btnSelectItem = new SimpleButton { Name = "btnSelectItem", Text = "选择项目", Location = new System.Drawing.Point(325, 8), Width = 75 };
+            btnSelectItem.Click += (s, e) => new FrmSelectItem(this).ShowDialog();
+            panelTop.Controls.Add(btnSelectItem);
             this.grdIll = new GridControl { Name = "grdIll", Dock = DockStyle.Fill };
             this.grvIll = new GridView(this.grdIll) { Name = "grvIll" };
             this.grdIll.MainView = this.grvIll;

@@ -39,6 +39,13 @@ namespace CheckUpBF
             return query.GetTable("select item_id, father, item_name, item_code, note_type_id from xm_item order by place, item_id");
         }
 
+        /// <summary>The item tree in use to pick items from: ITEM_ID, FATHER, ITEM_NAME, NOTE_TYPE_ID, NOTE_TYPE_NAME, PRICE, DISCOUNT.</summary>
+        public DataTable GetAllByAdd()
+        {
+            return query.GetTable("select x.item_id, x.father, x.item_name, x.note_type_id, n.note_type_name, x.price, x.discount from xm_item x"
+                + " left join xm_note_type n on n.note_type_id = x.note_type_id where nvl(x.use_state_id, 1) = 1 order by x.place, x.item_id");
+        }
+
         /// <summary>Adds the item under its father; returns its id (0 when errStr tells why it could not).</summary>
         public int Insert(Xm_itemBE item, ref string errStr, int workerId)
         {

@@ -57,7 +57,7 @@ namespace CheckUpManager5.Tests.Dictionaries
             int ks;
             FrmSectionSubject frm = Open(out ks);
             Dialogs.Call(frm, "增加子科室ToolStripMenuItem_Click");
-            Fill(frm, "QT间期", 3);
+            Fill(frm, "QT间期", 9);
             Dialogs saved = new Dialogs(f => { });
             using (saved)
             {
@@ -85,7 +85,7 @@ namespace CheckUpManager5.Tests.Dictionaries
             int ks;
             FrmSectionSubject frm = Open(out ks);
             Dialogs.Call(frm, "增加同级科室ToolStripMenuItem_Click");
-            Fill(frm, "血糖", 3);
+            Fill(frm, "血糖", 9);
             Dialogs refused = new Dialogs(f => { });
             using (refused)
             {
