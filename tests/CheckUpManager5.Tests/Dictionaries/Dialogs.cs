@@ -93,17 +93,24 @@ namespace CheckUpManager5.Tests.Dictionaries
             }
         }
 
-        /// <summary>Calls a form's private handler with no event data.</summary>
+        /// <summary>Calls a form's private handler with no event data (or its private method without arguments).</summary>
         public static void Call(object form, string handler)
         {
             MethodInfo m = form.GetType().GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public);
-            m.Invoke(form, new object[] { null, null });
+            m.Invoke(form, m.GetParameters().Length == 0 ? null : new object[] { null, null });
         }
 
         /// <summary>A private field of a form.</summary>
         public static T Field<T>(object form, string name)
         {
             return (T)form.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
+        }
+
+        /// <summary>Focuses the grid's row whose value in the column is that one.</summary>
+        public static void Focus(DevExpress.XtraGrid.Views.Grid.GridView view, string column, object value)
+        {
+            for (int i = 0; i < view.DataRowCount; i++)
+                if (view.GetRowCellValue(i, column).ToString() == value.ToString()) view.FocusedRowHandle = i;
         }
 
         /// <summary>The seed's administrator, as the back office hands it to its screens.</summary>

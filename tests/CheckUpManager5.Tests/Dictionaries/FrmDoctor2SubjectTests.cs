@@ -25,8 +25,7 @@ namespace CheckUpManager5.Tests.Dictionaries
             FrmDoctor2Subject frm = new FrmDoctor2Subject(6);
             frm.Show();
             GridView users = Dialogs.Field<GridView>(frm, "grvUser");
-            for (int i = 0; i < users.DataRowCount; i++)
-                if (users.GetRowCellValue(i, "WORKER_ID").ToString() == "6") users.FocusedRowHandle = i;
+            Dialogs.Focus(users, "WORKER_ID", 6);
             TreeList tree = Dialogs.Field<TreeList>(frm, "trlItem");
             TreeCheckUtil ticks = Dialogs.Field<TreeCheckUtil>(frm, "treehelp");
 

@@ -15,12 +15,6 @@ namespace CheckUpManager5.Tests.Dictionaries
     {
         readonly QueryBF q = new QueryBF();
 
-        static void Focus(GridView view, string column, object value)
-        {
-            for (int i = 0; i < view.DataRowCount; i++)
-                if (view.GetRowCellValue(i, column).ToString() == value.ToString()) view.FocusedRowHandle = i;
-        }
-
         [Fact]
         public void ADiseaseTakesAConclusionAsItsOtherNameAndACombo()
         {
@@ -43,7 +37,7 @@ namespace CheckUpManager5.Tests.Dictionaries
             int ill = q.GetInt("select report_m_iils_id from report_m_iils where ills_name = '高血压'");
             Assert.NotEqual(0, ill);
             GridView ills = Dialogs.Field<GridView>(frm, "gridView1");
-            Focus(ills, "REPORT_M_IILS_ID", ill);
+            Dialogs.Focus(ills, "REPORT_M_IILS_ID", ill);
 
             Dialogs.Field<LookUpEdit>(frm, "lookUpEdit1").EditValue = ks;
             GridView conclusions = Dialogs.Field<GridView>(frm, "gridView3");
@@ -60,8 +54,7 @@ namespace CheckUpManager5.Tests.Dictionaries
             Assert.Contains("请先删除此记录下的所有别名", refused.All);
 
             GridView coms = Dialogs.Field<GridView>(frm, "gridView5");
-            for (int i = 0; i < coms.DataRowCount; i++)
-                if (coms.GetRowCellValue(i, "COM_ID").ToString() == com.ToString()) coms.FocusedRowHandle = i;
+            Dialogs.Focus(coms, "COM_ID", com);
             Dialogs.Call(frm, "gridView5_DoubleClick");
             Assert.Equal(com, q.GetInt("select com_id from report_m_iils_coms where report_m_iils_id = ?", ill));
             Assert.Equal(1, Dialogs.Field<GridView>(frm, "gridView4").DataRowCount);

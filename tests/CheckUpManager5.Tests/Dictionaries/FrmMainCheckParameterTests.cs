@@ -29,8 +29,7 @@ namespace CheckUpManager5.Tests.Dictionaries
             int id = q.GetInt("select advice_type_id from zj_advice_type where advice_type_name = '饮食建议'");
             Assert.NotEqual(0, id);
             GridView view = Dialogs.Field<GridView>(frm, "grv_Maindvice_Type");
-            for (int i = 0; i < view.DataRowCount; i++)
-                if (view.GetRowCellValue(i, "ADVICE_TYPE_ID").ToString() == id.ToString()) view.FocusedRowHandle = i;
+            Dialogs.Focus(view, "ADVICE_TYPE_ID", id);
             using (new Dialogs(f => { }, DialogResult.Yes))
             {
                 Dialogs.Call(frm, "barMaindvice_Type_Delete_ItemClick");

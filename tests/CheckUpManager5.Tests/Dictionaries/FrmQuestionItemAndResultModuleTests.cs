@@ -39,8 +39,7 @@ namespace CheckUpManager5.Tests.Dictionaries
             Assert.Equal("次", q.GetScalar("select show_unit_name from wj_qst_item where qst_item_id = ?", qst));
 
             GridView items = Dialogs.Field<GridView>(frm, "grv_wj_qst_item");
-            for (int i = 0; i < items.DataRowCount; i++)
-                if (items.GetRowCellValue(i, "QST_ITEM_ID").ToString() == qst.ToString()) items.FocusedRowHandle = i;
+            Dialogs.Focus(items, "QST_ITEM_ID", qst);
             Dialogs.Call(frm, "Menu_Add_Right_Click");
             Dialogs.Field<TextEdit>(frm, "txt_result_name").Text = "三次以上";
             Dialogs.Field<TextEdit>(frm, "txt_result_value").Text = "3";

@@ -27,12 +27,6 @@ namespace CheckUpManager5.Tests.Dictionaries
             return frm;
         }
 
-        static void Focus(GridView view, string column, object value)
-        {
-            for (int i = 0; i < view.DataRowCount; i++)
-                if (view.GetRowCellValue(i, column).ToString() == value.ToString()) view.FocusedRowHandle = i;
-        }
-
         [Fact]
         public void ACombinationTypeIsAddedAtTheEndChangedAndDeleted()
         {
@@ -52,7 +46,7 @@ namespace CheckUpManager5.Tests.Dictionaries
             Assert.Equal(6, q.GetInt("select create_by from tc_com_type where com_type_name = '功能检查'"));
             GridView view = Dialogs.Field<GridView>(frm, "grv_ComType");
             int id = q.GetInt("select com_type_id from tc_com_type where com_type_name = '功能检查'");
-            Focus(view, "COM_TYPE_ID", id);
+            Dialogs.Focus(view, "COM_TYPE_ID", id);
 
             string shown = null;
             using (new Dialogs(f =>
@@ -67,7 +61,7 @@ namespace CheckUpManager5.Tests.Dictionaries
             Assert.Equal("功能检查", shown);
             Assert.Equal("功能科检查", q.GetScalar("select com_type_name from tc_com_type where com_type_id = ?", id));
 
-            Focus(view, "COM_TYPE_ID", id);
+            Dialogs.Focus(view, "COM_TYPE_ID", id);
             using (new Dialogs(f => { }, DialogResult.Yes))
             {
                 Dialogs.Call(frm, "barComType_Delete_ItemClick");
@@ -100,7 +94,7 @@ namespace CheckUpManager5.Tests.Dictionaries
             Assert.Equal(before, q.GetInt("select count(*) from tc_com_type"));
 
             q.execSql("update tc_com_type set can_del = 0 where com_type_id = 1");
-            Focus(Dialogs.Field<GridView>(frm, "grv_ComType"), "COM_TYPE_ID", 1);
+            Dialogs.Focus(Dialogs.Field<GridView>(frm, "grv_ComType"), "COM_TYPE_ID", 1);
             Dialogs refused = new Dialogs(f => { }, DialogResult.Yes);
             using (refused)
             {
@@ -117,7 +111,7 @@ namespace CheckUpManager5.Tests.Dictionaries
         {
             FrmTJparameter frm = Open(0);
             GridView view = Dialogs.Field<GridView>(frm, "grv_ComType");
-            Focus(view, "COM_TYPE_ID", 1);
+            Dialogs.Focus(view, "COM_TYPE_ID", 1);
             int first = q.GetInt("select place from tc_com_type where com_type_id = 1");
             int second = q.GetInt("select place from tc_com_type where com_type_id = 2");
             Dialogs.Call(frm, "barComType_MoveDown_ItemClick");
@@ -193,6 +187,30 @@ namespace CheckUpManager5.Tests.Dictionaries
                 Dialogs.Call(frm, "barQst_Result_Mdl_Add_ItemClick");
             }
             Assert.Equal("吸烟", new Wj_qst_item_result_mdlBF().GetDateByQstItemID(item).Rows[0]["RESULT_NAME"]);
+            frm.Close();
+        }
+        [Fact]
+        public void TheListIsPreviewedForPrintingAndARowIsFoundByItsName()
+        {
+            FrmTJparameter frm = Open(0);
+            Form preview = null;
+            using (new Dialogs(f => preview = f))
+            {
+                Dialogs.Call(frm, "barComType_Print_ItemClick");
+            }
+            Assert.NotNull(preview);
+
+            GridView view = Dialogs.Field<GridView>(frm, "grv_ComType");
+            view.FocusedRowHandle = 0;
+            Dialogs.Call(frm, "barComType_Find_ItemClick");
+            Form find = null;
+            foreach (Form f in Application.OpenForms)
+                if (f.Text == "快速定位") find = f;
+            Dialogs.Field<ComboBox>(find, "cboColumn").SelectedValue = "COM_TYPE_NAME";
+            Dialogs.Field<TextBox>(find, "txtValue").Text = "检查";
+            Dialogs.Call(find, "Find");
+            Assert.Equal("检查", view.GetFocusedRowCellValue("COM_TYPE_NAME"));
+            find.Close();
             frm.Close();
         }
     }
