@@ -15,7 +15,7 @@ namespace CheckUpBF
 
         /// <summary>The advice templates with their department; a condition on a follows.</summary>
         const string Advice = "select a.m_advice_id, a.item_id ksnameid, k.item_name ksname, k.item_name item_name, a.check_result, a.familiar_check_result, a.advice,"
-            + " a.advicename, a.is_countercheck, a.advice_type_id, a.pym, a.place, a.worker_id from zj_m_advice a left join xm_item k on k.item_id = a.item_id"
+            + " a.advicename, a.is_countercheck, a.advice_type_id, a.pym, a.place, a.worker_id, a.use_state_id, a.\"KEY\" from zj_m_advice a left join xm_item k on k.item_id = a.item_id"
             + " where nvl(a.use_state_id, 1) = 1 and ";
 
         /// <summary>The advice lines of chief checks with their registration; a condition follows.</summary>
@@ -132,6 +132,38 @@ namespace CheckUpBF
         public DataTable GetAdviceByReg_id(int regId)
         {
             return query.GetTable(Details + "d.reg_id = ? order by d.place, d.mc_detail_id", regId);
+        }
+
+        /// <summary>
+        /// The advice lines of the registration as the combined entry and chief check screen edits
+        /// them: those of its chief check, or else one a department's abnormal summary line
+        /// (KSNAMEID, ITEM_NAME and ITEM_NAMES the department, CHECK_RESULT the summary, ADVICE its
+        /// advice). Registration 0 gives the empty table.
+        /// </summary>
+        public DataTable GetAdviceByReg_id_Jzlr(int regId)
+        {
+            const string Lines = "select d.ksnameid, k.item_name, d.item_names, d.check_result, d.advice, cast(null as decimal(10)) m_advice_id, 0 checked, d.place from ";
+            DataTable dt = query.GetTable(Lines + "zj_mc_detail d left join xm_item k on k.item_id = d.ksnameid where d.reg_id = ? order by d.place, d.mc_detail_id", regId);
+            if (dt.Rows.Count > 0 || regId == 0)
+            {
+                return dt;
+            }
+            return query.GetTable(Lines + "(select s.item_id ksnameid, k.item_name item_names, t.sum_content check_result, t.memo advice, k.place place, t.ks_sumary_detail_id"
+                + " from tj_ks_summary s inner join tj_ks_sumary_detail t on t.ks_summary_id = s.ks_summary_id left join xm_item k on k.item_id = s.item_id"
+                + " where s.reg_id = ? and nvl(t.is_abnormity, 1) <> 1) d left join xm_item k on k.item_id = d.ksnameid order by d.place, d.ks_sumary_detail_id", regId);
+        }
+
+        /// <summary>Adds an advice line (department, finding, advice) to the chief check.</summary>
+        public void Ins_zj_mc_detail(string itemNames, int mainCheckId, int place, int ksnameId, string checkResult, string advice, string memo, int resultId,
+            ref string errorMessage, int workID)
+        {
+            Ins_zj_mc_detail2(itemNames, mainCheckId, place, ksnameId, checkResult, advice, memo, resultId, ref errorMessage, workID, "");
+        }
+
+        /// <summary>The shared advice templates whose pinyin starts with the text, department by department.</summary>
+        public DataTable GetM_AdviceByPym(string pym)
+        {
+            return query.GetTable(Advice + "nvl(a.worker_id, 0) = 0 and a.pym like ? order by a.item_id, a.place", (pym ?? "").ToUpper() + "%");
         }
 
         /// <summary>The advice lines of the registration's chief check, as the doctor's screen shows them.</summary>
