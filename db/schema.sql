@@ -1001,7 +1001,10 @@ create table tj_arrange (
 -- The registrations (登记): one check-up of a client, found by its barcode (体检号/预约单号).
 -- reg_group_code is the group, check_state_id the state (tj_check_state: 22 booked, 23
 -- registered, ...), guide_b_state_id the guide sheet (1 given, 2 taken back, 3 voided), tj_state
--- how far its items are checked (1 none, 3 checking, 4 checked).
+-- how far its items are checked (1 none, 3 checking, 4 checked); auditing_by and auditing_time
+-- who approved it and when; guide_back_by and guide_back_time who took the guide sheet back (or
+-- voided it) and when, report_get_method how the report goes out (0 fetched, 1 posted, 2 sent to
+-- the phone); dining_time when the client had the meal after the fasting checks.
 create sequence seq_tj_regist start with 100;
 create table tj_regist (
   reg_id number(10) primary key,
@@ -1035,7 +1038,13 @@ create table tj_regist (
   modify_by number(10),
   modify_time date,
   blood_state number(1) default 0,
-  blood_time date
+  blood_time date,
+  auditing_by number(10),
+  auditing_time date,
+  guide_back_by number(10),
+  guide_back_time date,
+  report_get_method number(1) default 0,
+  dining_time date
 );
 
 -- ---------------------------------------------------------------- tj_reg_clerk
@@ -1059,10 +1068,10 @@ create table xm_item (
   short_name varchar2(100),
   pro_name varchar2(200),
   pym varchar2(50),
-  item_kind_id number(10),
-  result_type_id number(10),
-  right_key_type_id number(10),
-  window_type_id number(10),
+  item_kind_id number(10) default 1,
+  result_type_id number(10) default 1,
+  right_key_type_id number(10) default 1,
+  window_type_id number(10) default 1,
   unit varchar2(50),
   price number(12,2),
   discount number(12,4),
@@ -1325,587 +1334,6 @@ create table fw_gradetoserver (
   primary key (client_class_id, body_id)
 );
 
--- ---------------------------------------------------------------- xm_item_node_type
--- Meanings given to item tree nodes; note_meaning_type_id 15 on a department = its results are
--- audited before the report.
-create sequence seq_xm_item_node_type start with 100;
-create table xm_item_node_type (
-  xm_item_node_type_id number(10) primary key,
-  item_id number(10),
-  note_meaning_type_id number(10),
-  use_state_id number(10) default 1,
-  create_by number(10),
-  modify_by number(10)
-);
-
--- ---------------------------------------------------------------- xm_person
--- The kinds of people that reference ranges are given for.
-create sequence seq_xm_person start with 100;
-create table xm_person (
-  person_id number(10) primary key,
-  person_code varchar2(50),
-  person_name varchar2(100),
-  sex number(10),
-  age_up number(5),
-  age_down number(5),
-  pym varchar2(50),
-  "KEY" varchar2(50),
-  place number(10),
-  use_state_id number(10) default 1,
-  memo varchar2(400),
-  can_del number(1) default 1,
-  is_show number(1) default 1,
-  is_defalt_show number(1) default 0,
-  create_by number(10),
-  create_time date,
-  modify_by number(10),
-  modify_time date,
-  sex_id number(10) default 0
-);
-
--- ---------------------------------------------------------------- xm_range
--- The reference ranges of items for kinds of people (xm_person): ck reference, lj critical,
--- fw range.
-create sequence seq_xm_range start with 100;
-create table xm_range (
-  range_id number(10) primary key,
-  item_id number(10),
-  person_id number(10),
-  type number(10),
-  ck_up number(12,4),
-  ck_down number(12,4),
-  lj_up number(12,4),
-  lj_down number(12,4),
-  fw_up number(12,4),
-  fw_down number(12,4),
-  place number(10),
-  use_state_id number(10) default 1,
-  memo varchar2(400),
-  create_by number(10),
-  create_time date,
-  modify_by number(10),
-  modify_time date
-);
-
--- ---------------------------------------------------------------- xm_worker_item
--- The departments (xm_item of note type 2) each doctor checks.
-create table xm_worker_item (
-  worker_id number(10),
-  item_id number(10),
-  create_by number(10),
-  create_time date,
-  primary key (worker_id, item_id),
-  worker_item_id number(10)
-);
-create sequence seq_xm_worker_item start with 100;
-
--- ---------------------------------------------------------------- xm_result_disc
--- The result texts offered for items; create_summary 1: the text goes into the summary. DESCRIBE is a
--- reserved word: quote it.
-create sequence seq_xm_result_disc start with 100;
-create table xm_result_disc (
-  result_disc_id number(10) primary key,
-  item_id number(10),
-  result varchar2(1000),
-  "DESCRIBE" varchar2(1000),
-  check_result_flag_id number(10),
-  create_summary number(1) default 0,
-  select_diagnosis number(10),
-  is_zyyxzb number(1) default 0,
-  jb_zyyxzb_type_id number(10),
-  age_up number(5),
-  age_down number(5),
-  pym varchar2(50),
-  "KEY" varchar2(50),
-  place number(10),
-  use_state_id number(10) default 1,
-  memo varchar2(400),
-  can_del number(1) default 1,
-  is_show number(1) default 1,
-  is_defalt_show number(1) default 0,
-  create_by number(10),
-  create_time date,
-  modify_by number(10),
-  modify_time date,
-  familiar_check_result varchar2(2000)
-);
-
--- ---------------------------------------------------------------- v_xm_result_disc
-create view v_xm_result_disc as select * from xm_result_disc;
-
--- ---------------------------------------------------------------- xm_wk_result_disc
--- A doctor's own result texts for items.
-create sequence seq_xm_wk_result_disc start with 100;
-create table xm_wk_result_disc (
-  result_disc_id number(10) primary key,
-  worker_id number(10),
-  item_id number(10),
-  result varchar2(1000),
-  "DESCRIBE" varchar2(1000),
-  check_result_flag_id number(10),
-  is_zyyxzb number(1) default 0,
-  jb_zyyxzb_type_id number(10),
-  age_up number(5),
-  age_down number(5),
-  pym varchar2(50),
-  "KEY" varchar2(50),
-  place number(10),
-  use_state_id number(10) default 1,
-  memo varchar2(400),
-  can_del number(1) default 1,
-  is_show number(1) default 1,
-  is_defalt_show number(1) default 0,
-  create_by number(10),
-  create_time date,
-  modify_by number(10),
-  modify_time date
-);
-
--- ---------------------------------------------------------------- xm_item_bw
--- The body parts an item is checked at; isshow 1: the entry screens offer it.
-create sequence seq_xm_item_bw start with 100;
-create table xm_item_bw (
-  xm_item_bw_id number(10) primary key,
-  item_id number(10),
-  bw_name varchar2(100),
-  place number(10),
-  isshow number(1) default 1,
-  xgr number(10),
-  time date,
-  type number(10) default 1,
-  create_by number(10)
-);
-
--- ---------------------------------------------------------------- kh_photo
--- A client's photo.
-create table kh_photo (
-  cid number(10) primary key,
-  photo longblob,
-  photo_memo varchar2(400),
-  create_by number(10),
-  create_time date,
-  modify_by number(10),
-  modify_time date,
-  photo_id number(10)
-);
-create sequence seq_kh_photo start with 100;
-
--- ---------------------------------------------------------------- tj_ks_summary
--- A department's summary (小结) of a registration (item_id: the department).
-create sequence seq_tj_ks_summary start with 100;
-create table tj_ks_summary (
-  ks_summary_id number(10) primary key,
-  reg_id number(10),
-  item_id number(10),
-  create_by number(10),
-  create_time date,
-  modify_by number(10),
-  modify_time date
-);
-
--- ---------------------------------------------------------------- tj_ks_summary_hst
--- The summaries as they were before each change.
-create sequence seq_tj_ks_summary_hst start with 100;
-create table tj_ks_summary_hst (
-  ks_summary_hst_id number(10) primary key,
-  reg_id number(10),
-  item_id number(10),
-  create_by number(10),
-  create_time date
-);
-
--- ---------------------------------------------------------------- tj_ks_sumary_detail
--- The lines of a summary; jb_zyyxzb_type_id marks an occupational finding.
-create sequence seq_tj_ks_sumary_detail start with 100;
-create table tj_ks_sumary_detail (
-  ks_sumary_detail_id number(10) primary key,
-  ks_summary_id number(10),
-  ks_summary_hst_id number(10),
-  sum_content varchar2(2000),
-  is_abnormity number(1) default 0,
-  jb_zyyxzb_type_id number(10),
-  select_diagnosis number(10),
-  memo varchar2(400),
-  create_by number(10),
-  create_time date,
-  modify_by number(10),
-  modify_time date
-);
-
--- ---------------------------------------------------------------- v_client_base_info
--- A registration with its client's details.
-create view v_client_base_info as
-  select r.reg_id, r.barcode, r.cid, c.ccode, c.name, c.pym, c.sex_id, s.sex_name, r.reg_age age, c.birthday,
-    c.mobile_code, i.identity_card, r.reg_group_code group_id, r.gr_batch_id, r.create_time reg_date, r.check_state_id,
-    c.client_class_id
-  from tj_regist r
-  join kh_client c on c.cid = r.cid
-  left join kh_client_info i on i.cid = c.cid
-  left join jb_sex_lst s on s.sex_id = c.sex_id;
-
--- ---------------------------------------------------------------- v_llr_tj_check_items
--- The items of registrations with their department (ksnameid = the item's father).
-create view v_llr_tj_check_items as
-  select t.check_item_id, t.reg_id, t.item_id, i.item_name, i.father ksnameid, k.item_name ksname,
-    t.com_id comid, t.check_rusult, t.errresult, t.check_result_flag_id, t.is_checked, t.is_giveup,
-    t.mark_checked, t.is_pay, t.check_time, t.create_by, t.modify_by
-  from tj_check_item t
-  join xm_item i on i.item_id = t.item_id
-  left join xm_item k on k.item_id = i.father;
-
--- ---------------------------------------------------------------- v_kh_check_items
--- The departments of registrations: kscheck 1 when every item of the department is checked.
-create view v_kh_check_items as
-  select b.cid, b.reg_id, b.barcode, b.name, b.sex_name, v.ksnameid, v.ksname,
-    case when sum(case when v.is_checked = 1 then 0 else 1 end) = 0 then 1 else 0 end kscheck
-  from v_llr_tj_check_items v
-  join v_client_base_info b on b.reg_id = v.reg_id
-  group by b.cid, b.reg_id, b.barcode, b.name, b.sex_name, v.ksnameid, v.ksname;
-
--- ---------------------------------------------------------------- tj_check_in
--- Check-ins (签到): check_in_no is the date yyyyMMdd with the short number of the day
--- (check_in_sn).
-create sequence seq_tj_check_in start with 100;
-create table tj_check_in (
-  tj_check_in_id number(10) primary key,
-  reg_id number(10),
-  barcode varchar2(50),
-  check_in_no varchar2(50),
-  check_in_sn varchar2(10),
-  check_card varchar2(50),
-  check_in_date date,
-  use_state_id number(10) default 1,
-  create_by number(10),
-  create_time date,
-  modify_by number(10),
-  modify_time date
-);
-
--- ---------------------------------------------------------------- v_llr_todayqiandao
--- The registrations checked in today.
-create view v_llr_todayqiandao as
-  select reg_id, barcode, check_card, check_in_date from tj_check_in
-  where check_in_date >= date(sysdate) and use_state_id = 1;
-
--- ---------------------------------------------------------------- v_tj_check_today_person_info
--- The people checked in today, as the entry forms list those still waiting.
-create view v_tj_check_today_person_info as
-  select b.reg_id, b.barcode 体检号, b.name 姓名, b.sex_name 性别, b.age 年龄, q.check_in_date 签到时间
-  from v_client_base_info b
-  join v_llr_todayqiandao q on q.reg_id = b.reg_id;
-
--- ---------------------------------------------------------------- tj_notcheckitemsamechecked
--- Items that the lists of those still waiting leave out.
-create table tj_notcheckitemsamechecked (
-  item_id number(10) primary key
-);
-
--- ---------------------------------------------------------------- xm_item_expressions
--- Items whose result is worked out from other items' results ([item_id:name] in the formula).
-create sequence seq_xm_item_expressions start with 100;
-create table xm_item_expressions (
-  item_expressions_id number(10) primary key,
-  item_id number(10),
-  expressions varchar2(1000),
-  memo varchar2(400),
-  use_state_id number(10) default 1,
-  create_by number(10),
-  modify_by number(10)
-);
-
--- ---------------------------------------------------------------- xm_important_tip
--- The critical values of items: a result between value_down and value_up (for the sex and ages
--- given) gets the tip's level (importanttip) and text.
-create sequence seq_xm_important_tip start with 100;
-create table xm_important_tip (
-  important_tip_id number(10) primary key,
-  item_id number(10),
-  sex_id number(10) default 0,
-  age_down number(10),
-  age_up number(10),
-  value_down number(12,4),
-  value_up number(12,4),
-  importanttip number(10),
-  importanttipvalue varchar2(400)
-);
-
--- ---------------------------------------------------------------- jb_zyyxzb_type
--- The kinds of occupational findings (职业异常指标) a result or summary may be marked with.
-create sequence seq_jb_zyyxzb_type start with 100;
-create table jb_zyyxzb_type (
-  jb_zyyxzb_type_id number(10) primary key,
-  type_name varchar2(100),
-  place number(10),
-  use_state_id number(10) default 1
-);
-
--- ---------------------------------------------------------------- xm_zyyx_range
--- The ranges of an item's result that make an important positive finding of a kind; type: 0
--- ck_down..ck_up, 1 below ck_up, 2 up to ck_up, 3 above ck_down, 4 from ck_down.
-create sequence seq_xm_zyyx_range start with 100;
-create table xm_zyyx_range (
-  zyyx_range_id number(10) primary key,
-  item_id number(10),
-  jb_zyyxzb_type_id number(10),
-  type number(10) default 0,
-  ck_down number(12,4),
-  ck_up number(12,4),
-  sex_id number(10) default 0,
-  use_state_id number(10) default 1
-);
-
--- ---------------------------------------------------------------- tj_person_zyyx
--- The important positive findings of registrations.
-create sequence seq_tj_person_zyyx start with 1000;
-create table tj_person_zyyx (
-  person_zyyx_id number(10) primary key,
-  reg_id number(10),
-  item_id number(10),
-  item_name varchar2(200),
-  ksnameid number(10),
-  ks_name varchar2(200),
-  check_rusult varchar2(4000),
-  errresult varchar2(4000),
-  jb_zyyxzb_type_id number(10),
-  create_by number(10),
-  create_time date
-);
-
--- ---------------------------------------------------------------- zj_m_advice
--- The chief check's advices, each under a department (item_id).
-create sequence seq_zj_m_advice start with 1000;
-create table zj_m_advice (
-  m_advice_id number(10) primary key,
-  item_id number(10),
-  advicename varchar2(400),
-  advice varchar2(4000),
-  advice_type_id number(10) default 1,
-  familiar_check_result varchar2(2000),
-  pym varchar2(100),
-  "KEY" varchar2(50),
-  place number(10),
-  use_state_id number(10) default 1,
-  check_result varchar2(1000),
-  is_countercheck number(1) default 0,
-  worker_id number(10) default 0,
-  create_by number(10),
-  create_time date,
-  modify_by number(10),
-  modify_time date
-);
-
--- ---------------------------------------------------------------- jb_log
--- The operation log: what a worker changed, before and after.
-create sequence seq_jb_log start with 100;
-create table jb_log (
-  log_id number(10) primary key,
-  log_type_id number(10),
-  operate_type_id number(10),
-  wks_id number(10),
-  worker_id number(10),
-  worker_name varchar2(50),
-  worker_ip varchar2(50),
-  content_before_operate varchar2(2000),
-  content_after_operate varchar2(2000),
-  create_by number(10),
-  create_time date
-);
-
--- ---------------------------------------------------------------- tj_process_record
--- The steps a registration went through (签到, 指引单回收, ...) and where it goes next.
-create sequence seq_tj_process_record start with 100;
-create table tj_process_record (
-  process_record_id number(10) primary key,
-  reg_id number(10),
-  node_name varchar2(100),
-  curr_ksid number(10),
-  realnext_node_id number(10),
-  realnext_node_name varchar2(100),
-  next_node_tip varchar2(400),
-  create_by number(10),
-  create_time date,
-  modify_by number(10),
-  modify_time date
-);
-
--- ---------------------------------------------------------------- tj_finish_confirm
--- Registrations confirmed as finished (paperless checks): their results may no longer change.
-create sequence seq_tj_finish_confirm start with 100;
-create table tj_finish_confirm (
-  finish_confirm_id number(10) primary key,
-  reg_id number(10),
-  create_by number(10),
-  create_time date,
-  confirm_by number(10),
-  confirm_time date
-);
-
--- ---------------------------------------------------------------- tj_zyb_whys
--- The occupational hazards (whys = 危害因素) and their kinds.
-create sequence seq_tj_zyb_whys start with 100;
-create table tj_zyb_whys (
-  whys_id number(10) primary key,
-  whys_name varchar2(200),
-  whystype_name varchar2(100),
-  pym varchar2(50),
-  place number(10),
-  use_state_id number(10) default 1
-);
-
--- ---------------------------------------------------------------- tj_zyb_wxys_result
--- The occupational hazards a registration was checked for.
-create sequence seq_tj_zyb_wxys_result start with 100;
-create table tj_zyb_wxys_result (
-  wxys_result_id number(10) primary key,
-  reg_id number(10),
-  group_id number(10),
-  whys_id number(10),
-  whys_name varchar2(200),
-  whystype_name varchar2(100),
-  creat_by number(10),
-  create_time date
-);
-
--- ---------------------------------------------------------------- bb_rpt_template_lst
--- The report templates: rpt_url is the report file's path relative to the program's folder.
-create sequence seq_bb_rpt_template_lst start with 1000;
-create table bb_rpt_template_lst (
-  rpt_template_id number(10) primary key,
-  rpt_template_name varchar2(200),
-  rpt_url varchar2(400),
-  datasheet_type_id number(10),
-  use_state_id number(10) default 1,
-  memo varchar2(400)
-);
-
--- ---------------------------------------------------------------- v_tj_check_in2
--- Each registration with its client, batch and check-in (签到日期) and how many check-ups the
--- client has had (体检次数).
-create view v_tj_check_in2 as
-  select b.reg_id, b.barcode 体检号, b.ccode 档案号, b.name 姓名, b.pym, b.sex_id, b.sex_name 性别, b.age 年龄,
-    b.client_class_id, b.group_id, g.group_name 团体, t.batch_name 批次, q.check_in_date 签到日期,
-    (select count(*) from tj_regist x where x.cid = b.cid) 体检次数
-  from v_client_base_info b
-  left join tj_check_in q on q.reg_id = b.reg_id
-  left join tt_groups g on g.group_id = b.group_id
-  left join tt_gr_batch t on t.gr_batch_id = b.gr_batch_id;
-
--- ---------------------------------------------------------------- cx_bar_gr_type
--- The types of tube groups (their label's size and rule).
-create sequence seq_cx_bar_gr_type start with 100;
-create table cx_bar_gr_type (
-  bar_gr_type_id number(10) primary key,
-  bar_gr_type_name varchar2(100),
-  bar_rule_type_id number(10),
-  bar_width number(10),
-  bar_height number(10),
-  pym varchar2(50),
-  "KEY" varchar2(50),
-  place number(10),
-  use_state_id number(10) default 1,
-  memo varchar2(400),
-  can_del number(1) default 1,
-  is_show number(1) default 1,
-  is_defalt_show number(1) default 0,
-  create_by number(10),
-  create_time date,
-  modify_by number(10),
-  modify_time date
-);
-
--- ---------------------------------------------------------------- cx_bar_group
--- The tube groups: the combos whose samples share one tube (tc_com.bar_gr_id).
-create sequence seq_cx_bar_group start with 100;
-create table cx_bar_group (
-  bar_gr_id number(10) primary key,
-  bar_gr_name varchar2(100),
-  bar_gr_type_id number(10),
-  tube_clour_type_id number(10),
-  pym varchar2(50),
-  "KEY" varchar2(50),
-  place number(10),
-  use_state_id number(10) default 1,
-  memo varchar2(400),
-  can_del number(1) default 1,
-  is_show number(1) default 1,
-  is_defalt_show number(1) default 0,
-  create_by number(10),
-  create_time date,
-  modify_by number(10),
-  modify_time date,
-  is_after_eat number(1) default 0
-);
-
--- ---------------------------------------------------------------- cx_blood_record
--- The blood drawn for a registration, one row a tube group (reg_bar_gr_id = cx_bar_group.bar_gr_id).
-create sequence seq_cx_blood_record start with 100;
-create table cx_blood_record (
-  blood_record_id number(10) primary key,
-  reg_id number(10),
-  reg_bar_gr_id number(10),
-  use_state_id number(10) default 1,
-  create_by number(10),
-  create_time date,
-  blood_rec_id number(10),
-  blood_time date
-);
-
--- ---------------------------------------------------------------- cx_blood_bar_bube_bar
--- The number on the tube drawn into (bube_bar) for each laboratory barcode (blood_bar).
-create sequence seq_cx_blood_bar_bube_bar start with 1000;
-create table cx_blood_bar_bube_bar (
-  blood_bube_id number(10) primary key,
-  reg_id number(10),
-  blood_bar varchar2(50),
-  bube_bar varchar2(50),
-  create_by number(10),
-  create_time date,
-  modify_by number(10),
-  modify_time date
-);
-
--- ---------------------------------------------------------------- cx_lis_blood_sign
--- The two signatures (who hands the tubes over, who receives them) of a batch taken to the
--- laboratory.
-create sequence seq_cx_lis_blood_sign start with 100;
-create table cx_lis_blood_sign (
-  sign_id number(10) primary key,
-  sign1 blob,
-  sign2 blob,
-  memo varchar2(400),
-  create_by number(10),
-  create_time date
-);
-
--- ---------------------------------------------------------------- cx_lis_blood_record
--- The tubes the laboratory received, by batch.
-create sequence seq_cx_lis_blood_record start with 1000;
-create table cx_lis_blood_record (
-  lis_blood_record_id number(10) primary key,
-  sign_id number(10),
-  name varchar2(50),
-  accountcode varchar2(50),
-  batch varchar2(100),
-  content varchar2(1000),
-  lisbarcode varchar2(50),
-  cname varchar2(50),
-  csex varchar2(50),
-  cage varchar2(100),
-  barcode varchar2(50),
-  datetime date
-);
-
--- ---------------------------------------------------------------- kh_face
--- The faces kept for clients at registration and check-in, by their picture's SHA-1 (face_hash).
-create sequence seq_kh_face start with 100;
-create table kh_face (
-  face_id number(10) primary key,
-  identity_card varchar2(50),
-  face_hash varchar2(64),
-  photo_path varchar2(400),
-  kind varchar2(20),
-  create_time date
-);
 -- ---------------------------------------------------------------- tt_analyse_m_type
 -- The types of the analysis templates of group reports.
 create sequence seq_tt_analyse_m_type start with 100;
@@ -1957,6 +1385,16 @@ create table tt_ill_sum_m (
   content varchar2(4000),
   create_by number(10),
   create_time date
+);
+
+-- ---------------------------------------------------------------- jb_zyyxzb_type
+-- The kinds of occupational findings (职业异常指标) a result or summary may be marked with.
+create sequence seq_jb_zyyxzb_type start with 100;
+create table jb_zyyxzb_type (
+  jb_zyyxzb_type_id number(10) primary key,
+  type_name varchar2(100),
+  place number(10),
+  use_state_id number(10) default 1
 );
 
 -- ---------------------------------------------------------------- jb_wk_extend_info_lst
@@ -2213,6 +1651,20 @@ create table kh_client_ext_info (
   modify_time date
 );
 
+-- ---------------------------------------------------------------- cx_blood_record
+-- The blood drawn for a registration, one row a tube group (reg_bar_gr_id = cx_bar_group.bar_gr_id).
+create sequence seq_cx_blood_record start with 100;
+create table cx_blood_record (
+  blood_record_id number(10) primary key,
+  reg_id number(10),
+  reg_bar_gr_id number(10),
+  use_state_id number(10) default 1,
+  create_by number(10),
+  create_time date,
+  blood_rec_id number(10),
+  blood_time date
+);
+
 -- ---------------------------------------------------------------- zj_disease_type
 -- The statistics types of illnesses.
 create sequence seq_zj_disease_type start with 100;
@@ -2314,6 +1766,71 @@ create table tc_com_union_detail (
   primary key (tc_com_union_id, com_id)
 );
 
+-- ---------------------------------------------------------------- cx_bar_group
+-- The tube groups: the combos whose samples share one tube (tc_com.bar_gr_id).
+create sequence seq_cx_bar_group start with 100;
+create table cx_bar_group (
+  bar_gr_id number(10) primary key,
+  bar_gr_name varchar2(100),
+  bar_gr_type_id number(10),
+  tube_clour_type_id number(10),
+  pym varchar2(50),
+  "KEY" varchar2(50),
+  place number(10),
+  use_state_id number(10) default 1,
+  memo varchar2(400),
+  can_del number(1) default 1,
+  is_show number(1) default 1,
+  is_defalt_show number(1) default 0,
+  create_by number(10),
+  create_time date,
+  modify_by number(10),
+  modify_time date,
+  is_after_eat number(1) default 0
+);
+
+-- ---------------------------------------------------------------- tj_check_in
+-- Check-ins (签到): check_in_no is the date yyyyMMdd with the short number of the day
+-- (check_in_sn).
+create sequence seq_tj_check_in start with 100;
+create table tj_check_in (
+  tj_check_in_id number(10) primary key,
+  reg_id number(10),
+  barcode varchar2(50),
+  check_in_no varchar2(50),
+  check_in_sn varchar2(10),
+  check_card varchar2(50),
+  check_in_date date,
+  use_state_id number(10) default 1,
+  create_by number(10),
+  create_time date,
+  modify_by number(10),
+  modify_time date
+);
+
+-- ---------------------------------------------------------------- cx_bar_gr_type
+-- The types of tube groups (their label's size and rule).
+create sequence seq_cx_bar_gr_type start with 100;
+create table cx_bar_gr_type (
+  bar_gr_type_id number(10) primary key,
+  bar_gr_type_name varchar2(100),
+  bar_rule_type_id number(10),
+  bar_width number(10),
+  bar_height number(10),
+  pym varchar2(50),
+  "KEY" varchar2(50),
+  place number(10),
+  use_state_id number(10) default 1,
+  memo varchar2(400),
+  can_del number(1) default 1,
+  is_show number(1) default 1,
+  is_defalt_show number(1) default 0,
+  create_by number(10),
+  create_time date,
+  modify_by number(10),
+  modify_time date
+);
+
 -- ---------------------------------------------------------------- cx_lis_barcode
 -- The laboratory barcodes (nine digits) of the tubes of registrations, one a tube group.
 create sequence seq_cx_lis_barcode start with 100000001;
@@ -2322,6 +1839,143 @@ create table cx_lis_barcode (
   reg_id number(10),
   bar_gr_id number(10),
   create_time date
+);
+
+-- ---------------------------------------------------------------- xm_worker_item
+-- The departments (xm_item of note type 2) each doctor checks.
+create table xm_worker_item (
+  worker_id number(10),
+  item_id number(10),
+  create_by number(10),
+  create_time date,
+  primary key (worker_id, item_id),
+  worker_item_id number(10)
+);
+create sequence seq_xm_worker_item start with 100;
+
+-- ---------------------------------------------------------------- xm_range
+-- The reference ranges of items for kinds of people (xm_person): ck reference, lj critical,
+-- fw range.
+create sequence seq_xm_range start with 100;
+create table xm_range (
+  range_id number(10) primary key,
+  item_id number(10),
+  person_id number(10),
+  type number(10),
+  ck_up number(12,4),
+  ck_down number(12,4),
+  lj_up number(12,4),
+  lj_down number(12,4),
+  fw_up number(12,4),
+  fw_down number(12,4),
+  place number(10),
+  use_state_id number(10) default 1,
+  memo varchar2(400),
+  create_by number(10),
+  create_time date,
+  modify_by number(10),
+  modify_time date
+);
+
+-- ---------------------------------------------------------------- xm_result_disc
+-- The result texts offered for items; create_summary 1: the text goes into the summary. DESCRIBE is a
+-- reserved word: quote it.
+create sequence seq_xm_result_disc start with 100;
+create table xm_result_disc (
+  result_disc_id number(10) primary key,
+  item_id number(10),
+  result varchar2(1000),
+  "DESCRIBE" varchar2(1000),
+  check_result_flag_id number(10),
+  create_summary number(1) default 0,
+  select_diagnosis number(10),
+  is_zyyxzb number(1) default 0,
+  jb_zyyxzb_type_id number(10),
+  age_up number(5),
+  age_down number(5),
+  pym varchar2(50),
+  "KEY" varchar2(50),
+  place number(10),
+  use_state_id number(10) default 1,
+  memo varchar2(400),
+  can_del number(1) default 1,
+  is_show number(1) default 1,
+  is_defalt_show number(1) default 0,
+  create_by number(10),
+  create_time date,
+  modify_by number(10),
+  modify_time date,
+  familiar_check_result varchar2(2000)
+);
+
+-- ---------------------------------------------------------------- xm_wk_result_disc
+-- A doctor's own result texts for items.
+create sequence seq_xm_wk_result_disc start with 100;
+create table xm_wk_result_disc (
+  result_disc_id number(10) primary key,
+  worker_id number(10),
+  item_id number(10),
+  result varchar2(1000),
+  "DESCRIBE" varchar2(1000),
+  check_result_flag_id number(10),
+  is_zyyxzb number(1) default 0,
+  jb_zyyxzb_type_id number(10),
+  age_up number(5),
+  age_down number(5),
+  pym varchar2(50),
+  "KEY" varchar2(50),
+  place number(10),
+  use_state_id number(10) default 1,
+  memo varchar2(400),
+  can_del number(1) default 1,
+  is_show number(1) default 1,
+  is_defalt_show number(1) default 0,
+  create_by number(10),
+  create_time date,
+  modify_by number(10),
+  modify_time date
+);
+
+-- ---------------------------------------------------------------- tj_ks_summary
+-- A department's summary (小结) of a registration (item_id: the department).
+create sequence seq_tj_ks_summary start with 100;
+create table tj_ks_summary (
+  ks_summary_id number(10) primary key,
+  reg_id number(10),
+  item_id number(10),
+  create_by number(10),
+  create_time date,
+  modify_by number(10),
+  modify_time date
+);
+
+-- ---------------------------------------------------------------- tj_ks_summary_hst
+-- The summaries as they were before each change.
+create sequence seq_tj_ks_summary_hst start with 100;
+create table tj_ks_summary_hst (
+  ks_summary_hst_id number(10) primary key,
+  reg_id number(10),
+  item_id number(10),
+  create_by number(10),
+  create_time date
+);
+
+-- ---------------------------------------------------------------- tj_ks_sumary_detail
+-- The lines of a summary; jb_zyyxzb_type_id marks an occupational finding.
+create sequence seq_tj_ks_sumary_detail start with 100;
+create table tj_ks_sumary_detail (
+  ks_sumary_detail_id number(10) primary key,
+  ks_summary_id number(10),
+  ks_summary_hst_id number(10),
+  sum_content varchar2(2000),
+  is_abnormity number(1) default 0,
+  jb_zyyxzb_type_id number(10),
+  select_diagnosis number(10),
+  memo varchar2(400),
+  create_by number(10),
+  create_time date,
+  modify_by number(10),
+  modify_time date
 );
 
 -- ---------------------------------------------------------------- tj_check_image
@@ -2339,6 +1993,49 @@ create table tj_check_image (
   ftppassword varchar2(50),
   create_by number(10),
   create_time date
+);
+
+-- ---------------------------------------------------------------- tj_process_record
+-- The steps a registration went through (签到, 指引单回收, ...) and where it goes next.
+create sequence seq_tj_process_record start with 100;
+create table tj_process_record (
+  process_record_id number(10) primary key,
+  reg_id number(10),
+  node_name varchar2(100),
+  curr_ksid number(10),
+  realnext_node_id number(10),
+  realnext_node_name varchar2(100),
+  next_node_tip varchar2(400),
+  create_by number(10),
+  create_time date,
+  modify_by number(10),
+  modify_time date
+);
+
+-- ---------------------------------------------------------------- kh_photo
+-- A client's photo.
+create table kh_photo (
+  cid number(10) primary key,
+  photo longblob,
+  photo_memo varchar2(400),
+  create_by number(10),
+  create_time date,
+  modify_by number(10),
+  modify_time date,
+  photo_id number(10)
+);
+create sequence seq_kh_photo start with 100;
+
+-- ---------------------------------------------------------------- bb_rpt_template_lst
+-- The report templates: rpt_url is the report file's path relative to the program's folder.
+create sequence seq_bb_rpt_template_lst start with 1000;
+create table bb_rpt_template_lst (
+  rpt_template_id number(10) primary key,
+  rpt_template_name varchar2(200),
+  rpt_url varchar2(400),
+  datasheet_type_id number(10),
+  use_state_id number(10) default 1,
+  memo varchar2(400)
 );
 
 -- ---------------------------------------------------------------- ka_client_account
@@ -2383,6 +2080,23 @@ create table kh_client_hst (
   create_time date
 );
 
+-- ---------------------------------------------------------------- jb_log
+-- The operation log: what a worker changed, before and after.
+create sequence seq_jb_log start with 100;
+create table jb_log (
+  log_id number(10) primary key,
+  log_type_id number(10),
+  operate_type_id number(10),
+  wks_id number(10),
+  worker_id number(10),
+  worker_name varchar2(50),
+  worker_ip varchar2(50),
+  content_before_operate varchar2(2000),
+  content_after_operate varchar2(2000),
+  create_by number(10),
+  create_time date
+);
+
 -- ---------------------------------------------------------------- fw_reg_srvbody
 -- The services given with each registration.
 create sequence seq_fw_reg_srvbody start with 100;
@@ -2394,6 +2108,46 @@ create table fw_reg_srvbody (
   create_time date,
   is_finished number(1) default 0,
   finish_time date
+);
+
+-- ---------------------------------------------------------------- xm_item_bw
+-- The body parts an item is checked at; isshow 1: the entry screens offer it.
+create sequence seq_xm_item_bw start with 100;
+create table xm_item_bw (
+  xm_item_bw_id number(10) primary key,
+  item_id number(10),
+  bw_name varchar2(100),
+  place number(10),
+  isshow number(1) default 1,
+  xgr number(10),
+  time date,
+  type number(10) default 1,
+  create_by number(10)
+);
+
+-- ---------------------------------------------------------------- xm_person
+-- The kinds of people that reference ranges are given for.
+create sequence seq_xm_person start with 100;
+create table xm_person (
+  person_id number(10) primary key,
+  person_code varchar2(50),
+  person_name varchar2(100),
+  sex number(10),
+  age_up number(5),
+  age_down number(5),
+  pym varchar2(50),
+  "KEY" varchar2(50),
+  place number(10),
+  use_state_id number(10) default 1,
+  memo varchar2(400),
+  can_del number(1) default 1,
+  is_show number(1) default 1,
+  is_defalt_show number(1) default 0,
+  create_by number(10),
+  create_time date,
+  modify_by number(10),
+  modify_time date,
+  sex_id number(10) default 0
 );
 
 -- ---------------------------------------------------------------- wz_zdb
@@ -2460,6 +2214,232 @@ create view v_qt_reg as
   left join tj_trade_type t on t.trade_type_id = r.trade_type_id
   left join tj_reg_clerk k on k.reg_id = r.reg_id
   left join tj_arrange a on a.arrange_id = r.arrange_id;
+
+-- ---------------------------------------------------------------- xm_item_node_type
+-- Meanings given to item tree nodes; note_meaning_type_id 15 on a department = its results are
+-- audited before the report.
+create sequence seq_xm_item_node_type start with 100;
+create table xm_item_node_type (
+  xm_item_node_type_id number(10) primary key,
+  item_id number(10),
+  note_meaning_type_id number(10),
+  use_state_id number(10) default 1,
+  create_by number(10),
+  modify_by number(10)
+);
+
+-- ---------------------------------------------------------------- v_xm_result_disc
+create view v_xm_result_disc as select * from xm_result_disc;
+
+-- ---------------------------------------------------------------- v_client_base_info
+-- A registration with its client's details.
+create view v_client_base_info as
+  select r.reg_id, r.barcode, r.cid, c.ccode, c.name, c.pym, c.sex_id, s.sex_name, r.reg_age age, c.birthday,
+    c.mobile_code, i.identity_card, r.reg_group_code group_id, r.gr_batch_id, r.create_time reg_date, r.check_state_id,
+    c.client_class_id
+  from tj_regist r
+  join kh_client c on c.cid = r.cid
+  left join kh_client_info i on i.cid = c.cid
+  left join jb_sex_lst s on s.sex_id = c.sex_id;
+
+-- ---------------------------------------------------------------- v_llr_tj_check_items
+-- The items of registrations with their department (ksnameid = the item's father).
+create view v_llr_tj_check_items as
+  select t.check_item_id, t.reg_id, t.item_id, i.item_name, i.father ksnameid, k.item_name ksname,
+    t.com_id comid, t.check_rusult, t.errresult, t.check_result_flag_id, t.is_checked, t.is_giveup,
+    t.mark_checked, t.is_pay, t.check_time, t.create_by, t.modify_by
+  from tj_check_item t
+  join xm_item i on i.item_id = t.item_id
+  left join xm_item k on k.item_id = i.father;
+
+-- ---------------------------------------------------------------- v_kh_check_items
+-- The departments of registrations: kscheck 1 when every item of the department is checked.
+create view v_kh_check_items as
+  select b.cid, b.reg_id, b.barcode, b.name, b.sex_name, v.ksnameid, v.ksname,
+    case when sum(case when v.is_checked = 1 then 0 else 1 end) = 0 then 1 else 0 end kscheck
+  from v_llr_tj_check_items v
+  join v_client_base_info b on b.reg_id = v.reg_id
+  group by b.cid, b.reg_id, b.barcode, b.name, b.sex_name, v.ksnameid, v.ksname;
+
+-- ---------------------------------------------------------------- v_llr_todayqiandao
+-- The registrations checked in today.
+create view v_llr_todayqiandao as
+  select reg_id, barcode, check_card, check_in_date from tj_check_in
+  where check_in_date >= date(sysdate) and use_state_id = 1;
+
+-- ---------------------------------------------------------------- v_tj_check_today_person_info
+-- The people checked in today, as the entry forms list those still waiting.
+create view v_tj_check_today_person_info as
+  select b.reg_id, b.barcode 体检号, b.name 姓名, b.sex_name 性别, b.age 年龄, q.check_in_date 签到时间
+  from v_client_base_info b
+  join v_llr_todayqiandao q on q.reg_id = b.reg_id;
+
+-- ---------------------------------------------------------------- tj_notcheckitemsamechecked
+-- Items that the lists of those still waiting leave out.
+create table tj_notcheckitemsamechecked (
+  item_id number(10) primary key
+);
+
+-- ---------------------------------------------------------------- xm_item_expressions
+-- Items whose result is worked out from other items' results ([item_id:name] in the formula).
+create sequence seq_xm_item_expressions start with 100;
+create table xm_item_expressions (
+  item_expressions_id number(10) primary key,
+  item_id number(10),
+  expressions varchar2(1000),
+  memo varchar2(400),
+  use_state_id number(10) default 1,
+  create_by number(10),
+  modify_by number(10)
+);
+
+-- ---------------------------------------------------------------- xm_important_tip
+-- The critical values of items: a result between value_down and value_up (for the sex and ages
+-- given) gets the tip's level (importanttip) and text.
+create sequence seq_xm_important_tip start with 100;
+create table xm_important_tip (
+  important_tip_id number(10) primary key,
+  item_id number(10),
+  sex_id number(10) default 0,
+  age_down number(10),
+  age_up number(10),
+  value_down number(12,4),
+  value_up number(12,4),
+  importanttip number(10),
+  importanttipvalue varchar2(400)
+);
+
+-- ---------------------------------------------------------------- xm_zyyx_range
+-- The ranges of an item's result that make an important positive finding of a kind; type: 0
+-- ck_down..ck_up, 1 below ck_up, 2 up to ck_up, 3 above ck_down, 4 from ck_down.
+create sequence seq_xm_zyyx_range start with 100;
+create table xm_zyyx_range (
+  xm_zyyx_range_id number(10) primary key,
+  item_id number(10),
+  jb_zyyxzb_type_id number(10),
+  type number(10) default 0,
+  ck_down number(12,4),
+  ck_up number(12,4),
+  sex_id number(10) default 0,
+  use_state_id number(10) default 1,
+  memo varchar2(400),
+  place number(10),
+  create_by number(10),
+  create_time date,
+  modify_by number(10),
+  modify_time date
+);
+
+-- ---------------------------------------------------------------- tj_person_zyyx
+-- The important positive findings of registrations.
+create sequence seq_tj_person_zyyx start with 1000;
+create table tj_person_zyyx (
+  person_zyyx_id number(10) primary key,
+  reg_id number(10),
+  item_id number(10),
+  item_name varchar2(200),
+  ksnameid number(10),
+  ks_name varchar2(200),
+  check_rusult varchar2(4000),
+  errresult varchar2(4000),
+  jb_zyyxzb_type_id number(10),
+  create_by number(10),
+  create_time date
+);
+
+-- ---------------------------------------------------------------- tj_check_photo
+-- The pictures taken at a registration's checks (file in a folder or on FTP).
+create sequence seq_tj_check_photo start with 100;
+create table tj_check_photo (
+  check_photo_id number(10) primary key,
+  reg_id number(10),
+  ksnameid number(10),
+  file_name varchar2(400),
+  imagetype varchar2(50),
+  imagesavetype varchar2(50),
+  ftpuserid varchar2(50),
+  ftppassword varchar2(50),
+  pacs_hit varchar2(200),
+  create_by number(10),
+  create_time date
+);
+
+-- ---------------------------------------------------------------- zj_m_advice
+-- The chief check's advices, each under a department (item_id).
+create sequence seq_zj_m_advice start with 1000;
+create table zj_m_advice (
+  m_advice_id number(10) primary key,
+  item_id number(10),
+  advicename varchar2(400),
+  advice varchar2(4000),
+  advice_type_id number(10) default 1,
+  familiar_check_result varchar2(2000),
+  pym varchar2(100),
+  "KEY" varchar2(50),
+  place number(10),
+  use_state_id number(10) default 1,
+  check_result varchar2(1000),
+  is_countercheck number(1) default 0,
+  worker_id number(10) default 0,
+  create_by number(10),
+  create_time date,
+  modify_by number(10),
+  modify_time date
+);
+
+-- ---------------------------------------------------------------- tj_finish_confirm
+-- Registrations confirmed as finished (paperless checks): their results may no longer change.
+create sequence seq_tj_finish_confirm start with 100;
+create table tj_finish_confirm (
+  finish_confirm_id number(10) primary key,
+  reg_id number(10),
+  create_by number(10),
+  create_time date,
+  confirm_by number(10),
+  confirm_time date
+);
+
+-- ---------------------------------------------------------------- tj_zyb_whys
+-- The occupational hazards (whys = 危害因素) and their kinds.
+create sequence seq_tj_zyb_whys start with 100;
+create table tj_zyb_whys (
+  whys_id number(10) primary key,
+  whys_name varchar2(200),
+  whystype_name varchar2(100),
+  pym varchar2(50),
+  place number(10),
+  use_state_id number(10) default 1
+);
+
+-- ---------------------------------------------------------------- tj_zyb_wxys_result
+-- The occupational hazards a registration was checked for.
+create sequence seq_tj_zyb_wxys_result start with 100;
+create table tj_zyb_wxys_result (
+  wxys_result_id number(10) primary key,
+  reg_id number(10),
+  group_id number(10),
+  whys_id number(10),
+  whys_name varchar2(200),
+  whystype_name varchar2(100),
+  creat_by number(10),
+  create_time date
+);
+
+-- ---------------------------------------------------------------- kh_paidui
+-- The queues: a registration waiting for (state 0), called into (1), being checked in (3) or done
+-- with (4) a queue room.
+create sequence seq_kh_paidui start with 1000;
+create table kh_paidui (
+  paidui_id number(10) primary key,
+  reg_id number(10),
+  barcode varchar2(50),
+  depa_id number(10),
+  state number(10) default 0,
+  join_time date,
+  call_time date,
+  finish_time date,
+  worker_id number(10)
+);
 
 -- ---------------------------------------------------------------- kh_client_zyb
 -- The occupational particulars of a registration (regid): harmfulfactors and taboo hold wz_zdb
@@ -2589,34 +2569,18 @@ create table cx_blood_record_tmp (
   create_by number(10),
   create_time date
 );
--- ---------------------------------------------------------------- v_cx_reg_bar_gr
--- The tubes of registrations (their laboratory barcodes as numbers, reg_bar_gr_id) with their
--- group, tube colour, the combos sampled in them, the number of the tube drawn into and the draw.
-create view v_cx_reg_bar_gr as
-  select cast(l.lis_barcode as decimal(10)) reg_bar_gr_id, l.reg_id, b.cid, b.ccode, b.barcode, b.name, b.sex_name, l.bar_gr_id,
-    c.bar_gr_name, c.bar_gr_type_id, c.is_after_eat, t.tube_clour_type_name, l.lis_barcode,
-    (select group_concat(m.com_name) from tj_person_meal m join tc_com o on o.com_id = m.com_id
-      where m.reg_id = l.reg_id and o.bar_gr_id = l.bar_gr_id) content,
-    (select max(u.bube_bar) from cx_blood_bar_bube_bar u where u.blood_bar = l.lis_barcode) tube_bar,
-    r.blood_record_id blood_rec_id, r.create_time blood_time, r.create_by
-  from cx_lis_barcode l
-  join v_client_base_info b on b.reg_id = l.reg_id
-  join cx_bar_group c on c.bar_gr_id = l.bar_gr_id
-  left join cx_tube_clour_type t on t.tube_clour_type_id = c.tube_clour_type_id
-  left join cx_blood_record r on r.reg_id = l.reg_id and r.reg_bar_gr_id = l.bar_gr_id and r.use_state_id = 1;
+-- ---------------------------------------------------------------- v_tj_check_in2
+-- Each registration with its client, batch and check-in (签到日期) and how many check-ups the
+-- client has had (体检次数).
+create view v_tj_check_in2 as
+  select b.reg_id, b.barcode 体检号, b.ccode 档案号, b.name 姓名, b.pym, b.sex_id, b.sex_name 性别, b.age 年龄,
+    b.client_class_id, b.group_id, g.group_name 团体, t.batch_name 批次, q.check_in_date 签到日期,
+    (select count(*) from tj_regist x where x.cid = b.cid) 体检次数
+  from v_client_base_info b
+  left join tj_check_in q on q.reg_id = b.reg_id
+  left join tt_groups g on g.group_id = b.group_id
+  left join tt_gr_batch t on t.gr_batch_id = b.gr_batch_id;
 
--- ---------------------------------------------------------------- fw_custosrvbody
--- The services each client is entitled to (from his grade's, fw_gradetoserver).
-create sequence seq_fw_custosrvbody start with 100;
-create table fw_custosrvbody (
-  custosrvbody_id number(10) primary key,
-  cid number(10),
-  body_id number(10),
-  isdefault number(1) default 1,
-  isuse number(1) default 1,
-  create_by number(10),
-  create_time date
-);
 -- ---------------------------------------------------------------- cx_reg_bar_gr
 -- The tubes of a registration: one a barcode group, its number (reg_bar_gr_id) the laboratory
 -- barcode; content names the items sampled in it.
@@ -2631,39 +2595,160 @@ create table cx_reg_bar_gr (
   create_time date
 );
 
--- ---------------------------------------------------------------- kh_paidui
--- The queues: a registration waiting for (state 0), called into (1), being checked in (3) or done
--- with (4) a queue room.
-create sequence seq_kh_paidui start with 1000;
-create table kh_paidui (
-  paidui_id number(10) primary key,
+-- ---------------------------------------------------------------- cx_blood_bar_bube_bar
+-- The number on the tube drawn into (bube_bar) for each laboratory barcode (blood_bar).
+create sequence seq_cx_blood_bar_bube_bar start with 1000;
+create table cx_blood_bar_bube_bar (
+  blood_bube_id number(10) primary key,
   reg_id number(10),
-  barcode varchar2(50),
-  depa_id number(10),
-  state number(10) default 0,
-  join_time date,
-  call_time date,
-  finish_time date,
-  worker_id number(10)
+  blood_bar varchar2(50),
+  bube_bar varchar2(50),
+  create_by number(10),
+  create_time date,
+  modify_by number(10),
+  modify_time date
 );
 
--- ---------------------------------------------------------------- tj_check_photo
--- The pictures taken at a registration's checks (file in a folder or on FTP).
-create sequence seq_tj_check_photo start with 100;
-create table tj_check_photo (
-  check_photo_id number(10) primary key,
-  reg_id number(10),
-  ksnameid number(10),
-  file_name varchar2(400),
-  imagetype varchar2(50),
-  imagesavetype varchar2(50),
-  ftpuserid varchar2(50),
-  ftppassword varchar2(50),
-  pacs_hit varchar2(200),
+-- ---------------------------------------------------------------- cx_lis_blood_sign
+-- The two signatures (who hands the tubes over, who receives them) of a batch taken to the
+-- laboratory.
+create sequence seq_cx_lis_blood_sign start with 100;
+create table cx_lis_blood_sign (
+  sign_id number(10) primary key,
+  sign1 blob,
+  sign2 blob,
+  memo varchar2(400),
   create_by number(10),
   create_time date
 );
 
+-- ---------------------------------------------------------------- cx_lis_blood_record
+-- The tubes the laboratory received, by batch.
+create sequence seq_cx_lis_blood_record start with 1000;
+create table cx_lis_blood_record (
+  lis_blood_record_id number(10) primary key,
+  sign_id number(10),
+  name varchar2(50),
+  accountcode varchar2(50),
+  batch varchar2(100),
+  content varchar2(1000),
+  lisbarcode varchar2(50),
+  cname varchar2(50),
+  csex varchar2(50),
+  cage varchar2(100),
+  barcode varchar2(50),
+  datetime date
+);
+
+-- ---------------------------------------------------------------- v_cx_reg_bar_gr
+-- The tubes of registrations with their group, tube colour, drawn number and draw.
+create view v_cx_reg_bar_gr as
+  select cast(l.lis_barcode as decimal(10)) reg_bar_gr_id, l.reg_id, b.cid, b.ccode, b.barcode, b.name, b.sex_name, l.bar_gr_id,
+    c.bar_gr_name, c.bar_gr_type_id, c.is_after_eat, t.tube_clour_type_name, l.lis_barcode,
+    (select group_concat(m.com_name) from tj_person_meal m join tc_com o on o.com_id = m.com_id
+      where m.reg_id = l.reg_id and o.bar_gr_id = l.bar_gr_id) content,
+    (select max(u.bube_bar) from cx_blood_bar_bube_bar u where u.blood_bar = l.lis_barcode) tube_bar,
+    r.blood_record_id blood_rec_id, r.create_time blood_time, r.create_by
+  from cx_lis_barcode l
+  join v_client_base_info b on b.reg_id = l.reg_id
+  join cx_bar_group c on c.bar_gr_id = l.bar_gr_id
+  left join cx_tube_clour_type t on t.tube_clour_type_id = c.tube_clour_type_id
+  left join cx_blood_record r on r.reg_id = l.reg_id and r.reg_bar_gr_id = l.bar_gr_id and r.use_state_id = 1;
+
+-- ---------------------------------------------------------------- ex_supply
+-- The make-up checks (补检): a registration that comes back on supply_time for what it missed.
+create sequence seq_ex_supply start with 100;
+create table ex_supply (
+  supply_id number(10) primary key,
+  reg_id number(10),
+  supply_time date,
+  create_by number(10),
+  create_time date,
+  modify_by number(10),
+  modify_time date
+);
+
+-- ---------------------------------------------------------------- ex_hand_type
+-- The steps at which the papers (and films) of a registration are handed over, in their order
+-- (place). "KEY" C marks a collective step that shows the items still unchecked; is_show 0 hides
+-- the film column, 1 shows it, 2 lets it be changed; is_defalt_show 1 lists the records of the
+-- step before. A step with a department (depa_id) is offered to that department's workers only.
+create sequence seq_ex_hand_type start with 100;
+create table ex_hand_type (
+  hand_type_id number(10) primary key,
+  hand_type_name varchar2(100),
+  "KEY" varchar2(50),
+  place number(10),
+  is_show number(1) default 0,
+  is_defalt_show number(1) default 0,
+  depa_id number(10),
+  use_state_id number(10) default 1,
+  create_by number(10),
+  create_time date
+);
+
+-- ---------------------------------------------------------------- ex_hand
+-- The hand-overs (交接) of registrations at each step: hand_state 1 valid, 0 void; x_state 1
+-- when films went with the papers.
+create sequence seq_ex_hand start with 100;
+create table ex_hand (
+  hand_id number(10) primary key,
+  reg_id number(10),
+  hand_type_id number(10),
+  hand_state number(1) default 1,
+  x_state number(1) default 0,
+  hand_time date,
+  create_by number(10)
+);
+
+-- ---------------------------------------------------------------- ex_paijian
+-- The check-up schedules of groups (排检): from start_date to end_date, total clients, and up to
+-- ten days left out (not1 .. not10).
+create sequence seq_ex_paijian start with 100;
+create table ex_paijian (
+  paijian_id number(10) primary key,
+  group_id number(10),
+  start_date date,
+  end_date date,
+  total number(10),
+  not1 date,
+  not2 date,
+  not3 date,
+  not4 date,
+  not5 date,
+  not6 date,
+  not7 date,
+  not8 date,
+  not9 date,
+  not10 date,
+  create_by number(10),
+  create_time date,
+  modify_by number(10),
+  modify_time date
+);
+-- ---------------------------------------------------------------- kh_face
+-- The faces kept for clients at registration and check-in, by their picture's SHA-1 (face_hash).
+create sequence seq_kh_face start with 100;
+create table kh_face (
+  face_id number(10) primary key,
+  identity_card varchar2(50),
+  face_hash varchar2(64),
+  photo_path varchar2(400),
+  kind varchar2(20),
+  create_time date
+);
+-- ---------------------------------------------------------------- fw_custosrvbody
+-- The services each client is entitled to (from his grade's, fw_gradetoserver).
+create sequence seq_fw_custosrvbody start with 100;
+create table fw_custosrvbody (
+  custosrvbody_id number(10) primary key,
+  cid number(10),
+  body_id number(10),
+  isdefault number(1) default 1,
+  isuse number(1) default 1,
+  create_by number(10),
+  create_time date
+);
 -- ---------------------------------------------------------------- fw_bodytype
 -- The kinds of service (health talk, follow-up call, ...).
 create table fw_bodytype (
@@ -2683,5 +2768,199 @@ create table fw_bodynode_type (
 create table fw_srvbody_crerule (
   srvboy_crerule_id number(10) primary key,
   rulename varchar2(100)
+);
+
+
+-- ---------------------------------------------------------------- v_client_reg_workstation
+-- The bookings and registrations of the workbench by their client's archive number, name and
+-- identity card.
+create view v_client_reg_workstation as
+  select r.reg_id, r.cid, r.barcode, c.ccode, c.name, i.identity_card, r.reg_group_code group_id, r.check_state_id
+  from tj_regist r
+  inner join kh_client c on c.cid = r.cid
+  left join kh_client_info i on i.cid = r.cid;
+
+-- ---------------------------------------------------------------- tj_dirbillphoto
+-- The pictures of returned guide sheets: in the database (photo, savetype 0), in a shared folder
+-- (file_name, 1), on FTP (ftpcatalogue, 2) or with the photo service (file_name url@id, 3).
+create sequence seq_tj_dirbillphoto start with 100;
+create table tj_dirbillphoto (
+  dirbillphoto_id number(10) primary key,
+  reg_id number(10),
+  barcode varchar2(100),
+  photo longblob,
+  file_name varchar2(400),
+  savetype number(1) default 0,
+  ftpcatalogue varchar2(400),
+  ftpuserid varchar2(100),
+  ftppassword varchar2(100),
+  create_by number(10),
+  create_time date
+);
+-- ---------------------------------------------------------------- zj_split
+-- The first reviews of chief checks given to doctors (初审分配): split_to the doctor, extract_state
+-- 1 once he took the registration out for its first review.
+create sequence seq_zj_split start with 100;
+create table zj_split (
+  split_id number(10) primary key,
+  reg_id number(10),
+  split_by number(10),
+  split_to number(10),
+  extract_state number(1) default 0,
+  extract_by number(10),
+  extract_time date,
+  create_by number(10),
+  create_time date
+);
+
+-- ---------------------------------------------------------------- fw_province
+-- The provinces, by the first two digits of their ID card region code (110000).
+create table fw_province (
+  province_id varchar2(6) primary key,
+  province_name varchar2(100)
+);
+-- ---------------------------------------------------------------- fw_city
+-- The cities of provinces, by the first four digits of their region code (110100).
+create table fw_city (
+  city_code varchar2(6) primary key,
+  city_name varchar2(100),
+  province_id varchar2(6)
+);
+-- ---------------------------------------------------------------- fw_area
+-- The districts of cities: area_id is the six-digit region code that ID card numbers start with.
+create table fw_area (
+  area_id number(10) primary key,
+  area_name varchar2(100),
+  city_code varchar2(6)
+);
+-- ---------------------------------------------------------------- v_llr_fw_area_client
+-- The region of each client, read off his ID card number: p_code the province, city_code the
+-- city, area_id the district.
+create view v_llr_fw_area_client as
+  select i.cid, concat(substr(i.identity_card, 1, 2), '0000') p_code, concat(substr(i.identity_card, 1, 4), '00') city_code,
+    cast(substr(i.identity_card, 1, 6) as decimal(10)) area_id
+  from kh_client_info i
+  where length(i.identity_card) in (15, 18);
+-- ---------------------------------------------------------------- v_llr_check_time
+-- The times a registration's items were checked (time), a row an item.
+create view v_llr_check_time as
+  select reg_id, modify_time time from tj_check_item where is_checked = 1;
+-- ---------------------------------------------------------------- v_llr_batch_reg_base
+-- The registrations with their group and batch.
+create view v_llr_batch_reg_base as
+  select r.reg_id, r.cid, r.barcode, r.reg_group_code group_id, r.gr_batch_id, b.batch_name, r.create_time reg_date
+  from tj_regist r
+  left join tt_gr_batch b on b.gr_batch_id = r.gr_batch_id;
+-- ---------------------------------------------------------------- v_llr_zj_mc_detail_jbrymd
+-- The findings (check_result) and diagnoses (diagnose_result) of chief checks, a row each.
+create view v_llr_zj_mc_detail_jbrymd as
+  select reg_id, check_result, cast(null as char(1000)) diagnose_result from zj_mc_detail
+  union all
+  select reg_id, cast(null as char(2000)), diagnose_result from zj_mc_diagnose;
+-- ---------------------------------------------------------------- xm_item_discont
+-- The discounts of an item over a time.
+create sequence seq_xm_item_discont start with 100;
+create table xm_item_discont (
+  item_discont_id number(10) primary key,
+  item_id number(10),
+  discount number(12,4),
+  start_time date,
+  end_time date,
+  use_state_id number(10) default 1,
+  memo varchar2(400),
+  create_by number(10),
+  create_time date,
+  modify_by number(10),
+  modify_time date
+);
+
+-- ---------------------------------------------------------------- xm_item_lis
+-- The laboratory system's codes of an item.
+create sequence seq_xm_item_lis start with 100;
+create table xm_item_lis (
+  item_lis_id number(10) primary key,
+  item_id number(10),
+  lis_id number(10),
+  interface_code varchar2(100),
+  interface_type varchar2(100),
+  use_state_id number(10) default 1,
+  memo varchar2(400),
+  create_by number(10),
+  create_time date,
+  modify_by number(10),
+  modify_time date
+);
+
+-- ---------------------------------------------------------------- xm_item_equipment
+-- The instruments that check an item.
+create sequence seq_xm_item_equipment start with 100;
+create table xm_item_equipment (
+  item_equ_id number(10) primary key,
+  item_id number(10),
+  e_code varchar2(100),
+  e_name varchar2(200),
+  use_state_id number(10) default 1,
+  memo varchar2(400),
+  create_by number(10),
+  create_time date,
+  modify_by number(10),
+  modify_time date
+);
+
+-- ---------------------------------------------------------------- xm_note_meaning_type
+-- What a node of the item tree means to the doctors' orders.
+create sequence seq_xm_note_meaning_type start with 100;
+create table xm_note_meaning_type (
+  note_meaning_type_id number(10) primary key,
+  note_meaning_type_name varchar2(100),
+  place number(10),
+  use_state_id number(10) default 1
+);
+
+-- ---------------------------------------------------------------- xm_item_relevant_item
+-- The items checked along with an item.
+create sequence seq_xm_item_relevant_item start with 100;
+create table xm_item_relevant_item (
+  item_relevant_item_id number(10) primary key,
+  item_id number(10),
+  relevant_item_id number(10)
+);
+
+-- ---------------------------------------------------------------- v_items
+-- The items with their department (KSNAME).
+create view v_items as
+  select x.item_id, x.item_name, x.father, k.item_name ksname, x.note_type_id, x.use_state_id, x.window_place, x.place, x.pym
+  from xm_item x left join xm_item k on k.item_id = x.father;
+
+-- ---------------------------------------------------------------- bb_datasheet_type_lst
+-- The categories of the data sheets (reports), a tree by father; 1 is the root category.
+create sequence seq_bb_datasheet_type_lst start with 100;
+create table bb_datasheet_type_lst (
+  datasheet_type_id number(10) primary key,
+  datasheet_type_name varchar2(100),
+  father number(10) default 0,
+  pym varchar2(50),
+  "KEY" varchar2(50),
+  place number(10),
+  use_state_id number(10) default 1,
+  memo varchar2(400),
+  can_del number(1) default 1,
+  is_show number(1) default 1,
+  is_defalt_show number(1) default 0,
+  create_by number(10),
+  create_time date,
+  modify_by number(10),
+  modify_time date
+);
+
+-- ---------------------------------------------------------------- report_m_iils_coms
+-- The combos that check for each illness.
+create sequence seq_report_m_iils_coms start with 100;
+create table report_m_iils_coms (
+  report_m_iils_coms_id number(10) primary key,
+  report_m_iils_id number(10),
+  com_id number(10),
+  create_by number(10),
+  create_time date
 );
 
