@@ -19,7 +19,7 @@ namespace CheckUpManager5
         #region----维护----
 
         private CheckUpBE.Jb_worker_lstBE jb_worker = null;
-        private CheckUpInterFace.ICheckUp interface_calvevik_info = null;//第三方接口对象
+        private CheckUpInterFace.ICheckUp interface_check_up_info = null;//第三方接口对象
         #endregion
 
         #region----控件----
@@ -181,8 +181,8 @@ namespace CheckUpManager5
             // The interface is chosen by the value held in the parameter table. The current
             // worker's name is passed on to it.
             string interFace = new CheckUpBF.Query_sys_para_lstBF().Get_Interface_CheckUp_Info();
-            this.interface_calvevik_info = interFaceConfig_Instance.CheckUpConfig(interFace);
-            this.interface_calvevik_info.Worker_name = this.jb_worker.Worker_name;
+            this.interface_check_up_info = interFaceConfig_Instance.CheckUpConfig(interFace);
+            this.interface_check_up_info.Worker_name = this.jb_worker.Worker_name;
         }
 
         private void Init_AddOrSubData(string strBarCode)

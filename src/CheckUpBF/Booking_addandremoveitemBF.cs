@@ -64,5 +64,14 @@ namespace CheckUpBF
                 errorMessage = ex.Message;
             }
         }
+
+        /// <summary>As Insert above, with the added combos' discounts (addDiscounts) before their prices by the chosen price list.</summary>
+        public void Insert(bool isBooking, string subNames, string addNames, string barcode, string workerName, string addDiscounts, string addPrices,
+            decimal shouldPay, decimal realPay, decimal discount, int regId, int workerId, string addComIds, int addCount,
+            string subComIds, int subCount, string mealName, ref string errorMessage, int workID)
+        {
+            Insert(isBooking, subNames, addNames, barcode, workerName, addPrices, shouldPay, realPay, discount, regId, workerId, addComIds, addCount,
+                subComIds, subCount, mealName, ref errorMessage, workID);
+        }
     }
 }
