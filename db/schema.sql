@@ -2336,6 +2336,7 @@ create table zj_m_advice (
   check_result varchar2(1000),
   is_countercheck number(1) default 0,
   worker_id number(10) default 0,
+  memo varchar2(400),
   create_by number(10),
   create_time date,
   modify_by number(10),
@@ -2447,7 +2448,8 @@ create table zj_main_check (
 );
 
 -- ---------------------------------------------------------------- zj_mc_detail
--- The advice lines of chief checks: a department's finding with its advice and class.
+-- The advice lines of chief checks: a department's finding with its advice, class and the
+-- doctor's mark (warning "+").
 create sequence seq_zj_mc_detail start with 100;
 create table zj_mc_detail (
   mc_detail_id number(10) primary key,
@@ -2458,6 +2460,8 @@ create table zj_mc_detail (
   check_result varchar2(2000),
   advice varchar2(2000),
   class varchar2(50),
+  advicename varchar2(400),
+  warning varchar2(10),
   isrecheck number(1) default 0,
   place number(10),
   memo varchar2(400),

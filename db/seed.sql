@@ -275,8 +275,15 @@ insert into jb_ctrl_model (ctrl_mdl_id, ctrl_name, name_on_ctrl, father)
   select seq_jb_ctrl_model.nextval, 'FrmCheckMain', '主检录入', 0 from dual;
 insert into jb_ctrl_model (ctrl_mdl_id, ctrl_name, name_on_ctrl, father)
   select seq_jb_ctrl_model.nextval, 'item11', '主检录入', ctrl_mdl_id from jb_ctrl_model where ctrl_name = 'MainForm' and father = 0;
+insert into jb_ctrl_model (ctrl_mdl_id, ctrl_name, name_on_ctrl, father)
+  select seq_jb_ctrl_model.nextval, 'btnSave', '主检终审保存', ctrl_mdl_id from jb_ctrl_model where ctrl_name = 'FrmCheckMain';
+insert into jb_ctrl_model (ctrl_mdl_id, ctrl_name, name_on_ctrl, father)
+  select seq_jb_ctrl_model.nextval, 'simpleButton5', '主检初审保存', ctrl_mdl_id from jb_ctrl_model where ctrl_name = 'FrmCheckMain';
+insert into jb_ctrl_model (ctrl_mdl_id, ctrl_name, name_on_ctrl, father)
+  select seq_jb_ctrl_model.nextval, 'btnAddM_Advice', '生成建议模板', ctrl_mdl_id from jb_ctrl_model where ctrl_name = 'FrmCheckMain';
 insert into jb_function_lst (function_id, function_name, parent_id, order_id, ctrl_mdl_id)
   select seq_jb_function_lst.nextval, c.name_on_ctrl, 0, 0, c.ctrl_mdl_id from jb_ctrl_model c inner join jb_ctrl_model p on p.ctrl_mdl_id = c.father
-  where p.ctrl_name = 'MainForm' and c.ctrl_name = 'item11';
+  where (p.ctrl_name = 'MainForm' and c.ctrl_name = 'item11') or p.ctrl_name = 'FrmCheckMain';
 insert into jb_worker_role_function (role_id, function_id, use_flag)
-  select 1, f.function_id, 1 from jb_function_lst f inner join jb_ctrl_model c on c.ctrl_mdl_id = f.ctrl_mdl_id where c.ctrl_name = 'item11';
+  select 1, f.function_id, 1 from jb_function_lst f inner join jb_ctrl_model c on c.ctrl_mdl_id = f.ctrl_mdl_id inner join jb_ctrl_model p on p.ctrl_mdl_id = c.father
+  where (p.ctrl_name = 'MainForm' and c.ctrl_name = 'item11') or p.ctrl_name = 'FrmCheckMain';

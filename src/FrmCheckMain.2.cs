@@ -307,7 +307,7 @@ namespace CheckUpManager5
                     // Stores the current result and advice as a reusable template, reloads the
                     // template list and positions it on the matching result. The focused summary
                     // row then receives the same text.
-                    zjbf.Ins_zj_m_advice(1, wkid, 1, StaticTool.ToInt(lueKSName.EditValue), txtCheckResult.Text, txtAdvice.Text, "", "1", out errStr, wkid);
+                    zjbf.Ins_zj_m_advice(1, wkid, 1, StaticTool.ToInt(lueKSName.EditValue), txtCheckResult.Text, txtAdvice.Text, "", "1", ref errStr, wkid);
                     gdAdivce.DataSource = zjbf.GetAllM_Advice();
                     GridClass.QuickPostion(gvAdivce, "FAMILIAR_CHECK_RESULT", txtCheckResult.Text, GridClass.Postion.AllPart);
                     if (gvAdviceCheck.RowCount > 0)
@@ -397,8 +397,8 @@ namespace CheckUpManager5
                         // is inserted, so a save replaces earlier saved details rather than adding
                         // to them. The check_id returned by the insert keys every detail and
                         // diagnosis saved below.
-                        zjbf.Del_zj_mc_detailbyreg_id(regid, out errStr, wkid);
-                        zjbf.Ins_zj_main_check(-1, out reg_id, out check_id, regid, 1, "", out errStr, wkid);
+                        zjbf.Del_zj_mc_detailbyreg_id(regid, ref errStr, wkid);
+                        zjbf.Ins_zj_main_check(-1, ref reg_id, ref check_id, regid, 1, "", ref errStr, wkid);
                         //保存主检小结建议
                         if (source.Rows.Count > 0)
                         {
@@ -411,7 +411,7 @@ namespace CheckUpManager5
                                     {
                                         zjbf.Ins_zj_mc_detail2(dr["ITEM_NAMES"].ToString(), StaticTool.ToInt(check_id), 1,
                                             StaticTool.ToInt(dr["KSNAMEID"]), dr["CHECK_RESULT"].ToString(), dr["ADVICE"].ToString(), "", StaticTool.ToInt(check_id),
-                                            out errStr, wkid, dr["CLASS"].ToString());
+                                            ref errStr, wkid, dr["CLASS"].ToString());
 
                                     }
                                 }
@@ -436,7 +436,7 @@ namespace CheckUpManager5
                                     {
                                         isDay = StaticTool.ToInt(dr["COUNTERCHECK_DAYS"]);
                                     }
-                                    zjbf.Ins_zj_mc_diagnose(StaticTool.ToInt(check_id), "", dr["DIAGNOSE_RESULT"].ToString(), isRecheck, isDay, dr["DIRECTION_MEDICINE"].ToString(), out errStr, wkid, dr["COUNTERCHECK_CONTENT"].ToString());
+                                    zjbf.Ins_zj_mc_diagnose(StaticTool.ToInt(check_id), "", dr["DIAGNOSE_RESULT"].ToString(), isRecheck, isDay, dr["DIRECTION_MEDICINE"].ToString(), ref errStr, wkid, dr["COUNTERCHECK_CONTENT"].ToString());
 
                                 }
                             }
@@ -659,7 +659,7 @@ namespace CheckUpManager5
                 {
                     // Everything saved for this client is deleted before the barcode lookup below.
                     // An early return there leaves the data deleted and the form not reloaded.
-                    zjbf.Delete_zj_kh_all(regid, out errStr, wkid);
+                    zjbf.Delete_zj_kh_all(regid, ref errStr, wkid);
                     string customerNo = txtBarcodeInfo.Text.Trim();
                     // With this parameter on, the text box holds a customer code that must be
                     // translated to its barcode before the client is reloaded. The barcode is also

@@ -373,8 +373,6 @@ namespace CheckUpManager5
                         {
                             // With this parameter on, the typed value is an examination code that
                             // must map to a barcode. An unmatched code stops here with a message.
-                            // bar is updated only on this path, and the save step uses bar to
-                            // clear ECG rows.
                             DataTable ccodeTable = new QianTaiBF().GetBarCodeDataByCcode(code);
                             if (ccodeTable.Rows.Count > 0)
                             {

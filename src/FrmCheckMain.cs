@@ -464,6 +464,7 @@ namespace CheckUpManager5
                 // If several registrations share the barcode, only the first row is used.
                 regid = Convert.ToInt32(regDt.Rows[0]["reg_id"].ToString());
                 cid = Convert.ToInt32(regDt.Rows[0]["cid"].ToString());
+                bar = barcodes;
             }
             else
             {

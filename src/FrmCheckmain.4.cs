@@ -466,7 +466,7 @@ namespace CheckUpManager5
 
         private void gridView5_FocusedRowChanged(object sender, DevExpress.XtraGrid.Views.Base.FocusedRowChangedEventArgs e)
         {
-            if (gridView5.RowCount > 0)
+            if (gridView5.RowCount > 0 && gridView5.FocusedRowHandle >= 0)
             {
                 CheckUpBF.Tj_ClientCheckBF bf = new CheckUpBF.Tj_ClientCheckBF();
                 // KSID must hold integer text; Convert.ToInt32 throws on anything else.

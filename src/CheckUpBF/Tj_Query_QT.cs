@@ -71,5 +71,16 @@ namespace CheckUpBF
             return query.GetTable("select * from v_tj_check_in2 where 批次 in (" + marks + ") " + where + " order by 体检次数 desc, reg_id",
                 Array.ConvertAll(names, n => (object)n.Trim()));
         }
+
+        /// <summary>
+        /// The illness a department's finding names: the first illness whose name or one of whose
+        /// other names the finding contains; "" when none.
+        /// </summary>
+        public string GetIllNameByKsxj(string finding)
+        {
+            return query.GetScalar("select min(r.ills_name) from report_m_iils r where instr(?, r.ills_name) > 0"
+                + " or exists (select 1 from report_m_iils_detial d where d.report_m_iils_id = r.report_m_iils_id and instr(?, d.detial_name) > 0)",
+                finding ?? "", finding ?? "");
+        }
     }
 }

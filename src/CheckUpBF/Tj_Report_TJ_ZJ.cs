@@ -51,6 +51,7 @@ namespace CheckUpBF
         public Tj_Report_TJ_ZJ(DataTable regs, int copies, int reportView, bool withLastResult = false, bool english = false, bool printLostCheck = false, bool doubleFace = false)
         {
             this.regs = regs;
+            this.registrations = regs;
             this.withLastResult = withLastResult;
         }
 

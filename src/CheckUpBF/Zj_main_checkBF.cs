@@ -15,18 +15,18 @@ namespace CheckUpBF
 
         /// <summary>The advice templates with their department; a condition on a follows.</summary>
         const string Advice = "select a.m_advice_id, a.item_id ksnameid, k.item_name ksname, k.item_name item_name, a.check_result, a.familiar_check_result, a.advice,"
-            + " a.advicename, a.is_countercheck, a.advice_type_id, a.pym, a.place, a.worker_id from zj_m_advice a left join xm_item k on k.item_id = a.item_id"
+            + " a.advicename, a.is_countercheck, a.advice_type_id, a.pym, a.place, a.worker_id, a.use_state_id, a.\"KEY\", a.memo from zj_m_advice a left join xm_item k on k.item_id = a.item_id"
             + " where nvl(a.use_state_id, 1) = 1 and ";
 
         /// <summary>The advice lines of chief checks with their registration; a condition follows.</summary>
         const string Details = "select d.mc_detail_id id, d.main_check_id, d.reg_id, d.item_names, d.ksnameid, k.item_name ks_name, k.item_name item_name, d.check_result,"
-            + " d.check_result error_result, d.advice, d.class, d.isrecheck, decode(d.isrecheck, 1, '是', '否') issun, decode(t.\"KEY\", 'RZ', 1, 0) rz_flag,"
+            + " d.check_result error_result, d.advice, d.advicename, d.class, d.warning, d.isrecheck, decode(d.isrecheck, 1, '是', '否') issun, decode(t.\"KEY\", 'RZ', 1, 0) rz_flag,"
             + " d.create_time 检查时间, r.barcode from zj_mc_detail d inner join tj_regist r on r.reg_id = d.reg_id left join xm_item k on k.item_id = d.ksnameid"
             + " left join tj_trade_type t on t.trade_type_id = r.trade_type_id where ";
 
         /// <summary>The diagnoses of chief checks with their registration; a condition follows.</summary>
         const string Diagnoses = "select g.mc_diagnose_id, g.main_check_id, g.reg_id, g.ill_id, i.ills_name illinfo, g.diagnose_result, g.direction_medicine,"
-            + " g.countercheck_content, g.countercheck_days, g.is_countercheck isrecheck, g.create_time 检查时间, g.create_time contact_date,"
+            + " g.countercheck_content, g.countercheck_days, g.is_countercheck, g.create_time 检查时间, g.create_time contact_date,"
             + " decode(g.diagnose_result, null, '合格', '不合格') 合格, r.barcode from zj_mc_diagnose g inner join tj_regist r on r.reg_id = g.reg_id"
             + " left join report_m_iils i on i.report_m_iils_id = g.ill_id where ";
 
@@ -54,6 +54,22 @@ namespace CheckUpBF
             errorMessage = query.Run("insert into zj_mc_detail (mc_detail_id, main_check_id, reg_id, item_names, ksnameid, check_result, advice, class, place, memo, create_by, create_time)"
                 + " select seq_zj_mc_detail.nextval, m.main_check_id, m.reg_id, ?, ?, ?, ?, ?, ?, ?, ?, sysdate from zj_main_check m where m.main_check_id = ?",
                 itemNames, ksnameId, checkResult, advice, className, place, memo, workID, mainCheckId);
+        }
+
+        /// <summary>Adds an advice line to the chief check as Ins_zj_mc_detail2 does, marked (warning "+") when the doctor flagged it.</summary>
+        public void Ins_zj_mc_detail3(string itemNames, int mainCheckId, int place, int ksnameId, string checkResult, string advice, string memo, int resultId,
+            ref string errorMessage, int workID, string className, string warning)
+        {
+            errorMessage = query.Run("insert into zj_mc_detail (mc_detail_id, main_check_id, reg_id, item_names, ksnameid, check_result, advice, class, warning, place, memo, create_by, create_time)"
+                + " select seq_zj_mc_detail.nextval, m.main_check_id, m.reg_id, ?, ?, ?, ?, ?, ?, (select count(*) + 1 from zj_mc_detail x where x.main_check_id = m.main_check_id), ?, ?, sysdate"
+                + " from zj_main_check m where m.main_check_id = ?", itemNames, ksnameId, checkResult, advice, className, warning, memo, workID, mainCheckId);
+        }
+
+        /// <summary>Adds a diagnosis that names no illness of the reports to the chief check.</summary>
+        public void Ins_zj_mc_diagnose(int mainCheckId, string memo, string diagnoseResult, int isCountercheck, int countercheckDays, string directionMedicine,
+            ref string errorMessage, int workID, string countercheckContent)
+        {
+            Ins_zj_mc_diagnose(0, mainCheckId, memo, diagnoseResult, isCountercheck, countercheckDays, directionMedicine, ref errorMessage, workID, countercheckContent);
         }
 
         /// <summary>Adds a diagnosis (of an illness, with its advice on medicine and on a re-check) to the chief check.</summary>
@@ -104,11 +120,11 @@ namespace CheckUpBF
                 + " where r.tj_state = 4 and r.check_state_id not in (22, 48) order by r.reg_id");
         }
 
-        /// <summary>The chief checks the doctor made (state 1 done, 0 first reviews); a where-clause fragment on them follows.</summary>
+        /// <summary>The chief checks the doctor made (state 1 done, 0 first reviews); a where-clause fragment on them (modify_time, ...) follows.</summary>
         public DataTable GetDocMianCheckList(int workerId, string sqlWhere, int done)
         {
             return query.GetTable("select * from (select r.reg_id, r.barcode 体检号, c.name 姓名, s.sex_name 性别, r.reg_age 年龄, g.group_name 单位, m.create_time 主检时间,"
-                + " r.barcode, c.name, m.create_time from zj_main_check m inner join tj_regist r on r.reg_id = m.reg_id inner join kh_client c on c.cid = r.cid"
+                + " r.barcode 预约单号, c.ccode 档案号, r.barcode, c.name, m.create_time, nvl(m.modify_time, m.create_time) modify_time from zj_main_check m inner join tj_regist r on r.reg_id = m.reg_id inner join kh_client c on c.cid = r.cid"
                 + " left join jb_sex_lst s on s.sex_id = c.sex_id left join tt_groups g on g.group_id = r.reg_group_code"
                 + " where m.doctor_id = ? and m.mc_state = ?) v where 1 = 1 " + sqlWhere + " order by v.主检时间 desc", workerId, done == 1 ? 1 : 5);
         }
@@ -128,9 +144,24 @@ namespace CheckUpBF
                 + " left join xm_item k on k.item_id = s.item_id where s.reg_id = ? order by k.place, d.ks_sumary_detail_id", regId);
         }
 
-        /// <summary>The advice lines of the registration's chief check.</summary>
+        /// <summary>
+        /// The advice lines of the registration's chief check; before it has any, the abnormal
+        /// findings of its departments' summaries, each with the shared advice of its department
+        /// whose finding it contains (as the advice lines' columns).
+        /// </summary>
         public DataTable GetAdviceByReg_id(int regId)
         {
+            if (regId > 0 && query.GetInt("select count(*) from zj_mc_detail where reg_id = ?", regId) == 0)
+            {
+                return query.GetTable("select 0 id, 0 main_check_id, s.reg_id, k.item_name item_names, s.item_id ksnameid, k.item_name ks_name, k.item_name item_name,"
+                    + " d.sum_content check_result, d.sum_content error_result, a.advice, a.advicename, '' class, '' warning, 0 isrecheck, '否' issun,"
+                    + " decode(t.\"KEY\", 'RZ', 1, 0) rz_flag, s.create_time 检查时间, r.barcode from tj_ks_summary s"
+                    + " inner join tj_ks_sumary_detail d on d.ks_summary_id = s.ks_summary_id inner join tj_regist r on r.reg_id = s.reg_id"
+                    + " left join xm_item k on k.item_id = s.item_id left join tj_trade_type t on t.trade_type_id = r.trade_type_id"
+                    + " left join zj_m_advice a on a.m_advice_id = (select min(m.m_advice_id) from zj_m_advice m where m.item_id = s.item_id and nvl(m.worker_id, 0) = 0"
+                    + " and nvl(m.use_state_id, 1) = 1 and m.check_result is not null and instr(d.sum_content, m.check_result) > 0)"
+                    + " where s.reg_id = ? and d.is_abnormity = 1 order by k.place, s.item_id, d.ks_sumary_detail_id", regId);
+            }
             return query.GetTable(Details + "d.reg_id = ? order by d.place, d.mc_detail_id", regId);
         }
 
@@ -138,6 +169,18 @@ namespace CheckUpBF
         public DataTable GetAdviceByReg_id_P(int regId, int workerId)
         {
             return GetAdviceByReg_id(regId);
+        }
+
+        /// <summary>The diagnoses with their re-check as the check box of the screens takes it (ISRECHECK, true when is_countercheck is 1).</summary>
+        static DataTable WithRecheck(DataTable dt)
+        {
+            dt.Columns.Add("ISRECHECK", typeof(bool));
+            foreach (DataRow dr in dt.Rows)
+            {
+                dr["ISRECHECK"] = dr["IS_COUNTERCHECK"].ToString() == "1";
+            }
+            dt.AcceptChanges();
+            return dt;
         }
 
         /// <summary>The advice lines of the client's earlier chief checks.</summary>
@@ -149,13 +192,13 @@ namespace CheckUpBF
         /// <summary>The diagnoses of the registration's chief check.</summary>
         public DataTable Getzj_mc_diagnoseByReg_id(int regId)
         {
-            return query.GetTable(Diagnoses + "g.reg_id = ? order by g.mc_diagnose_id", regId);
+            return WithRecheck(query.GetTable(Diagnoses + "g.reg_id = ? order by g.mc_diagnose_id", regId));
         }
 
         /// <summary>The diagnoses of the client's earlier chief checks.</summary>
         public DataTable Getzj_mc_diagnose_hstByCid(int cid)
         {
-            return query.GetTable(Diagnoses + "r.cid = ? order by g.reg_id desc, g.mc_diagnose_id", cid);
+            return WithRecheck(query.GetTable(Diagnoses + "r.cid = ? order by g.reg_id desc, g.mc_diagnose_id", cid));
         }
 
         /// <summary>The departments (KSNAMEID, KSNAME, PLACE, PYM).</summary>
@@ -167,14 +210,14 @@ namespace CheckUpBF
         /// <summary>The diagnoses to choose from (M_DIAGNOSE_ID, DIAGNOSE_RESULT, ...).</summary>
         public DataTable GetAllzj_mc_diagnose_type()
         {
-            return query.GetTable("select d.*, d.m_diagnose_id ill_id from zj_m_diagnose d where nvl(d.use_state_id, 1) = 1 order by d.place, d.m_diagnose_id");
+            return WithRecheck(query.GetTable("select d.*, d.m_diagnose_id ill_id from zj_m_diagnose d where nvl(d.use_state_id, 1) = 1 order by d.place, d.m_diagnose_id"));
         }
 
         /// <summary>The diagnoses to choose from whose pinyin contains the text.</summary>
         public DataTable GetAllzj_mc_diagnose_type(string pym)
         {
-            return query.GetTable("select d.*, d.m_diagnose_id ill_id from zj_m_diagnose d where nvl(d.use_state_id, 1) = 1 and d.pym like ? order by d.place, d.m_diagnose_id",
-                "%" + (pym ?? "").ToUpper() + "%");
+            return WithRecheck(query.GetTable("select d.*, d.m_diagnose_id ill_id from zj_m_diagnose d where nvl(d.use_state_id, 1) = 1 and d.pym like ? order by d.place, d.m_diagnose_id",
+                "%" + (pym ?? "").ToUpper() + "%"));
         }
 
         /// <summary>The pictures of the registration's checks (photo, file_name, FTPUSERID, FTPPASSWORD).</summary>
@@ -231,6 +274,18 @@ namespace CheckUpBF
             return query.GetTable(Advice + "a.worker_id = ? and a.pym like ? order by a.item_id, a.place", workerId, (pym ?? "").ToUpper() + "%");
         }
 
+        /// <summary>The shared advice templates of the department whose pinyin starts with the text.</summary>
+        public DataTable GetM_AdviceByKSnameIdAndPym(int ksnameId, string pym)
+        {
+            return query.GetTable(Advice + "nvl(a.worker_id, 0) = 0 and a.item_id = ? and a.pym like ? order by a.place", ksnameId, (pym ?? "").ToUpper() + "%");
+        }
+
+        /// <summary>The shared advice templates whose pinyin starts with the text.</summary>
+        public DataTable GetM_AdviceByKSnameIdAndPym(string pym)
+        {
+            return query.GetTable(Advice + "nvl(a.worker_id, 0) = 0 and a.pym like ? order by a.item_id, a.place", (pym ?? "").ToUpper() + "%");
+        }
+
         /// <summary>
         /// Adds an advice template of the department: shared (kind 1) or the doctor's own (any
         /// other kind), for the finding, with the advice.
@@ -238,9 +293,26 @@ namespace CheckUpBF
         public void Ins_zj_m_advice(int kind, int workerId, int useStateId, int ksnameId, string checkResult, string advice, string familiarCheckResult, string isCountercheck,
             ref string errorMessage, int workID)
         {
+            Ins_zj_m_advice(kind, workerId, useStateId, ksnameId, checkResult, checkResult, advice, familiarCheckResult, isCountercheck, ref errorMessage, workID);
+        }
+
+        /// <summary>Adds an advice template as the other Ins_zj_m_advice does, under a name of its own (advicename).</summary>
+        public void Ins_zj_m_advice(int kind, int workerId, int useStateId, int ksnameId, string checkResult, string adviceName, string advice, string familiarCheckResult,
+            string isCountercheck, ref string errorMessage, int workID)
+        {
             errorMessage = query.Run("insert into zj_m_advice (m_advice_id, item_id, check_result, familiar_check_result, advice, advicename, is_countercheck, pym, worker_id, use_state_id, create_by, create_time)"
-                + " values (seq_zj_m_advice.nextval, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, sysdate)", ksnameId, checkResult, familiarCheckResult, advice, checkResult,
+                + " values (seq_zj_m_advice.nextval, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, sysdate)", ksnameId, checkResult,
+                string.IsNullOrEmpty(familiarCheckResult) ? checkResult : familiarCheckResult, advice, string.IsNullOrEmpty(adviceName) ? checkResult : adviceName,
                 isCountercheck == "1" ? 1 : 0, CommonAccess.GetStringSpell.NPinyin_GetPYM_Frist(checkResult), kind == 1 ? 0 : workerId, useStateId, workID);
+        }
+
+        /// <summary>Changes a shared advice template: its kind, department, finding, name, advice, memo, place and key.</summary>
+        public void Upd_zj_m_advice(int adviceId, int adviceTypeId, int ksnameId, string checkResult, string adviceName, string advice, string memo, int place, string key,
+            ref string errorMessage, int workID)
+        {
+            errorMessage = query.Run("update zj_m_advice set advice_type_id = ?, item_id = ?, check_result = ?, familiar_check_result = ?, advicename = ?, advice = ?, memo = ?,"
+                + " place = ?, \"KEY\" = ?, pym = ?, modify_by = ?, modify_time = sysdate where m_advice_id = ?", adviceTypeId, ksnameId, checkResult, checkResult,
+                string.IsNullOrEmpty(adviceName) ? checkResult : adviceName, advice, memo, place, key, CommonAccess.GetStringSpell.NPinyin_GetPYM_Frist(checkResult), workID, adviceId);
         }
 
         /// <summary>Deletes a shared advice template.</summary>

@@ -1,39 +1,17 @@
 using System;
 using System.Data;
-using System.Reflection;
-using System.Threading;
 using System.Windows.Forms;
 using CheckUpBF;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid;
 using Xunit;
+using static CheckUpManager5.Tests.Reflect;
 
 namespace CheckUpManager5.Tests
 {
     /// <summary>The first reviews of chief checks given to doctors (FrmCMCheckMain_Split and its two lists).</summary>
     public class SplitTests
     {
-        static void Until(Func<bool> done)
-        {
-            DateTime end = DateTime.Now.AddSeconds(15);
-            while (!done() && DateTime.Now < end)
-            {
-                Application.DoEvents();
-                Thread.Sleep(20);
-            }
-            Assert.True(done());
-        }
-
-        static T Field<T>(object owner, string name)
-        {
-            return (T)owner.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(owner);
-        }
-
-        static void Call(object owner, string name, params object[] args)
-        {
-            owner.GetType().GetMethod(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).Invoke(owner, args);
-        }
-
         static int Rows(object list)
         {
             DataTable dt = Field<GridControl>(list, "grdQuery").DataSource as DataTable;

@@ -49,6 +49,8 @@ namespace DevExpress.XtraEditors.Repository
         public event KeyEventHandler KeyDown;
         public event KeyEventHandler KeyUp;
         public event KeyPressEventHandler KeyPress;
+        /// <summary>Raised when an editor made from this item is clicked, before a click changes its value.</summary>
+        public event EventHandler Click;
 
         protected void OnPropertiesChanged()
         {
@@ -61,6 +63,7 @@ namespace DevExpress.XtraEditors.Repository
         public void RaiseKeyDown(object sender, KeyEventArgs e) { KeyDown?.Invoke(sender, e); }
         public void RaiseKeyUp(object sender, KeyEventArgs e) { KeyUp?.Invoke(sender, e); }
         public void RaiseKeyPress(object sender, KeyPressEventArgs e) { KeyPress?.Invoke(sender, e); }
+        public void RaiseClick(object sender, EventArgs e) { Click?.Invoke(sender, e); }
 
         /// <summary>A new editor of this item's kind, carrying these settings.</summary>
         public BaseEdit CreateEditor()
@@ -120,6 +123,7 @@ namespace DevExpress.XtraEditors.Repository
             KeyDown = item.KeyDown;
             KeyUp = item.KeyUp;
             KeyPress = item.KeyPress;
+            Click = item.Click;
             OnPropertiesChanged();
         }
 

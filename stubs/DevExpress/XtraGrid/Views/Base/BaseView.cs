@@ -27,6 +27,7 @@ namespace DevExpress.XtraGrid.Views.Base
         public event MouseEventHandler MouseMove;
         public event EventHandler MouseEnter;
         public event EventHandler MouseLeave;
+        public event EventHandler GotFocus;
 
         /// <summary>The grid control the view belongs to.</summary>
         public GridControl GridControl
@@ -114,6 +115,7 @@ namespace DevExpress.XtraGrid.Views.Base
             control.MouseMove += (s, e) => MouseMove?.Invoke(this, ToGrid(control, e));
             control.MouseEnter += (s, e) => MouseEnter?.Invoke(this, e);
             control.MouseLeave += (s, e) => MouseLeave?.Invoke(this, e);
+            control.GotFocus += (s, e) => GotFocus?.Invoke(this, e);
         }
 
         MouseEventArgs ToGrid(Control control, MouseEventArgs e)

@@ -531,6 +531,7 @@ namespace DevExpress.XtraGrid.Views.Grid
                 view.ShowEditor();
                 CheckEdit check = view.ActiveEditor as CheckEdit;
                 if (check == null) return;
+                check.Properties.RaiseClick(check, EventArgs.Empty);
                 check.Checked = !check.Checked;
                 view.CloseEditor();
             }
