@@ -32,6 +32,21 @@ begin
   if m is null then select max(mobile_code) into m from kh_client where cid = p_cid; end if;
   return m;
 end//
+-- GetBaiDaiTypeID, GetPeeTypeID, GetBianTypeID: the barcode-group types of leucorrhoea (白带),
+-- urine (尿) and stool (便) samples, which the blood-draw room leaves out.
+create function GetBaiDaiTypeID() returns int reads sql data
+  return (select min(bar_gr_type_id) from cx_bar_gr_type where bar_gr_type_name = '白带')//
+create function GetPeeTypeID() returns int reads sql data
+  return (select min(bar_gr_type_id) from cx_bar_gr_type where bar_gr_type_name = '尿')//
+create function GetBianTypeID() returns int reads sql data
+  return (select min(bar_gr_type_id) from cx_bar_gr_type where bar_gr_type_name = '便')//
+-- Get_ksid_ByName(name): the department (xm_item node of note type 2) of that name.
+create function Get_ksid_ByName(n varchar(200)) returns int reads sql data
+  return (select min(item_id) from xm_item where note_type_id = 2 and item_name = n)//
+-- Get_TJ_SgTzSbpDbp_ID(code): the item of height (sg), weight (tz), systolic (sbp) or diastolic
+-- (dbp) blood pressure, by its item code.
+create function Get_TJ_SgTzSbpDbp_ID(c varchar(20)) returns int reads sql data
+  return (select min(item_id) from xm_item where upper(item_code) = upper(c))//
 delimiter ;
 set sql_mode=ORACLE;
 
@@ -74,8 +89,11 @@ create table tj_trade_type (
   can_del number(1) default 1,
   is_show number(1) default 1,
   is_defalt_show number(1) default 0,
+  memo varchar2(400),
   create_by number(10),
-  modify_by number(10)
+  create_time date,
+  modify_by number(10),
+  modify_time date
 );
 
 -- ---------------------------------------------------------------- jb_worker_lst
@@ -983,7 +1001,10 @@ create table tj_arrange (
 -- The registrations (登记): one check-up of a client, found by its barcode (体检号/预约单号).
 -- reg_group_code is the group, check_state_id the state (tj_check_state: 22 booked, 23
 -- registered, ...), guide_b_state_id the guide sheet (1 given, 2 taken back, 3 voided), tj_state
--- how far its items are checked (1 none, 3 checking, 4 checked).
+-- how far its items are checked (1 none, 3 checking, 4 checked); auditing_by and auditing_time
+-- who approved it and when; guide_back_by and guide_back_time who took the guide sheet back (or
+-- voided it) and when, report_get_method how the report goes out (0 fetched, 1 posted, 2 sent to
+-- the phone); dining_time when the client had the meal after the fasting checks.
 create sequence seq_tj_regist start with 100;
 create table tj_regist (
   reg_id number(10) primary key,
@@ -1017,7 +1038,13 @@ create table tj_regist (
   modify_by number(10),
   modify_time date,
   blood_state number(1) default 0,
-  blood_time date
+  blood_time date,
+  auditing_by number(10),
+  auditing_time date,
+  guide_back_by number(10),
+  guide_back_time date,
+  report_get_method number(1) default 0,
+  dining_time date
 );
 
 -- ---------------------------------------------------------------- tj_reg_clerk
@@ -1041,10 +1068,10 @@ create table xm_item (
   short_name varchar2(100),
   pro_name varchar2(200),
   pym varchar2(50),
-  item_kind_id number(10),
-  result_type_id number(10),
-  right_key_type_id number(10),
-  window_type_id number(10),
+  item_kind_id number(10) default 1,
+  result_type_id number(10) default 1,
+  right_key_type_id number(10) default 1,
+  window_type_id number(10) default 1,
   unit varchar2(50),
   price number(12,2),
   discount number(12,4),
@@ -1287,7 +1314,16 @@ create table fw_serverbodys (
   body_id number(10) primary key,
   body_name varchar2(200),
   use_state_id number(10) default 1,
-  memo varchar2(400)
+  memo varchar2(400),
+  father number(10) default 0,
+  isuse number(1) default 1,
+  ismodifydel number(1) default 1,
+  bodytype_id number(10),
+  bodynode_type_id number(10),
+  srvboy_crerule_id number(10),
+  bodyrule_code varchar2(50),
+  create_by_id number(10),
+  create_time date
 );
 
 -- ---------------------------------------------------------------- fw_gradetoserver
@@ -1507,8 +1543,8 @@ create table wj_qst_item_result_mdl (
 );
 
 -- ---------------------------------------------------------------- pd_queue
--- The queues before the departments: state 0 waiting, 2 done, 3 stopped; queue_no counts the
--- department's day.
+-- The queues before the departments: state 0 waiting (called in once call_time is set), 2 done, 3
+-- stopped; queue_no counts the department's day.
 create sequence seq_pd_queue start with 100;
 create table pd_queue (
   queue_id number(10) primary key,
@@ -1517,6 +1553,7 @@ create table pd_queue (
   depa_id number(10),
   queue_no number(10),
   state number(2) default 0,
+  call_time date,
   create_by number(10),
   create_time date,
   modify_by number(10),
@@ -2068,7 +2105,9 @@ create table fw_reg_srvbody (
   reg_id number(10),
   body_id number(10),
   create_by number(10),
-  create_time date
+  create_time date,
+  is_finished number(1) default 0,
+  finish_time date
 );
 
 -- ---------------------------------------------------------------- xm_item_bw
@@ -2275,14 +2314,20 @@ create table xm_important_tip (
 -- ck_down..ck_up, 1 below ck_up, 2 up to ck_up, 3 above ck_down, 4 from ck_down.
 create sequence seq_xm_zyyx_range start with 100;
 create table xm_zyyx_range (
-  zyyx_range_id number(10) primary key,
+  xm_zyyx_range_id number(10) primary key,
   item_id number(10),
   jb_zyyxzb_type_id number(10),
   type number(10) default 0,
   ck_down number(12,4),
   ck_up number(12,4),
   sex_id number(10) default 0,
-  use_state_id number(10) default 1
+  use_state_id number(10) default 1,
+  memo varchar2(400),
+  place number(10),
+  create_by number(10),
+  create_time date,
+  modify_by number(10),
+  modify_time date
 );
 
 -- ---------------------------------------------------------------- tj_person_zyyx
@@ -2618,12 +2663,330 @@ create table cx_lis_blood_record (
 -- ---------------------------------------------------------------- v_cx_reg_bar_gr
 -- The tubes of registrations with their group, tube colour, drawn number and draw.
 create view v_cx_reg_bar_gr as
-  select g.reg_bar_gr_id, g.reg_id, b.cid, b.barcode, b.name, b.sex_name, g.bar_gr_id, c.bar_gr_name,
-    c.bar_gr_type_id, c.is_after_eat, t.tube_clour_type_name, g.content, g.lis_barcode,
-    (select max(u.bube_bar) from cx_blood_bar_bube_bar u where u.blood_bar = concat(g.reg_bar_gr_id, '')) tube_bar,
-    r.blood_rec_id, r.blood_time, r.create_by
-  from cx_reg_bar_gr g
-  join v_client_base_info b on b.reg_id = g.reg_id
-  join cx_bar_group c on c.bar_gr_id = g.bar_gr_id
+  select cast(l.lis_barcode as decimal(10)) reg_bar_gr_id, l.reg_id, b.cid, b.ccode, b.barcode, b.name, b.sex_name, l.bar_gr_id,
+    c.bar_gr_name, c.bar_gr_type_id, c.is_after_eat, t.tube_clour_type_name, l.lis_barcode,
+    (select group_concat(m.com_name) from tj_person_meal m join tc_com o on o.com_id = m.com_id
+      where m.reg_id = l.reg_id and o.bar_gr_id = l.bar_gr_id) content,
+    (select max(u.bube_bar) from cx_blood_bar_bube_bar u where u.blood_bar = l.lis_barcode) tube_bar,
+    r.blood_record_id blood_rec_id, r.create_time blood_time, r.create_by
+  from cx_lis_barcode l
+  join v_client_base_info b on b.reg_id = l.reg_id
+  join cx_bar_group c on c.bar_gr_id = l.bar_gr_id
   left join cx_tube_clour_type t on t.tube_clour_type_id = c.tube_clour_type_id
-  left join cx_blood_record r on r.reg_bar_gr_id = g.reg_bar_gr_id and r.use_state_id = 1;
+  left join cx_blood_record r on r.reg_id = l.reg_id and r.reg_bar_gr_id = l.bar_gr_id and r.use_state_id = 1;
+
+-- ---------------------------------------------------------------- ex_supply
+-- The make-up checks (补检): a registration that comes back on supply_time for what it missed.
+create sequence seq_ex_supply start with 100;
+create table ex_supply (
+  supply_id number(10) primary key,
+  reg_id number(10),
+  supply_time date,
+  create_by number(10),
+  create_time date,
+  modify_by number(10),
+  modify_time date
+);
+
+-- ---------------------------------------------------------------- ex_hand_type
+-- The steps at which the papers (and films) of a registration are handed over, in their order
+-- (place). "KEY" C marks a collective step that shows the items still unchecked; is_show 0 hides
+-- the film column, 1 shows it, 2 lets it be changed; is_defalt_show 1 lists the records of the
+-- step before. A step with a department (depa_id) is offered to that department's workers only.
+create sequence seq_ex_hand_type start with 100;
+create table ex_hand_type (
+  hand_type_id number(10) primary key,
+  hand_type_name varchar2(100),
+  "KEY" varchar2(50),
+  place number(10),
+  is_show number(1) default 0,
+  is_defalt_show number(1) default 0,
+  depa_id number(10),
+  use_state_id number(10) default 1,
+  create_by number(10),
+  create_time date
+);
+
+-- ---------------------------------------------------------------- ex_hand
+-- The hand-overs (交接) of registrations at each step: hand_state 1 valid, 0 void; x_state 1
+-- when films went with the papers.
+create sequence seq_ex_hand start with 100;
+create table ex_hand (
+  hand_id number(10) primary key,
+  reg_id number(10),
+  hand_type_id number(10),
+  hand_state number(1) default 1,
+  x_state number(1) default 0,
+  hand_time date,
+  create_by number(10)
+);
+
+-- ---------------------------------------------------------------- ex_paijian
+-- The check-up schedules of groups (排检): from start_date to end_date, total clients, and up to
+-- ten days left out (not1 .. not10).
+create sequence seq_ex_paijian start with 100;
+create table ex_paijian (
+  paijian_id number(10) primary key,
+  group_id number(10),
+  start_date date,
+  end_date date,
+  total number(10),
+  not1 date,
+  not2 date,
+  not3 date,
+  not4 date,
+  not5 date,
+  not6 date,
+  not7 date,
+  not8 date,
+  not9 date,
+  not10 date,
+  create_by number(10),
+  create_time date,
+  modify_by number(10),
+  modify_time date
+);
+-- ---------------------------------------------------------------- kh_face
+-- The faces kept for clients at registration and check-in, by their picture's SHA-1 (face_hash).
+create sequence seq_kh_face start with 100;
+create table kh_face (
+  face_id number(10) primary key,
+  identity_card varchar2(50),
+  face_hash varchar2(64),
+  photo_path varchar2(400),
+  kind varchar2(20),
+  create_time date
+);
+-- ---------------------------------------------------------------- fw_custosrvbody
+-- The services each client is entitled to (from his grade's, fw_gradetoserver).
+create sequence seq_fw_custosrvbody start with 100;
+create table fw_custosrvbody (
+  custosrvbody_id number(10) primary key,
+  cid number(10),
+  body_id number(10),
+  isdefault number(1) default 1,
+  isuse number(1) default 1,
+  create_by number(10),
+  create_time date
+);
+-- ---------------------------------------------------------------- fw_bodytype
+-- The kinds of service (health talk, follow-up call, ...).
+create table fw_bodytype (
+  bodytype_id number(10) primary key,
+  bodytype_name varchar2(100)
+);
+
+-- ---------------------------------------------------------------- fw_bodynode_type
+-- Whether a service node is a group of services or a service.
+create table fw_bodynode_type (
+  bodynode_type_id number(10) primary key,
+  typename varchar2(100)
+);
+
+-- ---------------------------------------------------------------- fw_srvbody_crerule
+-- The rules by which a service's dates are made.
+create table fw_srvbody_crerule (
+  srvboy_crerule_id number(10) primary key,
+  rulename varchar2(100)
+);
+
+
+-- ---------------------------------------------------------------- v_client_reg_workstation
+-- The bookings and registrations of the workbench by their client's archive number, name and
+-- identity card.
+create view v_client_reg_workstation as
+  select r.reg_id, r.cid, r.barcode, c.ccode, c.name, i.identity_card, r.reg_group_code group_id, r.check_state_id
+  from tj_regist r
+  inner join kh_client c on c.cid = r.cid
+  left join kh_client_info i on i.cid = r.cid;
+
+-- ---------------------------------------------------------------- tj_dirbillphoto
+-- The pictures of returned guide sheets: in the database (photo, savetype 0), in a shared folder
+-- (file_name, 1), on FTP (ftpcatalogue, 2) or with the photo service (file_name url@id, 3).
+create sequence seq_tj_dirbillphoto start with 100;
+create table tj_dirbillphoto (
+  dirbillphoto_id number(10) primary key,
+  reg_id number(10),
+  barcode varchar2(100),
+  photo longblob,
+  file_name varchar2(400),
+  savetype number(1) default 0,
+  ftpcatalogue varchar2(400),
+  ftpuserid varchar2(100),
+  ftppassword varchar2(100),
+  create_by number(10),
+  create_time date
+);
+-- ---------------------------------------------------------------- fw_province
+-- The provinces, by the first two digits of their ID card region code (110000).
+create table fw_province (
+  province_id varchar2(6) primary key,
+  province_name varchar2(100)
+);
+-- ---------------------------------------------------------------- fw_city
+-- The cities of provinces, by the first four digits of their region code (110100).
+create table fw_city (
+  city_code varchar2(6) primary key,
+  city_name varchar2(100),
+  province_id varchar2(6)
+);
+-- ---------------------------------------------------------------- fw_area
+-- The districts of cities: area_id is the six-digit region code that ID card numbers start with.
+create table fw_area (
+  area_id number(10) primary key,
+  area_name varchar2(100),
+  city_code varchar2(6)
+);
+-- ---------------------------------------------------------------- v_llr_fw_area_client
+-- The region of each client, read off his ID card number: p_code the province, city_code the
+-- city, area_id the district.
+create view v_llr_fw_area_client as
+  select i.cid, concat(substr(i.identity_card, 1, 2), '0000') p_code, concat(substr(i.identity_card, 1, 4), '00') city_code,
+    cast(substr(i.identity_card, 1, 6) as decimal(10)) area_id
+  from kh_client_info i
+  where length(i.identity_card) in (15, 18);
+-- ---------------------------------------------------------------- v_llr_check_time
+-- The times a registration's items were checked (time), a row an item.
+create view v_llr_check_time as
+  select reg_id, modify_time time from tj_check_item where is_checked = 1;
+-- ---------------------------------------------------------------- v_llr_batch_reg_base
+-- The registrations with their group and batch.
+create view v_llr_batch_reg_base as
+  select r.reg_id, r.cid, r.barcode, r.reg_group_code group_id, r.gr_batch_id, b.batch_name, r.create_time reg_date
+  from tj_regist r
+  left join tt_gr_batch b on b.gr_batch_id = r.gr_batch_id;
+-- ---------------------------------------------------------------- v_llr_zj_mc_detail_jbrymd
+-- The findings (check_result) and diagnoses (diagnose_result) of chief checks, a row each.
+create view v_llr_zj_mc_detail_jbrymd as
+  select reg_id, check_result, cast(null as char(1000)) diagnose_result from zj_mc_detail
+  union all
+  select reg_id, cast(null as char(2000)), diagnose_result from zj_mc_diagnose;
+-- ---------------------------------------------------------------- xm_item_discont
+-- The discounts of an item over a time.
+create sequence seq_xm_item_discont start with 100;
+create table xm_item_discont (
+  item_discont_id number(10) primary key,
+  item_id number(10),
+  discount number(12,4),
+  start_time date,
+  end_time date,
+  use_state_id number(10) default 1,
+  memo varchar2(400),
+  create_by number(10),
+  create_time date,
+  modify_by number(10),
+  modify_time date
+);
+
+-- ---------------------------------------------------------------- xm_item_lis
+-- The laboratory system's codes of an item.
+create sequence seq_xm_item_lis start with 100;
+create table xm_item_lis (
+  item_lis_id number(10) primary key,
+  item_id number(10),
+  lis_id number(10),
+  interface_code varchar2(100),
+  interface_type varchar2(100),
+  use_state_id number(10) default 1,
+  memo varchar2(400),
+  create_by number(10),
+  create_time date,
+  modify_by number(10),
+  modify_time date
+);
+
+-- ---------------------------------------------------------------- xm_item_equipment
+-- The instruments that check an item.
+create sequence seq_xm_item_equipment start with 100;
+create table xm_item_equipment (
+  item_equ_id number(10) primary key,
+  item_id number(10),
+  e_code varchar2(100),
+  e_name varchar2(200),
+  use_state_id number(10) default 1,
+  memo varchar2(400),
+  create_by number(10),
+  create_time date,
+  modify_by number(10),
+  modify_time date
+);
+
+-- ---------------------------------------------------------------- xm_note_meaning_type
+-- What a node of the item tree means to the doctors' orders.
+create sequence seq_xm_note_meaning_type start with 100;
+create table xm_note_meaning_type (
+  note_meaning_type_id number(10) primary key,
+  note_meaning_type_name varchar2(100),
+  place number(10),
+  use_state_id number(10) default 1
+);
+
+-- ---------------------------------------------------------------- xm_item_relevant_item
+-- The items checked along with an item.
+create sequence seq_xm_item_relevant_item start with 100;
+create table xm_item_relevant_item (
+  item_relevant_item_id number(10) primary key,
+  item_id number(10),
+  relevant_item_id number(10)
+);
+
+-- ---------------------------------------------------------------- v_items
+-- The items with their department (KSNAME).
+create view v_items as
+  select x.item_id, x.item_name, x.father, k.item_name ksname, x.note_type_id, x.use_state_id, x.window_place, x.place, x.pym
+  from xm_item x left join xm_item k on k.item_id = x.father;
+
+-- ---------------------------------------------------------------- bb_datasheet_type_lst
+-- The categories of the data sheets (reports), a tree by father; 1 is the root category.
+create sequence seq_bb_datasheet_type_lst start with 100;
+create table bb_datasheet_type_lst (
+  datasheet_type_id number(10) primary key,
+  datasheet_type_name varchar2(100),
+  father number(10) default 0,
+  pym varchar2(50),
+  "KEY" varchar2(50),
+  place number(10),
+  use_state_id number(10) default 1,
+  memo varchar2(400),
+  can_del number(1) default 1,
+  is_show number(1) default 1,
+  is_defalt_show number(1) default 0,
+  create_by number(10),
+  create_time date,
+  modify_by number(10),
+  modify_time date
+);
+
+-- ---------------------------------------------------------------- report_m_iils_coms
+-- The combos that check for each illness.
+create sequence seq_report_m_iils_coms start with 100;
+create table report_m_iils_coms (
+  report_m_iils_coms_id number(10) primary key,
+  report_m_iils_id number(10),
+  com_id number(10),
+  create_by number(10),
+  create_time date
+);
+
+-- ---------------------------------------------------------------- ka_client_class_disc
+-- The discounts of client grades: the kind of discount a grade gets (ka_client_discount_type),
+-- with its score coefficient, from start_time to end_time when is_has_time is 1.
+create sequence seq_ka_client_class_disc start with 100;
+create table ka_client_class_disc (
+  client_class_disc_id number(10) primary key,
+  client_class_id number(10),
+  client_discount_type_id number(10),
+  score_coefficient number(12,4) default 1,
+  is_has_time number(1) default 0,
+  is_has_year number(1) default 0,
+  start_time date,
+  end_time date,
+  place number(10),
+  use_state_id number(10) default 1,
+  memo varchar2(400),
+  create_by number(10),
+  create_time date,
+  modify_by number(10),
+  modify_time date
+);
+

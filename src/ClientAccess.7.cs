@@ -10,10 +10,7 @@ using System.Web;
 using System.Windows.Forms;
 using CheckUpBE;
 using CheckUpBF;
-using CheckUpInterface;
-using ChoiceDevices.Hardlinks;
 using CommonAccess;
-using CommonAccess.HttpHelper;
 using DevExpress.Utils;
 using DevExpress.XtraCharts;
 using DevExpress.XtraEditors;
@@ -23,32 +20,13 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.BandedGrid;
 using DevExpress.XtraGrid.Views.Grid;
-using DevExpress.XtraGrid.Views.Layout;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraTreeList.Nodes;
-using GlobalInfo;
 using IdCardHelper;
 using LogHelper;
-using MyEntityConvert;
-using PrintToMZPZDLL;
-using ThoughtWorks.QRCode.Codec;
-using VideoCSharp;
-using Websharp.Core;
-using Checkup.DAL;
-using AutoDock;
 using System.ServiceModel;
-using LypaperDll;
-using VIPCard.VipCardBE;
-using VIPCard.VipCardBF;
-using CheckUpManager5.NewUserSurvey;
 using System.Management;
 using System.Collections.Generic;
-using Newtonsoft.Json;
-using CheckUpManger5.AstOperator.Request;
-using CheckUpManger5.AstOperator;
-using CheckUpManger5.AstOperator.BE;
-using HisInterface;
-using HisInterface.BE;
 
 namespace CheckUpManager5
 {
@@ -103,7 +81,7 @@ namespace CheckUpManager5
                 // The returned id is written into SelectRow before strMessage is checked. The
                 // failure branch resets it to an empty string, and the check after the branches
                 // relies on that.
-                SelectRow["cId"] = qianTaiBF.OpenAcount(kh_clientBE, kh_client_infoBE, out str, out strMessage, jb_worker.Worker_id, strNum);
+                SelectRow["cId"] = qianTaiBF.OpenAcount(kh_clientBE, kh_client_infoBE, ref str, ref strMessage, jb_worker.Worker_id, strNum);
                 if (strMessage == "")
                 {
                     txtUserCode.Text = str;
@@ -126,7 +104,7 @@ namespace CheckUpManager5
                         fw_CustosrvbodyBE.Body_id = StaticTool.ToInt(grade2Server.Rows[i]["BODY_ID"]);
                         fw_CustosrvbodyBE.Isdefault = 1;
                         fw_CustosrvbodyBE.Isuse = 1;
-                        fw_CustosrvbodyBF.Insert(fw_CustosrvbodyBE, out bz__, jb_worker.Worker_id);
+                        fw_CustosrvbodyBF.Insert(fw_CustosrvbodyBE, ref bz__, jb_worker.Worker_id);
                     }
                     //家庭电话
                     if (this.textEdit3.Text.Trim() != "")
@@ -156,7 +134,7 @@ namespace CheckUpManager5
             {
                 kh_clientBE.Cid = StaticTool.ToInt(SelectRow["cId"]);
                 kh_clientBE.Ccode = txtUserCode.Text;
-                qianTaiBF.UpDate(kh_clientBE, kh_client_infoBE, out strMessage, jb_worker.Worker_id);
+                qianTaiBF.UpDate(kh_clientBE, kh_client_infoBE, ref strMessage, jb_worker.Worker_id);
                 if (strMessage == "")
                 {
                     XtraMessageBox.Show("客户信息修改成功！", "提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);

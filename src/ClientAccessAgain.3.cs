@@ -5,23 +5,17 @@ using System.Windows.Forms;
 using CheckUpBF;
 using CheckUpBE;
 using System.Data;
-using CheckUpManagerFifthly.Properties;
 using System.Management;
 using SignHelper;
 using DevExpress.XtraBars.Docking2010;
 using Websharp.Data;
 using DevExpress.XtraGrid.Columns;
-using CheckUpInterface;
-using CheckUpInterface.Model;
 
 namespace CheckUpManager5
 {
     public partial class ClientAccessAgain : DevExpress.XtraEditors.XtraForm
     {
 
-        Tj_reg_timeBE tj_reg_TimeBE;
-        Tj_reg_timeBF tj_reg_TimeBF;
-        Jb_worker_lstBE jb_worker = new Jb_worker_lstBE();
 
         #region 自定义事件
         /// <summary>

@@ -7,9 +7,7 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using CommonAccess;
 using DevExpress.XtraGrid.Views.Base;
-using DevExpress.XtraGrid.Views.Layout;
 using DevExpress.XtraGrid.Views.Tile;
-using CheckUpControl;
 using DevExpress.XtraTreeList.Nodes;
 using DevExpress.XtraEditors.Repository;
 using CheckUpBF;
@@ -381,7 +379,7 @@ namespace CheckUpManager5
                         // This runs after the save above, so any save happens while
                         // checkedKsNameid still holds the department being left.
                         checkedKsNameid = gvCheckks.GetFocusedDataRow()["KSNAMEID"].ToString();
-                        gdCheckKsLis.DataSource = tclcbf.GetDocCanCheckKsTableByReg_idAndWorkid(wkid, regid);
+                        dgCheckKsLis.DataSource = tclcbf.GetDocCanCheckKsTableByReg_idAndWorkid(wkid, regid);
                         QueryBarcode();
                         #endregion
                     }

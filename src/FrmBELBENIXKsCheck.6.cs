@@ -13,11 +13,9 @@ using CheckUpBE;
 using SureImage = CheckUpBF.ImageBF;
 using System.Collections.Generic;
 using System.Linq;
-using CheckUpManager5.EditMedicalSummary;
 using DevExpress.XtraLayout;
 using LogHelper;
 using System.Data;
-using CheckUpManager5.History_Result_Review;
 
 
 namespace CheckUpManager5
@@ -33,7 +31,7 @@ namespace CheckUpManager5
             delSummary = new List<int>();
             delSummarystr = new List<string>();
             Tj_ClientCheckBF ClientCheckBF = new Tj_ClientCheckBF();
-            gridView_Search_Histroy_result.ClearSearchText();
+            gridView_Search_Histroy_result.ClearFindFilter();
             dgyjwjKs.DataSource = ClientCheckBF.GetKHYJWJKs(regid);
             // Groups the booked-department grid by exam status, ascending, with all groups
             // expanded.

@@ -15,7 +15,6 @@ using IVideo;
 using IdCardHelper;
 using System.Drawing;
 using System.ServiceModel;
-using DevExpress.XtraBarsHelper;
 using LogHelper;
 using ReportBF;
 using CheckUpManager5;

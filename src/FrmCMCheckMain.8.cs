@@ -17,7 +17,6 @@ using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraTreeList;
-using DevExpress.XtraGrid.Views.Layout;
 using DevExpress.XtraGrid.Views.BandedGrid;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
@@ -26,7 +25,6 @@ using BarCodeReder;
 using DevExpress.XtraPrinting;
 using System.Management;
 using Microsoft.VisualBasic;
-using DevExpress.XtraGrid.Views.Base.ViewInfo;
 
 using System.Runtime.Serialization.Formatters.Binary;
 using System.IO.Ports;

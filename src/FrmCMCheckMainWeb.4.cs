@@ -8,7 +8,6 @@ using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.BandedGrid;
 using DevExpress.XtraGrid.Views.Base;
-using DevExpress.XtraGrid.Views.Card;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using MyControl;
@@ -494,7 +493,7 @@ namespace CheckUpManager5
             jb_logbe.Worker_name = this.wkName;
             jb_logbe.Content_after_operate = content;
             string strErrorInfo = "";
-            jb_lg.Insert(jb_logbe, out strErrorInfo, wkid);
+            jb_lg.Insert(jb_logbe, ref strErrorInfo, wkid);
         }
 
         private void gvAdviceCheck_MouseDown(object sender, MouseEventArgs e)

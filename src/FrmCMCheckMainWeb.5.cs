@@ -16,7 +16,6 @@ using System.IO;
 
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Base;
-using DevExpress.XtraGrid.Views.Layout;
 using DevExpress.XtraTreeList.Nodes;
 using DevExpress.XtraGrid.Columns;
 using CheckUpBF;

@@ -7,7 +7,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using CheckUpBF;
 using CheckUpBE;
-using CheckUpManager5.ClassPhoto;
 using FastReport;
 
 using PageEditor;
@@ -19,9 +18,7 @@ using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Tile;
 using Common;
 using System.Linq;
-using DevExpress.Charts;
 using DevExpress.XtraEditors.Filtering;
-using DrawChartDLL;
 
 #endregion
 
@@ -56,7 +53,7 @@ namespace CheckUpManager5
             }
             Zj_main_checkBF zj_main_checkBF = new Zj_main_checkBF();
             string execMessage = "";
-            zj_main_checkBF.Alter_zj_state(this.regid, out execMessage, wkid);
+            zj_main_checkBF.Alter_zj_state(this.regid, ref execMessage, wkid);
             // Success is judged only by an empty execMessage; any text at all counts as failure.
             if (!execMessage.Equals(""))
             {
@@ -225,7 +222,7 @@ namespace CheckUpManager5
             jb_logBE.Content_after_operate = contentafter;
             string message = "";
             // The returned message is not checked; a failed insert doesn't stop the caller.
-            jb_logBF.Insert(jb_logBE, out message, wkid);
+            jb_logBF.Insert(jb_logBE, ref message, wkid);
         }
         #endregion
         #region 右键选中行

@@ -1,36 +1,28 @@
+using System;
 using System.Drawing;
 using System.IO;
 using System.Windows.Forms;
-using DevExpress.XtraEditors;
-using DevExpress.XtraEditors.Controls;
 
 namespace CheckUpManager5
 {
     /// <summary>
-    /// 图片查看: a check's picture (an examination's image, a guide sheet's photo) shown large and
-    /// zoomed to the window.
+    /// 查看图片: one picture (a check's image, a guide sheet's photo) shown whole, to its size.
     /// </summary>
-    public class FrmCheckMainPhoto : XtraForm
+    public class FrmCheckMainPhoto : DevExpress.XtraEditors.XtraForm
     {
-        private PictureEdit pictureEdit1;
+        private PictureBox picPhoto;
 
-        public FrmCheckMainPhoto(Image image)
+        public FrmCheckMainPhoto(Image photo)
         {
-            pictureEdit1 = new PictureEdit { Name = "pictureEdit1", Dock = DockStyle.Fill, Image = image };
-            pictureEdit1.Properties.SizeMode = PictureSizeMode.Zoom;
-            pictureEdit1.Properties.ShowMenu = false;
-            Controls.Add(pictureEdit1);
-            Text = "图片查看";
-            ClientSize = new Size(900, 680);
+            picPhoto = new PictureBox { Dock = DockStyle.Fill, SizeMode = PictureBoxSizeMode.Zoom, Image = photo };
+            Controls.Add(picPhoto);
+            ClientSize = new Size(800, 600);
             StartPosition = FormStartPosition.CenterScreen;
+            Text = "查看图片";
         }
 
-        /// <summary>The picture read from a stream (as it comes from the FTP server).</summary>
-        public FrmCheckMainPhoto(Stream stream) : this(stream == null ? null : Image.FromStream(stream))
-        {
-        }
-
-        public FrmCheckMainPhoto(Bitmap bitmap) : this((Image)bitmap)
+        /// <summary>Shows the picture read from the stream (a download from FTP).</summary>
+        public FrmCheckMainPhoto(Stream photo) : this(photo == null ? null : Image.FromStream(photo))
         {
         }
     }

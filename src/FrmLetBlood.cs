@@ -11,7 +11,7 @@ using Common;
 using CheckUpBF;
 using DevExpress.XtraPrinting;
 using MyControl;
-using CheckUpManagerFifthly;
+using GridClass = CommonAccess.GridClass;
 namespace CheckUpManager5
 {
     /// <summary>

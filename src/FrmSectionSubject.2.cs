@@ -12,13 +12,11 @@ using DevExpress.XtraTab.Buttons;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraLayout;
-using DevExpress.Printing;
 using DevExpress.Utils;
 using DevExpress.XtraTreeList;
 using DevExpress.XtraTreeList.Columns;
 using DevExpress.XtraTreeList.Nodes;
 using CommonAccess;
-using CheckUpInterFace.CheckUpInterFace;
 
 namespace CheckUpManager5
 {

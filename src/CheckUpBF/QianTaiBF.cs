@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Data;
 using CheckUpBE;
 using CheckUpInterFace;
@@ -13,8 +14,8 @@ namespace CheckUpBF
     {
         QueryBF query = new QueryBF();
 
-        /// <summary>A client with his particulars, grade and group.</summary>
-        const string ClientColumns = "select c.cid, c.cid 客户ID, c.ccode, c.ccode 客户编号, c.name, c.name 姓名, c.name 客户姓名, c.pym, c.sex_id, c.sex_id 性别编码,"
+        /// <summary>A client with his particulars, grade and group; '序号' (quotes in the name) is left for the lists to number.</summary>
+        const string ClientColumns = "select '' \"'序号'\", c.cid, c.cid 客户ID, c.ccode, c.ccode 客户编号, c.name, c.name 姓名, c.name 客户姓名, c.pym, c.sex_id, c.sex_id 性别编码,"
             + " s.sex_name 性别, s.sex_name 性别名称, c.birthday, c.birthday 出生日期, timestampdiff(year, c.birthday, sysdate) 年龄, c.mobile_code, c.mobile_code 手机号码,"
             + " c.client_class_id, k.class_name 客户等级, c.client_use_state_id, i.identity_card, i.identity_card 身份证号, i.passport, i.address, i.address 地址,"
             + " i.country_type_id, i.nation_type_id, n.nation_type_name 民族, i.marriage_type_id, m.marriage_type_name 婚姻, i.group_id, g.group_name, c.memo";
@@ -26,9 +27,10 @@ namespace CheckUpBF
 
         /// <summary>
         /// The bookings and registrations as the desk's lists show them (体检号, 预约单号, 套餐,
-        /// 记录类型, 体检状态, 业务员, ...); a condition on the registration r or client c follows.
+        /// 记录类型, 体检状态, 业务员, 体检序号 the check-in number, ...); a condition on the registration r or client c follows.
         /// </summary>
-        const string RegList = ClientColumns + ", r.reg_id, r.reg_id 登记顺序, r.barcode, r.barcode 体检号, r.barcode 预约单号,"
+        const string RegList = ClientColumns + ", r.reg_id, r.reg_id 登记顺序, r.barcode, r.barcode 体检号, r.barcode 预约单号, r.barcode 预约编号, i.passport 护照,"
+            + " (select max(ci.check_in_no) from tj_check_in ci where ci.reg_id = r.reg_id) 体检序号, a.state_time pj_start_time, a.end_time pj_end_time,"
             + " decode(r.check_state_id, 22, '预约', '登记') 记录类型, r.check_state_id, cs.check_state_name 体检状态, r.trade_type_id, tt.trade_type_name 行业类型,"
             + " r.reg_group_code 团体ID, rg.group_name 团体, r.gr_batch_id 批次, b.batch_name 批次编码, r.gr_batch_id, rc.clerk_name 业务员, rc.clerk_code 业务员号, r.card_code 卡号,"
             + " i.identity_card 身份证, r.memo 体检备注, (select max(p.meal_id) from tj_person_meal p where p.reg_id = r.reg_id) 套餐ID,"
@@ -396,46 +398,7 @@ namespace CheckUpBF
         }
 
         #region 客户
-        /// <summary>
-        /// Opens a client's record and returns its cid. An empty archive number is made by
-        /// GivenCodeBF; one already in use is refused with errorMessage.
-        /// </summary>
-        public int OpenAcount(CheckUpBE.Kh_clientBE client, CheckUpBE.Kh_client_infoBE info, ref string ccode, ref string errorMessage, int workerId, string mobile)
-        {
-            errorMessage = "";
-            ccode = (ccode ?? "").Trim();
-            if (ccode == "")
-            {
-                ccode = new GivenCodeBF().NewCCode();
-            }
-            else if (IsCCodeExist(ccode))
-            {
-                errorMessage = "客户编号已经存在，请重新输入！";
-                return 0;
-            }
-            int cid = query.GetInt("select seq_kh_client.nextval from dual");
-            query.execSql("insert into kh_client (cid, ccode, name, pym, sex_id, birthday, mobile_code, client_class_id, client_use_state_id, create_by, create_time, modify_by, modify_time)"
-                + " values (?, ?, ?, ?, ?, ?, ?, ?, ?, ?, sysdate, ?, sysdate)", cid, ccode, client.Name, CommonAccess.GetStringSpell.NPinyin_GetPYM_Frist(client.Name ?? ""),
-                client.Sex_id, client.Birthday, mobile, client.Client_class_id, client.Client_use_state_id == 0 ? 1 : client.Client_use_state_id, workerId, workerId);
-            query.execSql("insert into kh_client_info (cid, identity_card, passport, address, country_type_id, nation_type_id, marriage_type_id, group_id, memo) values (?, ?, ?, ?, ?, ?, ?, ?, ?)",
-                cid, info.Identity_card, info.Passport, info.Address, info.Country_type_id, info.Nation_type_id, info.Marriage_type_id, info.Group_id, info.Memo);
-            return cid;
-        }
 
-        /// <summary>Opens a client's record as above; the outside check-up interface is handed the client.</summary>
-        public int OpenAcount(CheckUpBE.Kh_clientBE client, CheckUpBE.Kh_client_infoBE info, ref string ccode, ref string errorMessage, int workerId, string mobile, CheckUpInterFace.ICheckUp checkUp)
-        {
-            int cid = OpenAcount(client, info, ref ccode, ref errorMessage, workerId, mobile);
-            if (checkUp != null && errorMessage == "")
-            {
-                client.Cid = cid;
-                client.Ccode = ccode;
-                checkUp.Kh_client = client;
-                checkUp.Kh_client_info = info;
-                checkUp.Kh_mobile = mobile;
-            }
-            return cid;
-        }
 
         /// <summary>Changes a client's record (client.Cid); what it held before is kept in kh_client_hst.</summary>
         public void UpDate(CheckUpBE.Kh_clientBE client, CheckUpBE.Kh_client_infoBE info, ref string errorMessage, int workerId)
@@ -663,15 +626,6 @@ namespace CheckUpBF
             return "";
         }
 
-        /// <summary>
-        /// Tells the hospital's system (HIS) that a check-up was deleted or its guide sheet voided;
-        /// no HIS link is set up here, so the change is logged. "" when done.
-        /// </summary>
-        public string his_deleteChange(CheckUpBE.STHisBE_Input input, int workerId, string reason)
-        {
-            Log(workerId, reason + "：体检号：" + input.TJBH + "，档案号：" + input.GRBH + "，姓名：" + input.XM + "，身份证：" + input.SFZH, "");
-            return "";
-        }
 
         void Log(int workerId, string before, string after)
         {
@@ -702,6 +656,58 @@ namespace CheckUpBF
                 + " where nvl(m.check_state, 0) = 0 " + where + " order by b.barcode, m.com_id");
         }
 
+        /// <summary>
+        /// Opens an account for the client: his archive number is ccode, or the next one (the
+        /// parameters 档案号...) when ccode is blank and they allow it; his mobile number is kept as
+        /// a contact too. Returns his cid, 0 with errorMessage set on failure.
+        /// </summary>
+        public int OpenAcount(Kh_clientBE client, Kh_client_infoBE info, ref string ccode, ref string errorMessage, int workID, string mobile)
+        {
+            errorMessage = "";
+            if ((ccode ?? "").Trim() == "")
+            {
+                if (!new Query_sys_para_lstBF().Get_DAH_BuTianXieShiShiFouZiDongShengCheng())
+                {
+                    errorMessage = "档案号不能为空";
+                    return 0;
+                }
+                ccode = NextCcode(workID);
+            }
+            if (IsCCodeExist(ccode))
+            {
+                errorMessage = "档案号" + ccode + "已存在";
+                return 0;
+            }
+            int cid = query.GetInt("select seq_kh_client.nextval from dual");
+            client.Cid = cid;
+            client.Ccode = ccode;
+            errorMessage = query.Run("insert into kh_client (cid, ccode, name, pym, sex_id, birthday, mobile_code, client_class_id, client_use_state_id, create_by, create_time, modify_by, modify_time)"
+                + " values (?, ?, ?, ?, ?, ?, ?, ?, ?, ?, sysdate, ?, sysdate)", cid, ccode, client.Name, CommonAccess.GetStringSpell.NPinyin_GetPYM_Frist(client.Name), client.Sex_id,
+                client.Birthday == DateTime.MinValue ? (object)null : client.Birthday, mobile, client.Client_class_id,
+                client.Client_use_state_id == 0 ? 1 : client.Client_use_state_id, workID, workID);
+            if (errorMessage == "")
+            {
+                errorMessage = query.Run("insert into kh_client_info (cid, identity_card, passport, address, country_type_id, nation_type_id, marriage_type_id, group_id, memo)"
+                    + " values (?, ?, ?, ?, ?, ?, ?, ?, ?)", cid, info.Identity_card, info.Passport, info.Address, info.Country_type_id, info.Nation_type_id,
+                    info.Marriage_type_id, info.Group_id, info.Memo);
+            }
+            return errorMessage == "" ? cid : 0;
+        }
+
+        /// <summary>As OpenAcount, then hands the new client to the check-up interface; its complaint, if any, is the errorMessage.</summary>
+        public int OpenAcount(Kh_clientBE client, Kh_client_infoBE info, ref string ccode, ref string errorMessage, int workID, string mobile, ICheckUp checkUp)
+        {
+            int cid = OpenAcount(client, info, ref ccode, ref errorMessage, workID, mobile);
+            if (cid != 0 && checkUp != null)
+            {
+                checkUp.Kh_client = client;
+                checkUp.Kh_client_info = info;
+                checkUp.Kh_mobile = mobile;
+                errorMessage = checkUp.OutputPersonBaseInfo() ?? "";
+            }
+            return cid;
+        }
+
         /// <summary>The next archive number: the text prefix, the date (when set) and a running number, noted in 最大档案号.</summary>
         string NextCcode(int workID)
         {
@@ -720,6 +726,82 @@ namespace CheckUpBF
             para.SET_DAH_ZuiDaDangAnHao(last.ToString(), workID);
             return ccode;
         }
+
+
+        /// <summary>
+        /// Notes for the HIS that a registration's guide sheet was voided (his_change, which the
+        /// HIS link sends on); "" when noted, else why not.
+        /// </summary>
+        public string his_deleteChange(STHisBE_Input input, int workerId, string memo)
+        {
+            return query.Run("insert into his_change (his_change_id, barcode, name, client_code, identity_card, change_type, memo, is_sent, create_by, create_time)"
+                + " values (seq_his_change.nextval, ?, ?, ?, ?, 'delete', ?, 0, ?, sysdate)", input.TJBH, input.XM, input.GRBH, input.SFZH, memo, workerId);
+        }
         #endregion
+
+        /// <summary>
+        /// Merges client records (合并档案): the check-ups of the others move to the client kept, and
+        /// the others' records are stopped (client_use_state_id 2). "" when it went through.
+        /// </summary>
+        public string UnionClients(int keepCid, IList<int> otherCids)
+        {
+            return query.Try(() =>
+            {
+                int moved = 0;
+                foreach (int cid in otherCids)
+                {
+                    if (cid != keepCid)
+                    {
+                        moved += query.execSql("update tj_regist set cid = ? where cid = ?", keepCid, cid);
+                        query.execSql("update kh_client set client_use_state_id = 2, modify_time = sysdate where cid = ?", cid);
+                    }
+                }
+                return moved;
+            });
+        }
+        
+                /// <summary>
+        /// The registrations as the batch audit lists them (登记ID, 收费编号, 类型 团体 or 个人,
+        /// 预约编号, 姓名, 客户编号, 身份证号, 单位, 套餐, 套餐价格, 审核时间, 签到时间, ...); the
+        /// state and then a condition on those names follow.
+        /// </summary>
+        const string AuditList = "select 登记ID, 收费编号, 类型, 预约编号, 姓名, 性别, 年龄, 客户编号, 身份证号, 单位, 套餐, 套餐价格, 体检状态, 审核状态,"
+            + " 登记时间, 签到时间, 审核时间 from (select v.reg_id 登记ID, (select max(p.check_pay_id) from sf_check_pay p where p.reg_id = v.reg_id) 收费编号,"
+            + " case when v.团体 is null or v.团体 = '个人' then '个人' else '团体' end 类型, v.预约单号 预约编号, v.姓名, v.性别, v.年龄, v.客户编号,"
+            + " v.身份证 身份证号, v.团体 单位, v.套餐, v.套餐价格, v.体检状态, v.审核状态, v.create_time 登记时间,"
+            + " (select max(i.check_in_date) from tj_check_in i where i.reg_id = v.reg_id) 签到时间, r.auditing_time 审核时间,"
+            + " nvl(r.auditing_state_id, 0) auditing_state_id, v.check_state_id from v_qt_reg v inner join tj_regist r on r.reg_id = v.reg_id) t"
+            + " where check_state_id <> 22 and ";
+
+        /// <summary>The registrations not yet audited that meet the condition.</summary>
+        public DataTable GetAllInfoByWeiSh(string condition)
+        {
+            return query.GetTable(AuditList + "auditing_state_id = 0 " + condition + " order by 登记ID desc");
+        }
+
+        /// <summary>The registrations audited that meet the condition.</summary>
+        public DataTable GetAllInfoByYiSh(string condition)
+        {
+            return query.GetTable(AuditList + "auditing_state_id >= 1 " + condition + " order by 审核时间 desc, 登记ID desc");
+        }
+
+        /// <summary>Today's registrations not yet audited.</summary>
+        public DataTable GetToday_WeiSh()
+        {
+            return GetAllInfoByWeiSh(" and to_char(登记时间, 'yyyy-mm-dd') = to_char(sysdate, 'yyyy-mm-dd')");
+        }
+
+        /// <summary>The registrations audited today.</summary>
+        public DataTable GetToday_YiSh()
+        {
+            return GetAllInfoByYiSh(" and to_char(审核时间, 'yyyy-mm-dd') = to_char(sysdate, 'yyyy-mm-dd')");
+        }
+
+        /// <summary>The combos of a registration with its meal and their prices.</summary>
+        public DataTable GetV_REG_MEAL_COMByRegId(int regId)
+        {
+            return query.GetTable("select p.meal_name 套餐, p.com_name 组合, p.price 原价, p.pay_price 应收, p.discount 折扣, decode(nvl(p.is_pay, 0), 1, '已缴费', '未缴费') 缴费状态"
+                + " from tj_person_meal p where p.reg_id = ? order by p.person_meal_id", regId);
+        }
     }
 }

@@ -25,7 +25,7 @@ namespace CheckUpBF
             + " nvl(m.discount, 1) discount, m.price 原价, nvl(m.discount, 1) 折扣, m.pay_price 收费价格, m.meal_id, m.meal_name, m.is_pay, c.pym, c.ksname_id"
             + " from tj_person_meal m left join tc_com c on c.com_id = m.com_id left join tc_com_type t on t.com_type_id = c.com_type_id";
 
-        /// <summary>The registration of that barcode; 0 when there is none.</summary>
+        /// <summary>The registration of that barcode; -1 when there is none.</summary>
         public int getRegIDByBarCode(string barcode)
         {
             return query.GetRegIDByBarcode(barcode);
@@ -252,8 +252,8 @@ namespace CheckUpBF
             query.execSql("insert into tj_person_meal (person_meal_id, reg_id, meal_id, meal_name, com_id, com_name, price, pay_price, discount, is_pay, create_by, create_time)"
                 + " select seq_tj_person_meal.nextval, ?, ?, ?, c.com_id, c.com_name, c.com_price, ?, ?, 0, ?, sysdate from tc_com c where c.com_id = ?",
                 regId, mealId == 0 ? (object)null : mealId, mealName, payPrice, discount, workID, comId);
-            query.execSql("insert into tj_check_item (check_item_id, reg_id, item_id, com_id, is_checked, is_pay, create_by, create_time)"
-                + " select seq_tj_check_item.nextval, ?, d.item_id, d.com_id, 0, 0, ?, sysdate from tc_com_detail d"
+            query.execSql("insert into tj_check_item (check_item_id, reg_id, item_id, com_id, item_type_id, origin_id, is_checked, is_pay, create_by, create_time)"
+                + " select seq_tj_check_item.nextval, ?, d.item_id, d.com_id, 1, 1, 0, 0, ?, sysdate from tc_com_detail d"
                 + " where d.com_id = ? and not exists (select 1 from tj_check_item i where i.reg_id = ? and i.item_id = d.item_id)", regId, workID, comId, regId);
         }
 
@@ -455,6 +455,7 @@ namespace CheckUpBF
         }
         #endregion
 
+        #region 抽血记录
         /// <summary>Keeps the registration's blood records under a mark (guid) before its combos change; "" when done.</summary>
         public string SaveOld_CX_Blood_Record(int regId, string comIds, string guid)
         {
@@ -508,5 +509,6 @@ namespace CheckUpBF
             return query.Try(() => query.execSql("insert into cx_blood_record (blood_record_id, reg_id, reg_bar_gr_id, use_state_id, create_by, create_time)"
                 + " select seq_cx_blood_record.nextval, reg_id, bar_gr_id, 1, ?, sysdate from cx_lis_barcode where to_number(lis_barcode) = ?", workerId, lisBarcode));
         }
+        #endregion
     }
 }

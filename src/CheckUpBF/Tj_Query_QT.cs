@@ -82,5 +82,24 @@ namespace CheckUpBF
                 + " or exists (select 1 from report_m_iils_detial d where d.report_m_iils_id = r.report_m_iils_id and instr(?, d.detial_name) > 0)",
                 finding ?? "", finding ?? "");
         }
+
+        /// <summary>
+        /// The registrations whose blood was drawn (check state 47, 采血) between two days
+        /// (yyyy-MM-dd): 预约单号, 姓名, 性别, 年龄, 时间 (of the draw), 应收金额.
+        /// </summary>
+        public DataTable GetAllRegStateByTime_FrmLeyBlood(int checkStateID, string startDay, string endDay)
+        {
+            return query.GetTable("select b.barcode 预约单号, b.name 姓名, b.sex_name 性别, b.age 年龄, r.blood_time 时间,"
+                + " (select nvl(sum(m.price), 0) from tj_person_meal m where m.reg_id = r.reg_id) 应收金额"
+                + " from tj_regist r join v_client_base_info b on b.reg_id = r.reg_id"
+                + " where r.blood_time >= to_date(?, 'yyyy-mm-dd') and r.blood_time < date_add(to_date(?, 'yyyy-mm-dd'), interval 1 day)"
+                + " order by r.blood_time", startDay, endDay);
+        }
+
+        /// <summary>Whether the registration with that barcode is in the check state (23 registered).</summary>
+        public bool Is_RegistByBarcodeAndStateID(string barcode, int checkStateId)
+        {
+            return query.GetInt("select count(*) from tj_regist where barcode = ? and check_state_id = ?", barcode, checkStateId) > 0;
+        }
     }
 }

@@ -21,6 +21,12 @@ namespace CheckUpBF
             return query.GetTable(CheckIns + "i.check_in_no = ? order by i.tj_check_in_id desc", checkInNo);
         }
 
+        /// <summary>The check-in of the registration with that barcode.</summary>
+        public DataTable GetDateByCheckInNoByBarCode(string barcode)
+        {
+            return query.GetTable(CheckIns + "r.barcode = ? order by i.tj_check_in_id desc", barcode);
+        }
+
         /// <summary>Today's check-in with that short number.</summary>
         public DataTable GetDateByCheckInSN(string checkInSn)
         {
@@ -35,7 +41,5 @@ namespace CheckUpBF
                 + " from tj_check_in where to_char(check_in_date, 'yyyy-mm-dd') = to_char(sysdate, 'yyyy-mm-dd')", checkIn.Reg_id, checkIn.Barcode, checkIn.Barcode,
                 checkIn.Check_card, checkIn.Check_in_date, checkIn.Use_state_id == 0 ? 1 : checkIn.Use_state_id, workerId, workerId));
         }
-
-        const string Columns = "select i.barcode 预约编号, i.check_card 检查序号, i.reg_id, i.check_in_date 签到时间 from tj_check_in i where i.use_state_id = 1 ";
     }
 }

@@ -51,6 +51,7 @@ namespace DevExpress.XtraEditors.Repository
         public event KeyPressEventHandler KeyPress;
         /// <summary>Raised when an editor made from this item is clicked, before a click changes its value.</summary>
         public event EventHandler Click;
+        public event EventHandler Leave;
 
         protected void OnPropertiesChanged()
         {
@@ -64,6 +65,7 @@ namespace DevExpress.XtraEditors.Repository
         public void RaiseKeyUp(object sender, KeyEventArgs e) { KeyUp?.Invoke(sender, e); }
         public void RaiseKeyPress(object sender, KeyPressEventArgs e) { KeyPress?.Invoke(sender, e); }
         public void RaiseClick(object sender, EventArgs e) { Click?.Invoke(sender, e); }
+        public void RaiseLeave(object sender, EventArgs e) { Leave?.Invoke(sender, e); }
 
         /// <summary>A new editor of this item's kind, carrying these settings.</summary>
         public BaseEdit CreateEditor()
@@ -124,6 +126,7 @@ namespace DevExpress.XtraEditors.Repository
             KeyUp = item.KeyUp;
             KeyPress = item.KeyPress;
             Click = item.Click;
+            Leave = item.Leave;
             OnPropertiesChanged();
         }
 

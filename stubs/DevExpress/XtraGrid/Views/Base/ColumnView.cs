@@ -50,6 +50,7 @@ namespace DevExpress.XtraGrid.Views.Base
         int editingRowHandle;
         GridColumn editingColumn;
         bool posting;
+        int shownRowCount;
 
         protected ColumnView()
         {
@@ -83,6 +84,7 @@ namespace DevExpress.XtraGrid.Views.Base
         public event FocusedColumnChangedEventHandler FocusedColumnChanged;
         public event CellValueChangedEventHandler CellValueChanged;
         public event CellValueChangedEventHandler CellValueChanging;
+        public event EventHandler RowCountChanged;
         public event CancelEventHandler ShowingEditor;
         public event EventHandler ShownEditor;
         public event EventHandler HiddenEditor;
@@ -115,25 +117,17 @@ namespace DevExpress.XtraGrid.Views.Base
             if (rows.Count > 0 || groups.Count > 0) focusedRowHandle = visibleRows[0];
             if (focusedRowHandle >= 0 || focusedRowHandle != prev) RaiseFocusedRowChanged(prev, focusedRowHandle);
             if (OptionsSelection.MultiSelect && focusedRowHandle != GridControl.InvalidRowHandle) selection.Add(focusedRowHandle);
-            OnRowsChanged();
+            RowsChanged();
             base.OnDataSourceChanged();
         }
 
         void OnListChanged(object sender, ListChangedEventArgs e)
         {
-            if (e.ListChangedType == ListChangedType.ItemChanged) { OnRowsChanged(); return; }
-            if (e.ListChangedType == ListChangedType.ItemAdded && !IsUpdateLocked && sortedColumns.Count == 0 && findFilterText.Length == 0
-                && e.NewIndex == list.Count - 1 && rows.Count == list.Count - 1 && focusedRowHandle != GridControl.InvalidRowHandle)
-            {
-                rows.Add(list[e.NewIndex]);
-                visibleRows.Add(rows.Count - 1);
-                OnRowsChanged();
-                return;
-            }
+            if (e.ListChangedType == ListChangedType.ItemChanged) { OnRowValuesChanged(); return; }
             if (e.ListChangedType == ListChangedType.PropertyDescriptorAdded || e.ListChangedType == ListChangedType.PropertyDescriptorDeleted
                 || e.ListChangedType == ListChangedType.PropertyDescriptorChanged)
                 props = ListBindingHelper.GetListItemProperties(list);
-            RefreshRows();
+            RefreshRows(e.ListChangedType == ListChangedType.ItemAdded || e.ListChangedType == ListChangedType.ItemDeleted ? e : null);
         }
 
         /// <summary>The type of a field's values.</summary>
@@ -160,6 +154,7 @@ namespace DevExpress.XtraGrid.Views.Base
                 {
                     if (typeof(IList).IsAssignableFrom(pd.PropertyType) && pd.PropertyType != typeof(byte[])) continue;
                     GridColumn column = Columns.AddField(pd.Name);
+                    column.Name = "col" + pd.Name;
                     column.Caption = pd.DisplayName;
                     column.Visible = true;
                 }
@@ -177,7 +172,7 @@ namespace DevExpress.XtraGrid.Views.Base
         protected internal override void OnEndUpdate()
         {
             if (rebuildPending) RefreshRows();
-            else OnRowsChanged();
+            else RowsChanged();
         }
 
         /// <summary>Builds the rows again from the list, keeping the focused and selected rows.</summary>
@@ -190,30 +185,35 @@ namespace DevExpress.XtraGrid.Views.Base
 
         public void RefreshRow(int rowHandle)
         {
-            OnRowsChanged();
+            OnRowValuesChanged();
         }
 
-        void RefreshRows()
+        /// <summary>Builds the rows again (taking in just the one record a change added or deleted when it can).</summary>
+        void RefreshRows(ListChangedEventArgs change = null)
         {
             if (IsUpdateLocked) { rebuildPending = true; return; }
             rebuildPending = false;
             object focused = GetRow(focusedRowHandle);
+            string focusedGroup = IsGroupRow(focusedRowHandle) ? GroupKey(-1 - focusedRowHandle) : null;
             List<object> selected = selection.Where(h => h >= 0).Select(GetRow).ToList();
             int prev = focusedRowHandle;
-            BuildRows(CollectExpanded());
+            if (change == null || !TakeChange(change)) BuildRows(CollectExpanded());
+            Dictionary<object, int> handles = new Dictionary<object, int>();
+            for (int h = rows.Count - 1; h >= 0; h--) handles[rows[h]] = h;
             selection.Clear();
+            int found;
             foreach (object item in selected)
-            {
-                int h = FindHandle(item);
-                if (h != GridControl.InvalidRowHandle) selection.Add(h);
-            }
-            int handle = focused == null ? GridControl.InvalidRowHandle : FindHandle(focused);
+                if (handles.TryGetValue(item, out found)) selection.Add(found);
+            int handle = focused != null && handles.TryGetValue(focused, out found) ? found : GridControl.InvalidRowHandle;
+            if (focusedGroup != null)
+                for (int g = 0; g < groups.Count; g++)
+                    if (GroupKey(g) == focusedGroup) handle = -1 - g;
             if (handle == GridControl.InvalidRowHandle && visibleRows.Count > 0)
                 handle = prev == GridControl.InvalidRowHandle || prev < 0 ? visibleRows[0] : GetClosestHandle(prev);
             focusedRowHandle = handle;
             if (handle != prev || (focused != null && !ReferenceEquals(focused, GetRow(handle))))
                 RaiseFocusedRowChanged(prev, handle);
-            OnRowsChanged();
+            RowsChanged();
         }
 
         int GetClosestHandle(int prev)
@@ -254,19 +254,13 @@ namespace DevExpress.XtraGrid.Views.Base
             if (list == null) return;
             for (int i = 0; i < list.Count; i++)
                 if (RowPassesFilter(list[i])) rows.Add(list[i]);
-            List<GridColumn> sortColumns = sortedColumns.Where(c => c.View == this).ToList();
-            if (sortColumns.Count > 0)
+            if (sortedColumns.Count > 0)
             {
-                object[][] keys = rows.Select(item => sortColumns.Select(c => GetListValue(item, c.FieldName)).ToArray()).ToArray();
                 List<int> order = Enumerable.Range(0, rows.Count).ToList();
                 order.Sort((a, b) =>
                 {
-                    for (int k = 0; k < sortColumns.Count; k++)
-                    {
-                        int r = CompareValues(keys[a][k], keys[b][k]);
-                        if (r != 0) return sortColumns[k].SortOrder == ColumnSortOrder.Descending ? -r : r;
-                    }
-                    return a.CompareTo(b);
+                    int r = CompareRows(rows[a], rows[b]);
+                    return r != 0 ? r : a.CompareTo(b);
                 });
                 List<object> sorted = order.Select(i => rows[i]).ToList();
                 rows.Clear();
@@ -274,6 +268,54 @@ namespace DevExpress.XtraGrid.Views.Base
             }
             List<int> top = BuildGroups(0, 0, rows.Count, GridControl.InvalidRowHandle, expanded);
             AddVisible(top);
+        }
+
+        /// <summary>The order of two records by the sort columns.</summary>
+        int CompareRows(object a, object b)
+        {
+            foreach (GridColumn column in sortedColumns)
+            {
+                int r = CompareValues(GetListValue(a, column.FieldName), GetListValue(b, column.FieldName));
+                if (r != 0) return column.SortOrder == ColumnSortOrder.Descending ? -r : r;
+            }
+            return 0;
+        }
+
+        /// <summary>Takes the record a change added or deleted into the ungrouped rows without sorting
+        /// them all again; false when the rows must be built again.</summary>
+        bool TakeChange(ListChangedEventArgs change)
+        {
+            if (groups.Count > 0 || GroupCount > 0) return false;
+            HashSet<object> present = new HashSet<object>(list.Cast<object>());
+            rows.RemoveAll(item => !present.Contains(item));
+            if (change.ListChangedType == ListChangedType.ItemAdded)
+            {
+                if (change.NewIndex < 0 || change.NewIndex >= list.Count) return false;
+                object item = list[change.NewIndex];
+                if (rows.Contains(item)) return false;
+                if (RowPassesFilter(item))
+                {
+                    int at = sortedColumns.Count == 0 ? rows.Count : UpperBound(item);
+                    if (sortedColumns.Count == 0 && change.NewIndex < list.Count - 1) return false;
+                    rows.Insert(at, item);
+                }
+            }
+            visibleRows.Clear();
+            visibleRows.AddRange(Enumerable.Range(0, rows.Count));
+            return true;
+        }
+
+        /// <summary>Where a record goes among the sorted rows: after those that sort before or with it.</summary>
+        int UpperBound(object item)
+        {
+            int lo = 0, hi = rows.Count;
+            while (lo < hi)
+            {
+                int mid = (lo + hi) / 2;
+                if (CompareRows(rows[mid], item) <= 0) lo = mid + 1;
+                else hi = mid;
+            }
+            return lo;
         }
 
         List<int> BuildGroups(int level, int start, int end, int parent, Dictionary<string, bool> expanded)
@@ -323,13 +365,13 @@ namespace DevExpress.XtraGrid.Views.Base
             if (!visibleRows.Contains(focusedRowHandle) && IsValidRowHandle(focusedRowHandle))
             {
                 int h = focusedRowHandle;
-                while (h >= 0 || !visibleRows.Contains(h)) h = GetParentRowHandle(h);
+                while (h != GridControl.InvalidRowHandle && (h >= 0 || !visibleRows.Contains(h))) h = GetParentRowHandle(h);
                 FocusedRowHandle = h;
             }
-            OnRowsChanged();
+            RowsChanged();
         }
 
-        static int CompareValues(object a, object b)
+        internal static int CompareValues(object a, object b)
         {
             bool na = a == null || a == DBNull.Value, nb = b == null || b == DBNull.Value;
             if (na || nb) return na == nb ? 0 : na ? -1 : 1;
@@ -364,7 +406,12 @@ namespace DevExpress.XtraGrid.Views.Base
         public string FindFilterText
         {
             get { return findFilterText; }
-            set { findFilterText = value ?? ""; RefreshRows(); }
+            set
+            {
+                if (findFilterText == (value ?? "")) return;
+                findFilterText = value ?? "";
+                RefreshRows();
+            }
         }
 
         public void ClearFindFilter()
@@ -395,8 +442,20 @@ namespace DevExpress.XtraGrid.Views.Base
             RefreshRows();
         }
 
+        /// <summary>Shows the rows as they now are, raising RowCountChanged when their number changed.</summary>
+        void RowsChanged()
+        {
+            OnRowsChanged();
+            if (visibleRows.Count == shownRowCount) return;
+            shownRowCount = visibleRows.Count;
+            RowCountChanged?.Invoke(this, EventArgs.Empty);
+        }
+
         /// <summary>Tells the drawing part that the rows or their values changed.</summary>
         protected virtual void OnRowsChanged() { }
+
+        /// <summary>Tells the drawing part that values of the rows changed (the rows stay).</summary>
+        protected virtual void OnRowValuesChanged() { }
 
         #endregion
 
@@ -430,7 +489,7 @@ namespace DevExpress.XtraGrid.Views.Base
         /// <summary>The handle of the row at an index of the DataSource.</summary>
         public int GetRowHandle(int dataSourceIndex)
         {
-            int h = dataSourceIndex >= 0 && dataSourceIndex < list.Count ? rows.IndexOf(list[dataSourceIndex]) : -1;
+            int h = list != null && dataSourceIndex >= 0 && dataSourceIndex < list.Count ? rows.IndexOf(list[dataSourceIndex]) : -1;
             return h < 0 ? GridControl.InvalidRowHandle : h;
         }
 
@@ -689,13 +748,13 @@ namespace DevExpress.XtraGrid.Views.Base
         {
             GridColumn column = Columns.ColumnByFieldName(fieldName);
             if (column != null) { SetRowCellValue(rowHandle, column, value); return; }
-            if (SetListValue(GetRow(rowHandle), fieldName, value)) OnRowsChanged();
+            if (SetListValue(GetRow(rowHandle), fieldName, value)) OnRowValuesChanged();
         }
 
         public void SetRowCellValue(int rowHandle, GridColumn column, object value)
         {
             if (column == null || !SetListValue(GetRow(rowHandle), column.FieldName, value)) return;
-            OnRowsChanged();
+            OnRowValuesChanged();
             CellValueChanged?.Invoke(this, new CellValueChangedEventArgs(rowHandle, column, GetRowCellValue(rowHandle, column)));
         }
 
@@ -1042,10 +1101,11 @@ namespace DevExpress.XtraGrid.Views.Base
             return true;
         }
 
-        /// <summary>Leaving the editor posts its value; a refused value is dropped.</summary>
+        /// <summary>Leaving the editor (not for its own drop-down) posts its value; a refused value is dropped.</summary>
         void OnEditorLeave(object sender, EventArgs e)
         {
-            if (posting) return;
+            PopupBaseEdit popup = ActiveEditor as PopupBaseEdit;
+            if (posting || (popup != null && popup.IsPopupOpen)) return;
             if (!CloseEditor()) HideEditor();
         }
 
