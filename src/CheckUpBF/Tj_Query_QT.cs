@@ -73,6 +73,17 @@ namespace CheckUpBF
         }
 
         /// <summary>
+        /// The illness a department's finding names: the first illness whose name or one of whose
+        /// other names the finding contains; "" when none.
+        /// </summary>
+        public string GetIllNameByKsxj(string finding)
+        {
+            return query.GetScalar("select min(r.ills_name) from report_m_iils r where instr(?, r.ills_name) > 0"
+                + " or exists (select 1 from report_m_iils_detial d where d.report_m_iils_id = r.report_m_iils_id and instr(?, d.detial_name) > 0)",
+                finding ?? "", finding ?? "");
+        }
+
+        /// <summary>
         /// The registrations whose blood was drawn (check state 47, 采血) between two days
         /// (yyyy-MM-dd): 预约单号, 姓名, 性别, 年龄, 时间 (of the draw), 应收金额.
         /// </summary>
