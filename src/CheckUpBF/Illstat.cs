@@ -289,26 +289,6 @@ namespace CheckUpBF
                 + " group by l.report_m_iils_id, l.ills_name, l.place order by l.place, l.report_m_iils_id", start, end);
         }
 
-        /// <summary>The abnormal results (flag 异常) as the illness lists show them; a condition on i and r follows.</summary>
-        const string AbnormalResults = "select r.reg_id, i.item_id, r.barcode 体检号, c.name 姓名, s.sex_name 性别, r.reg_age 年龄, k.item_name 科室,"
-            + " x.item_name 项目, i.check_rusult 检查结果, i.check_time 检查时间 from tj_check_item i inner join tj_regist r on r.reg_id = i.reg_id"
-            + " inner join kh_client c on c.cid = r.cid inner join xm_item x on x.item_id = i.item_id left join xm_item k on k.item_id = x.father"
-            + " left join jb_sex_lst s on s.sex_id = c.sex_id where i.is_checked = 1 and i.check_result_flag_id = 2 ";
-
-        /// <summary>The abnormal results checked between the two times; itemStr ("and item_id in(3,7)" or "") keeps those of chosen items.</summary>
-        public DataTable GetAbnormalByTime(DateTime start, DateTime end, string itemStr)
-        {
-            return query.GetTable(AbnormalResults + "and i.check_time between ? and ? " + itemStr.Replace("item_id", "i.item_id")
-                + " order by r.reg_id, k.place, x.place", start, end);
-        }
-
-        /// <summary>The abnormal results of the registration with that barcode; itemStr as in GetAbnormalByTime.</summary>
-        public DataTable GetAbnormalByBarcode(string barcode, string itemStr)
-        {
-            return query.GetTable(AbnormalResults + "and r.barcode = ? " + itemStr.Replace("item_id", "i.item_id") + " order by k.place, x.place", barcode);
-        }
-    
-
         /// <summary>The results checked between the two times; the item (0: every item) and a where-clause fragment on the results (the condition of 体检结果统计) follow.</summary>
         public DataTable GetCheckResultByTime(DateTime start, DateTime end, int itemId, string sqlWhere)
         {
