@@ -2381,6 +2381,7 @@ create table zj_m_advice (
   check_result varchar2(1000),
   is_countercheck number(1) default 0,
   worker_id number(10) default 0,
+  memo varchar2(400),
   create_by number(10),
   create_time date,
   modify_by number(10),
@@ -2492,7 +2493,8 @@ create table zj_main_check (
 );
 
 -- ---------------------------------------------------------------- zj_mc_detail
--- The advice lines of chief checks: a department's finding with its advice and class.
+-- The advice lines of chief checks: a department's finding with its advice, class and the
+-- doctor's mark (warning "+").
 create sequence seq_zj_mc_detail start with 100;
 create table zj_mc_detail (
   mc_detail_id number(10) primary key,
@@ -2503,6 +2505,8 @@ create table zj_mc_detail (
   check_result varchar2(2000),
   advice varchar2(2000),
   class varchar2(50),
+  advicename varchar2(400),
+  warning varchar2(10),
   isrecheck number(1) default 0,
   place number(10),
   memo varchar2(400),
@@ -2983,6 +2987,52 @@ create table ka_client_class_disc (
   create_by number(10),
   create_time date,
   modify_by number(10),
+  modify_time date,
+  discount number(12,4) default 1
+);
+
+-- ---------------------------------------------------------------- jb_workstation_set
+-- The panels and figures each worker chose for his dashboard (the names of the boxes of the
+-- workstation settings, joined by commas).
+create table jb_workstation_set (
+  worker_id number(10) primary key,
+  items varchar2(1000),
   modify_time date
+);
+
+-- ---------------------------------------------------------------- tj_report_storage
+-- The reports put in store (in_time) and handed out (out_time) to whom (get_name).
+create sequence seq_tj_report_storage start with 100;
+create table tj_report_storage (
+  storage_id number(10) primary key,
+  reg_id number(10),
+  in_batch varchar2(50),
+  in_memo varchar2(400),
+  in_time date,
+  rec_name varchar2(50),
+  rec_oper varchar2(50),
+  out_time date,
+  out_name varchar2(50),
+  out_oper varchar2(50),
+  get_code varchar2(50),
+  get_name varchar2(50),
+  get_phone varchar2(50)
+);
+
+-- ---------------------------------------------------------------- ka_card_log
+-- What was done to a card after it was made: money loaded (充值) or its state changed (状态),
+-- with the balance before and after and who did it from where.
+create sequence seq_ka_card_log start with 100;
+create table ka_card_log (
+  card_log_id number(10) primary key,
+  card_code varchar2(50),
+  log_kind varchar2(20),
+  money number(12,2),
+  before_money number(12,2),
+  after_money number(12,2),
+  memo varchar2(400),
+  worker_id number(10),
+  worker_ip varchar2(50),
+  create_time date
 );
 
