@@ -20,12 +20,13 @@ namespace CheckUpManager5.Tests.Dictionaries
             q.execSql("insert into xm_item (item_id, item_name, father, note_type_id, place) values (?, '心电图室', ?, 2, 1)", ks, type);
             int other = q.GetInt("select seq_xm_item.nextval from dual");
             q.execSql("insert into xm_item (item_id, item_name, father, note_type_id, place) values (?, 'B超室', ?, 2, 2)", other, type);
-            q.execSql("delete from xm_worker_item where worker_id = 6");
+            int doctor = q.GetInt("select nvl(max(worker_id), 0) + 1 from jb_worker_lst");
+            q.execSql("insert into jb_worker_lst (worker_id, worker_name, real_name, password, use_flag, group_id) values (?, 'xdt', '心电图医生', 'xdt', 1, 1)", doctor);
 
             FrmDoctor2Subject frm = new FrmDoctor2Subject(6);
             frm.Show();
             GridView users = Dialogs.Field<GridView>(frm, "grvUser");
-            Dialogs.Focus(users, "WORKER_ID", 6);
+            Dialogs.Focus(users, "WORKER_ID", doctor);
             TreeList tree = Dialogs.Field<TreeList>(frm, "trlItem");
             TreeCheckUtil ticks = Dialogs.Field<TreeCheckUtil>(frm, "treehelp");
 
@@ -37,7 +38,7 @@ namespace CheckUpManager5.Tests.Dictionaries
                 Dialogs.Call(frm, "barLargeButtonItem1_ItemClick");
             }
             Assert.Contains("保存成功", saved.All);
-            Assert.Equal(type + "," + ks, q.GetScalar("select group_concat(item_id order by item_id) from xm_worker_item where worker_id = 6"));
+            Assert.Equal(type + "," + ks, q.GetScalar("select group_concat(item_id order by item_id) from xm_worker_item where worker_id = ?", doctor));
             Assert.Null(tree.FindNodeByFieldValue("ITEM_ID", other));
 
             Dialogs.Call(frm, "barLargeButtonItem2_ItemClick");
@@ -46,7 +47,7 @@ namespace CheckUpManager5.Tests.Dictionaries
             {
                 Dialogs.Call(frm, "barLargeButtonItem1_ItemClick");
             }
-            Assert.Equal(0, q.GetInt("select count(*) from xm_worker_item where worker_id = 6"));
+            Assert.Equal(0, q.GetInt("select count(*) from xm_worker_item where worker_id = ?", doctor));
             frm.Close();
         }
     }
