@@ -103,5 +103,34 @@ namespace CheckUpManager5.Tests.Dictionaries
             Assert.Contains("参考的下限不得大于参考上限", wrong.All);
             frm.Close();
         }
+        [Fact]
+        public void TheFocusedItemIsGivenAFormulaAndADiscountOverATime()
+        {
+            int ks;
+            FrmSectionSubject frm = Open(out ks);
+            DevExpress.XtraTab.XtraTabControl tabs = Dialogs.Field<DevExpress.XtraTab.XtraTabControl>(frm, "xtraTabControl1");
+            tabs.SelectedTabPage = Dialogs.Field<DevExpress.XtraTab.XtraTabPage>(frm, "xtpFormula");
+            Dialogs.Call(frm, "simpleButton13_Click");
+            Dialogs.Field<MemoEdit>(frm, "txtExpress").Text = "[11:身高]+[12:体重]";
+            using (new Dialogs(f => { }))
+            {
+                Dialogs.Call(frm, "simpleButton16_Click");
+            }
+            Assert.Equal("[11:身高]+[12:体重]", q.GetScalar("select expressions from xm_item_expressions where item_id = ?", ks));
+
+            tabs.SelectedTabPage = Dialogs.Field<DevExpress.XtraTab.XtraTabPage>(frm, "xtpDicount");
+            Dialogs.Call(frm, "simpleButton25_Click");
+            Dialogs.Field<DateEdit>(frm, "dateStart").EditValue = new System.DateTime(2026, 1, 1);
+            Dialogs.Field<DateEdit>(frm, "dateEnd").EditValue = new System.DateTime(2026, 6, 30);
+            Dialogs.Field<SpinEdit>(frm, "speDicount").EditValue = 0.8m;
+            Dialogs.Field<LookUpEdit>(frm, "lueDiscountState").EditValue = 1;
+            using (new Dialogs(f => { }))
+            {
+                Dialogs.Call(frm, "btnDiscountSave_Click");
+            }
+            Assert.Equal("0.8000|2026-06-30", q.GetScalar("select discount || '|' || to_char(end_time, 'yyyy-mm-dd') from xm_item_discont where item_id = ?", ks));
+            Assert.Equal(1, Dialogs.Field<GridView>(frm, "grvDiscount").DataRowCount);
+            frm.Close();
+        }
     }
 }
