@@ -104,7 +104,7 @@ namespace CheckUpManager5.Tests.Dictionaries
             frm.Close();
         }
         [Fact]
-        public void TheFocusedItemIsGivenAFormulaAndADiscountOverATime()
+        public void TheFocusedItemIsGivenAFormulaThatIsTakenAgainAndADiscountOverATime()
         {
             int ks;
             FrmSectionSubject frm = Open(out ks);
@@ -117,6 +117,11 @@ namespace CheckUpManager5.Tests.Dictionaries
                 Dialogs.Call(frm, "simpleButton16_Click");
             }
             Assert.Equal("[11:身高]+[12:体重]", q.GetScalar("select expressions from xm_item_expressions where item_id = ?", ks));
+            using (new Dialogs(f => { }))
+            {
+                Dialogs.Call(frm, "simpleButton15_Click");
+            }
+            Assert.Equal(0, q.GetInt("select count(*) from xm_item_expressions where item_id = ?", ks));
 
             tabs.SelectedTabPage = Dialogs.Field<DevExpress.XtraTab.XtraTabPage>(frm, "xtpDicount");
             Dialogs.Call(frm, "simpleButton25_Click");
