@@ -460,7 +460,7 @@ create table tj_auditing_state (
 
 -- ---------------------------------------------------------------- tj_check_state
 -- The check states of registrations.
-create sequence seq_tj_check_state start with 100;
+create sequence seq_tj_check_state start with 1000;
 create table tj_check_state (
   check_state_id number(10) primary key,
   check_state_name varchar2(100),
@@ -854,7 +854,7 @@ create table jb_wk_group_role (
 -- ---------------------------------------------------------------- jb_ctrl_model
 -- The control tree: its top nodes are forms ("MainForm", "FrmKsCheck", "ClientAccess", ...),
 -- their children the controls whose use is granted (ctrl_name as in the form's code).
-create sequence seq_jb_ctrl_model start with 1000;
+create sequence seq_jb_ctrl_model start with 2000;
 create table jb_ctrl_model (
   ctrl_mdl_id number(10) primary key,
   ctrl_name varchar2(100),
@@ -864,7 +864,7 @@ create table jb_ctrl_model (
 
 -- ---------------------------------------------------------------- jb_function_lst
 -- The functions (rights); each opens one control of jb_ctrl_model.
-create sequence seq_jb_function_lst start with 1000;
+create sequence seq_jb_function_lst start with 2000;
 create table jb_function_lst (
   function_id number(10) primary key,
   function_name varchar2(100),
@@ -944,7 +944,7 @@ create table kh_client_info (
 -- The groups (companies) that send clients, a tree by father; the group 个人 holds the single
 -- clients. zyb_up_state 1: occupational results may be entered; max_money caps what the group's
 -- registrations may cost in all (0: no cap).
-create sequence seq_tt_groups start with 100;
+create sequence seq_tt_groups start with 10000;
 create table tt_groups (
   group_id number(10) primary key,
   group_name varchar2(200),

@@ -41,6 +41,7 @@ namespace CheckUpManager5.Tests.Dictionaries
                 Dialogs.Call(frm, "barUse_State_Modify_ItemClick");
             }
             Assert.Equal("暂停使用", q.GetScalar("select use_state_name from qt_use_state where use_state_id = 2"));
+            q.execSql("update qt_use_state set use_state_name = '停用' where use_state_id = 2");
             frm.Close();
         }
     }

@@ -27,15 +27,16 @@ namespace CheckUpManager5.Tests.MenuScreens
         {
             int com = q.GetInt("select seq_tc_com.nextval from dual");
             q.execSql("insert into tc_com (com_id, com_name, place) values (?, '排队组合', 99)", com);
-            q.execSql("insert into xm_item (item_id, item_name, father, note_type_id, depa_id) values (?, '排队项目', 2, 3, 1)", com);
-            q.execSql("insert into tc_com_detail (com_id, item_id) values (?, ?)", com, com);
+            int item = q.GetInt("select seq_xm_item.nextval from dual");
+            q.execSql("insert into xm_item (item_id, item_name, father, note_type_id, depa_id) values (?, '排队项目', 2, 3, 1)", item);
+            q.execSql("insert into tc_com_detail (com_id, item_id) values (?, ?)", com, item);
             using (var f = new FrmComVsDept(Desk.Worker()))
             {
                 f.Show();
                 Focus(f, "COM_ID", com);
                 Desk.Get<DevExpress.XtraEditors.LookUpEdit>(f, "lkpDepa").EditValue = 3;
                 Desk.Call(f, "btnSave_Click");
-                Assert.Equal(3, q.GetInt("select depa_id from xm_item where item_id = ?", com));
+                Assert.Equal(3, q.GetInt("select depa_id from xm_item where item_id = ?", item));
                 Assert.Equal("检验科", Menu.Row(Grid(f), "COM_ID", com)["部门"]);
             }
         }
