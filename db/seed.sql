@@ -210,6 +210,7 @@ insert into tj_check_state (check_state_id, check_state_name, place) values (48,
 insert into tj_check_state (check_state_id, check_state_name, place) values (55, '打印报告', 7);
 insert into tj_check_state (check_state_id, check_state_name, place) values (100, '登记完成', 8);
 insert into tj_check_state (check_state_id, check_state_name, place) values (58, '打印条码', 9);
+insert into tj_check_state (check_state_id, check_state_name, place) values (59, '盘点', 10);
 insert into tj_guide_b_state (guide_back_state_id, guide_back_state_name, place) values (1, '未回收', 1);
 insert into tj_guide_b_state (guide_back_state_id, guide_back_state_name, place) values (2, '已回收', 2);
 insert into tj_guide_b_state (guide_back_state_id, guide_back_state_name, place) values (3, '作废', 3);
@@ -267,6 +268,22 @@ insert into bb_rpt_template_lst (rpt_template_id, rpt_template_name, rpt_url) va
 insert into bb_rpt_template_lst (rpt_template_id, rpt_template_name, rpt_url) values (201, '在岗体检报告', '\\Report\\tjbg_zg.frx');
 insert into bb_rpt_template_lst (rpt_template_id, rpt_template_name, rpt_url) values (202, '健康证体检报告', '\\Report\\tjbg_jkz.frx');
 insert into bb_rpt_template_lst (rpt_template_id, rpt_template_name, rpt_url) values (203, '增补体检报告', '\\Report\\tjbg_zb.frx');
+insert into fw_province (province_id, province_name) values ('110000', '北京市');
+insert into fw_province (province_id, province_name) values ('310000', '上海市');
+insert into fw_province (province_id, province_name) values ('440000', '广东省');
+insert into fw_city (city_code, city_name, province_id) values ('110100', '北京市市辖区', '110000');
+insert into fw_city (city_code, city_name, province_id) values ('310100', '上海市市辖区', '310000');
+insert into fw_city (city_code, city_name, province_id) values ('440100', '广州市', '440000');
+insert into fw_city (city_code, city_name, province_id) values ('440300', '深圳市', '440000');
+insert into fw_area (area_id, area_name, city_code) values (110101, '东城区', '110100');
+insert into fw_area (area_id, area_name, city_code) values (110102, '西城区', '110100');
+insert into fw_area (area_id, area_name, city_code) values (110105, '朝阳区', '110100');
+insert into fw_area (area_id, area_name, city_code) values (110108, '海淀区', '110100');
+insert into fw_area (area_id, area_name, city_code) values (310101, '黄浦区', '310100');
+insert into fw_area (area_id, area_name, city_code) values (310104, '徐汇区', '310100');
+insert into fw_area (area_id, area_name, city_code) values (440104, '越秀区', '440100');
+insert into fw_area (area_id, area_name, city_code) values (440106, '天河区', '440100');
+insert into fw_area (area_id, area_name, city_code) values (440304, '福田区', '440300');
 
 -- The front desk: papers, extended information, the arrangement periods, the departments with
 -- their items, the combos and the meals a client is booked and registered with.
@@ -309,3 +326,34 @@ insert into fw_bodytype (bodytype_id, bodytype_name) values (1, '健康咨询');
 insert into fw_bodynode_type (bodynode_type_id, typename) values (1, '服务项');
 insert into fw_srvbody_crerule (srvboy_crerule_id, rulename) values (1, '体检后一周');
 insert into fw_serverbodys (body_id, body_name, father, isuse, bodytype_id, bodynode_type_id, srvboy_crerule_id, bodyrule_code) values (1, '报告解读', 0, 1, 1, 1, 1, 'BGJD');
+-- Department entry and the blood-draw room: the unknown result flag, the kinds of samples (the
+-- draw room leaves out urine, stool and leucorrhoea).
+insert into xm_check_result_state (check_result_flag_id, check_result_flag_name, place) values (3, '未知', 3);
+insert into cx_bar_gr_type (bar_gr_type_id, bar_gr_type_name, place) values (1, '血', 1);
+insert into cx_bar_gr_type (bar_gr_type_id, bar_gr_type_name, place) values (2, '尿', 2);
+insert into cx_bar_gr_type (bar_gr_type_id, bar_gr_type_name, place) values (3, '便', 3);
+insert into cx_bar_gr_type (bar_gr_type_id, bar_gr_type_name, place) values (4, '白带', 4);
+insert into xm_result_type (result_type_id, result_type_name, place) values (3, '整数', 3);
+insert into xm_result_type (result_type_id, result_type_name, place) values (4, '小数', 4);
+insert into bb_datasheet_type_lst (datasheet_type_id, datasheet_type_name, father, pym, place, can_del, create_by, create_time, modify_by, modify_time) values (1, '报表分类', 0, 'BBFL', 1, 0, 6, sysdate, 6, sysdate);
+
+-- The hand-over steps of a registration's papers: the guide desk hands them to the chief check.
+insert into ex_hand_type (hand_type_id, hand_type_name, "KEY", place, is_show, is_defalt_show, use_state_id) values (1, '导检台交接', 'A', 1, 0, 0, 1);
+insert into ex_hand_type (hand_type_id, hand_type_name, "KEY", place, is_show, is_defalt_show, use_state_id) values (2, '总检交接', 'C', 2, 2, 0, 1);
+-- The chief check's rights, granted to the administrators' role (1): the main window's 主检录入
+-- (item11, whose holders are the doctors first reviews are given to) and the chief check's buttons.
+insert into jb_ctrl_model (ctrl_mdl_id, ctrl_name, name_on_ctrl, father)
+  select seq_jb_ctrl_model.nextval, 'MainForm', '主界面', 0 from dual where not exists (select 1 from jb_ctrl_model where ctrl_name = 'MainForm' and father = 0);
+insert into jb_ctrl_model (ctrl_mdl_id, ctrl_name, name_on_ctrl, father)
+  select seq_jb_ctrl_model.nextval, 'FrmCheckMain', '主检录入', 0 from dual;
+insert into jb_ctrl_model (ctrl_mdl_id, ctrl_name, name_on_ctrl, father)
+  select seq_jb_ctrl_model.nextval, 'item11', '主检录入', ctrl_mdl_id from jb_ctrl_model where ctrl_name = 'MainForm' and father = 0;
+insert into jb_function_lst (function_id, function_name, parent_id, order_id, ctrl_mdl_id)
+  select seq_jb_function_lst.nextval, c.name_on_ctrl, 0, 0, c.ctrl_mdl_id from jb_ctrl_model c inner join jb_ctrl_model p on p.ctrl_mdl_id = c.father
+  where p.ctrl_name = 'MainForm' and c.ctrl_name = 'item11';
+insert into jb_worker_role_function (role_id, function_id, use_flag)
+  select 1, f.function_id, 1 from jb_function_lst f inner join jb_ctrl_model c on c.ctrl_mdl_id = f.ctrl_mdl_id where c.ctrl_name = 'item11';
+insert into xm_note_meaning_type (note_meaning_type_id, note_meaning_type_name, place) values (15, '报告前审核', 1);
+insert into xm_person (person_id, person_code, person_name, sex, sex_id, age_down, age_up, pym, place) values (1, '01', '男性', 1, 1, 0, 150, 'NX', 1);
+insert into xm_person (person_id, person_code, person_name, sex, sex_id, age_down, age_up, pym, place) values (2, '02', '女性', 2, 2, 0, 150, 'NX', 2);
+insert into xm_person (person_id, person_code, person_name, sex, sex_id, age_down, age_up, pym, place) values (3, '03', '不限', 0, 0, 0, 150, 'BX', 3);

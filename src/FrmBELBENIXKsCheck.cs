@@ -22,24 +22,17 @@ using MyControl;
 using DevExpress.Data;
 
 using BarCodeReder;
-using BarCode;
-using DevExpress.Data.Filtering;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using PageEditor;
-using CheckUpBE.Common;
 using System.ServiceModel;
-using CheckUpBF.Common;
 using DevExpress.XtraCharts;
 using System.Reflection.Emit;
 using ReportBF;
 using System.Security.Cryptography;
-using Checkup.DAL.RelativeRecord;
-using CheckUpBE.Result;
 using MyDevTree;
 using DevExpress.Utils;
 using System.Drawing.Design;
-using AutoDockManage;
 using System.Dynamic;
 using System.Diagnostics.Eventing.Reader;
 using DevExpress.XtraEditors.Repository;
@@ -464,6 +457,11 @@ namespace CheckUpManager5
         private DevExpress.XtraGrid.Columns.GridColumn gridColumn42;
         private DevExpress.XtraGrid.Columns.GridColumn gridColumn43;
         private DevExpress.XtraGrid.Columns.GridColumn gridColumn44;
+        private DevExpress.XtraGrid.Views.Grid.GridView gridView_Search_Histroy_result;
+        /// <summary>Counts the barcode queries; the history page is refreshed on every second one.</summary>
+        private int labx;
+        /// <summary>Whether the history was already reviewed; the history page is then left as it is.</summary>
+        private bool History_Review_Results;
         #endregion
 
         #region Method

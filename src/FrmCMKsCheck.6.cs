@@ -11,10 +11,8 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views;
-using CheckUpTools;
 using CheckUpBF;
 using CheckUpBE;
-using CheckUpBF.Report;
 using FastReport;
 using System.IO;
 using CommonAccess;
@@ -22,18 +20,10 @@ using LogHelper;
 
 using BarCodeReder;
 using DevExpress.XtraGrid.Views.Base;
-using SkinForm;
 using MyControl;
-using CheckUpTools.BusinessInsert;
-using CheckUpBF.BusinessInsert;
 using SignHelper;
-using CheckUpTools.Finger;
 using System.ServiceModel;
-using CheckUpManager5.WebData5;
-using CheckUpBF.ExtendSql;
 using System.Text.RegularExpressions;
-using CheckUpBE.Body;
-using CheckUpInterFace.WebDataInterface;
 using CheckUpInterFace;
 using Microsoft.VisualBasic.Devices;
 using System.IO.Ports;
@@ -49,10 +39,10 @@ namespace CheckUpManager5
             this.delSummary = new List<int>();
             this.delSummarystr = new List<string>();
             Tj_ClientCheckBF cl = new Tj_ClientCheckBF();
-            // "0" means no department was chosen yet, so the focused row is taken. Otherwise the
-            // loop index is reused as FocusedRowHandle, which matches the table row only while the
-            // grid shows rows in table order.
-            if (checkedKsNameid == "0")
+            // An empty id (as Load leaves it) means no department was chosen yet, so the focused row
+            // is taken. Otherwise the loop index is reused as FocusedRowHandle, which matches the
+            // table row only while the grid shows rows in table order.
+            if (checkedKsNameid == "")
             {
                 checkedKsNameid = gvCheckks.GetFocusedDataRow()["KSNAMEID"].ToString();
                 ks_name = gvCheckks.GetFocusedDataRow()["KSNAME"].ToString();

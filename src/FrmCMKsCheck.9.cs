@@ -10,9 +10,7 @@ using CommonAccess;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraGrid.Views.Base;
-using CheckUpManagerFifthly;
 using DevExpress.XtraEditors;
-using CheckUpManager5.WorkList;
 
 namespace CheckUpManager5
 {

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Data;
 using CheckUpBE;
 using CheckUpInterFace;
@@ -26,9 +27,10 @@ namespace CheckUpBF
 
         /// <summary>
         /// The bookings and registrations as the desk's lists show them (体检号, 预约单号, 套餐,
-        /// 记录类型, 体检状态, 业务员, ...); a condition on the registration r or client c follows.
+        /// 记录类型, 体检状态, 业务员, 体检序号 the check-in number, ...); a condition on the registration r or client c follows.
         /// </summary>
-        const string RegList = ClientColumns + ", r.reg_id, r.reg_id 登记顺序, r.barcode, r.barcode 体检号, r.barcode 预约单号,"
+        const string RegList = ClientColumns + ", r.reg_id, r.reg_id 登记顺序, r.barcode, r.barcode 体检号, r.barcode 预约单号, r.barcode 预约编号, i.passport 护照,"
+            + " (select max(ci.check_in_no) from tj_check_in ci where ci.reg_id = r.reg_id) 体检序号, a.state_time pj_start_time, a.end_time pj_end_time,"
             + " decode(r.check_state_id, 22, '预约', '登记') 记录类型, r.check_state_id, cs.check_state_name 体检状态, r.trade_type_id, tt.trade_type_name 行业类型,"
             + " r.reg_group_code 团体ID, rg.group_name 团体, r.gr_batch_id 批次, b.batch_name 批次编码, r.gr_batch_id, rc.clerk_name 业务员, rc.clerk_code 业务员号, r.card_code 卡号,"
             + " i.identity_card 身份证, r.memo 体检备注, (select max(p.meal_id) from tj_person_meal p where p.reg_id = r.reg_id) 套餐ID,"
@@ -736,5 +738,70 @@ namespace CheckUpBF
                 + " values (seq_his_change.nextval, ?, ?, ?, ?, 'delete', ?, 0, ?, sysdate)", input.TJBH, input.XM, input.GRBH, input.SFZH, memo, workerId);
         }
         #endregion
+
+        /// <summary>
+        /// Merges client records (合并档案): the check-ups of the others move to the client kept, and
+        /// the others' records are stopped (client_use_state_id 2). "" when it went through.
+        /// </summary>
+        public string UnionClients(int keepCid, IList<int> otherCids)
+        {
+            return query.Try(() =>
+            {
+                int moved = 0;
+                foreach (int cid in otherCids)
+                {
+                    if (cid != keepCid)
+                    {
+                        moved += query.execSql("update tj_regist set cid = ? where cid = ?", keepCid, cid);
+                        query.execSql("update kh_client set client_use_state_id = 2, modify_time = sysdate where cid = ?", cid);
+                    }
+                }
+                return moved;
+            });
+        }
+        
+                /// <summary>
+        /// The registrations as the batch audit lists them (登记ID, 收费编号, 类型 团体 or 个人,
+        /// 预约编号, 姓名, 客户编号, 身份证号, 单位, 套餐, 套餐价格, 审核时间, 签到时间, ...); the
+        /// state and then a condition on those names follow.
+        /// </summary>
+        const string AuditList = "select 登记ID, 收费编号, 类型, 预约编号, 姓名, 性别, 年龄, 客户编号, 身份证号, 单位, 套餐, 套餐价格, 体检状态, 审核状态,"
+            + " 登记时间, 签到时间, 审核时间 from (select v.reg_id 登记ID, (select max(p.check_pay_id) from sf_check_pay p where p.reg_id = v.reg_id) 收费编号,"
+            + " case when v.团体 is null or v.团体 = '个人' then '个人' else '团体' end 类型, v.预约单号 预约编号, v.姓名, v.性别, v.年龄, v.客户编号,"
+            + " v.身份证 身份证号, v.团体 单位, v.套餐, v.套餐价格, v.体检状态, v.审核状态, v.create_time 登记时间,"
+            + " (select max(i.check_in_date) from tj_check_in i where i.reg_id = v.reg_id) 签到时间, r.auditing_time 审核时间,"
+            + " nvl(r.auditing_state_id, 0) auditing_state_id, v.check_state_id from v_qt_reg v inner join tj_regist r on r.reg_id = v.reg_id) t"
+            + " where check_state_id <> 22 and ";
+
+        /// <summary>The registrations not yet audited that meet the condition.</summary>
+        public DataTable GetAllInfoByWeiSh(string condition)
+        {
+            return query.GetTable(AuditList + "auditing_state_id = 0 " + condition + " order by 登记ID desc");
+        }
+
+        /// <summary>The registrations audited that meet the condition.</summary>
+        public DataTable GetAllInfoByYiSh(string condition)
+        {
+            return query.GetTable(AuditList + "auditing_state_id >= 1 " + condition + " order by 审核时间 desc, 登记ID desc");
+        }
+
+        /// <summary>Today's registrations not yet audited.</summary>
+        public DataTable GetToday_WeiSh()
+        {
+            return GetAllInfoByWeiSh(" and to_char(登记时间, 'yyyy-mm-dd') = to_char(sysdate, 'yyyy-mm-dd')");
+        }
+
+        /// <summary>The registrations audited today.</summary>
+        public DataTable GetToday_YiSh()
+        {
+            return GetAllInfoByYiSh(" and to_char(审核时间, 'yyyy-mm-dd') = to_char(sysdate, 'yyyy-mm-dd')");
+        }
+
+        /// <summary>The combos of a registration with its meal and their prices.</summary>
+        public DataTable GetV_REG_MEAL_COMByRegId(int regId)
+        {
+            return query.GetTable("select p.meal_name 套餐, p.com_name 组合, p.price 原价, p.pay_price 应收, p.discount 折扣, decode(nvl(p.is_pay, 0), 1, '已缴费', '未缴费') 缴费状态"
+                + " from tj_person_meal p where p.reg_id = ? order by p.person_meal_id", regId);
+        }
     }
 }

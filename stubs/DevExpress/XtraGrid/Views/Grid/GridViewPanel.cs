@@ -30,6 +30,11 @@ namespace DevExpress.XtraGrid.Views.Grid
         readonly Label loading = new Label();
         readonly GridColumn selectorColumn = new GridColumn { FieldName = "DX$CheckboxSelectorColumn", Caption = "" };
         bool syncing, inGridEvent, findShown, focusedBeforeClick, rowsPending, queued;
+        string searchText = "";
+        DateTime lastTyped;
+        Font boldFont;
+
+        Font BoldFont { get { return boldFont ?? (boldFont = new Font(grid.Font, FontStyle.Bold)); } }
 
         public GridViewPanel(GridView view)
         {
@@ -117,6 +122,7 @@ namespace DevExpress.XtraGrid.Views.Grid
                 view.Appearance.GroupPanel, SystemColors.ControlDark);
             Apply(footer, options.ShowFooter, "", view.Appearance.FooterPanel, SystemColors.Control);
             if (findPanel.Visible != (findShown || view.OptionsFind.AlwaysVisible)) findPanel.Visible = !findPanel.Visible;
+            if (findBox.Text != view.FindFilterText) findBox.Text = view.FindFilterText;
             if (filterRow.Visible != options.ShowAutoFilterRow) filterRow.Visible = options.ShowAutoFilterRow;
             if (options.ShowAutoFilterRow) PlaceFilterBoxes();
             if (grid.RowHeadersVisible != options.ShowIndicator) grid.RowHeadersVisible = options.ShowIndicator;
@@ -145,7 +151,7 @@ namespace DevExpress.XtraGrid.Views.Grid
                 grid.DefaultCellStyle.WrapMode = options.RowAutoHeight ? DataGridViewTriState.True : DataGridViewTriState.NotSet;
                 grid.AutoSizeRowsMode = rowSizing;
             }
-            if (HasSelector != (grid.Columns.Count > 0 && grid.Columns[0].Tag == selectorColumn) && IsHandleCreated) BeginInvoke((Action)UpdateColumns);
+            if (!syncing && HasSelector != (grid.Columns.Count > 0 && grid.Columns[0].Tag == selectorColumn) && IsHandleCreated) BeginInvoke((Action)UpdateColumns);
         }
 
         /// <summary>Puts the auto filter row's boxes over their columns and shows the view's filter texts.</summary>
@@ -503,7 +509,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             e.Graphics.DrawLine(SystemPens.ControlText, box.Left + 2, box.Top + 4, box.Right - 2, box.Top + 4);
             if (!view.GetRowExpanded(handle)) e.Graphics.DrawLine(SystemPens.ControlText, box.Left + 4, box.Top + 2, box.Left + 4, box.Bottom - 2);
             Rectangle text = new Rectangle(box.Right + 6, row.Top, Math.Max(0, row.Right - box.Right - 6), row.Height);
-            Font font = look.Options.UseFont ? look.Font : new Font(grid.Font, FontStyle.Bold);
+            Font font = look.Options.UseFont ? look.Font : BoldFont;
             TextRenderer.DrawText(e.Graphics, view.GetGroupRowDisplayText(handle), font, text, look.Options.UseForeColor ? look.ForeColor : SystemColors.ControlText,
                 TextFormatFlags.VerticalCenter | TextFormatFlags.EndEllipsis | TextFormatFlags.NoPrefix);
             if (handle == view.FocusedRowHandle) ControlPaint.DrawFocusRectangle(e.Graphics, row);
@@ -526,11 +532,17 @@ namespace DevExpress.XtraGrid.Views.Grid
 
         #region mouse and keys
 
+        /// <summary>A left click focuses (and selects) the row; a right click focuses a row that is not selected.</summary>
         void OnCellMouseDown(object sender, DataGridViewCellMouseEventArgs e)
         {
-            if (e.RowIndex < 0 || e.Button != MouseButtons.Left) return;
+            if (e.RowIndex < 0 || (e.Button != MouseButtons.Left && e.Button != MouseButtons.Right)) return;
             int handle = view.GetVisibleRowHandle(e.RowIndex);
             GridColumn column = ColumnAt(e.ColumnIndex);
+            if (e.Button == MouseButtons.Right)
+            {
+                if (!view.IsRowSelected(handle)) view.FocusRowByUser(handle, column == selectorColumn ? null : column, true);
+                return;
+            }
             focusedBeforeClick = handle == view.FocusedRowHandle && column == view.FocusedColumn;
             if (column == selectorColumn) { view.ToggleRowSelection(handle); return; }
             inGridEvent = true;
@@ -576,7 +588,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         {
             GridColumn column = ColumnAt(e.ColumnIndex);
             if (e.Button != MouseButtons.Left || column == null || column == selectorColumn
-                || !view.OptionsCustomization.AllowSort || !column.OptionsColumn.AllowSort) return;
+                || !view.OptionsCustomization.AllowSort || column.OptionsColumn.AllowSort == DevExpress.Utils.DefaultBoolean.False) return;
             if ((ModifierKeys & Keys.Control) != 0) { column.SortOrder = ColumnSortOrder.None; return; }
             ColumnSortOrder order = column.SortOrder == ColumnSortOrder.Ascending ? ColumnSortOrder.Descending : ColumnSortOrder.Ascending;
             view.BeginUpdate();
@@ -629,17 +641,39 @@ namespace DevExpress.XtraGrid.Views.Grid
             }
         }
 
-        /// <summary>Typing on an editable cell opens its editor with the typed character.</summary>
+        /// <summary>Typing on an editable cell opens its editor with the typed character; on a cell that
+        /// is not, it finds the next row whose text in the column starts with what was typed.</summary>
         void OnGridKeyPress(object sender, KeyPressEventArgs e)
         {
             GridColumn column = view.FocusedColumn;
-            if (char.IsControl(e.KeyChar) || column == null || IsCheckColumn(column) || !view.CanEditCell(view.FocusedRowHandle, column)) return;
+            if (char.IsControl(e.KeyChar) || column == null || IsCheckColumn(column)) return;
+            if (!view.CanEditCell(view.FocusedRowHandle, column))
+            {
+                if (view.OptionsBehavior.AllowIncrementalSearch) SearchIncrementally(column, e.KeyChar);
+                return;
+            }
             view.ShowEditor();
             TextEdit edit = view.ActiveEditor as TextEdit;
             if (edit == null) return;
             edit.EditValue = e.KeyChar.ToString();
             edit.SelectionStart = 1;
             e.Handled = true;
+        }
+
+        void SearchIncrementally(GridColumn column, char typed)
+        {
+            if ((DateTime.Now - lastTyped).TotalSeconds > 1) searchText = "";
+            lastTyped = DateTime.Now;
+            searchText += typed;
+            for (int i = 0; i < view.RowCount; i++)
+            {
+                int handle = view.GetVisibleRowHandle(i);
+                if (view.IsDataRow(handle) && view.GetRowCellDisplayText(handle, column).StartsWith(searchText, StringComparison.CurrentCultureIgnoreCase))
+                {
+                    view.FocusedRowHandle = handle;
+                    return;
+                }
+            }
         }
 
         #endregion
