@@ -78,10 +78,11 @@ namespace CheckUpBF
             return query.GetScalar("select price_type from tj_regist where reg_id = ?", regId);
         }
 
-        /// <summary>Every combo in use.</summary>
+        /// <summary>An empty list of combos (as ComColumns): the screens fill it with the combos a registration gains or loses.</summary>
         public DataTable GetComMeal()
         {
-            return query.GetTable(ComColumns + " where nvl(c.use_state_id, 1) = 1 order by c.com_type_id, c.place, c.com_id");
+            return query.GetTable("select com_id, com_name, com_type_id, com_price, pay_price, discount, com_type_name, pym, com_use_state_id, '' mealcom, com_m_price, '' memo"
+                + " from (" + ComColumns + " where 1 = 0) t");
         }
 
         /// <summary>The combos of a meal with their price in it (PRICE) and charged price (S_PRICE).</summary>

@@ -163,5 +163,30 @@ namespace CheckUpManager5.Tests.AreaB
                 form.Close();
             }
         }
+
+        [Fact]
+        public void TakingAComboOffARegistrationDropsItsItems()
+        {
+            using (MessageBoxes boxes = new MessageBoxes())
+            {
+                ClientAccess form = Open(ClientAccess.QueryAcs.register, ClientAccess.BookOrReg.reg);
+                FillClient(form, "孙减项", "13900000004");
+                Call(form, "btnMealRegister_Save_Click");
+                int regId = Convert.ToInt32(ClientAccess.SelectRow["RegId"]);
+
+                Call(form, "btnAddAndSubtract_Click");
+                DataTable sub = (DataTable)Get<DevExpress.XtraGrid.GridControl>(form, "grdSubtractList").DataSource;
+                DataRow row = sub.NewRow();
+                row["COM_ID"] = 2;
+                row["COM_NAME"] = "内科检查";
+                sub.Rows.Add(row);
+                Call(form, "btnOk_AddStract_Click");
+
+                Assert.Equal(0, q.GetInt("select count(*) from tj_person_meal where reg_id = ? and com_id = 2", regId));
+                Assert.Equal(0, q.GetInt("select count(*) from tj_check_item where reg_id = ? and item_id in (21, 22)", regId));
+                Assert.Equal(5, q.GetInt("select count(*) from tj_check_item where reg_id = ?", regId));
+                form.Close();
+            }
+        }
     }
 }
