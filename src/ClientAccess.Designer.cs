@@ -2491,6 +2491,11 @@ namespace CheckUpManager5
             // txtGroup_Q
             // 
             this.txtGroup_Q.Name = "txtGroup_Q";
+            this.txtGroup_Q.DisplayMember = "GROUP_NAME";
+            this.txtGroup_Q.ValueMember = "GROUP_ID";
+            this.txtGroup_Q.SourceIndex = "PYM";
+            this.txtGroup_Q.KeyFileName = "GROUP_ID";
+            this.txtGroup_Q.Parent_id = "FATHER";
             // 
             // btnQuery_BorR
             // 

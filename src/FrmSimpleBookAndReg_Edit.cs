@@ -65,6 +65,34 @@ namespace CheckUpManager5
         Kh_client_ext_infoBF kh_client_ext_infoBF;
         Kh_clientBE kh_clientBE;
         Kh_clientBF kh_clientBF;
+
+        /// <summary>The group the client is registered in, as the group box shows it.</summary>
+        private string GroupClientName
+        {
+            get { return lueGroupName.Text.Trim(); }
+        }
+
+        /// <summary>
+        /// After the combos of a registration changed: a client already in the queue is given the
+        /// departments of his combos again. False (with the reason shown) when that failed.
+        /// </summary>
+        private bool AddBookTime(int regId, int workerId)
+        {
+            try
+            {
+                PaiDuiBF paiDuiBF = new PaiDuiBF();
+                if (paiDuiBF.isPaiDui(regId))
+                {
+                    paiDuiBF.ReCreateExamCom(regId, workerId);
+                }
+                return true;
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message, "提示");
+                return false;
+            }
+        }
         #endregion
 
         #region 界面控件

@@ -16,5 +16,23 @@ namespace CheckUpBF
             return query.execSql("update tj_regist set gr_batch_id = ?, modify_by = ?, modify_time = sysdate where reg_id = ? and ? in (select gr_batch_id from tt_gr_batch where group_id = ?)",
                 batchNumber, workerId, regId, batchNumber, groupId) > 0;
         }
+
+        /// <summary>
+        /// Registers the client (cid) with the combos comIds under the barcode given, in the group
+        /// and its batch; returns the reg_id as text, or "0" with errorMessage set.
+        /// </summary>
+        public string InsertClient(int batchId, string groupName, string workerName, decimal payPrice, double shouldPay, decimal discount, int groupId,
+            int cid, string barcode, int first, int workerId, string memo, string cardCode, decimal regDiscount, string comIds, int comCount,
+            string mealName, double moneyTotal, string serNums, string comNames, out string errorMessage, int workID)
+        {
+            CheckUpBE.Tj_registBE regist = new CheckUpBE.Tj_registBE { Cid = cid, Barcode = barcode, Memo = memo, Card_code = cardCode, Discount = regDiscount, Trade_type_id = 1 };
+            RegBF reg = new RegBF();
+            int regId = reg.PersonReg(groupName, workerName, "", regist, out errorMessage, workID, comIds, comCount, mealName, shouldPay, serNums, comNames, payPrice, moneyTotal, discount);
+            if (regId != 0)
+            {
+                errorMessage = reg.UpdateRegGroupInfo(regId, groupId, groupName, batchId);
+            }
+            return regId.ToString();
+        }
     }
 }

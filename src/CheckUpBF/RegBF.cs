@@ -425,6 +425,25 @@ namespace CheckUpBF
         }
 
         /// <summary>
+        /// Registers the client as the 19-argument PersonReg does, under the barcode the screen gave
+        /// (regist.Barcode); groupName is the group the screen shows. Returns the reg_id, or 0 with
+        /// errorMessage set.
+        /// </summary>
+        public int PersonReg(string groupName, string workerName, string discounts, Tj_registBE regist, out string errorMessage, int workerId,
+            string comIds, int comCount, string mealName, double shouldPay, string serNums, string comNames, decimal payPrice, double moneyTotal, decimal discount)
+        {
+            errorMessage = "";
+            string barcode = "";
+            int regId = PersonReg(comNames, workerName, discounts, regist, ref errorMessage, workerId, comIds, comCount, mealName, shouldPay, "", "",
+                payPrice, (decimal)moneyTotal, discount, 0, payPrice, 0, ref barcode);
+            if (regId != 0 && (regist.Barcode ?? "") != "" && regist.Barcode != barcode)
+            {
+                query.execSql("update tj_regist set barcode = ? where reg_id = ?", regist.Barcode, regId);
+            }
+            return regId;
+        }
+
+        /// <summary>
         /// Gives the registration the combos (comIds with their discounts, comma-terminated lists;
         /// prices, when given, else the combo's price) of the meal in place of those it had, and
         /// the items they check (tj_check_item).
