@@ -2791,3 +2791,15 @@ create table tj_dirbillphoto (
   create_by number(10),
   create_time date
 );
+
+-- ---------------------------------------------------------------- wz_hy_reg
+-- The registrations of the health-certificate office (jglx 72: a check-up for a certificate),
+-- tied to the check-up's barcode; wz_hyb_id is the office's own record, hzdjb its form.
+create sequence seq_wz_hy_reg start with 100;
+create table wz_hy_reg (
+  wz_hy_reg_id number(10) primary key,
+  wz_hyb_id number(10),
+  barcode varchar2(50),
+  jglx number(10),
+  hzdjb varchar2(100)
+);

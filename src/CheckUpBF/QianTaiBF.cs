@@ -31,7 +31,7 @@ namespace CheckUpBF
         const string RegList = ClientColumns + ", r.reg_id, r.reg_id 登记顺序, r.barcode, r.barcode 体检号, r.barcode 预约单号, r.barcode 预约编号, i.passport 护照,"
             + " (select max(ci.check_in_no) from tj_check_in ci where ci.reg_id = r.reg_id) 体检序号, a.state_time pj_start_time, a.end_time pj_end_time,"
             + " decode(r.check_state_id, 22, '预约', '登记') 记录类型, r.check_state_id, cs.check_state_name 体检状态, r.trade_type_id, tt.trade_type_name 行业类型,"
-            + " r.reg_group_code 团体ID, rg.group_name 团体, r.gr_batch_id 批次, b.batch_name 批次编码, r.gr_batch_id, rc.clerk_name 业务员, rc.clerk_code 业务员号, r.card_code 卡号,"
+            + " r.reg_group_code 团体ID, rg.group_name 团体, rg.group_name 总团体, r.gr_batch_id 批次, b.batch_name 批次编码, r.gr_batch_id, rc.clerk_name 业务员, rc.clerk_code 业务员号, r.card_code 卡号,"
             + " i.identity_card 身份证, r.memo 体检备注, (select max(p.meal_id) from tj_person_meal p where p.reg_id = r.reg_id) 套餐ID,"
             + " gb.guide_back_state_name 指引单状态, a.state_time 排检开始日期, a.end_time 排检结束日期, r.create_time 登记时间, r.modify_time 操作时间,"
             + " (select max(p.meal_name) from tj_person_meal p where p.reg_id = r.reg_id) 套餐,"
@@ -155,6 +155,52 @@ namespace CheckUpBF
         public DataTable GetClentByBarCode(string barcode)
         {
             return query.GetTable(RegList + "r.barcode = ?", barcode);
+        }
+
+        /// <summary>As GetClentByBarCode, at most count rows.</summary>
+        public DataTable GetClentByBarCode(string barcode, int count)
+        {
+            return query.GetTable(RegList + "r.barcode = ? and rownum <= ?", barcode, count);
+        }
+
+        /// <summary>The registrations (not bookings) of the clients with that identity card, the latest first, as check-in lists them.</summary>
+        public DataTable GetClentPJByBarSfz(string identityCard)
+        {
+            return query.GetTable(RegList + "i.identity_card = ? and r.check_state_id <> 22 order by r.reg_id desc", identityCard);
+        }
+
+        /// <summary>The registrations (not bookings) of the clients with that passport, the latest first.</summary>
+        public DataTable GetClentPJByBarHz(string passport)
+        {
+            return query.GetTable(RegList + "i.passport = ? and r.check_state_id <> 22 order by r.reg_id desc", passport);
+        }
+
+        /// <summary>The registrations (not bookings) of the clients of that name, the latest first.</summary>
+        public DataTable GetClentPJByBarName(string name)
+        {
+            return query.GetTable(RegList + "c.name = ? and r.check_state_id <> 22 order by r.reg_id desc", name);
+        }
+
+        /// <summary>The client's mobile number, from his mobile contact or else his record; "" when he has none.</summary>
+        public string GetMobileByCId(int cid)
+        {
+            return query.GetScalar("select get_mobile_by_cid(?) from dual", cid);
+        }
+
+        /// <summary>Sets the client's mobile number (his record and his mobile contact); "" when set, else why not.</summary>
+        public string InsertOrUpdateMobile(int cid, string mobile, int workerId)
+        {
+            return query.Try(() =>
+            {
+                query.execSql("update kh_client set mobile_code = ?, modify_by = ?, modify_time = sysdate where cid = ?", mobile, workerId, cid);
+                if (query.execSql("update kh_client_contact set content = ?, modify_by = ?, modify_time = sysdate where cid = ? and contact_type_id = 1"
+                    + " and nvl(use_state_id, 1) = 1", mobile, workerId, cid) == 0)
+                {
+                    query.execSql("insert into kh_client_contact (client_contact_id, cid, contact_type_id, content, is_defalt_show, place, use_state_id, create_by,"
+                        + " create_time) values (seq_kh_client_contact.nextval, ?, 1, ?, 1, 1, 1, ?, sysdate)", cid, mobile, workerId);
+                }
+                return 0;
+            });
         }
 
         /// <summary>The registrations of the client with that archive number (barcode, 体检号, 档案号), the latest first.</summary>

@@ -79,6 +79,24 @@ namespace CheckUpBF
             return regId == 0 ? -1 : regId;
         }
 
+        /// <summary>The registration of that barcode with its client, at most count rows (as QianTaiBF lists it).</summary>
+        public DataTable GetClentByBarCode(string barcode, int count)
+        {
+            return new QianTaiBF().GetClentByBarCode(barcode, count);
+        }
+
+        /// <summary>The reg_id (first column) of the registration of that barcode.</summary>
+        public DataTable GetRegIdByBarCode(string barcode)
+        {
+            return new QianTaiBF().GetRegIdByBarCode(barcode);
+        }
+
+        /// <summary>The registrations of the clients of that name, the latest first.</summary>
+        public DataTable GetClentPJByBarName(string name)
+        {
+            return new QianTaiBF().GetClentPJByBarName(name);
+        }
+
         /// <summary>The database server's date as yyyy-MM-dd.</summary>
         public string GetServerDateShortString()
         {

@@ -12,13 +12,28 @@ namespace CheckUpBF
     {
         QueryBF query = new QueryBF();
 
-        const string CheckIns = "select i.*, r.barcode 预约编号, i.check_in_no 检查序号, i.check_in_sn 短号 from tj_check_in i"
+        const string CheckIns = "select i.*, r.barcode 预约编号, i.check_in_no 检查序号, i.check_in_sn 短号, i.check_in_sn 体检短号 from tj_check_in i"
             + " inner join tj_regist r on r.reg_id = i.reg_id where nvl(i.use_state_id, 1) = 1 and ";
 
         /// <summary>The check-in with that check number.</summary>
         public DataTable GetDateByCheckInNo(string checkInNo)
         {
             return query.GetTable(CheckIns + "i.check_in_no = ? order by i.tj_check_in_id desc", checkInNo);
+        }
+
+        /// <summary>The check-ins of the registration.</summary>
+        public DataTable GetDateByREGID(int regId)
+        {
+            return query.GetTable(CheckIns + "i.reg_id = ? order by i.tj_check_in_id desc", regId);
+        }
+
+        /// <summary>The check-ins between the two times with their clients, the earliest first.</summary>
+        public DataTable GetByTime(DateTime start, DateTime end)
+        {
+            return query.GetTable("select i.check_in_no 检查序号, i.check_in_sn 短号, r.barcode 体检号, c.name 姓名, s.sex_name 性别, r.reg_age 年龄, g.group_name 单位,"
+                + " i.check_in_date 签到时间, w.real_name 操作员 from tj_check_in i inner join tj_regist r on r.reg_id = i.reg_id inner join kh_client c on c.cid = r.cid"
+                + " left join jb_sex_lst s on s.sex_id = c.sex_id left join tt_groups g on g.group_id = r.reg_group_code left join jb_worker_lst w on w.worker_id = i.create_by"
+                + " where nvl(i.use_state_id, 1) = 1 and i.check_in_date between ? and ? order by i.check_in_date", start, end);
         }
 
         /// <summary>The check-in of the registration with that barcode.</summary>
