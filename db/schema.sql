@@ -1056,7 +1056,7 @@ create table tj_reg_clerk (
 );
 
 -- ---------------------------------------------------------------- xm_item
--- The item tree: department types (note_type_id 1), departments (2) and their items (3); a
+-- The item tree: department types (note_type_id 1), departments (2) and their items (9); a
 -- department is found by its item_id (ksnameid).
 create sequence seq_xm_item start with 1000;
 create table xm_item (
@@ -1068,10 +1068,10 @@ create table xm_item (
   short_name varchar2(100),
   pro_name varchar2(200),
   pym varchar2(50),
-  item_kind_id number(10),
-  result_type_id number(10),
-  right_key_type_id number(10),
-  window_type_id number(10),
+  item_kind_id number(10) default 1,
+  result_type_id number(10) default 1,
+  right_key_type_id number(10) default 1,
+  window_type_id number(10) default 1,
   unit varchar2(50),
   price number(12,2),
   discount number(12,4),
@@ -2314,14 +2314,20 @@ create table xm_important_tip (
 -- ck_down..ck_up, 1 below ck_up, 2 up to ck_up, 3 above ck_down, 4 from ck_down.
 create sequence seq_xm_zyyx_range start with 100;
 create table xm_zyyx_range (
-  zyyx_range_id number(10) primary key,
+  xm_zyyx_range_id number(10) primary key,
   item_id number(10),
   jb_zyyxzb_type_id number(10),
   type number(10) default 0,
   ck_down number(12,4),
   ck_up number(12,4),
   sex_id number(10) default 0,
-  use_state_id number(10) default 1
+  use_state_id number(10) default 1,
+  memo varchar2(400),
+  place number(10),
+  create_by number(10),
+  create_time date,
+  modify_by number(10),
+  modify_time date
 );
 
 -- ---------------------------------------------------------------- tj_person_zyyx
@@ -2375,6 +2381,7 @@ create table zj_m_advice (
   check_result varchar2(1000),
   is_countercheck number(1) default 0,
   worker_id number(10) default 0,
+  memo varchar2(400),
   create_by number(10),
   create_time date,
   modify_by number(10),
@@ -2486,7 +2493,8 @@ create table zj_main_check (
 );
 
 -- ---------------------------------------------------------------- zj_mc_detail
--- The advice lines of chief checks: a department's finding with its advice and class.
+-- The advice lines of chief checks: a department's finding with its advice, class and the
+-- doctor's mark (warning "+").
 create sequence seq_zj_mc_detail start with 100;
 create table zj_mc_detail (
   mc_detail_id number(10) primary key,
@@ -2497,6 +2505,8 @@ create table zj_mc_detail (
   check_result varchar2(2000),
   advice varchar2(2000),
   class varchar2(50),
+  advicename varchar2(400),
+  warning varchar2(10),
   isrecheck number(1) default 0,
   place number(10),
   memo varchar2(400),
@@ -2803,3 +2813,238 @@ create table wz_hy_reg (
   jglx number(10),
   hzdjb varchar2(100)
 );
+-- ---------------------------------------------------------------- zj_split
+-- The first reviews of chief checks given to doctors (初审分配): split_to the doctor, extract_state
+-- 1 once he took the registration out for its first review.
+create sequence seq_zj_split start with 100;
+create table zj_split (
+  split_id number(10) primary key,
+  reg_id number(10),
+  split_by number(10),
+  split_to number(10),
+  extract_state number(1) default 0,
+  extract_by number(10),
+  extract_time date,
+  create_by number(10),
+  create_time date
+);
+
+-- ---------------------------------------------------------------- fw_province
+-- The provinces, by the first two digits of their ID card region code (110000).
+create table fw_province (
+  province_id varchar2(6) primary key,
+  province_name varchar2(100)
+);
+-- ---------------------------------------------------------------- fw_city
+-- The cities of provinces, by the first four digits of their region code (110100).
+create table fw_city (
+  city_code varchar2(6) primary key,
+  city_name varchar2(100),
+  province_id varchar2(6)
+);
+-- ---------------------------------------------------------------- fw_area
+-- The districts of cities: area_id is the six-digit region code that ID card numbers start with.
+create table fw_area (
+  area_id number(10) primary key,
+  area_name varchar2(100),
+  city_code varchar2(6)
+);
+-- ---------------------------------------------------------------- v_llr_fw_area_client
+-- The region of each client, read off his ID card number: p_code the province, city_code the
+-- city, area_id the district.
+create view v_llr_fw_area_client as
+  select i.cid, concat(substr(i.identity_card, 1, 2), '0000') p_code, concat(substr(i.identity_card, 1, 4), '00') city_code,
+    cast(substr(i.identity_card, 1, 6) as decimal(10)) area_id
+  from kh_client_info i
+  where length(i.identity_card) in (15, 18);
+-- ---------------------------------------------------------------- v_llr_check_time
+-- The times a registration's items were checked (time), a row an item.
+create view v_llr_check_time as
+  select reg_id, modify_time time from tj_check_item where is_checked = 1;
+-- ---------------------------------------------------------------- v_llr_batch_reg_base
+-- The registrations with their group and batch.
+create view v_llr_batch_reg_base as
+  select r.reg_id, r.cid, r.barcode, r.reg_group_code group_id, r.gr_batch_id, b.batch_name, r.create_time reg_date
+  from tj_regist r
+  left join tt_gr_batch b on b.gr_batch_id = r.gr_batch_id;
+-- ---------------------------------------------------------------- v_llr_zj_mc_detail_jbrymd
+-- The findings (check_result) and diagnoses (diagnose_result) of chief checks, a row each.
+create view v_llr_zj_mc_detail_jbrymd as
+  select reg_id, check_result, cast(null as char(1000)) diagnose_result from zj_mc_detail
+  union all
+  select reg_id, cast(null as char(2000)), diagnose_result from zj_mc_diagnose;
+-- ---------------------------------------------------------------- xm_item_discont
+-- The discounts of an item over a time.
+create sequence seq_xm_item_discont start with 100;
+create table xm_item_discont (
+  item_discont_id number(10) primary key,
+  item_id number(10),
+  discount number(12,4),
+  start_time date,
+  end_time date,
+  use_state_id number(10) default 1,
+  memo varchar2(400),
+  create_by number(10),
+  create_time date,
+  modify_by number(10),
+  modify_time date
+);
+
+-- ---------------------------------------------------------------- xm_item_lis
+-- The laboratory system's codes of an item.
+create sequence seq_xm_item_lis start with 100;
+create table xm_item_lis (
+  item_lis_id number(10) primary key,
+  item_id number(10),
+  lis_id number(10),
+  interface_code varchar2(100),
+  interface_type varchar2(100),
+  use_state_id number(10) default 1,
+  memo varchar2(400),
+  create_by number(10),
+  create_time date,
+  modify_by number(10),
+  modify_time date
+);
+
+-- ---------------------------------------------------------------- xm_item_equipment
+-- The instruments that check an item.
+create sequence seq_xm_item_equipment start with 100;
+create table xm_item_equipment (
+  item_equ_id number(10) primary key,
+  item_id number(10),
+  e_code varchar2(100),
+  e_name varchar2(200),
+  use_state_id number(10) default 1,
+  memo varchar2(400),
+  create_by number(10),
+  create_time date,
+  modify_by number(10),
+  modify_time date
+);
+
+-- ---------------------------------------------------------------- xm_note_meaning_type
+-- What a node of the item tree means to the doctors' orders.
+create sequence seq_xm_note_meaning_type start with 100;
+create table xm_note_meaning_type (
+  note_meaning_type_id number(10) primary key,
+  note_meaning_type_name varchar2(100),
+  place number(10),
+  use_state_id number(10) default 1
+);
+
+-- ---------------------------------------------------------------- xm_item_relevant_item
+-- The items checked along with an item.
+create sequence seq_xm_item_relevant_item start with 100;
+create table xm_item_relevant_item (
+  item_relevant_item_id number(10) primary key,
+  item_id number(10),
+  relevant_item_id number(10)
+);
+
+-- ---------------------------------------------------------------- v_items
+-- The items with their department (KSNAME).
+create view v_items as
+  select x.item_id, x.item_name, x.father, k.item_name ksname, x.note_type_id, x.use_state_id, x.window_place, x.place, x.pym
+  from xm_item x left join xm_item k on k.item_id = x.father;
+
+-- ---------------------------------------------------------------- bb_datasheet_type_lst
+-- The categories of the data sheets (reports), a tree by father; 1 is the root category.
+create sequence seq_bb_datasheet_type_lst start with 100;
+create table bb_datasheet_type_lst (
+  datasheet_type_id number(10) primary key,
+  datasheet_type_name varchar2(100),
+  father number(10) default 0,
+  pym varchar2(50),
+  "KEY" varchar2(50),
+  place number(10),
+  use_state_id number(10) default 1,
+  memo varchar2(400),
+  can_del number(1) default 1,
+  is_show number(1) default 1,
+  is_defalt_show number(1) default 0,
+  create_by number(10),
+  create_time date,
+  modify_by number(10),
+  modify_time date
+);
+
+-- ---------------------------------------------------------------- report_m_iils_coms
+-- The combos that check for each illness.
+create sequence seq_report_m_iils_coms start with 100;
+create table report_m_iils_coms (
+  report_m_iils_coms_id number(10) primary key,
+  report_m_iils_id number(10),
+  com_id number(10),
+  create_by number(10),
+  create_time date
+);
+
+-- ---------------------------------------------------------------- ka_client_class_disc
+-- The discounts of client grades: the kind of discount a grade gets (ka_client_discount_type),
+-- with its score coefficient, from start_time to end_time when is_has_time is 1.
+create sequence seq_ka_client_class_disc start with 100;
+create table ka_client_class_disc (
+  client_class_disc_id number(10) primary key,
+  client_class_id number(10),
+  client_discount_type_id number(10),
+  score_coefficient number(12,4) default 1,
+  is_has_time number(1) default 0,
+  is_has_year number(1) default 0,
+  start_time date,
+  end_time date,
+  place number(10),
+  use_state_id number(10) default 1,
+  memo varchar2(400),
+  create_by number(10),
+  create_time date,
+  modify_by number(10),
+  modify_time date,
+  discount number(12,4) default 1
+);
+
+-- ---------------------------------------------------------------- jb_workstation_set
+-- The panels and figures each worker chose for his dashboard (the names of the boxes of the
+-- workstation settings, joined by commas).
+create table jb_workstation_set (
+  worker_id number(10) primary key,
+  items varchar2(1000),
+  modify_time date
+);
+
+-- ---------------------------------------------------------------- tj_report_storage
+-- The reports put in store (in_time) and handed out (out_time) to whom (get_name).
+create sequence seq_tj_report_storage start with 100;
+create table tj_report_storage (
+  storage_id number(10) primary key,
+  reg_id number(10),
+  in_batch varchar2(50),
+  in_memo varchar2(400),
+  in_time date,
+  rec_name varchar2(50),
+  rec_oper varchar2(50),
+  out_time date,
+  out_name varchar2(50),
+  out_oper varchar2(50),
+  get_code varchar2(50),
+  get_name varchar2(50),
+  get_phone varchar2(50)
+);
+
+-- ---------------------------------------------------------------- ka_card_log
+-- What was done to a card after it was made: money loaded (充值) or its state changed (状态),
+-- with the balance before and after and who did it from where.
+create sequence seq_ka_card_log start with 100;
+create table ka_card_log (
+  card_log_id number(10) primary key,
+  card_code varchar2(50),
+  log_kind varchar2(20),
+  money number(12,2),
+  before_money number(12,2),
+  after_money number(12,2),
+  memo varchar2(400),
+  worker_id number(10),
+  worker_ip varchar2(50),
+  create_time date
+);
+

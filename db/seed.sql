@@ -225,7 +225,7 @@ insert into xm_check_result_state (check_result_flag_id, check_result_flag_name,
 insert into xm_item_kind (item_kind_id, item_kind_name, place) values (1, '普通', 1);
 insert into xm_note_type (note_type_id, note_type_name, place) values (1, '科室类型', 1);
 insert into xm_note_type (note_type_id, note_type_name, place) values (2, '科室', 2);
-insert into xm_note_type (note_type_id, note_type_name, place) values (3, '科室项目', 3);
+insert into xm_note_type (note_type_id, note_type_name, place) values (9, '科室项目', 3);
 insert into xm_result_type (result_type_id, result_type_name, place) values (1, '数值', 1);
 insert into xm_result_type (result_type_id, result_type_name, place) values (2, '文本', 2);
 insert into xm_right_key_type (right_key_type_id, right_key_type_name, place) values (1, '默认', 1);
@@ -268,6 +268,22 @@ insert into bb_rpt_template_lst (rpt_template_id, rpt_template_name, rpt_url) va
 insert into bb_rpt_template_lst (rpt_template_id, rpt_template_name, rpt_url) values (201, '在岗体检报告', '\\Report\\tjbg_zg.frx');
 insert into bb_rpt_template_lst (rpt_template_id, rpt_template_name, rpt_url) values (202, '健康证体检报告', '\\Report\\tjbg_jkz.frx');
 insert into bb_rpt_template_lst (rpt_template_id, rpt_template_name, rpt_url) values (203, '增补体检报告', '\\Report\\tjbg_zb.frx');
+insert into fw_province (province_id, province_name) values ('110000', '北京市');
+insert into fw_province (province_id, province_name) values ('310000', '上海市');
+insert into fw_province (province_id, province_name) values ('440000', '广东省');
+insert into fw_city (city_code, city_name, province_id) values ('110100', '北京市市辖区', '110000');
+insert into fw_city (city_code, city_name, province_id) values ('310100', '上海市市辖区', '310000');
+insert into fw_city (city_code, city_name, province_id) values ('440100', '广州市', '440000');
+insert into fw_city (city_code, city_name, province_id) values ('440300', '深圳市', '440000');
+insert into fw_area (area_id, area_name, city_code) values (110101, '东城区', '110100');
+insert into fw_area (area_id, area_name, city_code) values (110102, '西城区', '110100');
+insert into fw_area (area_id, area_name, city_code) values (110105, '朝阳区', '110100');
+insert into fw_area (area_id, area_name, city_code) values (110108, '海淀区', '110100');
+insert into fw_area (area_id, area_name, city_code) values (310101, '黄浦区', '310100');
+insert into fw_area (area_id, area_name, city_code) values (310104, '徐汇区', '310100');
+insert into fw_area (area_id, area_name, city_code) values (440104, '越秀区', '440100');
+insert into fw_area (area_id, area_name, city_code) values (440106, '天河区', '440100');
+insert into fw_area (area_id, area_name, city_code) values (440304, '福田区', '440300');
 
 -- The front desk: papers, extended information, the arrangement periods, the departments with
 -- their items, the combos and the meals a client is booked and registered with.
@@ -284,13 +300,13 @@ insert into jb_department_lst (depa_id, depa_name, pym, place) values (3, '检�
 insert into xm_item (item_id, item_name, father, note_type_id, pym, place, depa_id) values (1, '一般检查', 0, 2, 'YBJC', 1, 1);
 insert into xm_item (item_id, item_name, father, note_type_id, pym, place, depa_id) values (2, '内科', 0, 2, 'NK', 2, 2);
 insert into xm_item (item_id, item_name, father, note_type_id, pym, place, depa_id) values (3, '检验科', 0, 2, 'JYK', 3, 3);
-insert into xm_item (item_id, item_name, father, note_type_id, pym, unit, place, depa_id) values (11, '身高', 1, 3, 'SG', 'cm', 1, 1);
-insert into xm_item (item_id, item_name, father, note_type_id, pym, unit, place, depa_id) values (12, '体重', 1, 3, 'TZ', 'kg', 2, 1);
-insert into xm_item (item_id, item_name, father, note_type_id, pym, unit, place, depa_id) values (13, '血压', 1, 3, 'XY', 'mmHg', 3, 1);
-insert into xm_item (item_id, item_name, father, note_type_id, pym, place, depa_id) values (21, '心脏', 2, 3, 'XZ', 1, 2);
-insert into xm_item (item_id, item_name, father, note_type_id, pym, place, depa_id) values (22, '肝脏', 2, 3, 'GZ', 2, 2);
-insert into xm_item (item_id, item_name, father, note_type_id, pym, unit, place, depa_id) values (31, '白细胞', 3, 3, 'BXB', '10^9/L', 1, 3);
-insert into xm_item (item_id, item_name, father, note_type_id, pym, unit, place, depa_id) values (32, '红细胞', 3, 3, 'HXB', '10^12/L', 2, 3);
+insert into xm_item (item_id, item_name, father, note_type_id, pym, unit, place, depa_id) values (11, '身高', 1, 9, 'SG', 'cm', 1, 1);
+insert into xm_item (item_id, item_name, father, note_type_id, pym, unit, place, depa_id) values (12, '体重', 1, 9, 'TZ', 'kg', 2, 1);
+insert into xm_item (item_id, item_name, father, note_type_id, pym, unit, place, depa_id) values (13, '血压', 1, 9, 'XY', 'mmHg', 3, 1);
+insert into xm_item (item_id, item_name, father, note_type_id, pym, place, depa_id) values (21, '心脏', 2, 9, 'XZ', 1, 2);
+insert into xm_item (item_id, item_name, father, note_type_id, pym, place, depa_id) values (22, '肝脏', 2, 9, 'GZ', 2, 2);
+insert into xm_item (item_id, item_name, father, note_type_id, pym, unit, place, depa_id) values (31, '白细胞', 3, 9, 'BXB', '10^9/L', 1, 3);
+insert into xm_item (item_id, item_name, father, note_type_id, pym, unit, place, depa_id) values (32, '红细胞', 3, 9, 'HXB', '10^12/L', 2, 3);
 insert into cx_bar_group (bar_gr_id, bar_gr_name, bar_gr_type_id, pym, place) values (1, '血常规管', 1, 'XCGG', 1);
 insert into tc_com (com_id, com_name, com_type_id, ksname_id, com_price, com_m_price, pym, place) values (1, '一般检查', 2, 1, 10, 10, 'YBJC', 1);
 insert into tc_com (com_id, com_name, com_type_id, ksname_id, com_price, com_m_price, pym, place) values (2, '内科检查', 2, 2, 20, 20, 'NKJC', 2);
@@ -319,7 +335,33 @@ insert into cx_bar_gr_type (bar_gr_type_id, bar_gr_type_name, place) values (3, 
 insert into cx_bar_gr_type (bar_gr_type_id, bar_gr_type_name, place) values (4, '白带', 4);
 insert into xm_result_type (result_type_id, result_type_name, place) values (3, '整数', 3);
 insert into xm_result_type (result_type_id, result_type_name, place) values (4, '小数', 4);
+insert into bb_datasheet_type_lst (datasheet_type_id, datasheet_type_name, father, pym, place, can_del, create_by, create_time, modify_by, modify_time) values (1, '报表分类', 0, 'BBFL', 1, 0, 6, sysdate, 6, sysdate);
 
 -- The hand-over steps of a registration's papers: the guide desk hands them to the chief check.
 insert into ex_hand_type (hand_type_id, hand_type_name, "KEY", place, is_show, is_defalt_show, use_state_id) values (1, '导检台交接', 'A', 1, 0, 0, 1);
 insert into ex_hand_type (hand_type_id, hand_type_name, "KEY", place, is_show, is_defalt_show, use_state_id) values (2, '总检交接', 'C', 2, 2, 0, 1);
+-- The chief check's rights, granted to the administrators' role (1): the main window's 主检录入
+-- (item11, whose holders are the doctors first reviews are given to) and the chief check's buttons.
+insert into jb_ctrl_model (ctrl_mdl_id, ctrl_name, name_on_ctrl, father)
+  select seq_jb_ctrl_model.nextval, 'MainForm', '主界面', 0 from dual where not exists (select 1 from jb_ctrl_model where ctrl_name = 'MainForm' and father = 0);
+insert into jb_ctrl_model (ctrl_mdl_id, ctrl_name, name_on_ctrl, father)
+  select seq_jb_ctrl_model.nextval, 'FrmCheckMain', '主检录入', 0 from dual;
+insert into jb_ctrl_model (ctrl_mdl_id, ctrl_name, name_on_ctrl, father)
+  select seq_jb_ctrl_model.nextval, 'item11', '主检录入', ctrl_mdl_id from jb_ctrl_model where ctrl_name = 'MainForm' and father = 0;
+insert into jb_ctrl_model (ctrl_mdl_id, ctrl_name, name_on_ctrl, father)
+  select seq_jb_ctrl_model.nextval, 'btnSave', '主检终审保存', ctrl_mdl_id from jb_ctrl_model where ctrl_name = 'FrmCheckMain';
+insert into jb_ctrl_model (ctrl_mdl_id, ctrl_name, name_on_ctrl, father)
+  select seq_jb_ctrl_model.nextval, 'simpleButton5', '主检初审保存', ctrl_mdl_id from jb_ctrl_model where ctrl_name = 'FrmCheckMain';
+insert into jb_ctrl_model (ctrl_mdl_id, ctrl_name, name_on_ctrl, father)
+  select seq_jb_ctrl_model.nextval, 'btnAddM_Advice', '生成建议模板', ctrl_mdl_id from jb_ctrl_model where ctrl_name = 'FrmCheckMain';
+insert into jb_function_lst (function_id, function_name, parent_id, order_id, ctrl_mdl_id)
+  select seq_jb_function_lst.nextval, c.name_on_ctrl, 0, 0, c.ctrl_mdl_id from jb_ctrl_model c inner join jb_ctrl_model p on p.ctrl_mdl_id = c.father
+  where (p.ctrl_name = 'MainForm' and c.ctrl_name = 'item11') or p.ctrl_name = 'FrmCheckMain';
+insert into jb_worker_role_function (role_id, function_id, use_flag)
+  select 1, f.function_id, 1 from jb_function_lst f inner join jb_ctrl_model c on c.ctrl_mdl_id = f.ctrl_mdl_id inner join jb_ctrl_model p on p.ctrl_mdl_id = c.father
+  where (p.ctrl_name = 'MainForm' and c.ctrl_name = 'item11') or p.ctrl_name = 'FrmCheckMain';
+  select 1, f.function_id, 1 from jb_function_lst f inner join jb_ctrl_model c on c.ctrl_mdl_id = f.ctrl_mdl_id where c.ctrl_name = 'item11';
+insert into xm_note_meaning_type (note_meaning_type_id, note_meaning_type_name, place) values (15, '报告前审核', 1);
+insert into xm_person (person_id, person_code, person_name, sex, sex_id, age_down, age_up, pym, place) values (1, '01', '男性', 1, 1, 0, 150, 'NX', 1);
+insert into xm_person (person_id, person_code, person_name, sex, sex_id, age_down, age_up, pym, place) values (2, '02', '女性', 2, 2, 0, 150, 'NX', 2);
+insert into xm_person (person_id, person_code, person_name, sex, sex_id, age_down, age_up, pym, place) values (3, '03', '不限', 0, 0, 0, 150, 'BX', 3);
