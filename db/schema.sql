@@ -1152,7 +1152,7 @@ create table tc_meal (
   is_usedate number(1) default 0,
   usedate_start date,
   usedate_end date,
-  booking_date date,
+  booking_date varchar2(50),
   pym varchar2(50),
   "KEY" varchar2(50),
   place number(10),
@@ -1165,13 +1165,15 @@ create table tc_meal (
 );
 
 -- ---------------------------------------------------------------- tc_meal_com
--- The combos of each meal with their price in it.
+-- The combos of each meal with their price in it (price the list price, pay_price what the meal
+-- charges for it, m_price its share of the meal's own price).
 create table tc_meal_com (
   meal_id number(10),
   com_id number(10),
   price number(12,2),
   pay_price number(12,2),
   discount number(12,4) default 1,
+  m_price number(12,2),
   place number(10),
   primary key (meal_id, com_id)
 );
@@ -3048,3 +3050,15 @@ create table ka_card_log (
   create_time date
 );
 
+
+-- ---------------------------------------------------------------- tc_lable
+-- The labels (标签) shown with a meal (lable_type 1) or a combo (2), such as 推荐 or 女性.
+create sequence seq_tc_lable start with 100;
+create table tc_lable (
+  lable_id number(10) primary key,
+  lable_type number(1),
+  obj_id number(10),
+  lable_name varchar2(50),
+  create_by number(10),
+  create_time date
+);

@@ -77,5 +77,115 @@ namespace CheckUpBF
                 + " from tc_meal m inner join tc_meal_com mc on mc.meal_id = m.meal_id inner join tc_com c on c.com_id = mc.com_id"
                 + " where nvl(m.use_state_id, 1) = 1 order by m.place, m.meal_id, mc.place, c.com_id");
         }
+
+        /// <summary>The meals whose pinyin starts with the text, by type.</summary>
+        public DataTable GetMealViewByPym(string pym)
+        {
+            return query.GetTable(MealView + "where upper(m.pym) like ? order by m.meal_type_id, m.place, m.meal_id", (pym ?? "").ToUpper() + "%");
+        }
+
+        /// <summary>The combos in the combo list's columns (COM_ID, COM_TYPE_NAME, COM_NAME, COM_PRICE, PAY_PRICE, DISCOUNT, APPLYSEX, COM_M_PRICE, PYM, COM_USE_STATE_ID).</summary>
+        const string ComView = "select c.com_id, t.com_type_name, c.com_name, c.com_price, round(c.com_price * nvl(c.discount, 1), 2) pay_price, nvl(c.discount, 1) discount,"
+            + " c.applysex, c.com_m_price, c.pym, c.use_state_id com_use_state_id from tc_com c left join tc_com_type t on t.com_type_id = c.com_type_id"
+            + " where nvl(c.use_state_id, 1) = 1 ";
+
+        /// <summary>Every combo in use.</summary>
+        public DataTable GetComViewAll()
+        {
+            return query.GetTable(ComView + "order by c.com_type_id, c.place, c.com_id");
+        }
+
+        /// <summary>The combos in use for a sex (1 male, 2 female; the combos for both go to either).</summary>
+        public DataTable GetSexComViewAll(int sex)
+        {
+            return query.GetTable(ComView + "and (nvl(c.applysex, 0) in (0, 3) or c.applysex = ?) order by c.com_type_id, c.place, c.com_id", sex);
+        }
+
+        /// <summary>The combos in use for the sex (0: any) other than those listed (their ids joined by commas).</summary>
+        public DataTable GetNoSelectComList(string comIds, int sex)
+        {
+            string[] ids = (comIds ?? "").Split(new[] { ',' }, StringSplitOptions.RemoveEmptyEntries);
+            string notIn = ids.Length == 0 ? "" : "and c.com_id not in (" + string.Join(", ", Array.ConvertAll(ids, i => "?")) + ") ";
+            object[] values = Array.ConvertAll(ids, i => (object)Convert.ToInt32(i.Trim()));
+            if (sex != 0)
+            {
+                notIn += "and (nvl(c.applysex, 0) in (0, 3) or c.applysex = " + sex + ") ";
+            }
+            return query.GetTable(ComView + notIn + "order by c.com_type_id, c.place, c.com_id", values);
+        }
+
+        /// <summary>The name of the group; "" when there is none.</summary>
+        public string GetGroupNameById(int groupId)
+        {
+            return query.GetScalar("select group_name from tt_groups where group_id = ?", groupId);
+        }
+
+        /// <summary>
+        /// Adds the meal with its combos (their ids, list prices, prices in the meal, own prices and
+        /// discounts, each joined by commas in the same order); ratio is the meal's own price over
+        /// the combos' own prices, which shares it out among them. result says why it failed.
+        /// </summary>
+        public void InsertMealAndMealCom(Tc_mealBE meal, ref string result, int workID, string items, int itemCount, string payPrices, string comPrices,
+            string comMPrices, string comDisCounts, decimal ratio)
+        {
+            if (query.GetInt("select count(*) from tc_meal where meal_name = ?", meal.Meal_name) > 0)
+            {
+                result = "已存在名为“" + meal.Meal_name + "”的套餐！";
+                return;
+            }
+            meal.Meal_id = query.GetInt("select seq_tc_meal.nextval from dual");
+            result = query.Run("insert into tc_meal (meal_id, create_by, create_time) values (?, ?, sysdate)", meal.Meal_id, workID);
+            if (result == "")
+            {
+                result = SaveMeal(meal, workID, items, payPrices, comPrices, comMPrices, comDisCounts, ratio);
+            }
+        }
+
+        /// <summary>Changes the meal and puts its combos in place of the ones it had, as InsertMealAndMealCom writes them.</summary>
+        public void UpDateMealAndMealCom(Tc_mealBE meal, ref string result, int workID, string items, int itemCount, string payPrices, string comPrices,
+            string comMPrices, string comDisCounts, decimal ratio)
+        {
+            if (query.GetInt("select count(*) from tc_meal where meal_name = ? and meal_id <> ?", meal.Meal_name, meal.Meal_id) > 0)
+            {
+                result = "已存在名为“" + meal.Meal_name + "”的套餐！";
+                return;
+            }
+            result = SaveMeal(meal, workID, items, payPrices, comPrices, comMPrices, comDisCounts, ratio);
+        }
+
+        string SaveMeal(Tc_mealBE meal, int workID, string items, string payPrices, string comPrices, string comMPrices, string comDisCounts, decimal ratio)
+        {
+            return query.Try(() =>
+            {
+                query.execSql("update tc_meal set meal_name = ?, meal_code = ?, meal_type_id = ?, trade_type_id = ?, applysex = ?, marriage_type_id = ?, client_class_id = ?,"
+                    + " age_start = ?, age_end = ?, group_id = ?, gr_batch_id = ?, price = ?, s_price = ?, m_price = ?, discount = ?, free_quota = ?, can_modify = ?,"
+                    + " is_recommend = ?, is_web = ?, is_usedate = ?, usedate_start = ?, usedate_end = ?, booking_date = ?, pym = ?, \"KEY\" = ?, place = ?, use_state_id = ?,"
+                    + " memo = ?, modify_by = ?, modify_time = sysdate where meal_id = ?", meal.Meal_name, meal.Meal_Code, meal.Meal_type_id, meal.TRADE_TYPE_ID,
+                    meal.Applysex, meal.Marriage_Type_Id, meal.Client_Class_Id, meal.Age_Start, meal.Age_End, meal.Group_Id, meal.Gr_Batch_Id, meal.Price, meal.S_price,
+                    meal.M_PRICE, meal.Discount, meal.Free_Quota, meal.CAN_MODIFY, meal.IS_RECOMMEND, meal.IS_WEB, meal.Is_usedate,
+                    meal.Is_usedate == 1 ? (object)meal.Usedate_start : null, meal.Is_usedate == 1 ? (object)meal.Usedate_end : null, meal.booking_date, meal.Pym,
+                    meal.Key, meal.Place, meal.Use_state_id, meal.Memo, workID, meal.Meal_id);
+                query.execSql("delete from tc_meal_com where meal_id = ?", meal.Meal_id);
+                string[] ids = Split(items), pays = Split(payPrices), prices = Split(comPrices), mPrices = Split(comMPrices), discounts = Split(comDisCounts);
+                for (int i = 0; i < ids.Length; i++)
+                {
+                    decimal mPrice = i < mPrices.Length ? Convert.ToDecimal(mPrices[i]) : 0;
+                    query.execSql("insert into tc_meal_com (meal_id, com_id, price, pay_price, discount, m_price, place) values (?, ?, ?, ?, ?, ?, ?)",
+                        meal.Meal_id, Convert.ToInt32(ids[i]), Number(prices, i), Number(pays, i), i < discounts.Length && discounts[i] != "" ? Convert.ToDecimal(discounts[i]) : 1,
+                        ratio > 0 ? Math.Round(mPrice * ratio, 2) : mPrice, i + 1);
+                }
+                return 0;
+            });
+        }
+
+        static string[] Split(string list)
+        {
+            return (list ?? "").Split(new[] { ',' }, StringSplitOptions.RemoveEmptyEntries);
+        }
+
+        static decimal Number(string[] list, int i)
+        {
+            return i < list.Length && list[i].Trim() != "" ? Convert.ToDecimal(list[i]) : 0;
+        }
     }
 }

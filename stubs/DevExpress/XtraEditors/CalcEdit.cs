@@ -25,6 +25,15 @@ namespace DevExpress.XtraEditors
             set { EditValue = value; }
         }
 
+        /// <summary>Raised after the value changes, after EditValueChanged.</summary>
+        public event System.EventHandler ValueChanged;
+
+        protected override void OnEditValueChanged()
+        {
+            base.OnEditValueChanged();
+            if (ValueChanged != null) ValueChanged(this, System.EventArgs.Empty);
+        }
+
         protected override void OnTextTyped() { }
 
         protected override void CommitText()
