@@ -1152,7 +1152,7 @@ create table tc_meal (
   is_usedate number(1) default 0,
   usedate_start date,
   usedate_end date,
-  booking_date date,
+  booking_date varchar2(50),
   pym varchar2(50),
   "KEY" varchar2(50),
   place number(10),
@@ -1165,13 +1165,15 @@ create table tc_meal (
 );
 
 -- ---------------------------------------------------------------- tc_meal_com
--- The combos of each meal with their price in it.
+-- The combos of each meal with their price in it (price the list price, pay_price what the meal
+-- charges for it, m_price its share of the meal's own price).
 create table tc_meal_com (
   meal_id number(10),
   com_id number(10),
   price number(12,2),
   pay_price number(12,2),
   discount number(12,4) default 1,
+  m_price number(12,2),
   place number(10),
   primary key (meal_id, com_id)
 );
@@ -2801,6 +2803,7 @@ create table tj_dirbillphoto (
   create_by number(10),
   create_time date
 );
+
 -- ---------------------------------------------------------------- zj_split
 -- The first reviews of chief checks given to doctors (初审分配): split_to the doctor, extract_state
 -- 1 once he took the registration out for its first review.
@@ -3036,3 +3039,26 @@ create table ka_card_log (
   create_time date
 );
 
+
+-- ---------------------------------------------------------------- wz_hy_reg
+-- The registrations of the health-certificate office (jglx 72: a check-up for a certificate),
+-- tied to the check-up's barcode; wz_hyb_id is the office's own record, hzdjb its form.
+create sequence seq_wz_hy_reg start with 100;
+create table wz_hy_reg (
+  wz_hy_reg_id number(10) primary key,
+  wz_hyb_id number(10),
+  barcode varchar2(50),
+  jglx number(10),
+  hzdjb varchar2(100)
+);
+-- ---------------------------------------------------------------- tc_lable
+-- The labels (标签) shown with a meal (lable_type 1) or a combo (2), such as 推荐 or 女性.
+create sequence seq_tc_lable start with 100;
+create table tc_lable (
+  lable_id number(10) primary key,
+  lable_type number(1),
+  obj_id number(10),
+  lable_name varchar2(50),
+  create_by number(10),
+  create_time date
+);
