@@ -2507,6 +2507,12 @@ create table zj_mc_detail (
   class varchar2(50),
   advicename varchar2(400),
   warning varchar2(10),
+  ill_id number(10),
+  jb_zyyxzb_type_id number(10),
+  medical_advice varchar2(400),
+  contact_doctor varchar2(50),
+  contact_date date,
+  rz_flag number(1),
   isrecheck number(1) default 0,
   place number(10),
   memo varchar2(400),
@@ -2530,6 +2536,18 @@ create table zj_mc_diagnose (
   memo varchar2(400),
   create_by number(10),
   create_time date
+);
+
+-- ---------------------------------------------------------------- zj_medical_advice
+-- The visit advices (就诊建议) that a chief check's advice line may carry.
+create sequence seq_zj_medical_advice start with 100;
+create table zj_medical_advice (
+  zj_medical_advice_id number(10) primary key,
+  medical_advice varchar2(400),
+  create_by number(10),
+  create_time date,
+  modify_by number(10),
+  modify_time date
 );
 
 -- ---------------------------------------------------------------- zj_split

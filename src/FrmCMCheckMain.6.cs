@@ -1,6 +1,7 @@
 using System;
 using System.Linq;
 using System.Data;
+using CheckUpBE;
 using CheckUpBF;
 using DevExpress.XtraEditors;
 using System.Windows.Forms;

@@ -167,13 +167,13 @@ namespace CheckUpManager5
                                         if (dt1.Columns.Contains("IllInfo"))
                                         {
                                             zjbf.Ins_zj_mc_detail4(r["ITEM_NAMES"].ToString(), StaticTool.ToInt(zjjgid), 1, StaticTool.ToInt(r["KSNAMEID"]), r["CHECK_RESULT"].ToString(), r["ADVICE"].ToString(), "",
-                                                                   StaticTool.ToInt(ksid), out errStr, wkid, r["CLASS"].ToString(), r["WARNING"].ToString(),r["IllInfo"].ToString(),
+                                                                   StaticTool.ToInt(ksid), ref errStr, wkid, r["CLASS"].ToString(), r["WARNING"].ToString(),r["IllInfo"].ToString(),
                                                                    r["ADVICENAME"].ToString(), r["ITEM_NAME"].ToString(), StaticTool.ToInt(r["JB_ZYYXZB_TYPE_ID"]), r["MEDICAL_ADVICE"].ToString().Trim(), r["CONTACT_DOCTOR"].ToString().Trim(), r["CONTACT_DATE"].ToString(), StaticTool.ToInt(r["RZ_FLAG"]));
                                         }
                                         else
                                         {
                                             zjbf.Ins_zj_mc_detail4(r["ITEM_NAMES"].ToString(), StaticTool.ToInt(zjjgid), 1, StaticTool.ToInt(r["KSNAMEID"]), r["CHECK_RESULT"].ToString(), r["ADVICE"].ToString(), "",
-                                                                StaticTool.ToInt(ksid), out errStr, wkid, r["CLASS"].ToString(), r["WARNING"].ToString(), string.Empty,
+                                                                StaticTool.ToInt(ksid), ref errStr, wkid, r["CLASS"].ToString(), r["WARNING"].ToString(), string.Empty,
                                                                 r["ADVICENAME"].ToString(), r["ITEM_NAME"].ToString(), StaticTool.ToInt(r["JB_ZYYXZB_TYPE_ID"]), r["MEDICAL_ADVICE"].ToString().Trim(), r["CONTACT_DOCTOR"].ToString().Trim(), r["CONTACT_DATE"].ToString(), StaticTool.ToInt(r["RZ_FLAG"]));
                                         }
                                     }
@@ -656,7 +656,7 @@ namespace CheckUpManager5
                         }
 
                         string strErroReason = string.Empty;
-                        List<Byte[]> LstImage = ImageHelper.GetImageByTypeMulitWithHit(hitCode, sOrigialType_, filename, sType, ftpuserid, ftppassword, strm, out strErroReason);
+                        List<Byte[]> LstImage = ImageHelper.GetImageByTypeMulitWithHit(hitCode, sOrigialType_, filename, sType, ftpuserid, ftppassword, strm, ref strErroReason);
 
                         // When loading fails, the error text goes into TITLE, so the tile shows
                         // the reason instead of a picture.

@@ -15,5 +15,15 @@ namespace CheckUpBF
         {
             return query.GetScalar("select content from jb_wk_extend_info_lst where worker_id = ? and info_type_id = ?", workerId, infoTypeId);
         }
+
+        /// <summary>Keeps the worker's information of that type (one a worker and type).</summary>
+        public void SetWorkerInfoContent(int workerId, int infoTypeId, string content)
+        {
+            if (query.execSql("update jb_wk_extend_info_lst set content = ? where worker_id = ? and info_type_id = ?", content, workerId, infoTypeId) == 0)
+            {
+                query.execSql("insert into jb_wk_extend_info_lst (wk_extend_info_id, worker_id, info_type_id, content) values (seq_jb_wk_extend_info_lst.nextval, ?, ?, ?)",
+                    workerId, infoTypeId, content);
+            }
+        }
     }
 }

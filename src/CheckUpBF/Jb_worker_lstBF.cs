@@ -59,5 +59,11 @@ namespace CheckUpBF
                 + " where w.use_flag = 1 and exists (select 1 from xm_worker_item i where i.worker_id = w.worker_id and i.item_id = ?)"
                 + " order by w.worker_id", ksNameID);
         }
+
+        /// <summary>The workers in use (WORKER_ID, WORKER_NAME, REAL_NAME, PYM), to choose a doctor from.</summary>
+        public DataTable GetWorkList()
+        {
+            return query.GetTable("select worker_id, worker_name, real_name, upper(worker_name) pym from jb_worker_lst where nvl(use_flag, 1) = 1 order by worker_id");
+        }
     }
 }

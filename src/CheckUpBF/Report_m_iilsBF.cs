@@ -74,5 +74,21 @@ namespace CheckUpBF
             query.execSql("delete from report_m_iils_detial where report_m_iils_id = ?", ill.Report_m_iils_id);
             errorMessage = query.Run("delete from report_m_iils where report_m_iils_id = ?", ill.Report_m_iils_id);
         }
+
+        /// <summary>Adds an illness (name, code, statistics type, memo); its id.</summary>
+        public int Insert(string illName, string illNumber, int illTypeId, string memo, int workerId)
+        {
+            int id = query.GetInt("select seq_report_m_iils.nextval from dual");
+            query.execSql("insert into report_m_iils (report_m_iils_id, ills_name, ills_number, ills_type_id, pym, memo, place, create_by, create_time) values (?, ?, ?, ?, ?, ?, ?, ?, sysdate)",
+                id, illName, illNumber, illTypeId, CommonAccess.GetStringSpell.NPinyin_GetPYM_Frist(illName), memo, id, workerId);
+            return id;
+        }
+
+        /// <summary>Changes an illness's name, code, statistics type and memo; "" when done.</summary>
+        public string Update(int illId, string illName, string illNumber, int illTypeId, string memo, int workerId)
+        {
+            return query.Run("update report_m_iils set ills_name = ?, ills_number = ?, ills_type_id = ?, pym = ?, memo = ?, modify_by = ?, modify_time = sysdate where report_m_iils_id = ?",
+                illName, illNumber, illTypeId, CommonAccess.GetStringSpell.NPinyin_GetPYM_Frist(illName), memo, workerId, illId);
+        }
     }
 }

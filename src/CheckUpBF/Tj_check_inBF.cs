@@ -41,5 +41,11 @@ namespace CheckUpBF
                 + " from tj_check_in where to_char(check_in_date, 'yyyy-mm-dd') = to_char(sysdate, 'yyyy-mm-dd')", checkIn.Reg_id, checkIn.Barcode, checkIn.Barcode,
                 checkIn.Check_card, checkIn.Check_in_date, checkIn.Use_state_id == 0 ? 1 : checkIn.Use_state_id, workerId, workerId));
         }
+
+        /// <summary>The check-up barcode of the registration; "" when there is none.</summary>
+        public string GetBarCodeByRegId(int regId)
+        {
+            return query.GetScalar("select barcode from tj_regist where reg_id = ?", regId);
+        }
     }
 }

@@ -33,5 +33,11 @@ namespace CheckUpBF
             query.execSql("update wz_zdb set wz_zdflb_id = ?, code = ?, name = ?, pym = ?, memo = ?, place = ?, use_state_id = ?, client_class_id = ? where wz_zdb_id = ?",
                 zdflbId, code, name, GetStringSpell.NPinyin_GetPYM_Frist(name), memo, place, useStateId, clientClassId, id);
         }
+
+        /// <summary>The dictionary entry of that id (name, code, ...); no row when there is none.</summary>
+        public DataTable GetDateByID(int id)
+        {
+            return query.GetTable("select * from wz_zdb where wz_zdb_id = ?", id);
+        }
     }
 }

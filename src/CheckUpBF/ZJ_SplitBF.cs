@@ -122,5 +122,18 @@ namespace CheckUpBF
         {
             return query.GetInt("select count(*) from zj_split z inner join tj_regist r on r.reg_id = z.reg_id where r.check_state_id not in (48, 56)").ToString();
         }
+
+        /// <summary>
+        /// The doctor's work between two days (yyyy-MM-dd): the first reviews given to him, those he
+        /// took out and those whose first review or chief check he made (工作量).
+        /// </summary>
+        public DataTable GetWorKNumByWorkIdAndDate(string dateStart, string dateEnd, int workerId, string realName)
+        {
+            return query.GetTable("select ? 医生, (select count(*) from zj_split z where z.split_to = ? and z.create_time >= to_date(?, 'yyyy-mm-dd') and z.create_time < to_date(?, 'yyyy-mm-dd') + 1) 分配数,"
+                + " (select count(*) from zj_split z where z.split_to = ? and z.extract_state = 1 and z.extract_time >= to_date(?, 'yyyy-mm-dd') and z.extract_time < to_date(?, 'yyyy-mm-dd') + 1) 提取数,"
+                + " (select count(*) from zj_main_check m where m.doctor_id = ? and m.mc_state = 5 and m.create_time >= to_date(?, 'yyyy-mm-dd') and m.create_time < to_date(?, 'yyyy-mm-dd') + 1) 初审数,"
+                + " (select count(*) from zj_main_check m where m.doctor_id = ? and m.mc_state = 1 and m.create_time >= to_date(?, 'yyyy-mm-dd') and m.create_time < to_date(?, 'yyyy-mm-dd') + 1) 终审数 from dual",
+                realName, workerId, dateStart, dateEnd, workerId, dateStart, dateEnd, workerId, dateStart, dateEnd, workerId, dateStart, dateEnd);
+        }
     }
 }

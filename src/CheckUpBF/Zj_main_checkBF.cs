@@ -20,7 +20,8 @@ namespace CheckUpBF
 
         /// <summary>The advice lines of chief checks with their registration; a condition follows.</summary>
         const string Details = "select d.mc_detail_id id, d.main_check_id, d.reg_id, d.item_names, d.ksnameid, k.item_name ks_name, k.item_name item_name, d.check_result,"
-            + " d.check_result error_result, d.advice, d.advicename, d.class, d.warning, d.isrecheck, decode(d.isrecheck, 1, '是', '否') issun, decode(t.\"KEY\", 'RZ', 1, 0) rz_flag,"
+            + " d.check_result error_result, d.advice, d.advicename, d.class, d.warning, d.isrecheck, decode(d.isrecheck, 1, '是', '否') issun, nvl(d.rz_flag, decode(t.\"KEY\", 'RZ', 1, 0)) rz_flag,"
+            + " d.ill_id, d.jb_zyyxzb_type_id, d.medical_advice, d.contact_doctor, d.contact_date,"
             + " d.create_time 检查时间, r.barcode from zj_mc_detail d inner join tj_regist r on r.reg_id = d.reg_id left join xm_item k on k.item_id = d.ksnameid"
             + " left join tj_trade_type t on t.trade_type_id = r.trade_type_id where ";
 
@@ -63,6 +64,24 @@ namespace CheckUpBF
             errorMessage = query.Run("insert into zj_mc_detail (mc_detail_id, main_check_id, reg_id, item_names, ksnameid, check_result, advice, class, warning, place, memo, create_by, create_time)"
                 + " select seq_zj_mc_detail.nextval, m.main_check_id, m.reg_id, ?, ?, ?, ?, ?, ?, (select count(*) + 1 from zj_mc_detail x where x.main_check_id = m.main_check_id), ?, ?, sysdate"
                 + " from zj_main_check m where m.main_check_id = ?", itemNames, ksnameId, checkResult, advice, className, warning, memo, workID, mainCheckId);
+        }
+
+        /// <summary>
+        /// Adds an advice line to the chief check as Ins_zj_mc_detail3 does, with the illness it names,
+        /// its advice's name, its department's name, its occupational kind, the visit advice, the
+        /// doctor to see and when, and whether it is a pre-employment conclusion.
+        /// </summary>
+        public void Ins_zj_mc_detail4(string itemNames, int mainCheckId, int place, int ksnameId, string checkResult, string advice, string memo, int resultId,
+            ref string errorMessage, int workID, string className, string warning, string illId, string adviceName, string itemName, int zyyxzbTypeId,
+            string medicalAdvice, string contactDoctor, string contactDate, int rzFlag)
+        {
+            DateTime contact;
+            errorMessage = query.Run("insert into zj_mc_detail (mc_detail_id, main_check_id, reg_id, item_names, ksnameid, check_result, advice, class, warning, place, memo,"
+                + " ill_id, advicename, jb_zyyxzb_type_id, medical_advice, contact_doctor, contact_date, rz_flag, create_by, create_time)"
+                + " select seq_zj_mc_detail.nextval, m.main_check_id, m.reg_id, ?, ?, ?, ?, ?, ?, (select count(*) + 1 from zj_mc_detail x where x.main_check_id = m.main_check_id), ?,"
+                + " ?, ?, ?, ?, ?, ?, ?, ?, sysdate from zj_main_check m where m.main_check_id = ?", itemNames, ksnameId, checkResult, advice, className, warning, memo,
+                CommonAccess.StaticTool.ToInt(illId), adviceName, zyyxzbTypeId, medicalAdvice, contactDoctor,
+                DateTime.TryParse(contactDate, out contact) ? (object)contact : DBNull.Value, rzFlag, workID, mainCheckId);
         }
 
         /// <summary>Adds a diagnosis that names no illness of the reports to the chief check.</summary>
@@ -155,7 +174,8 @@ namespace CheckUpBF
             {
                 return query.GetTable("select 0 id, 0 main_check_id, s.reg_id, k.item_name item_names, s.item_id ksnameid, k.item_name ks_name, k.item_name item_name,"
                     + " d.sum_content check_result, d.sum_content error_result, a.advice, a.advicename, '' class, '' warning, 0 isrecheck, '否' issun,"
-                    + " decode(t.\"KEY\", 'RZ', 1, 0) rz_flag, s.create_time 检查时间, r.barcode from tj_ks_summary s"
+                    + " decode(t.\"KEY\", 'RZ', 1, 0) rz_flag, 0 ill_id, d.jb_zyyxzb_type_id, '' medical_advice, '' contact_doctor, cast(null as date) contact_date,"
+                    + " s.create_time 检查时间, r.barcode from tj_ks_summary s"
                     + " inner join tj_ks_sumary_detail d on d.ks_summary_id = s.ks_summary_id inner join tj_regist r on r.reg_id = s.reg_id"
                     + " left join xm_item k on k.item_id = s.item_id left join tj_trade_type t on t.trade_type_id = r.trade_type_id"
                     + " left join zj_m_advice a on a.m_advice_id = (select min(m.m_advice_id) from zj_m_advice m where m.item_id = s.item_id and nvl(m.worker_id, 0) = 0"
@@ -300,10 +320,24 @@ namespace CheckUpBF
         public void Ins_zj_m_advice(int kind, int workerId, int useStateId, int ksnameId, string checkResult, string adviceName, string advice, string familiarCheckResult,
             string isCountercheck, ref string errorMessage, int workID)
         {
+            InsertAdvice(kind == 1 ? 0 : workerId, useStateId, ksnameId, checkResult, adviceName, advice, familiarCheckResult, isCountercheck, ref errorMessage, workID);
+        }
+
+        /// <summary>Adds one of the doctor's own advice templates, as Ins_zj_m_advice adds a shared one.</summary>
+        public void Ins_zj_m_advice_P(int kind, int workerId, int useStateId, int ksnameId, string checkResult, string adviceName, string advice, string familiarCheckResult,
+            string isCountercheck, ref string errorMessage, int workID)
+        {
+            InsertAdvice(workerId, useStateId, ksnameId, checkResult, adviceName, advice, familiarCheckResult, isCountercheck, ref errorMessage, workID);
+        }
+
+        /// <summary>Adds an advice template of its owner (0: shared).</summary>
+        void InsertAdvice(int owner, int useStateId, int ksnameId, string checkResult, string adviceName, string advice, string familiarCheckResult,
+            string isCountercheck, ref string errorMessage, int workID)
+        {
             errorMessage = query.Run("insert into zj_m_advice (m_advice_id, item_id, check_result, familiar_check_result, advice, advicename, is_countercheck, pym, worker_id, use_state_id, create_by, create_time)"
                 + " values (seq_zj_m_advice.nextval, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, sysdate)", ksnameId, checkResult,
                 string.IsNullOrEmpty(familiarCheckResult) ? checkResult : familiarCheckResult, advice, string.IsNullOrEmpty(adviceName) ? checkResult : adviceName,
-                isCountercheck == "1" ? 1 : 0, CommonAccess.GetStringSpell.NPinyin_GetPYM_Frist(checkResult), kind == 1 ? 0 : workerId, useStateId, workID);
+                isCountercheck == "1" ? 1 : 0, CommonAccess.GetStringSpell.NPinyin_GetPYM_Frist(checkResult), owner, useStateId, workID);
         }
 
         /// <summary>Changes a shared advice template: its kind, department, finding, name, advice, memo, place and key.</summary>
@@ -313,6 +347,61 @@ namespace CheckUpBF
             errorMessage = query.Run("update zj_m_advice set advice_type_id = ?, item_id = ?, check_result = ?, familiar_check_result = ?, advicename = ?, advice = ?, memo = ?,"
                 + " place = ?, \"KEY\" = ?, pym = ?, modify_by = ?, modify_time = sysdate where m_advice_id = ?", adviceTypeId, ksnameId, checkResult, checkResult,
                 string.IsNullOrEmpty(adviceName) ? checkResult : adviceName, advice, memo, place, key, CommonAccess.GetStringSpell.NPinyin_GetPYM_Frist(checkResult), workID, adviceId);
+        }
+
+        /// <summary>Changes one of the doctor's own advice templates as Upd_zj_m_advice does.</summary>
+        public void Upd_zj_m_advice_P(int adviceId, int adviceTypeId, int ksnameId, string checkResult, string adviceName, string advice, string memo, int place, string key,
+            ref string errorMessage, int workID)
+        {
+            if (query.GetInt("select count(*) from zj_m_advice where m_advice_id = ? and worker_id = ?", adviceId, workID) == 0)
+            {
+                errorMessage = "只能修改自己的建议模板";
+                return;
+            }
+            Upd_zj_m_advice(adviceId, adviceTypeId, ksnameId, checkResult, adviceName, advice, memo, place, key, ref errorMessage, workID);
+        }
+
+        /// <summary>The advice template (m_advice_id, advice_type_id, place, key, memo) for the finding under that name; no row when there is none.</summary>
+        public DataTable GetAdivceIdByCondtion(string checkResult, string adviceName)
+        {
+            return query.GetTable("select m_advice_id, advice_type_id, place, \"KEY\", memo from zj_m_advice where familiar_check_result = ? and advicename = ? order by m_advice_id",
+                checkResult ?? "", adviceName ?? "");
+        }
+
+        /// <summary>The shared advice templates whose finding contains the text, of any department.</summary>
+        public DataTable GetM_AdviceByKsNameId(string checkResult)
+        {
+            return query.GetTable(Advice + "nvl(a.worker_id, 0) = 0 and a.check_result like ? order by a.item_id, a.place", "%" + checkResult + "%");
+        }
+
+        /// <summary>The doctor's own advice templates whose finding contains the text, of any department.</summary>
+        public DataTable GetM_AdviceByKsNameId_P(string checkResult, int workerId)
+        {
+            return query.GetTable(Advice + "a.worker_id = ? and a.check_result like ? order by a.item_id, a.place", workerId, "%" + checkResult + "%");
+        }
+
+        /// <summary>The shared advice templates the doctor has no copy of yet.</summary>
+        public DataTable GetAllM_AdviceNotInPerson(int workerId)
+        {
+            return query.GetTable(Advice + "nvl(a.worker_id, 0) = 0 and not exists (select 1 from zj_m_advice p where p.worker_id = ? and p.item_id = a.item_id"
+                + " and p.familiar_check_result = a.familiar_check_result and p.advice = a.advice) order by a.item_id, a.place", workerId);
+        }
+
+        /// <summary>Copies the shared advice templates (ids joined by ',', count of them) into the doctor's own; errorMessage stays "" on success.</summary>
+        public void InsertMAdvicePersonFromCommon(int workerId, string adviceIds, int count, ref string errorMessage)
+        {
+            errorMessage = "";
+            foreach (string id in (adviceIds ?? "").Split(new[] { ',' }, StringSplitOptions.RemoveEmptyEntries))
+            {
+                errorMessage = query.Run("insert into zj_m_advice (m_advice_id, item_id, advicename, advice, advice_type_id, familiar_check_result, pym, \"KEY\", place, use_state_id,"
+                    + " check_result, is_countercheck, worker_id, memo, create_by, create_time) select seq_zj_m_advice.nextval, item_id, advicename, advice, advice_type_id,"
+                    + " familiar_check_result, pym, \"KEY\", place, use_state_id, check_result, is_countercheck, ?, memo, ?, sysdate from zj_m_advice where m_advice_id = ?",
+                    workerId, workerId, Convert.ToInt32(id.Trim()));
+                if (errorMessage != "")
+                {
+                    return;
+                }
+            }
         }
 
         /// <summary>Deletes a shared advice template.</summary>
