@@ -47,6 +47,13 @@ create function Get_ksid_ByName(n varchar(200)) returns int reads sql data
 -- (dbp) blood pressure, by its item code.
 create function Get_TJ_SgTzSbpDbp_ID(c varchar(20)) returns int reads sql data
   return (select min(item_id) from xm_item where upper(item_code) = upper(c))//
+-- GetOkOrNotOk(): the keys (in capitals, joined by ',') of the trade types of pre-employment
+-- check-ups (入职), whose chief check ends in a fit or unfit conclusion.
+create function GetOkOrNotOk() returns varchar(400) reads sql data
+  return (select group_concat(upper(`KEY`)) from tj_trade_type where trade_type_name like '%入职%')//
+-- Get_RuZhiKs_ID(): the department a pre-employment conclusion is written under.
+create function Get_RuZhiKs_ID() returns int reads sql data
+  return (select min(item_id) from xm_item where note_type_id = 2 and item_name like '%入职%')//
 delimiter ;
 set sql_mode=ORACLE;
 
@@ -2549,6 +2556,27 @@ create table zj_medical_advice (
   modify_by number(10),
   modify_time date
 );
+
+-- ---------------------------------------------------------------- zj_mian_zyb_wxys
+-- The occupational conclusion of a chief check for each hazard of the registration: the
+-- conclusion (tjjl_id), suspected occupational disease (yszyb_id), contraindication (zyjjz_id),
+-- all wz_zdb entries, and other illness (qtjb).
+create sequence seq_zj_mian_zyb_wxys start with 100;
+create table zj_mian_zyb_wxys (
+  zj_mian_zyb_wxys_id number(10) primary key,
+  reg_id number(10),
+  wxys_id number(10),
+  tjjl_id number(10),
+  yszyb_id number(10),
+  zyjjz_id number(10),
+  qtjb varchar2(400)
+);
+
+-- ---------------------------------------------------------------- v_zj_mian_zyb_wxys
+-- The occupational conclusions of chief checks with their hazard's name.
+create view v_zj_mian_zyb_wxys as
+  select z.zj_mian_zyb_wxys_id, z.reg_id, z.wxys_id, w.name wxys_name, z.tjjl_id, z.yszyb_id, z.zyjjz_id, z.qtjb
+  from zj_mian_zyb_wxys z left join wz_zdb w on w.wz_zdb_id = z.wxys_id;
 
 -- ---------------------------------------------------------------- zj_split
 -- The first reviews of chief checks given to doctors (初审分配): split_to the doctor, extract_state

@@ -137,8 +137,8 @@ insert into jb_sys_para_lst (para_id, para_name, para_values) values (125, '主�
 insert into jb_sys_para_lst (para_id, para_name, para_values) values (126, '主检是否启用初审', '0');
 insert into jb_sys_para_lst (para_id, para_name, para_values) values (127, '主检无纸化', '0');
 insert into jb_sys_para_lst (para_id, para_name, para_values) values (128, 'web调用主检无纸化', '0');
-insert into jb_sys_para_lst (para_id, para_name, para_values) values (129, '综合意见与科室小结分离', '0');
-insert into jb_sys_para_lst (para_id, para_name, para_values) values (130, '综合意见与科室小结强制分离', '0');
+insert into jb_sys_para_lst (para_id, para_name, para_values) values (129, '主检分配', '0');
+insert into jb_sys_para_lst (para_id, para_name, para_values) values (130, '主检强制分配', '0');
 insert into jb_sys_para_lst (para_id, para_name, para_values) values (131, '项目小结同步', '0');
 insert into jb_sys_para_lst (para_id, para_name, para_values) values (132, '主检是否可以更新建议模板', '0');
 insert into jb_sys_para_lst (para_id, para_name, para_values) values (133, '是否在打印报表时提示未检查的科室', '0');

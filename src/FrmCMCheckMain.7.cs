@@ -349,7 +349,7 @@ namespace CheckUpManager5
         }
         private void gridView5_FocusedRowChanged(object sender, FocusedRowChangedEventArgs e)
         {
-            if (gridView5.RowCount > 0)
+            if (gridView5.RowCount > 0 && gridView5.FocusedRowHandle >= 0)
             {
                 Tj_ClientCheckBF fzk = new Tj_ClientCheckBF();
                 gdCheckOtherKS.DataSource =

@@ -1554,28 +1554,28 @@ namespace CheckUpBF
             SetValue("web调用主检无纸化", value ? "1" : "0", workID);
         }
 
-        /// <summary>主检: whether the overall opinion stands apart from the department summaries.</summary>
+        /// <summary>主检: whether chief checks' first reviews are given to doctors (主检分配).</summary>
         public bool GET_ZhuJian_Split()
         {
-            return GetValue("综合意见与科室小结分离") == "1";
+            return GetValue("主检分配") == "1";
         }
 
-        /// <summary>主检: stores whether the overall opinion stands apart from the department summaries.</summary>
+        /// <summary>主检: stores whether chief checks' first reviews are given to doctors (主检分配).</summary>
         public void SET_ZhuJian_Split(bool value, int workID)
         {
-            SetValue("综合意见与科室小结分离", value ? "1" : "0", workID);
+            SetValue("主检分配", value ? "1" : "0", workID);
         }
 
-        /// <summary>主检: whether that separation is forced.</summary>
+        /// <summary>主检: whether a doctor may only review what was given to him.</summary>
         public bool Get_ZhuJian_MustSplit()
         {
-            return GetValue("综合意见与科室小结强制分离") == "1";
+            return GetValue("主检强制分配") == "1";
         }
 
-        /// <summary>主检: stores whether that separation is forced.</summary>
+        /// <summary>主检: stores whether a doctor may only review what was given to him.</summary>
         public void SET_ZhuJian_MustSplit(bool value, int workID)
         {
-            SetValue("综合意见与科室小结强制分离", value ? "1" : "0", workID);
+            SetValue("主检强制分配", value ? "1" : "0", workID);
         }
 
         /// <summary>主检: whether item summaries are joined.</summary>

@@ -161,10 +161,11 @@ namespace CheckUpBF
                 + CheckItemSql + "i.reg_id = ? and i.is_checked = 1 and i.check_result_flag_id <> 1) v order by v.ksnameid, v.place", regId);
         }
 
-        /// <summary>The registration's results in a department (项目名称, 检查结果, 参考范围, 生成小结内容 ...).</summary>
+        /// <summary>The registration's results in a department (项目名称, 检查结果, 参考范围, 是否异常, 结果状态, 录入人, 生成小结内容 ...).</summary>
         public DataTable GetKHCheckResultByRegid_ksnameid(int regId, int ksnameId)
         {
             return query.GetTable("select v.ksnameid ksid, v.ksname 科室名称, v.item_name 项目名称, v.check_rusult 检查结果, v.参考范围, v.check_result_flag_name 结果标识,"
+                + " v.check_result_flag_name 是否异常, v.result_state 结果状态, v.worker_name 录入人, v.worker_name 检查人,"
                 + " v.item_name || '：' || v.check_rusult 生成小结内容, v.check_time 时间 from (" + CheckItemSql + "i.reg_id = ? and x.father = ?) v order by v.place", regId, ksnameId);
         }
 

@@ -20,13 +20,13 @@ namespace CheckUpBF
 
         /// <summary>The advice lines of chief checks with their registration; a condition follows.</summary>
         const string Details = "select d.mc_detail_id id, d.main_check_id, d.reg_id, d.item_names, d.ksnameid, k.item_name ks_name, k.item_name item_name, d.check_result,"
-            + " d.check_result error_result, d.advice, d.advicename, d.class, d.warning, d.isrecheck, decode(d.isrecheck, 1, '是', '否') issun, nvl(d.rz_flag, decode(t.\"KEY\", 'RZ', 1, 0)) rz_flag,"
+            + " d.check_result error_result, d.advice, d.advicename, d.class, d.warning, d.isrecheck, nvl(d.rz_flag, decode(t.\"KEY\", 'RZ', 1, 0)) rz_flag,"
             + " d.ill_id, d.jb_zyyxzb_type_id, d.medical_advice, d.contact_doctor, d.contact_date,"
             + " d.create_time 检查时间, r.barcode from zj_mc_detail d inner join tj_regist r on r.reg_id = d.reg_id left join xm_item k on k.item_id = d.ksnameid"
             + " left join tj_trade_type t on t.trade_type_id = r.trade_type_id where ";
 
         /// <summary>The diagnoses of chief checks with their registration; a condition follows.</summary>
-        const string Diagnoses = "select g.mc_diagnose_id, g.main_check_id, g.reg_id, g.ill_id, i.ills_name illinfo, g.diagnose_result, g.direction_medicine,"
+        const string Diagnoses = "select g.mc_diagnose_id, g.main_check_id, g.reg_id, g.ill_id, i.ills_name illinfo, i.ills_name, g.diagnose_result, g.direction_medicine,"
             + " g.countercheck_content, g.countercheck_days, g.is_countercheck, g.create_time 检查时间, g.create_time contact_date,"
             + " decode(g.diagnose_result, null, '合格', '不合格') 合格, r.barcode from zj_mc_diagnose g inner join tj_regist r on r.reg_id = g.reg_id"
             + " left join report_m_iils i on i.report_m_iils_id = g.ill_id where ";
@@ -173,7 +173,7 @@ namespace CheckUpBF
             if (regId > 0 && query.GetInt("select count(*) from zj_mc_detail where reg_id = ?", regId) == 0)
             {
                 return query.GetTable("select 0 id, 0 main_check_id, s.reg_id, k.item_name item_names, s.item_id ksnameid, k.item_name ks_name, k.item_name item_name,"
-                    + " d.sum_content check_result, d.sum_content error_result, a.advice, a.advicename, '' class, '' warning, 0 isrecheck, '否' issun,"
+                    + " d.sum_content check_result, d.sum_content error_result, a.advice, a.advicename, '' class, '' warning, 0 isrecheck,"
                     + " decode(t.\"KEY\", 'RZ', 1, 0) rz_flag, 0 ill_id, d.jb_zyyxzb_type_id, '' medical_advice, '' contact_doctor, cast(null as date) contact_date,"
                     + " s.create_time 检查时间, r.barcode from tj_ks_summary s"
                     + " inner join tj_ks_sumary_detail d on d.ks_summary_id = s.ks_summary_id inner join tj_regist r on r.reg_id = s.reg_id"

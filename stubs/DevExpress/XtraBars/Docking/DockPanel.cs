@@ -6,6 +6,7 @@ using System;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
+using DevExpress.XtraBars.Docking2010;
 
 namespace DevExpress.XtraBars.Docking
 {
@@ -26,7 +27,17 @@ namespace DevExpress.XtraBars.Docking
             caption.Dock = System.Windows.Forms.DockStyle.Top;
             caption.Click += (s, e) => { if (visibility == DockVisibility.AutoHide) Fold(!folded); };
             Controls.Add(caption);
+            CustomHeaderButtons = new OwnedCollection<IButton>(b =>
+            {
+                Control button = ((BaseButton)b).CreateControl(clicked => CustomButtonClick?.Invoke(this, new ButtonEventArgs(clicked)));
+                button.Dock = System.Windows.Forms.DockStyle.Right;
+                caption.Controls.Add(button);
+            });
         }
+
+        /// <summary>Buttons in the caption; a click raises CustomButtonClick.</summary>
+        public OwnedCollection<IButton> CustomHeaderButtons { get; }
+        public event ButtonEventHandler CustomButtonClick;
 
         public DockManager DockManager { get; internal set; }
         public DockPanelOptions Options { get; } = new DockPanelOptions();

@@ -28,6 +28,7 @@ namespace DevExpress.XtraGrid.Views.Base
         public event EventHandler MouseEnter;
         public event EventHandler MouseLeave;
         public event EventHandler GotFocus;
+        public event MouseEventHandler MouseWheel;
 
         /// <summary>The grid control the view belongs to.</summary>
         public GridControl GridControl
@@ -116,6 +117,7 @@ namespace DevExpress.XtraGrid.Views.Base
             control.MouseEnter += (s, e) => MouseEnter?.Invoke(this, e);
             control.MouseLeave += (s, e) => MouseLeave?.Invoke(this, e);
             control.GotFocus += (s, e) => GotFocus?.Invoke(this, e);
+            control.MouseWheel += (s, e) => MouseWheel?.Invoke(this, ToGrid(control, e));
         }
 
         MouseEventArgs ToGrid(Control control, MouseEventArgs e)

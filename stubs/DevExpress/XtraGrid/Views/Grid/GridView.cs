@@ -87,6 +87,10 @@ namespace DevExpress.XtraGrid.Views.Grid
         public event CustomRowCellEditEventHandler CustomRowCellEditForEditing;
         public event CustomMasterRowEventHandler MasterRowExpanded;
         public event ProgressChangedEventHandler PrintExportProgress;
+        /// <summary>Raised when the user changes a column's width.</summary>
+        public event ColumnEventHandler ColumnWidthChanged;
+        /// <summary>Raised for each data row once the view has loaded its rows.</summary>
+        public event RowEventHandler RowLoaded;
         /// <summary>Raised when the number of visible rows changes after the rows were rebuilt.</summary>
         public event EventHandler RowCountChanged;
 
@@ -107,9 +111,16 @@ namespace DevExpress.XtraGrid.Views.Grid
             if (count == lastRowCount) return;
             lastRowCount = count;
             RowCountChanged?.Invoke(this, EventArgs.Empty);
+            if (RowLoaded != null)
+                for (int i = 0; i < DataRowCount; i++) RowLoaded(this, new RowEventArgs(GetRowHandle(i)));
         }
 
         int lastRowCount;
+
+        internal void RaiseColumnWidthChanged(GridColumn column)
+        {
+            ColumnWidthChanged?.Invoke(this, new ColumnEventArgs(column));
+        }
         protected override void OnRowValuesChanged() { panel.InvalidateRows(); }
         protected override void OnFocusChanged() { panel.SyncFocus(); }
         protected override void OnSelectionChanged() { panel.SyncSelection(); }

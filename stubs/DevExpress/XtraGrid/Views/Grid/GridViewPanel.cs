@@ -624,6 +624,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             syncing = true;
             try { column.Width = e.Column.Width; }
             finally { syncing = false; }
+            view.RaiseColumnWidthChanged(column);
         }
 
         void OnGridKeyDown(object sender, KeyEventArgs e)

@@ -1,0 +1,198 @@
+using System;
+using System.Data;
+using System.Windows.Forms;
+using CheckUpBE;
+using CheckUpBF;
+using DevExpress.XtraEditors;
+using DevExpress.XtraGrid;
+using DevExpress.XtraGrid.Views.Grid;
+using Xunit;
+using static CheckUpManager5.Tests.Reflect;
+
+namespace CheckUpManager5.Tests
+{
+    /// <summary>The chief check FrmCMCheckMain, as the main window's 主检录入 opens it when Config/Form/zjlr is 2.</summary>
+    public class FrmCMCheckMainTests
+    {
+        static readonly QueryBF Query = new QueryBF();
+
+        static FrmCMCheckMain Open()
+        {
+            new XmlControl().SetNodeValue("Config/FontSize/tjlr", "9");
+            ug main = new ug(MainCheckData.Admin(), new Jb_worker_lstBE(), "", "");
+            FrmCMCheckMain form = FrmCMCheckMain.Init_FrmCMCheckMain(MainCheckData.Admin(), main, new Jb_worker_lstBE());
+            form.Activate();
+            form.Show();
+            return form;
+        }
+
+        static MessageBoxes Scan(FrmCMCheckMain form, string barcode, DialogResult answer = DialogResult.OK)
+        {
+            using (MessageBoxes boxes = new MessageBoxes(answer))
+            {
+                Field<TextEdit>(form, "txtBarcodeInfo").Text = barcode;
+                Call(form, "txtBarcodeInfo_KeyDown", null, new KeyEventArgs(Keys.Enter));
+                return boxes;
+            }
+        }
+
+        static DataTable Advice(FrmCMCheckMain form)
+        {
+            return (DataTable)Field<GridControl>(form, "gdAdviceCheck").DataSource;
+        }
+
+        [Fact]
+        public void TheFinalSaveKeepsTheFindingsWithTheirAdviceAndVisit()
+        {
+            MainCheckData client = new MainCheckData();
+            string error = "";
+            new Zj_main_checkBF().Ins_zj_m_advice(1, 6, 1, client.KsId, "血压偏高", "高血压", "低盐饮食。", "", "0", ref error, 6);
+            FrmCMCheckMain form = Open();
+            try
+            {
+                Scan(form, client.Barcode);
+                DataTable advice = Advice(form);
+                Assert.Equal(client.Finding, advice.Rows[0]["CHECK_RESULT"].ToString());
+                Assert.Equal("低盐饮食。", advice.Rows[0]["ADVICE"].ToString());
+                Assert.Equal("高血压", advice.Rows[0]["ADVICENAME"].ToString());
+                advice.Rows[0]["MEDICAL_ADVICE"] = "心内科就诊";
+                advice.Rows[0]["CONTACT_DATE"] = new DateTime(2030, 1, 2);
+                using (MessageBoxes boxes = new MessageBoxes())
+                {
+                    Call(form, "btnSave_Click", null, EventArgs.Empty);
+                    Assert.Contains("保存成功", boxes.All);
+                }
+                Assert.Equal("48", Query.GetScalar("select check_state_id from tj_regist where reg_id = ?", client.RegId));
+                DataRow saved = new Zj_main_checkBF().GetAdviceByReg_id(client.RegId).Rows[0];
+                Assert.Equal("高血压", saved["ADVICENAME"].ToString());
+                Assert.Equal("心内科就诊", saved["MEDICAL_ADVICE"].ToString());
+                Assert.Equal(new DateTime(2030, 1, 2), (DateTime)saved["CONTACT_DATE"]);
+                Assert.Null(Advice(form));
+            }
+            finally
+            {
+                form.Close();
+            }
+        }
+
+        [Fact]
+        public void AFinishedChecksStateIsTakenBack()
+        {
+            MainCheckData client = new MainCheckData();
+            FrmCMCheckMain form = Open();
+            try
+            {
+                Scan(form, client.Barcode);
+                Advice(form).Rows[0]["ADVICE"] = "复查";
+                using (MessageBoxes boxes = new MessageBoxes())
+                {
+                    Call(form, "btnSave_Click", null, EventArgs.Empty);
+                }
+                Assert.Contains("已过做主检", Scan(form, client.Barcode).All);
+                Assert.Equal("复查", Advice(form).Rows[0]["ADVICE"].ToString());
+                using (MessageBoxes boxes = new MessageBoxes())
+                {
+                    Call(form, "取消主检状态ToolStripMenuItem_Click", null, EventArgs.Empty);
+                    Assert.Contains("操作成功", boxes.All);
+                }
+                Assert.Equal("23", Query.GetScalar("select check_state_id from tj_regist where reg_id = ?", client.RegId));
+            }
+            finally
+            {
+                form.Close();
+            }
+        }
+
+        [Fact]
+        public void WithForcedSplitOnlyTheDoctorGivenTheClientMayReviewHim()
+        {
+            MainCheckData client = new MainCheckData();
+            Query_sys_para_lstBF parameters = new Query_sys_para_lstBF();
+            parameters.SET_ZhuJian_MustSplit(true, 6);
+            FrmCMCheckMain form = Open();
+            try
+            {
+                Assert.Contains("没有分配给你", Scan(form, client.Barcode).All);
+                Assert.Null(Advice(form));
+                Assert.Equal("", new ZJ_SplitBF().splited_chuShen(client.RegId, 6, 6, 6));
+                Scan(form, client.Barcode);
+                Assert.Equal(1, Advice(form).Rows.Count);
+                Assert.Equal("1", new ZJ_SplitBF().GetConfrimSplitedInfo(client.RegId).Rows[0]["extract_state"].ToString());
+            }
+            finally
+            {
+                parameters.SET_ZhuJian_MustSplit(false, 6);
+                form.Close();
+            }
+        }
+
+        [Fact]
+        public void SharedAdviceTemplatesAreCopiedIntoTheDoctorsOwn()
+        {
+            MainCheckData client = new MainCheckData();
+            string error = "";
+            string finding = "心率偏快" + client.Barcode;
+            new Zj_main_checkBF().Ins_zj_m_advice(1, 6, 1, client.KsId, finding, "心动过速", "注意休息。", "", "0", ref error, 6);
+            FrmCMCheckMain form = Open();
+            try
+            {
+                FrmSetPAdviceFormC templates = new FrmSetPAdviceFormC(6);
+                templates.Owner = form;
+                templates.Show();
+                GridView shared = Field<GridView>(templates, "gvAdivce_C");
+                using (MessageBoxes boxes = new MessageBoxes())
+                {
+                    Call(templates, "btnSave_Click", null, EventArgs.Empty);
+                    Assert.Contains("请勾选", boxes.All);
+                }
+                int row = -1;
+                for (int i = 0; i < shared.DataRowCount; i++)
+                {
+                    if (shared.GetRowCellValue(i, "FAMILIAR_CHECK_RESULT").ToString() == finding) row = i;
+                }
+                shared.SetRowCellValue(row, "选择", true);
+                using (MessageBoxes boxes = new MessageBoxes())
+                {
+                    Call(templates, "btnSave_Click", null, EventArgs.Empty);
+                    Assert.Contains("操作成功", boxes.All);
+                }
+                Assert.Equal(1, Query.GetInt("select count(*) from zj_m_advice where worker_id = 6 and familiar_check_result = ?", finding));
+                templates.Close();
+                DataTable own = (DataTable)Field<GridControl>(form, "gdAdivce").DataSource;
+                Assert.Contains(own.Select(), r => r["FAMILIAR_CHECK_RESULT"].ToString() == finding);
+            }
+            finally
+            {
+                form.Close();
+            }
+        }
+
+        [Fact]
+        public void TheReportOfAFinishedCheckStopsAtTheLicence()
+        {
+            MainCheckData client = new MainCheckData();
+            FrmCMCheckMain form = Open();
+            try
+            {
+                Scan(form, client.Barcode);
+                Advice(form).Rows[0]["ADVICE"] = "低盐饮食";
+                using (new MessageBoxes())
+                {
+                    Call(form, "btnSave_Click", null, EventArgs.Empty);
+                }
+                Scan(form, client.Barcode);
+                string licence = "";
+                Assert.False(new LimitBF().Check(ref licence));
+                using (MessageBoxes boxes = new MessageBoxes())
+                {
+                    Call(form, "simpleButton7_Click", null, EventArgs.Empty);
+                    Assert.Contains(licence, boxes.All);
+                }
+            }
+            finally
+            {
+                form.Close();
+            }
+        }
+    }
+}
