@@ -1063,7 +1063,7 @@ create table tj_reg_clerk (
 );
 
 -- ---------------------------------------------------------------- xm_item
--- The item tree: department types (note_type_id 1), departments (2) and their items (3); a
+-- The item tree: department types (note_type_id 1), departments (2) and their items (9); a
 -- department is found by its item_id (ksnameid).
 create sequence seq_xm_item start with 1000;
 create table xm_item (
@@ -3033,6 +3033,52 @@ create table ka_client_class_disc (
   create_by number(10),
   create_time date,
   modify_by number(10),
+  modify_time date,
+  discount number(12,4) default 1
+);
+
+-- ---------------------------------------------------------------- jb_workstation_set
+-- The panels and figures each worker chose for his dashboard (the names of the boxes of the
+-- workstation settings, joined by commas).
+create table jb_workstation_set (
+  worker_id number(10) primary key,
+  items varchar2(1000),
   modify_time date
+);
+
+-- ---------------------------------------------------------------- tj_report_storage
+-- The reports put in store (in_time) and handed out (out_time) to whom (get_name).
+create sequence seq_tj_report_storage start with 100;
+create table tj_report_storage (
+  storage_id number(10) primary key,
+  reg_id number(10),
+  in_batch varchar2(50),
+  in_memo varchar2(400),
+  in_time date,
+  rec_name varchar2(50),
+  rec_oper varchar2(50),
+  out_time date,
+  out_name varchar2(50),
+  out_oper varchar2(50),
+  get_code varchar2(50),
+  get_name varchar2(50),
+  get_phone varchar2(50)
+);
+
+-- ---------------------------------------------------------------- ka_card_log
+-- What was done to a card after it was made: money loaded (充值) or its state changed (状态),
+-- with the balance before and after and who did it from where.
+create sequence seq_ka_card_log start with 100;
+create table ka_card_log (
+  card_log_id number(10) primary key,
+  card_code varchar2(50),
+  log_kind varchar2(20),
+  money number(12,2),
+  before_money number(12,2),
+  after_money number(12,2),
+  memo varchar2(400),
+  worker_id number(10),
+  worker_ip varchar2(50),
+  create_time date
 );
 

@@ -65,5 +65,18 @@ namespace CheckUpBF
         {
             return query.GetTable("select worker_id, worker_name, real_name, upper(worker_name) pym from jb_worker_lst where nvl(use_flag, 1) = 1 order by worker_id");
         }
+    
+
+        /// <summary>Whether the password is the worker's.</summary>
+        public bool IsPassword(int workerId, string password)
+        {
+            return query.GetInt("select count(*) from jb_worker_lst where worker_id = ? and nvl(password, '') = ?", workerId, password ?? "") > 0;
+        }
+
+        /// <summary>Changes the worker's password when the old one is his; false (nothing changed) when it is not.</summary>
+        public bool ChangePassword(int workerId, string oldPassword, string newPassword)
+        {
+            return query.execSql("update jb_worker_lst set password = ? where worker_id = ? and nvl(password, '') = ?", newPassword, workerId, oldPassword ?? "") > 0;
+        }
     }
 }

@@ -4,8 +4,8 @@ using Xunit;
 
 namespace CheckUpManager5.Tests.MenuScreens
 {
-    /// <summary>个人异常结果汇总 and 体检结果统计 as the main window (items 38, 36) and the illness list open them.</summary>
-    public class ResultListsTests
+    /// <summary>体检结果统计 as the main window opens it (item 36).</summary>
+    public class FrmTJResultTests
     {
         static DataTable Query(DevExpress.XtraEditors.XtraForm f, System.DateTime day)
         {
