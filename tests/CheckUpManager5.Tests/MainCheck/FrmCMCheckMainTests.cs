@@ -7,6 +7,7 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid;
 using Xunit;
+using static CheckUpManager5.Tests.MainCheckData;
 using static CheckUpManager5.Tests.Reflect;
 
 namespace CheckUpManager5.Tests
@@ -26,20 +27,7 @@ namespace CheckUpManager5.Tests
             return form;
         }
 
-        static MessageBoxes Scan(FrmCMCheckMain form, string barcode, DialogResult answer = DialogResult.OK)
-        {
-            using (MessageBoxes boxes = new MessageBoxes(answer))
-            {
-                Field<TextEdit>(form, "txtBarcodeInfo").Text = barcode;
-                Call(form, "txtBarcodeInfo_KeyDown", null, new KeyEventArgs(Keys.Enter));
-                return boxes;
-            }
-        }
 
-        static DataTable Advice(FrmCMCheckMain form)
-        {
-            return (DataTable)Field<GridControl>(form, "gdAdviceCheck").DataSource;
-        }
 
         [Fact]
         public void TheFinalSaveKeepsTheFindingsWithTheirAdviceAndVisit()

@@ -7,6 +7,7 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid;
 using Xunit;
+using static CheckUpManager5.Tests.MainCheckData;
 using static CheckUpManager5.Tests.Reflect;
 
 namespace CheckUpManager5.Tests
@@ -26,20 +27,7 @@ namespace CheckUpManager5.Tests
             return form;
         }
 
-        /// <summary>Scans the barcode into the form, answering its messages with the answer given.</summary>
-        static MessageBoxes Scan(FrmCheckMain form, string barcode, DialogResult answer = DialogResult.OK)
-        {
-            MessageBoxes boxes = new MessageBoxes(answer);
-            Field<TextEdit>(form, "txtBarcodeInfo").Text = barcode;
-            Call(form, "txtBarcodeInfo_KeyDown", null, new KeyEventArgs(Keys.Enter));
-            boxes.Dispose();
-            return boxes;
-        }
 
-        static DataTable Advice(FrmCheckMain form)
-        {
-            return (DataTable)Field<GridControl>(form, "gdAdviceCheck").DataSource;
-        }
 
         static void AddAdviceTemplate(MainCheckData client, string finding, string advice)
         {

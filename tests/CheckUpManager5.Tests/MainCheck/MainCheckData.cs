@@ -1,6 +1,11 @@
 using System;
+using System.Data;
+using System.Windows.Forms;
 using CheckUpBE;
 using CheckUpBF;
+using DevExpress.XtraEditors;
+using DevExpress.XtraGrid;
+using static CheckUpManager5.Tests.Reflect;
 
 namespace CheckUpManager5.Tests
 {
@@ -42,6 +47,23 @@ namespace CheckUpManager5.Tests
         public static Jb_worker_lstBE Admin()
         {
             return new Jb_worker_lstBE { Worker_id = 6, Worker_name = "admin", Real_name = "管理员" };
+        }
+
+        /// <summary>Scans the barcode into a chief check, answering its messages with the answer given.</summary>
+        public static MessageBoxes Scan(Form chiefCheck, string barcode, DialogResult answer = DialogResult.OK)
+        {
+            using (MessageBoxes boxes = new MessageBoxes(answer))
+            {
+                Field<TextEdit>(chiefCheck, "txtBarcodeInfo").Text = barcode;
+                Call(chiefCheck, "txtBarcodeInfo_KeyDown", null, new KeyEventArgs(Keys.Enter));
+                return boxes;
+            }
+        }
+
+        /// <summary>The advice lines a chief check shows.</summary>
+        public static DataTable Advice(Form chiefCheck)
+        {
+            return (DataTable)Field<GridControl>(chiefCheck, "gdAdviceCheck").DataSource;
         }
     }
 }
