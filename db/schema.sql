@@ -78,10 +78,16 @@ create table jb_sys_para_lst (
 -- ---------------------------------------------------------------- kh_hospital
 create table kh_hospital (
   hospital_id number(10) primary key,
+  hospital_code varchar2(50),
   hospital_name varchar2(200),
   address varchar2(400),
   phone varchar2(50)
 );
+
+-- ---------------------------------------------------------------- v_kh_hospital
+-- The centre (its code and name).
+create view v_kh_hospital as
+  select hospital_id, hospital_code, hospital_name, address, phone from kh_hospital where hospital_id = 1;
 
 -- ---------------------------------------------------------------- tj_trade_type
 -- Trades of the clients (occupational checks, health certificates, ...).
