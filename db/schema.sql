@@ -2439,6 +2439,47 @@ create table tj_zyb_wxys_result (
   create_time date
 );
 
+-- ---------------------------------------------------------------- tj_zyb_zyjj
+-- The occupational contraindications (职业禁忌), each of a hazard (whys_id).
+create sequence seq_tj_zyb_zyjj start with 100;
+create table tj_zyb_zyjj (
+  zyjj_id number(10) primary key,
+  whys_id number(10),
+  zyjj_name varchar2(200),
+  place number(10),
+  memo varchar2(400),
+  is_show number(1) default 1
+);
+
+-- ---------------------------------------------------------------- tj_zyb_zyjj_result
+-- The occupational contraindications found in registrations.
+create sequence seq_tj_zyb_zyjj_result start with 100;
+create table tj_zyb_zyjj_result (
+  zyjj_result_id number(10) primary key,
+  reg_id number(10),
+  group_id number(10),
+  zyjj_id number(10),
+  zyjj_name varchar2(200),
+  whys_name varchar2(200),
+  creat_by number(10),
+  create_time date
+);
+
+-- ---------------------------------------------------------------- tj_zyb_result
+-- The occupational diseases found in registrations, each of a hazard.
+create sequence seq_tj_zyb_result start with 100;
+create table tj_zyb_result (
+  zyb_result_id number(10) primary key,
+  reg_id number(10),
+  group_id number(10),
+  whys_id number(10),
+  zyb_result_name varchar2(200),
+  zyb_result_type number(10),
+  check_date date,
+  creat_by number(10),
+  create_time date
+);
+
 -- ---------------------------------------------------------------- kh_paidui
 -- The queues: a registration waiting for (state 0), called into (1), being checked in (3) or done
 -- with (4) a queue room.

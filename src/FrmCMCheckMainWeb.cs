@@ -73,6 +73,7 @@ namespace CheckUpManager5 {
         /// </summary>
         private string errStr;
         private Jb_worker_lstBE jb_worker_lstBE;
+        private WebBF htbf = new WebBF();
         private IList<int> delSummary;
         private string mianfrmtext;
         private Zj_main_checkBF zjbf;

@@ -90,5 +90,24 @@ namespace CheckUpBF
             return query.Run("update report_m_iils set ills_name = ?, ills_number = ?, ills_type_id = ?, pym = ?, memo = ?, modify_by = ?, modify_time = sysdate where report_m_iils_id = ?",
                 illName, illNumber, illTypeId, CommonAccess.GetStringSpell.NPinyin_GetPYM_Frist(illName), memo, workerId, illId);
         }
+
+        /// <summary>The illnesses for choosing by their code, as the paperless service knows them: ILLS_NUMBER (ILLS_CODE), ILLS_NAME, PYM.</summary>
+        public DataTable GetIllBaseInfo_Web()
+        {
+            return query.GetTable("select ills_number, ills_number ills_code, ills_name, pym from report_m_iils where ills_number is not null order by place, report_m_iils_id");
+        }
+
+        /// <summary>Every other name (OTHERNAME) with its illness's code (ILLS_NUMBER).</summary>
+        public DataTable GetIllCodeAndOtherName_Web()
+        {
+            return query.GetTable("select r.ills_number, d.detial_name othername from report_m_iils r inner join report_m_iils_detial d on d.report_m_iils_id = r.report_m_iils_id"
+                + " where r.ills_number is not null order by r.report_m_iils_id");
+        }
+
+        /// <summary>The illness (its id, then its name) of that code; no row when there is none.</summary>
+        public DataTable GetIllIdAndNameByNumber(string illNumber)
+        {
+            return query.GetTable("select report_m_iils_id, ills_name from report_m_iils where ills_number = ?", illNumber ?? "");
+        }
     }
 }

@@ -102,5 +102,11 @@ namespace CheckUpBF
         {
             return query.GetInt("select min(item_id) from xm_item where note_type_id = 2 and item_code = ?", code ?? "");
         }
+
+        /// <summary>The department of the service's code, as GetKsXmIdByCode.</summary>
+        public int GetKsNameIdByJCYDGuid(string code)
+        {
+            return GetKsXmIdByCode(code);
+        }
     }
 }
