@@ -47,6 +47,13 @@ create function Get_ksid_ByName(n varchar(200)) returns int reads sql data
 -- (dbp) blood pressure, by its item code.
 create function Get_TJ_SgTzSbpDbp_ID(c varchar(20)) returns int reads sql data
   return (select min(item_id) from xm_item where upper(item_code) = upper(c))//
+-- GetOkOrNotOk(): the keys (in capitals, joined by ',') of the trade types of pre-employment
+-- check-ups (入职), whose chief check ends in a fit or unfit conclusion.
+create function GetOkOrNotOk() returns varchar(400) reads sql data
+  return (select group_concat(upper(`KEY`)) from tj_trade_type where trade_type_name like '%入职%')//
+-- Get_RuZhiKs_ID(): the department a pre-employment conclusion is written under.
+create function Get_RuZhiKs_ID() returns int reads sql data
+  return (select min(item_id) from xm_item where note_type_id = 2 and item_name like '%入职%')//
 delimiter ;
 set sql_mode=ORACLE;
 
@@ -71,6 +78,7 @@ create table jb_sys_para_lst (
 -- ---------------------------------------------------------------- kh_hospital
 create table kh_hospital (
   hospital_id number(10) primary key,
+  hospital_code varchar2(50),
   hospital_name varchar2(200),
   address varchar2(400),
   phone varchar2(50)
@@ -2509,6 +2517,12 @@ create table zj_mc_detail (
   class varchar2(50),
   advicename varchar2(400),
   warning varchar2(10),
+  ill_id number(10),
+  jb_zyyxzb_type_id number(10),
+  medical_advice varchar2(400),
+  contact_doctor varchar2(50),
+  contact_date date,
+  rz_flag number(1),
   isrecheck number(1) default 0,
   place number(10),
   memo varchar2(400),
@@ -3062,3 +3076,82 @@ create table tc_lable (
   create_by number(10),
   create_time date
 );
+-- ---------------------------------------------------------------- v_kh_hospital
+-- The centre (its code and name).
+create view v_kh_hospital as
+  select hospital_id, hospital_code, hospital_name, address, phone from kh_hospital where hospital_id = 1;
+
+-- ---------------------------------------------------------------- tj_zyb_zyjj
+-- The occupational contraindications (职业禁忌), each of a hazard (whys_id).
+create sequence seq_tj_zyb_zyjj start with 100;
+create table tj_zyb_zyjj (
+  zyjj_id number(10) primary key,
+  whys_id number(10),
+  zyjj_name varchar2(200),
+  place number(10),
+  memo varchar2(400),
+  is_show number(1) default 1
+);
+
+-- ---------------------------------------------------------------- tj_zyb_zyjj_result
+-- The occupational contraindications found in registrations.
+create sequence seq_tj_zyb_zyjj_result start with 100;
+create table tj_zyb_zyjj_result (
+  zyjj_result_id number(10) primary key,
+  reg_id number(10),
+  group_id number(10),
+  zyjj_id number(10),
+  zyjj_name varchar2(200),
+  whys_name varchar2(200),
+  creat_by number(10),
+  create_time date
+);
+
+-- ---------------------------------------------------------------- tj_zyb_result
+-- The occupational diseases found in registrations, each of a hazard.
+create sequence seq_tj_zyb_result start with 100;
+create table tj_zyb_result (
+  zyb_result_id number(10) primary key,
+  reg_id number(10),
+  group_id number(10),
+  whys_id number(10),
+  zyb_result_name varchar2(200),
+  zyb_result_type number(10),
+  check_date date,
+  creat_by number(10),
+  create_time date
+);
+
+-- ---------------------------------------------------------------- zj_medical_advice
+-- The visit advices (就诊建议) that a chief check's advice line may carry.
+create sequence seq_zj_medical_advice start with 100;
+create table zj_medical_advice (
+  zj_medical_advice_id number(10) primary key,
+  medical_advice varchar2(400),
+  create_by number(10),
+  create_time date,
+  modify_by number(10),
+  modify_time date
+);
+
+-- ---------------------------------------------------------------- zj_mian_zyb_wxys
+-- The occupational conclusion of a chief check for each hazard of the registration: the
+-- conclusion (tjjl_id), suspected occupational disease (yszyb_id), contraindication (zyjjz_id),
+-- all wz_zdb entries, and other illness (qtjb).
+create sequence seq_zj_mian_zyb_wxys start with 100;
+create table zj_mian_zyb_wxys (
+  zj_mian_zyb_wxys_id number(10) primary key,
+  reg_id number(10),
+  wxys_id number(10),
+  tjjl_id number(10),
+  yszyb_id number(10),
+  zyjjz_id number(10),
+  qtjb varchar2(400)
+);
+
+-- ---------------------------------------------------------------- v_zj_mian_zyb_wxys
+-- The occupational conclusions of chief checks with their hazard's name.
+create view v_zj_mian_zyb_wxys as
+  select z.zj_mian_zyb_wxys_id, z.reg_id, z.wxys_id, w.name wxys_name, z.tjjl_id, z.yszyb_id, z.zyjjz_id, z.qtjb
+  from zj_mian_zyb_wxys z left join wz_zdb w on w.wz_zdb_id = z.wxys_id;
+
