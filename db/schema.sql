@@ -3065,6 +3065,27 @@ create table wz_hy_reg (
   jglx number(10),
   hzdjb varchar2(100)
 );
+-- ---------------------------------------------------------------- wz_result_item
+-- The office's item results of its registrations (xmlx the item kind; minus a department id for a
+-- department's results, which the entry forms clear when they save again).
+create table wz_result_item (
+  wz_hy_reg_id number(10),
+  xmlx number(10)
+);
+
+-- ---------------------------------------------------------------- wz_result_yc
+-- The office's abnormal findings of its registrations (yclx the kind, ycorill_id what was found).
+create table wz_result_yc (
+  wz_hy_reg_id number(10),
+  yclx number(10),
+  ycorill_id number(10)
+);
+
+-- ---------------------------------------------------------------- wz_result_bewrite
+-- The office's written conclusions of its registrations.
+create table wz_result_bewrite (
+  wz_hy_reg_id number(10)
+);
 -- ---------------------------------------------------------------- tc_lable
 -- The labels (标签) shown with a meal (lable_type 1) or a combo (2), such as 推荐 or 女性.
 create sequence seq_tc_lable start with 100;

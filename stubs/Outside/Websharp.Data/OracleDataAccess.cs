@@ -5,6 +5,7 @@
 using System;
 using System.Configuration;
 using System.Data;
+using System.Text.RegularExpressions;
 using MySqlConnector;
 
 namespace Websharp.Data
@@ -67,9 +68,26 @@ namespace Websharp.Data
         }
 
         /// <summary>Positional values take the places of the ? marks in the SQL.</summary>
+        static readonly Regex DeleteWithoutFrom = new Regex(@"^\s*delete\s+(?!from\b)(\w+)(\s+(?!where\b)(\w+))?\s+where\b", RegexOptions.IgnoreCase);
+        static readonly Regex InsertColumns = new Regex(@"^(\s*insert\s+into\s+\w+\s*\()([^)]*)\)", RegexOptions.IgnoreCase);
+        static readonly Regex ReservedColumn = new Regex(@"(?<![\w""])(KEY|DESCRIBE)(?![\w""])", RegexOptions.IgnoreCase);
+
+        /// <summary>
+        /// The Oracle forms that MariaDB's Oracle mode doesn't take, in MariaDB's words: a delete
+        /// without FROM (delete t alias where ...) and the reserved words KEY and DESCRIBE as bare
+        /// column names in an insert's column list.
+        /// </summary>
+        static string ToMariaDb(string sql)
+        {
+            sql = DeleteWithoutFrom.Replace(sql, m => m.Groups[3].Success
+                ? "delete " + m.Groups[3].Value + " from " + m.Groups[1].Value + " " + m.Groups[3].Value + " where"
+                : "delete from " + m.Groups[1].Value + " where");
+            return InsertColumns.Replace(sql, m => m.Groups[1].Value + ReservedColumn.Replace(m.Groups[2].Value, "\"$1\"") + ")");
+        }
+
         MySqlCommand Command(string sql, object[] values)
         {
-            MySqlCommand cmd = new MySqlCommand(sql, connection, transaction);
+            MySqlCommand cmd = new MySqlCommand(ToMariaDb(sql), connection, transaction);
             if (values != null)
                 foreach (object v in values)
                     cmd.Parameters.Add(new MySqlParameter { Value = v ?? DBNull.Value });
