@@ -30,5 +30,15 @@ namespace CheckUpManager5.Tests
             Assert.Equal("", q.GetScalar("select para_values from jb_sys_para_lst where para_id = -1"));
             Assert.Equal(0, q.GetInt("select para_id from jb_sys_para_lst where para_id = -1"));
         }
+
+        [Fact]
+        public void OraclesDeleteWithoutFromAndABareKeyColumnRun()
+        {
+            QueryBF q = new QueryBF();
+            string pym = "K" + Guid.NewGuid().ToString("N").Substring(0, 8);
+            Assert.Equal(1, q.execSql("insert into tj_trade_type(trade_type_id, trade_type_name, pym, KEY) values(SEQ_TJ_TRADE_TYPE.Nextval, '健康证', ?, 'JKZ')", pym));
+            Assert.Equal("JKZ", q.GetScalar("select \"KEY\" from tj_trade_type where pym = ?", pym));
+            Assert.Equal(1, q.execSql("delete tj_trade_type t where t.pym = '" + pym + "'"));
+        }
     }
 }
