@@ -571,6 +571,7 @@ namespace DevExpress.XtraGrid.Views.Grid
                 view.ShowEditor();
                 CheckEdit check = view.ActiveEditor as CheckEdit;
                 if (check == null) return;
+                check.Properties.RaiseClick(check, EventArgs.Empty);
                 check.Checked = !check.Checked;
                 view.CloseEditor();
             }
@@ -623,6 +624,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             syncing = true;
             try { column.Width = e.Column.Width; }
             finally { syncing = false; }
+            view.RaiseColumnWidthChanged(column);
         }
 
         void OnGridKeyDown(object sender, KeyEventArgs e)
