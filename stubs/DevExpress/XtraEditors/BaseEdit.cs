@@ -160,6 +160,12 @@ namespace DevExpress.XtraEditors
         /// <summary>Called, in editors that list items, when the value's place among them changes.</summary>
         protected virtual void OnSelectedIndexChanged() { }
 
+        protected override void OnMouseDown(MouseEventArgs e)
+        {
+            base.OnMouseDown(e);
+            properties.RaiseMouseDown(this, e);
+        }
+
         protected override void OnKeyDown(KeyEventArgs e)
         {
             base.OnKeyDown(e);

@@ -32,7 +32,8 @@ namespace CheckUpManager5.Tests
             q.execSql("insert into tj_regist (reg_id, cid, barcode, reg_group_code, trade_type_id, check_state_id, tj_state, reg_age, create_by, create_time)"
                 + " values (?, ?, ?, 1, 1, 23, 4, 40, 6, sysdate)", RegId, Cid, Barcode);
             KsId = q.GetInt("select seq_xm_item.nextval from dual");
-            q.execSql("insert into xm_item (item_id, item_name, father, note_type_id, pym, place, use_state_id) values (?, ?, 0, 2, 'NK', 1, 1)", KsId, "内科" + mark.Substring(0, 4));
+            q.execSql("insert into xm_item (item_id, item_name, item_code, father, note_type_id, pym, place, use_state_id) values (?, ?, ?, 0, 2, 'NK', 1, 1)",
+                KsId, "内科" + mark.Substring(0, 4), "K" + mark);
             ItemId = q.GetInt("select seq_xm_item.nextval from dual");
             q.execSql("insert into xm_item (item_id, item_name, father, note_type_id, pym, place, use_state_id) values (?, '血压', ?, 3, 'XY', 1, 1)", ItemId, KsId);
             q.execSql("insert into tj_check_item (check_item_id, reg_id, item_id, check_rusult, check_result_flag_id, is_checked, check_time, create_by, create_time, modify_by, modify_time)"

@@ -52,6 +52,7 @@ namespace DevExpress.XtraEditors.Repository
         /// <summary>Raised when an editor made from this item is clicked, before a click changes its value.</summary>
         public event EventHandler Click;
         public event EventHandler Leave;
+        public event MouseEventHandler MouseDown;
 
         protected void OnPropertiesChanged()
         {
@@ -66,6 +67,7 @@ namespace DevExpress.XtraEditors.Repository
         public void RaiseKeyPress(object sender, KeyPressEventArgs e) { KeyPress?.Invoke(sender, e); }
         public void RaiseClick(object sender, EventArgs e) { Click?.Invoke(sender, e); }
         public void RaiseLeave(object sender, EventArgs e) { Leave?.Invoke(sender, e); }
+        public void RaiseMouseDown(object sender, MouseEventArgs e) { MouseDown?.Invoke(sender, e); }
 
         /// <summary>A new editor of this item's kind, carrying these settings.</summary>
         public BaseEdit CreateEditor()
@@ -127,6 +129,7 @@ namespace DevExpress.XtraEditors.Repository
             KeyPress = item.KeyPress;
             Click = item.Click;
             Leave = item.Leave;
+            MouseDown = item.MouseDown;
             OnPropertiesChanged();
         }
 

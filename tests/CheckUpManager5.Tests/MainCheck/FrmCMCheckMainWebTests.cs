@@ -1,0 +1,60 @@
+using System;
+using System.Data;
+using CheckUpBE;
+using CheckUpBF;
+using DevExpress.XtraEditors;
+using Xunit;
+using static CheckUpManager5.Tests.MainCheckData;
+using static CheckUpManager5.Tests.Reflect;
+
+namespace CheckUpManager5.Tests
+{
+    /// <summary>The paperless chief check FrmCMCheckMainWeb, as the main window's 网络主检 opens it.</summary>
+    public class FrmCMCheckMainWebTests
+    {
+        [Fact]
+        public void AConfirmedClientIsTakenOutCheckedAndKeptByTheService()
+        {
+            WebCheckMainErrorTests.UseWebService();
+            new XmlControl().SetNodeValue("Config/FontSize/tjlr", "9");
+            MainCheckData client = new MainCheckData();
+            QueryBF query = new QueryBF();
+            string grade = "网" + client.Barcode;
+            int classId = query.GetInt("select nvl(max(client_class_id), 0) + 1 from ka_client_class");
+            query.execSql("insert into ka_client_class (client_class_id, class_name) values (?, ?)", classId, grade);
+            query.execSql("update kh_client set client_class_id = ? where cid = ?", classId, client.Cid);
+            query.execSql("insert into tj_finish_confirm (finish_confirm_id, reg_id, create_by, create_time) values (seq_tj_finish_confirm.nextval, ?, 6, sysdate)", client.RegId);
+            new JBBusiness().SetWorkerInfoContent(6, 4, "Sex_Id = :Marriage_Type_Id = :Client_Class_Id = " + grade + ":age_start = :age_end = :Hospital_Code = H0001:Hospital_Name = 健康体检中心");
+
+            Query_sys_para_lstBF parameters = new Query_sys_para_lstBF();
+            parameters.SET_ZhuJian_NoPaper_Web(true, 6);
+            ug main = new ug(Admin(), new Jb_worker_lstBE(), "", "");
+            FrmCMCheckMainWeb form = FrmCMCheckMainWeb.Init_FrmCMCheckMainWeb(Admin(), main, new Jb_worker_lstBE());
+            form.Show();
+            try
+            {
+                using (MessageBoxes boxes = new MessageBoxes())
+                {
+                    Call(form, "btnExtractConfirm_Click", null, EventArgs.Empty);
+                    Assert.Equal("", boxes.All);
+                }
+                Assert.Equal(client.Barcode, Field<TextEdit>(form, "txtBarcodeInfo").Text);
+                DataTable advice = Advice(form);
+                Assert.Equal(client.Finding, advice.Rows[0]["CHECK_RESULT"].ToString());
+                advice.Rows[0]["ADVICE"] = "低盐饮食";
+                using (MessageBoxes boxes = new MessageBoxes())
+                {
+                    Call(form, "btnSave_Click", null, EventArgs.Empty);
+                }
+                BaseBody<CheckMainInputParameterBE> kept = new WebBF().GetWorkInfoByFid(new Check_Main_SaveBE { fid = client.RegId }, "127.0.0.1:8216", "checkup", "checkup");
+                Assert.Equal("主检完", kept.data.list[0].check_main_state);
+                Assert.Equal("低盐饮食", kept.data.list[0].list_Bewrite[0].zjjy);
+            }
+            finally
+            {
+                parameters.SET_ZhuJian_NoPaper_Web(false, 6);
+                form.Close();
+            }
+        }
+    }
+}
