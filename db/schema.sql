@@ -84,11 +84,6 @@ create table kh_hospital (
   phone varchar2(50)
 );
 
--- ---------------------------------------------------------------- v_kh_hospital
--- The centre (its code and name).
-create view v_kh_hospital as
-  select hospital_id, hospital_code, hospital_name, address, phone from kh_hospital where hospital_id = 1;
-
 -- ---------------------------------------------------------------- tj_trade_type
 -- Trades of the clients (occupational checks, health certificates, ...).
 create sequence seq_tj_trade_type start with 100;
@@ -1165,7 +1160,7 @@ create table tc_meal (
   is_usedate number(1) default 0,
   usedate_start date,
   usedate_end date,
-  booking_date date,
+  booking_date varchar2(50),
   pym varchar2(50),
   "KEY" varchar2(50),
   place number(10),
@@ -1178,13 +1173,15 @@ create table tc_meal (
 );
 
 -- ---------------------------------------------------------------- tc_meal_com
--- The combos of each meal with their price in it.
+-- The combos of each meal with their price in it (price the list price, pay_price what the meal
+-- charges for it, m_price its share of the meal's own price).
 create table tc_meal_com (
   meal_id number(10),
   com_id number(10),
   price number(12,2),
   pay_price number(12,2),
   discount number(12,4) default 1,
+  m_price number(12,2),
   place number(10),
   primary key (meal_id, com_id)
 );
@@ -2439,47 +2436,6 @@ create table tj_zyb_wxys_result (
   create_time date
 );
 
--- ---------------------------------------------------------------- tj_zyb_zyjj
--- The occupational contraindications (职业禁忌), each of a hazard (whys_id).
-create sequence seq_tj_zyb_zyjj start with 100;
-create table tj_zyb_zyjj (
-  zyjj_id number(10) primary key,
-  whys_id number(10),
-  zyjj_name varchar2(200),
-  place number(10),
-  memo varchar2(400),
-  is_show number(1) default 1
-);
-
--- ---------------------------------------------------------------- tj_zyb_zyjj_result
--- The occupational contraindications found in registrations.
-create sequence seq_tj_zyb_zyjj_result start with 100;
-create table tj_zyb_zyjj_result (
-  zyjj_result_id number(10) primary key,
-  reg_id number(10),
-  group_id number(10),
-  zyjj_id number(10),
-  zyjj_name varchar2(200),
-  whys_name varchar2(200),
-  creat_by number(10),
-  create_time date
-);
-
--- ---------------------------------------------------------------- tj_zyb_result
--- The occupational diseases found in registrations, each of a hazard.
-create sequence seq_tj_zyb_result start with 100;
-create table tj_zyb_result (
-  zyb_result_id number(10) primary key,
-  reg_id number(10),
-  group_id number(10),
-  whys_id number(10),
-  zyb_result_name varchar2(200),
-  zyb_result_type number(10),
-  check_date date,
-  creat_by number(10),
-  create_time date
-);
-
 -- ---------------------------------------------------------------- kh_paidui
 -- The queues: a registration waiting for (state 0), called into (1), being checked in (3) or done
 -- with (4) a queue room.
@@ -2588,55 +2544,6 @@ create table zj_mc_diagnose (
   countercheck_content varchar2(1000),
   direction_medicine varchar2(1000),
   memo varchar2(400),
-  create_by number(10),
-  create_time date
-);
-
--- ---------------------------------------------------------------- zj_medical_advice
--- The visit advices (就诊建议) that a chief check's advice line may carry.
-create sequence seq_zj_medical_advice start with 100;
-create table zj_medical_advice (
-  zj_medical_advice_id number(10) primary key,
-  medical_advice varchar2(400),
-  create_by number(10),
-  create_time date,
-  modify_by number(10),
-  modify_time date
-);
-
--- ---------------------------------------------------------------- zj_mian_zyb_wxys
--- The occupational conclusion of a chief check for each hazard of the registration: the
--- conclusion (tjjl_id), suspected occupational disease (yszyb_id), contraindication (zyjjz_id),
--- all wz_zdb entries, and other illness (qtjb).
-create sequence seq_zj_mian_zyb_wxys start with 100;
-create table zj_mian_zyb_wxys (
-  zj_mian_zyb_wxys_id number(10) primary key,
-  reg_id number(10),
-  wxys_id number(10),
-  tjjl_id number(10),
-  yszyb_id number(10),
-  zyjjz_id number(10),
-  qtjb varchar2(400)
-);
-
--- ---------------------------------------------------------------- v_zj_mian_zyb_wxys
--- The occupational conclusions of chief checks with their hazard's name.
-create view v_zj_mian_zyb_wxys as
-  select z.zj_mian_zyb_wxys_id, z.reg_id, z.wxys_id, w.name wxys_name, z.tjjl_id, z.yszyb_id, z.zyjjz_id, z.qtjb
-  from zj_mian_zyb_wxys z left join wz_zdb w on w.wz_zdb_id = z.wxys_id;
-
--- ---------------------------------------------------------------- zj_split
--- The first reviews of chief checks given to doctors (初审分配): split_to the doctor, extract_state
--- 1 once he took the registration out for its first review.
-create sequence seq_zj_split start with 100;
-create table zj_split (
-  split_id number(10) primary key,
-  reg_id number(10),
-  split_by number(10),
-  split_to number(10),
-  extract_state number(1) default 0,
-  extract_by number(10),
-  extract_time date,
   create_by number(10),
   create_time date
 );
@@ -2910,6 +2817,23 @@ create table tj_dirbillphoto (
   create_by number(10),
   create_time date
 );
+
+-- ---------------------------------------------------------------- zj_split
+-- The first reviews of chief checks given to doctors (初审分配): split_to the doctor, extract_state
+-- 1 once he took the registration out for its first review.
+create sequence seq_zj_split start with 100;
+create table zj_split (
+  split_id number(10) primary key,
+  reg_id number(10),
+  split_by number(10),
+  split_to number(10),
+  extract_state number(1) default 0,
+  extract_by number(10),
+  extract_time date,
+  create_by number(10),
+  create_time date
+);
+
 -- ---------------------------------------------------------------- fw_province
 -- The provinces, by the first two digits of their ID card region code (110000).
 create table fw_province (
@@ -3128,4 +3052,106 @@ create table ka_card_log (
   worker_ip varchar2(50),
   create_time date
 );
+
+
+-- ---------------------------------------------------------------- wz_hy_reg
+-- The registrations of the health-certificate office (jglx 72: a check-up for a certificate),
+-- tied to the check-up's barcode; wz_hyb_id is the office's own record, hzdjb its form.
+create sequence seq_wz_hy_reg start with 100;
+create table wz_hy_reg (
+  wz_hy_reg_id number(10) primary key,
+  wz_hyb_id number(10),
+  barcode varchar2(50),
+  jglx number(10),
+  hzdjb varchar2(100)
+);
+-- ---------------------------------------------------------------- tc_lable
+-- The labels (标签) shown with a meal (lable_type 1) or a combo (2), such as 推荐 or 女性.
+create sequence seq_tc_lable start with 100;
+create table tc_lable (
+  lable_id number(10) primary key,
+  lable_type number(1),
+  obj_id number(10),
+  lable_name varchar2(50),
+  create_by number(10),
+  create_time date
+);
+-- ---------------------------------------------------------------- v_kh_hospital
+-- The centre (its code and name).
+create view v_kh_hospital as
+  select hospital_id, hospital_code, hospital_name, address, phone from kh_hospital where hospital_id = 1;
+
+-- ---------------------------------------------------------------- tj_zyb_zyjj
+-- The occupational contraindications (职业禁忌), each of a hazard (whys_id).
+create sequence seq_tj_zyb_zyjj start with 100;
+create table tj_zyb_zyjj (
+  zyjj_id number(10) primary key,
+  whys_id number(10),
+  zyjj_name varchar2(200),
+  place number(10),
+  memo varchar2(400),
+  is_show number(1) default 1
+);
+
+-- ---------------------------------------------------------------- tj_zyb_zyjj_result
+-- The occupational contraindications found in registrations.
+create sequence seq_tj_zyb_zyjj_result start with 100;
+create table tj_zyb_zyjj_result (
+  zyjj_result_id number(10) primary key,
+  reg_id number(10),
+  group_id number(10),
+  zyjj_id number(10),
+  zyjj_name varchar2(200),
+  whys_name varchar2(200),
+  creat_by number(10),
+  create_time date
+);
+
+-- ---------------------------------------------------------------- tj_zyb_result
+-- The occupational diseases found in registrations, each of a hazard.
+create sequence seq_tj_zyb_result start with 100;
+create table tj_zyb_result (
+  zyb_result_id number(10) primary key,
+  reg_id number(10),
+  group_id number(10),
+  whys_id number(10),
+  zyb_result_name varchar2(200),
+  zyb_result_type number(10),
+  check_date date,
+  creat_by number(10),
+  create_time date
+);
+
+-- ---------------------------------------------------------------- zj_medical_advice
+-- The visit advices (就诊建议) that a chief check's advice line may carry.
+create sequence seq_zj_medical_advice start with 100;
+create table zj_medical_advice (
+  zj_medical_advice_id number(10) primary key,
+  medical_advice varchar2(400),
+  create_by number(10),
+  create_time date,
+  modify_by number(10),
+  modify_time date
+);
+
+-- ---------------------------------------------------------------- zj_mian_zyb_wxys
+-- The occupational conclusion of a chief check for each hazard of the registration: the
+-- conclusion (tjjl_id), suspected occupational disease (yszyb_id), contraindication (zyjjz_id),
+-- all wz_zdb entries, and other illness (qtjb).
+create sequence seq_zj_mian_zyb_wxys start with 100;
+create table zj_mian_zyb_wxys (
+  zj_mian_zyb_wxys_id number(10) primary key,
+  reg_id number(10),
+  wxys_id number(10),
+  tjjl_id number(10),
+  yszyb_id number(10),
+  zyjjz_id number(10),
+  qtjb varchar2(400)
+);
+
+-- ---------------------------------------------------------------- v_zj_mian_zyb_wxys
+-- The occupational conclusions of chief checks with their hazard's name.
+create view v_zj_mian_zyb_wxys as
+  select z.zj_mian_zyb_wxys_id, z.reg_id, z.wxys_id, w.name wxys_name, z.tjjl_id, z.yszyb_id, z.zyjjz_id, z.qtjb
+  from zj_mian_zyb_wxys z left join wz_zdb w on w.wz_zdb_id = z.wxys_id;
 

@@ -78,10 +78,11 @@ namespace CheckUpBF
             return query.GetScalar("select price_type from tj_regist where reg_id = ?", regId);
         }
 
-        /// <summary>Every combo in use.</summary>
+        /// <summary>An empty list of combos (as ComColumns): the screens fill it with the combos a registration gains or loses.</summary>
         public DataTable GetComMeal()
         {
-            return query.GetTable(ComColumns + " where nvl(c.use_state_id, 1) = 1 order by c.com_type_id, c.place, c.com_id");
+            return query.GetTable("select com_id, com_name, com_type_id, com_price, pay_price, discount, com_type_name, pym, com_use_state_id, '' mealcom, com_m_price, '' memo"
+                + " from (" + ComColumns + " where 1 = 0) t");
         }
 
         /// <summary>The combos of a meal with their price in it (PRICE) and charged price (S_PRICE).</summary>
@@ -421,6 +422,25 @@ namespace CheckUpBF
                 errorMessage = ex.Message;
                 return 0;
             }
+        }
+
+        /// <summary>
+        /// Registers the client as the 19-argument PersonReg does, under the barcode the screen gave
+        /// (regist.Barcode); groupName is the group the screen shows. Returns the reg_id, or 0 with
+        /// errorMessage set.
+        /// </summary>
+        public int PersonReg(string groupName, string workerName, string discounts, Tj_registBE regist, out string errorMessage, int workerId,
+            string comIds, int comCount, string mealName, double shouldPay, string serNums, string comNames, decimal payPrice, double moneyTotal, decimal discount)
+        {
+            errorMessage = "";
+            string barcode = "";
+            int regId = PersonReg(comNames, workerName, discounts, regist, ref errorMessage, workerId, comIds, comCount, mealName, shouldPay, "", "",
+                payPrice, (decimal)moneyTotal, discount, 0, payPrice, 0, ref barcode);
+            if (regId != 0 && (regist.Barcode ?? "") != "" && regist.Barcode != barcode)
+            {
+                query.execSql("update tj_regist set barcode = ? where reg_id = ?", regist.Barcode, regId);
+            }
+            return regId;
         }
 
         /// <summary>
