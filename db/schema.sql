@@ -2357,6 +2357,15 @@ create table tj_person_zyyx (
   create_time date
 );
 
+-- ---------------------------------------------------------------- v_tj_person_zyyx
+-- The important positive findings of registrations with their department's and item's places and
+-- their kind's name.
+create view v_tj_person_zyyx as
+  select z.person_zyyx_id, z.reg_id, z.ks_name, k.place ks_place, z.item_name, x.place item_place, z.errresult error_result,
+    z.check_rusult check_result, t.type_name
+  from tj_person_zyyx z left join xm_item k on k.item_id = z.ksnameid left join xm_item x on x.item_id = z.item_id
+  left join jb_zyyxzb_type t on t.jb_zyyxzb_type_id = z.jb_zyyxzb_type_id;
+
 -- ---------------------------------------------------------------- tj_check_photo
 -- The pictures taken at a registration's checks (file in a folder or on FTP).
 create sequence seq_tj_check_photo start with 100;

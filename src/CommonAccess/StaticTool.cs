@@ -36,7 +36,7 @@ namespace CommonAccess
         }
 
         /// <summary>The value as a double; 0 when empty or not a number.</summary>
-        public static double ToDouble(object value)
+        public static double ToDouble(this object value)
         {
             return (double)ToDecimal(value);
         }
