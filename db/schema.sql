@@ -3164,3 +3164,24 @@ create view v_zj_mian_zyb_wxys as
   select z.zj_mian_zyb_wxys_id, z.reg_id, z.wxys_id, w.name wxys_name, z.tjjl_id, z.yszyb_id, z.zyjjz_id, z.qtjb
   from zj_mian_zyb_wxys z left join wz_zdb w on w.wz_zdb_id = z.wxys_id;
 
+-- ---------------------------------------------------------------- wz_result_item
+-- The office's item results of its registrations (xmlx the item kind; minus a department id for a
+-- department's results, which the entry forms clear when they save again).
+create table wz_result_item (
+  wz_hy_reg_id number(10),
+  xmlx number(10)
+);
+
+-- ---------------------------------------------------------------- wz_result_yc
+-- The office's abnormal findings of its registrations (yclx the kind, ycorill_id what was found).
+create table wz_result_yc (
+  wz_hy_reg_id number(10),
+  yclx number(10),
+  ycorill_id number(10)
+);
+
+-- ---------------------------------------------------------------- wz_result_bewrite
+-- The office's written conclusions of its registrations.
+create table wz_result_bewrite (
+  wz_hy_reg_id number(10)
+);
