@@ -2357,6 +2357,15 @@ create table tj_person_zyyx (
   create_time date
 );
 
+-- ---------------------------------------------------------------- v_tj_person_zyyx
+-- The important positive findings of registrations with their department's and item's places and
+-- their kind's name.
+create view v_tj_person_zyyx as
+  select z.person_zyyx_id, z.reg_id, z.ks_name, k.place ks_place, z.item_name, x.place item_place, z.errresult error_result,
+    z.check_rusult check_result, t.type_name
+  from tj_person_zyyx z left join xm_item k on k.item_id = z.ksnameid left join xm_item x on x.item_id = z.item_id
+  left join jb_zyyxzb_type t on t.jb_zyyxzb_type_id = z.jb_zyyxzb_type_id;
+
 -- ---------------------------------------------------------------- tj_check_photo
 -- The pictures taken at a registration's checks (file in a folder or on FTP).
 create sequence seq_tj_check_photo start with 100;
@@ -3065,27 +3074,6 @@ create table wz_hy_reg (
   jglx number(10),
   hzdjb varchar2(100)
 );
--- ---------------------------------------------------------------- wz_result_item
--- The office's item results of its registrations (xmlx the item kind; minus a department id for a
--- department's results, which the entry forms clear when they save again).
-create table wz_result_item (
-  wz_hy_reg_id number(10),
-  xmlx number(10)
-);
-
--- ---------------------------------------------------------------- wz_result_yc
--- The office's abnormal findings of its registrations (yclx the kind, ycorill_id what was found).
-create table wz_result_yc (
-  wz_hy_reg_id number(10),
-  yclx number(10),
-  ycorill_id number(10)
-);
-
--- ---------------------------------------------------------------- wz_result_bewrite
--- The office's written conclusions of its registrations.
-create table wz_result_bewrite (
-  wz_hy_reg_id number(10)
-);
 -- ---------------------------------------------------------------- tc_lable
 -- The labels (标签) shown with a meal (lable_type 1) or a combo (2), such as 推荐 or 女性.
 create sequence seq_tc_lable start with 100;
@@ -3176,3 +3164,24 @@ create view v_zj_mian_zyb_wxys as
   select z.zj_mian_zyb_wxys_id, z.reg_id, z.wxys_id, w.name wxys_name, z.tjjl_id, z.yszyb_id, z.zyjjz_id, z.qtjb
   from zj_mian_zyb_wxys z left join wz_zdb w on w.wz_zdb_id = z.wxys_id;
 
+-- ---------------------------------------------------------------- wz_result_item
+-- The office's item results of its registrations (xmlx the item kind; minus a department id for a
+-- department's results, which the entry forms clear when they save again).
+create table wz_result_item (
+  wz_hy_reg_id number(10),
+  xmlx number(10)
+);
+
+-- ---------------------------------------------------------------- wz_result_yc
+-- The office's abnormal findings of its registrations (yclx the kind, ycorill_id what was found).
+create table wz_result_yc (
+  wz_hy_reg_id number(10),
+  yclx number(10),
+  ycorill_id number(10)
+);
+
+-- ---------------------------------------------------------------- wz_result_bewrite
+-- The office's written conclusions of its registrations.
+create table wz_result_bewrite (
+  wz_hy_reg_id number(10)
+);
