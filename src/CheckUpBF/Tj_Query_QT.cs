@@ -84,5 +84,11 @@ namespace CheckUpBF
                 + " where r.blood_time >= to_date(?, 'yyyy-mm-dd') and r.blood_time < date_add(to_date(?, 'yyyy-mm-dd'), interval 1 day)"
                 + " order by r.blood_time", startDay, endDay);
         }
+
+        /// <summary>The archive number (ccode) of the client with that personal number (cid); "" when there is none.</summary>
+        public string GetCCodeByRegID(int cid)
+        {
+            return query.GetScalar("select ccode from kh_client where cid = ?", cid);
+        }
     }
 }

@@ -103,31 +103,31 @@ namespace CommonAccess
 
         #region columns
 
-        public static void SetCellVisible(ColumnView view, string fieldName, bool visible)
+        public static void SetCellVisible(this ColumnView view, string fieldName, bool visible)
         {
             GridColumn col = view.Columns[fieldName];
             if (col != null) col.Visible = visible;
         }
 
-        public static void SetCellVisible(ColumnView view, int index, bool visible)
+        public static void SetCellVisible(this ColumnView view, int index, bool visible)
         {
             GridColumn col = Column(view, index);
             if (col != null) col.Visible = visible;
         }
 
-        public static void DeSetHeaderCaption(ColumnView view, string fieldName, string caption)
+        public static void DeSetHeaderCaption(this ColumnView view, string fieldName, string caption)
         {
             GridColumn col = view.Columns[fieldName];
             if (col != null) col.Caption = caption;
         }
 
-        public static void DeSetHeaderCaption(ColumnView view, int index, string caption)
+        public static void DeSetHeaderCaption(this ColumnView view, int index, string caption)
         {
             GridColumn col = Column(view, index);
             if (col != null) col.Caption = caption;
         }
 
-        public static void DeSetColVisibleIndex(ColumnView view, string fieldName, int visibleIndex)
+        public static void DeSetColVisibleIndex(this ColumnView view, string fieldName, int visibleIndex)
         {
             GridColumn col = view.Columns[fieldName];
             if (col != null) col.VisibleIndex = visibleIndex;
@@ -146,13 +146,13 @@ namespace CommonAccess
         }
 
         /// <summary>Lets the user edit the column's cells or not.</summary>
-        public static void DeSetColEdit(ColumnView view, string fieldName, bool allowEdit)
+        public static void DeSetColEdit(this ColumnView view, string fieldName, bool allowEdit)
         {
             GridColumn col = view.Columns[fieldName];
             if (col != null) col.OptionsColumn.AllowEdit = allowEdit;
         }
 
-        public static void DeSetColEdit(ColumnView view, int index, bool allowEdit)
+        public static void DeSetColEdit(this ColumnView view, int index, bool allowEdit)
         {
             GridColumn col = Column(view, index);
             if (col != null) col.OptionsColumn.AllowEdit = allowEdit;
@@ -260,36 +260,36 @@ namespace CommonAccess
         #region cells and rows
 
         /// <summary>The cell's value as text; "" when it is empty or the row or column is missing.</summary>
-        public static string DeGetRowCellValue(ColumnView view, int rowHandle, string fieldName)
+        public static string DeGetRowCellValue(this ColumnView view, int rowHandle, string fieldName)
         {
             object value = view.GetRowCellValue(Handle(view, rowHandle), fieldName);
             return value == null ? "" : value.ToString();
         }
 
-        public static string DeGetRowCellValue(ColumnView view, int rowHandle, int index)
+        public static string DeGetRowCellValue(this ColumnView view, int rowHandle, int index)
         {
             GridColumn col = Column(view, index);
             return col == null ? "" : DeGetRowCellValue(view, rowHandle, col.FieldName);
         }
 
-        public static string DeGetRowCellValue(ColumnView view, string fieldName)
+        public static string DeGetRowCellValue(this ColumnView view, string fieldName)
         {
             return DeGetRowCellValue(view, -1, fieldName);
         }
 
-        public static void DeSetRowCellValue(ColumnView view, int rowHandle, string fieldName, object value)
+        public static void DeSetRowCellValue(this ColumnView view, int rowHandle, string fieldName, object value)
         {
             view.SetRowCellValue(Handle(view, rowHandle), fieldName, value);
         }
 
-        public static void DeSetRowCellValue(ColumnView view, int rowHandle, int index, string value)
+        public static void DeSetRowCellValue(this ColumnView view, int rowHandle, int index, string value)
         {
             GridColumn col = Column(view, index);
             if (col != null) DeSetRowCellValue(view, rowHandle, col.FieldName, value);
         }
 
         /// <summary>Sets a tick cell: mode 1 turns the tick over, any other mode sets it to the value.</summary>
-        public static void DeSetRowCellValue(ColumnView view, int rowHandle, string fieldName, bool value, int mode)
+        public static void DeSetRowCellValue(this ColumnView view, int rowHandle, string fieldName, bool value, int mode)
         {
             if (mode == 1) value = DeGetRowCellValue(view, rowHandle, fieldName) != "True";
             DeSetRowCellValue(view, rowHandle, fieldName, value);

@@ -1,0 +1,9 @@
+namespace CheckUpManager5
+{
+    partial class FrmReportQuery
+    {
+        private void InitializeComponent()
+        {
+        }
+    }
+}

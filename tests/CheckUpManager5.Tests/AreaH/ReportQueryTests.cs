@@ -1,0 +1,94 @@
+using System;
+using System.Data;
+using System.IO;
+using System.Windows.Forms;
+using DevExpress.XtraGrid;
+using Xunit;
+
+namespace CheckUpManager5.Tests.AreaH
+{
+    /// <summary>The report queries: finding check-ups, and the report their preview and print fill.</summary>
+    public class ReportQueryTests
+    {
+        /// <summary>The report of the registration as the preview and print jobs fill it after the licence check, exported as text.</summary>
+        static string ReportText(int templateId, int regId, int cid)
+        {
+            DataTable regs = new DataTable();
+            regs.Columns.Add("cid", typeof(string));
+            regs.Columns.Add("regid", typeof(string));
+            regs.Columns.Add("reportType", typeof(string));
+            regs.Rows.Add(cid.ToString(), regId.ToString(), "6");
+            DataSet ds = new CheckUpBF.Tj_Report_TJ_ZJ(regs, 1, 1).CreateTjZjTable();
+            string url = new CheckUpBF.Bb_rpt_template_lstBF().GetRptUrl(templateId).Replace('\\', Path.DirectorySeparatorChar);
+            string rtf = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".doc");
+            using (FastReport.Report report = new FastReport.Report())
+            {
+                report.Load(AppDomain.CurrentDomain.BaseDirectory.TrimEnd(Path.DirectorySeparatorChar) + url);
+                foreach (DataTable table in ds.Tables)
+                {
+                    report.RegisterData(table, table.TableName);
+                }
+                report.Export(new FastReport.Export.RichText.RTFExport(), rtf);
+            }
+            return File.ReadAllText(rtf);
+        }
+
+        static string Rtf(string text)
+        {
+            System.Text.StringBuilder sb = new System.Text.StringBuilder();
+            foreach (char c in text)
+            {
+                sb.Append(c < 128 ? c.ToString() : "\\u" + (short)c + "?");
+            }
+            return sb.ToString();
+        }
+
+        [Fact]
+        public void TheReducedQueryFindsAClientByHisNumberAndNameAndItsPreviewStopsAtTheLicence()
+        {
+            ReportData d = new ReportData();
+            string name = "秦" + d.KsId;
+            int regId = d.Register(name);
+            d.Check(regId, d.ItemA, "120/80");
+            FrmReportQueryQX f = new FrmReportQueryQX(ReportData.Admin());
+            using (MessageBoxes early = new MessageBoxes())
+            {
+                f.Show();
+                Assert.Equal("", early.All);
+            }
+            ReportData.Field<Control>(f, "txtCCode").Text = d.Q.GetScalar("select cid from tj_regist where reg_id = ?", regId);
+            ReportData.Field<Control>(f, "txtName").Text = name;
+            ReportData.Call(f, "txtName_KeyDown", f, new KeyEventArgs(Keys.Enter));
+            DataTable list = (DataTable)ReportData.Field<GridControl>(f, "gridControl1").DataSource;
+            Assert.Single(list.Rows);
+            Assert.Equal("检中", list.Rows[0]["体检状态"]);
+            Assert.Equal("1", list.Rows[0]["'序号'"]);
+            Assert.Equal(true, list.Rows[0]["FLAG"]);
+
+            using (MessageBoxes boxes = new MessageBoxes())
+            {
+                ReportData.Call(f, "btnView_Click", f, EventArgs.Empty);
+                Assert.Contains("本软件使用期限已到期", boxes.All);
+            }
+            f.Close();
+        }
+
+        [Fact]
+        public void TheReportAndItsCoverHoldTheClientHisResultsAndHisDiagnosis()
+        {
+            ReportData d = new ReportData();
+            string name = "尤" + d.KsId;
+            int regId = d.Register(name);
+            d.Check(regId, d.ItemA, "150/95");
+            d.MainCheck(regId, "血压偏高", "高血压" + d.KsId);
+            int cid = d.Q.GetInt("select cid from tj_regist where reg_id = ?", regId);
+
+            string report = ReportText(26, regId, cid);
+            Assert.Contains(Rtf("姓名：" + name), report);
+            Assert.Contains(Rtf("150/95"), report);
+            Assert.Contains(Rtf("高血压" + d.KsId), report);
+            Assert.Contains(Rtf("综述：血压偏高"), report);
+            Assert.Contains(Rtf("姓  名：" + name), ReportText(103, regId, cid));
+        }
+    }
+}
