@@ -98,6 +98,7 @@ create table tj_trade_type (
 
 -- ---------------------------------------------------------------- jb_worker_lst
 -- The workers: who logs in and checks. use_flag 1 = in use.
+create sequence seq_jb_worker_lst start with 100;
 create table jb_worker_lst (
   worker_id number(10) primary key,
   worker_name varchar2(50) not null unique,
@@ -863,14 +864,21 @@ create table jb_ctrl_model (
 );
 
 -- ---------------------------------------------------------------- jb_function_lst
--- The functions (rights); each opens one control of jb_ctrl_model.
+-- The functions (rights), a tree by parent_id; jb_fun_ctrl names the controls each opens.
 create sequence seq_jb_function_lst start with 2000;
 create table jb_function_lst (
   function_id number(10) primary key,
   function_name varchar2(100),
   parent_id number(10) default 0,
-  order_id number(10),
-  ctrl_mdl_id number(10)
+  order_id number(10)
+);
+
+-- ---------------------------------------------------------------- jb_fun_ctrl
+-- The controls (jb_ctrl_model) that each function opens.
+create table jb_fun_ctrl (
+  function_id number(10),
+  ctrl_mdl_id number(10),
+  primary key (function_id, ctrl_mdl_id)
 );
 
 -- ---------------------------------------------------------------- jb_worker_role_function
@@ -881,6 +889,59 @@ create table jb_worker_role_function (
   worker_id number(10),
   use_flag number(1) default 1,
   primary key (role_id, function_id)
+);
+
+-- ---------------------------------------------------------------- jb_worker_ident
+-- The particulars of a worker, one row a worker.
+create table jb_worker_ident (
+  worker_id number(10) primary key,
+  specialty_id number(10),
+  discipline_id number(10),
+  academic_level_id number(10),
+  sex_id number(10),
+  birthday date,
+  email varchar2(100),
+  remark varchar2(400),
+  create_time date
+);
+
+-- ---------------------------------------------------------------- jb_specialty_lst
+-- The specialties (专业) of workers.
+create table jb_specialty_lst (
+  specialty_id number(10) primary key,
+  specialty_name varchar2(100)
+);
+
+-- ---------------------------------------------------------------- jb_academic_subject_lst
+-- The disciplines (学科) of workers.
+create table jb_academic_subject_lst (
+  discipline_id number(10) primary key,
+  discipline_name varchar2(100)
+);
+
+-- ---------------------------------------------------------------- jb_academic_level_lst
+-- The education levels (学历) of workers.
+create table jb_academic_level_lst (
+  academic_level_id number(10) primary key,
+  academic_level_name varchar2(100)
+);
+
+-- ---------------------------------------------------------------- jb_wk_class
+-- The client grades (ka_client_class) whose clients a worker serves.
+create table jb_wk_class (
+  worker_id number(10),
+  client_class_id number(10),
+  primary key (worker_id, client_class_id)
+);
+
+-- ---------------------------------------------------------------- jb_error_log
+-- The errors a worker met.
+create sequence seq_jb_error_log start with 100;
+create table jb_error_log (
+  error_id number(10) primary key,
+  worker_id number(10),
+  error_content varchar2(4000),
+  create_time date
 );
 
 -- ---------------------------------------------------------------- ka_client_class
@@ -1802,6 +1863,61 @@ create table tj_check_in (
   check_card varchar2(50),
   check_in_date date,
   use_state_id number(10) default 1,
+  create_by number(10),
+  create_time date,
+  modify_by number(10),
+  modify_time date
+);
+
+-- ---------------------------------------------------------------- cx_bar_rule_type
+-- The coding rules of tube labels.
+create sequence seq_cx_bar_rule_type start with 100;
+create table cx_bar_rule_type (
+  bar_rule_type_id number(10) primary key,
+  bar_rule_type_name varchar2(100),
+  pym varchar2(50),
+  "KEY" varchar2(50),
+  place number(10),
+  use_state_id number(10) default 1,
+  memo varchar2(400),
+  can_del number(1) default 1,
+  is_show number(1) default 1,
+  is_defalt_show number(1) default 0,
+  create_by number(10),
+  create_time date,
+  modify_by number(10),
+  modify_time date
+);
+
+-- ---------------------------------------------------------------- cx_bar_gr_show_item
+-- The item names that tube labels show.
+create sequence seq_cx_bar_gr_show_item start with 100;
+create table cx_bar_gr_show_item (
+  bar_gr_show_item_id number(10) primary key,
+  bar_gr_show_item_name varchar2(100),
+  place number(10),
+  use_state_id number(10) default 1,
+  memo varchar2(400),
+  create_by number(10),
+  create_time date,
+  modify_by number(10),
+  modify_time date
+);
+
+-- ---------------------------------------------------------------- tj_record_type
+-- The types of health records (记录类型).
+create sequence seq_tj_record_type start with 100;
+create table tj_record_type (
+  record_type_id number(10) primary key,
+  record_type_name varchar2(100),
+  pym varchar2(50),
+  "KEY" varchar2(50),
+  place number(10),
+  use_state_id number(10) default 1,
+  memo varchar2(400),
+  can_del number(1) default 1,
+  is_show number(1) default 1,
+  is_defalt_show number(1) default 0,
   create_by number(10),
   create_time date,
   modify_by number(10),

@@ -354,13 +354,15 @@ insert into jb_ctrl_model (ctrl_mdl_id, ctrl_name, name_on_ctrl, father)
   select seq_jb_ctrl_model.nextval, 'simpleButton5', '主检初审保存', ctrl_mdl_id from jb_ctrl_model where ctrl_name = 'FrmCheckMain';
 insert into jb_ctrl_model (ctrl_mdl_id, ctrl_name, name_on_ctrl, father)
   select seq_jb_ctrl_model.nextval, 'btnAddM_Advice', '生成建议模板', ctrl_mdl_id from jb_ctrl_model where ctrl_name = 'FrmCheckMain';
-insert into jb_function_lst (function_id, function_name, parent_id, order_id, ctrl_mdl_id)
-  select seq_jb_function_lst.nextval, c.name_on_ctrl, 0, 0, c.ctrl_mdl_id from jb_ctrl_model c inner join jb_ctrl_model p on p.ctrl_mdl_id = c.father
+insert into jb_function_lst (function_id, function_name, parent_id, order_id)
+  select seq_jb_function_lst.nextval, c.name_on_ctrl, 0, 0 from jb_ctrl_model c inner join jb_ctrl_model p on p.ctrl_mdl_id = c.father
+  where (p.ctrl_name = 'MainForm' and c.ctrl_name = 'item11') or p.ctrl_name = 'FrmCheckMain';
+insert into jb_fun_ctrl (function_id, ctrl_mdl_id)
+  select f.function_id, c.ctrl_mdl_id from jb_function_lst f inner join jb_ctrl_model c on c.name_on_ctrl = f.function_name inner join jb_ctrl_model p on p.ctrl_mdl_id = c.father
   where (p.ctrl_name = 'MainForm' and c.ctrl_name = 'item11') or p.ctrl_name = 'FrmCheckMain';
 insert into jb_worker_role_function (role_id, function_id, use_flag)
-  select 1, f.function_id, 1 from jb_function_lst f inner join jb_ctrl_model c on c.ctrl_mdl_id = f.ctrl_mdl_id inner join jb_ctrl_model p on p.ctrl_mdl_id = c.father
+  select 1, fc.function_id, 1 from jb_fun_ctrl fc inner join jb_ctrl_model c on c.ctrl_mdl_id = fc.ctrl_mdl_id inner join jb_ctrl_model p on p.ctrl_mdl_id = c.father
   where (p.ctrl_name = 'MainForm' and c.ctrl_name = 'item11') or p.ctrl_name = 'FrmCheckMain';
-  select 1, f.function_id, 1 from jb_function_lst f inner join jb_ctrl_model c on c.ctrl_mdl_id = f.ctrl_mdl_id where c.ctrl_name = 'item11';
 insert into xm_note_meaning_type (note_meaning_type_id, note_meaning_type_name, place) values (15, '报告前审核', 1);
 insert into xm_person (person_id, person_code, person_name, sex, sex_id, age_down, age_up, pym, place) values (1, '01', '男性', 1, 1, 0, 150, 'NX', 1);
 insert into xm_person (person_id, person_code, person_name, sex, sex_id, age_down, age_up, pym, place) values (2, '02', '女性', 2, 2, 0, 150, 'NX', 2);

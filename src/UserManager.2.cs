@@ -15,8 +15,6 @@ namespace CheckUpManager5
 {
     public partial class UserManager : DevExpress.XtraEditors.XtraForm
     {
-        int workID;
-
         //上移节点
         private void barLargeButtonItem10_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {

@@ -6,8 +6,8 @@ namespace CheckUpBF
     /// <summary>
     /// The rights of workers. A worker belongs to an administrative group (jb_wk_group_lst); the
     /// group has roles (jb_wk_group_role); a role has functions (jb_worker_role_function); a function
-    /// opens one control (jb_function_lst.ctrl_mdl_id) of the control tree jb_ctrl_model, whose
-    /// top nodes are the forms ("MainForm", "FrmKsCheck", ...) and whose children their controls.
+    /// opens controls (jb_fun_ctrl) of the control tree jb_ctrl_model, whose top nodes are the
+    /// forms ("MainForm", "FrmKsCheck", ...) and whose children their controls.
     /// </summary>
     public class Back_Works
     {
@@ -15,7 +15,7 @@ namespace CheckUpBF
 
         /// <summary>The worker's controls (jb_ctrl_model.ctrl_mdl_id, ctrl_name) whose function one of his roles holds.</summary>
         const string WorkerControls = "select distinct c.ctrl_mdl_id, c.ctrl_name, c.name_on_ctrl, c.father from jb_ctrl_model c"
-            + " inner join jb_function_lst f on f.ctrl_mdl_id = c.ctrl_mdl_id"
+            + " inner join jb_fun_ctrl f on f.ctrl_mdl_id = c.ctrl_mdl_id"
             + " inner join jb_worker_role_function rf on rf.function_id = f.function_id and nvl(rf.use_flag, 1) = 1"
             + " inner join jb_wk_group_role gr on gr.role_id = rf.role_id"
             + " inner join jb_worker_lst w on w.group_id = gr.group_id"

@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using CheckUpBE;
 
 namespace CheckUpBF
 {
@@ -71,6 +72,60 @@ namespace CheckUpBF
         public bool ChangePassword(int workerId, string oldPassword, string newPassword)
         {
             return query.execSql("update jb_worker_lst set password = ? where worker_id = ? and nvl(password, '') = ?", newPassword, workerId, oldPassword ?? "") > 0;
+        }
+
+        /// <summary>The operators as the user list shows them, under the names of their group and department.</summary>
+        const string Operators = "select w.worker_id, w.worker_name, w.real_name, w.password, w.worker_ip, w.depa_id, w.group_id, w.use_flag,"
+            + " d.depa_name, g.group_name from jb_worker_lst w left join jb_department_lst d on d.depa_id = w.depa_id"
+            + " left join jb_wk_group_lst g on g.group_id = w.group_id";
+
+        /// <summary>Every operator, in use or not.</summary>
+        public DataTable GetAllOper()
+        {
+            return query.GetTable(Operators + " order by w.group_id, w.worker_id");
+        }
+
+        /// <summary>The operators whose account or name holds the text.</summary>
+        public DataTable GetDateByName(string text)
+        {
+            return query.GetTable(Operators + " where instr(w.worker_name, ?) > 0 or instr(w.real_name, ?) > 0 order by w.group_id, w.worker_id", text, text);
+        }
+
+        /// <summary>The worker of that id.</summary>
+        public DataTable GetDateByID(int workerId)
+        {
+            return query.GetTable("select * from jb_worker_lst where worker_id = ?", workerId);
+        }
+
+        /// <summary>Adds the worker; his new id goes in the entity. errStr tells why not when the account is taken.</summary>
+        public void Insert(Jb_worker_lstBE worker, ref string errStr, int workID)
+        {
+            if (query.GetInt("select count(*) from jb_worker_lst where worker_name = ?", worker.Worker_name) > 0)
+            {
+                errStr = "该用户名已存在！";
+                return;
+            }
+            worker.Worker_id = query.GetInt("select seq_jb_worker_lst.nextval from dual");
+            errStr = query.Run("insert into jb_worker_lst (worker_id, worker_name, real_name, password, worker_ip, group_id, depa_id, use_flag) values (?, ?, ?, ?, ?, ?, ?, ?)",
+                worker.Worker_id, worker.Worker_name, worker.Real_name, worker.Password, worker.Worker_ip, worker.Group_id, worker.Depa_id, worker.Use_flag);
+        }
+
+        /// <summary>Changes the worker's account, name, password, group, department and use flag; errStr tells why not when the account is another's.</summary>
+        public void UpDate(Jb_worker_lstBE worker, ref string errStr, int workID)
+        {
+            if (query.GetInt("select count(*) from jb_worker_lst where worker_name = ? and worker_id <> ?", worker.Worker_name, worker.Worker_id) > 0)
+            {
+                errStr = "该用户名已存在！";
+                return;
+            }
+            errStr = query.Run("update jb_worker_lst set worker_name = ?, real_name = ?, password = ?, worker_ip = ?, group_id = ?, depa_id = ?, use_flag = ? where worker_id = ?",
+                worker.Worker_name, worker.Real_name, worker.Password, worker.Worker_ip, worker.Group_id, worker.Depa_id, worker.Use_flag, worker.Worker_id);
+        }
+
+        /// <summary>Takes the worker out of use (use_flag 0): he can no longer log in, and what he did keeps his name.</summary>
+        public void Delete(Jb_worker_lstBE worker, ref string errStr, int workID)
+        {
+            errStr = query.Run("update jb_worker_lst set use_flag = 0 where worker_id = ?", worker.Worker_id);
         }
     }
 }

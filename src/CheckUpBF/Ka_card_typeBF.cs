@@ -1,14 +1,20 @@
 using System;
 using System.Data;
+using CheckUpBE;
 
 namespace CheckUpBF
 {
     /// <summary>
     /// The types of cards sold to clients (ka_card_type).
     /// </summary>
-    public class Ka_card_typeBF
+    public class Ka_card_typeBF : DictionaryBF
     {
         QueryBF query = new QueryBF();
+
+        public Ka_card_typeBF()
+            : base("ka_card_type", "card_type_id")
+        {
+        }
 
         /// <summary>The types in use: CARD_TYPE_ID, 卡类型, 备注.</summary>
         public DataTable GetAll()
@@ -38,6 +44,12 @@ namespace CheckUpBF
             }
             query.execSql("delete from ka_card_type where card_type_id = ?", cardTypeId);
             return "";
+        }
+
+        /// <summary>Deletes the type that no card has; errString tells why not.</summary>
+        public void Delete(Ka_card_typeBE be, ref string errString, int workerId)
+        {
+            errString = Delete(be.Card_type_id);
         }
     }
 }

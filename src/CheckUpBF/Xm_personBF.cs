@@ -27,5 +27,12 @@ namespace CheckUpBF
         {
             strErr = DeleteRow(be.Person_id);
         }
+
+        /// <summary>The kinds in use as the reference windows show them: 人群编码, 人群名称, 性别, 年龄下限, 年龄上限.</summary>
+        public DataTable GetAllByUnion()
+        {
+            return query.GetTable("select p.person_code 人群编码, p.person_name 人群名称, s.sex_name 性别, p.age_down 年龄下限, p.age_up 年龄上限 from xm_person p"
+                + " left join jb_sex_lst s on s.sex_id = p.sex_id where nvl(p.use_state_id, 1) = 1 order by p.place, p.person_id");
+        }
     }
 }

@@ -7,9 +7,22 @@ namespace CheckUpBF
     /// <summary>
     /// The reference ranges of items (xm_range).
     /// </summary>
-    public class Xm_rangeBF
+    public class Xm_rangeBF : DictionaryBF
     {
         QueryBF query = new QueryBF();
+
+        public Xm_rangeBF()
+            : base("xm_range", "range_id")
+        {
+        }
+
+        /// <summary>Every range in its order, with the names of its item (and the item's department, FATHER), its people and its use state.</summary>
+        public DataTable GetAll()
+        {
+            return query.GetTable("select r.*, i.item_name, i.father, p.person_name, p.person_code, u.use_state_name from xm_range r"
+                + " left join xm_item i on i.item_id = r.item_id left join xm_person p on p.person_id = r.person_id"
+                + " left join qt_use_state u on u.use_state_id = r.use_state_id order by r.place, r.range_id");
+        }
 
         /// <summary>Adds a range of the item; errStr tells why it could not.</summary>
         public void Insert(Xm_rangeBE r, ref string errStr, int workerId)

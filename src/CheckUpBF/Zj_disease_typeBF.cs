@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using CheckUpBE;
 
 namespace CheckUpBF
 {
@@ -19,6 +20,12 @@ namespace CheckUpBF
         public DataTable GetAll()
         {
             return query.GetDictionary("zj_disease_type", "disease_type_id");
+        }
+
+        /// <summary>Deletes the row; errString tells why it could not.</summary>
+        public void Delete(Zj_disease_typeBE be, ref string errString, int workerId)
+        {
+            errString = DeleteRow(be.Disease_type_id);
         }
     }
 }

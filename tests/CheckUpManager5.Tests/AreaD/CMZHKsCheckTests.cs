@@ -19,7 +19,7 @@ namespace CheckUpManager5.Tests.AreaD
         {
             new XmlControl().SetNodeValue("Config/FontSize/tjlr", "9");
             EntryData d = new EntryData();
-            int second = d.Q.GetInt("select nvl(max(worker_id), 0) + 1 from jb_worker_lst");
+            int second = d.Q.GetInt("select seq_jb_worker_lst.nextval from dual");
             d.Q.execSql("insert into jb_worker_lst (worker_id, worker_name, real_name, password, use_flag) values (?, ?, '李医生', '1', 1)", second, "doc" + second);
             d.Q.execSql("insert into xm_worker_item (worker_id, item_id, create_by, create_time) values (?, ?, 6, sysdate)", second, d.KsId);
             Jb_worker_lstBE admin = EntryData.Admin(), doctor = new Jb_worker_lstBE { Worker_id = second, Worker_name = "doc" + second, Real_name = "李医生" };

@@ -28,7 +28,7 @@ namespace CheckUpManager5.Tests.AreaH
 
         static int Doctor(ReportData d)
         {
-            int id = d.Q.GetInt("select max(worker_id) + 1 from jb_worker_lst");
+            int id = d.Q.GetInt("select seq_jb_worker_lst.nextval from dual");
             d.Q.execSql("insert into jb_worker_lst (worker_id, worker_name, real_name, use_flag) values (?, ?, '李医生', 1)", id, "doc" + id);
             return id;
         }

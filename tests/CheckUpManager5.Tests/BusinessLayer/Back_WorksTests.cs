@@ -17,7 +17,8 @@ namespace CheckUpManager5.Tests.BusinessLayer
             Assert.False(works.IsHavePower("btnTest" + button, 6));
 
             int function = q.GetInt("select seq_jb_function_lst.nextval from dual");
-            q.execSql("insert into jb_function_lst (function_id, function_name, ctrl_mdl_id) values (?, '测试', ?)", function, button);
+            q.execSql("insert into jb_function_lst (function_id, function_name) values (?, '测试')", function);
+            q.execSql("insert into jb_fun_ctrl (function_id, ctrl_mdl_id) values (?, ?)", function, button);
             q.execSql("insert into jb_worker_role_function (role_id, function_id) values (1, ?)", function);
             Assert.True(works.IsHavePower("btnTest" + button, 6));
             Assert.Equal("btnTest" + button, works.GetFunctionListByWorkerID(6, "FrmTest" + form).Rows[0]["CTRL_NAME"]);

@@ -13,7 +13,7 @@ namespace CheckUpManager5.Tests.MenuScreens
         /// <summary>A worker of his own with the password "old".</summary>
         CheckUpBE.Jb_worker_lstBE Worker(string name)
         {
-            int id = q.GetInt("select nvl(max(worker_id), 0) + 1 from jb_worker_lst");
+            int id = q.GetInt("select seq_jb_worker_lst.nextval from dual");
             q.execSql("insert into jb_worker_lst (worker_id, worker_name, real_name, password, use_flag) values (?, ?, ?, 'old', 1)", id, name + id, name);
             return new LoginBF().Login(name + id, "old", "127.0.0.1");
         }
