@@ -47,6 +47,13 @@ create function Get_ksid_ByName(n varchar(200)) returns int reads sql data
 -- (dbp) blood pressure, by its item code.
 create function Get_TJ_SgTzSbpDbp_ID(c varchar(20)) returns int reads sql data
   return (select min(item_id) from xm_item where upper(item_code) = upper(c))//
+-- GetOkOrNotOk(): the keys (in capitals, joined by ',') of the trade types of pre-employment
+-- check-ups (入职), whose chief check ends in a fit or unfit conclusion.
+create function GetOkOrNotOk() returns varchar(400) reads sql data
+  return (select group_concat(upper(`KEY`)) from tj_trade_type where trade_type_name like '%入职%')//
+-- Get_RuZhiKs_ID(): the department a pre-employment conclusion is written under.
+create function Get_RuZhiKs_ID() returns int reads sql data
+  return (select min(item_id) from xm_item where note_type_id = 2 and item_name like '%入职%')//
 delimiter ;
 set sql_mode=ORACLE;
 
@@ -71,6 +78,7 @@ create table jb_sys_para_lst (
 -- ---------------------------------------------------------------- kh_hospital
 create table kh_hospital (
   hospital_id number(10) primary key,
+  hospital_code varchar2(50),
   hospital_name varchar2(200),
   address varchar2(400),
   phone varchar2(50)
@@ -98,6 +106,7 @@ create table tj_trade_type (
 
 -- ---------------------------------------------------------------- jb_worker_lst
 -- The workers: who logs in and checks. use_flag 1 = in use.
+create sequence seq_jb_worker_lst start with 100;
 create table jb_worker_lst (
   worker_id number(10) primary key,
   worker_name varchar2(50) not null unique,
@@ -460,7 +469,7 @@ create table tj_auditing_state (
 
 -- ---------------------------------------------------------------- tj_check_state
 -- The check states of registrations.
-create sequence seq_tj_check_state start with 100;
+create sequence seq_tj_check_state start with 1000;
 create table tj_check_state (
   check_state_id number(10) primary key,
   check_state_name varchar2(100),
@@ -854,7 +863,7 @@ create table jb_wk_group_role (
 -- ---------------------------------------------------------------- jb_ctrl_model
 -- The control tree: its top nodes are forms ("MainForm", "FrmKsCheck", "ClientAccess", ...),
 -- their children the controls whose use is granted (ctrl_name as in the form's code).
-create sequence seq_jb_ctrl_model start with 1000;
+create sequence seq_jb_ctrl_model start with 2000;
 create table jb_ctrl_model (
   ctrl_mdl_id number(10) primary key,
   ctrl_name varchar2(100),
@@ -863,14 +872,13 @@ create table jb_ctrl_model (
 );
 
 -- ---------------------------------------------------------------- jb_function_lst
--- The functions (rights); each opens one control of jb_ctrl_model.
-create sequence seq_jb_function_lst start with 1000;
+-- The functions (rights), a tree by parent_id; jb_fun_ctrl names the controls each opens.
+create sequence seq_jb_function_lst start with 2000;
 create table jb_function_lst (
   function_id number(10) primary key,
   function_name varchar2(100),
   parent_id number(10) default 0,
-  order_id number(10),
-  ctrl_mdl_id number(10)
+  order_id number(10)
 );
 
 -- ---------------------------------------------------------------- jb_worker_role_function
@@ -944,7 +952,7 @@ create table kh_client_info (
 -- The groups (companies) that send clients, a tree by father; the group 个人 holds the single
 -- clients. zyb_up_state 1: occupational results may be entered; max_money caps what the group's
 -- registrations may cost in all (0: no cap).
-create sequence seq_tt_groups start with 100;
+create sequence seq_tt_groups start with 10000;
 create table tt_groups (
   group_id number(10) primary key,
   group_name varchar2(200),
@@ -1056,7 +1064,7 @@ create table tj_reg_clerk (
 );
 
 -- ---------------------------------------------------------------- xm_item
--- The item tree: department types (note_type_id 1), departments (2) and their items (3); a
+-- The item tree: department types (note_type_id 1), departments (2) and their items (9); a
 -- department is found by its item_id (ksnameid).
 create sequence seq_xm_item start with 1000;
 create table xm_item (
@@ -1152,7 +1160,7 @@ create table tc_meal (
   is_usedate number(1) default 0,
   usedate_start date,
   usedate_end date,
-  booking_date date,
+  booking_date varchar2(50),
   pym varchar2(50),
   "KEY" varchar2(50),
   place number(10),
@@ -1165,13 +1173,15 @@ create table tc_meal (
 );
 
 -- ---------------------------------------------------------------- tc_meal_com
--- The combos of each meal with their price in it.
+-- The combos of each meal with their price in it (price the list price, pay_price what the meal
+-- charges for it, m_price its share of the meal's own price).
 create table tc_meal_com (
   meal_id number(10),
   com_id number(10),
   price number(12,2),
   pay_price number(12,2),
   discount number(12,4) default 1,
+  m_price number(12,2),
   place number(10),
   primary key (meal_id, com_id)
 );
@@ -2347,6 +2357,15 @@ create table tj_person_zyyx (
   create_time date
 );
 
+-- ---------------------------------------------------------------- v_tj_person_zyyx
+-- The important positive findings of registrations with their department's and item's places and
+-- their kind's name.
+create view v_tj_person_zyyx as
+  select z.person_zyyx_id, z.reg_id, z.ks_name, k.place ks_place, z.item_name, x.place item_place, z.errresult error_result,
+    z.check_rusult check_result, t.type_name
+  from tj_person_zyyx z left join xm_item k on k.item_id = z.ksnameid left join xm_item x on x.item_id = z.item_id
+  left join jb_zyyxzb_type t on t.jb_zyyxzb_type_id = z.jb_zyyxzb_type_id;
+
 -- ---------------------------------------------------------------- tj_check_photo
 -- The pictures taken at a registration's checks (file in a folder or on FTP).
 create sequence seq_tj_check_photo start with 100;
@@ -2381,6 +2400,7 @@ create table zj_m_advice (
   check_result varchar2(1000),
   is_countercheck number(1) default 0,
   worker_id number(10) default 0,
+  memo varchar2(400),
   create_by number(10),
   create_time date,
   modify_by number(10),
@@ -2492,7 +2512,8 @@ create table zj_main_check (
 );
 
 -- ---------------------------------------------------------------- zj_mc_detail
--- The advice lines of chief checks: a department's finding with its advice and class.
+-- The advice lines of chief checks: a department's finding with its advice, class and the
+-- doctor's mark (warning "+").
 create sequence seq_zj_mc_detail start with 100;
 create table zj_mc_detail (
   mc_detail_id number(10) primary key,
@@ -2503,6 +2524,14 @@ create table zj_mc_detail (
   check_result varchar2(2000),
   advice varchar2(2000),
   class varchar2(50),
+  advicename varchar2(400),
+  warning varchar2(10),
+  ill_id number(10),
+  jb_zyyxzb_type_id number(10),
+  medical_advice varchar2(400),
+  contact_doctor varchar2(50),
+  contact_date date,
+  rz_flag number(1),
   isrecheck number(1) default 0,
   place number(10),
   memo varchar2(400),
@@ -2771,50 +2800,6 @@ create table fw_srvbody_crerule (
 );
 
 
--- ---------------------------------------------------------------- jb_workstation_set
--- The panels and figures each worker chose for his dashboard (the names of the boxes of the
--- workstation settings, joined by commas).
-create table jb_workstation_set (
-  worker_id number(10) primary key,
-  items varchar2(1000),
-  modify_time date
-);
-
--- ---------------------------------------------------------------- tj_report_storage
--- The reports put in store (in_time) and handed out (out_time) to whom (get_name).
-create sequence seq_tj_report_storage start with 100;
-create table tj_report_storage (
-  storage_id number(10) primary key,
-  reg_id number(10),
-  in_batch varchar2(50),
-  in_memo varchar2(400),
-  in_time date,
-  rec_name varchar2(50),
-  rec_oper varchar2(50),
-  out_time date,
-  out_name varchar2(50),
-  out_oper varchar2(50),
-  get_code varchar2(50),
-  get_name varchar2(50),
-  get_phone varchar2(50)
-);
-
--- ---------------------------------------------------------------- ka_client_class_disc
--- The discounts each client grade (ka_client_class) gets, by kind of discount.
-create sequence seq_ka_client_class_disc start with 100;
-create table ka_client_class_disc (
-  client_class_disc_id number(10) primary key,
-  client_class_id number(10),
-  client_discount_type_id number(10),
-  discount number(12,4) default 1,
-  place number(10),
-  use_state_id number(10) default 1,
-  memo varchar2(400),
-  create_by number(10),
-  create_time date,
-  modify_by number(10),
-  modify_time date
-);
 -- ---------------------------------------------------------------- v_client_reg_workstation
 -- The bookings and registrations of the workbench by their client's archive number, name and
 -- identity card.
@@ -2841,6 +2826,7 @@ create table tj_dirbillphoto (
   create_by number(10),
   create_time date
 );
+
 -- ---------------------------------------------------------------- zj_split
 -- The first reviews of chief checks given to doctors (初审分配): split_to the doctor, extract_state
 -- 1 once he took the registration out for its first review.
@@ -3006,5 +2992,312 @@ create table report_m_iils_coms (
   com_id number(10),
   create_by number(10),
   create_time date
+);
+
+-- ---------------------------------------------------------------- ka_client_class_disc
+-- The discounts of client grades: the kind of discount a grade gets (ka_client_discount_type),
+-- with its score coefficient, from start_time to end_time when is_has_time is 1.
+create sequence seq_ka_client_class_disc start with 100;
+create table ka_client_class_disc (
+  client_class_disc_id number(10) primary key,
+  client_class_id number(10),
+  client_discount_type_id number(10),
+  score_coefficient number(12,4) default 1,
+  is_has_time number(1) default 0,
+  is_has_year number(1) default 0,
+  start_time date,
+  end_time date,
+  place number(10),
+  use_state_id number(10) default 1,
+  memo varchar2(400),
+  create_by number(10),
+  create_time date,
+  modify_by number(10),
+  modify_time date,
+  discount number(12,4) default 1
+);
+
+-- ---------------------------------------------------------------- jb_workstation_set
+-- The panels and figures each worker chose for his dashboard (the names of the boxes of the
+-- workstation settings, joined by commas).
+create table jb_workstation_set (
+  worker_id number(10) primary key,
+  items varchar2(1000),
+  modify_time date
+);
+
+-- ---------------------------------------------------------------- tj_report_storage
+-- The reports put in store (in_time) and handed out (out_time) to whom (get_name).
+create sequence seq_tj_report_storage start with 100;
+create table tj_report_storage (
+  storage_id number(10) primary key,
+  reg_id number(10),
+  in_batch varchar2(50),
+  in_memo varchar2(400),
+  in_time date,
+  rec_name varchar2(50),
+  rec_oper varchar2(50),
+  out_time date,
+  out_name varchar2(50),
+  out_oper varchar2(50),
+  get_code varchar2(50),
+  get_name varchar2(50),
+  get_phone varchar2(50)
+);
+
+-- ---------------------------------------------------------------- ka_card_log
+-- What was done to a card after it was made: money loaded (充值) or its state changed (状态),
+-- with the balance before and after and who did it from where.
+create sequence seq_ka_card_log start with 100;
+create table ka_card_log (
+  card_log_id number(10) primary key,
+  card_code varchar2(50),
+  log_kind varchar2(20),
+  money number(12,2),
+  before_money number(12,2),
+  after_money number(12,2),
+  memo varchar2(400),
+  worker_id number(10),
+  worker_ip varchar2(50),
+  create_time date
+);
+
+
+-- ---------------------------------------------------------------- wz_hy_reg
+-- The registrations of the health-certificate office (jglx 72: a check-up for a certificate),
+-- tied to the check-up's barcode; wz_hyb_id is the office's own record, hzdjb its form.
+create sequence seq_wz_hy_reg start with 100;
+create table wz_hy_reg (
+  wz_hy_reg_id number(10) primary key,
+  wz_hyb_id number(10),
+  barcode varchar2(50),
+  jglx number(10),
+  hzdjb varchar2(100)
+);
+-- ---------------------------------------------------------------- tc_lable
+-- The labels (标签) shown with a meal (lable_type 1) or a combo (2), such as 推荐 or 女性.
+create sequence seq_tc_lable start with 100;
+create table tc_lable (
+  lable_id number(10) primary key,
+  lable_type number(1),
+  obj_id number(10),
+  lable_name varchar2(50),
+  create_by number(10),
+  create_time date
+);
+-- ---------------------------------------------------------------- v_kh_hospital
+-- The centre (its code and name).
+create view v_kh_hospital as
+  select hospital_id, hospital_code, hospital_name, address, phone from kh_hospital where hospital_id = 1;
+
+-- ---------------------------------------------------------------- tj_zyb_zyjj
+-- The occupational contraindications (职业禁忌), each of a hazard (whys_id).
+create sequence seq_tj_zyb_zyjj start with 100;
+create table tj_zyb_zyjj (
+  zyjj_id number(10) primary key,
+  whys_id number(10),
+  zyjj_name varchar2(200),
+  place number(10),
+  memo varchar2(400),
+  is_show number(1) default 1
+);
+
+-- ---------------------------------------------------------------- tj_zyb_zyjj_result
+-- The occupational contraindications found in registrations.
+create sequence seq_tj_zyb_zyjj_result start with 100;
+create table tj_zyb_zyjj_result (
+  zyjj_result_id number(10) primary key,
+  reg_id number(10),
+  group_id number(10),
+  zyjj_id number(10),
+  zyjj_name varchar2(200),
+  whys_name varchar2(200),
+  creat_by number(10),
+  create_time date
+);
+
+-- ---------------------------------------------------------------- tj_zyb_result
+-- The occupational diseases found in registrations, each of a hazard.
+create sequence seq_tj_zyb_result start with 100;
+create table tj_zyb_result (
+  zyb_result_id number(10) primary key,
+  reg_id number(10),
+  group_id number(10),
+  whys_id number(10),
+  zyb_result_name varchar2(200),
+  zyb_result_type number(10),
+  check_date date,
+  creat_by number(10),
+  create_time date
+);
+
+-- ---------------------------------------------------------------- zj_medical_advice
+-- The visit advices (就诊建议) that a chief check's advice line may carry.
+create sequence seq_zj_medical_advice start with 100;
+create table zj_medical_advice (
+  zj_medical_advice_id number(10) primary key,
+  medical_advice varchar2(400),
+  create_by number(10),
+  create_time date,
+  modify_by number(10),
+  modify_time date
+);
+
+-- ---------------------------------------------------------------- zj_mian_zyb_wxys
+-- The occupational conclusion of a chief check for each hazard of the registration: the
+-- conclusion (tjjl_id), suspected occupational disease (yszyb_id), contraindication (zyjjz_id),
+-- all wz_zdb entries, and other illness (qtjb).
+create sequence seq_zj_mian_zyb_wxys start with 100;
+create table zj_mian_zyb_wxys (
+  zj_mian_zyb_wxys_id number(10) primary key,
+  reg_id number(10),
+  wxys_id number(10),
+  tjjl_id number(10),
+  yszyb_id number(10),
+  zyjjz_id number(10),
+  qtjb varchar2(400)
+);
+
+-- ---------------------------------------------------------------- v_zj_mian_zyb_wxys
+-- The occupational conclusions of chief checks with their hazard's name.
+create view v_zj_mian_zyb_wxys as
+  select z.zj_mian_zyb_wxys_id, z.reg_id, z.wxys_id, w.name wxys_name, z.tjjl_id, z.yszyb_id, z.zyjjz_id, z.qtjb
+  from zj_mian_zyb_wxys z left join wz_zdb w on w.wz_zdb_id = z.wxys_id;
+
+-- ---------------------------------------------------------------- wz_result_item
+-- The office's item results of its registrations (xmlx the item kind; minus a department id for a
+-- department's results, which the entry forms clear when they save again).
+create table wz_result_item (
+  wz_hy_reg_id number(10),
+  xmlx number(10)
+);
+
+-- ---------------------------------------------------------------- wz_result_yc
+-- The office's abnormal findings of its registrations (yclx the kind, ycorill_id what was found).
+create table wz_result_yc (
+  wz_hy_reg_id number(10),
+  yclx number(10),
+  ycorill_id number(10)
+);
+
+-- ---------------------------------------------------------------- wz_result_bewrite
+-- The office's written conclusions of its registrations.
+create table wz_result_bewrite (
+  wz_hy_reg_id number(10)
+);
+-- ---------------------------------------------------------------- jb_fun_ctrl
+-- The controls (jb_ctrl_model) that each function opens.
+create table jb_fun_ctrl (
+  function_id number(10),
+  ctrl_mdl_id number(10),
+  primary key (function_id, ctrl_mdl_id)
+);
+
+-- ---------------------------------------------------------------- jb_worker_ident
+-- The particulars of a worker, one row a worker.
+create table jb_worker_ident (
+  worker_id number(10) primary key,
+  specialty_id number(10),
+  discipline_id number(10),
+  academic_level_id number(10),
+  sex_id number(10),
+  birthday date,
+  email varchar2(100),
+  remark varchar2(400),
+  create_time date
+);
+
+-- ---------------------------------------------------------------- jb_specialty_lst
+-- The specialties (专业) of workers.
+create table jb_specialty_lst (
+  specialty_id number(10) primary key,
+  specialty_name varchar2(100)
+);
+
+-- ---------------------------------------------------------------- jb_academic_subject_lst
+-- The disciplines (学科) of workers.
+create table jb_academic_subject_lst (
+  discipline_id number(10) primary key,
+  discipline_name varchar2(100)
+);
+
+-- ---------------------------------------------------------------- jb_academic_level_lst
+-- The education levels (学历) of workers.
+create table jb_academic_level_lst (
+  academic_level_id number(10) primary key,
+  academic_level_name varchar2(100)
+);
+
+-- ---------------------------------------------------------------- jb_wk_class
+-- The client grades (ka_client_class) whose clients a worker serves.
+create table jb_wk_class (
+  worker_id number(10),
+  client_class_id number(10),
+  primary key (worker_id, client_class_id)
+);
+
+-- ---------------------------------------------------------------- jb_error_log
+-- The errors a worker met.
+create sequence seq_jb_error_log start with 100;
+create table jb_error_log (
+  error_id number(10) primary key,
+  worker_id number(10),
+  error_content varchar2(4000),
+  create_time date
+);
+
+-- ---------------------------------------------------------------- cx_bar_rule_type
+-- The coding rules of tube labels.
+create sequence seq_cx_bar_rule_type start with 100;
+create table cx_bar_rule_type (
+  bar_rule_type_id number(10) primary key,
+  bar_rule_type_name varchar2(100),
+  pym varchar2(50),
+  "KEY" varchar2(50),
+  place number(10),
+  use_state_id number(10) default 1,
+  memo varchar2(400),
+  can_del number(1) default 1,
+  is_show number(1) default 1,
+  is_defalt_show number(1) default 0,
+  create_by number(10),
+  create_time date,
+  modify_by number(10),
+  modify_time date
+);
+
+-- ---------------------------------------------------------------- cx_bar_gr_show_item
+-- The item names that tube labels show.
+create sequence seq_cx_bar_gr_show_item start with 100;
+create table cx_bar_gr_show_item (
+  bar_gr_show_item_id number(10) primary key,
+  bar_gr_show_item_name varchar2(100),
+  place number(10),
+  use_state_id number(10) default 1,
+  memo varchar2(400),
+  create_by number(10),
+  create_time date,
+  modify_by number(10),
+  modify_time date
+);
+
+-- ---------------------------------------------------------------- tj_record_type
+-- The types of health records (记录类型).
+create sequence seq_tj_record_type start with 100;
+create table tj_record_type (
+  record_type_id number(10) primary key,
+  record_type_name varchar2(100),
+  pym varchar2(50),
+  "KEY" varchar2(50),
+  place number(10),
+  use_state_id number(10) default 1,
+  memo varchar2(400),
+  can_del number(1) default 1,
+  is_show number(1) default 1,
+  is_defalt_show number(1) default 0,
+  create_by number(10),
+  create_time date,
+  modify_by number(10),
+  modify_time date
 );
 
