@@ -348,12 +348,6 @@ insert into jb_ctrl_model (ctrl_mdl_id, ctrl_name, name_on_ctrl, father)
   select seq_jb_ctrl_model.nextval, 'FrmCheckMain', '主检录入', 0 from dual;
 insert into jb_ctrl_model (ctrl_mdl_id, ctrl_name, name_on_ctrl, father)
   select seq_jb_ctrl_model.nextval, 'barLargeButtonItem11', '主检录入', ctrl_mdl_id from jb_ctrl_model where ctrl_name = 'MainForm' and father = 0;
-insert into jb_function_lst (function_id, function_name, parent_id, order_id, ctrl_mdl_id)
-  select seq_jb_function_lst.nextval, c.name_on_ctrl, 0, 0, c.ctrl_mdl_id from jb_ctrl_model c inner join jb_ctrl_model p on p.ctrl_mdl_id = c.father
-  where p.ctrl_name = 'MainForm' and c.ctrl_name = 'barLargeButtonItem11';
-insert into jb_worker_role_function (role_id, function_id, use_flag)
-  select 1, f.function_id, 1 from jb_function_lst f inner join jb_ctrl_model c on c.ctrl_mdl_id = f.ctrl_mdl_id where c.ctrl_name = 'barLargeButtonItem11';
-  select seq_jb_ctrl_model.nextval, 'item11', '主检录入', ctrl_mdl_id from jb_ctrl_model where ctrl_name = 'MainForm' and father = 0;
 insert into jb_ctrl_model (ctrl_mdl_id, ctrl_name, name_on_ctrl, father)
   select seq_jb_ctrl_model.nextval, 'btnSave', '主检终审保存', ctrl_mdl_id from jb_ctrl_model where ctrl_name = 'FrmCheckMain';
 insert into jb_ctrl_model (ctrl_mdl_id, ctrl_name, name_on_ctrl, father)
@@ -362,13 +356,13 @@ insert into jb_ctrl_model (ctrl_mdl_id, ctrl_name, name_on_ctrl, father)
   select seq_jb_ctrl_model.nextval, 'btnAddM_Advice', '生成建议模板', ctrl_mdl_id from jb_ctrl_model where ctrl_name = 'FrmCheckMain';
 insert into jb_function_lst (function_id, function_name, parent_id, order_id)
   select seq_jb_function_lst.nextval, c.name_on_ctrl, 0, 0 from jb_ctrl_model c inner join jb_ctrl_model p on p.ctrl_mdl_id = c.father
-  where (p.ctrl_name = 'MainForm' and c.ctrl_name = 'item11') or p.ctrl_name = 'FrmCheckMain';
+  where (p.ctrl_name = 'MainForm' and c.ctrl_name = 'barLargeButtonItem11') or p.ctrl_name = 'FrmCheckMain';
 insert into jb_fun_ctrl (function_id, ctrl_mdl_id)
   select f.function_id, c.ctrl_mdl_id from jb_function_lst f inner join jb_ctrl_model c on c.name_on_ctrl = f.function_name inner join jb_ctrl_model p on p.ctrl_mdl_id = c.father
-  where (p.ctrl_name = 'MainForm' and c.ctrl_name = 'item11') or p.ctrl_name = 'FrmCheckMain';
+  where (p.ctrl_name = 'MainForm' and c.ctrl_name = 'barLargeButtonItem11') or p.ctrl_name = 'FrmCheckMain';
 insert into jb_worker_role_function (role_id, function_id, use_flag)
   select 1, fc.function_id, 1 from jb_fun_ctrl fc inner join jb_ctrl_model c on c.ctrl_mdl_id = fc.ctrl_mdl_id inner join jb_ctrl_model p on p.ctrl_mdl_id = c.father
-  where (p.ctrl_name = 'MainForm' and c.ctrl_name = 'item11') or p.ctrl_name = 'FrmCheckMain';
+  where (p.ctrl_name = 'MainForm' and c.ctrl_name = 'barLargeButtonItem11') or p.ctrl_name = 'FrmCheckMain';
 insert into xm_note_meaning_type (note_meaning_type_id, note_meaning_type_name, place) values (15, '报告前审核', 1);
 insert into xm_person (person_id, person_code, person_name, sex, sex_id, age_down, age_up, pym, place) values (1, '01', '男性', 1, 1, 0, 150, 'NX', 1);
 insert into xm_person (person_id, person_code, person_name, sex, sex_id, age_down, age_up, pym, place) values (2, '02', '女性', 2, 2, 0, 150, 'NX', 2);
@@ -439,7 +433,7 @@ insert into jb_ctrl_model (ctrl_mdl_id, ctrl_name, name_on_ctrl, father) select 
 insert into jb_ctrl_model (ctrl_mdl_id, ctrl_name, name_on_ctrl, father) select seq_jb_ctrl_model.nextval, 'barLargeBtn_MainSplit', '主检报告分配', ctrl_mdl_id from jb_ctrl_model where ctrl_name = 'MainForm' and father = 0;
 insert into jb_ctrl_model (ctrl_mdl_id, ctrl_name, name_on_ctrl, father) select seq_jb_ctrl_model.nextval, 'barLagerBtnWorkNum_MainCheck', '医师报告分配统计', ctrl_mdl_id from jb_ctrl_model where ctrl_name = 'MainForm' and father = 0;
 insert into jb_ctrl_model (ctrl_mdl_id, ctrl_name, name_on_ctrl, father) select seq_jb_ctrl_model.nextval, 'barUpdateKsSummary', '科室小结修改', ctrl_mdl_id from jb_ctrl_model where ctrl_name = 'MainForm' and father = 0;
-insert into jb_ctrl_model (ctrl_mdl_id, ctrl_name, name_on_ctrl, father) select seq_jb_ctrl_model.nextval, 'barSubItem4', '报表统计', ctrl_mdl_id from jb_ctrl_model where ctrl_name = 'MainForm' and father = 0;
+insert into jb_ctrl_model (ctrl_mdl_id, ctrl_name, name_on_ctrl, father) select seq_jb_ctrl_model.nextval, 'barSubItem4', '报表与统计', ctrl_mdl_id from jb_ctrl_model where ctrl_name = 'MainForm' and father = 0;
 insert into jb_ctrl_model (ctrl_mdl_id, ctrl_name, name_on_ctrl, father) select seq_jb_ctrl_model.nextval, 'barLargeButtonItem21', '报告查询', ctrl_mdl_id from jb_ctrl_model where ctrl_name = 'MainForm' and father = 0;
 insert into jb_ctrl_model (ctrl_mdl_id, ctrl_name, name_on_ctrl, father) select seq_jb_ctrl_model.nextval, 'barLargeButtonItem66', '体检报告查询', ctrl_mdl_id from jb_ctrl_model where ctrl_name = 'MainForm' and father = 0;
 insert into jb_ctrl_model (ctrl_mdl_id, ctrl_name, name_on_ctrl, father) select seq_jb_ctrl_model.nextval, 'barLargeButtonItem56', '报告入库出库', ctrl_mdl_id from jb_ctrl_model where ctrl_name = 'MainForm' and father = 0;
@@ -557,11 +551,13 @@ insert into jb_ctrl_model (ctrl_mdl_id, ctrl_name, name_on_ctrl, father) select 
 insert into jb_ctrl_model (ctrl_mdl_id, ctrl_name, name_on_ctrl, father) select seq_jb_ctrl_model.nextval, 'cheReportPrintedNum', '今日报告打印数量', ctrl_mdl_id from jb_ctrl_model where ctrl_name = 'MainDashboard' and father = 0;
 insert into jb_ctrl_model (ctrl_mdl_id, ctrl_name, name_on_ctrl, father) select seq_jb_ctrl_model.nextval, 'cheReportInNum', '今日报告入库数量', ctrl_mdl_id from jb_ctrl_model where ctrl_name = 'MainDashboard' and father = 0;
 insert into jb_ctrl_model (ctrl_mdl_id, ctrl_name, name_on_ctrl, father) select seq_jb_ctrl_model.nextval, 'cheReportOutNum', '今日报告出库数量', ctrl_mdl_id from jb_ctrl_model where ctrl_name = 'MainDashboard' and father = 0;
-insert into jb_function_lst (function_id, function_name, parent_id, order_id, ctrl_mdl_id)
-  select seq_jb_function_lst.nextval, c.name_on_ctrl, 0, 0, c.ctrl_mdl_id from jb_ctrl_model c inner join jb_ctrl_model p on p.ctrl_mdl_id = c.father
-  where p.ctrl_name in ('MainForm', 'MainDashboard') and p.father = 0 and not exists (select 1 from jb_function_lst f where f.ctrl_mdl_id = c.ctrl_mdl_id);
+insert into jb_function_lst (function_id, function_name, parent_id, order_id)
+  select seq_jb_function_lst.nextval, c.name_on_ctrl, 0, 0 from jb_ctrl_model c inner join jb_ctrl_model p on p.ctrl_mdl_id = c.father
+  where p.ctrl_name in ('MainForm', 'MainDashboard') and p.father = 0 and not exists (select 1 from jb_fun_ctrl fc where fc.ctrl_mdl_id = c.ctrl_mdl_id);
+insert into jb_fun_ctrl (function_id, ctrl_mdl_id)
+  select f.function_id, c.ctrl_mdl_id from jb_function_lst f inner join jb_ctrl_model c on c.name_on_ctrl = f.function_name inner join jb_ctrl_model p on p.ctrl_mdl_id = c.father
+  where p.ctrl_name in ('MainForm', 'MainDashboard') and p.father = 0 and not exists (select 1 from jb_fun_ctrl fc where fc.ctrl_mdl_id = c.ctrl_mdl_id)
+  and not exists (select 1 from jb_fun_ctrl fc where fc.function_id = f.function_id);
 insert into jb_worker_role_function (role_id, function_id, use_flag)
-  select 1, f.function_id, 1 from jb_function_lst f inner join jb_ctrl_model c on c.ctrl_mdl_id = f.ctrl_mdl_id inner join jb_ctrl_model p on p.ctrl_mdl_id = c.father
-  where p.ctrl_name in ('MainForm', 'MainDashboard') and p.father = 0 and not exists (select 1 from jb_worker_role_function r where r.role_id = 1 and r.function_id = f.function_id);
--- The centre's code, by which the paperless chief-check service knows it.
-update kh_hospital set hospital_code = 'H0001' where hospital_id = 1;
+  select distinct 1, fc.function_id, 1 from jb_fun_ctrl fc inner join jb_ctrl_model c on c.ctrl_mdl_id = fc.ctrl_mdl_id inner join jb_ctrl_model p on p.ctrl_mdl_id = c.father
+  where p.ctrl_name in ('MainForm', 'MainDashboard') and p.father = 0 and not exists (select 1 from jb_worker_role_function r where r.role_id = 1 and r.function_id = fc.function_id);

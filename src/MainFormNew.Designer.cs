@@ -1879,7 +1879,7 @@ namespace CheckUpManager5
             // 
             // barSubItem4
             // 
-            this.barSubItem4.Caption = "报表统计";
+            this.barSubItem4.Caption = "报表与统计";
             this.barSubItem4.Id = 93;
             this.barSubItem4.LinksPersistInfo.AddRange(new DevExpress.XtraBars.LinkPersistInfo[] {
             new DevExpress.XtraBars.LinkPersistInfo(this.barLargeButtonItem21),

@@ -48,7 +48,7 @@ namespace CheckUpBF
         {
             return query.GetTable("select distinct w.worker_id, w.real_name, w.worker_name pym from jb_worker_lst w"
                 + " inner join jb_wk_group_role gr on gr.group_id = w.group_id inner join jb_worker_role_function rf on rf.role_id = gr.role_id and nvl(rf.use_flag, 1) = 1"
-                + " inner join jb_function_lst f on f.function_id = rf.function_id inner join jb_ctrl_model c on c.ctrl_mdl_id = f.ctrl_mdl_id"
+                + " inner join jb_fun_ctrl f on f.function_id = rf.function_id inner join jb_ctrl_model c on c.ctrl_mdl_id = f.ctrl_mdl_id"
                 + " where c.ctrl_name = 'barLargeButtonItem11' and nvl(w.use_flag, 1) = 1 order by w.worker_id");
         }
 
