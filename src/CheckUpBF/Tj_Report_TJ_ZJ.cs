@@ -4,18 +4,14 @@ using System.Data;
 namespace CheckUpBF
 {
     /// <summary>
-    /// The data of the check-up report of registrations (the rows of the given table name them by
-    /// "cid" and "regid"): the centre (Hospital), the clients (UserInfo) and their results (Item).
+    /// The data of the check-up report for the registrations of a table (columns cid and regid):
+    /// Hospital (the centre and the report's headers), UserInfo (one row a registration, with its
+    /// chief check's findings and advice), Item (the results), KsType (the departments' summaries),
+    /// FuJiaBiao (the diagnoses) and ksstate (the departments' state).
     /// </summary>
     public class Tj_Report_TJ_ZJ
     {
         QueryBF query = new QueryBF();
-        readonly DataTable registrations;
-
-        public Tj_Report_TJ_ZJ(DataTable registrations, int reportType, int reportView)
-        {
-            this.registrations = registrations;
-        }
 
         /// <summary>The report's tables.</summary>
         public DataSet CreateTjZjTable()
@@ -60,7 +56,6 @@ namespace CheckUpBF
         public Tj_Report_TJ_ZJ(DataTable regs, int copies, int reportView, bool withLastResult = false, bool english = false, bool printLostCheck = false, bool doubleFace = false)
         {
             this.regs = regs;
-            this.registrations = regs;
             this.withLastResult = withLastResult;
         }
 

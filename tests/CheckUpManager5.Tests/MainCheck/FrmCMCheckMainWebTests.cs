@@ -20,7 +20,7 @@ namespace CheckUpManager5.Tests
             MainCheckData client = new MainCheckData();
             QueryBF query = new QueryBF();
             string grade = "网" + client.Barcode;
-            int classId = query.GetInt("select nvl(max(client_class_id), 0) + 1 from ka_client_class");
+            int classId = query.GetInt("select seq_ka_client_class.nextval from dual");
             query.execSql("insert into ka_client_class (client_class_id, class_name) values (?, ?)", classId, grade);
             query.execSql("update kh_client set client_class_id = ? where cid = ?", classId, client.Cid);
             query.execSql("insert into tj_finish_confirm (finish_confirm_id, reg_id, create_by, create_time) values (seq_tj_finish_confirm.nextval, ?, 6, sysdate)", client.RegId);
