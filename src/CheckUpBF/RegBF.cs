@@ -16,8 +16,8 @@ namespace CheckUpBF
         QueryBF query = new QueryBF();
 
         /// <summary>A combo with its type, prices and discount, as the combo lists show it.</summary>
-        const string ComColumns = "select c.com_id, c.com_name, c.com_type_id, t.com_type_name, c.com_price, c.com_m_price, c.com_price * nvl(c.discount, 1) pay_price,"
-            + " nvl(c.discount, 1) discount, c.pym, c.ksname_id, c.bar_gr_id, c.applysex, c.use_state_id com_use_state_id"
+        const string ComColumns = "select c.com_id, c.com_name, c.com_price * nvl(c.discount, 1) pay_price, nvl(c.discount, 1) discount, c.com_type_id, t.com_type_name,"
+            + " c.com_price, c.com_m_price, c.use_state_id com_use_state_id, '否' mealcom, '' memo, c.pym, c.ksname_id, c.bar_gr_id, c.applysex"
             + " from tc_com c left join tc_com_type t on t.com_type_id = c.com_type_id";
 
         /// <summary>A registration's combos as the registration screens show them.</summary>
@@ -81,22 +81,26 @@ namespace CheckUpBF
         /// <summary>An empty list of combos (as ComColumns): the screens fill it with the combos a registration gains or loses.</summary>
         public DataTable GetComMeal()
         {
-            return query.GetTable("select com_id, com_name, com_type_id, com_price, pay_price, discount, com_type_name, pym, com_use_state_id, '' mealcom, com_m_price, '' memo"
+            return query.GetTable("select com_id, com_name, com_type_id, com_price, pay_price, discount, com_type_name, pym, com_use_state_id, mealcom, com_m_price, memo"
                 + " from (" + ComColumns + " where 1 = 0) t");
         }
 
-        /// <summary>The combos of a meal with their price in it (PRICE) and charged price (S_PRICE).</summary>
+        /// <summary>
+        /// The combos of a meal (MEALCOM 是) charged at their price in it (PAY_PRICE), with that
+        /// price again (PRICE), what the meal takes for them (S_PRICE) and the meal's discount.
+        /// </summary>
         public DataTable GetComByMealID(int mealId)
         {
-            return query.GetTable("select v.*, mc.price, mc.pay_price s_price, mc.discount meal_discount from (" + ComColumns + ") v"
-                + " inner join tc_meal_com mc on mc.com_id = v.com_id where mc.meal_id = ? order by mc.place, v.com_id", mealId);
+            return query.GetTable("select c.com_id, c.com_name, nvl(mc.price, c.com_price) pay_price, nvl(mc.discount, 1) discount, c.com_type_id, t.com_type_name,"
+                + " c.com_price, c.com_m_price, c.use_state_id com_use_state_id, '是' mealcom, '' memo, c.pym, mc.price, mc.pay_price s_price, mc.discount meal_discount"
+                + " from tc_meal_com mc inner join tc_com c on c.com_id = mc.com_id left join tc_com_type t on t.com_type_id = c.com_type_id where mc.meal_id = ? order by mc.place, c.com_id", mealId);
         }
 
-        /// <summary>The combos in use that the meal does not hold (of any trade).</summary>
-        public DataTable GetComNotInMealID(int mealId, int tradeTypeId)
+        /// <summary>The combos in use for the sex (or for either) that the meal does not hold.</summary>
+        public DataTable GetComNotInMealID(int mealId, int sexId)
         {
-            return query.GetTable(ComColumns + " where nvl(c.use_state_id, 1) = 1 and c.com_id not in (select com_id from tc_meal_com where meal_id = ?)"
-                + " order by c.com_type_id, c.place, c.com_id", mealId);
+            return query.GetTable(ComColumns + " where nvl(c.use_state_id, 1) = 1 and nvl(c.applysex, 0) in (0, ?) and c.com_id not in (select com_id from tc_meal_com where meal_id = ?)"
+                + " order by c.com_type_id, c.place, c.com_id", sexId, mealId);
         }
 
         /// <summary>The registration's combos.</summary>
@@ -105,10 +109,11 @@ namespace CheckUpBF
             return query.GetTable(PersonComColumns + " where m.reg_id = ? order by m.person_meal_id", regId);
         }
 
-        /// <summary>The registration's combos that the meal does not hold (its added combos).</summary>
-        public DataTable Getperson_mealComNotInMealID(int regId, int mealId)
+        /// <summary>The combos in use for the sex (or for either) that the registration does not take.</summary>
+        public DataTable Getperson_mealComNotInMealID(int sexId, int regId)
         {
-            return query.GetTable(PersonComColumns + " where m.reg_id = ? and m.com_id not in (select com_id from tc_meal_com where meal_id = ?) order by m.person_meal_id", regId, mealId);
+            return query.GetTable(ComColumns + " where nvl(c.use_state_id, 1) = 1 and nvl(c.applysex, 0) in (0, ?) and c.com_id not in (select com_id from tj_person_meal where reg_id = ?)"
+                + " order by c.com_type_id, c.place, c.com_id", sexId, regId);
         }
 
         /// <summary>The combos an earlier registration took.</summary>
@@ -156,32 +161,19 @@ namespace CheckUpBF
         }
 
         /// <summary>
-        /// The meals in use for the sex (or for either) as a tree (KEYID, PARENTID, SHOWNAME): each
-        /// meal (KEYID its meal_id) with its price (PRICE), special price (S_PRICE) and member price
-        /// (M_PRICE), and below it its combos (KEYID negative) with their prices.
+        /// The meal tree for the sex (or for either): the meal types (PARENTID -1), under them the
+        /// meals with their price (PRICE), charged price (S_PRICE) and member price (M_PRICE), as
+        /// GetAllMealViewToTreeList.
         /// </summary>
         public DataTable GetMealViewToTreeList(int sexId)
         {
-            return MealTree("", sexId);
+            return MealList(" and nvl(m.applysex, 0) in (0, ?)", sexId, sexId);
         }
 
         /// <summary>As GetMealViewToTreeList, the meals whose pinyin contains the text.</summary>
         public DataTable GetMealViewToTreeListByPYM(int sexId, string pym)
         {
-            return MealTree(" and m.pym like ?", sexId, "%" + pym + "%");
-        }
-
-        DataTable MealTree(string condition, int sexId, params object[] more)
-        {
-            List<object> values = new List<object> { sexId };
-            values.AddRange(more);
-            values.Add(sexId);
-            values.AddRange(more);
-            return query.GetTable("select * from (select m.meal_id keyid, 0 parentid, m.meal_name showname, m.meal_id, 0 com_id, m.price, m.s_price, m.m_price, m.place, 0 sub"
-                + " from tc_meal m where nvl(m.use_state_id, 1) = 1 and nvl(m.applysex, 0) in (0, ?)" + condition
-                + " union all select -(m.meal_id * 100000 + c.com_id), m.meal_id, c.com_name, m.meal_id, c.com_id, mc.price, mc.pay_price, c.com_m_price, mc.place, 1"
-                + " from tc_meal m inner join tc_meal_com mc on mc.meal_id = m.meal_id inner join tc_com c on c.com_id = mc.com_id"
-                + " where nvl(m.use_state_id, 1) = 1 and nvl(m.applysex, 0) in (0, ?)" + condition + ") t order by t.meal_id, t.sub, t.place", values.ToArray());
+            return MealList(" and nvl(m.applysex, 0) in (0, ?) and m.pym like ?", sexId, "%" + pym + "%", sexId, "%" + pym + "%");
         }
 
         /// <summary>How many times the client has registered.</summary>
@@ -300,12 +292,12 @@ namespace CheckUpBF
             return MealList(" and m.group_id = " + groupId + " and nvl(m.gr_batch_id, 0) = 0");
         }
 
-        DataTable MealList(string condition)
+        DataTable MealList(string condition, params object[] values)
         {
             return query.GetTable("select -(k.meal_type_id + 1) keyid, -1 parentid, k.meal_type_name showname, 0 price, 0 s_price, 0 m_price, 0 applysex, 0 age_start, 200 age_end,"
                 + " 0 group_id, 0 gr_batch_id, k.place from tc_meal_type k where exists (select 1 from tc_meal m where m.meal_type_id = k.meal_type_id and nvl(m.use_state_id, 1) = 1" + condition + ")"
                 + " union all select m.meal_id, -(nvl(m.meal_type_id, 0) + 1), m.meal_name, m.price, m.s_price, m.m_price, nvl(m.applysex, 0), nvl(m.age_start, 0), nvl(m.age_end, 200),"
-                + " nvl(m.group_id, 0), nvl(m.gr_batch_id, 0), m.place from tc_meal m where nvl(m.use_state_id, 1) = 1" + condition + " order by parentid desc, place");
+                + " nvl(m.group_id, 0), nvl(m.gr_batch_id, 0), m.place from tc_meal m where nvl(m.use_state_id, 1) = 1" + condition + " order by parentid desc, place", values);
         }
 
         /// <summary>Every combo in use for the sex (or for either), as ComColumns.</summary>

@@ -1,0 +1,89 @@
+using System;
+using System.Data;
+using System.Windows.Forms;
+using CheckUpBF;
+using Xunit;
+using static CheckUpManager5.Tests.AreaB.ClientAccessTests;
+
+namespace CheckUpManager5.Tests.AreaB
+{
+    /// <summary>
+    /// The simple booking and registration window, as the main window opens it when the setting
+    /// Config/Form/lwdj is 1 (item 47).
+    /// </summary>
+    public class FrmSimpleBookAndRegTests
+    {
+        readonly QueryBF q = new QueryBF();
+
+        /// <summary>The meal picker as the clerk answers it: the meal of the seed, confirmed.</summary>
+        static void PickMeal(FrmCZMeal f)
+        {
+            f.lwDevTree1.LWStrIds = "1";
+            f.lwDevTree1.Confirm();
+        }
+
+        static FrmSimpleBookAndReg Fill(string name)
+        {
+            FrmSimpleBookAndReg form = new FrmSimpleBookAndReg(Worker());
+            form.Show();
+            Application.DoEvents();
+            Get<DevExpress.XtraEditors.TextEdit>(form, "txtUserName_All").Text = name;
+            Get<DevExpress.XtraEditors.LookUpEdit>(form, "lookUp_Sex").EditValue = 2;
+            Get<DevExpress.XtraEditors.DateEdit>(form, "txtBirthday").DateTime = new DateTime(1985, 3, 4);
+            Call(form, "btnEditMeal_ButtonClick", form, null);
+            return form;
+        }
+
+        [Fact]
+        public void ARegistrationKeepsTheClientTheMealsCombosAndTheBarcodeShown()
+        {
+            using (MessageBoxes boxes = new MessageBoxes().On<FrmCZMeal>(PickMeal))
+            {
+                FrmSimpleBookAndReg form = Fill("周简登");
+                Assert.Equal("入职体检套餐", Get<DevExpress.XtraEditors.ButtonEdit>(form, "btnEditMeal").Text);
+                Call(form, "simpleButton3_Click");
+
+                string barcode = Get<DevExpress.XtraEditors.TextEdit>(form, "txtBarCode").Text;
+                DataTable reg = q.GetTable("select r.reg_id, r.check_state_id from tj_regist r join kh_client c on c.cid = r.cid where c.name = '周简登' and r.barcode = ?", barcode);
+                Assert.True(reg.Rows.Count == 1, boxes.All);
+                Assert.Equal(23, Convert.ToInt32(reg.Rows[0]["check_state_id"]));
+                Assert.Equal(3, q.GetInt("select count(*) from tj_person_meal where reg_id = ?", reg.Rows[0]["reg_id"]));
+                Assert.Equal(7, q.GetInt("select count(*) from tj_check_item where reg_id = ?", reg.Rows[0]["reg_id"]));
+                form.Close();
+            }
+        }
+
+        [Fact]
+        public void ABookingKeepsTheMealsCombosWithoutItemsToCheckYet()
+        {
+            using (MessageBoxes boxes = new MessageBoxes().On<FrmCZMeal>(PickMeal))
+            {
+                FrmSimpleBookAndReg form = Fill("吴简约");
+                Call(form, "simpleButton2_Click");
+
+                DataTable reg = q.GetTable("select r.reg_id, r.check_state_id from tj_regist r join kh_client c on c.cid = r.cid where c.name = '吴简约'");
+                Assert.True(reg.Rows.Count == 1, boxes.All);
+                Assert.Equal(22, Convert.ToInt32(reg.Rows[0]["check_state_id"]));
+                Assert.Equal(3, q.GetInt("select count(*) from tj_person_meal where reg_id = ?", reg.Rows[0]["reg_id"]));
+                form.Close();
+            }
+        }
+
+        [Fact]
+        public void NothingIsRegisteredWithoutAMeal()
+        {
+            using (MessageBoxes boxes = new MessageBoxes())
+            {
+                FrmSimpleBookAndReg form = new FrmSimpleBookAndReg(Worker());
+                form.Show();
+                Get<DevExpress.XtraEditors.TextEdit>(form, "txtUserName_All").Text = "郑无餐";
+                Get<DevExpress.XtraEditors.LookUpEdit>(form, "lookUp_Sex").EditValue = 1;
+                Get<DevExpress.XtraEditors.DateEdit>(form, "txtBirthday").DateTime = new DateTime(1975, 6, 7);
+                Call(form, "simpleButton3_Click");
+                Assert.Equal(0, q.GetInt("select count(*) from tj_regist r join kh_client c on c.cid = r.cid where c.name = '郑无餐'"));
+                Assert.NotEqual("", boxes.All);
+                form.Close();
+            }
+        }
+    }
+}
