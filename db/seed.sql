@@ -137,8 +137,8 @@ insert into jb_sys_para_lst (para_id, para_name, para_values) values (125, '主�
 insert into jb_sys_para_lst (para_id, para_name, para_values) values (126, '主检是否启用初审', '0');
 insert into jb_sys_para_lst (para_id, para_name, para_values) values (127, '主检无纸化', '0');
 insert into jb_sys_para_lst (para_id, para_name, para_values) values (128, 'web调用主检无纸化', '0');
-insert into jb_sys_para_lst (para_id, para_name, para_values) values (129, '综合意见与科室小结分离', '0');
-insert into jb_sys_para_lst (para_id, para_name, para_values) values (130, '综合意见与科室小结强制分离', '0');
+insert into jb_sys_para_lst (para_id, para_name, para_values) values (129, '主检分配', '0');
+insert into jb_sys_para_lst (para_id, para_name, para_values) values (130, '主检强制分配', '0');
 insert into jb_sys_para_lst (para_id, para_name, para_values) values (131, '项目小结同步', '0');
 insert into jb_sys_para_lst (para_id, para_name, para_values) values (132, '主检是否可以更新建议模板', '0');
 insert into jb_sys_para_lst (para_id, para_name, para_values) values (133, '是否在打印报表时提示未检查的科室', '0');
@@ -225,7 +225,7 @@ insert into xm_check_result_state (check_result_flag_id, check_result_flag_name,
 insert into xm_item_kind (item_kind_id, item_kind_name, place) values (1, '普通', 1);
 insert into xm_note_type (note_type_id, note_type_name, place) values (1, '科室类型', 1);
 insert into xm_note_type (note_type_id, note_type_name, place) values (2, '科室', 2);
-insert into xm_note_type (note_type_id, note_type_name, place) values (3, '科室项目', 3);
+insert into xm_note_type (note_type_id, note_type_name, place) values (9, '科室项目', 3);
 insert into xm_result_type (result_type_id, result_type_name, place) values (1, '数值', 1);
 insert into xm_result_type (result_type_id, result_type_name, place) values (2, '文本', 2);
 insert into xm_right_key_type (right_key_type_id, right_key_type_name, place) values (1, '默认', 1);
@@ -300,13 +300,13 @@ insert into jb_department_lst (depa_id, depa_name, pym, place) values (3, '检�
 insert into xm_item (item_id, item_name, father, note_type_id, pym, place, depa_id) values (1, '一般检查', 0, 2, 'YBJC', 1, 1);
 insert into xm_item (item_id, item_name, father, note_type_id, pym, place, depa_id) values (2, '内科', 0, 2, 'NK', 2, 2);
 insert into xm_item (item_id, item_name, father, note_type_id, pym, place, depa_id) values (3, '检验科', 0, 2, 'JYK', 3, 3);
-insert into xm_item (item_id, item_name, father, note_type_id, pym, unit, place, depa_id) values (11, '身高', 1, 3, 'SG', 'cm', 1, 1);
-insert into xm_item (item_id, item_name, father, note_type_id, pym, unit, place, depa_id) values (12, '体重', 1, 3, 'TZ', 'kg', 2, 1);
-insert into xm_item (item_id, item_name, father, note_type_id, pym, unit, place, depa_id) values (13, '血压', 1, 3, 'XY', 'mmHg', 3, 1);
-insert into xm_item (item_id, item_name, father, note_type_id, pym, place, depa_id) values (21, '心脏', 2, 3, 'XZ', 1, 2);
-insert into xm_item (item_id, item_name, father, note_type_id, pym, place, depa_id) values (22, '肝脏', 2, 3, 'GZ', 2, 2);
-insert into xm_item (item_id, item_name, father, note_type_id, pym, unit, place, depa_id) values (31, '白细胞', 3, 3, 'BXB', '10^9/L', 1, 3);
-insert into xm_item (item_id, item_name, father, note_type_id, pym, unit, place, depa_id) values (32, '红细胞', 3, 3, 'HXB', '10^12/L', 2, 3);
+insert into xm_item (item_id, item_name, father, note_type_id, pym, unit, place, depa_id) values (11, '身高', 1, 9, 'SG', 'cm', 1, 1);
+insert into xm_item (item_id, item_name, father, note_type_id, pym, unit, place, depa_id) values (12, '体重', 1, 9, 'TZ', 'kg', 2, 1);
+insert into xm_item (item_id, item_name, father, note_type_id, pym, unit, place, depa_id) values (13, '血压', 1, 9, 'XY', 'mmHg', 3, 1);
+insert into xm_item (item_id, item_name, father, note_type_id, pym, place, depa_id) values (21, '心脏', 2, 9, 'XZ', 1, 2);
+insert into xm_item (item_id, item_name, father, note_type_id, pym, place, depa_id) values (22, '肝脏', 2, 9, 'GZ', 2, 2);
+insert into xm_item (item_id, item_name, father, note_type_id, pym, unit, place, depa_id) values (31, '白细胞', 3, 9, 'BXB', '10^9/L', 1, 3);
+insert into xm_item (item_id, item_name, father, note_type_id, pym, unit, place, depa_id) values (32, '红细胞', 3, 9, 'HXB', '10^12/L', 2, 3);
 insert into cx_bar_group (bar_gr_id, bar_gr_name, bar_gr_type_id, pym, place) values (1, '血常规管', 1, 'XCGG', 1);
 insert into tc_com (com_id, com_name, com_type_id, ksname_id, com_price, com_m_price, pym, place) values (1, '一般检查', 2, 1, 10, 10, 'YBJC', 1);
 insert into tc_com (com_id, com_name, com_type_id, ksname_id, com_price, com_m_price, pym, place) values (2, '内科检查', 2, 2, 20, 20, 'NKJC', 2);
@@ -348,12 +348,25 @@ insert into jb_ctrl_model (ctrl_mdl_id, ctrl_name, name_on_ctrl, father)
   select seq_jb_ctrl_model.nextval, 'FrmCheckMain', '主检录入', 0 from dual;
 insert into jb_ctrl_model (ctrl_mdl_id, ctrl_name, name_on_ctrl, father)
   select seq_jb_ctrl_model.nextval, 'item11', '主检录入', ctrl_mdl_id from jb_ctrl_model where ctrl_name = 'MainForm' and father = 0;
-insert into jb_function_lst (function_id, function_name, parent_id, order_id, ctrl_mdl_id)
-  select seq_jb_function_lst.nextval, c.name_on_ctrl, 0, 0, c.ctrl_mdl_id from jb_ctrl_model c inner join jb_ctrl_model p on p.ctrl_mdl_id = c.father
-  where p.ctrl_name = 'MainForm' and c.ctrl_name = 'item11';
+insert into jb_ctrl_model (ctrl_mdl_id, ctrl_name, name_on_ctrl, father)
+  select seq_jb_ctrl_model.nextval, 'btnSave', '主检终审保存', ctrl_mdl_id from jb_ctrl_model where ctrl_name = 'FrmCheckMain';
+insert into jb_ctrl_model (ctrl_mdl_id, ctrl_name, name_on_ctrl, father)
+  select seq_jb_ctrl_model.nextval, 'simpleButton5', '主检初审保存', ctrl_mdl_id from jb_ctrl_model where ctrl_name = 'FrmCheckMain';
+insert into jb_ctrl_model (ctrl_mdl_id, ctrl_name, name_on_ctrl, father)
+  select seq_jb_ctrl_model.nextval, 'btnAddM_Advice', '生成建议模板', ctrl_mdl_id from jb_ctrl_model where ctrl_name = 'FrmCheckMain';
+insert into jb_function_lst (function_id, function_name, parent_id, order_id)
+  select seq_jb_function_lst.nextval, c.name_on_ctrl, 0, 0 from jb_ctrl_model c inner join jb_ctrl_model p on p.ctrl_mdl_id = c.father
+  where (p.ctrl_name = 'MainForm' and c.ctrl_name = 'item11') or p.ctrl_name = 'FrmCheckMain';
+insert into jb_fun_ctrl (function_id, ctrl_mdl_id)
+  select f.function_id, c.ctrl_mdl_id from jb_function_lst f inner join jb_ctrl_model c on c.name_on_ctrl = f.function_name inner join jb_ctrl_model p on p.ctrl_mdl_id = c.father
+  where (p.ctrl_name = 'MainForm' and c.ctrl_name = 'item11') or p.ctrl_name = 'FrmCheckMain';
 insert into jb_worker_role_function (role_id, function_id, use_flag)
-  select 1, f.function_id, 1 from jb_function_lst f inner join jb_ctrl_model c on c.ctrl_mdl_id = f.ctrl_mdl_id where c.ctrl_name = 'item11';
+  select 1, fc.function_id, 1 from jb_fun_ctrl fc inner join jb_ctrl_model c on c.ctrl_mdl_id = fc.ctrl_mdl_id inner join jb_ctrl_model p on p.ctrl_mdl_id = c.father
+  where (p.ctrl_name = 'MainForm' and c.ctrl_name = 'item11') or p.ctrl_name = 'FrmCheckMain';
 insert into xm_note_meaning_type (note_meaning_type_id, note_meaning_type_name, place) values (15, '报告前审核', 1);
 insert into xm_person (person_id, person_code, person_name, sex, sex_id, age_down, age_up, pym, place) values (1, '01', '男性', 1, 1, 0, 150, 'NX', 1);
 insert into xm_person (person_id, person_code, person_name, sex, sex_id, age_down, age_up, pym, place) values (2, '02', '女性', 2, 2, 0, 150, 'NX', 2);
 insert into xm_person (person_id, person_code, person_name, sex, sex_id, age_down, age_up, pym, place) values (3, '03', '不限', 0, 0, 0, 150, 'BX', 3);
+
+-- The centre's code, by which the paperless chief-check service knows it.
+update kh_hospital set hospital_code = 'H0001' where hospital_id = 1;

@@ -26,6 +26,30 @@ namespace CheckUpBF
                 + " left join xm_right_key_type r on r.right_key_type_id = x.right_key_type_id left join xm_result_type t on t.result_type_id = x.result_type_id"
                 + " left join qt_use_state u on u.use_state_id = x.use_state_id where x.pym like ? order by x.place, x.item_id", "%" + (pym ?? "").ToUpper() + "%");
         }
+    
+
+        /// <summary>The items whose result is worked out from other items' results, with their formula (公式).</summary>
+        public DataTable GetExpressions()
+        {
+            return query.GetTable("select e.item_expressions_id, e.item_id, x.item_name 项目, e.expressions 公式 from xm_item_expressions e"
+                + " inner join xm_item x on x.item_id = e.item_id where nvl(e.use_state_id, 1) = 1 order by x.place, e.item_id");
+        }
+
+        /// <summary>Sets the item's formula: changes the one it has, or adds it.</summary>
+        public void SaveExpression(int itemId, string expressions, int workerId)
+        {
+            if (query.execSql("update xm_item_expressions set expressions = ?, modify_by = ? where item_id = ? and nvl(use_state_id, 1) = 1", expressions, workerId, itemId) == 0)
+            {
+                query.execSql("insert into xm_item_expressions (item_expressions_id, item_id, expressions, use_state_id, create_by, modify_by)"
+                    + " values (seq_xm_item_expressions.nextval, ?, ?, 1, ?, ?)", itemId, expressions, workerId, workerId);
+            }
+        }
+
+        /// <summary>Drops the item's formula.</summary>
+        public void DeleteExpression(int itemExpressionsId)
+        {
+            query.execSql("delete from xm_item_expressions where item_expressions_id = ?", itemExpressionsId);
+        }
 
         /// <summary>The item of that id (as GetDateByID).</summary>
         public DataTable GetItemByID(int itemId)
@@ -37,6 +61,13 @@ namespace CheckUpBF
         public DataTable GetAll()
         {
             return query.GetTable("select item_id, father, item_name, item_code, note_type_id from xm_item order by place, item_id");
+        }
+
+        /// <summary>The item tree in use to pick items from: ITEM_ID, FATHER, ITEM_NAME, NOTE_TYPE_ID, NOTE_TYPE_NAME, PRICE, DISCOUNT.</summary>
+        public DataTable GetAllByAdd()
+        {
+            return query.GetTable("select x.item_id, x.father, x.item_name, x.note_type_id, n.note_type_name, x.price, x.discount from xm_item x"
+                + " left join xm_note_type n on n.note_type_id = x.note_type_id where nvl(x.use_state_id, 1) = 1 order by x.place, x.item_id");
         }
 
         /// <summary>Adds the item under its father; returns its id (0 when errStr tells why it could not).</summary>

@@ -48,7 +48,7 @@ namespace CheckUpBF
         {
             return query.GetTable("select distinct w.worker_id, w.real_name, w.worker_name pym from jb_worker_lst w"
                 + " inner join jb_wk_group_role gr on gr.group_id = w.group_id inner join jb_worker_role_function rf on rf.role_id = gr.role_id and nvl(rf.use_flag, 1) = 1"
-                + " inner join jb_function_lst f on f.function_id = rf.function_id inner join jb_ctrl_model c on c.ctrl_mdl_id = f.ctrl_mdl_id"
+                + " inner join jb_fun_ctrl f on f.function_id = rf.function_id inner join jb_ctrl_model c on c.ctrl_mdl_id = f.ctrl_mdl_id"
                 + " where c.ctrl_name = 'item11' and nvl(w.use_flag, 1) = 1 order by w.worker_id");
         }
 
@@ -121,6 +121,19 @@ namespace CheckUpBF
         public string GetSplitedNotChuShendCount()
         {
             return query.GetInt("select count(*) from zj_split z inner join tj_regist r on r.reg_id = z.reg_id where r.check_state_id not in (48, 56)").ToString();
+        }
+
+        /// <summary>
+        /// The doctor's work between two days (yyyy-MM-dd): the first reviews given to him, those he
+        /// took out and those whose first review or chief check he made (工作量).
+        /// </summary>
+        public DataTable GetWorKNumByWorkIdAndDate(string dateStart, string dateEnd, int workerId, string realName)
+        {
+            return query.GetTable("select ? 医生, (select count(*) from zj_split z where z.split_to = ? and z.create_time >= to_date(?, 'yyyy-mm-dd') and z.create_time < to_date(?, 'yyyy-mm-dd') + 1) 分配数,"
+                + " (select count(*) from zj_split z where z.split_to = ? and z.extract_state = 1 and z.extract_time >= to_date(?, 'yyyy-mm-dd') and z.extract_time < to_date(?, 'yyyy-mm-dd') + 1) 提取数,"
+                + " (select count(*) from zj_main_check m where m.doctor_id = ? and m.mc_state = 5 and m.create_time >= to_date(?, 'yyyy-mm-dd') and m.create_time < to_date(?, 'yyyy-mm-dd') + 1) 初审数,"
+                + " (select count(*) from zj_main_check m where m.doctor_id = ? and m.mc_state = 1 and m.create_time >= to_date(?, 'yyyy-mm-dd') and m.create_time < to_date(?, 'yyyy-mm-dd') + 1) 终审数 from dual",
+                realName, workerId, dateStart, dateEnd, workerId, dateStart, dateEnd, workerId, dateStart, dateEnd, workerId, dateStart, dateEnd);
         }
     }
 }

@@ -57,7 +57,7 @@ namespace CheckUpManager5.Tests.Dictionaries
             int ks;
             FrmSectionSubject frm = Open(out ks);
             Dialogs.Call(frm, "增加子科室ToolStripMenuItem_Click");
-            Fill(frm, "QT间期", 3);
+            Fill(frm, "QT间期", 9);
             Dialogs saved = new Dialogs(f => { });
             using (saved)
             {
@@ -85,7 +85,7 @@ namespace CheckUpManager5.Tests.Dictionaries
             int ks;
             FrmSectionSubject frm = Open(out ks);
             Dialogs.Call(frm, "增加同级科室ToolStripMenuItem_Click");
-            Fill(frm, "血糖", 3);
+            Fill(frm, "血糖", 9);
             Dialogs refused = new Dialogs(f => { });
             using (refused)
             {
@@ -101,6 +101,40 @@ namespace CheckUpManager5.Tests.Dictionaries
                 Dialogs.Call(frm, "btnScopeSave_Click");
             }
             Assert.Contains("参考的下限不得大于参考上限", wrong.All);
+            frm.Close();
+        }
+        [Fact]
+        public void TheFocusedItemIsGivenAFormulaThatIsTakenAgainAndADiscountOverATime()
+        {
+            int ks;
+            FrmSectionSubject frm = Open(out ks);
+            DevExpress.XtraTab.XtraTabControl tabs = Dialogs.Field<DevExpress.XtraTab.XtraTabControl>(frm, "xtraTabControl1");
+            tabs.SelectedTabPage = Dialogs.Field<DevExpress.XtraTab.XtraTabPage>(frm, "xtpFormula");
+            Dialogs.Call(frm, "simpleButton13_Click");
+            Dialogs.Field<MemoEdit>(frm, "txtExpress").Text = "[11:身高]+[12:体重]";
+            using (new Dialogs(f => { }))
+            {
+                Dialogs.Call(frm, "simpleButton16_Click");
+            }
+            Assert.Equal("[11:身高]+[12:体重]", q.GetScalar("select expressions from xm_item_expressions where item_id = ?", ks));
+            using (new Dialogs(f => { }))
+            {
+                Dialogs.Call(frm, "simpleButton15_Click");
+            }
+            Assert.Equal(0, q.GetInt("select count(*) from xm_item_expressions where item_id = ?", ks));
+
+            tabs.SelectedTabPage = Dialogs.Field<DevExpress.XtraTab.XtraTabPage>(frm, "xtpDicount");
+            Dialogs.Call(frm, "simpleButton25_Click");
+            Dialogs.Field<DateEdit>(frm, "dateStart").EditValue = new System.DateTime(2026, 1, 1);
+            Dialogs.Field<DateEdit>(frm, "dateEnd").EditValue = new System.DateTime(2026, 6, 30);
+            Dialogs.Field<SpinEdit>(frm, "speDicount").EditValue = 0.8m;
+            Dialogs.Field<LookUpEdit>(frm, "lueDiscountState").EditValue = 1;
+            using (new Dialogs(f => { }))
+            {
+                Dialogs.Call(frm, "btnDiscountSave_Click");
+            }
+            Assert.Equal("0.8000|2026-06-30", q.GetScalar("select discount || '|' || to_char(end_time, 'yyyy-mm-dd') from xm_item_discont where item_id = ?", ks));
+            Assert.Equal(1, Dialogs.Field<GridView>(frm, "grvDiscount").DataRowCount);
             frm.Close();
         }
     }

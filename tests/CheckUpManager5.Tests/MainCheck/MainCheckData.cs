@@ -1,6 +1,11 @@
 using System;
+using System.Data;
+using System.Windows.Forms;
 using CheckUpBE;
 using CheckUpBF;
+using DevExpress.XtraEditors;
+using DevExpress.XtraGrid;
+using static CheckUpManager5.Tests.Reflect;
 
 namespace CheckUpManager5.Tests
 {
@@ -27,7 +32,8 @@ namespace CheckUpManager5.Tests
             q.execSql("insert into tj_regist (reg_id, cid, barcode, reg_group_code, trade_type_id, check_state_id, tj_state, reg_age, create_by, create_time)"
                 + " values (?, ?, ?, 1, 1, 23, 4, 40, 6, sysdate)", RegId, Cid, Barcode);
             KsId = q.GetInt("select seq_xm_item.nextval from dual");
-            q.execSql("insert into xm_item (item_id, item_name, father, note_type_id, pym, place, use_state_id) values (?, ?, 0, 2, 'NK', 1, 1)", KsId, "内科" + mark.Substring(0, 4));
+            q.execSql("insert into xm_item (item_id, item_name, item_code, father, note_type_id, pym, place, use_state_id) values (?, ?, ?, 0, 2, 'NK', 1, 1)",
+                KsId, "内科" + mark.Substring(0, 4), "K" + mark);
             ItemId = q.GetInt("select seq_xm_item.nextval from dual");
             q.execSql("insert into xm_item (item_id, item_name, father, note_type_id, pym, place, use_state_id) values (?, '血压', ?, 3, 'XY', 1, 1)", ItemId, KsId);
             q.execSql("insert into tj_check_item (check_item_id, reg_id, item_id, check_rusult, check_result_flag_id, is_checked, check_time, create_by, create_time, modify_by, modify_time)"
@@ -42,6 +48,23 @@ namespace CheckUpManager5.Tests
         public static Jb_worker_lstBE Admin()
         {
             return new Jb_worker_lstBE { Worker_id = 6, Worker_name = "admin", Real_name = "管理员" };
+        }
+
+        /// <summary>Scans the barcode into a chief check, answering its messages with the answer given.</summary>
+        public static MessageBoxes Scan(Form chiefCheck, string barcode, DialogResult answer = DialogResult.OK)
+        {
+            using (MessageBoxes boxes = new MessageBoxes(answer))
+            {
+                Field<TextEdit>(chiefCheck, "txtBarcodeInfo").Text = barcode;
+                Call(chiefCheck, "txtBarcodeInfo_KeyDown", null, new KeyEventArgs(Keys.Enter));
+                return boxes;
+            }
+        }
+
+        /// <summary>The advice lines a chief check shows.</summary>
+        public static DataTable Advice(Form chiefCheck)
+        {
+            return (DataTable)Field<GridControl>(chiefCheck, "gdAdviceCheck").DataSource;
         }
     }
 }
