@@ -23,7 +23,7 @@ namespace CommonAccess
         }
 
         /// <summary>The value as a decimal; 0 when empty or not a number.</summary>
-        public static decimal ToDecimal(object value)
+        public static decimal ToDecimal(this object value)
         {
             if (IsEmpty(value)) return 0m;
             if (value is IConvertible && !(value is string))

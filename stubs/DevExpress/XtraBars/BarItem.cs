@@ -82,6 +82,14 @@ namespace DevExpress.XtraBars
         public event ItemClickEventHandler ItemClick;
         public event ItemClickEventHandler ItemDoubleClick;
 
+        /// <summary>The item is pressed (an edit item: its editor is entered).</summary>
+        public event ItemClickEventHandler ItemPress;
+
+        protected internal virtual void OnPress(BarItemLink link)
+        {
+            if (enabled) ItemPress?.Invoke(this, new ItemClickEventArgs(this, link));
+        }
+
         /// <summary>Raises ItemClick as a click on the item's first link does.</summary>
         public void PerformClick()
         {

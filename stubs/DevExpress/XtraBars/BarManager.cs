@@ -47,6 +47,14 @@ namespace DevExpress.XtraBars
             EditorKeyDown?.Invoke(editor, e);
         }
 
+        /// <summary>A character typed in a bar editor.</summary>
+        public event KeyPressEventHandler EditorKeyPress;
+
+        internal void RaiseEditorKeyPress(BaseEdit editor, KeyPressEventArgs e)
+        {
+            EditorKeyPress?.Invoke(editor, e);
+        }
+
         internal void RaiseItemClick(ItemClickEventArgs e)
         {
             ItemClick?.Invoke(this, e);
