@@ -188,5 +188,35 @@ namespace CheckUpManager5.Tests.AreaB
                 form.Close();
             }
         }
+
+        [Fact]
+        public void TheIdCardOnTheReaderFillsTheClient()
+        {
+            XmlControl xml = new XmlControl();
+            string use = xml.GetNodeValue("Config/sfz/usesfz"), logo = xml.GetNodeValue("Config/sfz/uselogo");
+            xml.SetNodeValue("Config/sfz/usesfz", "1");
+            xml.SetNodeValue("Config/sfz/uselogo", "cvr100");
+            Environment.SetEnvironmentVariable("CHECKUP_IDCARD", "何读卡|女|汉|19920315|北京市东城区|110101199203150026");
+            try
+            {
+                using (MessageBoxes boxes = new MessageBoxes())
+                {
+                    ClientAccess form = Open(ClientAccess.QueryAcs.register, ClientAccess.BookOrReg.reg);
+                    Call(form, "txtCardId_All_Click");
+                    Assert.Equal("何读卡", Get<DevExpress.XtraEditors.TextEdit>(form, "txtUserName_All").Text);
+                    Assert.Equal("110101199203150026", Get<DevExpress.XtraEditors.TextEdit>(form, "txtCardId_All").Text);
+                    Assert.Equal(2, Convert.ToInt32(Get<DevExpress.XtraEditors.LookUpEdit>(form, "lookUp_Sex").EditValue));
+                    Assert.Equal(new DateTime(1992, 3, 15), Get<DevExpress.XtraEditors.DateEdit>(form, "txtBirthday").DateTime.Date);
+                    form.Close();
+                }
+            }
+            finally
+            {
+                Environment.SetEnvironmentVariable("CHECKUP_IDCARD", null);
+                xml = new XmlControl();
+                xml.SetNodeValue("Config/sfz/usesfz", use);
+                xml.SetNodeValue("Config/sfz/uselogo", logo);
+            }
+        }
     }
 }
