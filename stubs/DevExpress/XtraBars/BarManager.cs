@@ -63,11 +63,23 @@ namespace DevExpress.XtraBars
             UpdateDocks();
         }
 
-        /// <summary>Shows the bars again in every dock control.</summary>
+        static readonly DockStyle[] Sides = { DockStyle.Top, DockStyle.Bottom, DockStyle.Left, DockStyle.Right };
+
+        /// <summary>
+        /// Shows the bars again in every dock control. The dock controls stand in the manager's Form;
+        /// one that a designer left without a side takes the side of its place (the four are made
+        /// in the order top, bottom, left, right).
+        /// </summary>
         internal void UpdateDocks()
         {
             if (initializing) return;
-            foreach (BarDockControl dock in DockControls) dock.Rebuild();
+            for (int i = 0; i < DockControls.Count; i++)
+            {
+                BarDockControl dock = DockControls[i];
+                if (dock.Dock == DockStyle.None) dock.Dock = Sides[i % Sides.Length];
+                if (Form != null && dock.Parent != null && dock.Parent != Form) Form.Controls.Add(dock);
+                dock.Rebuild();
+            }
             if (!filtering)
             {
                 filtering = true;

@@ -75,7 +75,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         public int IndicatorWidth
         {
             get { return indicatorWidth; }
-            set { indicatorWidth = value; panel.Rows.Invalidate(); }
+            set { if (indicatorWidth == value) return; indicatorWidth = value; panel.Rows.Invalidate(); }
         }
 
         public event RowStyleEventHandler RowStyle;
