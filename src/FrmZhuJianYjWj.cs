@@ -1,39 +1,15 @@
 using System.Data;
-using System.Windows.Forms;
-using DevExpress.XtraEditors;
-using DevExpress.XtraGrid;
-using DevExpress.XtraGrid.Views.Grid;
 
 namespace CheckUpManager5
 {
     /// <summary>
-    /// 未检科室提示: the departments of a client not yet (fully) checked, shown before his chief check
-    /// or report goes on.
+    /// 未检科室: the departments of a check-up that are not (fully) checked yet (科室, 体检状态, ...).
     /// </summary>
-    public class FrmZhuJianYjWj : XtraForm
+    public class FrmZhuJianYjWj : FrmGridList
     {
-        private GridControl grdKs;
-        private GridView grvKs;
-
-        public FrmZhuJianYjWj(DataTable departments)
+        public FrmZhuJianYjWj(DataTable departments) : base("未检科室提示", 500, 300)
         {
-            grdKs = new GridControl { Name = "grdKs", Dock = DockStyle.Fill };
-            grvKs = new GridView(grdKs) { Name = "grvKs" };
-            grvKs.OptionsBehavior.Editable = false;
-            grvKs.OptionsView.ShowGroupPanel = false;
-            grdKs.MainView = grvKs;
-            grdKs.DataSource = departments;
-            foreach (string hidden in new[] { "regid", "登记ID", "ksid" })
-            {
-                if (grvKs.Columns[hidden] != null) grvKs.Columns[hidden].Visible = false;
-            }
-            SimpleButton btnOk = new SimpleButton { Name = "btnOk", Text = "确定", Dock = DockStyle.Bottom, DialogResult = DialogResult.OK };
-            Controls.Add(grdKs);
-            Controls.Add(btnOk);
-            AcceptButton = btnOk;
-            Text = "提示：以下科室还未检查完毕";
-            ClientSize = new System.Drawing.Size(420, 300);
-            StartPosition = FormStartPosition.CenterScreen;
+            Fill(departments, new[] { "REGID", "登记ID", "KSID", "位置" });
         }
     }
 }

@@ -4,9 +4,7 @@ using System.Data;
 namespace CheckUpBF
 {
     /// <summary>
-    /// What is kept about a worker: his further information (jb_wk_extend_info_lst, one content a
-    /// worker and type), his particulars (jb_worker_ident), his group, his sessions, his log and
-    /// his errors.
+    /// The further information of workers (jb_wk_extend_info_lst), one content a worker and type.
     /// </summary>
     public class JBBusiness
     {
@@ -16,6 +14,16 @@ namespace CheckUpBF
         public string GetWorkerInfoContentByWorkIDAndInfoType(int workerId, int infoTypeId)
         {
             return query.GetScalar("select content from jb_wk_extend_info_lst where worker_id = ? and info_type_id = ?", workerId, infoTypeId);
+        }
+
+        /// <summary>Keeps the worker's information of that type (one a worker and type).</summary>
+        public void SetWorkerInfoContent(int workerId, int infoTypeId, string content)
+        {
+            if (query.execSql("update jb_wk_extend_info_lst set content = ? where worker_id = ? and info_type_id = ?", content, workerId, infoTypeId) == 0)
+            {
+                query.execSql("insert into jb_wk_extend_info_lst (wk_extend_info_id, worker_id, info_type_id, content) values (seq_jb_wk_extend_info_lst.nextval, ?, ?, ?)",
+                    workerId, infoTypeId, content);
+            }
         }
 
         /// <summary>The worker's further information, all types.</summary>
