@@ -593,6 +593,7 @@ namespace CheckUpManager5 {
             this.lookUpTheme.Properties.NullText = "";
             this.lookUpTheme.Size = new System.Drawing.Size(198, 20);
             this.lookUpTheme.TabIndex = 26;
+            this.lookUpTheme.EditValueChanged += new System.EventHandler(this.lookUpTheme_EditValueChanged);
             // 
             // labelControl1
             // 

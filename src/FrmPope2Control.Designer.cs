@@ -43,6 +43,8 @@ namespace CheckUpManager5
             this.toolStripMenuItem9 = new System.Windows.Forms.ToolStripMenuItem();
             this.toolStripMenuItem10 = new System.Windows.Forms.ToolStripMenuItem();
             this.toolStripMenuItem11 = new System.Windows.Forms.ToolStripMenuItem();
+            this.toolStripMenuItem12 = new System.Windows.Forms.ToolStripMenuItem();
+            this.toolStripMenuItem13 = new System.Windows.Forms.ToolStripMenuItem();
             this.toolStripMenuItem14 = new System.Windows.Forms.ToolStripMenuItem();
             this.groupControl2 = new DevExpress.XtraEditors.GroupControl();
             this.trlControl = new DevExpress.XtraTreeList.TreeList();
@@ -162,6 +164,8 @@ namespace CheckUpManager5
             this.toolStripMenuItem9,
             this.toolStripMenuItem10,
             this.toolStripMenuItem11,
+            this.toolStripMenuItem12,
+            this.toolStripMenuItem13,
             this.toolStripMenuItem14});
             this.cmsPope.Name = "cmsGroup";
             this.cmsPope.Size = new System.Drawing.Size(143, 114);
@@ -193,6 +197,20 @@ namespace CheckUpManager5
             this.toolStripMenuItem11.Size = new System.Drawing.Size(142, 22);
             this.toolStripMenuItem11.Text = "修改";
             this.toolStripMenuItem11.Click += new System.EventHandler(this.toolStripMenuItem11_Click);
+            // 
+            // toolStripMenuItem12
+            // 
+            this.toolStripMenuItem12.Name = "toolStripMenuItem12";
+            this.toolStripMenuItem12.Size = new System.Drawing.Size(142, 22);
+            this.toolStripMenuItem12.Text = "上移";
+            this.toolStripMenuItem12.Click += new System.EventHandler(this.toolStripMenuItem12_Click);
+            // 
+            // toolStripMenuItem13
+            // 
+            this.toolStripMenuItem13.Name = "toolStripMenuItem13";
+            this.toolStripMenuItem13.Size = new System.Drawing.Size(142, 22);
+            this.toolStripMenuItem13.Text = "下移";
+            this.toolStripMenuItem13.Click += new System.EventHandler(this.toolStripMenuItem13_Click);
             // 
             // toolStripMenuItem14
             // 
@@ -399,6 +417,8 @@ namespace CheckUpManager5
         private System.Windows.Forms.ToolStripMenuItem toolStripMenuItem9;
         private System.Windows.Forms.ToolStripMenuItem toolStripMenuItem10;
         private System.Windows.Forms.ToolStripMenuItem toolStripMenuItem11;
+        private System.Windows.Forms.ToolStripMenuItem toolStripMenuItem12;
+        private System.Windows.Forms.ToolStripMenuItem toolStripMenuItem13;
         private System.Windows.Forms.ToolStripMenuItem toolStripMenuItem14;
         private System.Windows.Forms.ContextMenuStrip cmsControl;
         private System.Windows.Forms.ToolStripMenuItem 添加同级控件ToolStripMenuItem;

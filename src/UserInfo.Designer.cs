@@ -1171,6 +1171,8 @@ namespace CheckUpManager5
             this.trlRole.Size = new System.Drawing.Size(653, 228);
             this.trlRole.StateImageList = this.imageList1;
             this.trlRole.TabIndex = 20;
+            this.trlRole.GetStateImage += new DevExpress.XtraTreeList.GetStateImageEventHandler(this.trlRole_GetStateImage);
+            this.trlRole.MouseDown += new System.Windows.Forms.MouseEventHandler(this.trlRole_MouseDown);
             // 
             // treeListColumn3
             // 
