@@ -39,8 +39,7 @@ namespace CheckUpManager5.Tests.AreaJ
             int first = System.Convert.ToInt32(ranges.Rows[0]["RANGE_ID"]), second = System.Convert.ToInt32(ranges.Rows[1]["RANGE_ID"]);
 
             GridView view = Dialogs.Field<GridView>(frm, "grv_Range");
-            for (int i = 0; i < view.DataRowCount; i++)
-                if (view.GetRowCellValue(i, "RANGE_ID").ToString() == first.ToString()) view.FocusedRowHandle = i;
+            Grids.Focus(view, "RANGE_ID", first);
             Dialogs.Call(frm, "barMoveDown_Range_ItemClick");
             Dialogs.Call(frm, "barCommit_Range_ItemClick");
             Assert.True(q.GetInt("select place from xm_range where range_id = ?", first) > q.GetInt("select place from xm_range where range_id = ?", second));

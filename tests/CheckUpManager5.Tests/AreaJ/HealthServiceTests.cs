@@ -12,12 +12,6 @@ namespace CheckUpManager5.Tests.AreaJ
     {
         readonly QueryBF q = new QueryBF();
 
-        static void Focus(GridView view, string field, object value)
-        {
-            for (int i = 0; i < view.DataRowCount; i++)
-                if (view.GetRowCellValue(i, field).ToString() == value.ToString()) view.FocusedRowHandle = i;
-        }
-
         [Fact]
         public void ARecordTypeIsAddedOnceByItsNameAndDeleted()
         {
@@ -49,7 +43,7 @@ namespace CheckUpManager5.Tests.AreaJ
             Assert.Contains("已存在", taken.All);
             Assert.Equal(1, q.GetInt("select count(*) from tj_record_type where record_type_name = ?", name));
 
-            Focus(Dialogs.Field<GridView>(frm, "grv_RecordType"), "RECORD_TYPE_ID", id);
+            Grids.Focus(Dialogs.Field<GridView>(frm, "grv_RecordType"), "RECORD_TYPE_ID", id);
             using (new Dialogs(f => { }, DialogResult.Yes))
             {
                 Dialogs.Call(frm, "barRecord_Type_Delete_ItemClick");
@@ -78,7 +72,7 @@ namespace CheckUpManager5.Tests.AreaJ
             int id = q.GetInt("select client_class_id from ka_client_class where class_name = ?", name);
             Assert.Equal("0.8000", q.GetScalar("select discount from ka_client_class where client_class_id = ?", id));
 
-            Focus(Dialogs.Field<GridView>(frm, "grvClientLevel"), "编号", id);
+            Grids.Focus(Dialogs.Field<GridView>(frm, "grvClientLevel"), "编号", id);
             string shown = null;
             using (new Dialogs(f =>
             {

@@ -34,8 +34,7 @@ namespace CheckUpManager5.Tests.AreaJ
             Assert.Equal(n, q.GetInt("select bar_rule_type_id from cx_bar_gr_type where bar_gr_type_id = ?", id));
 
             GridView types = Dialogs.Field<GridView>(frm, "grv_BarGroup_Type");
-            for (int i = 0; i < types.DataRowCount; i++)
-                if (types.GetRowCellValue(i, "BAR_GR_TYPE_ID").ToString() == id.ToString()) types.FocusedRowHandle = i;
+            Grids.Focus(types, "BAR_GR_TYPE_ID", id);
             Assert.Equal("规则" + n, types.GetFocusedRowCellValue("BAR_RULE_TYPE_NAME"));
             using (new Dialogs(f =>
             {

@@ -23,12 +23,6 @@ namespace CheckUpManager5.Tests.AreaJ
             return q.GetInt("select " + sequence + ".nextval from dual");
         }
 
-        static void Focus(GridView view, string field, object value)
-        {
-            for (int i = 0; i < view.DataRowCount; i++)
-                if (view.GetRowCellValue(i, field).ToString() == value.ToString()) view.FocusedRowHandle = i;
-        }
-
         /// <summary>Fills the dialog's editors of those names and presses 保存.</summary>
         static void Save(Form f, params string[] nameValues)
         {
@@ -78,7 +72,7 @@ namespace CheckUpManager5.Tests.AreaJ
             edit.Close();
 
             XtraTabControlPage(frm, "xtpWorker");
-            Focus(Dialogs.Field<GridView>(frm, "grvUser"), "WORKER_ID", 6);
+            Grids.Focus(Dialogs.Field<GridView>(frm, "grvUser"), "WORKER_ID", 6);
             Dialogs refused = new Dialogs(f => { });
             using (refused)
             {
@@ -167,7 +161,7 @@ namespace CheckUpManager5.Tests.AreaJ
             UserManager frm = new UserManager(6);
             frm.Show();
             XtraTabControlPage(frm, "xtpWorkerClass");
-            Focus(Dialogs.Field<GridView>(frm, "grvWorks"), "WORKER_ID", worker);
+            Grids.Focus(Dialogs.Field<GridView>(frm, "grvWorks"), "WORKER_ID", worker);
             TreeList grades = Dialogs.Field<TreeList>(frm, "trlClass");
             new TreeCheckUtil(grades).SetCheckedNode(grades.FindNodeByFieldValue("CLIENT_CLASS_ID", grade));
             Dialogs saved = new Dialogs(f => { });
