@@ -3301,3 +3301,230 @@ create table tj_record_type (
   modify_time date
 );
 
+
+-- ---------------------------------------------------------------- g_store
+-- The stores (仓库) that consumables are taken into and handed out of.
+create sequence seq_g_store start with 100;
+create table g_store (
+  g_store_id number(10) primary key,
+  ckbh varchar2(50),
+  ckmc varchar2(100),
+  place number(10),
+  use_state_id number(10) default 1,
+  memo varchar2(400)
+);
+
+-- ---------------------------------------------------------------- g_wp
+-- The goods (物品, consumables) by their code wpbh; the units, kinds and uses are wz_zdb entries
+-- (93 units, 90 use classes, 91 instruments, 85 operation types, 86 use groups, 87 natures).
+create sequence seq_g_wp start with 100;
+create table g_wp (
+  g_wp_id number(10) primary key,
+  wpbh varchar2(50),
+  wpmc varchar2(200),
+  tymc varchar2(200),
+  symc varchar2(200),
+  ywmc varchar2(200),
+  wpsylb number(10),
+  jhj number(12,2),
+  chj number(12,2),
+  zdkc number(10),
+  wpdw number(10),
+  wpxdw number(10),
+  dwsl number(10),
+  ys varchar2(50),
+  gg varchar2(100),
+  ckfw varchar2(200),
+  syyq number(10),
+  wpczlx number(10),
+  wpsyytfl number(10),
+  wpxzzl number(10),
+  wpph varchar2(50),
+  wpyxq varchar2(50),
+  bzbh varchar2(100),
+  pzrq varchar2(50),
+  xgrq varchar2(50),
+  scqy varchar2(200),
+  scxkz varchar2(100),
+  zsbh varchar2(100),
+  zysx varchar2(1000),
+  bz varchar2(1000),
+  zdlyl number(10),
+  xhgzr number(10),
+  "KEY" varchar2(50),
+  is_show number(1) default 1,
+  is_default_show number(1) default 0,
+  place number(10),
+  create_by number(10),
+  create_time date,
+  modify_by number(10),
+  modify_time date
+);
+
+-- ---------------------------------------------------------------- v_g_wp
+-- The goods with the names of their dictionary entries: the ids as ...ID (WPDWID, ...) and the
+-- names under the columns' own names (WPDW the unit's name, ...).
+create view v_g_wp as
+  select g.g_wp_id, g.wpbh, g.wpmc, g.tymc, g.symc, g.ywmc, g.jhj, g.chj, g.zdkc, g.dwsl, g.ys, g.gg, g.ckfw,
+    g.wpph, g.wpyxq, g.bzbh, g.pzrq, g.xgrq, g.scqy, g.scxkz, g.zsbh, g.zysx, g.bz, g.zdlyl, g.xhgzr, g.place,
+    g.wpsylb wpsylbid, lb.name wpsylb, g.wpdw wpdwid, dw.name wpdw, g.wpxdw wpxdwid, xdw.name wpxdw,
+    g.syyq syyqid, yq.name syyq, g.wpczlx wpczlxid, cz.name wpczlx, g.wpsyytfl wpsyytflid, yt.name wpsyytfl,
+    g.wpxzzl wpxzzlid, xz.name wpxzzl
+  from g_wp g
+  left join wz_zdb lb on lb.wz_zdb_id = g.wpsylb left join wz_zdb dw on dw.wz_zdb_id = g.wpdw
+  left join wz_zdb xdw on xdw.wz_zdb_id = g.wpxdw left join wz_zdb yq on yq.wz_zdb_id = g.syyq
+  left join wz_zdb cz on cz.wz_zdb_id = g.wpczlx left join wz_zdb yt on yt.wz_zdb_id = g.wpsyytfl
+  left join wz_zdb xz on xz.wz_zdb_id = g.wpxzzl;
+
+-- ---------------------------------------------------------------- g_wpkc
+-- The stock of each goods (库存量 kcl) as taking in and using up count it.
+create sequence seq_g_wpkc start with 100;
+create table g_wpkc (
+  g_wpkc_id number(10) primary key,
+  g_wp_id number(10),
+  kcl number(12,2) default 0,
+  create_time date,
+  modify_time date
+);
+
+-- ---------------------------------------------------------------- g_wpxhqkmxb
+-- The movements of a goods' stock (物品消耗情况明细): sl taken in (+) or used up (-), of a batch
+-- (scph) and expiry (yxq), and the stock left after it (wpsycql).
+create sequence seq_g_wpxhqkmxb start with 100;
+create table g_wpxhqkmxb (
+  g_wpxhqkmxb_id number(10) primary key,
+  g_wp_id number(10),
+  sl number(12,2),
+  wpsycql number(12,2),
+  scph varchar2(50),
+  yxq varchar2(50),
+  create_time date
+);
+
+-- ---------------------------------------------------------------- g_rkmx
+-- The lines of goods taken into a store (入库明细): rksl of the goods wpbh into the store ckid.
+create sequence seq_g_rkmx start with 100;
+create table g_rkmx (
+  g_rkmx_id number(10) primary key,
+  g_rk_id number(10),
+  wpbh varchar2(50),
+  ckid number(10),
+  gg varchar2(100),
+  dw number(10),
+  dwsl number(10),
+  rksl number(10),
+  dj number(12,2),
+  xsj number(12,2),
+  ghdw varchar2(200),
+  yhr varchar2(50),
+  cgr varchar2(50),
+  rkr varchar2(50),
+  scph varchar2(50),
+  yxq varchar2(50),
+  bz varchar2(1000),
+  "KEY" varchar2(50),
+  is_show number(1) default 1,
+  is_default_show number(1) default 0,
+  place number(10),
+  create_id number(10),
+  create_time date,
+  modify_id number(10),
+  modify_time date
+);
+
+-- ---------------------------------------------------------------- g_ckmx
+-- The lines of goods handed out of a store (出库明细): cksl of the goods wpbh out of the store ckid.
+create sequence seq_g_ckmx start with 100;
+create table g_ckmx (
+  g_ckmx_id number(10) primary key,
+  g_ck_id number(10),
+  wpbh varchar2(50),
+  ckid number(10),
+  gg varchar2(100),
+  dw number(10),
+  dwsl number(10),
+  cksl number(10),
+  scph varchar2(50),
+  bz varchar2(1000),
+  "KEY" varchar2(50),
+  is_show number(1) default 1,
+  is_default_show number(1) default 0,
+  place number(10),
+  create_id number(10),
+  create_time date,
+  modify_id number(10),
+  modify_time date
+);
+
+-- ---------------------------------------------------------------- g_wpksgx
+-- The consumables a department uses (科室耗材): xhl of the goods wpbh in ts days.
+create sequence seq_g_wpksgx start with 100;
+create table g_wpksgx (
+  g_wpksgx_id number(10) primary key,
+  ksbh number(10),
+  wpbh varchar2(50),
+  xhl number(10),
+  ts number(10),
+  create_by number(10),
+  create_time date,
+  modify_by number(10),
+  modify_time date
+);
+
+-- ---------------------------------------------------------------- g_xmdyhc
+-- The consumables an item uses (项目耗材): the dose syjl (unit jldw) of the goods wpbh, the goods
+-- ycwpbh taken instead when it fails, the wells a test takes (ksl), a use rule (sygzlx: wz_zdb 92).
+create sequence seq_g_xmdyhc start with 100;
+create table g_xmdyhc (
+  g_xmdyhc_id number(10) primary key,
+  xmbh number(10),
+  wpbh varchar2(50),
+  syjl number(12,2),
+  jldw number(10),
+  ksl number(10),
+  ycwpbh varchar2(50),
+  ycsyjl number(12,2),
+  ycjldw number(10),
+  rc number(10),
+  sygzlx number(10),
+  bz varchar2(1000),
+  "KEY" varchar2(50),
+  is_show number(1) default 1,
+  is_default_show number(1) default 0,
+  place number(10),
+  create_id number(10),
+  create_time date,
+  modify_id number(10),
+  modify_time date
+);
+
+-- ---------------------------------------------------------------- ws_item
+-- The items sent to outside laboratories (外送项目): the outside name (wsitemname) and the item of
+-- the check-up it gives the result of (tjitemname, an xm_item name).
+create sequence seq_ws_item start with 100;
+create table ws_item (
+  id number(10) primary key,
+  wsitemname varchar2(200),
+  tjitemname varchar2(200),
+  create_by number(10),
+  create_time date
+);
+
+-- ---------------------------------------------------------------- ws_item_value
+-- The outside results taken in (外送结果): the value of an item of a registration, its state, the
+-- doctor who checked and who audited it, and the department summary it brought.
+create sequence seq_ws_item_value start with 100;
+create table ws_item_value (
+  ws_item_value_id number(10) primary key,
+  reg_id number(10),
+  barcode varchar2(50),
+  item_id number(10),
+  item_value varchar2(4000),
+  result_state varchar2(50),
+  summary varchar2(4000),
+  check_doctor varchar2(50),
+  audit_doctor varchar2(50),
+  audit_no varchar2(50),
+  check_date date,
+  create_time date
+);

@@ -561,3 +561,26 @@ insert into jb_fun_ctrl (function_id, ctrl_mdl_id)
 insert into jb_worker_role_function (role_id, function_id, use_flag)
   select distinct 1, fc.function_id, 1 from jb_fun_ctrl fc inner join jb_ctrl_model c on c.ctrl_mdl_id = fc.ctrl_mdl_id inner join jb_ctrl_model p on p.ctrl_mdl_id = c.father
   where p.ctrl_name in ('MainForm', 'MainDashboard') and p.father = 0 and not exists (select 1 from jb_worker_role_function r where r.role_id = 1 and r.function_id = fc.function_id);
+
+-- The materials: a store, and the dictionary entries the goods are described with (wz_zdb: 93
+-- units, 90 use classes, 91 instruments, 85 operation types, 86 use groups, 87 natures, 92 the
+-- rules consumables are used by).
+insert into g_store (g_store_id, ckbh, ckmc, place) values (1, 'CK01', '耗材库', 1);
+insert into wz_zdb (wz_zdb_id, wz_zdflb_id, name, place) values (9301, 93, '盒', 1);
+insert into wz_zdb (wz_zdb_id, wz_zdflb_id, name, place) values (9302, 93, '支', 2);
+insert into wz_zdb (wz_zdb_id, wz_zdflb_id, name, place) values (9303, 93, 'ml', 3);
+insert into wz_zdb (wz_zdb_id, wz_zdflb_id, name, place) values (9001, 90, '一次性', 1);
+insert into wz_zdb (wz_zdb_id, wz_zdflb_id, name, place) values (9002, 90, '重复使用', 2);
+insert into wz_zdb (wz_zdb_id, wz_zdflb_id, name, place) values (9101, 91, '通用', 1);
+insert into wz_zdb (wz_zdb_id, wz_zdflb_id, name, place) values (8501, 85, '领用', 1);
+insert into wz_zdb (wz_zdb_id, wz_zdflb_id, name, place) values (8601, 86, '检验', 1);
+insert into wz_zdb (wz_zdb_id, wz_zdflb_id, name, place) values (8602, 86, '检查', 2);
+insert into wz_zdb (wz_zdb_id, wz_zdflb_id, name, place) values (8701, 87, '试剂', 1);
+insert into wz_zdb (wz_zdb_id, wz_zdflb_id, name, place) values (8702, 87, '耗材', 2);
+insert into wz_zdb (wz_zdb_id, wz_zdflb_id, name, place) values (9201, 92, '按人次', 1);
+insert into wz_zdb (wz_zdb_id, wz_zdflb_id, name, place) values (9202, 92, '按测试孔数', 2);
+
+-- The outside results' import (FrmNPort): the sheet's column names, in the order barcode, item,
+-- value, state, date, doctor, summary, auditor.
+insert into jb_sys_para_lst (para_id, para_name, para_values)
+  select seq_jb_sys_para_lst.nextval, '外送项目用的列名', '体检号@#项目名称@#结果@#结果状态@#检查日期@#检查者@#小结@#审核者' from dual;

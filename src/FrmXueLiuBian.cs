@@ -19,7 +19,7 @@ namespace CheckUpManager5
         private DateTimePicker dpStart;
         private Button btnClose;
         private Button btnOk;
-        string itemname = "", barcode = "", state = "", sex = ""; string strConn = "Provider=Microsoft.Jet.OLEDB.4.0;Data Source=F:\\源文件1（早期用）\\源文件\\数据库.mdb"; decimal up = 0, down = 0, cvalue = 0; string cid = ""; string sql = ""; DataTable dt = new DataTable();
+        string itemname = "", barcode = "", state = "", sex = ""; string strConn = "Provider=Microsoft.Jet.OLEDB.4.0;Data Source=" + System.Configuration.ConfigurationManager.AppSettings["TctDatabase"]; decimal up = 0, down = 0, cvalue = 0; string cid = ""; string sql = ""; DataTable dt = new DataTable();
         DataTable itemdt = new DataTable();
         private IContainer components = null;
         public FrmXueLiuBian(CheckUpBE.Jb_worker_lstBE jb_worker)
@@ -29,7 +29,7 @@ namespace CheckUpManager5
             worker = jb_worker;
         }
         /// <summary>
-        /// Runs the query against the fixed Access file and returns its first table; any exception
+        /// Runs the query against the Access file of the setting TctDatabase and returns its first table; any exception
         /// is swallowed and the current dt field is returned in its place.
         /// </summary>
         private DataTable DBConnect(string strSql)

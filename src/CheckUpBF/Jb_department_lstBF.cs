@@ -44,5 +44,17 @@ namespace CheckUpBF
         {
             query.execSql("update jb_department_lst set father = ? where depa_id = ?", fatherId, id);
         }
+
+        /// <summary>The department of that id: DEPA_ID and DEPA_NAME (no row when there is none).</summary>
+        public DataTable GetAllNameAndIDInDepaID(int depaId)
+        {
+            return query.GetTable("select depa_id, depa_name from jb_department_lst where depa_id = ?", depaId);
+        }
+
+        /// <summary>The department of the item tree (ksnameid) whose items are checked in the room; 0 when none is.</summary>
+        public int GetSecondKsCode(int depaId)
+        {
+            return query.GetInt("select min(item_id) from xm_item where depa_id = ? and note_type_id = 2", depaId);
+        }
     }
 }

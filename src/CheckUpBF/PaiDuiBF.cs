@@ -349,5 +349,13 @@ namespace CheckUpBF
         {
             return query.GetTable("select depa_id, depa_name from jb_department_lst where nvl(use_state_id, 1) = 1 order by place, depa_id");
         }
+
+        /// <summary>The client waiting in the room today under that queue number (排队号): reg_id, 体检号, 姓名, 性别, 团体名称.</summary>
+        public DataTable GetPaiduiStateByDepaIDAndRegID(int depaID, int queueNo)
+        {
+            return query.GetTable("select q.reg_id, q.barcode 体检号, b.name 姓名, b.sex_name 性别, g.group_name 团体名称 from pd_queue q"
+                + " join v_client_base_info b on b.reg_id = q.reg_id left join tt_groups g on g.group_id = b.group_id"
+                + " where q.depa_id = ? and q.queue_no = ? and q.state = 0 and to_char(q.create_time, 'yyyy-mm-dd') = to_char(sysdate, 'yyyy-mm-dd')", depaID, queueNo);
+        }
     }
 }

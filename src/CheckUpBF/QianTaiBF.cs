@@ -1,6 +1,8 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
+using System.Linq;
+using System.Xml.Linq;
 using CheckUpBE;
 using CheckUpInterFace;
 
@@ -775,13 +777,56 @@ namespace CheckUpBF
 
 
         /// <summary>
-        /// Notes for the HIS that a registration's guide sheet was voided (his_change, which the
-        /// HIS link sends on); "" when noted, else why not.
+        /// Tells the HIS that a registration's guide sheet (its application there) was voided: the
+        /// change is noted (his_change) and sent through the HIS link, and marked sent when the HIS
+        /// takes it; "" when it did, else why not (the HIS's answer).
         /// </summary>
         public string his_deleteChange(STHisBE_Input input, int workerId, string memo)
         {
-            return query.Run("insert into his_change (his_change_id, barcode, name, client_code, identity_card, change_type, memo, is_sent, create_by, create_time)"
-                + " values (seq_his_change.nextval, ?, ?, ?, ?, 'delete', ?, 0, ?, sysdate)", input.TJBH, input.XM, input.GRBH, input.SFZH, memo, workerId);
+            int id = query.GetInt("select seq_his_change.nextval from dual");
+            string error = query.Run("insert into his_change (his_change_id, barcode, name, client_code, identity_card, change_type, memo, is_sent, create_by, create_time)"
+                + " values (?, ?, ?, ?, ?, 'delete', ?, 0, ?, sysdate)", id, input.TJBH, input.XM, input.GRBH, input.SFZH, memo, workerId);
+            return error != "" ? error : SendHisChange(id, input, workerId, memo);
+        }
+
+        /// <summary>
+        /// Sends the noted change to the HIS (CancelApplication, an HL7 v3 message naming the
+        /// application by the barcode) and marks it sent when the HIS acknowledges it (AA); "" then,
+        /// else the HIS's reason.
+        /// </summary>
+        string SendHisChange(int hisChangeId, STHisBE_Input input, int workerId, string memo)
+        {
+            XNamespace v3 = "urn:hl7-org:v3";
+            XElement message = new XElement(v3 + "POOR_IN200901UV",
+                new XElement(v3 + "id", new XAttribute("extension", hisChangeId)),
+                new XElement(v3 + "creationTime", new XAttribute("value", DateTime.Now.ToString("yyyyMMddHHmmss"))),
+                new XElement(v3 + "controlActProcess", new XElement(v3 + "subject", new XElement(v3 + "placerGroup",
+                    new XElement(v3 + "id", new XAttribute("extension", input.TJBH ?? "")),
+                    new XElement(v3 + "patient",
+                        new XElement(v3 + "id", new XAttribute("extension", input.GRBH ?? "")),
+                        new XElement(v3 + "name", input.XM),
+                        new XElement(v3 + "idCard", input.SFZH)),
+                    new XElement(v3 + "reason", memo),
+                    new XElement(v3 + "author", new XElement(v3 + "id", new XAttribute("extension", workerId)))))));
+            XElement answer;
+            try
+            {
+                CheckUpManagerFifthly.WH_IXLAVOWebServiec.HisAdtBSSoapClient his = new CheckUpManagerFifthly.WH_IXLAVOWebServiec.HisAdtBSSoapClient();
+                answer = XElement.Parse(his.CancelApplication(message.ToString()));
+                his.Close();
+            }
+            catch (Exception ex)
+            {
+                return "HIS接口调用失败：" + ex.Message;
+            }
+            XElement ack = answer.Element(v3 + "acknowledgement");
+            if (ack != null && (string)ack.Attribute("typeCode") == "AA")
+            {
+                query.execSql("update his_change set is_sent = 1 where his_change_id = ?", hisChangeId);
+                return "";
+            }
+            XElement text = answer.Descendants(v3 + "text").FirstOrDefault();
+            return text == null ? "HIS未受理" : (string)text.Attribute("value");
         }
         #endregion
 

@@ -209,5 +209,11 @@ namespace CheckUpBF
         {
             return query.GetTable("select sign1, sign2 from cx_lis_blood_sign where sign_id = ?", signID);
         }
+
+        /// <summary>Whether the barcode was given to a booking or registration.</summary>
+        public bool isExistBarcode(string barcode)
+        {
+            return query.GetInt("select count(*) from tj_regist where barcode = ?", barcode) > 0;
+        }
     }
 }

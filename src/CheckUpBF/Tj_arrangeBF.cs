@@ -57,5 +57,11 @@ namespace CheckUpBF
             return query.GetTable("select a.arrange_id 排检ID, a.arrange_id, a.state_time, a.end_time, a.memo, r.reg_id, r.barcode from tj_regist r"
                 + " inner join tj_arrange a on a.arrange_id = r.arrange_id where r.cid = ? order by r.reg_id desc", cid);
         }
+
+        /// <summary>The barcode of the latest registration of the client with that archive number (档案号); "" when none.</summary>
+        public string GetBarcodeByCcode(string ccode)
+        {
+            return query.GetScalar("select r.barcode from tj_regist r join kh_client c on c.cid = r.cid where c.ccode = ? order by r.reg_id desc", ccode);
+        }
     }
 }

@@ -39,5 +39,12 @@ namespace CheckUpBF
         {
             return query.GetTable("select * from wz_zdb where wz_zdb_id = ?", id);
         }
+
+        /// <summary>The rules consumables are used by (category 92): 规则编码 and 规则名称, all of them (kind 1) or those in use.</summary>
+        public DataTable GetWpUseRule(int kind)
+        {
+            return query.GetTable("select wz_zdb_id 规则编码, name 规则名称 from wz_zdb where wz_zdflb_id = 92" + (kind == 1 ? "" : " and nvl(use_state_id, 1) = 1")
+                + " order by place, wz_zdb_id");
+        }
     }
 }
