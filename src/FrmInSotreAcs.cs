@@ -361,10 +361,7 @@ namespace CheckUpManager5
                     DataTable dt = new QueryBF().GetTable("select * from v_g_wp where wpmc='" + WPName.Replace("'", "''") + "'");
                     if (dt.Rows.Count > 0)
                     {
-                        // On this path the Tag holds G_WP_ID as text, while the picker stores the
-                        // item number column, so Wpbh is filled from different columns depending
-                        // on how the item was chosen.
-                        btnEditWPMC.Tag = dt.Rows[0]["G_WP_ID"].ToString();
+                        btnEditWPMC.Tag = dt.Rows[0]["WPBH"].ToString();
                         btnEditWPMC.Text = dt.Rows[0]["wpmc"].ToString();
                         txtDW.Tag = dt.Rows[0]["wpdwid"].ToString();
                         txtDW.Text = dt.Rows[0]["wpdw"].ToString();
@@ -401,7 +398,7 @@ namespace CheckUpManager5
                 DataTable dt = new QueryBF().GetTable("select * from v_g_wp where wpmc='" + WPName.Replace("'", "''") + "'");
                 if (dt.Rows.Count > 0)
                 {
-                    btnEditWPMC.Tag = dt.Rows[0]["G_WP_ID"].ToString();
+                    btnEditWPMC.Tag = dt.Rows[0]["WPBH"].ToString();
                     btnEditWPMC.Text = dt.Rows[0]["wpmc"].ToString();
                     txtDW.Tag = dt.Rows[0]["wpdwid"].ToString();
                     txtDW.Text = dt.Rows[0]["wpdw"].ToString();
