@@ -3062,3 +3062,29 @@ create table tc_lable (
   create_by number(10),
   create_time date
 );
+
+-- ---------------------------------------------------------------- worker_clientclass
+-- The client grades (ka_client_class) whose registrations a worker may list and print.
+create table worker_clientclass (
+  worker_id number(10),
+  client_class_id number(10),
+  primary key (worker_id, client_class_id)
+);
+
+-- ---------------------------------------------------------------- v_llr_paijian
+-- The registrations with the days they are arranged (排检) for and who arranged them.
+create view v_llr_paijian as
+  select r.reg_id, r.barcode, a.state_time, a.end_time, a.modify_by
+  from tj_regist r
+  inner join tj_arrange a on a.arrange_id = r.arrange_id;
+
+-- ---------------------------------------------------------------- v_mulitprint
+-- The bookings and registrations as the batch print lists them: the workbench's columns, the
+-- client's grade, who made the registration and when (book_or_reg_time), when it was audited
+-- (account_chk_time) and whether its guide sheet was printed (isprint).
+create view v_mulitprint as
+  select v.*, c.client_class_id, r.create_by, r.create_time book_or_reg_time, r.auditing_time account_chk_time,
+         nvl(r.auditing_state_id, 0) auditing_state_id, v."指引单打印状态" isprint, v."团体" "总团体"
+  from v_qt_reg v
+  inner join tj_regist r on r.reg_id = v.reg_id
+  inner join kh_client c on c.cid = v.cid;

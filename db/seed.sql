@@ -365,3 +365,6 @@ insert into xm_note_meaning_type (note_meaning_type_id, note_meaning_type_name, 
 insert into xm_person (person_id, person_code, person_name, sex, sex_id, age_down, age_up, pym, place) values (1, '01', '男性', 1, 1, 0, 150, 'NX', 1);
 insert into xm_person (person_id, person_code, person_name, sex, sex_id, age_down, age_up, pym, place) values (2, '02', '女性', 2, 2, 0, 150, 'NX', 2);
 insert into xm_person (person_id, person_code, person_name, sex, sex_id, age_down, age_up, pym, place) values (3, '03', '不限', 0, 0, 0, 150, 'BX', 3);
+
+-- The grades whose registrations the administrator lists and prints.
+insert into worker_clientclass (worker_id, client_class_id) values (6, 1);

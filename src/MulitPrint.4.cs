@@ -352,7 +352,7 @@ namespace CheckUpManager5
             }
             // This line also runs after the catch above. An exception partway through still opens
             // the dialog, holding only the entries collected before the error.
-            FrmJkz FrmNew = new FrmJkz(listN, jb_worker, cboName.Text.Trim());
+            FrmJKZ FrmNew = new FrmJKZ(listN, jb_worker, cboName.Text.Trim());
             FrmNew.ShowDialog();
         }
 

@@ -32,5 +32,25 @@ namespace CheckUpBF
         {
             return query.GetTable(Visits + "b.ccode = ? order by b.reg_id desc", ccode);
         }
+
+        /// <summary>
+        /// The combos of the registrations listed (their ids joined by commas), by department: how
+        /// many took each, how many have checked it, and what is checked and not checked in money.
+        /// </summary>
+        public DataTable GetComCheckState(string regIds)
+        {
+            string[] ids = (regIds ?? "").Split(new[] { ',' }, StringSplitOptions.RemoveEmptyEntries);
+            object[] values = Array.ConvertAll(ids, i => (object)Convert.ToInt32(i.Trim()));
+            string marks = string.Join(", ", Array.ConvertAll(ids, i => "?"));
+            return query.GetTable("select c.com_id, nvl(f.item_name, '其他') 科室类型, k.item_name 科室, c.com_name 组合名称, c.com_price 单价, count(*) 人数,"
+                + " sum(case when " + ComChecked + " then 1 else 0 end) 已检人数, sum(case when " + ComChecked + " then m.pay_price else 0 end) 已检费用,"
+                + " sum(case when " + ComChecked + " then 0 else m.pay_price end) 未检费用 from tj_person_meal m inner join tc_com c on c.com_id = m.com_id"
+                + " left join xm_item k on k.item_id = c.ksname_id left join xm_item f on f.item_id = k.father where m.reg_id in (" + marks + ")"
+                + " group by c.com_id, f.item_name, k.item_name, c.com_name, c.com_price order by f.item_name, k.item_name, c.com_id", values);
+        }
+
+        /// <summary>A combo (m) of a registration whose items are all checked, marked done or given up.</summary>
+        const string ComChecked = "not exists (select 1 from tj_check_item i where i.reg_id = m.reg_id and i.com_id = m.com_id and nvl(i.is_checked, 0) = 0"
+            + " and nvl(i.mark_checked, 0) = 0 and nvl(i.is_giveup, 0) = 0)";
     }
 }

@@ -849,5 +849,120 @@ namespace CheckUpBF
             return query.GetTable("select p.meal_name 套餐, p.com_name 组合, p.price 原价, p.pay_price 应收, p.discount 折扣, decode(nvl(p.is_pay, 0), 1, '已缴费', '未缴费') 缴费状态"
                 + " from tj_person_meal p where p.reg_id = ? order by p.person_meal_id", regId);
         }
+
+        #region 批量打印
+        /// <summary>
+        /// The bookings and registrations as the batch print lists them (v_mulitprint); a
+        /// condition on its columns (name, pym, ccode, barcode, identity_card, group_id,
+        /// check_state_id, client_class_id, clerk_code, create_by, book_or_reg_time,
+        /// account_chk_time, isprint, auditing_state_id) follows.
+        /// </summary>
+        const string MulitList = "select '' \"'序号'\", reg_id, check_state_id, trade_type_id, ccode, group_id, pym, 客户ID, 性别编码, 记录类型, 预约单号, 姓名, 性别, 年龄, 身份证, 手机,"
+            + " 客户编号, 总团体, 批次编码, 套餐, 套餐价格, 体检状态, 审核状态, 指引单打印状态, 排检开始日期, 排检终止日期, 业务员, 登记顺序, 操作时间 from v_mulitprint where 1 = 1 ";
+
+        const string MulitToday = " and to_char(book_or_reg_time, 'yyyy-mm-dd') = to_char(sysdate, 'yyyy-mm-dd')";
+        const string MulitArranged = " and to_char(state_time, 'yyyy-mm-dd') <= to_char(sysdate, 'yyyy-mm-dd') and to_char(nvl(end_time, state_time), 'yyyy-mm-dd') >= to_char(sysdate, 'yyyy-mm-dd')";
+        const string MulitAudited = " and auditing_state_id >= 1";
+
+        DataTable Mulit(string condition, params object[] values)
+        {
+            return query.GetTable(MulitList + condition + " order by reg_id desc", values);
+        }
+
+        /// <summary>The bookings and registrations that meet the condition.</summary>
+        public DataTable GetAllInofByMulPrint(string condition)
+        {
+            return Mulit(condition);
+        }
+
+        /// <summary>The audited bookings and registrations that meet the condition.</summary>
+        public DataTable GetAllInofByMulPrintYSH(string condition)
+        {
+            return Mulit(MulitAudited + condition);
+        }
+
+        /// <summary>Today's bookings (that meet the condition).</summary>
+        public DataTable GetTodayBook_MulitPrint(string condition = "")
+        {
+            return Mulit(" and check_state_id = 22" + MulitToday + condition);
+        }
+
+        /// <summary>Today's audited bookings (that meet the condition).</summary>
+        public DataTable GetTodayBookSH_MuliPrint(string condition = "")
+        {
+            return Mulit(" and check_state_id = 22" + MulitToday + MulitAudited + condition);
+        }
+
+        /// <summary>Today's registrations (that meet the condition).</summary>
+        public DataTable GetTodayReg_MulitPrint(string condition = "")
+        {
+            return Mulit(" and check_state_id <> 22" + MulitToday + condition);
+        }
+
+        /// <summary>Today's audited registrations (that meet the condition).</summary>
+        public DataTable GetTodayReg_QTSH_MulitPrint(string condition = "")
+        {
+            return Mulit(" and check_state_id <> 22" + MulitToday + MulitAudited + condition);
+        }
+
+        /// <summary>The bookings and registrations arranged for today (that meet the condition).</summary>
+        public DataTable GetTodayPJ_MulitPrint(string condition = "")
+        {
+            return Mulit(MulitArranged + condition);
+        }
+
+        /// <summary>The audited bookings and registrations arranged for today (that meet the condition).</summary>
+        public DataTable GetTodayPJ_SH_MulitPrint(string condition = "")
+        {
+            return Mulit(MulitArranged + MulitAudited + condition);
+        }
+
+        /// <summary>The bookings and registrations audited today (that meet the condition).</summary>
+        public DataTable GetToday_QTSH_MulitPrint(string condition = "")
+        {
+            return Mulit(" and to_char(account_chk_time, 'yyyy-mm-dd') = to_char(sysdate, 'yyyy-mm-dd')" + condition);
+        }
+
+        /// <summary>
+        /// The bookings (registState 2; else the registrations) whose column (name, pym, ccode,
+        /// barcode, identity_card) starts with the value, of the groups listed ("(1, 2)", "" for
+        /// any), their guide sheet printed (printState 1), not printed (0) or either (2), audited
+        /// only when audit is on.
+        /// </summary>
+        public DataTable GetRegInfoBycloName_zyl(string columnName, string value, string groups, int registState, int printState, bool isHaiShenHe)
+        {
+            string column;
+            switch ((columnName ?? "").ToLower())
+            {
+                case "name": column = "name"; break;
+                case "pym": column = "pym"; break;
+                case "ccode": column = "ccode"; break;
+                case "identity_card": column = "identity_card"; break;
+                default: column = "barcode"; break;
+            }
+            return Mulit(" and " + column + " like ?" + MulitFilter(groups, registState, printState, isHaiShenHe), (value ?? "") + "%");
+        }
+
+        /// <summary>As GetRegInfoBycloName_zyl, by the client's mobile (phoneType 1) or other telephone (2).</summary>
+        public DataTable GetRegInfoByPhone_zyl(string phone, string groups, int phoneType, int registState, int printState, bool isHaiShenHe)
+        {
+            return Mulit(" and cid in (select t.cid from kh_client_contact t where t.contact_type_id = ? and t.content like ?)" + MulitFilter(groups, registState, printState, isHaiShenHe),
+                phoneType, (phone ?? "") + "%");
+        }
+
+        static string MulitFilter(string groups, int registState, int printState, bool isHaiShenHe)
+        {
+            string filter = (groups ?? "").Trim() == "" ? "" : " and group_id in " + groups;
+            filter += registState == 2 ? " and check_state_id = 22" : " and check_state_id <> 22";
+            filter += printState == 1 ? " and isprint = '已打印'" : printState == 0 ? " and isprint = '未打印'" : "";
+            return filter + (isHaiShenHe ? MulitAudited : "");
+        }
+        #endregion
+
+        /// <summary>Whether the registration with that barcode has passed the state (tj_reg_time), e.g. 100 barcodes printed.</summary>
+        public bool IsPrinted(string barcode, int checkStateId)
+        {
+            return IsPrinted(query.GetRegIDByBarcode(barcode), checkStateId);
+        }
     }
 }

@@ -72,5 +72,47 @@ namespace CheckUpBF
         {
             query.execSql("update tj_regist set memo = ?, modify_time = sysdate where reg_id = ?", memo, regId);
         }
+
+        /// <summary>The labels of the combos that came with the meal, of the registrations listed (column barcode).</summary>
+        public DataTable GetBarcodeInfoByDataTable(DataTable barcodes)
+        {
+            return Each(barcodes, GetBarcodeInfoByDataTable);
+        }
+
+        /// <summary>The labels of every combo of the registrations listed.</summary>
+        public DataTable GetBarcodeInfoAllByDataTable(DataTable barcodes)
+        {
+            return Each(barcodes, GetBarcodeInfoAllByDataTable);
+        }
+
+        /// <summary>The labels, each carrying the registration's barcode, of the registrations listed.</summary>
+        public DataTable GetNoLisBarcodeInfoByDataTable(DataTable barcodes)
+        {
+            return Each(barcodes, GetNOLisBarcodeInfoByDataTable);
+        }
+
+        /// <summary>The labels, each carrying the registration's barcode, of one registration.</summary>
+        public DataTable GetNoLisBarcodeInfoBySingeBarcode(string barcode)
+        {
+            return GetNOLisBarcodeInfoByDataTable(barcode);
+        }
+
+        static DataTable Each(DataTable barcodes, Func<string, DataTable> labels)
+        {
+            DataTable all = null;
+            foreach (DataRow row in barcodes.Rows)
+            {
+                DataTable one = labels(row["barcode"].ToString());
+                if (all == null)
+                {
+                    all = one;
+                }
+                else
+                {
+                    all.Merge(one);
+                }
+            }
+            return all ?? new DataTable();
+        }
     }
 }

@@ -16,5 +16,11 @@ namespace CheckUpBF
             return query.GetTable("select w.worker_id, w.real_name, upper(w.worker_name) pym from jb_worker_lst w"
                 + " where w.use_flag = 1 and exists (select 1 from xm_worker_item i where i.worker_id = w.worker_id) order by w.worker_id");
         }
+
+        /// <summary>The workers in use (WORKER_ID, 账号, 姓名), to pick one from.</summary>
+        public DataTable GetUserList()
+        {
+            return query.GetTable("select worker_id, worker_name 账号, real_name 姓名 from jb_worker_lst where nvl(use_flag, 1) = 1 order by worker_id");
+        }
     }
 }

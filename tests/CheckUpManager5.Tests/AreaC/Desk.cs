@@ -34,7 +34,7 @@ namespace CheckUpManager5.Tests.AreaC
         internal static string Register(string name, object groupId)
         {
             int cid = q.GetInt("select seq_kh_client.nextval from dual");
-            q.execSql("insert into kh_client (cid, ccode, name, sex_id, birthday, create_by, create_time) values (?, ?, ?, 1, ?, 1, sysdate)",
+            q.execSql("insert into kh_client (cid, ccode, name, sex_id, birthday, client_class_id, create_by, create_time) values (?, ?, ?, 1, ?, 1, 1, sysdate)",
                 cid, "K" + cid, name, new DateTime(1980, 3, 1));
             int regId = q.GetInt("select seq_tj_regist.nextval from dual");
             string barcode = "T" + regId + DateTime.Now.ToString("HHmmssfff");

@@ -1,0 +1,101 @@
+using System;
+using System.Data;
+using System.Windows.Forms;
+using CheckUpBF;
+using DevExpress.XtraEditors;
+using DevExpress.XtraGrid.Views.Grid;
+using Xunit;
+
+namespace CheckUpManager5.Tests.AreaC
+{
+    /// <summary>批量打印 as the main window opens it (item 50).</summary>
+    public class MulitPrintTests
+    {
+        readonly QueryBF q = new QueryBF();
+
+        /// <summary>The window listing the clients of that name, every row ticked.</summary>
+        static MulitPrint Find(string name)
+        {
+            MulitPrint f = new MulitPrint(Desk.Worker());
+            using (new MessageBoxes())
+            {
+                f.Show();
+                Application.DoEvents();
+            }
+            Desk.Get<TextEdit>(f, "txtName_Q").Text = name;
+            Desk.Get<CheckEdit>(f, "cheDate").Checked = false;
+            if (name != "")
+            {
+                Desk.Call(f, "btnAllCustomer_Click");
+            }
+            return f;
+        }
+
+        [Fact]
+        public void ListsTheClientsAndSignsTheTickedInAtOnce()
+        {
+            string name = "批量" + DateTime.Now.Ticks % 100000;
+            string a = Desk.Register(name), b = Desk.Register(name);
+            using (MulitPrint f = Find(name))
+            using (var boxes = new MessageBoxes())
+            {
+                GridView grv = Desk.Get<GridView>(f, "grvQuery");
+                Assert.Equal(2, grv.DataRowCount);
+                for (int i = 0; i < grv.DataRowCount; i++)
+                {
+                    if (grv.GetRowCellValue(i, "预约单号").ToString() == b)
+                    {
+                        CommonAccess.GridClass.DeSetRowCellValue(grv, i, "选择", false);
+                    }
+                }
+                Desk.Call(f, "simpleButton8_Click");
+                Assert.Contains("批量签到完毕", boxes.All);
+            }
+            Assert.Equal(1, q.GetInt("select count(*) from tj_check_in where reg_id = ?", Desk.RegId(a)));
+            Assert.Equal(0, q.GetInt("select count(*) from tj_check_in where reg_id = ?", Desk.RegId(b)));
+            Assert.Equal(1, q.GetInt("select count(*) from his_change where barcode = ? and change_type = 'checkin'", a));
+        }
+
+        [Fact]
+        public void PreviewsTheGuideSheetsOfTheTickedAndMovesTheirDay()
+        {
+            Desk.Reports();
+            string name = "改期" + DateTime.Now.Ticks % 100000;
+            string a = Desk.Register(name);
+            using (MulitPrint f = Find(name))
+            {
+                Desk.Get<ComboBoxEdit>(f, "comPrint_Direction").Text = "指引单打印机";
+                Desk.Get<CheckEdit>(f, "chkPrintView").Checked = true;
+                using (var boxes = new MessageBoxes())
+                {
+                    Desk.Call(f, "btnMulPrint_Click");
+                    Assert.Contains("预览", boxes.All);
+                }
+                MessageBoxes after = null;
+                using (Desk.WhenShown<FrmSimpleArrageSet>(d =>
+                {
+                    Desk.Get<DateEdit>(d, "datePJ").DateTime = DateTime.Today.AddDays(2);
+                    after = new MessageBoxes();
+                    Desk.Call(d, "btnOk_Click");
+                }))
+                {
+                    Desk.Call(f, "simpleButton9_Click");
+                }
+                Assert.Contains("批量改期完毕", after.All);
+                after.Dispose();
+            }
+            Assert.Equal(DateTime.Today.AddDays(2).ToString("yyyy-MM-dd"), q.GetScalar("select to_char(state_time, 'yyyy-mm-dd') from v_llr_paijian where barcode = ?", a));
+        }
+
+        [Fact]
+        public void AQueryWithoutConditionsIsRefused()
+        {
+            using (MulitPrint f = Find(""))
+            using (var boxes = new MessageBoxes())
+            {
+                Desk.Call(f, "btnAllCustomer_Click");
+                Assert.Contains("未选定任何条件", boxes.All);
+            }
+        }
+    }
+}
