@@ -29,6 +29,29 @@ namespace CheckUpManager5.Tests.AreaC
         }
 
         [Fact]
+        public void HandsThePapersOverStepByStepOnceEach()
+        {
+            string barcode = Desk.Register("交接丙");
+            int regId = Desk.RegId(barcode);
+            using (var boxes = new MessageBoxes())
+            {
+                using (FrmHand f = Open(1))
+                {
+                    Scan(f, barcode);
+                    Assert.Contains(barcode, string.Join(",", Array.ConvertAll(((DataTable)Desk.Get<GridView>(f, "grvHand").GridControl.DataSource).Select(), r => r["预约单号"].ToString())));
+                    Scan(f, barcode);
+                }
+                using (FrmHand f = Open(2))
+                {
+                    Scan(f, barcode);
+                }
+                Assert.Contains("该客户已存在此类型的记录", boxes.All);
+            }
+            Assert.Equal(1, q.GetInt("select count(*) from ex_hand where reg_id = ? and hand_type_id = 1", regId));
+            Assert.Equal(1, q.GetInt("select count(*) from ex_hand where reg_id = ? and hand_type_id = 2", regId));
+        }
+
+        [Fact]
         public void AStepWaitsForTheStepBefore()
         {
             string barcode = Desk.Register("交接甲");
