@@ -27,6 +27,18 @@ namespace CheckUpManager5.Tests
             return form;
         }
 
+        /// <summary>Scans the client, gives his first finding the advice and saves with the handler; returns what the message boxes said.</summary>
+        static string SaveWithAdvice(FrmCMCheckMain form, string barcode, string advice, string handler)
+        {
+            Scan(form, barcode);
+            Advice(form).Rows[0]["ADVICE"] = advice;
+            using (MessageBoxes boxes = new MessageBoxes())
+            {
+                Call(form, handler, null, EventArgs.Empty);
+                return boxes.All;
+            }
+        }
+
 
 
         [Fact]
@@ -64,18 +76,39 @@ namespace CheckUpManager5.Tests
         }
 
         [Fact]
+        public void TheFirstReviewKeepsTheAdviceAsAReviewAndClearsTheOfficesEcgConclusions()
+        {
+            MainCheckData client = new MainCheckData();
+            int office = Query.GetInt("select seq_wz_hy_reg.nextval from dual");
+            Query.execSql("insert into wz_hy_reg (wz_hy_reg_id, barcode, jglx) values (?, ?, 72)", office, client.Barcode);
+            Query.execSql("insert into wz_result_bewrite (wz_hy_reg_id) values (?)", office);
+            Query.execSql("insert into wz_result_yc (wz_hy_reg_id, yclx, ycorill_id) values (?, 283, 1)", office);
+            Query.execSql("insert into wz_result_yc (wz_hy_reg_id, yclx, ycorill_id) values (?, 286, 1)", office);
+            FrmCMCheckMain form = Open();
+            try
+            {
+                Assert.Contains("保存成功", SaveWithAdvice(form, client.Barcode, "三个月后复查血压。", "simpleButton5_Click"));
+                Assert.Equal("56", Query.GetScalar("select check_state_id from tj_regist where reg_id = ?", client.RegId));
+                Assert.Equal("5", Query.GetScalar("select mc_state from zj_main_check where reg_id = ?", client.RegId));
+                Assert.Equal("三个月后复查血压。", new Zj_main_checkBF().GetAdviceByReg_id(client.RegId).Rows[0]["ADVICE"].ToString());
+                Assert.Equal(0, Query.GetInt("select count(*) from wz_result_bewrite where wz_hy_reg_id = ?", office));
+                Assert.Equal("286", Query.GetScalar("select group_concat(yclx) from wz_result_yc where wz_hy_reg_id = ?", office));
+                Assert.Null(Advice(form));
+            }
+            finally
+            {
+                form.Close();
+            }
+        }
+
+        [Fact]
         public void AFinishedChecksStateIsTakenBack()
         {
             MainCheckData client = new MainCheckData();
             FrmCMCheckMain form = Open();
             try
             {
-                Scan(form, client.Barcode);
-                Advice(form).Rows[0]["ADVICE"] = "复查";
-                using (MessageBoxes boxes = new MessageBoxes())
-                {
-                    Call(form, "btnSave_Click", null, EventArgs.Empty);
-                }
+                SaveWithAdvice(form, client.Barcode, "复查", "btnSave_Click");
                 Assert.Contains("已过做主检", Scan(form, client.Barcode).All);
                 Assert.Equal("复查", Advice(form).Rows[0]["ADVICE"].ToString());
                 using (MessageBoxes boxes = new MessageBoxes())
