@@ -341,30 +341,223 @@ insert into bb_datasheet_type_lst (datasheet_type_id, datasheet_type_name, fathe
 insert into ex_hand_type (hand_type_id, hand_type_name, "KEY", place, is_show, is_defalt_show, use_state_id) values (1, '导检台交接', 'A', 1, 0, 0, 1);
 insert into ex_hand_type (hand_type_id, hand_type_name, "KEY", place, is_show, is_defalt_show, use_state_id) values (2, '总检交接', 'C', 2, 2, 0, 1);
 -- The chief check's rights, granted to the administrators' role (1): the main window's 主检录入
--- (item11, whose holders are the doctors first reviews are given to) and the chief check's buttons.
+-- (barLargeButtonItem11, whose holders are the doctors first reviews are given to) and the chief check's buttons.
 insert into jb_ctrl_model (ctrl_mdl_id, ctrl_name, name_on_ctrl, father)
   select seq_jb_ctrl_model.nextval, 'MainForm', '主界面', 0 from dual where not exists (select 1 from jb_ctrl_model where ctrl_name = 'MainForm' and father = 0);
 insert into jb_ctrl_model (ctrl_mdl_id, ctrl_name, name_on_ctrl, father)
   select seq_jb_ctrl_model.nextval, 'FrmCheckMain', '主检录入', 0 from dual;
 insert into jb_ctrl_model (ctrl_mdl_id, ctrl_name, name_on_ctrl, father)
-  select seq_jb_ctrl_model.nextval, 'item11', '主检录入', ctrl_mdl_id from jb_ctrl_model where ctrl_name = 'MainForm' and father = 0;
+  select seq_jb_ctrl_model.nextval, 'barLargeButtonItem11', '主检录入', ctrl_mdl_id from jb_ctrl_model where ctrl_name = 'MainForm' and father = 0;
 insert into jb_ctrl_model (ctrl_mdl_id, ctrl_name, name_on_ctrl, father)
   select seq_jb_ctrl_model.nextval, 'btnSave', '主检终审保存', ctrl_mdl_id from jb_ctrl_model where ctrl_name = 'FrmCheckMain';
 insert into jb_ctrl_model (ctrl_mdl_id, ctrl_name, name_on_ctrl, father)
   select seq_jb_ctrl_model.nextval, 'simpleButton5', '主检初审保存', ctrl_mdl_id from jb_ctrl_model where ctrl_name = 'FrmCheckMain';
 insert into jb_ctrl_model (ctrl_mdl_id, ctrl_name, name_on_ctrl, father)
   select seq_jb_ctrl_model.nextval, 'btnAddM_Advice', '生成建议模板', ctrl_mdl_id from jb_ctrl_model where ctrl_name = 'FrmCheckMain';
-insert into jb_function_lst (function_id, function_name, parent_id, order_id, ctrl_mdl_id)
-  select seq_jb_function_lst.nextval, c.name_on_ctrl, 0, 0, c.ctrl_mdl_id from jb_ctrl_model c inner join jb_ctrl_model p on p.ctrl_mdl_id = c.father
-  where (p.ctrl_name = 'MainForm' and c.ctrl_name = 'item11') or p.ctrl_name = 'FrmCheckMain';
+insert into jb_function_lst (function_id, function_name, parent_id, order_id)
+  select seq_jb_function_lst.nextval, c.name_on_ctrl, 0, 0 from jb_ctrl_model c inner join jb_ctrl_model p on p.ctrl_mdl_id = c.father
+  where (p.ctrl_name = 'MainForm' and c.ctrl_name = 'barLargeButtonItem11') or p.ctrl_name = 'FrmCheckMain';
+insert into jb_fun_ctrl (function_id, ctrl_mdl_id)
+  select f.function_id, c.ctrl_mdl_id from jb_function_lst f inner join jb_ctrl_model c on c.name_on_ctrl = f.function_name inner join jb_ctrl_model p on p.ctrl_mdl_id = c.father
+  where (p.ctrl_name = 'MainForm' and c.ctrl_name = 'barLargeButtonItem11') or p.ctrl_name = 'FrmCheckMain';
 insert into jb_worker_role_function (role_id, function_id, use_flag)
-  select 1, f.function_id, 1 from jb_function_lst f inner join jb_ctrl_model c on c.ctrl_mdl_id = f.ctrl_mdl_id inner join jb_ctrl_model p on p.ctrl_mdl_id = c.father
-  where (p.ctrl_name = 'MainForm' and c.ctrl_name = 'item11') or p.ctrl_name = 'FrmCheckMain';
-  select 1, f.function_id, 1 from jb_function_lst f inner join jb_ctrl_model c on c.ctrl_mdl_id = f.ctrl_mdl_id where c.ctrl_name = 'item11';
+  select 1, fc.function_id, 1 from jb_fun_ctrl fc inner join jb_ctrl_model c on c.ctrl_mdl_id = fc.ctrl_mdl_id inner join jb_ctrl_model p on p.ctrl_mdl_id = c.father
+  where (p.ctrl_name = 'MainForm' and c.ctrl_name = 'barLargeButtonItem11') or p.ctrl_name = 'FrmCheckMain';
 insert into xm_note_meaning_type (note_meaning_type_id, note_meaning_type_name, place) values (15, '报告前审核', 1);
 insert into xm_person (person_id, person_code, person_name, sex, sex_id, age_down, age_up, pym, place) values (1, '01', '男性', 1, 1, 0, 150, 'NX', 1);
 insert into xm_person (person_id, person_code, person_name, sex, sex_id, age_down, age_up, pym, place) values (2, '02', '女性', 2, 2, 0, 150, 'NX', 2);
 insert into xm_person (person_id, person_code, person_name, sex, sex_id, age_down, age_up, pym, place) values (3, '03', '不限', 0, 0, 0, 150, 'BX', 3);
 
--- The centre's code, by which the paperless chief-check service knows it.
-update kh_hospital set hospital_code = 'H0001' where hospital_id = 1;
+-- The main window's menus, toolbar items, side panels and buttons (ctrl_name as the window
+-- names them) and the panels and figures of the dashboard, all granted to the administrators' role.
+insert into jb_ctrl_model (ctrl_mdl_id, ctrl_name, name_on_ctrl, father)
+  select seq_jb_ctrl_model.nextval, 'MainForm', '主界面', 0 from dual where not exists (select 1 from jb_ctrl_model where ctrl_name = 'MainForm' and father = 0);
+insert into jb_ctrl_model (ctrl_mdl_id, ctrl_name, name_on_ctrl, father) select seq_jb_ctrl_model.nextval, 'barSubItem1', '前台管理', ctrl_mdl_id from jb_ctrl_model where ctrl_name = 'MainForm' and father = 0;
+insert into jb_ctrl_model (ctrl_mdl_id, ctrl_name, name_on_ctrl, father) select seq_jb_ctrl_model.nextval, 'barLargeButtonItem46', '预约登记', ctrl_mdl_id from jb_ctrl_model where ctrl_name = 'MainForm' and father = 0;
+insert into jb_ctrl_model (ctrl_mdl_id, ctrl_name, name_on_ctrl, father) select seq_jb_ctrl_model.nextval, 'barLargeButtonItem47', '个人登记', ctrl_mdl_id from jb_ctrl_model where ctrl_name = 'MainForm' and father = 0;
+insert into jb_ctrl_model (ctrl_mdl_id, ctrl_name, name_on_ctrl, father) select seq_jb_ctrl_model.nextval, 'barWorkStation', '前台工作台', ctrl_mdl_id from jb_ctrl_model where ctrl_name = 'MainForm' and father = 0;
+insert into jb_ctrl_model (ctrl_mdl_id, ctrl_name, name_on_ctrl, father) select seq_jb_ctrl_model.nextval, 'barClientManager', '客户管理', ctrl_mdl_id from jb_ctrl_model where ctrl_name = 'MainForm' and father = 0;
+insert into jb_ctrl_model (ctrl_mdl_id, ctrl_name, name_on_ctrl, father) select seq_jb_ctrl_model.nextval, 'barLargeButtonItem22', '体检签到', ctrl_mdl_id from jb_ctrl_model where ctrl_name = 'MainForm' and father = 0;
+insert into jb_ctrl_model (ctrl_mdl_id, ctrl_name, name_on_ctrl, father) select seq_jb_ctrl_model.nextval, 'barLargeButtonItem13', '用餐登记', ctrl_mdl_id from jb_ctrl_model where ctrl_name = 'MainForm' and father = 0;
+insert into jb_ctrl_model (ctrl_mdl_id, ctrl_name, name_on_ctrl, father) select seq_jb_ctrl_model.nextval, 'barLargeButtonItem27', '指引单回收', ctrl_mdl_id from jb_ctrl_model where ctrl_name = 'MainForm' and father = 0;
+insert into jb_ctrl_model (ctrl_mdl_id, ctrl_name, name_on_ctrl, father) select seq_jb_ctrl_model.nextval, 'barDirBillBack', '指引单回收查询', ctrl_mdl_id from jb_ctrl_model where ctrl_name = 'MainForm' and father = 0;
+insert into jb_ctrl_model (ctrl_mdl_id, ctrl_name, name_on_ctrl, father) select seq_jb_ctrl_model.nextval, 'barLargeButtonItem2', '客户收费', ctrl_mdl_id from jb_ctrl_model where ctrl_name = 'MainForm' and father = 0;
+insert into jb_ctrl_model (ctrl_mdl_id, ctrl_name, name_on_ctrl, father) select seq_jb_ctrl_model.nextval, 'barItemAccount', '客户财务', ctrl_mdl_id from jb_ctrl_model where ctrl_name = 'MainForm' and father = 0;
+insert into jb_ctrl_model (ctrl_mdl_id, ctrl_name, name_on_ctrl, father) select seq_jb_ctrl_model.nextval, 'barLargeButtonItem14', '交接记录', ctrl_mdl_id from jb_ctrl_model where ctrl_name = 'MainForm' and father = 0;
+insert into jb_ctrl_model (ctrl_mdl_id, ctrl_name, name_on_ctrl, father) select seq_jb_ctrl_model.nextval, 'barLargeButtonItem16', '补检安排', ctrl_mdl_id from jb_ctrl_model where ctrl_name = 'MainForm' and father = 0;
+insert into jb_ctrl_model (ctrl_mdl_id, ctrl_name, name_on_ctrl, father) select seq_jb_ctrl_model.nextval, 'barLargeButtonItem68', '补检查询', ctrl_mdl_id from jb_ctrl_model where ctrl_name = 'MainForm' and father = 0;
+insert into jb_ctrl_model (ctrl_mdl_id, ctrl_name, name_on_ctrl, father) select seq_jb_ctrl_model.nextval, 'barLargeButtonItem9', '复查登记', ctrl_mdl_id from jb_ctrl_model where ctrl_name = 'MainForm' and father = 0;
+insert into jb_ctrl_model (ctrl_mdl_id, ctrl_name, name_on_ctrl, father) select seq_jb_ctrl_model.nextval, 'barButtonItem76', '复查管理', ctrl_mdl_id from jb_ctrl_model where ctrl_name = 'MainForm' and father = 0;
+insert into jb_ctrl_model (ctrl_mdl_id, ctrl_name, name_on_ctrl, father) select seq_jb_ctrl_model.nextval, 'barLargeButtonItem54', '重新选择套餐', ctrl_mdl_id from jb_ctrl_model where ctrl_name = 'MainForm' and father = 0;
+insert into jb_ctrl_model (ctrl_mdl_id, ctrl_name, name_on_ctrl, father) select seq_jb_ctrl_model.nextval, 'barLargeButtonItem50', '批量打印', ctrl_mdl_id from jb_ctrl_model where ctrl_name = 'MainForm' and father = 0;
+insert into jb_ctrl_model (ctrl_mdl_id, ctrl_name, name_on_ctrl, father) select seq_jb_ctrl_model.nextval, 'barLargeButtonItem75', '批量审核', ctrl_mdl_id from jb_ctrl_model where ctrl_name = 'MainForm' and father = 0;
+insert into jb_ctrl_model (ctrl_mdl_id, ctrl_name, name_on_ctrl, father) select seq_jb_ctrl_model.nextval, 'barLargeButtonItem62', '排检明细', ctrl_mdl_id from jb_ctrl_model where ctrl_name = 'MainForm' and father = 0;
+insert into jb_ctrl_model (ctrl_mdl_id, ctrl_name, name_on_ctrl, father) select seq_jb_ctrl_model.nextval, 'barLargeButtonItem30', '排检情况', ctrl_mdl_id from jb_ctrl_model where ctrl_name = 'MainForm' and father = 0;
+insert into jb_ctrl_model (ctrl_mdl_id, ctrl_name, name_on_ctrl, father) select seq_jb_ctrl_model.nextval, 'barSubItem2', '团体管理', ctrl_mdl_id from jb_ctrl_model where ctrl_name = 'MainForm' and father = 0;
+insert into jb_ctrl_model (ctrl_mdl_id, ctrl_name, name_on_ctrl, father) select seq_jb_ctrl_model.nextval, 'barLargeButtonItem3', '团体客户管理', ctrl_mdl_id from jb_ctrl_model where ctrl_name = 'MainForm' and father = 0;
+insert into jb_ctrl_model (ctrl_mdl_id, ctrl_name, name_on_ctrl, father) select seq_jb_ctrl_model.nextval, 'barSubItem9', '团体信息', ctrl_mdl_id from jb_ctrl_model where ctrl_name = 'MainForm' and father = 0;
+insert into jb_ctrl_model (ctrl_mdl_id, ctrl_name, name_on_ctrl, father) select seq_jb_ctrl_model.nextval, 'barButtonItem27', '基本信息', ctrl_mdl_id from jb_ctrl_model where ctrl_name = 'MainForm' and father = 0;
+insert into jb_ctrl_model (ctrl_mdl_id, ctrl_name, name_on_ctrl, father) select seq_jb_ctrl_model.nextval, 'barButtonItem28', '扩展信息', ctrl_mdl_id from jb_ctrl_model where ctrl_name = 'MainForm' and father = 0;
+insert into jb_ctrl_model (ctrl_mdl_id, ctrl_name, name_on_ctrl, father) select seq_jb_ctrl_model.nextval, 'barButtonItem29', '成员组成', ctrl_mdl_id from jb_ctrl_model where ctrl_name = 'MainForm' and father = 0;
+insert into jb_ctrl_model (ctrl_mdl_id, ctrl_name, name_on_ctrl, father) select seq_jb_ctrl_model.nextval, 'barButtonItem30', '管理员信息', ctrl_mdl_id from jb_ctrl_model where ctrl_name = 'MainForm' and father = 0;
+insert into jb_ctrl_model (ctrl_mdl_id, ctrl_name, name_on_ctrl, father) select seq_jb_ctrl_model.nextval, 'barButtonItem31', '体检历史', ctrl_mdl_id from jb_ctrl_model where ctrl_name = 'MainForm' and father = 0;
+insert into jb_ctrl_model (ctrl_mdl_id, ctrl_name, name_on_ctrl, father) select seq_jb_ctrl_model.nextval, 'barButtonItem33', '消费明细', ctrl_mdl_id from jb_ctrl_model where ctrl_name = 'MainForm' and father = 0;
+insert into jb_ctrl_model (ctrl_mdl_id, ctrl_name, name_on_ctrl, father) select seq_jb_ctrl_model.nextval, 'barButtonItem34', '报告打印及领取记录', ctrl_mdl_id from jb_ctrl_model where ctrl_name = 'MainForm' and father = 0;
+insert into jb_ctrl_model (ctrl_mdl_id, ctrl_name, name_on_ctrl, father) select seq_jb_ctrl_model.nextval, 'barButtonItem38', '管理员登陆及操作历史', ctrl_mdl_id from jb_ctrl_model where ctrl_name = 'MainForm' and father = 0;
+insert into jb_ctrl_model (ctrl_mdl_id, ctrl_name, name_on_ctrl, father) select seq_jb_ctrl_model.nextval, 'barButtonItem15', '批次管理', ctrl_mdl_id from jb_ctrl_model where ctrl_name = 'MainForm' and father = 0;
+insert into jb_ctrl_model (ctrl_mdl_id, ctrl_name, name_on_ctrl, father) select seq_jb_ctrl_model.nextval, 'barButtonItem20', '团体体检管理', ctrl_mdl_id from jb_ctrl_model where ctrl_name = 'MainForm' and father = 0;
+insert into jb_ctrl_model (ctrl_mdl_id, ctrl_name, name_on_ctrl, father) select seq_jb_ctrl_model.nextval, 'barButtonItem18', '团体成员管理', ctrl_mdl_id from jb_ctrl_model where ctrl_name = 'MainForm' and father = 0;
+insert into jb_ctrl_model (ctrl_mdl_id, ctrl_name, name_on_ctrl, father) select seq_jb_ctrl_model.nextval, 'barButtonItem16', '团体预约', ctrl_mdl_id from jb_ctrl_model where ctrl_name = 'MainForm' and father = 0;
+insert into jb_ctrl_model (ctrl_mdl_id, ctrl_name, name_on_ctrl, father) select seq_jb_ctrl_model.nextval, 'barButtonItem17', '团体登记', ctrl_mdl_id from jb_ctrl_model where ctrl_name = 'MainForm' and father = 0;
+insert into jb_ctrl_model (ctrl_mdl_id, ctrl_name, name_on_ctrl, father) select seq_jb_ctrl_model.nextval, 'barButtonItem19', '团体审核', ctrl_mdl_id from jb_ctrl_model where ctrl_name = 'MainForm' and father = 0;
+insert into jb_ctrl_model (ctrl_mdl_id, ctrl_name, name_on_ctrl, father) select seq_jb_ctrl_model.nextval, 'barButtonItem21', '团体报告', ctrl_mdl_id from jb_ctrl_model where ctrl_name = 'MainForm' and father = 0;
+insert into jb_ctrl_model (ctrl_mdl_id, ctrl_name, name_on_ctrl, father) select seq_jb_ctrl_model.nextval, 'barButtonItem22', '团体统计', ctrl_mdl_id from jb_ctrl_model where ctrl_name = 'MainForm' and father = 0;
+insert into jb_ctrl_model (ctrl_mdl_id, ctrl_name, name_on_ctrl, father) select seq_jb_ctrl_model.nextval, 'barButtonItem103', '团体结账与信息', ctrl_mdl_id from jb_ctrl_model where ctrl_name = 'MainForm' and father = 0;
+insert into jb_ctrl_model (ctrl_mdl_id, ctrl_name, name_on_ctrl, father) select seq_jb_ctrl_model.nextval, 'barLargeBtnDirBillList', '团体缴费单', ctrl_mdl_id from jb_ctrl_model where ctrl_name = 'MainForm' and father = 0;
+insert into jb_ctrl_model (ctrl_mdl_id, ctrl_name, name_on_ctrl, father) select seq_jb_ctrl_model.nextval, 'barSubItem3', '体检管理', ctrl_mdl_id from jb_ctrl_model where ctrl_name = 'MainForm' and father = 0;
+insert into jb_ctrl_model (ctrl_mdl_id, ctrl_name, name_on_ctrl, father) select seq_jb_ctrl_model.nextval, 'barLargeButtonItem10', '科室录入', ctrl_mdl_id from jb_ctrl_model where ctrl_name = 'MainForm' and father = 0;
+insert into jb_ctrl_model (ctrl_mdl_id, ctrl_name, name_on_ctrl, father) select seq_jb_ctrl_model.nextval, 'barLargeButtonItem80', '职业病主检', ctrl_mdl_id from jb_ctrl_model where ctrl_name = 'MainForm' and father = 0;
+insert into jb_ctrl_model (ctrl_mdl_id, ctrl_name, name_on_ctrl, father) select seq_jb_ctrl_model.nextval, 'barLargeWebMainCheck', '网络主检', ctrl_mdl_id from jb_ctrl_model where ctrl_name = 'MainForm' and father = 0;
+insert into jb_ctrl_model (ctrl_mdl_id, ctrl_name, name_on_ctrl, father) select seq_jb_ctrl_model.nextval, 'barLargeButtonItem70', '科室检查', ctrl_mdl_id from jb_ctrl_model where ctrl_name = 'MainForm' and father = 0;
+insert into jb_ctrl_model (ctrl_mdl_id, ctrl_name, name_on_ctrl, father) select seq_jb_ctrl_model.nextval, 'barLargeButtonItem12', '血项检测', ctrl_mdl_id from jb_ctrl_model where ctrl_name = 'MainForm' and father = 0;
+insert into jb_ctrl_model (ctrl_mdl_id, ctrl_name, name_on_ctrl, father) select seq_jb_ctrl_model.nextval, 'barLargeButtonItem59', '血液检测数据', ctrl_mdl_id from jb_ctrl_model where ctrl_name = 'MainForm' and father = 0;
+insert into jb_ctrl_model (ctrl_mdl_id, ctrl_name, name_on_ctrl, father) select seq_jb_ctrl_model.nextval, 'barLargeButtonItem57', '留尿登记', ctrl_mdl_id from jb_ctrl_model where ctrl_name = 'MainForm' and father = 0;
+insert into jb_ctrl_model (ctrl_mdl_id, ctrl_name, name_on_ctrl, father) select seq_jb_ctrl_model.nextval, 'barLargeButtonItem58', '检验结果获取', ctrl_mdl_id from jb_ctrl_model where ctrl_name = 'MainForm' and father = 0;
+insert into jb_ctrl_model (ctrl_mdl_id, ctrl_name, name_on_ctrl, father) select seq_jb_ctrl_model.nextval, 'barLargeButtonItem55', '项目结果模板', ctrl_mdl_id from jb_ctrl_model where ctrl_name = 'MainForm' and father = 0;
+insert into jb_ctrl_model (ctrl_mdl_id, ctrl_name, name_on_ctrl, father) select seq_jb_ctrl_model.nextval, 'barLargeButtonItem77', '多次体检人员', ctrl_mdl_id from jb_ctrl_model where ctrl_name = 'MainForm' and father = 0;
+insert into jb_ctrl_model (ctrl_mdl_id, ctrl_name, name_on_ctrl, father) select seq_jb_ctrl_model.nextval, 'barLargeButtonItem76', '科室核对', ctrl_mdl_id from jb_ctrl_model where ctrl_name = 'MainForm' and father = 0;
+insert into jb_ctrl_model (ctrl_mdl_id, ctrl_name, name_on_ctrl, father) select seq_jb_ctrl_model.nextval, 'barItem_MainCheckConfirm', '一体机主检', ctrl_mdl_id from jb_ctrl_model where ctrl_name = 'MainForm' and father = 0;
+insert into jb_ctrl_model (ctrl_mdl_id, ctrl_name, name_on_ctrl, father) select seq_jb_ctrl_model.nextval, 'barAnyKsCheckState', '科室检查状态', ctrl_mdl_id from jb_ctrl_model where ctrl_name = 'MainForm' and father = 0;
+insert into jb_ctrl_model (ctrl_mdl_id, ctrl_name, name_on_ctrl, father) select seq_jb_ctrl_model.nextval, 'barTJProcessRecord', '体检流程录入', ctrl_mdl_id from jb_ctrl_model where ctrl_name = 'MainForm' and father = 0;
+insert into jb_ctrl_model (ctrl_mdl_id, ctrl_name, name_on_ctrl, father) select seq_jb_ctrl_model.nextval, 'barLargeButtonItem78', '项目关联关系', ctrl_mdl_id from jb_ctrl_model where ctrl_name = 'MainForm' and father = 0;
+insert into jb_ctrl_model (ctrl_mdl_id, ctrl_name, name_on_ctrl, father) select seq_jb_ctrl_model.nextval, 'barLargeBtn_MainSplit', '主检报告分配', ctrl_mdl_id from jb_ctrl_model where ctrl_name = 'MainForm' and father = 0;
+insert into jb_ctrl_model (ctrl_mdl_id, ctrl_name, name_on_ctrl, father) select seq_jb_ctrl_model.nextval, 'barLagerBtnWorkNum_MainCheck', '医师报告分配统计', ctrl_mdl_id from jb_ctrl_model where ctrl_name = 'MainForm' and father = 0;
+insert into jb_ctrl_model (ctrl_mdl_id, ctrl_name, name_on_ctrl, father) select seq_jb_ctrl_model.nextval, 'barUpdateKsSummary', '科室小结修改', ctrl_mdl_id from jb_ctrl_model where ctrl_name = 'MainForm' and father = 0;
+insert into jb_ctrl_model (ctrl_mdl_id, ctrl_name, name_on_ctrl, father) select seq_jb_ctrl_model.nextval, 'barSubItem4', '报表与统计', ctrl_mdl_id from jb_ctrl_model where ctrl_name = 'MainForm' and father = 0;
+insert into jb_ctrl_model (ctrl_mdl_id, ctrl_name, name_on_ctrl, father) select seq_jb_ctrl_model.nextval, 'barLargeButtonItem21', '报告查询', ctrl_mdl_id from jb_ctrl_model where ctrl_name = 'MainForm' and father = 0;
+insert into jb_ctrl_model (ctrl_mdl_id, ctrl_name, name_on_ctrl, father) select seq_jb_ctrl_model.nextval, 'barLargeButtonItem66', '体检报告查询', ctrl_mdl_id from jb_ctrl_model where ctrl_name = 'MainForm' and father = 0;
+insert into jb_ctrl_model (ctrl_mdl_id, ctrl_name, name_on_ctrl, father) select seq_jb_ctrl_model.nextval, 'barLargeButtonItem56', '报告入库出库', ctrl_mdl_id from jb_ctrl_model where ctrl_name = 'MainForm' and father = 0;
+insert into jb_ctrl_model (ctrl_mdl_id, ctrl_name, name_on_ctrl, father) select seq_jb_ctrl_model.nextval, 'barLargeButtonItem5', '报表统计', ctrl_mdl_id from jb_ctrl_model where ctrl_name = 'MainForm' and father = 0;
+insert into jb_ctrl_model (ctrl_mdl_id, ctrl_name, name_on_ctrl, father) select seq_jb_ctrl_model.nextval, 'barLargeButtonItem24', '体检报表', ctrl_mdl_id from jb_ctrl_model where ctrl_name = 'MainForm' and father = 0;
+insert into jb_ctrl_model (ctrl_mdl_id, ctrl_name, name_on_ctrl, father) select seq_jb_ctrl_model.nextval, 'barLargeButtonItem26', '综合查询', ctrl_mdl_id from jb_ctrl_model where ctrl_name = 'MainForm' and father = 0;
+insert into jb_ctrl_model (ctrl_mdl_id, ctrl_name, name_on_ctrl, father) select seq_jb_ctrl_model.nextval, 'barLargeButtonItem34', '人员基本信息', ctrl_mdl_id from jb_ctrl_model where ctrl_name = 'MainForm' and father = 0;
+insert into jb_ctrl_model (ctrl_mdl_id, ctrl_name, name_on_ctrl, father) select seq_jb_ctrl_model.nextval, 'barLargeButtonItem35', '疾病人员名单', ctrl_mdl_id from jb_ctrl_model where ctrl_name = 'MainForm' and father = 0;
+insert into jb_ctrl_model (ctrl_mdl_id, ctrl_name, name_on_ctrl, father) select seq_jb_ctrl_model.nextval, 'barLargeButtonItem36', '体检结果查询', ctrl_mdl_id from jb_ctrl_model where ctrl_name = 'MainForm' and father = 0;
+insert into jb_ctrl_model (ctrl_mdl_id, ctrl_name, name_on_ctrl, father) select seq_jb_ctrl_model.nextval, 'barLargeButtonItem37', '健康状况汇总', ctrl_mdl_id from jb_ctrl_model where ctrl_name = 'MainForm' and father = 0;
+insert into jb_ctrl_model (ctrl_mdl_id, ctrl_name, name_on_ctrl, father) select seq_jb_ctrl_model.nextval, 'barLargeButtonItem38', '个人疾病汇总', ctrl_mdl_id from jb_ctrl_model where ctrl_name = 'MainForm' and father = 0;
+insert into jb_ctrl_model (ctrl_mdl_id, ctrl_name, name_on_ctrl, father) select seq_jb_ctrl_model.nextval, 'barButtonItem97', '重大疾病汇总', ctrl_mdl_id from jb_ctrl_model where ctrl_name = 'MainForm' and father = 0;
+insert into jb_ctrl_model (ctrl_mdl_id, ctrl_name, name_on_ctrl, father) select seq_jb_ctrl_model.nextval, 'barLargeButtonItem39', '体检状况汇总', ctrl_mdl_id from jb_ctrl_model where ctrl_name = 'MainForm' and father = 0;
+insert into jb_ctrl_model (ctrl_mdl_id, ctrl_name, name_on_ctrl, father) select seq_jb_ctrl_model.nextval, 'barLargeButtonItem40', '团体交叉统计', ctrl_mdl_id from jb_ctrl_model where ctrl_name = 'MainForm' and father = 0;
+insert into jb_ctrl_model (ctrl_mdl_id, ctrl_name, name_on_ctrl, father) select seq_jb_ctrl_model.nextval, 'barLargeButtonItem43', '团体分类统计', ctrl_mdl_id from jb_ctrl_model where ctrl_name = 'MainForm' and father = 0;
+insert into jb_ctrl_model (ctrl_mdl_id, ctrl_name, name_on_ctrl, father) select seq_jb_ctrl_model.nextval, 'barLargeButtonItem41', '科室工作量', ctrl_mdl_id from jb_ctrl_model where ctrl_name = 'MainForm' and father = 0;
+insert into jb_ctrl_model (ctrl_mdl_id, ctrl_name, name_on_ctrl, father) select seq_jb_ctrl_model.nextval, 'barLargeButtonItem42', '医生工作量', ctrl_mdl_id from jb_ctrl_model where ctrl_name = 'MainForm' and father = 0;
+insert into jb_ctrl_model (ctrl_mdl_id, ctrl_name, name_on_ctrl, father) select seq_jb_ctrl_model.nextval, 'barLargeButtonItem72', '医生工作量明细', ctrl_mdl_id from jb_ctrl_model where ctrl_name = 'MainForm' and father = 0;
+insert into jb_ctrl_model (ctrl_mdl_id, ctrl_name, name_on_ctrl, father) select seq_jb_ctrl_model.nextval, 'barLargeButtonItem48', '综合统计', ctrl_mdl_id from jb_ctrl_model where ctrl_name = 'MainForm' and father = 0;
+insert into jb_ctrl_model (ctrl_mdl_id, ctrl_name, name_on_ctrl, father) select seq_jb_ctrl_model.nextval, 'barTjCheck', '体检状况', ctrl_mdl_id from jb_ctrl_model where ctrl_name = 'MainForm' and father = 0;
+insert into jb_ctrl_model (ctrl_mdl_id, ctrl_name, name_on_ctrl, father) select seq_jb_ctrl_model.nextval, 'barCwManager', '财务管理', ctrl_mdl_id from jb_ctrl_model where ctrl_name = 'MainForm' and father = 0;
+insert into jb_ctrl_model (ctrl_mdl_id, ctrl_name, name_on_ctrl, father) select seq_jb_ctrl_model.nextval, 'barIllManager', '疾病管理', ctrl_mdl_id from jb_ctrl_model where ctrl_name = 'MainForm' and father = 0;
+insert into jb_ctrl_model (ctrl_mdl_id, ctrl_name, name_on_ctrl, father) select seq_jb_ctrl_model.nextval, 'barDaManager', '档案管理', ctrl_mdl_id from jb_ctrl_model where ctrl_name = 'MainForm' and father = 0;
+insert into jb_ctrl_model (ctrl_mdl_id, ctrl_name, name_on_ctrl, father) select seq_jb_ctrl_model.nextval, 'barTotalDo', '业务量汇总', ctrl_mdl_id from jb_ctrl_model where ctrl_name = 'MainForm' and father = 0;
+insert into jb_ctrl_model (ctrl_mdl_id, ctrl_name, name_on_ctrl, father) select seq_jb_ctrl_model.nextval, 'barButtonItem100', '业务量统计', ctrl_mdl_id from jb_ctrl_model where ctrl_name = 'MainForm' and father = 0;
+insert into jb_ctrl_model (ctrl_mdl_id, ctrl_name, name_on_ctrl, father) select seq_jb_ctrl_model.nextval, 'barLargeButtonItem60', '人员科室统计', ctrl_mdl_id from jb_ctrl_model where ctrl_name = 'MainForm' and father = 0;
+insert into jb_ctrl_model (ctrl_mdl_id, ctrl_name, name_on_ctrl, father) select seq_jb_ctrl_model.nextval, 'barLargeButtonItem61', '条码日志查询', ctrl_mdl_id from jb_ctrl_model where ctrl_name = 'MainForm' and father = 0;
+insert into jb_ctrl_model (ctrl_mdl_id, ctrl_name, name_on_ctrl, father) select seq_jb_ctrl_model.nextval, 'barLargeButtonItem63', '传染病统计', ctrl_mdl_id from jb_ctrl_model where ctrl_name = 'MainForm' and father = 0;
+insert into jb_ctrl_model (ctrl_mdl_id, ctrl_name, name_on_ctrl, father) select seq_jb_ctrl_model.nextval, 'barLargeButtonItem65', '体检统计', ctrl_mdl_id from jb_ctrl_model where ctrl_name = 'MainForm' and father = 0;
+insert into jb_ctrl_model (ctrl_mdl_id, ctrl_name, name_on_ctrl, father) select seq_jb_ctrl_model.nextval, 'barLargeButtonItem31', '历史查询', ctrl_mdl_id from jb_ctrl_model where ctrl_name = 'MainForm' and father = 0;
+insert into jb_ctrl_model (ctrl_mdl_id, ctrl_name, name_on_ctrl, father) select seq_jb_ctrl_model.nextval, 'barLargeButtonItem32', '今日检查', ctrl_mdl_id from jb_ctrl_model where ctrl_name = 'MainForm' and father = 0;
+insert into jb_ctrl_model (ctrl_mdl_id, ctrl_name, name_on_ctrl, father) select seq_jb_ctrl_model.nextval, 'barLargeButtonItem33', '今日登记', ctrl_mdl_id from jb_ctrl_model where ctrl_name = 'MainForm' and father = 0;
+insert into jb_ctrl_model (ctrl_mdl_id, ctrl_name, name_on_ctrl, father) select seq_jb_ctrl_model.nextval, 'barLargeButtonItem19', '统计分析', ctrl_mdl_id from jb_ctrl_model where ctrl_name = 'MainForm' and father = 0;
+insert into jb_ctrl_model (ctrl_mdl_id, ctrl_name, name_on_ctrl, father) select seq_jb_ctrl_model.nextval, 'barLargeButtonItem25', '报表打印', ctrl_mdl_id from jb_ctrl_model where ctrl_name = 'MainForm' and father = 0;
+insert into jb_ctrl_model (ctrl_mdl_id, ctrl_name, name_on_ctrl, father) select seq_jb_ctrl_model.nextval, 'barLargeBtn_CheckInfoToday', '今日人员检查情况', ctrl_mdl_id from jb_ctrl_model where ctrl_name = 'MainForm' and father = 0;
+insert into jb_ctrl_model (ctrl_mdl_id, ctrl_name, name_on_ctrl, father) select seq_jb_ctrl_model.nextval, 'barKanBan_Group', '主任看板(团检)', ctrl_mdl_id from jb_ctrl_model where ctrl_name = 'MainForm' and father = 0;
+insert into jb_ctrl_model (ctrl_mdl_id, ctrl_name, name_on_ctrl, father) select seq_jb_ctrl_model.nextval, 'barKanBan2', '主任看板(首页)', ctrl_mdl_id from jb_ctrl_model where ctrl_name = 'MainForm' and father = 0;
+insert into jb_ctrl_model (ctrl_mdl_id, ctrl_name, name_on_ctrl, father) select seq_jb_ctrl_model.nextval, 'barLargeButton_MainDashBorad', '新版看板', ctrl_mdl_id from jb_ctrl_model where ctrl_name = 'MainForm' and father = 0;
+insert into jb_ctrl_model (ctrl_mdl_id, ctrl_name, name_on_ctrl, father) select seq_jb_ctrl_model.nextval, 'barSubItem5', '财务与卡', ctrl_mdl_id from jb_ctrl_model where ctrl_name = 'MainForm' and father = 0;
+insert into jb_ctrl_model (ctrl_mdl_id, ctrl_name, name_on_ctrl, father) select seq_jb_ctrl_model.nextval, 'barLargeButtonItem15', '收费统计', ctrl_mdl_id from jb_ctrl_model where ctrl_name = 'MainForm' and father = 0;
+insert into jb_ctrl_model (ctrl_mdl_id, ctrl_name, name_on_ctrl, father) select seq_jb_ctrl_model.nextval, 'barLargeButtonItem17', '收费明细', ctrl_mdl_id from jb_ctrl_model where ctrl_name = 'MainForm' and father = 0;
+insert into jb_ctrl_model (ctrl_mdl_id, ctrl_name, name_on_ctrl, father) select seq_jb_ctrl_model.nextval, 'barLargeButtonItem18', '财务报表', ctrl_mdl_id from jb_ctrl_model where ctrl_name = 'MainForm' and father = 0;
+insert into jb_ctrl_model (ctrl_mdl_id, ctrl_name, name_on_ctrl, father) select seq_jb_ctrl_model.nextval, 'barButtonItem74', '体检收费统计', ctrl_mdl_id from jb_ctrl_model where ctrl_name = 'MainForm' and father = 0;
+insert into jb_ctrl_model (ctrl_mdl_id, ctrl_name, name_on_ctrl, father) select seq_jb_ctrl_model.nextval, 'barButtonItem102', '独立账户统计', ctrl_mdl_id from jb_ctrl_model where ctrl_name = 'MainForm' and father = 0;
+insert into jb_ctrl_model (ctrl_mdl_id, ctrl_name, name_on_ctrl, father) select seq_jb_ctrl_model.nextval, 'barPersonYSF', '个人已收费情况', ctrl_mdl_id from jb_ctrl_model where ctrl_name = 'MainForm' and father = 0;
+insert into jb_ctrl_model (ctrl_mdl_id, ctrl_name, name_on_ctrl, father) select seq_jb_ctrl_model.nextval, 'barButtonItem95', '团体已收费情况', ctrl_mdl_id from jb_ctrl_model where ctrl_name = 'MainForm' and father = 0;
+insert into jb_ctrl_model (ctrl_mdl_id, ctrl_name, name_on_ctrl, father) select seq_jb_ctrl_model.nextval, 'barButtonItem99', '业务员预算', ctrl_mdl_id from jb_ctrl_model where ctrl_name = 'MainForm' and father = 0;
+insert into jb_ctrl_model (ctrl_mdl_id, ctrl_name, name_on_ctrl, father) select seq_jb_ctrl_model.nextval, 'barLargeButtonItem20', '套餐组合信息', ctrl_mdl_id from jb_ctrl_model where ctrl_name = 'MainForm' and father = 0;
+insert into jb_ctrl_model (ctrl_mdl_id, ctrl_name, name_on_ctrl, father) select seq_jb_ctrl_model.nextval, 'barLargeButtonItem28', '套餐折扣明细', ctrl_mdl_id from jb_ctrl_model where ctrl_name = 'MainForm' and father = 0;
+insert into jb_ctrl_model (ctrl_mdl_id, ctrl_name, name_on_ctrl, father) select seq_jb_ctrl_model.nextval, 'barLargeButtonItem29', '客户等级折扣', ctrl_mdl_id from jb_ctrl_model where ctrl_name = 'MainForm' and father = 0;
+insert into jb_ctrl_model (ctrl_mdl_id, ctrl_name, name_on_ctrl, father) select seq_jb_ctrl_model.nextval, 'barSubItem10', '动态门禁卡', ctrl_mdl_id from jb_ctrl_model where ctrl_name = 'MainForm' and father = 0;
+insert into jb_ctrl_model (ctrl_mdl_id, ctrl_name, name_on_ctrl, father) select seq_jb_ctrl_model.nextval, 'barButtonItem88', '卡类型维护', ctrl_mdl_id from jb_ctrl_model where ctrl_name = 'MainForm' and father = 0;
+insert into jb_ctrl_model (ctrl_mdl_id, ctrl_name, name_on_ctrl, father) select seq_jb_ctrl_model.nextval, 'barButtonItem89', '建档制卡', ctrl_mdl_id from jb_ctrl_model where ctrl_name = 'MainForm' and father = 0;
+insert into jb_ctrl_model (ctrl_mdl_id, ctrl_name, name_on_ctrl, father) select seq_jb_ctrl_model.nextval, 'barButtonItem90', '门禁卡加钱', ctrl_mdl_id from jb_ctrl_model where ctrl_name = 'MainForm' and father = 0;
+insert into jb_ctrl_model (ctrl_mdl_id, ctrl_name, name_on_ctrl, father) select seq_jb_ctrl_model.nextval, 'barButtonItem91', '门禁卡状态改变', ctrl_mdl_id from jb_ctrl_model where ctrl_name = 'MainForm' and father = 0;
+insert into jb_ctrl_model (ctrl_mdl_id, ctrl_name, name_on_ctrl, father) select seq_jb_ctrl_model.nextval, 'barButtonItem92', '卡金额查询', ctrl_mdl_id from jb_ctrl_model where ctrl_name = 'MainForm' and father = 0;
+insert into jb_ctrl_model (ctrl_mdl_id, ctrl_name, name_on_ctrl, father) select seq_jb_ctrl_model.nextval, 'barButtonItem93', '门禁卡统计查询', ctrl_mdl_id from jb_ctrl_model where ctrl_name = 'MainForm' and father = 0;
+insert into jb_ctrl_model (ctrl_mdl_id, ctrl_name, name_on_ctrl, father) select seq_jb_ctrl_model.nextval, 'barSubItem7', '排队与导入', ctrl_mdl_id from jb_ctrl_model where ctrl_name = 'MainForm' and father = 0;
+insert into jb_ctrl_model (ctrl_mdl_id, ctrl_name, name_on_ctrl, father) select seq_jb_ctrl_model.nextval, 'barButtonItem101', '部门排队情况', ctrl_mdl_id from jb_ctrl_model where ctrl_name = 'MainForm' and father = 0;
+insert into jb_ctrl_model (ctrl_mdl_id, ctrl_name, name_on_ctrl, father) select seq_jb_ctrl_model.nextval, 'barButtonItem86', '申请单', ctrl_mdl_id from jb_ctrl_model where ctrl_name = 'MainForm' and father = 0;
+insert into jb_ctrl_model (ctrl_mdl_id, ctrl_name, name_on_ctrl, father) select seq_jb_ctrl_model.nextval, 'barButtonItem81', '排队诊室设置', ctrl_mdl_id from jb_ctrl_model where ctrl_name = 'MainForm' and father = 0;
+insert into jb_ctrl_model (ctrl_mdl_id, ctrl_name, name_on_ctrl, father) select seq_jb_ctrl_model.nextval, 'barButtonItem82', '组合对应科室', ctrl_mdl_id from jb_ctrl_model where ctrl_name = 'MainForm' and father = 0;
+insert into jb_ctrl_model (ctrl_mdl_id, ctrl_name, name_on_ctrl, father) select seq_jb_ctrl_model.nextval, 'barButtonItem83', '餐前项目设置', ctrl_mdl_id from jb_ctrl_model where ctrl_name = 'MainForm' and father = 0;
+insert into jb_ctrl_model (ctrl_mdl_id, ctrl_name, name_on_ctrl, father) select seq_jb_ctrl_model.nextval, 'barButtonItem84', '排队进出记录', ctrl_mdl_id from jb_ctrl_model where ctrl_name = 'MainForm' and father = 0;
+insert into jb_ctrl_model (ctrl_mdl_id, ctrl_name, name_on_ctrl, father) select seq_jb_ctrl_model.nextval, 'barButtonItem85', '排队状态查询', ctrl_mdl_id from jb_ctrl_model where ctrl_name = 'MainForm' and father = 0;
+insert into jb_ctrl_model (ctrl_mdl_id, ctrl_name, name_on_ctrl, father) select seq_jb_ctrl_model.nextval, 'barFwBackSet', '服务后台设置', ctrl_mdl_id from jb_ctrl_model where ctrl_name = 'MainForm' and father = 0;
+insert into jb_ctrl_model (ctrl_mdl_id, ctrl_name, name_on_ctrl, father) select seq_jb_ctrl_model.nextval, 'barFwTopSet', '服务前台设置', ctrl_mdl_id from jb_ctrl_model where ctrl_name = 'MainForm' and father = 0;
+insert into jb_ctrl_model (ctrl_mdl_id, ctrl_name, name_on_ctrl, father) select seq_jb_ctrl_model.nextval, 'barIllSort', '疾病排序', ctrl_mdl_id from jb_ctrl_model where ctrl_name = 'MainForm' and father = 0;
+insert into jb_ctrl_model (ctrl_mdl_id, ctrl_name, name_on_ctrl, father) select seq_jb_ctrl_model.nextval, 'barSdServerSet', '手动服务设置', ctrl_mdl_id from jb_ctrl_model where ctrl_name = 'MainForm' and father = 0;
+insert into jb_ctrl_model (ctrl_mdl_id, ctrl_name, name_on_ctrl, father) select seq_jb_ctrl_model.nextval, 'barServerQueueSet', '服务队列设置', ctrl_mdl_id from jb_ctrl_model where ctrl_name = 'MainForm' and father = 0;
+insert into jb_ctrl_model (ctrl_mdl_id, ctrl_name, name_on_ctrl, father) select seq_jb_ctrl_model.nextval, 'barRoleQueueSet', '角色队列设置', ctrl_mdl_id from jb_ctrl_model where ctrl_name = 'MainForm' and father = 0;
+insert into jb_ctrl_model (ctrl_mdl_id, ctrl_name, name_on_ctrl, father) select seq_jb_ctrl_model.nextval, 'barActiveQueueSet', '活动队列设置', ctrl_mdl_id from jb_ctrl_model where ctrl_name = 'MainForm' and father = 0;
+insert into jb_ctrl_model (ctrl_mdl_id, ctrl_name, name_on_ctrl, father) select seq_jb_ctrl_model.nextval, 'barLargeButtonItem44', '外送项目导入', ctrl_mdl_id from jb_ctrl_model where ctrl_name = 'MainForm' and father = 0;
+insert into jb_ctrl_model (ctrl_mdl_id, ctrl_name, name_on_ctrl, father) select seq_jb_ctrl_model.nextval, 'barLargeButtonItem45', 'TCT项目导入', ctrl_mdl_id from jb_ctrl_model where ctrl_name = 'MainForm' and father = 0;
+insert into jb_ctrl_model (ctrl_mdl_id, ctrl_name, name_on_ctrl, father) select seq_jb_ctrl_model.nextval, 'barLargeButtonItem79', '接口数据发送', ctrl_mdl_id from jb_ctrl_model where ctrl_name = 'MainForm' and father = 0;
+insert into jb_ctrl_model (ctrl_mdl_id, ctrl_name, name_on_ctrl, father) select seq_jb_ctrl_model.nextval, 'barButtonItem104', '健康证', ctrl_mdl_id from jb_ctrl_model where ctrl_name = 'MainForm' and father = 0;
+insert into jb_ctrl_model (ctrl_mdl_id, ctrl_name, name_on_ctrl, father) select seq_jb_ctrl_model.nextval, 'barLargeButtonItem49', '数据导出', ctrl_mdl_id from jb_ctrl_model where ctrl_name = 'MainForm' and father = 0;
+insert into jb_ctrl_model (ctrl_mdl_id, ctrl_name, name_on_ctrl, father) select seq_jb_ctrl_model.nextval, 'barLargeButtonItem51', '数据导入', ctrl_mdl_id from jb_ctrl_model where ctrl_name = 'MainForm' and father = 0;
+insert into jb_ctrl_model (ctrl_mdl_id, ctrl_name, name_on_ctrl, father) select seq_jb_ctrl_model.nextval, 'barSubItem6', '工作台', ctrl_mdl_id from jb_ctrl_model where ctrl_name = 'MainForm' and father = 0;
+insert into jb_ctrl_model (ctrl_mdl_id, ctrl_name, name_on_ctrl, father) select seq_jb_ctrl_model.nextval, 'barWorkStationSet', '工作台设置', ctrl_mdl_id from jb_ctrl_model where ctrl_name = 'MainForm' and father = 0;
+insert into jb_ctrl_model (ctrl_mdl_id, ctrl_name, name_on_ctrl, father) select seq_jb_ctrl_model.nextval, 'barSubItem8', '系统管理', ctrl_mdl_id from jb_ctrl_model where ctrl_name = 'MainForm' and father = 0;
+insert into jb_ctrl_model (ctrl_mdl_id, ctrl_name, name_on_ctrl, father) select seq_jb_ctrl_model.nextval, 'barBackManager', '后台管理', ctrl_mdl_id from jb_ctrl_model where ctrl_name = 'MainForm' and father = 0;
+insert into jb_ctrl_model (ctrl_mdl_id, ctrl_name, name_on_ctrl, father) select seq_jb_ctrl_model.nextval, 'barButtonItem96', '本地参数设置', ctrl_mdl_id from jb_ctrl_model where ctrl_name = 'MainForm' and father = 0;
+insert into jb_ctrl_model (ctrl_mdl_id, ctrl_name, name_on_ctrl, father) select seq_jb_ctrl_model.nextval, 'barButtonItem87', '系统日志', ctrl_mdl_id from jb_ctrl_model where ctrl_name = 'MainForm' and father = 0;
+insert into jb_ctrl_model (ctrl_mdl_id, ctrl_name, name_on_ctrl, father) select seq_jb_ctrl_model.nextval, 'barLargeButtonItem8', '修改密码', ctrl_mdl_id from jb_ctrl_model where ctrl_name = 'MainForm' and father = 0;
+insert into jb_ctrl_model (ctrl_mdl_id, ctrl_name, name_on_ctrl, father) select seq_jb_ctrl_model.nextval, 'barLargeButtonItem7', '锁定', ctrl_mdl_id from jb_ctrl_model where ctrl_name = 'MainForm' and father = 0;
+insert into jb_ctrl_model (ctrl_mdl_id, ctrl_name, name_on_ctrl, father) select seq_jb_ctrl_model.nextval, 'barLargeButtonItem23', '注销', ctrl_mdl_id from jb_ctrl_model where ctrl_name = 'MainForm' and father = 0;
+insert into jb_ctrl_model (ctrl_mdl_id, ctrl_name, name_on_ctrl, father) select seq_jb_ctrl_model.nextval, 'barLargeButtonItem73', '职业病设置', ctrl_mdl_id from jb_ctrl_model where ctrl_name = 'MainForm' and father = 0;
+insert into jb_ctrl_model (ctrl_mdl_id, ctrl_name, name_on_ctrl, father) select seq_jb_ctrl_model.nextval, 'barLargeBtnWzAdmin', '物资管理', ctrl_mdl_id from jb_ctrl_model where ctrl_name = 'MainForm' and father = 0;
+insert into jb_ctrl_model (ctrl_mdl_id, ctrl_name, name_on_ctrl, father) select seq_jb_ctrl_model.nextval, 'barStyle', '界面风格', ctrl_mdl_id from jb_ctrl_model where ctrl_name = 'MainForm' and father = 0;
+insert into jb_ctrl_model (ctrl_mdl_id, ctrl_name, name_on_ctrl, father) select seq_jb_ctrl_model.nextval, 'barDefault', '常态', ctrl_mdl_id from jb_ctrl_model where ctrl_name = 'MainForm' and father = 0;
+insert into jb_ctrl_model (ctrl_mdl_id, ctrl_name, name_on_ctrl, father) select seq_jb_ctrl_model.nextval, 'barSkinBlue', '蓝色', ctrl_mdl_id from jb_ctrl_model where ctrl_name = 'MainForm' and father = 0;
+insert into jb_ctrl_model (ctrl_mdl_id, ctrl_name, name_on_ctrl, father) select seq_jb_ctrl_model.nextval, 'barSkinBlack', '黑色', ctrl_mdl_id from jb_ctrl_model where ctrl_name = 'MainForm' and father = 0;
+insert into jb_ctrl_model (ctrl_mdl_id, ctrl_name, name_on_ctrl, father) select seq_jb_ctrl_model.nextval, 'barLargeButtonItem', 'Office 2010 Silver', ctrl_mdl_id from jb_ctrl_model where ctrl_name = 'MainForm' and father = 0;
+insert into jb_ctrl_model (ctrl_mdl_id, ctrl_name, name_on_ctrl, father) select seq_jb_ctrl_model.nextval, 'barButtonItem54', '系统消息', ctrl_mdl_id from jb_ctrl_model where ctrl_name = 'MainForm' and father = 0;
+insert into jb_ctrl_model (ctrl_mdl_id, ctrl_name, name_on_ctrl, father) select seq_jb_ctrl_model.nextval, 'barButtonItem56', '系统帮助', ctrl_mdl_id from jb_ctrl_model where ctrl_name = 'MainForm' and father = 0;
+insert into jb_ctrl_model (ctrl_mdl_id, ctrl_name, name_on_ctrl, father) select seq_jb_ctrl_model.nextval, 'barButtonItem60', '关于', ctrl_mdl_id from jb_ctrl_model where ctrl_name = 'MainForm' and father = 0;
+insert into jb_ctrl_model (ctrl_mdl_id, ctrl_name, name_on_ctrl, father) select seq_jb_ctrl_model.nextval, 'barButtonItem61', '联系我们', ctrl_mdl_id from jb_ctrl_model where ctrl_name = 'MainForm' and father = 0;
+insert into jb_ctrl_model (ctrl_mdl_id, ctrl_name, name_on_ctrl, father) select seq_jb_ctrl_model.nextval, 'barlbiExit', '退出', ctrl_mdl_id from jb_ctrl_model where ctrl_name = 'MainForm' and father = 0;
+insert into jb_ctrl_model (ctrl_mdl_id, ctrl_name, name_on_ctrl, father) select seq_jb_ctrl_model.nextval, 'panelContainer1', '信息面板', ctrl_mdl_id from jb_ctrl_model where ctrl_name = 'MainForm' and father = 0;
+insert into jb_ctrl_model (ctrl_mdl_id, ctrl_name, name_on_ctrl, father) select seq_jb_ctrl_model.nextval, 'btnQueryPj', '排检查询', ctrl_mdl_id from jb_ctrl_model where ctrl_name = 'MainForm' and father = 0;
+insert into jb_ctrl_model (ctrl_mdl_id, ctrl_name, name_on_ctrl, father) values (seq_jb_ctrl_model.nextval, 'MainDashboard', '工作台', 0);
+insert into jb_ctrl_model (ctrl_mdl_id, ctrl_name, name_on_ctrl, father) select seq_jb_ctrl_model.nextval, 'cheRealTimeData', '今日实时数据', ctrl_mdl_id from jb_ctrl_model where ctrl_name = 'MainDashboard' and father = 0;
+insert into jb_ctrl_model (ctrl_mdl_id, ctrl_name, name_on_ctrl, father) select seq_jb_ctrl_model.nextval, 'cheWorkNum', '今日科室工作量', ctrl_mdl_id from jb_ctrl_model where ctrl_name = 'MainDashboard' and father = 0;
+insert into jb_ctrl_model (ctrl_mdl_id, ctrl_name, name_on_ctrl, father) select seq_jb_ctrl_model.nextval, 'cheGroupCheckData', '今日团检数据', ctrl_mdl_id from jb_ctrl_model where ctrl_name = 'MainDashboard' and father = 0;
+insert into jb_ctrl_model (ctrl_mdl_id, ctrl_name, name_on_ctrl, father) select seq_jb_ctrl_model.nextval, 'cheNearCheckNum', '近期体检量对比', ctrl_mdl_id from jb_ctrl_model where ctrl_name = 'MainDashboard' and father = 0;
+insert into jb_ctrl_model (ctrl_mdl_id, ctrl_name, name_on_ctrl, father) select seq_jb_ctrl_model.nextval, 'cheGroupReports', '今日团体领取报告数', ctrl_mdl_id from jb_ctrl_model where ctrl_name = 'MainDashboard' and father = 0;
+insert into jb_ctrl_model (ctrl_mdl_id, ctrl_name, name_on_ctrl, father) select seq_jb_ctrl_model.nextval, 'cheGuideBackNum', '指引单回收数', ctrl_mdl_id from jb_ctrl_model where ctrl_name = 'MainDashboard' and father = 0;
+insert into jb_ctrl_model (ctrl_mdl_id, ctrl_name, name_on_ctrl, father) select seq_jb_ctrl_model.nextval, 'cheRepairNum_today', '今日补检人数', ctrl_mdl_id from jb_ctrl_model where ctrl_name = 'MainDashboard' and father = 0;
+insert into jb_ctrl_model (ctrl_mdl_id, ctrl_name, name_on_ctrl, father) select seq_jb_ctrl_model.nextval, 'cheJoinNum', '今日交接数量', ctrl_mdl_id from jb_ctrl_model where ctrl_name = 'MainDashboard' and father = 0;
+insert into jb_ctrl_model (ctrl_mdl_id, ctrl_name, name_on_ctrl, father) select seq_jb_ctrl_model.nextval, 'cheRegisterNum', '到场登记人数', ctrl_mdl_id from jb_ctrl_model where ctrl_name = 'MainDashboard' and father = 0;
+insert into jb_ctrl_model (ctrl_mdl_id, ctrl_name, name_on_ctrl, father) select seq_jb_ctrl_model.nextval, 'cheNullifyGuideNum', '作废指引单数量', ctrl_mdl_id from jb_ctrl_model where ctrl_name = 'MainDashboard' and father = 0;
+insert into jb_ctrl_model (ctrl_mdl_id, ctrl_name, name_on_ctrl, father) select seq_jb_ctrl_model.nextval, 'cheRepairNum_New', '新增补检人数', ctrl_mdl_id from jb_ctrl_model where ctrl_name = 'MainDashboard' and father = 0;
+insert into jb_ctrl_model (ctrl_mdl_id, ctrl_name, name_on_ctrl, father) select seq_jb_ctrl_model.nextval, 'cheMainCheckedNum', '今日主检完成数量', ctrl_mdl_id from jb_ctrl_model where ctrl_name = 'MainDashboard' and father = 0;
+insert into jb_ctrl_model (ctrl_mdl_id, ctrl_name, name_on_ctrl, father) select seq_jb_ctrl_model.nextval, 'cheReportPrintedNum', '今日报告打印数量', ctrl_mdl_id from jb_ctrl_model where ctrl_name = 'MainDashboard' and father = 0;
+insert into jb_ctrl_model (ctrl_mdl_id, ctrl_name, name_on_ctrl, father) select seq_jb_ctrl_model.nextval, 'cheReportInNum', '今日报告入库数量', ctrl_mdl_id from jb_ctrl_model where ctrl_name = 'MainDashboard' and father = 0;
+insert into jb_ctrl_model (ctrl_mdl_id, ctrl_name, name_on_ctrl, father) select seq_jb_ctrl_model.nextval, 'cheReportOutNum', '今日报告出库数量', ctrl_mdl_id from jb_ctrl_model where ctrl_name = 'MainDashboard' and father = 0;
+insert into jb_function_lst (function_id, function_name, parent_id, order_id)
+  select seq_jb_function_lst.nextval, c.name_on_ctrl, 0, 0 from jb_ctrl_model c inner join jb_ctrl_model p on p.ctrl_mdl_id = c.father
+  where p.ctrl_name in ('MainForm', 'MainDashboard') and p.father = 0 and not exists (select 1 from jb_fun_ctrl fc where fc.ctrl_mdl_id = c.ctrl_mdl_id);
+insert into jb_fun_ctrl (function_id, ctrl_mdl_id)
+  select f.function_id, c.ctrl_mdl_id from jb_function_lst f inner join jb_ctrl_model c on c.name_on_ctrl = f.function_name inner join jb_ctrl_model p on p.ctrl_mdl_id = c.father
+  where p.ctrl_name in ('MainForm', 'MainDashboard') and p.father = 0 and not exists (select 1 from jb_fun_ctrl fc where fc.ctrl_mdl_id = c.ctrl_mdl_id)
+  and not exists (select 1 from jb_fun_ctrl fc where fc.function_id = f.function_id);
+insert into jb_worker_role_function (role_id, function_id, use_flag)
+  select distinct 1, fc.function_id, 1 from jb_fun_ctrl fc inner join jb_ctrl_model c on c.ctrl_mdl_id = fc.ctrl_mdl_id inner join jb_ctrl_model p on p.ctrl_mdl_id = c.father
+  where p.ctrl_name in ('MainForm', 'MainDashboard') and p.father = 0 and not exists (select 1 from jb_worker_role_function r where r.role_id = 1 and r.function_id = fc.function_id);

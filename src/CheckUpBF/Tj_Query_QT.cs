@@ -139,5 +139,11 @@ namespace CheckUpBF
         {
             return query.GetInt("select count(*) from tj_regist where barcode = ? and check_state_id = ?", barcode, checkStateId) > 0;
         }
+
+        /// <summary>The archive number (ccode) of the client with that personal number (cid); "" when there is none.</summary>
+        public string GetCCodeByRegID(int cid)
+        {
+            return query.GetScalar("select ccode from kh_client where cid = ?", cid);
+        }
     }
 }
