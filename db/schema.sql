@@ -2801,3 +2801,25 @@ create table ex_paijian (
   modify_by number(10),
   modify_time date
 );
+-- ---------------------------------------------------------------- tj_report_storage
+-- The reports put in store (in_time) and handed out (out_time) to whom (get_name). A printed
+-- report is requested for the store (req_time); state_id 0 requested, 1 in store, 3 handed out.
+create sequence seq_tj_report_storage start with 100;
+create table tj_report_storage (
+  storage_id number(10) primary key,
+  reg_id number(10),
+  state_id number(2) default 0,
+  req_time date,
+  req_oper varchar2(50),
+  in_batch varchar2(50),
+  in_memo varchar2(400),
+  in_time date,
+  rec_name varchar2(50),
+  rec_oper varchar2(50),
+  out_time date,
+  out_name varchar2(50),
+  out_oper varchar2(50),
+  get_code varchar2(50),
+  get_name varchar2(50),
+  get_phone varchar2(50)
+);

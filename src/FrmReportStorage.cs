@@ -217,9 +217,9 @@ namespace CheckUpManager5
                    }
                    dt_temp.Rows.Add(dr);
                    int index = dt_temp.Rows.IndexOf(dr);
-                   int hand = grv_tmp_in.GetRowHandle(index);
                    AddTableCode(dt_temp, "序号");
                    grd_tmp_in.DataSource = dt_temp; 
+                   int hand = grv_tmp_in.GetRowHandle(index);
                    Show_Grv_Tmp_In_Data_Row(dt_temp, hand);
                    txt_barcode_in.Focus();
                    txt_barcode_in.SelectAll();      
