@@ -268,5 +268,32 @@ namespace CheckUpBF
             string batches = InBatches("a.reg_id in (select r.reg_id from tj_regist r where ", batchNames, values);
             return query.GetTable(IllPersons(true) + sqlWhere + batches + " order by a.reg_id", values.ToArray());
         }
+    
+
+        /// <summary>The diagnoses of the chief checks made between the two times, with the clients' sex; a grouping follows.</summary>
+        const string Diagnoses = " from zj_mc_diagnose d inner join tj_regist r on r.reg_id = d.reg_id inner join kh_client c on c.cid = r.cid"
+            + " left join report_m_iils l on l.report_m_iils_id = d.ill_id where d.create_time between ? and ? ";
+
+        /// <summary>How many people each diagnosis (诊断) was given to between the two times, in all and by sex.</summary>
+        public DataTable GetDiagnoseSumByTime(DateTime start, DateTime end)
+        {
+            return query.GetTable("select d.diagnose_result 诊断, count(distinct d.reg_id) 人数, count(distinct case when c.sex_id = 1 then d.reg_id end) 男,"
+                + " count(distinct case when c.sex_id = 2 then d.reg_id end) 女" + Diagnoses + "group by d.diagnose_result order by 2 desc, 1", start, end);
+        }
+
+        /// <summary>How many people each of the illnesses that reports count (疾病名称) was found in between the two times, in all and by sex.</summary>
+        public DataTable GetIllNameSumByTime(DateTime start, DateTime end)
+        {
+            return query.GetTable("select l.ills_name 疾病名称, count(distinct d.reg_id) 人数, count(distinct case when c.sex_id = 1 then d.reg_id end) 男,"
+                + " count(distinct case when c.sex_id = 2 then d.reg_id end) 女" + Diagnoses + "and l.report_m_iils_id is not null"
+                + " group by l.report_m_iils_id, l.ills_name, l.place order by l.place, l.report_m_iils_id", start, end);
+        }
+
+        /// <summary>The results checked between the two times; the item (0: every item) and a where-clause fragment on the results (the condition of 体检结果统计) follow.</summary>
+        public DataTable GetCheckResultByTime(DateTime start, DateTime end, int itemId, string sqlWhere)
+        {
+            return query.GetTable(Results + "and v.modify_time between ? and ? and (? = 0 or v.item_id = ?) " + sqlWhere + " order by v.reg_id, v.科室编号, v.项目编号",
+                start, end, itemId, itemId);
+        }
     }
 }

@@ -12,15 +12,6 @@ namespace CheckUpBF
     public class Tj_Report_TJ_ZJ
     {
         QueryBF query = new QueryBF();
-        readonly DataTable regs;
-        readonly bool withLastResult;
-
-        /// <summary>The report of the registrations; withLastResult adds each result of the client's check-up before (上次结果).</summary>
-        public Tj_Report_TJ_ZJ(DataTable regs, int copies, int reportView, bool withLastResult = false, bool english = false, bool printLostCheck = false, bool doubleFace = false)
-        {
-            this.regs = regs;
-            this.withLastResult = withLastResult;
-        }
 
         /// <summary>The report's tables.</summary>
         public DataSet CreateTjZjTable()
@@ -57,6 +48,15 @@ namespace CheckUpBF
             ds.Tables.Add(Named(fujia ?? new DataTable(), "FuJiaBiao"));
             ds.Tables.Add(Named(ksState ?? new DataTable(), "ksstate"));
             return ds;
+        }
+        readonly DataTable regs;
+        readonly bool withLastResult;
+
+        /// <summary>The report of the registrations; withLastResult adds each result of the client's check-up before (上次结果).</summary>
+        public Tj_Report_TJ_ZJ(DataTable regs, int copies, int reportView, bool withLastResult = false, bool english = false, bool printLostCheck = false, bool doubleFace = false)
+        {
+            this.regs = regs;
+            this.withLastResult = withLastResult;
         }
 
         static DataTable Merge(DataTable all, DataTable more)

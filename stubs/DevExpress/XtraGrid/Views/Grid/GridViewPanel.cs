@@ -151,7 +151,7 @@ namespace DevExpress.XtraGrid.Views.Grid
                 grid.DefaultCellStyle.WrapMode = options.RowAutoHeight ? DataGridViewTriState.True : DataGridViewTriState.NotSet;
                 grid.AutoSizeRowsMode = rowSizing;
             }
-            if (HasSelector != (grid.Columns.Count > 0 && grid.Columns[0].Tag == selectorColumn) && IsHandleCreated) BeginInvoke((Action)UpdateColumns);
+            if (!syncing && HasSelector != (grid.Columns.Count > 0 && grid.Columns[0].Tag == selectorColumn) && IsHandleCreated) BeginInvoke((Action)UpdateColumns);
         }
 
         /// <summary>Puts the auto filter row's boxes over their columns and shows the view's filter texts.</summary>
@@ -571,6 +571,7 @@ namespace DevExpress.XtraGrid.Views.Grid
                 view.ShowEditor();
                 CheckEdit check = view.ActiveEditor as CheckEdit;
                 if (check == null) return;
+                check.Properties.RaiseClick(check, EventArgs.Empty);
                 check.Checked = !check.Checked;
                 view.CloseEditor();
             }
@@ -623,6 +624,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             syncing = true;
             try { column.Width = e.Column.Width; }
             finally { syncing = false; }
+            view.RaiseColumnWidthChanged(column);
         }
 
         void OnGridKeyDown(object sender, KeyEventArgs e)
