@@ -3303,4 +3303,56 @@ create table tj_record_type (
   modify_by number(10),
   modify_time date
 );
-
+-- ---------------------------------------------------------------- v_llr_reg_client_check_state
+-- The registrations with their client, group, meal, money and how far they are checked:
+-- check_state_id 22 booked, 23 none of the items checked, 3 checking, 4 all checked, 56 first
+-- review, 48 chief-checked; the English columns are filtered on, the Chinese ones listed.
+create view v_llr_reg_client_check_state as
+  select r.reg_id, r.cid, r.barcode, c.pym, r.reg_age, c.sex_id, c.client_class_id, r.reg_group_code group_id, r.reg_group_code dwid,
+    r.guide_b_state_id, r.gr_batch_id, r.create_time, a.state_time arrange_time, g.father fatherlst,
+    (select max(m.meal_id) from tj_person_meal m where m.reg_id = r.reg_id) meal_id,
+    case when r.check_state_id in (48, 55) then 48 when r.check_state_id = 56 then 56 when r.check_state_id = 22 then 22
+      when not exists (select 1 from tj_check_item i where i.reg_id = r.reg_id and i.is_checked = 1) then 23
+      when exists (select 1 from tj_check_item i where i.reg_id = r.reg_id and nvl(i.is_checked, 0) = 0 and nvl(i.mark_checked, 0) = 0 and nvl(i.is_giveup, 0) = 0) then 3
+      else 4 end check_state_id,
+    r.barcode 体检号, c.ccode 客户编号, r.barcode 预约单号, c.name 姓名, s.sex_name 性别, r.reg_age 登记时年龄, mt.marriage_type_name 婚否, i.identity_card 身份证号,
+    c.mobile_code 手机, nvl(p.group_name, g.group_name) 单位名称, g.group_name 体检跟随团体, case when nvl(g.father, 0) > 0 then g.group_name else '' end 子团体,
+    (select max(nullif(m.meal_name, '')) from tj_person_meal m where m.reg_id = r.reg_id) 套餐,
+    (select sum(m.price) from tj_person_meal m where m.reg_id = r.reg_id) 套餐原价,
+    (select sum(m.pay_price) from tj_person_meal m where m.reg_id = r.reg_id) 套餐价格,
+    (select sum(f.should_pay) from sf_check_pay f where f.reg_id = r.reg_id) 应收金额, k.clerk_name 业务员,
+    decode(r.guide_b_state_id, 2, '已回收', 3, '作废', '未回收') 指引单状态, r.create_time 登记日期,
+    (select min(i.modify_time) from tj_check_item i where i.reg_id = r.reg_id and i.is_checked = 1) 体检时间
+  from tj_regist r
+  join kh_client c on c.cid = r.cid
+  left join kh_client_info i on i.cid = c.cid
+  left join kh_marriage_type mt on mt.marriage_type_id = i.marriage_type_id
+  left join jb_sex_lst s on s.sex_id = c.sex_id
+  left join tt_groups g on g.group_id = r.reg_group_code
+  left join tt_groups p on p.group_id = g.father
+  left join tj_arrange a on a.arrange_id = r.arrange_id
+  left join tj_reg_clerk k on k.reg_id = r.reg_id;
+-- ---------------------------------------------------------------- v_reg_client_check_state_zyb
+-- The registrations of v_llr_reg_client_check_state with their occupational particulars.
+create view v_reg_client_check_state_zyb as
+  select v.*, z.workertype 工种, z.harmfulyears 接害工龄, z.harmfulfactors 危害因素, z.result 职业结论
+  from v_llr_reg_client_check_state v
+  left join kh_client_zyb z on z.regid = v.reg_id;
+-- ---------------------------------------------------------------- v_llr_all_check_time
+-- The registrations (not booked ones) with their group, sex and whether they are checked, to
+-- count by group.
+create view v_llr_all_check_time as
+  select v.reg_id, v.create_time, v.group_id, v.单位名称 group_name, v.体检跟随团体, v.sex_id, v.check_state_id
+  from v_llr_reg_client_check_state v
+  where v.check_state_id <> 22;
+-- ---------------------------------------------------------------- tj_notmaincheck_export
+-- The exports of the lists of registrations without a chief check: which, how many, by whom.
+create sequence seq_tj_notmaincheck_export start with 100;
+create table tj_notmaincheck_export (
+  export_id number(10) primary key,
+  reg_id number(10),
+  export_count number(10),
+  memo varchar2(400),
+  create_by number(10),
+  create_time date
+);

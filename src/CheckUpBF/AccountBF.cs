@@ -222,5 +222,40 @@ namespace CheckUpBF
                 + " sum(case when m.is_pay = 1 then m.pay_price else 0 end) 已收 from tj_regist r left join tj_reg_clerk k on k.reg_id = r.reg_id"
                 + " left join tj_person_meal m on m.reg_id = r.reg_id where r.create_time between ? and ? group by k.clerk_name order by 1", start, end);
         }
+
+        /// <summary>
+        /// The registrations of v_llr_all_check_time counted by group: 团体名称, 登记人数, 已检人数
+        /// (some item checked), 未检人数, 男, 女, with a 合计 row.
+        /// </summary>
+        public DataTable GetGroupCheckSumCountInfo(DataTable registrations)
+        {
+            DataTable counts = new DataTable();
+            counts.Columns.Add("团体名称", typeof(string));
+            foreach (string column in new[] { "登记人数", "已检人数", "未检人数", "男", "女" })
+            {
+                counts.Columns.Add(column, typeof(int));
+            }
+            DataRow total = counts.NewRow();
+            total["团体名称"] = "合计";
+            foreach (DataRow dr in registrations.Rows)
+            {
+                string group = Convert.ToString(dr["group_name"]);
+                DataRow[] found = counts.Select("团体名称 = '" + group.Replace("'", "''") + "'");
+                DataRow row = found.Length > 0 ? found[0] : counts.Rows.Add(group, 0, 0, 0, 0, 0);
+                int sex = Convert.ToInt32(dr["sex_id"] == DBNull.Value ? 0 : dr["sex_id"]);
+                bool unchecked_ = Convert.ToInt32(dr["check_state_id"]) == 23;
+                foreach (DataRow r in new[] { row, total })
+                {
+                    r["登记人数"] = Convert.ToInt32(r["登记人数"] == DBNull.Value ? 0 : r["登记人数"]) + 1;
+                    r[unchecked_ ? "未检人数" : "已检人数"] = Convert.ToInt32(r[unchecked_ ? "未检人数" : "已检人数"] == DBNull.Value ? 0 : r[unchecked_ ? "未检人数" : "已检人数"]) + 1;
+                    if (sex == 1 || sex == 2)
+                    {
+                        r[sex == 1 ? "男" : "女"] = Convert.ToInt32(r[sex == 1 ? "男" : "女"] == DBNull.Value ? 0 : r[sex == 1 ? "男" : "女"]) + 1;
+                    }
+                }
+            }
+            counts.Rows.Add(total);
+            return counts;
+        }
     }
 }

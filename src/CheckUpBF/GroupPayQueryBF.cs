@@ -85,7 +85,7 @@ namespace CheckUpBF
         /// <summary>As QueryDoctorDetail, of the check-ups of the salesman's clients (tj_reg_clerk) when ywyId is not 0.</summary>
         public DataTable QueryDoctorDetail(string doctorIds, string sqlWhere, ref DataTable detailTable, int rtnflag, int ywyId)
         {
-            string where = " and v.modify_by in " + IdList(doctorIds) + sqlWhere
+            string where = " and v.modify_by in " + QueryBF.IdList(doctorIds) + sqlWhere
                 + (ywyId == 0 ? "" : " and v.reg_id in (select u.reg_id from tj_reg_clerk u where u.clerk_code = (select t.worker_name from jb_worker_lst t where t.worker_id = ?))");
             object[] values = ywyId == 0 ? new object[0] : new object[] { ywyId };
             detailTable = query.GetTable(CheckedCombos + where + " order by v.modify_by, v.体检号", values);
@@ -130,7 +130,7 @@ namespace CheckUpBF
             string checks = "select * from (select m.doctor_id modify_by, m.reg_id, nvl(m.modify_time, m.create_time) modify_time, r.barcode 体检号, c.name 姓名,"
                 + " w.real_name 医生, nvl(m.modify_time, m.create_time) 主检时间 from zj_main_check m inner join tj_regist r on r.reg_id = m.reg_id"
                 + " inner join kh_client c on c.cid = r.cid left join jb_worker_lst w on w.worker_id = m.doctor_id where m.mc_state = 1) v where v.modify_by in "
-                + IdList(doctorIds) + sqlWhere;
+                + QueryBF.IdList(doctorIds) + sqlWhere;
             detailTable = query.GetTable(checks + " order by v.modify_by, v.modify_time");
             return query.GetTable("select cast(v.modify_by as char(20)) 医生编号, max(w.worker_name) 医生用户名, max(w.real_name) 医生姓名, count(*) 主检人次"
                 + " from (" + checks + ") v left join jb_worker_lst w on w.worker_id = v.modify_by group by v.modify_by order by v.modify_by");
@@ -140,23 +140,8 @@ namespace CheckUpBF
         public DataTable GetWorkdaysGroupByModifyBy(string beginDate, string endDate, string doctorIds)
         {
             return query.GetTable("select modify_by, count(distinct to_char(modify_time, 'yyyy-mm-dd')) workcount from tj_check_item where is_checked = 1"
-                + " and modify_by in " + IdList(doctorIds) + " and modify_time >= to_date(?, 'yyyy-mm-dd') and modify_time < to_date(?, 'yyyy-mm-dd') + interval 1 day"
+                + " and modify_by in " + QueryBF.IdList(doctorIds) + " and modify_time >= to_date(?, 'yyyy-mm-dd') and modify_time < to_date(?, 'yyyy-mm-dd') + interval 1 day"
                 + " group by modify_by", beginDate, endDate);
-        }
-
-        /// <summary>Ids joined by commas as an SQL list of numbers: "(12,15)"; "(-1)" when there is none.</summary>
-        static string IdList(string ids)
-        {
-            List<string> list = new List<string>();
-            foreach (string id in (ids ?? "").Split(','))
-            {
-                int value;
-                if (int.TryParse(id.Trim(), out value))
-                {
-                    list.Add(value.ToString());
-                }
-            }
-            return "(" + (list.Count == 0 ? "-1" : string.Join(",", list.ToArray())) + ")";
         }
     }
 }

@@ -143,16 +143,8 @@ namespace CheckUpBF
         /// <summary>A condition on r.reg_id for registration ids joined by commas (none: no registration).</summary>
         static string RegList(string regIds)
         {
-            List<string> ids = new List<string>();
-            foreach (string id in (regIds ?? "").Split(','))
-            {
-                int value;
-                if (int.TryParse(id.Trim(), out value))
-                {
-                    ids.Add(value.ToString());
-                }
-            }
-            return ids.Count == 0 ? "1 = 0" : "r.reg_id in (" + string.Join(",", ids.ToArray()) + ")";
+            string ids = QueryBF.IdList(regIds);
+            return ids == "(-1)" ? "1 = 0" : "r.reg_id in " + ids;
         }
 
         /// <summary>Conditions on a date column for the days (yyyy-MM-dd) that are given, taking their values from Dates.</summary>
@@ -294,6 +286,177 @@ namespace CheckUpBF
         {
             return query.GetTable(Results + "and v.modify_time between ? and ? and (? = 0 or v.item_id = ?) " + sqlWhere + " order by v.reg_id, v.科室编号, v.项目编号",
                 start, end, itemId, itemId);
+        }
+
+        /// <summary>
+        /// The registrations of the check-state query (v_llr_reg_client_check_state, or with their
+        /// occupational particulars v_reg_client_check_state_zyb) registered (or, byArrange,
+        /// arranged) in the days (yyyy-MM-dd, "" open), of the groups (ids joined by commas, ""
+        /// all), of the batches named and with important positives of the types (ids) given, that
+        /// match the where-clause fragment.
+        /// </summary>
+        DataTable CheckState(bool byArrange, bool zyb, string startDate, string endDate, string groupIds, string sqlWhere, string batchNames, string zyyxTypes)
+        {
+            string view = zyb ? "v_reg_client_check_state_zyb" : "v_llr_reg_client_check_state";
+            List<object> values = new List<object>(Dates(startDate, endDate));
+            string where = DateRange(byArrange ? "arrange_time" : "create_time", startDate, endDate);
+            if (!string.IsNullOrEmpty(groupIds))
+            {
+                where += " and group_id in " + QueryBF.IdList(groupIds);
+            }
+            if (!string.IsNullOrEmpty(zyyxTypes))
+            {
+                where += " and reg_id in (select z.reg_id from tj_person_zyyx z where z.jb_zyyxzb_type_id in " + QueryBF.IdList(zyyxTypes) + ")";
+            }
+            where += InBatches(view + ".reg_id in (select r.reg_id from tj_regist r where ", batchNames, values);
+            return query.GetTable("select * from " + view + " where 1 = 1" + where + " " + sqlWhere + " order by reg_id", values.ToArray());
+        }
+
+        /// <summary>The registrations registered in the days, of the groups, that match the fragment.</summary>
+        public DataTable GetCheckState(string startDate, string endDate, string groupIds, string sqlWhere)
+        {
+            return CheckState(false, false, startDate, endDate, groupIds, sqlWhere, "", "");
+        }
+
+        /// <summary>As GetCheckState, with important positives of the types given.</summary>
+        public DataTable GetCheckState(string startDate, string endDate, string groupIds, string sqlWhere, string zyyxTypes)
+        {
+            return CheckState(false, false, startDate, endDate, groupIds, sqlWhere, "", zyyxTypes);
+        }
+
+        /// <summary>As GetCheckState, of one group (0: all) only.</summary>
+        public DataTable GetCheckState(string startDate, string endDate, int groupId, string sqlWhere)
+        {
+            return CheckState(false, false, startDate, endDate, groupId == 0 ? "" : groupId.ToString(), sqlWhere, "", "");
+        }
+
+        /// <summary>As GetCheckState, of the batches named.</summary>
+        public DataTable GetCheckStatePici(string startDate, string endDate, string groupIds, string sqlWhere, string batchNames)
+        {
+            return CheckState(false, false, startDate, endDate, groupIds, sqlWhere, batchNames, "");
+        }
+
+        /// <summary>As GetCheckStatePici, with important positives of the types given.</summary>
+        public DataTable GetCheckStatePici(string startDate, string endDate, string groupIds, string sqlWhere, string batchNames, string zyyxTypes)
+        {
+            return CheckState(false, false, startDate, endDate, groupIds, sqlWhere, batchNames, zyyxTypes);
+        }
+
+        /// <summary>As GetCheckState, by the days the registrations are arranged for.</summary>
+        public DataTable GetCheckStateArrange_time(string startDate, string endDate, string groupIds, string sqlWhere)
+        {
+            return CheckState(true, false, startDate, endDate, groupIds, sqlWhere, "", "");
+        }
+
+        /// <summary>As GetCheckStateArrange_time, with important positives of the types given.</summary>
+        public DataTable GetCheckStateArrange_time(string startDate, string endDate, string groupIds, string sqlWhere, string zyyxTypes)
+        {
+            return CheckState(true, false, startDate, endDate, groupIds, sqlWhere, "", zyyxTypes);
+        }
+
+        /// <summary>As GetCheckStateArrange_time, of the batches named.</summary>
+        public DataTable GetCheckStateArrange_time_Pici(string startDate, string endDate, string groupIds, string sqlWhere, string batchNames)
+        {
+            return CheckState(true, false, startDate, endDate, groupIds, sqlWhere, batchNames, "");
+        }
+
+        /// <summary>As GetCheckStateArrange_time_Pici, with important positives of the types given.</summary>
+        public DataTable GetCheckStateArrange_time_Pici(string startDate, string endDate, string groupIds, string sqlWhere, string batchNames, string zyyxTypes)
+        {
+            return CheckState(true, false, startDate, endDate, groupIds, sqlWhere, batchNames, zyyxTypes);
+        }
+
+        /// <summary>As GetCheckState, with the occupational particulars (conditions on v_reg_client_check_state_zyb).</summary>
+        public DataTable GetCheckState_ZYB(string startDate, string endDate, string groupIds, string sqlWhere)
+        {
+            return CheckState(false, true, startDate, endDate, groupIds, sqlWhere, "", "");
+        }
+
+        /// <summary>As GetCheckState_ZYB, of the batches named.</summary>
+        public DataTable GetCheckStatePici_ZYB(string startDate, string endDate, string groupIds, string sqlWhere, string batchNames)
+        {
+            return CheckState(false, true, startDate, endDate, groupIds, sqlWhere, batchNames, "");
+        }
+
+        /// <summary>As GetCheckState_ZYB, by the days the registrations are arranged for.</summary>
+        public DataTable GetCheckStateArrange_time_ZYB(string startDate, string endDate, string groupIds, string sqlWhere)
+        {
+            return CheckState(true, true, startDate, endDate, groupIds, sqlWhere, "", "");
+        }
+
+        /// <summary>As GetCheckStateArrange_time_ZYB, of the batches named.</summary>
+        public DataTable GetCheckStateArrange_time_Pici_ZYB(string startDate, string endDate, string groupIds, string sqlWhere, string batchNames)
+        {
+            return CheckState(true, true, startDate, endDate, groupIds, sqlWhere, batchNames, "");
+        }
+
+        /// <summary>The name of the centre (kh_hospital 1).</summary>
+        public string GetHospitalName()
+        {
+            return new AccountBF().GetHospitalName();
+        }
+
+        /// <summary>The clients of the list (its REG_ID) as the result export's first sheet gives them, with the centre's name.</summary>
+        public DataTable GetCheckBasicInfo(string hospitalName, DataTable list)
+        {
+            DataTable info = new DataTable();
+            foreach (string column in new[] { "体检机构", "体检号", "姓名", "性别", "登记时年龄", "身份证号", "手机", "单位名称", "套餐", "登记日期", "体检时间" })
+            {
+                info.Columns.Add(column, typeof(string));
+            }
+            if (list != null)
+            {
+                foreach (DataRow dr in list.Rows)
+                {
+                    DataRow row = info.NewRow();
+                    row["体检机构"] = hospitalName;
+                    foreach (DataColumn column in info.Columns)
+                    {
+                        if (column.ColumnName != "体检机构" && list.Columns.Contains(column.ColumnName))
+                        {
+                            row[column] = Convert.ToString(dr[column.ColumnName]);
+                        }
+                    }
+                    info.Rows.Add(row);
+                }
+            }
+            return info;
+        }
+
+        /// <summary>The registrations of the check-state query (as GetCheckState or by arrangement), to limit the export sheets to.</summary>
+        string ExportRegs(bool byArrange, string startDate, string endDate, string groupIds, string sqlWhere, List<object> values)
+        {
+            values.AddRange(Dates(startDate, endDate));
+            return "select reg_id from v_llr_reg_client_check_state where 1 = 1" + DateRange(byArrange ? "arrange_time" : "create_time", startDate, endDate)
+                + (string.IsNullOrEmpty(groupIds) ? "" : " and group_id in " + QueryBF.IdList(groupIds)) + " " + sqlWhere;
+        }
+
+        /// <summary>The checked results of the query's registrations: 体检号, 姓名, 科室名称, 项目名称, 检查结果, 结果标识.</summary>
+        public DataTable GetCheckItemResult(bool byArrange, string startDate, string endDate, string groupIds, string sqlWhere)
+        {
+            List<object> values = new List<object>();
+            string regs = ExportRegs(byArrange, startDate, endDate, groupIds, sqlWhere, values);
+            return query.GetTable("select v.体检号, v.姓名, v.科室名称, v.项目名称, v.检查结果, v.结果标识 from (" + Results + ") v where v.reg_id in (" + regs + ") order by v.reg_id, v.科室编号, v.项目编号", values.ToArray());
+        }
+
+        /// <summary>The department summaries of the query's registrations: 体检号, 姓名, 科室名称, 小结.</summary>
+        public DataTable KsResult(bool byArrange, string startDate, string endDate, string groupIds, string sqlWhere)
+        {
+            List<object> values = new List<object>();
+            string regs = ExportRegs(byArrange, startDate, endDate, groupIds, sqlWhere, values);
+            return query.GetTable("select r.barcode 体检号, c.name 姓名, k.item_name 科室名称, group_concat(d.sum_content order by d.ks_sumary_detail_id separator '；') 小结"
+                + " from tj_ks_summary s inner join tj_ks_sumary_detail d on d.ks_summary_id = s.ks_summary_id inner join tj_regist r on r.reg_id = s.reg_id"
+                + " inner join kh_client c on c.cid = r.cid left join xm_item k on k.item_id = s.item_id where s.reg_id in (" + regs + ")"
+                + " group by r.reg_id, r.barcode, c.name, k.item_name, k.place order by r.reg_id, k.place", values.ToArray());
+        }
+
+        /// <summary>The chief checks' findings and advice of the query's registrations: 体检号, 姓名, 检查结果, 建议.</summary>
+        public DataTable MainResult2(bool byArrange, string startDate, string endDate, string groupIds, string sqlWhere)
+        {
+            List<object> values = new List<object>();
+            string regs = ExportRegs(byArrange, startDate, endDate, groupIds, sqlWhere, values);
+            return query.GetTable("select r.barcode 体检号, c.name 姓名, d.check_result 检查结果, d.advice 建议 from zj_mc_detail d inner join tj_regist r on r.reg_id = d.reg_id"
+                + " inner join kh_client c on c.cid = r.cid where d.reg_id in (" + regs + ") order by d.reg_id, d.place", values.ToArray());
         }
     }
 }

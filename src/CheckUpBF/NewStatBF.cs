@@ -32,5 +32,26 @@ namespace CheckUpBF
         {
             return query.GetTable(Visits + "b.ccode = ? order by b.reg_id desc", ccode);
         }
+
+        /// <summary>
+        /// The combos of the registrations (reg_ids joined by commas) with their department type,
+        /// price, and how many of the registrations checked them and what that is worth (COM_ID,
+        /// 科室类型, 组合名称, 单价, 人数, 已检人数, 未检人数, 已检费用, 未检费用); body gets a row a
+        /// registration and combo: COM_ID, REG_ID, IS_CHECKED (0 none, 1 all items, 3 given up, 2 some).
+        /// </summary>
+        public DataTable GetComCheckStateWithPersonList(string regIds, out DataTable body)
+        {
+            string regs = QueryBF.IdList(regIds);
+            string states = "select i.com_id, i.reg_id, case when sum(nvl(i.is_giveup, 0)) = count(*) then 3"
+                + " when sum(case when i.is_checked = 1 or i.mark_checked = 1 then 1 else 0 end) = count(*) then 1"
+                + " when sum(case when i.is_checked = 1 or i.mark_checked = 1 then 1 else 0 end) = 0 then 0 else 2 end is_checked"
+                + " from tj_check_item i where i.reg_id in " + regs + " group by i.com_id, i.reg_id";
+            body = query.GetTable("select s.com_id, s.reg_id, s.is_checked from (" + states + ") s order by s.com_id, s.reg_id");
+            return query.GetTable("select s.com_id, nvl(kt.item_name, k.item_name) 科室类型, t.com_name 组合名称, t.com_price 单价, count(*) 人数,"
+                + " sum(case when s.is_checked = 1 then 1 else 0 end) 已检人数, sum(case when s.is_checked = 1 then 0 else 1 end) 未检人数,"
+                + " sum(case when s.is_checked = 1 then t.com_price else 0 end) 已检费用, sum(case when s.is_checked = 1 then 0 else t.com_price end) 未检费用"
+                + " from (" + states + ") s inner join tc_com t on t.com_id = s.com_id left join xm_item k on k.item_id = t.ksname_id left join xm_item kt on kt.item_id = k.father"
+                + " group by s.com_id, kt.item_name, k.item_name, t.com_name, t.com_price order by s.com_id");
+        }
     }
 }

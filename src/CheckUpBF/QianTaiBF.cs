@@ -849,5 +849,16 @@ namespace CheckUpBF
             return query.GetTable("select p.meal_name 套餐, p.com_name 组合, p.price 原价, p.pay_price 应收, p.discount 折扣, decode(nvl(p.is_pay, 0), 1, '已缴费', '未缴费') 缴费状态"
                 + " from tj_person_meal p where p.reg_id = ? order by p.person_meal_id", regId);
         }
+
+        /// <summary>
+        /// Notes the export of the registrations (reg_ids joined by commas, count of them) that have
+        /// no chief check yet by the worker; "" when it went through, else why not.
+        /// </summary>
+        public string InsertToNotMainCheckExport(string regIds, int workerId, string memo, int count)
+        {
+            return query.Try(() => query.execSql("insert into tj_notmaincheck_export (export_id, reg_id, export_count, memo, create_by, create_time)"
+                + " select seq_tj_notmaincheck_export.nextval, r.reg_id, ?, ?, ?, sysdate from tj_regist r where r.reg_id in " + QueryBF.IdList(regIds)
+                + " and not exists (select 1 from zj_main_check m where m.reg_id = r.reg_id and m.mc_state = 1)", count, memo, workerId));
+        }
     }
 }

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Data;
 using Websharp.Data;
 
@@ -162,6 +163,21 @@ namespace CheckUpBF
             {
                 return ex.Message;
             }
+        }
+
+        /// <summary>Ids joined by commas as an SQL list of numbers: "(3,5)"; "(-1)" when there is none.</summary>
+        internal static string IdList(string ids)
+        {
+            List<string> list = new List<string>();
+            foreach (string id in (ids ?? "").Split(','))
+            {
+                int value;
+                if (int.TryParse(id.Trim(), out value))
+                {
+                    list.Add(value.ToString());
+                }
+            }
+            return "(" + (list.Count == 0 ? "-1" : string.Join(",", list.ToArray())) + ")";
         }
     }
 }
