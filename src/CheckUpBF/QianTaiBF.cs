@@ -964,5 +964,16 @@ namespace CheckUpBF
         {
             return IsPrinted(query.GetRegIDByBarcode(barcode), checkStateId);
         }
+
+        /// <summary>
+        /// Notes the export of the registrations (reg_ids joined by commas, count of them) that have
+        /// no chief check yet by the worker; "" when it went through, else why not.
+        /// </summary>
+        public string InsertToNotMainCheckExport(string regIds, int workerId, string memo, int count)
+        {
+            return query.Try(() => query.execSql("insert into tj_notmaincheck_export (export_id, reg_id, export_count, memo, create_by, create_time)"
+                + " select seq_tj_notmaincheck_export.nextval, r.reg_id, ?, ?, ?, sysdate from tj_regist r where r.reg_id in " + QueryBF.IdList(regIds)
+                + " and not exists (select 1 from zj_main_check m where m.reg_id = r.reg_id and m.mc_state = 1)", count, memo, workerId));
+        }
     }
 }
