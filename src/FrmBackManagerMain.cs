@@ -66,7 +66,7 @@ namespace CheckUpManager5
         //检查科目档案
         private void navBarItem6_LinkClicked(object sender, NavBarLinkEventArgs e)
         {
-            FrmBase frmBase = new FrmBase();
+            FrmBase frmBase = new FrmBase(jb_work);
             // The Tag string picks the tab page; navBarItem6 has Tag "1", so page 1 is shown. The
             // local frmBase hides the field of the same name, and a fresh modal window is made per
             // click.

@@ -50,5 +50,16 @@ namespace CheckUpBF
                 + " select seq_ex_hand_type.nextval, ?, ?, nvl(max(place), 0) + 1, ?, ?, ?, 1, ?, sysdate from ex_hand_type",
                 name, key, isShow, isDefaltShow, depaId, workID);
         }
+
+        /// <summary>Deletes a hand-over step at which nothing was handed over; msg tells why not.</summary>
+        public void DeleteType(int handTypeID, ref string msg)
+        {
+            if (query.GetInt("select count(*) from ex_hand where hand_type_id = ?", handTypeID) > 0)
+            {
+                msg = "该交接类型已有交接记录，不能删除！";
+                return;
+            }
+            msg = query.Run("delete from ex_hand_type where hand_type_id = ?", handTypeID);
+        }
     }
 }

@@ -38,5 +38,31 @@ namespace CheckUpBF
             }
             return query.GetTable("select com_id, com_name from tc_com where is_private = 1 and com_id in (" + string.Join(",", marks.ToArray()) + ") order by com_id", ids.ToArray());
         }
+
+        /// <summary>The combos in use (COM_ID, COM_NAME), in their order.</summary>
+        public DataTable GetComsInUse()
+        {
+            return query.GetTable("select com_id, com_name from tc_com where nvl(use_state_id, 1) = 1 order by place, com_id");
+        }
+
+        /// <summary>The combos whose samples go in the tube of the barcode group (COM_ID).</summary>
+        public DataTable GetComsByBarGroup(int barGrId)
+        {
+            return query.GetTable("select com_id from tc_com where bar_gr_id = ?", barGrId);
+        }
+
+        /// <summary>Puts those combos, and no others, in the tube of the barcode group; "" when done, else why not.</summary>
+        public string SetComsOfBarGroup(int barGrId, IList<int> comIds, int workerId)
+        {
+            return query.Try(() =>
+            {
+                query.execSql("update tc_com set bar_gr_id = null, modify_by = ?, modify_time = sysdate where bar_gr_id = ?", workerId, barGrId);
+                foreach (int comId in comIds)
+                {
+                    query.execSql("update tc_com set bar_gr_id = ?, modify_by = ?, modify_time = sysdate where com_id = ?", barGrId, workerId, comId);
+                }
+                return comIds.Count;
+            });
+        }
     }
 }
