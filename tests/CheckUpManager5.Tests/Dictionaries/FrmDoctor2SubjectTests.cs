@@ -20,7 +20,7 @@ namespace CheckUpManager5.Tests.Dictionaries
             q.execSql("insert into xm_item (item_id, item_name, father, note_type_id, place) values (?, '心电图室', ?, 2, 1)", ks, type);
             int other = q.GetInt("select seq_xm_item.nextval from dual");
             q.execSql("insert into xm_item (item_id, item_name, father, note_type_id, place) values (?, 'B超室', ?, 2, 2)", other, type);
-            int doctor = q.GetInt("select nvl(max(worker_id), 0) + 1 from jb_worker_lst");
+            int doctor = q.GetInt("select seq_jb_worker_lst.nextval from dual");
             q.execSql("insert into jb_worker_lst (worker_id, worker_name, real_name, password, use_flag, group_id) values (?, 'xdt', '心电图医生', 'xdt', 1, 1)", doctor);
 
             FrmDoctor2Subject frm = new FrmDoctor2Subject(6);
