@@ -1398,13 +1398,17 @@ create table tt_ill_sum_m (
 );
 
 -- ---------------------------------------------------------------- jb_zyyxzb_type
--- The kinds of occupational findings (职业异常指标) a result or summary may be marked with.
+-- The kinds of important positive findings (重要阳性指标类型) a result or summary may be marked with.
 create sequence seq_jb_zyyxzb_type start with 100;
 create table jb_zyyxzb_type (
   jb_zyyxzb_type_id number(10) primary key,
   type_name varchar2(100),
   place number(10),
-  use_state_id number(10) default 1
+  use_state_id number(10) default 1,
+  create_by number(10),
+  create_time date,
+  modify_by number(10),
+  modify_time date
 );
 
 -- ---------------------------------------------------------------- jb_wk_extend_info_lst
@@ -2477,6 +2481,20 @@ create table kh_client_zyb (
   result varchar2(1000),
   remark varchar2(1000),
   creator varchar2(50),
+  create_time date
+);
+
+-- ---------------------------------------------------------------- zyb_meal_harmful
+-- Which meal of a group's batch checks which harmful factors (wz_zdb ids joined by ';') for a sex.
+create sequence seq_zyb_meal_harmful start with 100;
+create table zyb_meal_harmful (
+  zyb_meal_harmful_id number(10) primary key,
+  group_id number(10),
+  batch_id number(10),
+  meal_id number(10),
+  sex_id number(10),
+  harmful_idlist varchar2(1000),
+  create_by number(10),
   create_time date
 );
 

@@ -25,8 +25,6 @@ namespace CheckUpManager5
 {
     public partial class ClientAccessAgain_ZYB : DevExpress.XtraEditors.XtraForm
     {
-        private static DataTable M_bookDT;
-
         private void SaveRegister()
         {
             tj_registBE = new CheckUpBE.Tj_registBE();

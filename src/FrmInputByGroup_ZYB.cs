@@ -15,6 +15,7 @@ using DevExpress.XtraCharts;
 using System.Collections.Concurrent;
 using Common;
 using CheckUpBF;
+using CheckUpBE;
 
 namespace CheckUpManager5
 {

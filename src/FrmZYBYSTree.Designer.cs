@@ -48,6 +48,7 @@ namespace CheckUpManager5
             this.Name = "FrmZYBYSTree";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "选择职业因素";
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.FrmZYBYSTree_FormClosing);
             this.Load += new System.EventHandler(this.FrmCZTree_Load);
             this.ResumeLayout(false);
 

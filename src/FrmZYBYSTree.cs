@@ -34,7 +34,7 @@ namespace CheckUpManager5
 
         private void FrmCZTree_Load(object sender, EventArgs e)
         {
-            DataTable dt=new ZYBBF().GetAllGroup();
+            DataTable dt=new zybBF().GetAllGroup();
             
             lwDevTree1.Init_TreeDate(dt);
 

@@ -48,13 +48,6 @@ namespace CheckUpManager5
             Delete
         }
 
-        private enum PaperAccess
-        {
-            Add,
-            Modify,
-            Delete
-        }
-
         public enum QueryAcs
         {
             cust,
@@ -85,13 +78,6 @@ namespace CheckUpManager5
         {
             Add,
             Modify
-        }
-
-        private enum TouchAccess
-        {
-            Add,
-            Modify,
-            Delete
         }
     }
 }

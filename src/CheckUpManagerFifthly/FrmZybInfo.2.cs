@@ -12,8 +12,6 @@ namespace CheckUpManagerFifthly
 {
     public partial class FrmZybInfo : DevExpress.XtraEditors.XtraForm
     {
-        //台账
-        private static DataTable M_bookDT;
         #region privateMethod
 
         private void Init_Nation()

@@ -14,7 +14,7 @@ namespace DevExpress.XtraEditors
         public CheckedListBoxControl()
         {
             Controls.Add(list);
-            Items = new OwnedCollection<CheckedListBoxItem>(
+            Items = new CheckedListBoxItemCollection(
                 i => { i.CheckStateChanged += OnItemChanged; Fill(); },
                 i => { i.CheckStateChanged -= OnItemChanged; Fill(); });
             list.ItemCheck += (s, e) =>
@@ -28,7 +28,7 @@ namespace DevExpress.XtraEditors
 
         protected override Size DefaultSize { get { return new Size(120, 95); } }
 
-        public OwnedCollection<CheckedListBoxItem> Items { get; }
+        public CheckedListBoxItemCollection Items { get; }
         public bool CheckOnClick { get { return list.CheckOnClick; } set { list.CheckOnClick = value; } }
 
         void OnItemChanged(object sender, System.EventArgs e)
