@@ -2467,7 +2467,7 @@ create table kh_paidui (
 
 -- ---------------------------------------------------------------- kh_client_zyb
 -- The occupational particulars of a registration (regid): harmfulfactors and taboo hold wz_zdb
--- ids joined by ';'.
+-- ids joined by ';'; jclb its check category (tj_zyb_jclb), harmfulyears its years of exposure.
 create table kh_client_zyb (
   regid number(10) primary key,
   workercode varchar2(50),
@@ -2481,7 +2481,18 @@ create table kh_client_zyb (
   result varchar2(1000),
   remark varchar2(1000),
   creator varchar2(50),
-  create_time date
+  create_time date,
+  jclb number(10)
+);
+
+-- ---------------------------------------------------------------- tj_zyb_jclb
+-- The categories of occupational check-ups (接触类别: before, during, on leaving the post, ...).
+create sequence seq_tj_zyb_jclb start with 100;
+create table tj_zyb_jclb (
+  tj_zyb_jclbid number(10) primary key,
+  jclb_name varchar2(100),
+  place number(10),
+  use_state_id number(10) default 1
 );
 
 -- ---------------------------------------------------------------- zyb_meal_harmful

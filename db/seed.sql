@@ -370,3 +370,9 @@ insert into xm_person (person_id, person_code, person_name, sex, sex_id, age_dow
 
 -- The centre's code, by which the paperless chief-check service knows it.
 update kh_hospital set hospital_code = 'H0001' where hospital_id = 1;
+
+-- The categories of occupational check-ups.
+insert into tj_zyb_jclb (tj_zyb_jclbid, jclb_name, place) values (1, '上岗前', 1);
+insert into tj_zyb_jclb (tj_zyb_jclbid, jclb_name, place) values (2, '在岗期间', 2);
+insert into tj_zyb_jclb (tj_zyb_jclbid, jclb_name, place) values (3, '离岗时', 3);
+insert into tj_zyb_jclb (tj_zyb_jclbid, jclb_name, place) values (4, '应急', 4);

@@ -34,9 +34,9 @@ namespace CheckUpManager5
                 DataRow currRow = CommonAccess.GridClass.GetSelectRow(grvSelect_AddSubtract_Item, -1);
 
                 //若该人做过项目要给予提示
-                if (this.SelectRow["RegId"] != null)
+                if (SelectRow["RegId"] != null)
                 {
-                    int regId = CommonAccess.StaticTool.ToInt(this.SelectRow["RegId"]);
+                    int regId = CommonAccess.StaticTool.ToInt(SelectRow["RegId"]);
                     // An item that was already examined or had blood drawn cannot be removed. Both
                     // flags are read from the registration for this COM_ID before anything in the
                     // grids changes.
@@ -65,7 +65,7 @@ namespace CheckUpManager5
                 // rebound. This keeps the removed item in that table, so a later add step can see
                 // it. Without the table, the row is copied cell by cell into the subtract grid
                 // instead.
-                if (this.ClientAccessNew.AddOrSub_SubDT != null)
+                if (ClientAccessNew.AddOrSub_SubDT != null)
                 {
                     //减项后添加项目时能拿到该减项的项目
                     DataRow newRow = ClientAccessNew.AddOrSub_SubDT.NewRow();
@@ -363,7 +363,7 @@ namespace CheckUpManager5
             }
             FillGridByCust(dt);
             // Remembers which search produced the current result list.
-            this.QueryFlag = flag;
+            QueryFlag = flag;
         }
 
         /// <summary>
@@ -693,7 +693,7 @@ namespace CheckUpManager5
                     }
                 }
 
-                string vFirmCode = txtOldCCode.Text.Trim();//客户档案号缺省为客户编号
+                string vFirmCode = textEdit2.Text.Trim();//手机
                 // ccode is passed by ref and gets back the code that was actually assigned, which
                 // is written back to the text box.
                 SelectRow["cId"] = qianTaiBF.OpenAcount(kh_clientBE, kh_client_infoBE, ref ccode, ref returnMessage, this.jb_worker.Worker_id, vFirmCode);

@@ -159,7 +159,7 @@ namespace CheckUpManager5
         /// </summary>
         private void SaveGridWithM_Book()
         {
-            if ((int)bOr == (int)BookOrReg.Boor)//预约
+            if ((int)bOr == (int)BookOrReg.booking)//预约
             {
 
             }

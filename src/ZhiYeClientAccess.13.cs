@@ -583,8 +583,8 @@ namespace CheckUpManager5
             int REG_ID = StaticTool.ToInt(GridClass.DeGetRowCellValue(grvQuery, -1, "REG_ID"));
             int SEX_ID = StaticTool.ToInt(GridClass.DeGetRowCellValue(grvQuery, -1, "性别编码"));
             // Remove and then Add replaces RegId without failing when the key is already present.
-            this.SelectRow.Remove("RegId");
-            this.SelectRow.Add("RegId", REG_ID);
+            SelectRow.Remove("RegId");
+            SelectRow.Add("RegId", REG_ID);
             regBF = new RegBF();
             spinDiscount_AddStract.Text = regBF.GetDiscountByRegID(StaticTool.ToInt(REG_ID)).ToString();
             spinAddSubMealdiscout.Text = regBF.getBookMealDiscont(StaticTool.ToInt(REG_ID)).ToString();

@@ -655,20 +655,20 @@ namespace CheckUpManager5
                         // and at most one of them matches a given type.
                         if (contact_id == Common.Port.NewVar.server_MobilePhone())
                         {
-                            this.txt_MobilePhone.Tag = null;
-                            this.txt_MobilePhone.Text = string.Empty;
+                            this.textEdit2.Tag = null;
+                            this.textEdit2.Text = string.Empty;
                             this.layoutItem_DeMobile.Tag = null;
                         }
                         if (contact_id == Common.Port.NewVar.server_Phone())
                         {
-                            this.txt_Phone.Tag = null;
-                            this.txt_Phone.Text = string.Empty;
+                            this.textEdit3.Tag = null;
+                            this.textEdit3.Text = string.Empty;
                             this.layoutItem_Dephone.Tag = null;
                         }
                         if (contact_id == Common.Port.NewVar.server_EMail())
                         {
-                            this.txt_EMail.Tag = null;
-                            this.txt_EMail.Text = string.Empty;
+                            this.textEdit4.Tag = null;
+                            this.textEdit4.Text = string.Empty;
                             this.layoutItem_DeEmail.Tag = null;
                         }
                     }

@@ -618,7 +618,7 @@ namespace CheckUpManager5
 
 
             //判断是不是预约状态
-            if (bOr == BookOrReg._default || bOr == BookOrReg.bookToreg)
+            if (bOr == BookOrReg.booking || bOr == BookOrReg.bookToreg)
             {
 
                 // In booking modes the totals are shown against the booked meal price. With
@@ -678,7 +678,7 @@ namespace CheckUpManager5
             CompareToMealPrice = decimal.Round(MealToPay + TotalPriceAdd - TotalPriceSubtract, 1);
 
             //根据加退项计算折扣后的总金额
-            if (bOr == BookOrReg._default || bOr == BookOrReg.bookToreg)
+            if (bOr == BookOrReg.booking || bOr == BookOrReg.bookToreg)
             {
                 //预约的时候，登记的时候需要把折扣和预约的体检套餐计算在一起
                 MealDiscountPrice = decimal.Round(StaticTool.ToDecimal(txtMoney_AddStract_Sj.Text), 1);

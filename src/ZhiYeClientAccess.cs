@@ -37,23 +37,23 @@ namespace CheckUpManager5
         /// <summary>
         /// 查询登记预约信息
         /// </summary>
-        public static  QueryAcs qAcs = null;
+        public static  QueryAcs qAcs;
         /// <summary>
         /// 登记预约
         /// </summary>
-        public static BookOrReg bOr = null;
+        public static BookOrReg bOr;
         /// <summary>
         /// 预约
         /// </summary>
-        public static BookAccess bAcs = null;
+        public static BookAccess bAcs;
         /// <summary>
         /// 登记
         /// </summary>
-        public static RegisterAccess regAcs = null;
+        public static RegisterAccess regAcs;
         /// <summary>
         /// 排检
         /// </summary>
-        public static SortTimeAccess sorttimeAcs = null;
+        public static SortTimeAccess sorttimeAcs;
         #region 基本信息初始化变量
         /// <summary>
         /// 客户联系方式表BE
@@ -125,15 +125,15 @@ namespace CheckUpManager5
         /// <summary>
         /// 客户触检类型输入参数
         /// </summary>
-        TouchAccess touchAcs = null;
+        TouchAccess touchAcs;
         /// <summary>
         /// 客户证件信息输入参数
         /// </summary>
-        PaperAccess paperAcs = null;
+        PaperAccess paperAcs;
         /// <summary>
         /// 客户其他信息输入参数
         /// </summary>
-        ExInfoAccess exInfoAcs = null;
+        ExInfoAccess exInfoAcs;
         #endregion
 
         #region 界面控件

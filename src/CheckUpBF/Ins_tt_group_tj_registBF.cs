@@ -34,5 +34,28 @@ namespace CheckUpBF
             }
             return regId.ToString();
         }
+
+        /// <summary>
+        /// Registers the client (cid) for an occupational check-up (RegBF.PersonZhiyeReg) in the
+        /// group of the batch, whose charge checkPayId pays for it, in the occupational trade (1
+        /// where there is none); returns the reg_id as text, or "0" with errorMessage set.
+        /// </summary>
+        public string InsertZhiyeClient(int checkPayId, string comNames, string discounts, string workerName, decimal payPrice, decimal shouldPay, decimal discount, int batchId,
+            int cid, string barcode, int first, int workerId, string memo, string cardCode, decimal regDiscount, string comIds, int comCount,
+            string mealName, decimal moneyTotal, string serNums, string clerkName, ref string errorMessage, int workID, int checkCategory, int exposureYears)
+        {
+            int groupId = query.GetInt("select group_id from tt_gr_batch where gr_batch_id = ?", batchId);
+            string groupName = query.GetScalar("select group_name from tt_groups where group_id = ?", groupId);
+            int zybType = new Kh_client_zybBF().ExistZybType();
+            CheckUpBE.Tj_registBE regist = new CheckUpBE.Tj_registBE { Cid = cid, Barcode = barcode, Memo = memo, Card_code = cardCode, Discount = regDiscount, Trade_type_id = zybType == -1 ? 1 : zybType };
+            RegBF reg = new RegBF();
+            int regId = reg.PersonZhiyeReg(comNames, workerName, discounts, regist, ref errorMessage, workID, comIds, comCount, mealName, (double)shouldPay, serNums, clerkName,
+                payPrice, moneyTotal, discount, checkCategory, exposureYears);
+            if (regId != 0)
+            {
+                errorMessage = reg.UpdateRegGroupInfo(regId, groupId, groupName, batchId);
+            }
+            return errorMessage == "" ? regId.ToString() : "0";
+        }
     }
 }

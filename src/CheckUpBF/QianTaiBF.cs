@@ -849,5 +849,51 @@ namespace CheckUpBF
             return query.GetTable("select p.meal_name 套餐, p.com_name 组合, p.price 原价, p.pay_price 应收, p.discount 折扣, decode(nvl(p.is_pay, 0), 1, '已缴费', '未缴费') 缴费状态"
                 + " from tj_person_meal p where p.reg_id = ? order by p.person_meal_id", regId);
         }
+
+        /// <summary>
+        /// The lists of RegList under the condition with each registration's approval state
+        /// (审核状态), for the desks whose printing waits on approval (审核控制打印流程).
+        /// </summary>
+        DataTable AuditedRegList(string condition, params object[] values)
+        {
+            return query.GetTable("select q.*, au.auditing_state_name 审核状态 from (" + RegList + condition + ") q left join tj_regist ra on ra.reg_id = q.reg_id"
+                + " left join tj_auditing_state au on au.auditing_state_id = ra.auditing_state_id order by q.reg_id desc", values);
+        }
+
+        /// <summary>Today's bookings with their approval state.</summary>
+        public DataTable GetTodayBookQTSH()
+        {
+            return AuditedRegList("r.check_state_id = 22 and " + Today);
+        }
+
+        /// <summary>Today's registrations with their approval state.</summary>
+        public DataTable GetTodayReg_QTSH()
+        {
+            return AuditedRegList("r.check_state_id <> 22 and " + Today);
+        }
+
+        /// <summary>Every booking with its approval state.</summary>
+        public DataTable GetAllBookQTSH()
+        {
+            return AuditedRegList("r.check_state_id = 22");
+        }
+
+        /// <summary>Every registration with its approval state.</summary>
+        public DataTable GetAllReg_QTSH()
+        {
+            return AuditedRegList("r.check_state_id <> 22");
+        }
+
+        /// <summary>Every registration of a group with its approval state.</summary>
+        public DataTable GetAllRegQTSH(int groupId)
+        {
+            return AuditedRegList("r.check_state_id <> 22 and r.reg_group_code = ?", groupId);
+        }
+
+        /// <summary>Every client, as GetAllClient (a client has no approval state of his own).</summary>
+        public DataTable GetAllClientQTSH()
+        {
+            return GetAllClient();
+        }
     }
 }

@@ -530,5 +530,41 @@ namespace CheckUpBF
                 + " select seq_cx_blood_record.nextval, reg_id, bar_gr_id, 1, ?, sysdate from cx_lis_barcode where to_number(lis_barcode) = ?", workerId, lisBarcode));
         }
         #endregion
+
+        /// <summary>
+        /// Registers the client for an occupational check-up as the 19-argument PersonReg does
+        /// (under the barcode the screen gave, regist.Barcode), and keeps his check category
+        /// (tj_zyb_jclb) and years of exposure (接害工龄) with his occupational particulars
+        /// (kh_client_zyb). Returns the reg_id, or 0 with errorMessage set.
+        /// </summary>
+        public int PersonZhiyeReg(string comNames, string workerName, string discounts, Tj_registBE regist, ref string errorMessage, int workerId,
+            string comIds, int comCount, string mealName, double shouldPay, string clerkCode, string clerkName, decimal mealPrice,
+            decimal payPrice, decimal mealDiscount, int checkCategory, int exposureYears)
+        {
+            string barcode = "";
+            int regId = PersonReg(comNames, workerName, discounts, regist, ref errorMessage, workerId, comIds, comCount, mealName, shouldPay, clerkCode, clerkName,
+                mealPrice, payPrice, mealDiscount, 0, payPrice, 0, ref barcode);
+            if (regId != 0 && (regist.Barcode ?? "") != "" && regist.Barcode != barcode)
+            {
+                query.execSql("update tj_regist set barcode = ? where reg_id = ?", regist.Barcode, regId);
+            }
+            if (regId != 0)
+            {
+                errorMessage = SetZhiyeCategory(regId, checkCategory, exposureYears, workerId);
+            }
+            return errorMessage == "" ? regId : 0;
+        }
+
+        /// <summary>Keeps the registration's check category and years of exposure in its occupational particulars; "" or why not.</summary>
+        string SetZhiyeCategory(int regId, int checkCategory, int exposureYears, int workerId)
+        {
+            string err = query.Run("update kh_client_zyb set jclb = ?, harmfulyears = ? where regid = ?", checkCategory, exposureYears.ToString(), regId);
+            if (err == "" && query.GetInt("select count(*) from kh_client_zyb where regid = ?", regId) == 0)
+            {
+                err = query.Run("insert into kh_client_zyb (regid, jclb, harmfulyears, creator, create_time) values (?, ?, ?, ?, sysdate)",
+                    regId, checkCategory, exposureYears.ToString(), workerId.ToString());
+            }
+            return err;
+        }
     }
 }

@@ -9,7 +9,7 @@ namespace CommonAccess
     public static class MyLayoutControl
     {
         /// <summary>Empties every editor of the panel (check boxes unticked), but for the one of that name.</summary>
-        public static void InitPageControls(LayoutControl layout, string exceptName)
+        public static void InitPageControls(this LayoutControl layout, string exceptName)
         {
             Clear(layout, exceptName);
         }
