@@ -32,6 +32,11 @@ begin
   if m is null then select max(mobile_code) into m from kh_client where cid = p_cid; end if;
   return m;
 end//
+-- get_guhua_by_cid(cid), get_email_by_cid(cid): a client's telephone (contact type 2) and e-mail (3).
+create function get_guhua_by_cid(p_cid int) returns varchar(50) reads sql data
+  return (select max(content) from kh_client_contact where cid = p_cid and contact_type_id = 2 and nvl(use_state_id, 1) = 1)//
+create function get_email_by_cid(p_cid int) returns varchar(100) reads sql data
+  return (select max(content) from kh_client_contact where cid = p_cid and contact_type_id = 3 and nvl(use_state_id, 1) = 1)//
 -- GetBaiDaiTypeID, GetPeeTypeID, GetBianTypeID: the barcode-group types of leucorrhoea (白带),
 -- urine (尿) and stool (便) samples, which the blood-draw room leaves out.
 create function GetBaiDaiTypeID() returns int reads sql data
@@ -2831,12 +2836,41 @@ create table fw_srvbody_crerule (
 
 -- ---------------------------------------------------------------- v_client_reg_workstation
 -- The bookings and registrations of the workbench by their client's archive number, name and
--- identity card.
+-- identity card, with the client's particulars and photo, the meal and its price, the states of
+-- the check-up and its guide sheet, the group and batch, the salesman and the approval
+-- (account_check: the approval state). The web booking's payment columns (pay_type, sales_code,
+-- pay_receipt, coupon, coupon_money) are empty for the desk's registrations.
 create view v_client_reg_workstation as
-  select r.reg_id, r.cid, r.barcode, c.ccode, c.name, i.identity_card, r.reg_group_code group_id, r.check_state_id
+  select r.reg_id, r.cid, r.barcode, c.ccode, c.name, i.identity_card, r.reg_group_code group_id, r.check_state_id,
+         c.pym, s.sex_name, c.sex_id, r.reg_age, c.birthday, i.marriage_type_id, m.marriage_type_name, c.client_class_id, k.class_name,
+         i.nation_type_id, n.nation_type_name, i.country_type_id, ct.country_type_name, i.passport, i.address, c.memo, p.photo,
+         (select max(pm.meal_name) from tj_person_meal pm where pm.reg_id = r.reg_id) meal_name,
+         (select max(pm.meal_id) from tj_person_meal pm where pm.reg_id = r.reg_id) meal_id,
+         (select sum(pm.pay_price) from tj_person_meal pm where pm.reg_id = r.reg_id) book_discont_price,
+         (select decode(min(nvl(pm.is_pay, 0)), 1, '已缴费', '未缴费') from tj_person_meal pm where pm.reg_id = r.reg_id) isjf,
+         case when exists (select 1 from tj_reg_time x where x.reg_id = r.reg_id and x.check_state_id = 57) then '已打印' else '未打印' end isprint,
+         gb.guide_back_state_name, cs.check_state_name, a.state_time, a.end_time, g.group_name, g.group_name group_name_all,
+         rc.clerk_code, rc.clerk_name, t.trade_type_name, r.trade_type_id, nvl(r.modify_time, r.create_time) book_or_reg_time,
+         r.gr_batch_id batch_id, b.batch_name batchid, r.card_code, r.memo reg_memo,
+         r.auditing_state_id account_check, r.auditing_time account_chk_time, r.auditing_by account_by,
+         cast(null as decimal(1)) pay_type, cast(null as char(50)) sales_code, cast(null as char(200)) pay_receipt,
+         cast(null as char(50)) coupon, cast(null as decimal(12,2)) coupon_money
   from tj_regist r
   inner join kh_client c on c.cid = r.cid
-  left join kh_client_info i on i.cid = r.cid;
+  left join kh_client_info i on i.cid = r.cid
+  left join jb_sex_lst s on s.sex_id = c.sex_id
+  left join kh_marriage_type m on m.marriage_type_id = i.marriage_type_id
+  left join kh_nation_type n on n.nation_type_id = i.nation_type_id
+  left join kh_country_type ct on ct.country_type_id = i.country_type_id
+  left join ka_client_class k on k.client_class_id = c.client_class_id
+  left join kh_photo p on p.cid = r.cid
+  left join tt_groups g on g.group_id = r.reg_group_code
+  left join tt_gr_batch b on b.gr_batch_id = r.gr_batch_id
+  left join tj_check_state cs on cs.check_state_id = r.check_state_id
+  left join tj_guide_b_state gb on gb.guide_back_state_id = r.guide_b_state_id
+  left join tj_trade_type t on t.trade_type_id = r.trade_type_id
+  left join tj_reg_clerk rc on rc.reg_id = r.reg_id
+  left join tj_arrange a on a.arrange_id = r.arrange_id;
 
 -- ---------------------------------------------------------------- tj_dirbillphoto
 -- The pictures of returned guide sheets: in the database (photo, savetype 0), in a shared folder

@@ -303,9 +303,6 @@ namespace CheckUpManager5
             {
                 throw ex;
             }
-            // The document is dropped after saving, so any later call on this instance throws
-            // NullReferenceException. Use a new XmlControl afterwards.
-            objXmlDoc = null;
         }
 
 
@@ -324,7 +321,6 @@ namespace CheckUpManager5
             {
                 throw ex;
             }
-            objXmlDoc = null;
         }
         private void EstablishXml()
         {

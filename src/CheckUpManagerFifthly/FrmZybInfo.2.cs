@@ -77,7 +77,7 @@ namespace CheckUpManagerFifthly
 
         private DataTable GetCanSelectComDT(int sex_Id)
         {
-            DataTable dt = regBF.GetComNotInMealID(string.Empty, sex_Id);
+            DataTable dt = regBF.GetComNotInMealID(0, sex_Id);
             return dt;
         }
         /// <summary>登记数据初始化
