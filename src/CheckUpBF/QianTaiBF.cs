@@ -975,5 +975,51 @@ namespace CheckUpBF
                 + " select seq_tj_notmaincheck_export.nextval, r.reg_id, ?, ?, ?, sysdate from tj_regist r where r.reg_id in " + QueryBF.IdList(regIds)
                 + " and not exists (select 1 from zj_main_check m where m.reg_id = r.reg_id and m.mc_state = 1)", count, memo, workerId));
         }
+
+        /// <summary>
+        /// The lists of RegList under the condition with each registration's approval state
+        /// (审核状态), for the desks whose printing waits on approval (审核控制打印流程).
+        /// </summary>
+        DataTable AuditedRegList(string condition, params object[] values)
+        {
+            return query.GetTable("select q.*, au.auditing_state_name 审核状态 from (" + RegList + condition + ") q left join tj_regist ra on ra.reg_id = q.reg_id"
+                + " left join tj_auditing_state au on au.auditing_state_id = ra.auditing_state_id order by q.reg_id desc", values);
+        }
+
+        /// <summary>Today's bookings with their approval state.</summary>
+        public DataTable GetTodayBookQTSH()
+        {
+            return AuditedRegList("r.check_state_id = 22 and " + Today);
+        }
+
+        /// <summary>Today's registrations with their approval state.</summary>
+        public DataTable GetTodayReg_QTSH()
+        {
+            return AuditedRegList("r.check_state_id <> 22 and " + Today);
+        }
+
+        /// <summary>Every booking with its approval state.</summary>
+        public DataTable GetAllBookQTSH()
+        {
+            return AuditedRegList("r.check_state_id = 22");
+        }
+
+        /// <summary>Every registration with its approval state.</summary>
+        public DataTable GetAllReg_QTSH()
+        {
+            return AuditedRegList("r.check_state_id <> 22");
+        }
+
+        /// <summary>Every registration of a group with its approval state.</summary>
+        public DataTable GetAllRegQTSH(int groupId)
+        {
+            return AuditedRegList("r.check_state_id <> 22 and r.reg_group_code = ?", groupId);
+        }
+
+        /// <summary>Every client, as GetAllClient (a client has no approval state of his own).</summary>
+        public DataTable GetAllClientQTSH()
+        {
+            return GetAllClient();
+        }
     }
 }
