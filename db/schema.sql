@@ -1397,6 +1397,41 @@ create table tt_ill_sum_m (
   create_time date
 );
 
+-- ---------------------------------------------------------------- tt_gr_report_mdl
+-- The templates of group reports: a cover's title and text, whether it shows the time.
+create sequence seq_tt_gr_report_mdl start with 100;
+create table tt_gr_report_mdl (
+  gr_report_mdl_id number(10) primary key,
+  cover_title varchar2(200),
+  cover_content varchar2(2000),
+  is_show_time number(1) default 1,
+  place number(10),
+  use_state_id number(10) default 1,
+  memo varchar2(400),
+  create_by number(10),
+  create_time date,
+  modify_by number(10),
+  modify_time date
+);
+
+-- ---------------------------------------------------------------- tt_gr_report_mdl_dtl
+-- The lines of a group report's template (is_model 1: a model text).
+create sequence seq_tt_gr_report_mdl_dtl start with 100;
+create table tt_gr_report_mdl_dtl (
+  gr_report_mdl_dtl_id number(10) primary key,
+  gr_report_mdl_id number(10),
+  content varchar2(4000),
+  content_explain varchar2(400),
+  is_model number(1) default 1,
+  place number(10),
+  use_state_id number(10) default 1,
+  memo varchar2(400),
+  create_by number(10),
+  create_time date,
+  modify_by number(10),
+  modify_time date
+);
+
 -- ---------------------------------------------------------------- jb_zyyxzb_type
 -- The kinds of occupational findings (职业异常指标) a result or summary may be marked with.
 create sequence seq_jb_zyyxzb_type start with 100;
