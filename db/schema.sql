@@ -990,6 +990,36 @@ create table tt_gr_batch (
   modify_time date
 );
 
+-- ---------------------------------------------------------------- tt_gr_contact
+-- The ways to reach a group (tt_contact_type: 1 telephone, 2 mobile, ...).
+create sequence seq_tt_gr_contact start with 100;
+create table tt_gr_contact (
+  gr_contact_id number(10) primary key,
+  group_id number(10),
+  contact_type_id number(10),
+  content varchar2(200),
+  use_state_id number(10) default 1,
+  memo varchar2(400),
+  create_by number(10),
+  create_time date,
+  modify_by number(10),
+  modify_time date
+);
+
+-- ---------------------------------------------------------------- tt_gr_ext_info
+-- The further information of groups (kh_client_info_type).
+create sequence seq_tt_gr_ext_info start with 100;
+create table tt_gr_ext_info (
+  gr_ext_info_id number(10) primary key,
+  group_id number(10),
+  info_type_id number(10),
+  ext_info_content varchar2(1000),
+  create_by number(10),
+  create_time date,
+  modify_by number(10),
+  modify_time date
+);
+
 -- ---------------------------------------------------------------- tj_arrange
 -- The time a registration is arranged for (排检).
 create sequence seq_tj_arrange start with 100;

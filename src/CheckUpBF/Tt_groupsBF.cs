@@ -115,5 +115,20 @@ namespace CheckUpBF
             query.execSql("update tj_regist set reg_group_code = (select min(group_id) from tt_groups where group_name = '个人'), gr_batch_id = null,"
                 + " modify_by = ?, modify_time = sysdate where reg_id = ?", workID, regId);
         }
+    
+
+        /// <summary>Adds the group at the end; its new id (0 when it failed: errorMessage tells why).</summary>
+        public int Insert(Tt_groupsBE group, out string errorMessage, int workID)
+        {
+            int id = 0;
+            errorMessage = query.Try(() => id = Insert(group, workID));
+            return id;
+        }
+
+        /// <summary>Changes the group as UpDate(group, workID); errorMessage stays "" on success.</summary>
+        public void UpDate(Tt_groupsBE group, out string errorMessage, int workID)
+        {
+            errorMessage = query.Try(() => { UpDate(group, workID); return 0; });
+        }
     }
 }
