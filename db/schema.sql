@@ -1347,6 +1347,58 @@ create table sf_pay_detail (
   create_time date
 );
 
+-- ---------------------------------------------------------------- sf_group_pay
+-- A settlement of a group's account (团体结账): its name (one a group), what was owed (all_money)
+-- and taken (pay_money).
+create sequence seq_sf_group_pay start with 100;
+create table sf_group_pay (
+  group_pay_id number(10) primary key,
+  group_id number(10),
+  group_name varchar2(200),
+  account_name varchar2(200),
+  all_money number(12,2),
+  pay_money number(12,2),
+  state number(1) default 1,
+  memo varchar2(400),
+  create_by number(10),
+  create_time date
+);
+
+-- ---------------------------------------------------------------- sf_group_pay_mode
+-- The money a settlement took, way by way.
+create sequence seq_sf_group_pay_mode start with 100;
+create table sf_group_pay_mode (
+  group_pay_mode_id number(10) primary key,
+  group_pay_id number(10),
+  pay_mode_id number(10),
+  pay_money number(12,2),
+  card_code varchar2(50),
+  pay_memo varchar2(400),
+  create_by number(10),
+  create_time date
+);
+
+-- ---------------------------------------------------------------- sf_group_pay_detail
+-- The charges (sf_check_pay) a settlement paid.
+create table sf_group_pay_detail (
+  group_pay_id number(10),
+  check_pay_id number(10),
+  primary key (group_pay_id, check_pay_id)
+);
+
+-- ---------------------------------------------------------------- sf_advance_pay_detail
+-- The money a group paid in advance (pay_direction +) and what settlements took of it (-).
+create sequence seq_sf_advance_pay_detail start with 100;
+create table sf_advance_pay_detail (
+  advance_pay_detail_id number(10) primary key,
+  group_id number(10),
+  advance_detail_price number(12,2),
+  pay_direction varchar2(1),
+  memo varchar2(400),
+  create_by number(10),
+  create_time date
+);
+
 -- ---------------------------------------------------------------- fw_serverbodys
 -- The services that the centre offers to its clients.
 create sequence seq_fw_serverbodys start with 100;

@@ -222,5 +222,151 @@ namespace CheckUpBF
                 + " sum(case when m.is_pay = 1 then m.pay_price else 0 end) 已收 from tj_regist r left join tj_reg_clerk k on k.reg_id = r.reg_id"
                 + " left join tj_person_meal m on m.reg_id = r.reg_id where r.create_time between ? and ? group by k.clerk_name order by 1", start, end);
         }
+    
+
+        /// <summary>
+        /// The charges of groups and their members as the group settlement lists them; the name of
+        /// the group settled (总团体) and a condition on the charge p follow.
+        /// </summary>
+        const string GroupCharges = "select p.check_pay_id 收费编号, ? 总团体, g.group_name 团体, b.batch_name 批次,"
+            + " case when p.reg_id is null then '团体' else '个人' end 类型, r.barcode 预约编号, r.reg_id 登记ID, c.name 姓名,"
+            + " t.pay_type_name 缴费类型, p.should_pay 收费价格, p.create_time 发生时间"
+            + " from sf_check_pay p left join tj_regist r on r.reg_id = p.reg_id left join kh_client c on c.cid = r.cid"
+            + " left join tt_groups g on g.group_id = nvl(p.group_id, r.reg_group_code) left join tt_gr_batch b on b.gr_batch_id = nvl(p.gr_batch_id, r.gr_batch_id)"
+            + " left join sf_pay_type t on t.pay_type_id = p.pay_type_id where ";
+
+        /// <summary>The charges not settled yet: not paid in full and in no settlement.</summary>
+        const string Unsettled = "nvl(p.is_pay_all, 0) <> 1 and p.check_pay_id not in (select check_pay_id from sf_group_pay_detail)";
+
+        /// <summary>The group at the top of the group's branch of the tree.</summary>
+        public int GetGroupFatherTopIdByGroupID(int groupId)
+        {
+            for (int father = groupId; father != 0; father = query.GetInt("select nvl(father, 0) from tt_groups where group_id = ?", groupId))
+            {
+                groupId = father;
+            }
+            return groupId;
+        }
+
+        /// <summary>The group's name.</summary>
+        public string GetGroupNameByGroupID(int groupId)
+        {
+            return query.GetScalar("select group_name from tt_groups where group_id = ?", groupId);
+        }
+
+        /// <summary>The charges of the group, its sub-groups and their members that are not settled yet (none for -1: the list's columns).</summary>
+        public DataTable GetGroupAccoupNoEndInfo(int groupId)
+        {
+            return query.GetTable(GroupCharges + Unsettled + " and nvl(p.group_id, r.reg_group_code) in " + new GroupPayQueryBF().getItSlefAndChilder(groupId)
+                + " order by g.group_id, p.check_pay_id", GetGroupNameByGroupID(groupId));
+        }
+
+        /// <summary>The group tree (as GetAll_GroupManager) cut to the groups with charges not settled yet and the groups above them.</summary>
+        public DataTable GetGroupAccoupNoEndInfoAll()
+        {
+            DataTable groups = new Tt_groupsBF().GetAll_GroupManager();
+            DataTable owing = query.GetTable("select distinct nvl(p.group_id, r.reg_group_code) group_id from sf_check_pay p left join tj_regist r on r.reg_id = p.reg_id where " + Unsettled);
+            System.Collections.Generic.List<string> keep = new System.Collections.Generic.List<string>();
+            foreach (DataRow row in owing.Rows)
+            {
+                for (DataRow[] up = groups.Select("GROUP_ID = " + row["GROUP_ID"]); up.Length > 0 && !keep.Contains(up[0]["GROUP_ID"].ToString()); up = groups.Select("GROUP_ID = " + up[0]["FATHER"]))
+                {
+                    keep.Add(up[0]["GROUP_ID"].ToString());
+                }
+            }
+            DataTable result = groups.Clone();
+            foreach (DataRow row in groups.Rows)
+            {
+                if (keep.Contains(row["GROUP_ID"].ToString()))
+                {
+                    result.ImportRow(row);
+                }
+            }
+            return result;
+        }
+
+        /// <summary>The settlements of the group.</summary>
+        public DataTable GetGroupAccoupEndInfo(int groupId)
+        {
+            return query.GetTable("select s.group_pay_id, s.group_id, s.account_name 结账名称, s.all_money 应收金额, s.pay_money 结账金额, w.real_name 结账人,"
+                + " s.create_time 结账时间, s.memo 备注 from sf_group_pay s left join jb_worker_lst w on w.worker_id = s.create_by where s.group_id = ? order by s.create_time", groupId);
+        }
+
+        /// <summary>What the settlement took, way by way.</summary>
+        public DataTable GetGroupAccoupModeInfo(int groupPayId)
+        {
+            return query.GetTable("select o.pay_mode_name 支付方式, m.pay_money 支付金额, m.card_code 卡票据号, m.pay_memo 备注, w.real_name 收费员, m.create_time 收费时间"
+                + " from sf_group_pay_mode m left join sf_pay_mode o on o.pay_mode_id = m.pay_mode_id left join jb_worker_lst w on w.worker_id = m.create_by"
+                + " where m.group_pay_id = ? order by m.group_pay_mode_id", groupPayId);
+        }
+
+        /// <summary>The charges the settlement paid.</summary>
+        public DataTable GetGroupAccoupPersonInfo(int groupPayId)
+        {
+            return query.GetTable(GroupCharges + "p.check_pay_id in (select check_pay_id from sf_group_pay_detail where group_pay_id = ?) order by g.group_id, p.check_pay_id",
+                query.GetScalar("select group_name from sf_group_pay where group_pay_id = ?", groupPayId), groupPayId);
+        }
+
+        /// <summary>What the listed charges (类型, 收费价格) come to, kind by kind; allMoney is set to their sum.</summary>
+        public string GetAllGroupAccountCountInfo(DataTable charges, ref decimal allMoney)
+        {
+            System.Text.StringBuilder sb = new System.Text.StringBuilder();
+            allMoney = 0;
+            foreach (DataRow kind in charges.DefaultView.ToTable(true, "类型").Rows)
+            {
+                decimal sum = 0;
+                DataRow[] rows = charges.Select("类型 = '" + kind["类型"] + "'");
+                foreach (DataRow r in rows)
+                {
+                    sum += CommonAccess.StaticTool.ToDecimal(r["收费价格"]);
+                }
+                allMoney += sum;
+                sb.AppendLine(kind["类型"] + "：" + rows.Length + "笔，" + sum.ToString("0.00") + "元");
+            }
+            sb.Append("合计：" + charges.Rows.Count + "笔，" + allMoney.ToString("0.00") + "元");
+            return sb.ToString();
+        }
+
+        /// <summary>
+        /// Starts a settlement of the group; its id, -2 when the group has a settlement of that name,
+        /// -1 when it failed (errorMessage tells why).
+        /// </summary>
+        public int AddSfGroupPayRow(int groupId, string groupName, decimal allMoney, decimal payMoney, int state, int workerId, string memo, string accountName, ref string errorMessage)
+        {
+            if (query.GetInt("select count(*) from sf_group_pay where group_id = ? and account_name = ?", groupId, accountName) > 0)
+            {
+                return -2;
+            }
+            int id = query.GetInt("select seq_sf_group_pay.nextval from dual");
+            errorMessage = query.Run("insert into sf_group_pay (group_pay_id, group_id, group_name, account_name, all_money, pay_money, state, memo, create_by, create_time)"
+                + " values (?, ?, ?, ?, ?, ?, ?, ?, ?, sysdate)", id, groupId, groupName, accountName, allMoney, payMoney, state, memo, workerId);
+            return errorMessage == "" ? id : -1;
+        }
+
+        /// <summary>Adds money the settlement took one way; errorMessage stays "" on success.</summary>
+        public void AddSfGroupPayModeRow(int groupPayId, int payModeId, int workerId, decimal payMoney, string cardCode, string memo, ref string errorMessage)
+        {
+            errorMessage = query.Run("insert into sf_group_pay_mode (group_pay_mode_id, group_pay_id, pay_mode_id, pay_money, card_code, pay_memo, create_by, create_time)"
+                + " values (seq_sf_group_pay_mode.nextval, ?, ?, ?, ?, ?, ?, sysdate)", groupPayId, payModeId, payMoney, cardCode, memo, workerId);
+        }
+
+        /// <summary>Pays the charge in full by the settlement; errorMessage stays "" on success.</summary>
+        public void AddSfGroupPaydetailRow(int groupPayId, int checkPayId, ref string errorMessage)
+        {
+            errorMessage = query.Run("insert into sf_group_pay_detail (group_pay_id, check_pay_id) values (?, ?)", groupPayId, checkPayId);
+            if (errorMessage == "")
+            {
+                errorMessage = query.Run("update sf_check_pay set pay_price = should_pay, is_pay_all = 1, modify_time = sysdate where check_pay_id = ?", checkPayId);
+            }
+        }
+
+        /// <summary>Undoes a settlement: its charges are owed again; errorMessage stays "" on success.</summary>
+        public void DeleteSfGroupPayRow(int groupPayId, ref string errorMessage)
+        {
+            errorMessage = query.Run("update sf_check_pay set pay_price = 0, is_pay_all = 0 where check_pay_id in (select check_pay_id from sf_group_pay_detail where group_pay_id = ?)", groupPayId);
+            errorMessage += query.Run("delete from sf_group_pay_detail where group_pay_id = ?", groupPayId);
+            errorMessage += query.Run("delete from sf_group_pay_mode where group_pay_id = ?", groupPayId);
+            errorMessage += query.Run("delete from sf_group_pay where group_pay_id = ?", groupPayId);
+        }
     }
 }

@@ -14,6 +14,8 @@ namespace CheckUpBF
 
         const string Groups = "select group_id, group_name, father, pym, client_class_id, use_state_id, memo from tt_groups";
 
+        const string Manager = "select group_id, group_name, father, \"KEY\", pym, client_class_id, use_state_id, memo from tt_groups";
+
         /// <summary>The groups in use as a tree (GROUP_ID, GROUP_NAME, FATHER, PYM).</summary>
         public DataTable GetAllInGR()
         {
@@ -129,6 +131,25 @@ namespace CheckUpBF
         public void UpDate(Tt_groupsBE group, out string errorMessage, int workID)
         {
             errorMessage = query.Try(() => { UpDate(group, workID); return 0; });
+        }
+    
+
+        /// <summary>Every group as the group manager's tree shows it (GROUP_ID, GROUP_NAME, FATHER, KEY, PYM).</summary>
+        public DataTable GetAll_GroupManager()
+        {
+            return query.GetTable(Manager + " order by place, group_id");
+        }
+
+        /// <summary>The groups whose name holds the text.</summary>
+        public DataTable GetGroupByName(string name)
+        {
+            return query.GetTable(Manager + " where group_name like ? order by place, group_id", "%" + name + "%");
+        }
+
+        /// <summary>The groups whose code (KEY) holds the text.</summary>
+        public DataTable GetGroupByKey(string key)
+        {
+            return query.GetTable(Manager + " where \"KEY\" like ? order by place, group_id", "%" + key + "%");
         }
     }
 }

@@ -69,6 +69,12 @@ namespace CheckUpBF
             new LogBF().Insert(log, ref logError);
         }
 
+        /// <summary>Whether the registration is only registered: none of its items checked yet.</summary>
+        public bool Get_tj_regist_Reg_state(string regId)
+        {
+            return query.GetInt("select count(*) from tj_check_item where reg_id = ? and (is_checked = 1 or mark_checked = 1)", Convert.ToInt32("0" + regId)) == 0;
+        }
+
         int State(string regId)
         {
             return query.GetInt("select nvl(auditing_state_id, 0) from tj_regist where reg_id = ?", Convert.ToInt32("0" + regId));

@@ -1,0 +1,91 @@
+using System.Data;
+using System.Windows.Forms;
+using CheckUpBF;
+using CheckUpManager5.Tests.AreaC;
+using DevExpress.XtraEditors;
+using DevExpress.XtraTreeList;
+using Xunit;
+
+namespace CheckUpManager5.Tests.AreaG
+{
+    /// <summary>团体结账与信息 as the main window opens it (barButtonItem103): a group's charges settled.</summary>
+    public class FrmGroupAccountEndTests
+    {
+        readonly QueryBF q = new QueryBF();
+
+        /// <summary>The screen with the group (one of its branch clicked) chosen for settling and its charges moved to settle.</summary>
+        static FrmGroupAccountEnd Open(int clicked)
+        {
+            FrmGroupAccountEnd f = new FrmGroupAccountEnd(Desk.Worker());
+            f.Show();
+            Groups.Click(f, Desk.Get<TreeList>(f, "trlGroupStruct"), clicked, "trlGroupStruct_MouseClick");
+            Desk.Call(f, "确定此团体结账ToolStripMenuItem_Click");
+            Desk.Get<DevExpress.XtraTab.XtraTabControl>(f, "xtraTabControl1").SelectedTabPageIndex = 1;
+            Desk.Call(f, "xtraTabControl1_Click");
+            Desk.Call(f, "全选ToolStripMenuItem2_Click");
+            Desk.Call(f, "加入需要结账人员ToolStripMenuItem_Click");
+            Desk.Call(f, "去结账ToolStripMenuItem_Click");
+            return f;
+        }
+
+        static void Pay(Form f, string money)
+        {
+            Desk.Get<TextEdit>(f, "txtFKJE").Text = money;
+            Desk.Call(f, "btnAddTmpAccount_Click");
+        }
+
+        [Fact]
+        public void TheChargesOfAGroupAndItsBranchAreSettledPartlyFromItsAdvance()
+        {
+            int group = Desk.Group("结账总公司");
+            int branch = Groups.Child("结账分公司", group);
+            int groupCharge = Groups.Charge(branch, null, 100);
+            int memberCharge = Groups.Charge(null, Desk.RegId(Desk.Register("结账甲", group)), 50);
+            using (var boxes = new MessageBoxes(DialogResult.Yes).On<FrmAdvancePay>(d =>
+            {
+                Desk.Get<TextEdit>(d, "txtPrice").Text = "30";
+                Desk.Call(d, "btnOK_Click");
+            }))
+            using (FrmGroupAccountEnd f = Open(branch))
+            {
+                Assert.Equal("150.00", Desk.Get<LabelControl>(f, "lbl_YSJE").Text);
+                Desk.Call(f, "barAddAdvancePay_ItemClick", f, null);
+                Desk.Call(f, "btnAdvancePay_Click");
+                Desk.Call(f, "btnAddTmpAccount_Click");
+                Pay(f, "120");
+                Desk.Call(f, "btnAddAccount_Click");
+                Assert.Contains("本次结账成功", boxes.All);
+            }
+            DataTable settled = new AccountBF().GetGroupAccoupEndInfo(group);
+            Assert.Equal(150m, settled.Rows[0]["结账金额"]);
+            int pay = System.Convert.ToInt32(settled.Rows[0]["GROUP_PAY_ID"]);
+            Assert.Equal(2, new AccountBF().GetGroupAccoupPersonInfo(pay).Rows.Count);
+            Assert.Equal(2, q.GetInt("select count(*) from sf_check_pay where check_pay_id in (?, ?) and is_pay_all = 1", groupCharge, memberCharge));
+            Assert.Equal("预付款抵扣", q.GetScalar("select pay_memo from sf_group_pay_mode where group_pay_id = ? and pay_money = 30", pay));
+            Assert.Equal(0, q.GetInt("select sum(case when pay_direction = '-' then -advance_detail_price else advance_detail_price end) from sf_advance_pay_detail where group_id = ?", group));
+            Assert.Equal(0, new AccountBF().GetGroupAccoupNoEndInfo(group).Rows.Count);
+        }
+
+        [Fact]
+        public void ASettlementTakesWhatIsOwedUnderANameOfItsOwn()
+        {
+            int group = Desk.Group("结账规则团体");
+            Groups.Charge(group, null, 80);
+            using (var boxes = new MessageBoxes(DialogResult.Yes))
+            using (FrmGroupAccountEnd f = Open(group))
+            {
+                Pay(f, "100");
+                Assert.Contains("付款金额 大于 剩余的应收金额", boxes.All);
+                Pay(f, "50");
+                Desk.Call(f, "btnAddAccount_Click");
+                Assert.Contains("应收金额 与 已收金额 不一致", boxes.All);
+                Pay(f, "30");
+                string message = "";
+                new AccountBF().AddSfGroupPayRow(group, "结账规则团体", 0, 0, 1, 1, "", Desk.Get<TextEdit>(f, "txtAccountNameEnd").Text, ref message);
+                Desk.Call(f, "btnAddAccount_Click");
+                Assert.Contains("此团体结账名称不能相同", boxes.All);
+            }
+            Assert.Equal(1, q.GetInt("select count(*) from sf_check_pay where group_id = ? and is_pay_all = 0", group));
+        }
+    }
+}
