@@ -11,10 +11,10 @@ namespace CheckUpBF
     {
         QueryBF query = new QueryBF();
 
-        /// <summary>The analysis templates of a type.</summary>
+        /// <summary>The analysis templates of a type (the text the second column, as the lists read it).</summary>
         public DataTable getAnalyseM(int analyseTypeId)
         {
-            return query.GetTable("select analyse_m_id 模板ID, analyse_m_type_id 模板类型ID, content 模板内容 from tt_analyse_m"
+            return query.GetTable("select analyse_m_id 模板ID, content 模板内容, analyse_m_type_id 模板类型ID from tt_analyse_m"
                 + " where analyse_m_type_id = ? order by analyse_m_id", analyseTypeId);
         }
 
@@ -24,16 +24,16 @@ namespace CheckUpBF
             return query.GetTable("select analyse_m_type_id 模板类型ID, analyse_m_type_name 模板类型名称 from tt_analyse_m_type order by analyse_m_type_id");
         }
 
-        /// <summary>The templates of causes of illnesses.</summary>
+        /// <summary>The templates of causes of illnesses (the cause under 模板内容).</summary>
         public DataTable getIllReasonM()
         {
-            return query.GetTable("select ill_reason_m_id, ill_name 疾病名称, content 致病原因 from tt_ill_reason_m order by ill_reason_m_id");
+            return query.GetTable("select ill_reason_m_id, ill_name 疾病名称, content 模板内容 from tt_ill_reason_m order by ill_reason_m_id");
         }
 
-        /// <summary>The summary templates with their types.</summary>
+        /// <summary>The summary templates with their types (the text under 模板内容, the fourth column).</summary>
         public DataTable getIllSumM()
         {
-            return query.GetTable("select s.ill_sum_m_id, s.ill_sum_m_type_id, t.ill_sum_m_type_name 总结类型, s.content 总结内容 from tt_ill_sum_m s"
+            return query.GetTable("select s.ill_sum_m_id, s.ill_sum_m_type_id, t.ill_sum_m_type_name 总结类型, s.content 模板内容 from tt_ill_sum_m s"
                 + " left join tt_ill_sum_m_type t on t.ill_sum_m_type_id = s.ill_sum_m_type_id order by s.ill_sum_m_type_id, s.ill_sum_m_id");
         }
     }

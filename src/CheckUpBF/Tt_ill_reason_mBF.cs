@@ -17,10 +17,22 @@ namespace CheckUpBF
             return query.GetTable("select * from tt_ill_reason_m where ill_reason_m_id = ?", id);
         }
 
-        /// <summary>Deletes the templates with that ill name; errorMessage stays "" on success.</summary>
+        /// <summary>Deletes the template; errorMessage stays "" on success.</summary>
         public void Delete(Tt_ill_reason_mBE item, ref string errorMessage, int workID)
         {
-            errorMessage = query.Run("delete from tt_ill_reason_m where ill_name = ?", item.Ill_name);
+            errorMessage = query.Run("delete from tt_ill_reason_m where ill_reason_m_id = ?", item.Ill_reason_m_id);
+        }
+
+        /// <summary>Adds the template; errorMessage stays "" on success.</summary>
+        public void Insert(Tt_ill_reason_mBE item, ref string errorMessage, int workID)
+        {
+            errorMessage = query.Run("insert into tt_ill_reason_m (ill_reason_m_id, ill_name, content, create_by, create_time) values (seq_tt_ill_reason_m.nextval, ?, ?, ?, sysdate)", item.Ill_name, item.Content, workID);
+        }
+
+        /// <summary>Changes the template; errorMessage stays "" on success.</summary>
+        public void UpDate(Tt_ill_reason_mBE item, ref string errorMessage, int workID)
+        {
+            errorMessage = query.Run("update tt_ill_reason_m set ill_name = ?, content = ? where ill_reason_m_id = ?", item.Ill_name, item.Content, item.Ill_reason_m_id);
         }
     }
 }
