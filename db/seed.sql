@@ -188,6 +188,7 @@ insert into kh_marriage_type (marriage_type_id, marriage_type_name, pym, place) 
 insert into kh_marriage_type (marriage_type_id, marriage_type_name, pym, place) values (2, '已婚', 'YH', 2);
 insert into kh_marriage_type (marriage_type_id, marriage_type_name, pym, place) values (0, '不限', 'BX', 3);
 insert into kh_nation_type (nation_type_id, nation_type_name, pym, place) values (1, '汉族', 'HZ', 1);
+insert into kh_nation_type (nation_type_id, nation_type_name, pym, place) values (0, '不清楚', 'BQC', 99);
 insert into kh_country_type (country_type_id, country_type_name, pym, place) values (1, '中国', 'ZG', 1);
 insert into sf_pay_mode (pay_mode_id, pay_mode_name, pym, place) values (1, '现金', 'XJ', 1);
 insert into sf_pay_mode (pay_mode_id, pay_mode_name, pym, place) values (2, '银行卡', 'YHK', 2);

@@ -24,10 +24,10 @@ namespace CheckUpBF
             return query.GetTable(MealView + "order by m.meal_type_id, m.place, m.meal_id");
         }
 
-        /// <summary>The meals in use of a group's batch (套餐名称, 适用性别 for the import lists).</summary>
+        /// <summary>The meals in use of a group's batch (套餐名称, 适用性别, and 匹配人数 for the import lists to count in).</summary>
         public DataTable GetMealDTByGroupBatchId(int groupId, int batchId)
         {
-            return query.GetTable("select v.*, v.meal_name 套餐名称, v.applysex_name 适用性别 from (" + MealView
+            return query.GetTable("select v.*, v.meal_name 套餐名称, v.applysex_name 适用性别, 0 匹配人数 from (" + MealView
                 + "where m.group_id = ? and m.gr_batch_id = ? and nvl(m.use_state_id, 1) = 1) v order by v.place, v.meal_id", groupId, batchId);
         }
 
@@ -186,6 +186,30 @@ namespace CheckUpBF
         static decimal Number(string[] list, int i)
         {
             return i < list.Length && list[i].Trim() != "" ? Convert.ToDecimal(list[i]) : 0;
+        }
+    
+
+        /// <summary>The meals in use of a group (as GetMealDTByGroup): the group manager imports members only into a group that has some.</summary>
+        public DataTable GetMealDTByGroupId(int groupId)
+        {
+            return GetMealDTByGroup(groupId);
+        }
+
+        /// <summary>Copies the meal with its combos under the name 原名(副本); "" when it went through, else why not.</summary>
+        public string CopyMeal(int mealId, int workID)
+        {
+            int id = query.GetInt("select seq_tc_meal.nextval from dual");
+            string message = query.Run("insert into tc_meal (meal_id, meal_name, meal_code, meal_type_id, trade_type_id, applysex, marriage_type_id, client_class_id, age_start, age_end,"
+                + " group_id, gr_batch_id, price, s_price, m_price, discount, free_quota, can_modify, is_usedate, usedate_start, usedate_end, pym, place, use_state_id, memo, create_by, create_time)"
+                + " select ?, meal_name || '(副本)', meal_code, meal_type_id, trade_type_id, applysex, marriage_type_id, client_class_id, age_start, age_end,"
+                + " group_id, gr_batch_id, price, s_price, m_price, discount, free_quota, can_modify, is_usedate, usedate_start, usedate_end, pym, place, use_state_id, memo, ?, sysdate"
+                + " from tc_meal where meal_id = ?", id, workID, mealId);
+            if (message == "")
+            {
+                message = query.Run("insert into tc_meal_com (meal_id, com_id, price, pay_price, discount, m_price, place) select ?, com_id, price, pay_price, discount, m_price, place"
+                    + " from tc_meal_com where meal_id = ?", id, mealId);
+            }
+            return message;
         }
     }
 }

@@ -232,7 +232,7 @@ namespace CheckUpBF
         /// <summary>The client of that archive number: cid, name, sex_name, ...</summary>
         public DataTable GetKhInfoFromCCode(string ccode)
         {
-            return query.GetTable(ClientColumns + ClientTables + " where c.ccode = ?", ccode);
+            return query.GetTable(ClientColumns + ", s.sex_name" + ClientTables + " where c.ccode = ?", ccode);
         }
 
         /// <summary>Whether a client has that archive number.</summary>
