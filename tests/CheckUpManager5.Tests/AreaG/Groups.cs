@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Reflection;
@@ -41,6 +42,37 @@ namespace CheckUpManager5.Tests.AreaG
             int row = ((List<TreeListNode>)typeof(TreeList).GetField("visible", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(tree)).IndexOf(node);
             Rectangle cell = grid.GetCellDisplayRectangle(grid.Columns.Count - 1, row, false);
             AreaC.Desk.Call(form, handler, tree, new MouseEventArgs(MouseButtons.Left, 1, cell.Right - 3, cell.Top + cell.Height / 2, 0));
+        }
+
+        /// <summary>A batch of the group with a meal for men of 18 to 60 of the grade 普通 (the combo 一般检查); the batch's id.</summary>
+        internal static int BatchWithMeal(int group, string meal)
+        {
+            int batch = q.GetInt("select seq_tt_gr_batch.nextval from dual");
+            q.execSql("insert into tt_gr_batch (gr_batch_id, group_id, batch_name, start_time, end_time) values (?, ?, ?, sysdate, sysdate + 30)", batch, group, meal + "批");
+            int mealId = q.GetInt("select seq_tc_meal.nextval from dual");
+            q.execSql("insert into tc_meal (meal_id, meal_name, applysex, marriage_type_id, client_class_id, age_start, age_end, group_id, gr_batch_id, price) values (?, ?, 1, 1, 1, 18, 60, ?, ?, 10)",
+                mealId, meal, group, batch);
+            q.execSql("insert into tc_meal_com (meal_id, com_id, price, pay_price) values (?, 1, 10, 10)", mealId);
+            return batch;
+        }
+
+        /// <summary>Waits until the matching that runs behind the form has enabled its buttons again.</summary>
+        internal static void Matched(Form f)
+        {
+            DateTime until = DateTime.Now.AddSeconds(30);
+            do
+            {
+                Application.DoEvents();
+                System.Threading.Thread.Sleep(20);
+            }
+            while (!AreaC.Desk.Get<DevExpress.XtraBars.BarLargeButtonItem>(f, "barInsertUser").Enabled && DateTime.Now < until);
+            Application.DoEvents();
+        }
+
+        /// <summary>A button of the window that finds clients on record.</summary>
+        internal static void Click(FrmGroupImportFromData_New f, string handler)
+        {
+            typeof(FrmGroupImportFromData_New).GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(f, new object[] { f, EventArgs.Empty });
         }
     }
 }
