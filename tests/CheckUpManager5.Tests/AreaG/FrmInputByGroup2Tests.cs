@@ -34,11 +34,7 @@ namespace CheckUpManager5.Tests.AreaG
             {
                 f.EvenImport += (rows, form) => imported = rows;
                 Desk.Call(f, "barFromDB_ItemClick", f, null);
-                FrmGroupImportFromData_New2 choose = FrmGroupImportFromData_New2.Init_FrmGroupImportFromData_New(0);
-                Desk.Get<TextEdit>(choose, "txtQuery").Text = ccode;
-                Groups.Click(choose, "btnQuery_Click");
-                Desk.Get<DevExpress.XtraGrid.Views.Grid.GridView>(choose, "grvClient").SelectRow(0);
-                Groups.Click(choose, "btnImport_Click");
+                Groups.ChooseOnRecord(FrmGroupImportFromData_New2.Init_FrmGroupImportFromData_New(0), ccode);
                 Groups.Matched(f);
                 DataTable users = (DataTable)Desk.Get<DevExpress.XtraGrid.GridControl>(f, "grdUserList").DataSource;
                 Assert.Equal("导入男士套餐", users.Rows[0]["套餐名称"]);

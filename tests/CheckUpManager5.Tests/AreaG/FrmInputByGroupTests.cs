@@ -26,11 +26,7 @@ namespace CheckUpManager5.Tests.AreaG
                 f.Show();
                 Desk.Get<LookUpEdit>(f, "lookUp_Gr_Batch").EditValue = batch;
                 Desk.Call(f, "barFromDB_ItemClick", f, null);
-                FrmGroupImportFromData_New choose = FrmGroupImportFromData_New.Init_FrmGroupImportFromData_New(0);
-                Desk.Get<TextEdit>(choose, "txtQuery").Text = ccode;
-                Groups.Click(choose, "btnQuery_Click");
-                Desk.Get<DevExpress.XtraGrid.Views.Grid.GridView>(choose, "grvClient").SelectRow(0);
-                Groups.Click(choose, "btnImport_Click");
+                Groups.ChooseOnRecord(FrmGroupImportFromData_New.Init_FrmGroupImportFromData_New(0), ccode);
                 Desk.Call(f, "barInsertUser_ItemClick", f, null);
                 Assert.Contains("请先执行 3、格式校验 的操作", boxes.All);
                 Desk.Call(f, "barAutoSetMeal_ItemClick", f, null);

@@ -69,10 +69,13 @@ namespace CheckUpManager5.Tests.AreaG
             Application.DoEvents();
         }
 
-        /// <summary>A button of the window that finds clients on record.</summary>
-        internal static void Click(FrmGroupImportFromData_New f, string handler)
+        /// <summary>The client of that archive number found and handed to the import window in the window that finds clients on record.</summary>
+        internal static void ChooseOnRecord(FrmGroupImportFromData_New f, string ccode)
         {
-            typeof(FrmGroupImportFromData_New).GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(f, new object[] { f, EventArgs.Empty });
+            AreaC.Desk.Get<DevExpress.XtraEditors.TextEdit>(f, "txtQuery").Text = ccode;
+            typeof(FrmGroupImportFromData_New).GetMethod("btnQuery_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(f, new object[] { f, EventArgs.Empty });
+            AreaC.Desk.Get<DevExpress.XtraGrid.Views.Grid.GridView>(f, "grvClient").SelectRow(0);
+            typeof(FrmGroupImportFromData_New).GetMethod("btnImport_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(f, new object[] { f, EventArgs.Empty });
         }
     }
 }
