@@ -3445,3 +3445,120 @@ create table zyb_meal_harmful (
   create_time date
 );
 
+-- ---------------------------------------------------------------- tt_gr_contact
+-- The ways to reach a group (tt_contact_type: 1 telephone, 2 mobile, ...).
+create sequence seq_tt_gr_contact start with 100;
+create table tt_gr_contact (
+  gr_contact_id number(10) primary key,
+  group_id number(10),
+  contact_type_id number(10),
+  content varchar2(200),
+  use_state_id number(10) default 1,
+  memo varchar2(400),
+  create_by number(10),
+  create_time date,
+  modify_by number(10),
+  modify_time date
+);
+
+-- ---------------------------------------------------------------- tt_gr_ext_info
+-- The further information of groups (kh_client_info_type).
+create sequence seq_tt_gr_ext_info start with 100;
+create table tt_gr_ext_info (
+  gr_ext_info_id number(10) primary key,
+  group_id number(10),
+  info_type_id number(10),
+  ext_info_content varchar2(1000),
+  create_by number(10),
+  create_time date,
+  modify_by number(10),
+  modify_time date
+);
+
+-- ---------------------------------------------------------------- sf_group_pay
+-- A settlement of a group's account (团体结账): its name (one a group), what was owed (all_money)
+-- and taken (pay_money).
+create sequence seq_sf_group_pay start with 100;
+create table sf_group_pay (
+  group_pay_id number(10) primary key,
+  group_id number(10),
+  group_name varchar2(200),
+  account_name varchar2(200),
+  all_money number(12,2),
+  pay_money number(12,2),
+  state number(1) default 1,
+  memo varchar2(400),
+  create_by number(10),
+  create_time date
+);
+
+-- ---------------------------------------------------------------- sf_group_pay_mode
+-- The money a settlement took, way by way.
+create sequence seq_sf_group_pay_mode start with 100;
+create table sf_group_pay_mode (
+  group_pay_mode_id number(10) primary key,
+  group_pay_id number(10),
+  pay_mode_id number(10),
+  pay_money number(12,2),
+  card_code varchar2(50),
+  pay_memo varchar2(400),
+  create_by number(10),
+  create_time date
+);
+
+-- ---------------------------------------------------------------- sf_group_pay_detail
+-- The charges (sf_check_pay) a settlement paid.
+create table sf_group_pay_detail (
+  group_pay_id number(10),
+  check_pay_id number(10),
+  primary key (group_pay_id, check_pay_id)
+);
+
+-- ---------------------------------------------------------------- sf_advance_pay_detail
+-- The money a group paid in advance (pay_direction +) and what settlements took of it (-).
+create sequence seq_sf_advance_pay_detail start with 100;
+create table sf_advance_pay_detail (
+  advance_pay_detail_id number(10) primary key,
+  group_id number(10),
+  advance_detail_price number(12,2),
+  pay_direction varchar2(1),
+  memo varchar2(400),
+  create_by number(10),
+  create_time date
+);
+
+-- ---------------------------------------------------------------- tt_gr_report_mdl
+-- The templates of group reports: a cover's title and text, whether it shows the time.
+create sequence seq_tt_gr_report_mdl start with 100;
+create table tt_gr_report_mdl (
+  gr_report_mdl_id number(10) primary key,
+  cover_title varchar2(200),
+  cover_content varchar2(2000),
+  is_show_time number(1) default 1,
+  place number(10),
+  use_state_id number(10) default 1,
+  memo varchar2(400),
+  create_by number(10),
+  create_time date,
+  modify_by number(10),
+  modify_time date
+);
+
+-- ---------------------------------------------------------------- tt_gr_report_mdl_dtl
+-- The lines of a group report's template (is_model 1: a model text).
+create sequence seq_tt_gr_report_mdl_dtl start with 100;
+create table tt_gr_report_mdl_dtl (
+  gr_report_mdl_dtl_id number(10) primary key,
+  gr_report_mdl_id number(10),
+  content varchar2(4000),
+  content_explain varchar2(400),
+  is_model number(1) default 1,
+  place number(10),
+  use_state_id number(10) default 1,
+  memo varchar2(400),
+  create_by number(10),
+  create_time date,
+  modify_by number(10),
+  modify_time date
+);
+

@@ -188,6 +188,7 @@ insert into kh_marriage_type (marriage_type_id, marriage_type_name, pym, place) 
 insert into kh_marriage_type (marriage_type_id, marriage_type_name, pym, place) values (2, '已婚', 'YH', 2);
 insert into kh_marriage_type (marriage_type_id, marriage_type_name, pym, place) values (0, '不限', 'BX', 3);
 insert into kh_nation_type (nation_type_id, nation_type_name, pym, place) values (1, '汉族', 'HZ', 1);
+insert into kh_nation_type (nation_type_id, nation_type_name, pym, place) values (0, '不清楚', 'BQC', 99);
 insert into kh_country_type (country_type_id, country_type_name, pym, place) values (1, '中国', 'ZG', 1);
 insert into sf_pay_mode (pay_mode_id, pay_mode_name, pym, place) values (1, '现金', 'XJ', 1);
 insert into sf_pay_mode (pay_mode_id, pay_mode_name, pym, place) values (2, '银行卡', 'YHK', 2);
@@ -433,7 +434,6 @@ insert into jb_fun_ctrl (function_id, ctrl_mdl_id)
 insert into jb_worker_role_function (role_id, function_id, use_flag)
   select 1, fc.function_id, 1 from jb_fun_ctrl fc inner join jb_ctrl_model c on c.ctrl_mdl_id = fc.ctrl_mdl_id
   where c.ctrl_name = 'barBackManager' or c.father in (select ctrl_mdl_id from jb_ctrl_model where ctrl_name = 'barBackManager');
-  where (p.ctrl_name = 'MainForm' and c.ctrl_name = 'barLargeButtonItem11') or p.ctrl_name = 'FrmCheckMain';
 insert into xm_note_meaning_type (note_meaning_type_id, note_meaning_type_name, place) values (15, '报告前审核', 1);
 insert into xm_person (person_id, person_code, person_name, sex, sex_id, age_down, age_up, pym, place) values (1, '01', '男性', 1, 1, 0, 150, 'NX', 1);
 insert into xm_person (person_id, person_code, person_name, sex, sex_id, age_down, age_up, pym, place) values (2, '02', '女性', 2, 2, 0, 150, 'NX', 2);

@@ -14,6 +14,8 @@ namespace CheckUpBF
 
         const string Groups = "select group_id, group_name, father, pym, client_class_id, use_state_id, memo from tt_groups";
 
+        const string Manager = "select group_id, group_name, father, \"KEY\", pym, client_class_id, use_state_id, memo from tt_groups";
+
         /// <summary>The groups in use as a tree (GROUP_ID, GROUP_NAME, FATHER, PYM).</summary>
         public DataTable GetAllInGR()
         {
@@ -114,6 +116,40 @@ namespace CheckUpBF
         {
             query.execSql("update tj_regist set reg_group_code = (select min(group_id) from tt_groups where group_name = '个人'), gr_batch_id = null,"
                 + " modify_by = ?, modify_time = sysdate where reg_id = ?", workID, regId);
+        }
+    
+
+        /// <summary>Adds the group at the end; its new id (0 when it failed: errorMessage tells why).</summary>
+        public int Insert(Tt_groupsBE group, out string errorMessage, int workID)
+        {
+            int id = 0;
+            errorMessage = query.Try(() => id = Insert(group, workID));
+            return id;
+        }
+
+        /// <summary>Changes the group as UpDate(group, workID); errorMessage stays "" on success.</summary>
+        public void UpDate(Tt_groupsBE group, out string errorMessage, int workID)
+        {
+            errorMessage = query.Try(() => { UpDate(group, workID); return 0; });
+        }
+    
+
+        /// <summary>Every group as the group manager's tree shows it (GROUP_ID, GROUP_NAME, FATHER, KEY, PYM).</summary>
+        public DataTable GetAll_GroupManager()
+        {
+            return query.GetTable(Manager + " order by place, group_id");
+        }
+
+        /// <summary>The groups whose name holds the text.</summary>
+        public DataTable GetGroupByName(string name)
+        {
+            return query.GetTable(Manager + " where group_name like ? order by place, group_id", "%" + name + "%");
+        }
+
+        /// <summary>The groups whose code (KEY) holds the text.</summary>
+        public DataTable GetGroupByKey(string key)
+        {
+            return query.GetTable(Manager + " where \"KEY\" like ? order by place, group_id", "%" + key + "%");
         }
     }
 }
