@@ -247,8 +247,8 @@ namespace CheckUpManager5.Tests
                 chosen.Columns.Add("regid");
                 chosen.Rows.Add(client.Cid, client.RegId);
                 DataSet report = new Tj_Report_TJ_ZJ(chosen, 1, 1, false, false).CreateTjZjTable();
-                Assert.Equal(client.Name, report.Tables["UserInfo"].Rows[0]["name"].ToString());
-                Assert.Equal("150/95", report.Tables["Item"].Rows[0]["check_rusult"].ToString());
+                Assert.Equal(client.Name, report.Tables["UserInfo"].Rows[0]["姓名"].ToString());
+                Assert.Equal("150/95", report.Tables["Item"].Rows[0]["检查结果"].ToString());
             }
             finally
             {
