@@ -3306,7 +3306,8 @@ create table tj_record_type (
 -- ---------------------------------------------------------------- v_llr_reg_client_check_state
 -- The registrations with their client, group, meal, money and how far they are checked:
 -- check_state_id 22 booked, 23 none of the items checked, 3 checking, 4 all checked, 56 first
--- review, 48 chief-checked; the English columns are filtered on, the Chinese ones listed.
+-- review, 48 chief-checked; reg_is_checked 0 none, 2 some, 1 all items checked; the English
+-- columns are filtered on, the Chinese ones listed.
 create view v_llr_reg_client_check_state as
   select r.reg_id, r.cid, r.barcode, c.pym, r.reg_age, c.sex_id, c.client_class_id, r.reg_group_code group_id, r.reg_group_code dwid,
     r.guide_b_state_id, r.gr_batch_id, r.create_time, a.state_time arrange_time, g.father fatherlst,
@@ -3315,6 +3316,9 @@ create view v_llr_reg_client_check_state as
       when not exists (select 1 from tj_check_item i where i.reg_id = r.reg_id and i.is_checked = 1) then 23
       when exists (select 1 from tj_check_item i where i.reg_id = r.reg_id and nvl(i.is_checked, 0) = 0 and nvl(i.mark_checked, 0) = 0 and nvl(i.is_giveup, 0) = 0) then 3
       else 4 end check_state_id,
+    case when not exists (select 1 from tj_check_item i where i.reg_id = r.reg_id and i.is_checked = 1) then 0
+      when exists (select 1 from tj_check_item i where i.reg_id = r.reg_id and nvl(i.is_checked, 0) = 0 and nvl(i.mark_checked, 0) = 0 and nvl(i.is_giveup, 0) = 0) then 2
+      else 1 end reg_is_checked, r.reg_age age,
     r.barcode 体检号, c.ccode 客户编号, r.barcode 预约单号, c.name 姓名, s.sex_name 性别, r.reg_age 登记时年龄, mt.marriage_type_name 婚否, i.identity_card 身份证号,
     c.mobile_code 手机, nvl(p.group_name, g.group_name) 单位名称, g.group_name 体检跟随团体, case when nvl(g.father, 0) > 0 then g.group_name else '' end 子团体,
     (select max(nullif(m.meal_name, '')) from tj_person_meal m where m.reg_id = r.reg_id) 套餐,

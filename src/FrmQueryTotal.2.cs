@@ -20,12 +20,6 @@ namespace CheckUpManager5
     public partial class FrmQueryTotal : DevExpress.XtraEditors.XtraForm
     {
         /// <summary>
-        /// Static, so it is shared by all instances of this form and holds the conditions of the
-        /// most recent group summary query.
-        /// </summary>
-        private static string condsql1;
-
-        /// <summary>
         /// Doubles single quotes so typed text stays inside the single-quoted SQL literal it is
         /// pasted into. For example, ab'c becomes ab''c. A null value becomes an empty string.
         /// </summary>

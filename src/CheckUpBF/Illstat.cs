@@ -458,5 +458,53 @@ namespace CheckUpBF
             return query.GetTable("select r.barcode 体检号, c.name 姓名, d.check_result 检查结果, d.advice 建议 from zj_mc_detail d inner join tj_regist r on r.reg_id = d.reg_id"
                 + " inner join kh_client c on c.cid = r.cid where d.reg_id in (" + regs + ") order by d.reg_id, d.place", values.ToArray());
         }
+
+        /// <summary>The abnormal findings the departments' summaries gave, a row each: ksnameid, ksName, ill.</summary>
+        public DataTable GetAllKsAndIll()
+        {
+            return query.GetTable("select distinct s.item_id ksnameid, k.item_name ksName, d.sum_content ill from tj_ks_sumary_detail d"
+                + " inner join tj_ks_summary s on s.ks_summary_id = d.ks_summary_id inner join xm_item k on k.item_id = s.item_id"
+                + " where d.is_abnormity = 1 and d.sum_content is not null order by k.item_name, d.sum_content");
+        }
+
+        /// <summary>The diagnoses chief checks gave, a row each: ksnameid (0), ksName (诊断), ill.</summary>
+        public DataTable GetAllZdIll()
+        {
+            return query.GetTable("select distinct 0 ksnameid, '诊断' ksName, diagnose_result ill from zj_mc_diagnose where diagnose_result is not null order by diagnose_result");
+        }
+
+        /// <summary>
+        /// The health of a group (0: every client) registered in the days (yyyy-MM-dd, "" open): for
+        /// each finding asked for (rows ksid, ksname, illbody) how many clients' chief-check findings
+        /// are it (op "=") or hold it (op "like"): 科室名称, 疾病名称, 人数, 男, 女, 检查人数, 百分比.
+        /// </summary>
+        public DataTable GetHealthState(string startDate, string endDate, int groupId, DataTable findings, string op)
+        {
+            DataTable health = new DataTable();
+            health.Columns.Add("科室名称", typeof(string));
+            health.Columns.Add("疾病名称", typeof(string));
+            foreach (string column in new[] { "人数", "男", "女", "检查人数" })
+            {
+                health.Columns.Add(column, typeof(int));
+            }
+            health.Columns.Add("百分比", typeof(string));
+            string regs = "select r.reg_id from tj_regist r where exists (select 1 from zj_main_check m where m.reg_id = r.reg_id and m.mc_state = 1)"
+                + DateRange("r.create_time", startDate, endDate) + (groupId == 0 ? "" : " and r.reg_group_code = " + groupId);
+            object[] dates = Dates(startDate, endDate);
+            int checkedCount = query.GetInt("select count(*) from (" + regs + ") a", dates);
+            foreach (DataRow finding in findings.Rows)
+            {
+                string ill = finding["illbody"].ToString();
+                List<object> values = new List<object>(dates);
+                values.Add(op == "like" ? "%" + ill + "%" : ill);
+                DataTable count = query.GetTable("select count(distinct c.cid) total, count(distinct case when c.sex_id = 1 then c.cid end) men,"
+                    + " count(distinct case when c.sex_id = 2 then c.cid end) women from zj_mc_detail d inner join tj_regist r on r.reg_id = d.reg_id"
+                    + " inner join kh_client c on c.cid = r.cid where d.reg_id in (" + regs + ") and d.check_result " + (op == "like" ? "like" : "=") + " ?", values.ToArray());
+                int total = Convert.ToInt32(count.Rows[0]["total"]);
+                health.Rows.Add(finding["ksname"], ill, total, Convert.ToInt32(count.Rows[0]["men"]), Convert.ToInt32(count.Rows[0]["women"]), checkedCount,
+                    checkedCount == 0 ? "0%" : (total * 100.0 / checkedCount).ToString("0.##") + "%");
+            }
+            return health;
+        }
     }
 }

@@ -187,5 +187,12 @@ namespace CheckUpBF
         {
             return i < list.Length && list[i].Trim() != "" ? Convert.ToDecimal(list[i]) : 0;
         }
+
+        /// <summary>The items of the tree (as GetItemAll) whose pinyin initials or name hold the text.</summary>
+        public DataTable GetComViewAllByPym(string pym)
+        {
+            return query.GetTable("select * from (select x.*, n.note_type_name from xm_item x left join xm_note_type n on n.note_type_id = x.note_type_id) v"
+                + " where upper(v.pym) like ? or v.item_name like ? order by v.place, v.item_id", "%" + pym.ToUpper() + "%", "%" + pym + "%");
+        }
     }
 }
