@@ -32,6 +32,11 @@ begin
   if m is null then select max(mobile_code) into m from kh_client where cid = p_cid; end if;
   return m;
 end//
+-- get_guhua_by_cid(cid), get_email_by_cid(cid): a client's telephone (contact type 2) and e-mail (3).
+create function get_guhua_by_cid(p_cid int) returns varchar(50) reads sql data
+  return (select max(content) from kh_client_contact where cid = p_cid and contact_type_id = 2 and nvl(use_state_id, 1) = 1)//
+create function get_email_by_cid(p_cid int) returns varchar(100) reads sql data
+  return (select max(content) from kh_client_contact where cid = p_cid and contact_type_id = 3 and nvl(use_state_id, 1) = 1)//
 -- GetBaiDaiTypeID, GetPeeTypeID, GetBianTypeID: the barcode-group types of leucorrhoea (白带),
 -- urine (尿) and stool (便) samples, which the blood-draw room leaves out.
 create function GetBaiDaiTypeID() returns int reads sql data
@@ -1398,13 +1403,17 @@ create table tt_ill_sum_m (
 );
 
 -- ---------------------------------------------------------------- jb_zyyxzb_type
--- The kinds of occupational findings (职业异常指标) a result or summary may be marked with.
+-- The kinds of important positive findings (重要阳性指标类型) a result or summary may be marked with.
 create sequence seq_jb_zyyxzb_type start with 100;
 create table jb_zyyxzb_type (
   jb_zyyxzb_type_id number(10) primary key,
   type_name varchar2(100),
   place number(10),
-  use_state_id number(10) default 1
+  use_state_id number(10) default 1,
+  create_by number(10),
+  create_time date,
+  modify_by number(10),
+  modify_time date
 );
 
 -- ---------------------------------------------------------------- jb_wk_extend_info_lst
@@ -2421,7 +2430,7 @@ create table tj_zyb_wxys_result (
 
 -- ---------------------------------------------------------------- kh_client_zyb
 -- The occupational particulars of a registration (regid): harmfulfactors and taboo hold wz_zdb
--- ids joined by ';'.
+-- ids joined by ';'; jclb its check category (tj_zyb_jclb), harmfulyears its years of exposure.
 create table kh_client_zyb (
   regid number(10) primary key,
   workercode varchar2(50),
@@ -2435,7 +2444,8 @@ create table kh_client_zyb (
   result varchar2(1000),
   remark varchar2(1000),
   creator varchar2(50),
-  create_time date
+  create_time date,
+  jclb number(10)
 );
 
 -- ---------------------------------------------------------------- his_change
@@ -2868,12 +2878,41 @@ create view v_tj_person_zyyx as
 
 -- ---------------------------------------------------------------- v_client_reg_workstation
 -- The bookings and registrations of the workbench by their client's archive number, name and
--- identity card.
+-- identity card, with the client's particulars and photo, the meal and its price, the states of
+-- the check-up and its guide sheet, the group and batch, the salesman and the approval
+-- (account_check: the approval state). The web booking's payment columns (pay_type, sales_code,
+-- pay_receipt, coupon, coupon_money) are empty for the desk's registrations.
 create view v_client_reg_workstation as
-  select r.reg_id, r.cid, r.barcode, c.ccode, c.name, i.identity_card, r.reg_group_code group_id, r.check_state_id
+  select r.reg_id, r.cid, r.barcode, c.ccode, c.name, i.identity_card, r.reg_group_code group_id, r.check_state_id,
+         c.pym, s.sex_name, c.sex_id, r.reg_age, c.birthday, i.marriage_type_id, m.marriage_type_name, c.client_class_id, k.class_name,
+         i.nation_type_id, n.nation_type_name, i.country_type_id, ct.country_type_name, i.passport, i.address, c.memo, p.photo,
+         (select max(pm.meal_name) from tj_person_meal pm where pm.reg_id = r.reg_id) meal_name,
+         (select max(pm.meal_id) from tj_person_meal pm where pm.reg_id = r.reg_id) meal_id,
+         (select sum(pm.pay_price) from tj_person_meal pm where pm.reg_id = r.reg_id) book_discont_price,
+         (select decode(min(nvl(pm.is_pay, 0)), 1, '已缴费', '未缴费') from tj_person_meal pm where pm.reg_id = r.reg_id) isjf,
+         case when exists (select 1 from tj_reg_time x where x.reg_id = r.reg_id and x.check_state_id = 57) then '已打印' else '未打印' end isprint,
+         gb.guide_back_state_name, cs.check_state_name, a.state_time, a.end_time, g.group_name, g.group_name group_name_all,
+         rc.clerk_code, rc.clerk_name, t.trade_type_name, r.trade_type_id, nvl(r.modify_time, r.create_time) book_or_reg_time,
+         r.gr_batch_id batch_id, b.batch_name batchid, r.card_code, r.memo reg_memo,
+         r.auditing_state_id account_check, r.auditing_time account_chk_time, r.auditing_by account_by,
+         cast(null as decimal(1)) pay_type, cast(null as char(50)) sales_code, cast(null as char(200)) pay_receipt,
+         cast(null as char(50)) coupon, cast(null as decimal(12,2)) coupon_money
   from tj_regist r
   inner join kh_client c on c.cid = r.cid
-  left join kh_client_info i on i.cid = r.cid;
+  left join kh_client_info i on i.cid = r.cid
+  left join jb_sex_lst s on s.sex_id = c.sex_id
+  left join kh_marriage_type m on m.marriage_type_id = i.marriage_type_id
+  left join kh_nation_type n on n.nation_type_id = i.nation_type_id
+  left join kh_country_type ct on ct.country_type_id = i.country_type_id
+  left join ka_client_class k on k.client_class_id = c.client_class_id
+  left join kh_photo p on p.cid = r.cid
+  left join tt_groups g on g.group_id = r.reg_group_code
+  left join tt_gr_batch b on b.gr_batch_id = r.gr_batch_id
+  left join tj_check_state cs on cs.check_state_id = r.check_state_id
+  left join tj_guide_b_state gb on gb.guide_back_state_id = r.guide_b_state_id
+  left join tj_trade_type t on t.trade_type_id = r.trade_type_id
+  left join tj_reg_clerk rc on rc.reg_id = r.reg_id
+  left join tj_arrange a on a.arrange_id = r.arrange_id;
 
 -- ---------------------------------------------------------------- tj_dirbillphoto
 -- The pictures of returned guide sheets: in the database (photo, savetype 0), in a shared folder
@@ -3088,6 +3127,7 @@ create table tc_lable (
   create_by number(10),
   create_time date
 );
+
 -- ---------------------------------------------------------------- v_kh_hospital
 -- The centre (its code and name).
 create view v_kh_hospital as
@@ -3360,3 +3400,169 @@ create table tj_notmaincheck_export (
   create_by number(10),
   create_time date
 );
+-- ---------------------------------------------------------------- worker_clientclass
+-- The client grades (ka_client_class) whose registrations a worker may list and print.
+create table worker_clientclass (
+  worker_id number(10),
+  client_class_id number(10),
+  primary key (worker_id, client_class_id)
+);
+
+-- ---------------------------------------------------------------- v_llr_paijian
+-- The registrations with the days they are arranged (排检) for and who arranged them.
+create view v_llr_paijian as
+  select r.reg_id, r.barcode, a.state_time, a.end_time, a.modify_by
+  from tj_regist r
+  inner join tj_arrange a on a.arrange_id = r.arrange_id;
+
+-- ---------------------------------------------------------------- v_mulitprint
+-- The bookings and registrations as the batch print lists them: the workbench's columns, the
+-- client's grade, who made the registration and when (book_or_reg_time), when it was audited
+-- (account_chk_time) and whether its guide sheet was printed (isprint).
+create view v_mulitprint as
+  select v.*, c.client_class_id, r.create_by, r.create_time book_or_reg_time, r.auditing_time account_chk_time,
+         nvl(r.auditing_state_id, 0) auditing_state_id, v."指引单打印状态" isprint, v."团体" "总团体"
+  from v_qt_reg v
+  inner join tj_regist r on r.reg_id = v.reg_id
+  inner join kh_client c on c.cid = v.cid;
+-- ---------------------------------------------------------------- tj_zyb_jclb
+-- The categories of occupational check-ups (接触类别: before, during, on leaving the post, ...).
+create sequence seq_tj_zyb_jclb start with 100;
+create table tj_zyb_jclb (
+  tj_zyb_jclbid number(10) primary key,
+  jclb_name varchar2(100),
+  place number(10),
+  use_state_id number(10) default 1
+);
+
+-- ---------------------------------------------------------------- zyb_meal_harmful
+-- Which meal of a group's batch checks which harmful factors (wz_zdb ids joined by ';') for a sex.
+create sequence seq_zyb_meal_harmful start with 100;
+create table zyb_meal_harmful (
+  zyb_meal_harmful_id number(10) primary key,
+  group_id number(10),
+  batch_id number(10),
+  meal_id number(10),
+  sex_id number(10),
+  harmful_idlist varchar2(1000),
+  create_by number(10),
+  create_time date
+);
+
+-- ---------------------------------------------------------------- tt_gr_contact
+-- The ways to reach a group (tt_contact_type: 1 telephone, 2 mobile, ...).
+create sequence seq_tt_gr_contact start with 100;
+create table tt_gr_contact (
+  gr_contact_id number(10) primary key,
+  group_id number(10),
+  contact_type_id number(10),
+  content varchar2(200),
+  use_state_id number(10) default 1,
+  memo varchar2(400),
+  create_by number(10),
+  create_time date,
+  modify_by number(10),
+  modify_time date
+);
+
+-- ---------------------------------------------------------------- tt_gr_ext_info
+-- The further information of groups (kh_client_info_type).
+create sequence seq_tt_gr_ext_info start with 100;
+create table tt_gr_ext_info (
+  gr_ext_info_id number(10) primary key,
+  group_id number(10),
+  info_type_id number(10),
+  ext_info_content varchar2(1000),
+  create_by number(10),
+  create_time date,
+  modify_by number(10),
+  modify_time date
+);
+
+-- ---------------------------------------------------------------- sf_group_pay
+-- A settlement of a group's account (团体结账): its name (one a group), what was owed (all_money)
+-- and taken (pay_money).
+create sequence seq_sf_group_pay start with 100;
+create table sf_group_pay (
+  group_pay_id number(10) primary key,
+  group_id number(10),
+  group_name varchar2(200),
+  account_name varchar2(200),
+  all_money number(12,2),
+  pay_money number(12,2),
+  state number(1) default 1,
+  memo varchar2(400),
+  create_by number(10),
+  create_time date
+);
+
+-- ---------------------------------------------------------------- sf_group_pay_mode
+-- The money a settlement took, way by way.
+create sequence seq_sf_group_pay_mode start with 100;
+create table sf_group_pay_mode (
+  group_pay_mode_id number(10) primary key,
+  group_pay_id number(10),
+  pay_mode_id number(10),
+  pay_money number(12,2),
+  card_code varchar2(50),
+  pay_memo varchar2(400),
+  create_by number(10),
+  create_time date
+);
+
+-- ---------------------------------------------------------------- sf_group_pay_detail
+-- The charges (sf_check_pay) a settlement paid.
+create table sf_group_pay_detail (
+  group_pay_id number(10),
+  check_pay_id number(10),
+  primary key (group_pay_id, check_pay_id)
+);
+
+-- ---------------------------------------------------------------- sf_advance_pay_detail
+-- The money a group paid in advance (pay_direction +) and what settlements took of it (-).
+create sequence seq_sf_advance_pay_detail start with 100;
+create table sf_advance_pay_detail (
+  advance_pay_detail_id number(10) primary key,
+  group_id number(10),
+  advance_detail_price number(12,2),
+  pay_direction varchar2(1),
+  memo varchar2(400),
+  create_by number(10),
+  create_time date
+);
+
+-- ---------------------------------------------------------------- tt_gr_report_mdl
+-- The templates of group reports: a cover's title and text, whether it shows the time.
+create sequence seq_tt_gr_report_mdl start with 100;
+create table tt_gr_report_mdl (
+  gr_report_mdl_id number(10) primary key,
+  cover_title varchar2(200),
+  cover_content varchar2(2000),
+  is_show_time number(1) default 1,
+  place number(10),
+  use_state_id number(10) default 1,
+  memo varchar2(400),
+  create_by number(10),
+  create_time date,
+  modify_by number(10),
+  modify_time date
+);
+
+-- ---------------------------------------------------------------- tt_gr_report_mdl_dtl
+-- The lines of a group report's template (is_model 1: a model text).
+create sequence seq_tt_gr_report_mdl_dtl start with 100;
+create table tt_gr_report_mdl_dtl (
+  gr_report_mdl_dtl_id number(10) primary key,
+  gr_report_mdl_id number(10),
+  content varchar2(4000),
+  content_explain varchar2(400),
+  is_model number(1) default 1,
+  place number(10),
+  use_state_id number(10) default 1,
+  memo varchar2(400),
+  create_by number(10),
+  create_time date,
+  modify_by number(10),
+  modify_time date
+);
+
