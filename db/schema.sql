@@ -3565,4 +3565,7 @@ create table tt_gr_report_mdl_dtl (
   modify_by number(10),
   modify_time date
 );
-
+-- ---------------------------------------------------------------- test_view
+-- The reports of the report-printing screen (FrmReportPrint2): u_id is the registration.
+create view test_view as
+  select r.reg_id u_id from tj_regist r;

@@ -8,7 +8,7 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Data;
-using System.Data.SqlClient;
+using MySqlConnector;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
@@ -45,13 +45,13 @@ namespace CheckUpManager5
         public DataTable GetDataTable()
         {
             DataTable testdt = new DataTable();            
-            SqlConnection conn = new SqlConnection();            
+            MySqlConnection conn = new MySqlConnection();            
             // Grid columns bind by FieldName, so a column shows values only when this result set
             // has a column of the same name; any other column stays blank.
             string selsql = "select u_id from test_view";            
-            conn.ConnectionString = "Data Source=.;Initial Catalog=HealthBririmex;User ID=sa;pwd=<password>";            
+            conn.ConnectionString = Websharp.Data.OracleDataAccess.DefaultConnectionString;            
             conn.Open();            
-            SqlDataAdapter dataAdapter = new SqlDataAdapter(selsql, conn);            
+            MySqlDataAdapter dataAdapter = new MySqlDataAdapter(selsql, conn);            
             // Fill leaves an already-open connection open, so the explicit Close afterwards is
             // what releases it back to the pool.
             dataAdapter.Fill(testdt);            
