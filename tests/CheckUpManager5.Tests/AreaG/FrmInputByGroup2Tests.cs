@@ -55,7 +55,7 @@ namespace CheckUpManager5.Tests.AreaG
             using (var boxes = new MessageBoxes())
             using (FrmInputByGroup2 f = Open(group, "导入规则团体", batch))
             {
-                DataTable clients = new Kh_clientBF().GetClientsForImport(q.GetScalar("select c.ccode from kh_client c join tj_regist r on r.cid = c.cid where r.barcode = ?", Desk.Register("导入乙")));
+                DataTable clients = new Tt_groupsQueryBF().GetGroupClients(0, q.GetScalar("select c.ccode from kh_client c join tj_regist r on r.cid = c.cid where r.barcode = ?", Desk.Register("导入乙")));
                 clients.Rows[0]["NAME"] = "别人";
                 string exist = "";
                 f.InsertFromDB(clients, ref exist);

@@ -70,12 +70,12 @@ namespace CheckUpManager5.Tests.AreaG
         }
 
         /// <summary>The client of that archive number found and handed to the import window in the window that finds clients on record.</summary>
-        internal static void ChooseOnRecord(FrmGroupImportFromData_New f, string ccode)
+        internal static void ChooseOnRecord(FrmGroupImportFromData_New2 f, string ccode)
         {
-            AreaC.Desk.Get<DevExpress.XtraEditors.TextEdit>(f, "txtQuery").Text = ccode;
-            typeof(FrmGroupImportFromData_New).GetMethod("btnQuery_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(f, new object[] { f, EventArgs.Empty });
-            AreaC.Desk.Get<DevExpress.XtraGrid.Views.Grid.GridView>(f, "grvClient").SelectRow(0);
-            typeof(FrmGroupImportFromData_New).GetMethod("btnImport_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(f, new object[] { f, EventArgs.Empty });
+            AreaC.Desk.Get<DevExpress.XtraEditors.TextEdit>(f, "txtFind").Text = ccode;
+            typeof(FrmGroupImportFromData_New2).GetMethod("btnQuery_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(f, new object[] { f, EventArgs.Empty });
+            AreaC.Desk.Get<DevExpress.XtraGrid.Views.Grid.GridView>(f, "grvList").SelectRow(0);
+            typeof(FrmGroupImportFromData_New2).GetMethod("btnImport_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(f, new object[] { f, EventArgs.Empty });
         }
     }
 }
