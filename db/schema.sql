@@ -1020,6 +1020,20 @@ create table tt_gr_ext_info (
   modify_time date
 );
 
+-- ---------------------------------------------------------------- tt_gr_manager
+-- The clients who manage a group's check-ups (管理员), with the name they log in with and their post.
+create sequence seq_tt_gr_manager start with 100;
+create table tt_gr_manager (
+  gr_manager_id number(10) primary key,
+  group_id number(10),
+  cid number(10),
+  login_name varchar2(50),
+  post varchar2(100),
+  memo varchar2(400),
+  create_by number(10),
+  create_time date
+);
+
 -- ---------------------------------------------------------------- tj_arrange
 -- The time a registration is arranged for (排检).
 create sequence seq_tj_arrange start with 100;

@@ -562,3 +562,20 @@ insert into jb_fun_ctrl (function_id, ctrl_mdl_id)
 insert into jb_worker_role_function (role_id, function_id, use_flag)
   select distinct 1, fc.function_id, 1 from jb_fun_ctrl fc inner join jb_ctrl_model c on c.ctrl_mdl_id = fc.ctrl_mdl_id inner join jb_ctrl_model p on p.ctrl_mdl_id = c.father
   where p.ctrl_name in ('MainForm', 'MainDashboard') and p.father = 0 and not exists (select 1 from jb_worker_role_function r where r.role_id = 1 and r.function_id = fc.function_id);
+
+-- The group manager's toolbar, whose rights are those of the main window's item barLargeButtonItem3
+-- (团体客户管理), and the right to set groups' meals there (自由套餐设置), granted to the
+-- administrators' role.
+insert into jb_ctrl_model (ctrl_mdl_id, ctrl_name, name_on_ctrl, father)
+  select seq_jb_ctrl_model.nextval, n.ctrl_name, n.name_on_ctrl, c.ctrl_mdl_id from jb_ctrl_model c inner join jb_ctrl_model p on p.ctrl_mdl_id = c.father,
+  (select 'barSubItem1' ctrl_name, '团体客户管理：新建' name_on_ctrl from dual union all select 'barLargeButtonItem3', '团体客户管理：新建团体' from dual
+   union all select 'barLargeButtonItem8', '团体客户管理：新增分公司' from dual union all select 'barLargeButtonItem4', '团体客户管理：团体信息修改' from dual
+   union all select 'barLargeButtonItem2', '团体客户管理：成员组成' from dual union all select 'barLargeButtonItem5', '团体客户管理：批次管理' from dual
+   union all select '自由套餐设置', '团体客户管理：自由套餐设置' from dual) n
+  where c.ctrl_name = 'barLargeButtonItem3' and p.ctrl_name = 'MainForm';
+insert into jb_function_lst (function_id, function_name, parent_id, order_id)
+  select seq_jb_function_lst.nextval, c.name_on_ctrl, 0, 0 from jb_ctrl_model c where c.name_on_ctrl like '团体客户管理：%';
+insert into jb_fun_ctrl (function_id, ctrl_mdl_id)
+  select f.function_id, c.ctrl_mdl_id from jb_function_lst f inner join jb_ctrl_model c on c.name_on_ctrl = f.function_name where c.name_on_ctrl like '团体客户管理：%';
+insert into jb_worker_role_function (role_id, function_id, use_flag)
+  select 1, function_id, 1 from jb_function_lst where function_name like '团体客户管理：%';

@@ -33,6 +33,12 @@ namespace CheckUpBF
             return query.GetTable(WorkerControls + " and c.ctrl_name = ?", workerId, ctrlName).Rows.Count > 0;
         }
 
+        /// <summary>Whether the worker may set the meals of groups in the group manager (control 自由套餐设置).</summary>
+        public bool IsSetMealRole(int workerId)
+        {
+            return IsHavePower("自由套餐设置", workerId);
+        }
+
         /// <summary>Whether the worker may change a client's basic and extended information (control 修改客户信息).</summary>
         public bool GetModifyCustomerInfo(int workerId)
         {

@@ -58,5 +58,21 @@ namespace CheckUpBF
             query.execSql("delete from tt_gr_batch where gr_batch_id = ?", batchId);
             return "";
         }
+    
+
+        /// <summary>Whether the batch has ended (its last day has passed) or is no longer in use.</summary>
+        public bool IsEnd(int batchId)
+        {
+            return query.GetInt("select count(*) from tt_gr_batch where gr_batch_id = ? and (end_time < ? or nvl(use_state_id, 1) <> 1)", batchId, DateTime.Today) > 0;
+        }
+    
+
+        /// <summary>Every group's batches in use, by group: 团体, 批次, 开始日期, 结束日期, 业务员, 人数.</summary>
+        public DataTable GetAllBatchList()
+        {
+            return query.GetTable("select g.group_name 团体, b.batch_name 批次, b.start_time 开始日期, b.end_time 结束日期, w.real_name 业务员,"
+                + " (select count(*) from tj_regist r where r.gr_batch_id = b.gr_batch_id) 人数 from tt_gr_batch b inner join tt_groups g on g.group_id = b.group_id"
+                + " left join jb_worker_lst w on w.worker_id = b.ywy_id where nvl(b.use_state_id, 1) = 1 order by g.place, g.group_id, b.gr_batch_id");
+        }
     }
 }

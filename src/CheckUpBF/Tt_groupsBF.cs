@@ -151,5 +151,18 @@ namespace CheckUpBF
         {
             return query.GetTable(Manager + " where \"KEY\" like ? order by place, group_id", "%" + key + "%");
         }
+    
+
+        /// <summary>Whether the occupational results of the group's members may be entered (zyb_up_state 1).</summary>
+        public bool GetZybUpState(int groupId)
+        {
+            return query.GetInt("select nvl(zyb_up_state, 0) from tt_groups where group_id = ?", groupId) == 1;
+        }
+
+        /// <summary>Lets the occupational results of the group's members be entered, or not.</summary>
+        public void SetZybUpState(int groupId, bool canEnter)
+        {
+            query.execSql("update tt_groups set zyb_up_state = ? where group_id = ?", canEnter ? 1 : 0, groupId);
+        }
     }
 }
