@@ -3569,3 +3569,17 @@ create table tt_gr_report_mdl_dtl (
 -- The reports of the report-printing screen (FrmReportPrint2): u_id is the registration.
 create view test_view as
   select r.reg_id u_id from tj_regist r;
+-- ---------------------------------------------------------------- tt_gr_manager
+-- The clients who manage a group's check-ups (管理员), with the name they log in with and their post.
+create sequence seq_tt_gr_manager start with 100;
+create table tt_gr_manager (
+  gr_manager_id number(10) primary key,
+  group_id number(10),
+  cid number(10),
+  login_name varchar2(50),
+  post varchar2(100),
+  memo varchar2(400),
+  create_by number(10),
+  create_time date
+);
+
