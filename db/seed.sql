@@ -662,9 +662,9 @@ insert into wz_zdb (wz_zdb_id, wz_zdflb_id, name, place) values (9201, 92, '按�
 insert into wz_zdb (wz_zdb_id, wz_zdflb_id, name, place) values (9202, 92, '按测试孔数', 2);
 
 -- The outside results' import (FrmNPort): the sheet's column names, in the order barcode, item,
--- value, state, date, doctor, summary, auditor.
+-- value, state, date, doctor, summary, auditor, audit number.
 insert into jb_sys_para_lst (para_id, para_name, para_values)
-  select seq_jb_sys_para_lst.nextval, '外送项目用的列名', '体检号@#项目名称@#结果@#结果状态@#检查日期@#检查者@#小结@#审核者' from dual;
+  select seq_jb_sys_para_lst.nextval, '外送项目用的列名', '体检号@#项目名称@#结果@#结果状态@#检查日期@#检查者@#小结@#审核者@#审核号' from dual;
 -- The group manager's toolbar, whose rights are those of the main window's item barLargeButtonItem3
 -- (团体客户管理), and the right to set groups' meals there (自由套餐设置), granted to the
 -- administrators' role.
