@@ -36,7 +36,7 @@ namespace CheckUpBF
                 query.execSql("update tj_check_item set check_rusult = ?, result_state = ?, check_result_flag_id = ?, is_checked = 1, is_giveup = 0,"
                     + " check_time = ?, create_by = nvl(create_by, ?), modify_by = ?, modify_time = sysdate where check_item_id = ?",
                     value, state, new Tj_ks_sumary_detailBF().GetCheck_Result_Flag_IDByName(state), checkDate, workerId, workerId, row["check_item_id"]);
-                new Tj_check_itemBF().Upd_Tj_Pesion_meal_state(regId, Convert.ToInt32(row["com_id"]));
+                new Tj_check_itemBF().Upd_Tj_Pesion_meal_state(regId, CommonAccess.StaticTool.ToInt(row["com_id"]));
                 if (summary != "")
                 {
                     string error = "";
