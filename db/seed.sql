@@ -257,7 +257,7 @@ insert into bb_rpt_template_lst (rpt_template_id, rpt_template_name, rpt_url) va
 insert into bb_rpt_template_lst (rpt_template_id, rpt_template_name, rpt_url) values (41, '抽血条码', '\\Report\\blood_lis.frx');
 insert into bb_rpt_template_lst (rpt_template_id, rpt_template_name, rpt_url) values (63, '体检状况汇总', '\\Report\\state_all.frx');
 insert into bb_rpt_template_lst (rpt_template_id, rpt_template_name, rpt_url) values (103, '体检报告封面', '\\Report\\tjbg_fm.frx');
-insert into bb_rpt_template_lst (rpt_template_id, rpt_template_name, rpt_url) values (104, '体检报告(单影印)', '\\Report\\tjbg_dyy.frx');
+insert into bb_rpt_template_lst (rpt_template_id, rpt_template_name, rpt_url) values (104, '体检报告(单影印)', '\\Report\\tjbg.frx');
 insert into bb_rpt_template_lst (rpt_template_id, rpt_template_name, rpt_url) values (122, '会员卡', '\\Report\\card.frx');
 insert into bb_rpt_template_lst (rpt_template_id, rpt_template_name, rpt_url) values (150, '地址标签', '\\Report\\tj_guide_bq.frx');
 insert into bb_rpt_template_lst (rpt_template_id, rpt_template_name, rpt_url) values (151, '科室检查单', '\\Report\\ks_check.frx');
@@ -642,3 +642,28 @@ insert into jb_fun_ctrl (function_id, ctrl_mdl_id)
 insert into jb_worker_role_function (role_id, function_id, use_flag)
   select distinct 1, fc.function_id, 1 from jb_fun_ctrl fc inner join jb_ctrl_model c on c.ctrl_mdl_id = fc.ctrl_mdl_id inner join jb_ctrl_model p on p.ctrl_mdl_id = c.father
   where p.ctrl_name in ('MainForm', 'MainDashboard') and p.father = 0 and not exists (select 1 from jb_worker_role_function r where r.role_id = 1 and r.function_id = fc.function_id);
+-- The report query's buttons (its rights are read under the form name ClientAccess), merging
+-- client records and showing money in the check-state summary, granted to the administrators' role.
+insert into jb_ctrl_model (ctrl_mdl_id, ctrl_name, name_on_ctrl, father)
+  select seq_jb_ctrl_model.nextval, 'ClientAccess', '体检登记', 0 from dual where not exists (select 1 from jb_ctrl_model where ctrl_name = 'ClientAccess' and father = 0);
+insert into jb_ctrl_model (ctrl_mdl_id, ctrl_name, name_on_ctrl, father)
+  select seq_jb_ctrl_model.nextval, 'barLargeButtonItem39', '体检状况汇总', 0 from dual where not exists (select 1 from jb_ctrl_model where ctrl_name = 'barLargeButtonItem39' and father = 0);
+insert into jb_ctrl_model (ctrl_mdl_id, ctrl_name, name_on_ctrl, father) select seq_jb_ctrl_model.nextval, 'btnView', '报告预览', ctrl_mdl_id from jb_ctrl_model where ctrl_name = 'ClientAccess' and father = 0;
+insert into jb_ctrl_model (ctrl_mdl_id, ctrl_name, name_on_ctrl, father) select seq_jb_ctrl_model.nextval, 'btnPrint', '报告打印', ctrl_mdl_id from jb_ctrl_model where ctrl_name = 'ClientAccess' and father = 0;
+insert into jb_ctrl_model (ctrl_mdl_id, ctrl_name, name_on_ctrl, father) select seq_jb_ctrl_model.nextval, 'simpleButton3', '报告导出文件', ctrl_mdl_id from jb_ctrl_model where ctrl_name = 'ClientAccess' and father = 0;
+insert into jb_ctrl_model (ctrl_mdl_id, ctrl_name, name_on_ctrl, father) select seq_jb_ctrl_model.nextval, 'simpleButton2', '报告客户列表打印', ctrl_mdl_id from jb_ctrl_model where ctrl_name = 'ClientAccess' and father = 0;
+insert into jb_ctrl_model (ctrl_mdl_id, ctrl_name, name_on_ctrl, father) select seq_jb_ctrl_model.nextval, 'btnReportSingle', '报告单独打印', ctrl_mdl_id from jb_ctrl_model where ctrl_name = 'ClientAccess' and father = 0;
+insert into jb_ctrl_model (ctrl_mdl_id, ctrl_name, name_on_ctrl, father) select seq_jb_ctrl_model.nextval, '合并客户档案', '合并客户档案', ctrl_mdl_id from jb_ctrl_model where ctrl_name = 'MainForm' and father = 0;
+insert into jb_ctrl_model (ctrl_mdl_id, ctrl_name, name_on_ctrl, father) select seq_jb_ctrl_model.nextval, 'showMenoy', '显示金额', ctrl_mdl_id from jb_ctrl_model where ctrl_name = 'barLargeButtonItem39' and father = 0;
+insert into jb_function_lst (function_id, function_name, parent_id, order_id)
+  select seq_jb_function_lst.nextval, c.name_on_ctrl, 0, 0 from jb_ctrl_model c inner join jb_ctrl_model p on p.ctrl_mdl_id = c.father
+  where c.ctrl_name in ('btnView', 'btnPrint', 'simpleButton3', 'simpleButton2', 'btnReportSingle', '合并客户档案', 'showMenoy')
+  and p.ctrl_name in ('ClientAccess', 'MainForm', 'barLargeButtonItem39') and not exists (select 1 from jb_fun_ctrl fc where fc.ctrl_mdl_id = c.ctrl_mdl_id);
+insert into jb_fun_ctrl (function_id, ctrl_mdl_id)
+  select f.function_id, c.ctrl_mdl_id from jb_function_lst f inner join jb_ctrl_model c on c.name_on_ctrl = f.function_name inner join jb_ctrl_model p on p.ctrl_mdl_id = c.father
+  where c.ctrl_name in ('btnView', 'btnPrint', 'simpleButton3', 'simpleButton2', 'btnReportSingle', '合并客户档案', 'showMenoy')
+  and p.ctrl_name in ('ClientAccess', 'MainForm', 'barLargeButtonItem39') and not exists (select 1 from jb_fun_ctrl fc where fc.ctrl_mdl_id = c.ctrl_mdl_id);
+insert into jb_worker_role_function (role_id, function_id, use_flag)
+  select distinct 1, fc.function_id, 1 from jb_fun_ctrl fc inner join jb_ctrl_model c on c.ctrl_mdl_id = fc.ctrl_mdl_id
+  where c.ctrl_name in ('btnView', 'btnPrint', 'simpleButton3', 'simpleButton2', 'btnReportSingle', '合并客户档案', 'showMenoy')
+  and not exists (select 1 from jb_worker_role_function r where r.role_id = 1 and r.function_id = fc.function_id);

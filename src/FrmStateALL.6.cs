@@ -22,11 +22,6 @@ namespace CheckUpManager5
 {
     public partial class FrmStateALL : DevExpress.XtraEditors.XtraForm
     {
-        private DevExpress.XtraGrid.GridControl gridControl15;
-        private DevExpress.XtraGrid.GridControl gridControl20;
-        private DevExpress.XtraGrid.GridControl gridControl22;
-        private DevExpress.XtraGrid.GridControl gridControl24;
-        private DevExpress.XtraGrid.GridControl gridControl26;
 
         /// <summary>
         /// 清理所有正在使用的资源。

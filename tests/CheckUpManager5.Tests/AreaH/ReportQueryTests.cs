@@ -18,7 +18,7 @@ namespace CheckUpManager5.Tests.AreaH
             regs.Columns.Add("regid", typeof(string));
             regs.Columns.Add("reportType", typeof(string));
             regs.Rows.Add(cid.ToString(), regId.ToString(), "6");
-            DataSet ds = new CheckUpBF.Tj_Report_TJ_ZJ(regs, 1, 1).CreateTjZjTable();
+            DataSet ds = templateId == 153 ? new CheckUpBF.Tj_Zyd_InfoBF(regs, 1, false).CreateNameBQDataTable() : new CheckUpBF.Tj_Report_TJ_ZJ(regs, 1, 1).CreateTjZjTable();
             string url = new CheckUpBF.Bb_rpt_template_lstBF().GetRptUrl(templateId).Replace('\\', Path.DirectorySeparatorChar);
             string rtf = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".doc");
             using (FastReport.Report report = new FastReport.Report())
@@ -89,6 +89,33 @@ namespace CheckUpManager5.Tests.AreaH
             Assert.Contains(Rtf("高血压" + d.KsId), report);
             Assert.Contains(Rtf("综述：血压偏高"), report);
             Assert.Contains(Rtf("姓  名：" + name), ReportText(103, regId, cid));
+            Assert.Contains(Rtf("体检号：" + d.Barcode(regId)), ReportText(153, regId, cid));
+        }
+
+        [Fact]
+        public void TheReportQueryFindsACheckUpByBarcodeShowsItsButtonsByRightAndItsPrintStopsAtTheLicence()
+        {
+            ReportData d = new ReportData();
+            int regId = d.Register("戚" + d.KsId);
+            d.Check(regId, d.ItemA, "120/80");
+            FrmReportQuery f = new FrmReportQuery(ReportData.Admin());
+            f.Show();
+            Assert.True(ReportData.Field<Control>(f, "btnView").Visible);
+            Assert.True(ReportData.Field<Control>(f, "btnReportSingle").Visible);
+            ReportData.Field<DevExpress.XtraEditors.CheckEdit>(f, "chkBarCode").Checked = true;
+            ReportData.Field<Control>(f, "txtBarCode").Text = d.Barcode(regId);
+            ReportData.Call(f, "btnQuery_Click", f, EventArgs.Empty);
+            DataTable list = (DataTable)ReportData.Field<GridControl>(f, "gridControl1").DataSource;
+            Assert.Single(list.Rows);
+            Assert.Equal("未打印", list.Rows[0]["打印状态"]);
+            list.Rows[0]["FLAG"] = true;
+            using (MessageBoxes boxes = new MessageBoxes())
+            {
+                ReportData.Call(f, "btnView_Click", f, EventArgs.Empty);
+                ReportData.Call(f, "btnReportSingle_Click", f, EventArgs.Empty);
+                Assert.Equal(2, boxes.Texts.FindAll(t => t.Contains("本软件使用期限已到期")).Count);
+            }
+            f.Close();
         }
     }
 }
