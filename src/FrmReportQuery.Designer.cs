@@ -141,9 +141,9 @@ namespace CheckUpManager5
             // 
             this.xtraTabControl1.Name = "xtraTabControl1";
             this.xtraTabControl1.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.xtraTabControl1.Controls.Add(this.xtraTabPage4);
-            this.xtraTabControl1.Controls.Add(this.xtraTabPage3);
-            this.xtraTabControl1.Controls.Add(this.xtraTabPage1);
+            this.xtraTabControl1.TabPages.Add(this.xtraTabPage1);
+            this.xtraTabControl1.TabPages.Add(this.xtraTabPage3);
+            this.xtraTabControl1.TabPages.Add(this.xtraTabPage4);
             // 
             // xtraTabPage1
             // 
@@ -163,6 +163,8 @@ namespace CheckUpManager5
             this.xtraTabPage1.Controls.Add(this.labelControl8);
             this.xtraTabPage1.Controls.Add(this.txtAge1);
             this.xtraTabPage1.Controls.Add(this.chkAge);
+            this.xtraTabPage1.Controls.Add(this.rdoSexW);
+            this.xtraTabPage1.Controls.Add(this.rdoSexM);
             this.xtraTabPage1.Controls.Add(this.radioGroup1);
             this.xtraTabPage1.Controls.Add(this.chkSex);
             this.xtraTabPage1.Controls.Add(this.txtxmm);
@@ -181,6 +183,9 @@ namespace CheckUpManager5
             this.xtraTabPage3.Controls.Add(this.cheNoPrint);
             this.xtraTabPage3.Controls.Add(this.cmbDoctor);
             this.xtraTabPage3.Controls.Add(this.chkZjDoctor);
+            this.xtraTabPage3.Controls.Add(this.rdoJw);
+            this.xtraTabPage3.Controls.Add(this.rdoJz);
+            this.xtraTabPage3.Controls.Add(this.rdoWj);
             this.xtraTabPage3.Controls.Add(this.radioGroup2);
             this.xtraTabPage3.Controls.Add(this.chkCheckState);
             this.xtraTabPage3.Controls.Add(this.zjDate2);
@@ -200,8 +205,14 @@ namespace CheckUpManager5
             // 
             this.xtraTabPage4.Name = "xtraTabPage4";
             this.xtraTabPage4.Text = "其它";
+            this.xtraTabPage4.Controls.Add(this.rdoPayWjw);
+            this.xtraTabPage4.Controls.Add(this.rdoPayJw);
+            this.xtraTabPage4.Controls.Add(this.rdoPayWj);
             this.xtraTabPage4.Controls.Add(this.radioGroup4);
             this.xtraTabPage4.Controls.Add(this.chkPayMoneyState);
+            this.xtraTabPage4.Controls.Add(this.chkPg);
+            this.xtraTabPage4.Controls.Add(this.chkZj);
+            this.xtraTabPage4.Controls.Add(this.chkTj);
             this.xtraTabPage4.Controls.Add(this.radioGroup3);
             this.xtraTabPage4.Controls.Add(this.chkPrintState);
             // 
@@ -276,13 +287,12 @@ namespace CheckUpManager5
             this.radioGroup1.Name = "radioGroup1";
             this.radioGroup1.Location = new System.Drawing.Point(95, 62);
             this.radioGroup1.Size = new System.Drawing.Size(120, 27);
-            this.radioGroup1.Controls.Add(this.rdoSexW);
-            this.radioGroup1.Controls.Add(this.rdoSexM);
+            this.radioGroup1.Visible = false;
             // 
             // rdoSexM
             // 
             this.rdoSexM.Name = "rdoSexM";
-            this.rdoSexM.Location = new System.Drawing.Point(5, 4);
+            this.rdoSexM.Location = new System.Drawing.Point(100, 66);
             this.rdoSexM.Size = new System.Drawing.Size(50, 19);
             this.rdoSexM.Properties.Caption = "男";
             this.rdoSexM.Checked = true;
@@ -291,7 +301,7 @@ namespace CheckUpManager5
             // rdoSexW
             // 
             this.rdoSexW.Name = "rdoSexW";
-            this.rdoSexW.Location = new System.Drawing.Point(60, 4);
+            this.rdoSexW.Location = new System.Drawing.Point(155, 66);
             this.rdoSexW.Size = new System.Drawing.Size(50, 19);
             this.rdoSexW.Properties.Caption = "女";
             // 
@@ -486,14 +496,12 @@ namespace CheckUpManager5
             this.radioGroup2.Name = "radioGroup2";
             this.radioGroup2.Location = new System.Drawing.Point(95, 90);
             this.radioGroup2.Size = new System.Drawing.Size(180, 27);
-            this.radioGroup2.Controls.Add(this.rdoJw);
-            this.radioGroup2.Controls.Add(this.rdoJz);
-            this.radioGroup2.Controls.Add(this.rdoWj);
+            this.radioGroup2.Visible = false;
             // 
             // rdoWj
             // 
             this.rdoWj.Name = "rdoWj";
-            this.rdoWj.Location = new System.Drawing.Point(5, 4);
+            this.rdoWj.Location = new System.Drawing.Point(100, 94);
             this.rdoWj.Size = new System.Drawing.Size(50, 19);
             this.rdoWj.Properties.Caption = "未检";
             this.rdoWj.Checked = true;
@@ -501,14 +509,14 @@ namespace CheckUpManager5
             // rdoJz
             // 
             this.rdoJz.Name = "rdoJz";
-            this.rdoJz.Location = new System.Drawing.Point(60, 4);
+            this.rdoJz.Location = new System.Drawing.Point(155, 94);
             this.rdoJz.Size = new System.Drawing.Size(50, 19);
             this.rdoJz.Properties.Caption = "检中";
             // 
             // rdoJw
             // 
             this.rdoJw.Name = "rdoJw";
-            this.rdoJw.Location = new System.Drawing.Point(115, 4);
+            this.rdoJw.Location = new System.Drawing.Point(210, 94);
             this.rdoJw.Size = new System.Drawing.Size(50, 19);
             this.rdoJw.Properties.Caption = "检完";
             // 
@@ -544,28 +552,26 @@ namespace CheckUpManager5
             this.radioGroup3.Name = "radioGroup3";
             this.radioGroup3.Location = new System.Drawing.Point(95, 6);
             this.radioGroup3.Size = new System.Drawing.Size(180, 27);
-            this.radioGroup3.Controls.Add(this.chkPg);
-            this.radioGroup3.Controls.Add(this.chkZj);
-            this.radioGroup3.Controls.Add(this.chkTj);
+            this.radioGroup3.Visible = false;
             // 
             // chkTj
             // 
             this.chkTj.Name = "chkTj";
-            this.chkTj.Location = new System.Drawing.Point(5, 4);
+            this.chkTj.Location = new System.Drawing.Point(100, 10);
             this.chkTj.Size = new System.Drawing.Size(50, 19);
             this.chkTj.Properties.Caption = "体检";
             // 
             // chkZj
             // 
             this.chkZj.Name = "chkZj";
-            this.chkZj.Location = new System.Drawing.Point(60, 4);
+            this.chkZj.Location = new System.Drawing.Point(155, 10);
             this.chkZj.Size = new System.Drawing.Size(50, 19);
             this.chkZj.Properties.Caption = "主检";
             // 
             // chkPg
             // 
             this.chkPg.Name = "chkPg";
-            this.chkPg.Location = new System.Drawing.Point(115, 4);
+            this.chkPg.Location = new System.Drawing.Point(210, 10);
             this.chkPg.Size = new System.Drawing.Size(50, 19);
             this.chkPg.Properties.Caption = "评估";
             // 
@@ -581,28 +587,26 @@ namespace CheckUpManager5
             this.radioGroup4.Name = "radioGroup4";
             this.radioGroup4.Location = new System.Drawing.Point(95, 34);
             this.radioGroup4.Size = new System.Drawing.Size(180, 27);
-            this.radioGroup4.Controls.Add(this.rdoPayWjw);
-            this.radioGroup4.Controls.Add(this.rdoPayJw);
-            this.radioGroup4.Controls.Add(this.rdoPayWj);
+            this.radioGroup4.Visible = false;
             // 
             // rdoPayWj
             // 
             this.rdoPayWj.Name = "rdoPayWj";
-            this.rdoPayWj.Location = new System.Drawing.Point(5, 4);
+            this.rdoPayWj.Location = new System.Drawing.Point(100, 38);
             this.rdoPayWj.Size = new System.Drawing.Size(50, 19);
             this.rdoPayWj.Properties.Caption = "未缴";
             // 
             // rdoPayJw
             // 
             this.rdoPayJw.Name = "rdoPayJw";
-            this.rdoPayJw.Location = new System.Drawing.Point(60, 4);
+            this.rdoPayJw.Location = new System.Drawing.Point(155, 38);
             this.rdoPayJw.Size = new System.Drawing.Size(50, 19);
             this.rdoPayJw.Properties.Caption = "缴完";
             // 
             // rdoPayWjw
             // 
             this.rdoPayWjw.Name = "rdoPayWjw";
-            this.rdoPayWjw.Location = new System.Drawing.Point(115, 4);
+            this.rdoPayWjw.Location = new System.Drawing.Point(210, 38);
             this.rdoPayWjw.Size = new System.Drawing.Size(60, 19);
             this.rdoPayWjw.Properties.Caption = "未缴完";
             // 
@@ -689,6 +693,8 @@ namespace CheckUpManager5
             this.groupControl1.Controls.Add(this.chkEN);
             this.groupControl1.Controls.Add(this.checkLastResult);
             this.groupControl1.Controls.Add(this.chkDoublePrint);
+            this.groupControl1.Controls.Add(this.chkPrint);
+            this.groupControl1.Controls.Add(this.chkYl);
             this.groupControl1.Controls.Add(this.radioGroup5);
             this.groupControl1.Controls.Add(this.comLabPrints);
             this.groupControl1.Controls.Add(this.cheLabPrints);
@@ -714,6 +720,7 @@ namespace CheckUpManager5
             this.comboBox2.Size = new System.Drawing.Size(145, 21);
             this.comboBox2.Properties.Items.AddRange(new object[] { "体检+主检+Pacs报告", "体检+主检", "体检", "主检", "体检+Pacs报告", "主检+Pacs报告", "Pacs报告", "单独打印封面" });
             this.comboBox2.Properties.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.DisableTextEditor;
+            this.comboBox2.EditValue = "体检+主检+Pacs报告";
             this.comboBox2.SelectedIndexChanged += new System.EventHandler(this.comboBox2_SelectedIndexChanged);
             // 
             // checkEdit1
@@ -763,13 +770,12 @@ namespace CheckUpManager5
             this.radioGroup5.Name = "radioGroup5";
             this.radioGroup5.Location = new System.Drawing.Point(590, 50);
             this.radioGroup5.Size = new System.Drawing.Size(130, 27);
-            this.radioGroup5.Controls.Add(this.chkPrint);
-            this.radioGroup5.Controls.Add(this.chkYl);
+            this.radioGroup5.Visible = false;
             // 
             // chkYl
             // 
             this.chkYl.Name = "chkYl";
-            this.chkYl.Location = new System.Drawing.Point(5, 4);
+            this.chkYl.Location = new System.Drawing.Point(595, 54);
             this.chkYl.Size = new System.Drawing.Size(55, 19);
             this.chkYl.Properties.Caption = "预览";
             this.chkYl.CheckedChanged += new System.EventHandler(this.chkYl_CheckedChanged);
@@ -777,7 +783,7 @@ namespace CheckUpManager5
             // chkPrint
             // 
             this.chkPrint.Name = "chkPrint";
-            this.chkPrint.Location = new System.Drawing.Point(65, 4);
+            this.chkPrint.Location = new System.Drawing.Point(655, 54);
             this.chkPrint.Size = new System.Drawing.Size(55, 19);
             this.chkPrint.Properties.Caption = "打印";
             this.chkPrint.Checked = true;
