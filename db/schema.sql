@@ -878,7 +878,7 @@ create table jb_function_lst (
   function_id number(10) primary key,
   function_name varchar2(100),
   parent_id number(10) default 0,
-  order_id number(10)
+  order_id number(10) default 0
 );
 
 -- ---------------------------------------------------------------- jb_worker_role_function

@@ -362,77 +362,6 @@ insert into jb_fun_ctrl (function_id, ctrl_mdl_id)
   where (p.ctrl_name = 'MainForm' and c.ctrl_name = 'barLargeButtonItem11') or p.ctrl_name = 'FrmCheckMain';
 insert into jb_worker_role_function (role_id, function_id, use_flag)
   select 1, fc.function_id, 1 from jb_fun_ctrl fc inner join jb_ctrl_model c on c.ctrl_mdl_id = fc.ctrl_mdl_id inner join jb_ctrl_model p on p.ctrl_mdl_id = c.father
-  where (p.ctrl_name = 'MainForm' and c.ctrl_name = 'item11') or p.ctrl_name = 'FrmCheckMain';
--- The back office (后台管理, the main window's barBackManager): its navigation items that rights
--- turn on, each opened by a function under the function 后台管理, granted to the administrators'
--- role (1).
-insert into jb_ctrl_model (ctrl_mdl_id, ctrl_name, name_on_ctrl, father)
-  select seq_jb_ctrl_model.nextval, 'barBackManager', '后台管理', ctrl_mdl_id from jb_ctrl_model where ctrl_name = 'MainForm' and father = 0;
-insert into jb_ctrl_model (ctrl_mdl_id, ctrl_name, name_on_ctrl, father)
-  select seq_jb_ctrl_model.nextval, v.n, v.c, p.ctrl_mdl_id from jb_ctrl_model p, (select 'navBarItem6' n, '参考范围' c from dual
-  union all select 'navBarItem12' n, '用户管理' c from dual
-  union all select 'navBarItem13' n, '权限对应控件' c from dual
-  union all select 'navBarItem14' n, '系统参数设置' c from dual
-  union all select 'navBarItem15' n, '医生对应科室权限' c from dual
-  union all select 'navBarItem17' n, '医生对应客户等级' c from dual
-  union all select 'navBar_ComType' n, '组合类型' c from dual
-  union all select 'navBar_MealType' n, '套餐类型' c from dual
-  union all select 'navBar_PipeColorType' n, '管型颜色类型' c from dual
-  union all select 'navBar_CheckState' n, '审核状态' c from dual
-  union all select 'navBar_TjState' n, '体检状态' c from dual
-  union all select 'navBar_DataSource' n, '检查的数据来源' c from dual
-  union all select 'navBarItem16' n, '交接类型' c from dual
-  union all select 'navBar_Sec_TJ_Item_UI_Type' n, '科室体检项目界面类型' c from dual
-  union all select 'navBarItem20' n, '项目性质' c from dual
-  union all select 'navBarItem21' n, '项目右键弹出类型' c from dual
-  union all select 'navBarItem22' n, '体检项目类型' c from dual
-  union all select 'navBarItem23' n, '项目结果类型' c from dual
-  union all select 'navBarItem24' n, '加减项性质' c from dual
-  union all select 'navBarItem26' n, '节点类型' c from dual
-  union all select 'navBarItem11' n, '科室项目设置' c from dual
-  union all select 'navBarItem4' n, '组合对应项目' c from dual
-  union all select 'navBarItem10' n, '套餐对应组合' c from dual
-  union all select 'navBarItem28' n, '组合互斥设置' c from dual
-  union all select 'navBarItem36' n, '组合关联设置' c from dual
-  union all select 'navBarItem35' n, '组合加项包' c from dual
-  union all select 'navBarItem29' n, '重要阳性指标类型' c from dual
-  union all select 'navBar_MainCheck_Type' n, '主检状态' c from dual
-  union all select 'navBar_RecordType' n, '记录类型' c from dual
-  union all select 'navBar_GradeType' n, '客户等级类型' c from dual
-  union all select 'navBar_IllType' n, '疾病类型' c from dual
-  union all select 'navBar_ClientLevel' n, '客户级别' c from dual
-  union all select 'navBarCleintLevelToDiscount' n, '客户等级折扣对应' c from dual
-  union all select 'navBar_BarGroup_Type' n, '条码组类型' c from dual
-  union all select 'navBar_BarGroup_Name' n, '条码组名称' c from dual
-  union all select 'navBarItem9' n, '条码组对应的收费项目' c from dual
-  union all select 'navBar_Touch_Type' n, '联系类型' c from dual
-  union all select 'navBar_Persons_Type' n, '人群类型' c from dual
-  union all select 'navBar_Marr_Type' n, '婚姻类型' c from dual
-  union all select 'navBar_Nation_Type' n, '民族类型' c from dual
-  union all select 'navBar_Sex' n, '性别' c from dual
-  union all select 'navBar_Department' n, '部门' c from dual
-  union all select 'navBarItem8' n, '医院设置' c from dual
-  union all select 'navBar_Pay_Type' n, '支付方式' c from dual
-  union all select 'navBar_Capture' n, '缴费类型' c from dual
-  union all select 'navBar_CusType' n, '用户类型' c from dual
-  union all select 'navBar_Discount_Type' n, '客户折扣类型' c from dual
-  union all select 'navBar_Print_State' n, '打印状态' c from dual
-  union all select 'navBar_Trace_Type' n, '行业类型' c from dual
-  union all select 'navBar_Direction_Back_State' n, '指引单回收状态' c from dual
-  union all select 'navBar_Check_Result_Flag' n, '检查结果标志' c from dual) v
-  where p.ctrl_name = 'barBackManager';
-insert into jb_function_lst (function_id, function_name, parent_id, order_id) values (seq_jb_function_lst.nextval, '后台管理', 0, 1);
-insert into jb_function_lst (function_id, function_name, parent_id, order_id)
-  select seq_jb_function_lst.nextval, c.name_on_ctrl, f.function_id, c.ctrl_mdl_id from jb_ctrl_model c inner join jb_ctrl_model p on p.ctrl_mdl_id = c.father
-  inner join jb_function_lst f on f.function_name = '后台管理' and f.parent_id = 0 where p.ctrl_name = 'barBackManager';
-insert into jb_fun_ctrl (function_id, ctrl_mdl_id)
-  select f.function_id, c.ctrl_mdl_id from jb_function_lst f inner join jb_ctrl_model c on c.ctrl_name = 'barBackManager' where f.function_name = '后台管理' and f.parent_id = 0;
-insert into jb_fun_ctrl (function_id, ctrl_mdl_id)
-  select f.function_id, c.ctrl_mdl_id from jb_function_lst f inner join jb_function_lst b on b.function_id = f.parent_id and b.function_name = '后台管理'
-  inner join jb_ctrl_model c on c.name_on_ctrl = f.function_name inner join jb_ctrl_model p on p.ctrl_mdl_id = c.father and p.ctrl_name = 'barBackManager';
-insert into jb_worker_role_function (role_id, function_id, use_flag)
-  select 1, fc.function_id, 1 from jb_fun_ctrl fc inner join jb_ctrl_model c on c.ctrl_mdl_id = fc.ctrl_mdl_id
-  where c.ctrl_name = 'barBackManager' or c.father in (select ctrl_mdl_id from jb_ctrl_model where ctrl_name = 'barBackManager');
   where (p.ctrl_name = 'MainForm' and c.ctrl_name = 'barLargeButtonItem11') or p.ctrl_name = 'FrmCheckMain';
 insert into xm_note_meaning_type (note_meaning_type_id, note_meaning_type_name, place) values (15, '报告前审核', 1);
 insert into xm_person (person_id, person_code, person_name, sex, sex_id, age_down, age_up, pym, place) values (1, '01', '男性', 1, 1, 0, 150, 'NX', 1);
@@ -632,3 +561,68 @@ insert into jb_fun_ctrl (function_id, ctrl_mdl_id)
 insert into jb_worker_role_function (role_id, function_id, use_flag)
   select distinct 1, fc.function_id, 1 from jb_fun_ctrl fc inner join jb_ctrl_model c on c.ctrl_mdl_id = fc.ctrl_mdl_id inner join jb_ctrl_model p on p.ctrl_mdl_id = c.father
   where p.ctrl_name in ('MainForm', 'MainDashboard') and p.father = 0 and not exists (select 1 from jb_worker_role_function r where r.role_id = 1 and r.function_id = fc.function_id);
+-- The back office's navigation items that rights turn on, under the main window's 后台管理
+-- (barBackManager): a function each under its function, granted to the administrators' role (1).
+insert into jb_ctrl_model (ctrl_mdl_id, ctrl_name, name_on_ctrl, father)
+  select seq_jb_ctrl_model.nextval, v.n, v.c, p.ctrl_mdl_id from jb_ctrl_model p, (select 'navBarItem6' n, '参考范围' c from dual
+  union all select 'navBarItem12' n, '用户管理' c from dual
+  union all select 'navBarItem13' n, '权限对应控件' c from dual
+  union all select 'navBarItem14' n, '系统参数设置' c from dual
+  union all select 'navBarItem15' n, '医生对应科室权限' c from dual
+  union all select 'navBarItem17' n, '医生对应客户等级' c from dual
+  union all select 'navBar_ComType' n, '组合类型' c from dual
+  union all select 'navBar_MealType' n, '套餐类型' c from dual
+  union all select 'navBar_PipeColorType' n, '管型颜色类型' c from dual
+  union all select 'navBar_CheckState' n, '审核状态' c from dual
+  union all select 'navBar_TjState' n, '体检状态' c from dual
+  union all select 'navBar_DataSource' n, '检查的数据来源' c from dual
+  union all select 'navBarItem16' n, '交接类型' c from dual
+  union all select 'navBar_Sec_TJ_Item_UI_Type' n, '科室体检项目界面类型' c from dual
+  union all select 'navBarItem20' n, '项目性质' c from dual
+  union all select 'navBarItem21' n, '项目右键弹出类型' c from dual
+  union all select 'navBarItem22' n, '体检项目类型' c from dual
+  union all select 'navBarItem23' n, '项目结果类型' c from dual
+  union all select 'navBarItem24' n, '加减项性质' c from dual
+  union all select 'navBarItem26' n, '节点类型' c from dual
+  union all select 'navBarItem11' n, '科室项目设置' c from dual
+  union all select 'navBarItem4' n, '组合对应项目' c from dual
+  union all select 'navBarItem10' n, '套餐对应组合' c from dual
+  union all select 'navBarItem28' n, '组合互斥设置' c from dual
+  union all select 'navBarItem36' n, '组合关联设置' c from dual
+  union all select 'navBarItem35' n, '组合加项包' c from dual
+  union all select 'navBarItem29' n, '重要阳性指标类型' c from dual
+  union all select 'navBar_MainCheck_Type' n, '主检状态' c from dual
+  union all select 'navBar_RecordType' n, '记录类型' c from dual
+  union all select 'navBar_GradeType' n, '客户等级类型' c from dual
+  union all select 'navBar_IllType' n, '疾病类型' c from dual
+  union all select 'navBar_ClientLevel' n, '客户级别' c from dual
+  union all select 'navBarCleintLevelToDiscount' n, '客户等级折扣对应' c from dual
+  union all select 'navBar_BarGroup_Type' n, '条码组类型' c from dual
+  union all select 'navBar_BarGroup_Name' n, '条码组名称' c from dual
+  union all select 'navBarItem9' n, '条码组对应的收费项目' c from dual
+  union all select 'navBar_Touch_Type' n, '联系类型' c from dual
+  union all select 'navBar_Persons_Type' n, '人群类型' c from dual
+  union all select 'navBar_Marr_Type' n, '婚姻类型' c from dual
+  union all select 'navBar_Nation_Type' n, '民族类型' c from dual
+  union all select 'navBar_Sex' n, '性别' c from dual
+  union all select 'navBar_Department' n, '部门' c from dual
+  union all select 'navBarItem8' n, '医院设置' c from dual
+  union all select 'navBar_Pay_Type' n, '支付方式' c from dual
+  union all select 'navBar_Capture' n, '缴费类型' c from dual
+  union all select 'navBar_CusType' n, '用户类型' c from dual
+  union all select 'navBar_Discount_Type' n, '客户折扣类型' c from dual
+  union all select 'navBar_Print_State' n, '打印状态' c from dual
+  union all select 'navBar_Trace_Type' n, '行业类型' c from dual
+  union all select 'navBar_Direction_Back_State' n, '指引单回收状态' c from dual
+  union all select 'navBar_Check_Result_Flag' n, '检查结果标志' c from dual) v
+  where p.ctrl_name = 'barBackManager';
+insert into jb_function_lst (function_id, function_name, parent_id, order_id)
+  select seq_jb_function_lst.nextval, c.name_on_ctrl, fc.function_id, c.ctrl_mdl_id from jb_ctrl_model c
+  inner join jb_ctrl_model p on p.ctrl_mdl_id = c.father and p.ctrl_name = 'barBackManager' inner join jb_fun_ctrl fc on fc.ctrl_mdl_id = p.ctrl_mdl_id;
+insert into jb_fun_ctrl (function_id, ctrl_mdl_id)
+  select f.function_id, c.ctrl_mdl_id from jb_function_lst f inner join jb_fun_ctrl pf on pf.function_id = f.parent_id
+  inner join jb_ctrl_model p on p.ctrl_mdl_id = pf.ctrl_mdl_id and p.ctrl_name = 'barBackManager'
+  inner join jb_ctrl_model c on c.father = p.ctrl_mdl_id and c.name_on_ctrl = f.function_name;
+insert into jb_worker_role_function (role_id, function_id, use_flag)
+  select 1, fc.function_id, 1 from jb_fun_ctrl fc inner join jb_ctrl_model c on c.ctrl_mdl_id = fc.ctrl_mdl_id
+  inner join jb_ctrl_model p on p.ctrl_mdl_id = c.father where p.ctrl_name = 'barBackManager';

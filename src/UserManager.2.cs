@@ -85,7 +85,7 @@ namespace CheckUpManager5
                 // The node is repositioned only after both database writes report success, so the
                 // tree order follows the stored order.
                 treeRole.SetNodeIndex(treeRole.FocusedNode,FocuseNodeIndex);
-                grdRole.DataSource = wkGroupBF.GetDateByID(wkGroup.Group_id);
+                grdRole.DataSource = workRoleBF.GetDateByID(workRole.Role_id);
             }
             catch (MyException me)
             {

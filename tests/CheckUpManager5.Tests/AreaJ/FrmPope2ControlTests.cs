@@ -20,7 +20,12 @@ namespace CheckUpManager5.Tests.AreaJ
             int function = q.GetInt("select seq_jb_function_lst.nextval from dual");
             q.execSql("insert into jb_function_lst (function_id, function_name, parent_id, order_id) values (?, ?, 0, 99)", function, "登记" + function);
             FrmPope2Control frm = new FrmPope2Control(6);
-            frm.Show();
+            Dialogs opened = new Dialogs(f => { });
+            using (opened)
+            {
+                frm.Show();
+            }
+            Assert.Equal("", opened.All);
             TreeList controls = Dialogs.Field<TreeList>(frm, "trlControl");
             controls.FocusedNode = controls.FindNodeByFieldValue("CTRL_MDL_ID", form);
             using (new Dialogs(f =>

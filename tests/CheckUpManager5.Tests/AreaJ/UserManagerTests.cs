@@ -173,5 +173,28 @@ namespace CheckUpManager5.Tests.AreaJ
             Assert.Equal(grade, q.GetInt("select client_class_id from jb_wk_class where worker_id = ?", worker));
             frm.Close();
         }
+
+        [Fact]
+        public void ARoleMovedUpTakesThePlaceOfTheOneAboveIt()
+        {
+            int first = Seq(q, "seq_jb_wk_role_lst"), second = Seq(q, "seq_jb_wk_role_lst");
+            q.execSql("insert into jb_wk_role_lst (role_id, role_name, parent_id, order_id, use_flag) values (?, ?, 0, 900, 1)", first, "体检医生" + first);
+            q.execSql("insert into jb_wk_role_lst (role_id, role_name, parent_id, order_id, use_flag) values (?, ?, 0, 901, 1)", second, "护士" + second);
+            UserManager frm = new UserManager(6);
+            frm.Show();
+            XtraTabControlPage(frm, "xtpRole");
+            TreeList roles = Dialogs.Field<TreeList>(frm, "treeRole");
+            roles.FocusedNode = roles.FindNodeByFieldValue("ROLE_ID", second);
+            Dialogs moved = new Dialogs(f => { });
+            using (moved)
+            {
+                Dialogs.Call(frm, "barLargeButtonItem10_ItemClick");
+            }
+            Assert.Equal("", moved.All);
+            Assert.Equal(900, q.GetInt("select order_id from jb_wk_role_lst where role_id = ?", second));
+            Assert.Equal(901, q.GetInt("select order_id from jb_wk_role_lst where role_id = ?", first));
+            Assert.Equal(second.ToString(), Dialogs.Field<GridView>(frm, "grvRole").GetRowCellValue(0, "ROLE_ID").ToString());
+            frm.Close();
+        }
     }
 }
