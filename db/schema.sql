@@ -2366,32 +2366,6 @@ create table tj_person_zyyx (
   create_time date
 );
 
--- ---------------------------------------------------------------- v_tj_person_zyyx
--- The important positive findings of registrations with their department's and item's places and
--- their kind's name.
-create view v_tj_person_zyyx as
-  select z.person_zyyx_id, z.reg_id, z.ks_name, k.place ks_place, z.item_name, x.place item_place, z.errresult error_result,
-    z.check_rusult check_result, t.type_name
-  from tj_person_zyyx z left join xm_item k on k.item_id = z.ksnameid left join xm_item x on x.item_id = z.item_id
-  left join jb_zyyxzb_type t on t.jb_zyyxzb_type_id = z.jb_zyyxzb_type_id;
-
--- ---------------------------------------------------------------- tj_check_photo
--- The pictures taken at a registration's checks (file in a folder or on FTP).
-create sequence seq_tj_check_photo start with 100;
-create table tj_check_photo (
-  check_photo_id number(10) primary key,
-  reg_id number(10),
-  ksnameid number(10),
-  file_name varchar2(400),
-  imagetype varchar2(50),
-  imagesavetype varchar2(50),
-  ftpuserid varchar2(50),
-  ftppassword varchar2(50),
-  pacs_hit varchar2(200),
-  create_by number(10),
-  create_time date
-);
-
 -- ---------------------------------------------------------------- zj_m_advice
 -- The chief check's advices, each under a department (item_id).
 create sequence seq_zj_m_advice start with 1000;
@@ -2452,22 +2426,6 @@ create table tj_zyb_wxys_result (
   whystype_name varchar2(100),
   creat_by number(10),
   create_time date
-);
-
--- ---------------------------------------------------------------- kh_paidui
--- The queues: a registration waiting for (state 0), called into (1), being checked in (3) or done
--- with (4) a queue room.
-create sequence seq_kh_paidui start with 1000;
-create table kh_paidui (
-  paidui_id number(10) primary key,
-  reg_id number(10),
-  barcode varchar2(50),
-  depa_id number(10),
-  state number(10) default 0,
-  join_time date,
-  call_time date,
-  finish_time date,
-  worker_id number(10)
 );
 
 -- ---------------------------------------------------------------- kh_client_zyb
@@ -2620,20 +2578,6 @@ create view v_tj_check_in2 as
   left join tt_groups g on g.group_id = b.group_id
   left join tt_gr_batch t on t.gr_batch_id = b.gr_batch_id;
 
--- ---------------------------------------------------------------- cx_reg_bar_gr
--- The tubes of a registration: one a barcode group, its number (reg_bar_gr_id) the laboratory
--- barcode; content names the items sampled in it.
-create sequence seq_cx_reg_bar_gr start with 100000000;
-create table cx_reg_bar_gr (
-  reg_bar_gr_id number(10) primary key,
-  reg_id number(10),
-  bar_gr_id number(10),
-  lis_barcode varchar2(50),
-  content varchar2(1000),
-  create_by number(10),
-  create_time date
-);
-
 -- ---------------------------------------------------------------- cx_blood_bar_bube_bar
 -- The number on the tube drawn into (bube_bar) for each laboratory barcode (blood_bar).
 create sequence seq_cx_blood_bar_bube_bar start with 1000;
@@ -2679,6 +2623,53 @@ create table cx_lis_blood_record (
   datetime date
 );
 
+-- ---------------------------------------------------------------- cx_reg_bar_gr
+-- The tubes of a registration: one a barcode group, its number (reg_bar_gr_id) the laboratory
+-- barcode; content names the items sampled in it.
+create sequence seq_cx_reg_bar_gr start with 100000000;
+create table cx_reg_bar_gr (
+  reg_bar_gr_id number(10) primary key,
+  reg_id number(10),
+  bar_gr_id number(10),
+  lis_barcode varchar2(50),
+  content varchar2(1000),
+  create_by number(10),
+  create_time date
+);
+
+-- ---------------------------------------------------------------- kh_paidui
+-- The queues: a registration waiting for (state 0), called into (1), being checked in (3) or done
+-- with (4) a queue room.
+create sequence seq_kh_paidui start with 1000;
+create table kh_paidui (
+  paidui_id number(10) primary key,
+  reg_id number(10),
+  barcode varchar2(50),
+  depa_id number(10),
+  state number(10) default 0,
+  join_time date,
+  call_time date,
+  finish_time date,
+  worker_id number(10)
+);
+
+-- ---------------------------------------------------------------- tj_check_photo
+-- The pictures taken at a registration's checks (file in a folder or on FTP).
+create sequence seq_tj_check_photo start with 100;
+create table tj_check_photo (
+  check_photo_id number(10) primary key,
+  reg_id number(10),
+  ksnameid number(10),
+  file_name varchar2(400),
+  imagetype varchar2(50),
+  imagesavetype varchar2(50),
+  ftpuserid varchar2(50),
+  ftppassword varchar2(50),
+  pacs_hit varchar2(200),
+  create_by number(10),
+  create_time date
+);
+
 -- ---------------------------------------------------------------- v_cx_reg_bar_gr
 -- The tubes of registrations with their group, tube colour, drawn number and draw.
 create view v_cx_reg_bar_gr as
@@ -2694,6 +2685,95 @@ create view v_cx_reg_bar_gr as
   left join cx_tube_clour_type t on t.tube_clour_type_id = c.tube_clour_type_id
   left join cx_blood_record r on r.reg_id = l.reg_id and r.reg_bar_gr_id = l.bar_gr_id and r.use_state_id = 1;
 
+-- ---------------------------------------------------------------- kh_face
+-- The faces kept for clients at registration and check-in, by their picture's SHA-1 (face_hash).
+create sequence seq_kh_face start with 100;
+create table kh_face (
+  face_id number(10) primary key,
+  identity_card varchar2(50),
+  face_hash varchar2(64),
+  photo_path varchar2(400),
+  kind varchar2(20),
+  create_time date
+);
+-- ---------------------------------------------------------------- fw_custosrvbody
+-- The services each client is entitled to (from his grade's, fw_gradetoserver).
+create sequence seq_fw_custosrvbody start with 100;
+create table fw_custosrvbody (
+  custosrvbody_id number(10) primary key,
+  cid number(10),
+  body_id number(10),
+  isdefault number(1) default 1,
+  isuse number(1) default 1,
+  create_by number(10),
+  create_time date
+);
+-- ---------------------------------------------------------------- fw_bodytype
+-- The kinds of service (health talk, follow-up call, ...).
+create table fw_bodytype (
+  bodytype_id number(10) primary key,
+  bodytype_name varchar2(100)
+);
+
+-- ---------------------------------------------------------------- fw_bodynode_type
+-- Whether a service node is a group of services or a service.
+create table fw_bodynode_type (
+  bodynode_type_id number(10) primary key,
+  typename varchar2(100)
+);
+
+-- ---------------------------------------------------------------- fw_srvbody_crerule
+-- The rules by which a service's dates are made.
+create table fw_srvbody_crerule (
+  srvboy_crerule_id number(10) primary key,
+  rulename varchar2(100)
+);
+
+
+-- ---------------------------------------------------------------- fw_province
+-- The provinces, by the first two digits of their ID card region code (110000).
+create table fw_province (
+  province_id varchar2(6) primary key,
+  province_name varchar2(100)
+);
+-- ---------------------------------------------------------------- fw_city
+-- The cities of provinces, by the first four digits of their region code (110100).
+create table fw_city (
+  city_code varchar2(6) primary key,
+  city_name varchar2(100),
+  province_id varchar2(6)
+);
+-- ---------------------------------------------------------------- fw_area
+-- The districts of cities: area_id is the six-digit region code that ID card numbers start with.
+create table fw_area (
+  area_id number(10) primary key,
+  area_name varchar2(100),
+  city_code varchar2(6)
+);
+-- ---------------------------------------------------------------- v_llr_fw_area_client
+-- The region of each client, read off his ID card number: p_code the province, city_code the
+-- city, area_id the district.
+create view v_llr_fw_area_client as
+  select i.cid, concat(substr(i.identity_card, 1, 2), '0000') p_code, concat(substr(i.identity_card, 1, 4), '00') city_code,
+    cast(substr(i.identity_card, 1, 6) as decimal(10)) area_id
+  from kh_client_info i
+  where length(i.identity_card) in (15, 18);
+-- ---------------------------------------------------------------- v_llr_check_time
+-- The times a registration's items were checked (time), a row an item.
+create view v_llr_check_time as
+  select reg_id, modify_time time from tj_check_item where is_checked = 1;
+-- ---------------------------------------------------------------- v_llr_batch_reg_base
+-- The registrations with their group and batch.
+create view v_llr_batch_reg_base as
+  select r.reg_id, r.cid, r.barcode, r.reg_group_code group_id, r.gr_batch_id, b.batch_name, r.create_time reg_date
+  from tj_regist r
+  left join tt_gr_batch b on b.gr_batch_id = r.gr_batch_id;
+-- ---------------------------------------------------------------- v_llr_zj_mc_detail_jbrymd
+-- The findings (check_result) and diagnoses (diagnose_result) of chief checks, a row each.
+create view v_llr_zj_mc_detail_jbrymd as
+  select reg_id, check_result, cast(null as char(1000)) diagnose_result from zj_mc_detail
+  union all
+  select reg_id, cast(null as char(2000)), diagnose_result from zj_mc_diagnose;
 -- ---------------------------------------------------------------- ex_supply
 -- The make-up checks (补检): a registration that comes back on supply_time for what it missed.
 create sequence seq_ex_supply start with 100;
@@ -2765,50 +2845,36 @@ create table ex_paijian (
   modify_by number(10),
   modify_time date
 );
--- ---------------------------------------------------------------- kh_face
--- The faces kept for clients at registration and check-in, by their picture's SHA-1 (face_hash).
-create sequence seq_kh_face start with 100;
-create table kh_face (
-  face_id number(10) primary key,
-  identity_card varchar2(50),
-  face_hash varchar2(64),
-  photo_path varchar2(400),
-  kind varchar2(20),
-  create_time date
+-- ---------------------------------------------------------------- tj_report_storage
+-- The reports put in store (in_time) and handed out (out_time) to whom (get_name). A printed
+-- report is requested for the store (req_time); state_id 0 requested, 1 in store, 3 handed out.
+create sequence seq_tj_report_storage start with 100;
+create table tj_report_storage (
+  storage_id number(10) primary key,
+  reg_id number(10),
+  state_id number(2) default 0,
+  req_time date,
+  req_oper varchar2(50),
+  in_batch varchar2(50),
+  in_memo varchar2(400),
+  in_time date,
+  rec_name varchar2(50),
+  rec_oper varchar2(50),
+  out_time date,
+  out_name varchar2(50),
+  out_oper varchar2(50),
+  get_code varchar2(50),
+  get_name varchar2(50),
+  get_phone varchar2(50)
 );
--- ---------------------------------------------------------------- fw_custosrvbody
--- The services each client is entitled to (from his grade's, fw_gradetoserver).
-create sequence seq_fw_custosrvbody start with 100;
-create table fw_custosrvbody (
-  custosrvbody_id number(10) primary key,
-  cid number(10),
-  body_id number(10),
-  isdefault number(1) default 1,
-  isuse number(1) default 1,
-  create_by number(10),
-  create_time date
-);
--- ---------------------------------------------------------------- fw_bodytype
--- The kinds of service (health talk, follow-up call, ...).
-create table fw_bodytype (
-  bodytype_id number(10) primary key,
-  bodytype_name varchar2(100)
-);
-
--- ---------------------------------------------------------------- fw_bodynode_type
--- Whether a service node is a group of services or a service.
-create table fw_bodynode_type (
-  bodynode_type_id number(10) primary key,
-  typename varchar2(100)
-);
-
--- ---------------------------------------------------------------- fw_srvbody_crerule
--- The rules by which a service's dates are made.
-create table fw_srvbody_crerule (
-  srvboy_crerule_id number(10) primary key,
-  rulename varchar2(100)
-);
-
+-- ---------------------------------------------------------------- v_tj_person_zyyx
+-- The important positive findings of registrations with their department's and item's places and
+-- their kind's name.
+create view v_tj_person_zyyx as
+  select z.person_zyyx_id, z.reg_id, z.ks_name, k.place ks_place, z.item_name, x.place item_place, z.errresult error_result,
+    z.check_rusult check_result, t.type_name
+  from tj_person_zyyx z left join xm_item k on k.item_id = z.ksnameid left join xm_item x on x.item_id = z.item_id
+  left join jb_zyyxzb_type t on t.jb_zyyxzb_type_id = z.jb_zyyxzb_type_id;
 
 -- ---------------------------------------------------------------- v_client_reg_workstation
 -- The bookings and registrations of the workbench by their client's archive number, name and
@@ -2882,50 +2948,6 @@ create table zj_split (
   create_time date
 );
 
--- ---------------------------------------------------------------- fw_province
--- The provinces, by the first two digits of their ID card region code (110000).
-create table fw_province (
-  province_id varchar2(6) primary key,
-  province_name varchar2(100)
-);
--- ---------------------------------------------------------------- fw_city
--- The cities of provinces, by the first four digits of their region code (110100).
-create table fw_city (
-  city_code varchar2(6) primary key,
-  city_name varchar2(100),
-  province_id varchar2(6)
-);
--- ---------------------------------------------------------------- fw_area
--- The districts of cities: area_id is the six-digit region code that ID card numbers start with.
-create table fw_area (
-  area_id number(10) primary key,
-  area_name varchar2(100),
-  city_code varchar2(6)
-);
--- ---------------------------------------------------------------- v_llr_fw_area_client
--- The region of each client, read off his ID card number: p_code the province, city_code the
--- city, area_id the district.
-create view v_llr_fw_area_client as
-  select i.cid, concat(substr(i.identity_card, 1, 2), '0000') p_code, concat(substr(i.identity_card, 1, 4), '00') city_code,
-    cast(substr(i.identity_card, 1, 6) as decimal(10)) area_id
-  from kh_client_info i
-  where length(i.identity_card) in (15, 18);
--- ---------------------------------------------------------------- v_llr_check_time
--- The times a registration's items were checked (time), a row an item.
-create view v_llr_check_time as
-  select reg_id, modify_time time from tj_check_item where is_checked = 1;
--- ---------------------------------------------------------------- v_llr_batch_reg_base
--- The registrations with their group and batch.
-create view v_llr_batch_reg_base as
-  select r.reg_id, r.cid, r.barcode, r.reg_group_code group_id, r.gr_batch_id, b.batch_name, r.create_time reg_date
-  from tj_regist r
-  left join tt_gr_batch b on b.gr_batch_id = r.gr_batch_id;
--- ---------------------------------------------------------------- v_llr_zj_mc_detail_jbrymd
--- The findings (check_result) and diagnoses (diagnose_result) of chief checks, a row each.
-create view v_llr_zj_mc_detail_jbrymd as
-  select reg_id, check_result, cast(null as char(1000)) diagnose_result from zj_mc_detail
-  union all
-  select reg_id, cast(null as char(2000)), diagnose_result from zj_mc_diagnose;
 -- ---------------------------------------------------------------- xm_item_discont
 -- The discounts of an item over a time.
 create sequence seq_xm_item_discont start with 100;
@@ -3065,28 +3087,6 @@ create table jb_workstation_set (
   modify_time date
 );
 
--- ---------------------------------------------------------------- tj_report_storage
--- The reports put in store (in_time) and handed out (out_time) to whom (get_name). A printed
--- report is requested for the store (req_time); state_id 0 requested, 1 in store, 3 handed out.
-create sequence seq_tj_report_storage start with 100;
-create table tj_report_storage (
-  storage_id number(10) primary key,
-  reg_id number(10),
-  state_id number(2) default 0,
-  req_time date,
-  req_oper varchar2(50),
-  in_batch varchar2(50),
-  in_memo varchar2(400),
-  in_time date,
-  rec_name varchar2(50),
-  rec_oper varchar2(50),
-  out_time date,
-  out_name varchar2(50),
-  out_oper varchar2(50),
-  get_code varchar2(50),
-  get_name varchar2(50),
-  get_phone varchar2(50)
-);
 -- ---------------------------------------------------------------- ka_card_log
 -- What was done to a card after it was made: money loaded (充值) or its state changed (状态),
 -- with the balance before and after and who did it from where.
