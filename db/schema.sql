@@ -2393,7 +2393,8 @@ create table tj_check_photo (
 );
 
 -- ---------------------------------------------------------------- zj_m_advice
--- The chief check's advices, each under a department (item_id).
+-- The chief check's advices, each under a department (item_id); is_zyb 1 those of occupational
+-- check-ups.
 create sequence seq_zj_m_advice start with 1000;
 create table zj_m_advice (
   m_advice_id number(10) primary key,
@@ -2413,7 +2414,8 @@ create table zj_m_advice (
   create_by number(10),
   create_time date,
   modify_by number(10),
-  modify_time date
+  modify_time date,
+  is_zyb number(1) default 0
 );
 
 -- ---------------------------------------------------------------- tj_finish_confirm

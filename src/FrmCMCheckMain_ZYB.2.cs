@@ -7,6 +7,7 @@ using System.Collections;
 using System.Windows.Forms;
 using System.Drawing.Drawing2D;
 using Common;
+using CommonAccess;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;

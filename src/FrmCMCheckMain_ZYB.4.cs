@@ -4,6 +4,7 @@ using System.Data;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using Common;
+using CommonAccess;
 using CheckUpBF;
 using CheckUpBE;
 using DevExpress.XtraGrid.Views.Base;
@@ -421,6 +422,9 @@ namespace CheckUpManager5
             {
                 MessageBox.Show("网络连接失败，请检测网络状态！");
             }
+        }
+        void frmZjAdvice_EvenUpdate(CheckUpBE.Zj_m_adviceBE advice)
+        {
         }
 
         private void 修改主检建议ToolStripMenuItem_Click(object sender, EventArgs e)

@@ -385,7 +385,7 @@ namespace CheckUpManager5
                     }
 
                     string ErrorMSG = string.Empty;
-                    byd = CheckUpBF.ImageHelper.GetImageByType(imagetype, pathPlusFile, sfiletype, ftpuserid1, ftpPassWord1, imageinfo1, out ErrorMSG);
+                    byd = CheckUpBF.ImageHelper.GetImageByType(imagetype, pathPlusFile, sfiletype, ftpuserid1, ftpPassWord1, imageinfo1, ref ErrorMSG);
                     // On failure the error text replaces the tile title and Picture stays DBNull.
                     if (ErrorMSG == string.Empty)
                     {
@@ -697,7 +697,7 @@ namespace CheckUpManager5
                     // Side effect: the form's regid is replaced by the one found for the bar code.
                     this.regid = checkRegid;
                     // True with text shows a warning and goes on; false shows the text and stops.
-                    bool flag = new LimitBF().Check(out text);
+                    bool flag = new LimitBF().Check(ref text);
                     if (flag)
                     {
                         if (!(text.Trim() == ""))

@@ -156,9 +156,15 @@ namespace CheckUpManager5
         }
         private void FrmSetPAdviceFormC_FormClosing(object sender, FormClosingEventArgs e)
         {
-            // Whatever table the personal grid shows at close goes back to the owner, so the owner
-            // must be an FrmCMCheckMain.
+            // Whatever table the personal grid shows at close goes back to the owner, the chief
+            // check or the occupational chief check.
             DataTable dt = (DataTable)this.gdAdivce_P.DataSource;
+            if (this.Owner is FrmCMCheckMain_ZYB)
+            {
+                ((FrmCMCheckMain_ZYB)this.Owner).SetPersonAdvice(dt);
+                this.Close();
+                return;
+            }
             FrmCMCheckMain frm = (FrmCMCheckMain)this.Owner;
             frm.SetPersonAdvice(dt);
             this.Close();

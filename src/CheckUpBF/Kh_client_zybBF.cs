@@ -118,5 +118,11 @@ namespace CheckUpBF
             dt.TableName = tableName;
             return dt;
         }
+
+        /// <summary>Stores the particulars of the registration, as Update does.</summary>
+        public int Update<T>(T zyb) where T : Kh_client_zybBE
+        {
+            return Update((Kh_client_zybBE)zyb);
+        }
     }
 }

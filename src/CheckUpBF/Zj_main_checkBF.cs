@@ -468,5 +468,46 @@ namespace CheckUpBF
         {
             return query.GetTable(Advice + "nvl(a.worker_id, 0) = 0 and a.pym like ? order by a.item_id, a.place", (pym ?? "").ToUpper() + "%");
         }
+
+        /// <summary>The shared occupational advice templates (is_zyb 1).</summary>
+        public DataTable GetAllM_Advice_ZYB()
+        {
+            return query.GetTable(Advice + "nvl(a.worker_id, 0) = 0 and a.is_zyb = 1 order by a.item_id, a.place");
+        }
+
+        /// <summary>The shared occupational advice templates of the department.</summary>
+        public DataTable GetM_AdviceByKsNameId_ZYB(int ksnameId)
+        {
+            return query.GetTable(Advice + "nvl(a.worker_id, 0) = 0 and a.is_zyb = 1 and a.item_id = ? order by a.place", ksnameId);
+        }
+
+        /// <summary>The shared occupational advice templates of the department whose finding contains the text.</summary>
+        public DataTable GetM_AdviceByKsNameId_ZYB(int ksnameId, string checkResult)
+        {
+            return query.GetTable(Advice + "nvl(a.worker_id, 0) = 0 and a.is_zyb = 1 and a.item_id = ? and a.check_result like ? order by a.place", ksnameId, "%" + checkResult + "%");
+        }
+
+        /// <summary>The shared occupational advice templates of the department whose pinyin starts with the text.</summary>
+        public DataTable GetM_AdviceByKSnameIdAndPym_ZYB(int ksnameId, string pym)
+        {
+            return query.GetTable(Advice + "nvl(a.worker_id, 0) = 0 and a.is_zyb = 1 and a.item_id = ? and a.pym like ? order by a.place", ksnameId, (pym ?? "").ToUpper() + "%");
+        }
+
+        /// <summary>The shared occupational advice templates whose pinyin starts with the text.</summary>
+        public DataTable GetM_AdviceByKSnameIdAndPym_ZYB(string pym)
+        {
+            return query.GetTable(Advice + "nvl(a.worker_id, 0) = 0 and a.is_zyb = 1 and a.pym like ? order by a.item_id, a.place", (pym ?? "").ToUpper() + "%");
+        }
+
+        /// <summary>Adds an occupational advice template as Ins_zj_m_advice adds an advice template (shared for kind 1).</summary>
+        public void Ins_zj_m_advice_ZYB(int kind, int workerId, int useStateId, int ksnameId, string checkResult, string adviceName, string advice, string familiarCheckResult,
+            string isCountercheck, ref string errorMessage, int workID)
+        {
+            int id = query.GetInt("select seq_zj_m_advice.nextval from dual");
+            errorMessage = query.Run("insert into zj_m_advice (m_advice_id, item_id, check_result, familiar_check_result, advice, advicename, is_countercheck, pym, worker_id, use_state_id, is_zyb, create_by, create_time)"
+                + " values (?, ?, ?, ?, ?, ?, ?, ?, ?, ?, 1, ?, sysdate)", id, ksnameId, checkResult, string.IsNullOrEmpty(familiarCheckResult) ? checkResult : familiarCheckResult, advice,
+                string.IsNullOrEmpty(adviceName) ? checkResult : adviceName, isCountercheck == "1" ? 1 : 0, CommonAccess.GetStringSpell.NPinyin_GetPYM_Frist(checkResult),
+                kind == 1 ? 0 : workerId, useStateId, workID);
+        }
     }
 }

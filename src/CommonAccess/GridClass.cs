@@ -352,7 +352,7 @@ namespace CommonAccess
         }
 
         /// <summary>Puts the focus on the row the text finds, as QuickFind does.</summary>
-        public static void QuickPostion(ColumnView view, string fieldName, string text, Postion position)
+        public static void QuickPostion(this ColumnView view, string fieldName, string text, Postion position)
         {
             QuickFind(view, fieldName, text, position);
         }

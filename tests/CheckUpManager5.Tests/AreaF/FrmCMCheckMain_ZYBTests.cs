@@ -1,0 +1,128 @@
+using System;
+using System.Data;
+using CheckUpBE;
+using CheckUpBF;
+using DevExpress.XtraEditors;
+using DevExpress.XtraGrid;
+using DevExpress.XtraGrid.Views.Grid;
+using Xunit;
+using static CheckUpManager5.Tests.MainCheckData;
+using static CheckUpManager5.Tests.Reflect;
+
+namespace CheckUpManager5.Tests.AreaF
+{
+    /// <summary>
+    /// The occupational chief check FrmCMCheckMain_ZYB, as the main window's item80 opens it: a
+    /// worker's check-up with his harmful factors, concluded and saved.
+    /// </summary>
+    public class FrmCMCheckMain_ZYBTests
+    {
+        readonly QueryBF q = new QueryBF();
+        readonly ZybData zyb = new ZybData();
+
+        static FrmCMCheckMain_ZYB Open()
+        {
+            new XmlControl().SetNodeValue("Config/FontSize/tjlr", "9");
+            ug main = new ug(Admin(), new Jb_worker_lstBE(), "", "");
+            FrmCMCheckMain_ZYB form = new FrmCMCheckMain_ZYB(Admin(), main, null);
+            form.Show();
+            return form;
+        }
+
+        /// <summary>A finished check-up in the occupational trade with the particulars of its worker.</summary>
+        MainCheckData Worker(int factor)
+        {
+            MainCheckData client = new MainCheckData("听力下降");
+            q.execSql("update tj_regist set trade_type_id = ? where reg_id = ?", Trade(), client.RegId);
+            q.execSql("insert into kh_client_zyb (regid, workercode, harmfulyears, harmfulfactors) values (?, 'G01', '5', ?)", client.RegId, factor.ToString());
+            return client;
+        }
+
+        int Trade()
+        {
+            int id = new Kh_client_zybBF().ExistZybType();
+            if (id == -1)
+            {
+                id = q.GetInt("select seq_tj_trade_type.nextval from dual");
+                q.execSql("insert into tj_trade_type (trade_type_id, trade_type_name, pym, \"KEY\", place) values (?, '职业病', 'ZYB', 'ZYB', 99)", id);
+            }
+            return id;
+        }
+
+        [Fact]
+        public void AWorkersFactorsAreShownAndHisConclusionAndContraindicationSavedWithTheChiefCheck()
+        {
+            int noise = zyb.Entry(10004, "噪声");
+            int deaf = zyb.Entry(10005, "永久性听阈位移");
+            MainCheckData client = Worker(noise);
+            FrmCMCheckMain_ZYB form = Open();
+            try
+            {
+                Scan(form, client.Barcode);
+                Assert.Equal("噪声", ((DataTable)Field<GridControl>(form, "gridControl2").DataSource).Rows[0]["名称"]);
+                Dictionaries.Dialogs.Focus(Field<GridView>(form, "gridView2"), "WZ_ZDB_ID", deaf);
+                Call(form, "gridView2_DoubleClick", null, EventArgs.Empty);
+                Call(form, "btnZYBYSH_Click", Field<SimpleButton>(form, "btnZYBYS"), EventArgs.Empty);
+                Assert.Equal("疑似职业病", ((DataTable)Field<GridControl>(form, "gridControl5").DataSource).Rows[0]["名称"]);
+                Advice(form).Rows[0]["ADVICE"] = "脱离噪声作业，复查听力。";
+                using (MessageBoxes boxes = new MessageBoxes())
+                {
+                    Call(form, "btnSave_Click", null, EventArgs.Empty);
+                    Assert.Contains("保存成功", boxes.All);
+                }
+                Assert.Equal("疑似职业病", q.GetScalar("select result from kh_client_zyb where regid = ?", client.RegId));
+                Assert.Equal(deaf.ToString(), q.GetScalar("select taboo from kh_client_zyb where regid = ?", client.RegId));
+                Assert.Equal("48", q.GetScalar("select check_state_id from tj_regist where reg_id = ?", client.RegId));
+            }
+            finally
+            {
+                form.Close();
+            }
+        }
+
+        [Fact]
+        public void AWorkerIsNotSavedWithoutAConclusion()
+        {
+            MainCheckData client = Worker(zyb.Entry(10004, "苯"));
+            FrmCMCheckMain_ZYB form = Open();
+            try
+            {
+                Scan(form, client.Barcode);
+                using (MessageBoxes boxes = new MessageBoxes())
+                {
+                    Call(form, "btnSave_Click", null, EventArgs.Empty);
+                    Assert.Contains("请先保存职业病信息", boxes.All);
+                }
+                Assert.Equal("23", q.GetScalar("select check_state_id from tj_regist where reg_id = ?", client.RegId));
+            }
+            finally
+            {
+                form.Close();
+            }
+        }
+
+        [Fact]
+        public void OccupationalAdviceTemplatesAreKeptApartFromTheOthers()
+        {
+            MainCheckData client = new MainCheckData();
+            FrmCMCheckMain_ZYB form = Open();
+            try
+            {
+                Field<LookUpEdit>(form, "lueKSName").EditValue = client.KsId;
+                Field<MemoEdit>(form, "txtCheckResult").Text = "听阈升高" + client.Barcode;
+                Field<MemoEdit>(form, "txtAdvice").Text = "调离噪声岗位。";
+                using (new MessageBoxes())
+                {
+                    Call(form, "btnAddM_Advice_Click", null, EventArgs.Empty);
+                }
+                DataTable own = new Zj_main_checkBF().GetM_AdviceByKsNameId_ZYB(client.KsId);
+                Assert.Equal("调离噪声岗位。", own.Rows[0]["ADVICE"].ToString());
+                Assert.Equal(1, q.GetInt("select count(*) from zj_m_advice where item_id = ? and is_zyb = 1", client.KsId));
+            }
+            finally
+            {
+                form.Close();
+            }
+        }
+    }
+}
