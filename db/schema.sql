@@ -3092,11 +3092,15 @@ create table jb_workstation_set (
 );
 
 -- ---------------------------------------------------------------- tj_report_storage
--- The reports put in store (in_time) and handed out (out_time) to whom (get_name).
+-- The reports put in store (in_time) and handed out (out_time) to whom (get_name). A printed
+-- report is requested for the store (req_time); state_id 0 requested, 1 in store, 3 handed out.
 create sequence seq_tj_report_storage start with 100;
 create table tj_report_storage (
   storage_id number(10) primary key,
   reg_id number(10),
+  state_id number(2) default 0,
+  req_time date,
+  req_oper varchar2(50),
   in_batch varchar2(50),
   in_memo varchar2(400),
   in_time date,
@@ -3109,7 +3113,6 @@ create table tj_report_storage (
   get_name varchar2(50),
   get_phone varchar2(50)
 );
-
 -- ---------------------------------------------------------------- ka_card_log
 -- What was done to a card after it was made: money loaded (充值) or its state changed (状态),
 -- with the balance before and after and who did it from where.
@@ -3150,6 +3153,7 @@ create table tc_lable (
   create_by number(10),
   create_time date
 );
+
 -- ---------------------------------------------------------------- v_kh_hospital
 -- The centre (its code and name).
 create view v_kh_hospital as
@@ -3364,5 +3368,220 @@ create table tj_record_type (
   create_time date,
   modify_by number(10),
   modify_time date
+);
+-- ---------------------------------------------------------------- v_llr_reg_client_check_state
+-- The registrations with their client, group, meal, money and how far they are checked:
+-- check_state_id 22 booked, 23 none of the items checked, 3 checking, 4 all checked, 56 first
+-- review, 48 chief-checked; reg_is_checked 0 none, 2 some, 1 all items checked; the English
+-- columns are filtered on, the Chinese ones listed.
+create view v_llr_reg_client_check_state as
+  select r.reg_id, r.cid, r.barcode, c.pym, r.reg_age, c.sex_id, c.client_class_id, r.reg_group_code group_id, r.reg_group_code dwid,
+    r.guide_b_state_id, r.gr_batch_id, r.create_time, a.state_time arrange_time, g.father fatherlst,
+    (select max(m.meal_id) from tj_person_meal m where m.reg_id = r.reg_id) meal_id,
+    case when r.check_state_id in (48, 55) then 48 when r.check_state_id = 56 then 56 when r.check_state_id = 22 then 22
+      when not exists (select 1 from tj_check_item i where i.reg_id = r.reg_id and i.is_checked = 1) then 23
+      when exists (select 1 from tj_check_item i where i.reg_id = r.reg_id and nvl(i.is_checked, 0) = 0 and nvl(i.mark_checked, 0) = 0 and nvl(i.is_giveup, 0) = 0) then 3
+      else 4 end check_state_id,
+    case when not exists (select 1 from tj_check_item i where i.reg_id = r.reg_id and i.is_checked = 1) then 0
+      when exists (select 1 from tj_check_item i where i.reg_id = r.reg_id and nvl(i.is_checked, 0) = 0 and nvl(i.mark_checked, 0) = 0 and nvl(i.is_giveup, 0) = 0) then 2
+      else 1 end reg_is_checked, r.reg_age age,
+    r.barcode 体检号, c.ccode 客户编号, r.barcode 预约单号, c.name 姓名, s.sex_name 性别, r.reg_age 登记时年龄, mt.marriage_type_name 婚否, i.identity_card 身份证号,
+    c.mobile_code 手机, nvl(p.group_name, g.group_name) 单位名称, g.group_name 体检跟随团体, case when nvl(g.father, 0) > 0 then g.group_name else '' end 子团体,
+    (select max(nullif(m.meal_name, '')) from tj_person_meal m where m.reg_id = r.reg_id) 套餐,
+    (select sum(m.price) from tj_person_meal m where m.reg_id = r.reg_id) 套餐原价,
+    (select sum(m.pay_price) from tj_person_meal m where m.reg_id = r.reg_id) 套餐价格,
+    (select sum(f.should_pay) from sf_check_pay f where f.reg_id = r.reg_id) 应收金额, k.clerk_name 业务员,
+    decode(r.guide_b_state_id, 2, '已回收', 3, '作废', '未回收') 指引单状态, r.create_time 登记日期,
+    (select min(i.modify_time) from tj_check_item i where i.reg_id = r.reg_id and i.is_checked = 1) 体检时间
+  from tj_regist r
+  join kh_client c on c.cid = r.cid
+  left join kh_client_info i on i.cid = c.cid
+  left join kh_marriage_type mt on mt.marriage_type_id = i.marriage_type_id
+  left join jb_sex_lst s on s.sex_id = c.sex_id
+  left join tt_groups g on g.group_id = r.reg_group_code
+  left join tt_groups p on p.group_id = g.father
+  left join tj_arrange a on a.arrange_id = r.arrange_id
+  left join tj_reg_clerk k on k.reg_id = r.reg_id;
+-- ---------------------------------------------------------------- v_reg_client_check_state_zyb
+-- The registrations of v_llr_reg_client_check_state with their occupational particulars.
+create view v_reg_client_check_state_zyb as
+  select v.*, z.workertype 工种, z.harmfulyears 接害工龄, z.harmfulfactors 危害因素, z.result 职业结论
+  from v_llr_reg_client_check_state v
+  left join kh_client_zyb z on z.regid = v.reg_id;
+-- ---------------------------------------------------------------- v_llr_all_check_time
+-- The registrations (not booked ones) with their group, sex and whether they are checked, to
+-- count by group.
+create view v_llr_all_check_time as
+  select v.reg_id, v.create_time, v.group_id, v.单位名称 group_name, v.体检跟随团体, v.sex_id, v.check_state_id
+  from v_llr_reg_client_check_state v
+  where v.check_state_id <> 22;
+-- ---------------------------------------------------------------- tj_notmaincheck_export
+-- The exports of the lists of registrations without a chief check: which, how many, by whom.
+create sequence seq_tj_notmaincheck_export start with 100;
+create table tj_notmaincheck_export (
+  export_id number(10) primary key,
+  reg_id number(10),
+  export_count number(10),
+  memo varchar2(400),
+  create_by number(10),
+  create_time date
+);
+-- ---------------------------------------------------------------- worker_clientclass
+-- The client grades (ka_client_class) whose registrations a worker may list and print.
+create table worker_clientclass (
+  worker_id number(10),
+  client_class_id number(10),
+  primary key (worker_id, client_class_id)
+);
+
+-- ---------------------------------------------------------------- v_llr_paijian
+-- The registrations with the days they are arranged (排检) for and who arranged them.
+create view v_llr_paijian as
+  select r.reg_id, r.barcode, a.state_time, a.end_time, a.modify_by
+  from tj_regist r
+  inner join tj_arrange a on a.arrange_id = r.arrange_id;
+
+-- ---------------------------------------------------------------- v_mulitprint
+-- The bookings and registrations as the batch print lists them: the workbench's columns, the
+-- client's grade, who made the registration and when (book_or_reg_time), when it was audited
+-- (account_chk_time) and whether its guide sheet was printed (isprint).
+create view v_mulitprint as
+  select v.*, c.client_class_id, r.create_by, r.create_time book_or_reg_time, r.auditing_time account_chk_time,
+         nvl(r.auditing_state_id, 0) auditing_state_id, v."指引单打印状态" isprint, v."团体" "总团体"
+  from v_qt_reg v
+  inner join tj_regist r on r.reg_id = v.reg_id
+  inner join kh_client c on c.cid = v.cid;
+-- ---------------------------------------------------------------- tt_gr_contact
+-- The ways to reach a group (tt_contact_type: 1 telephone, 2 mobile, ...).
+create sequence seq_tt_gr_contact start with 100;
+create table tt_gr_contact (
+  gr_contact_id number(10) primary key,
+  group_id number(10),
+  contact_type_id number(10),
+  content varchar2(200),
+  use_state_id number(10) default 1,
+  memo varchar2(400),
+  create_by number(10),
+  create_time date,
+  modify_by number(10),
+  modify_time date
+);
+
+-- ---------------------------------------------------------------- tt_gr_ext_info
+-- The further information of groups (kh_client_info_type).
+create sequence seq_tt_gr_ext_info start with 100;
+create table tt_gr_ext_info (
+  gr_ext_info_id number(10) primary key,
+  group_id number(10),
+  info_type_id number(10),
+  ext_info_content varchar2(1000),
+  create_by number(10),
+  create_time date,
+  modify_by number(10),
+  modify_time date
+);
+
+-- ---------------------------------------------------------------- sf_group_pay
+-- A settlement of a group's account (团体结账): its name (one a group), what was owed (all_money)
+-- and taken (pay_money).
+create sequence seq_sf_group_pay start with 100;
+create table sf_group_pay (
+  group_pay_id number(10) primary key,
+  group_id number(10),
+  group_name varchar2(200),
+  account_name varchar2(200),
+  all_money number(12,2),
+  pay_money number(12,2),
+  state number(1) default 1,
+  memo varchar2(400),
+  create_by number(10),
+  create_time date
+);
+
+-- ---------------------------------------------------------------- sf_group_pay_mode
+-- The money a settlement took, way by way.
+create sequence seq_sf_group_pay_mode start with 100;
+create table sf_group_pay_mode (
+  group_pay_mode_id number(10) primary key,
+  group_pay_id number(10),
+  pay_mode_id number(10),
+  pay_money number(12,2),
+  card_code varchar2(50),
+  pay_memo varchar2(400),
+  create_by number(10),
+  create_time date
+);
+
+-- ---------------------------------------------------------------- sf_group_pay_detail
+-- The charges (sf_check_pay) a settlement paid.
+create table sf_group_pay_detail (
+  group_pay_id number(10),
+  check_pay_id number(10),
+  primary key (group_pay_id, check_pay_id)
+);
+
+-- ---------------------------------------------------------------- sf_advance_pay_detail
+-- The money a group paid in advance (pay_direction +) and what settlements took of it (-).
+create sequence seq_sf_advance_pay_detail start with 100;
+create table sf_advance_pay_detail (
+  advance_pay_detail_id number(10) primary key,
+  group_id number(10),
+  advance_detail_price number(12,2),
+  pay_direction varchar2(1),
+  memo varchar2(400),
+  create_by number(10),
+  create_time date
+);
+
+-- ---------------------------------------------------------------- tt_gr_report_mdl
+-- The templates of group reports: a cover's title and text, whether it shows the time.
+create sequence seq_tt_gr_report_mdl start with 100;
+create table tt_gr_report_mdl (
+  gr_report_mdl_id number(10) primary key,
+  cover_title varchar2(200),
+  cover_content varchar2(2000),
+  is_show_time number(1) default 1,
+  place number(10),
+  use_state_id number(10) default 1,
+  memo varchar2(400),
+  create_by number(10),
+  create_time date,
+  modify_by number(10),
+  modify_time date
+);
+
+-- ---------------------------------------------------------------- tt_gr_report_mdl_dtl
+-- The lines of a group report's template (is_model 1: a model text).
+create sequence seq_tt_gr_report_mdl_dtl start with 100;
+create table tt_gr_report_mdl_dtl (
+  gr_report_mdl_dtl_id number(10) primary key,
+  gr_report_mdl_id number(10),
+  content varchar2(4000),
+  content_explain varchar2(400),
+  is_model number(1) default 1,
+  place number(10),
+  use_state_id number(10) default 1,
+  memo varchar2(400),
+  create_by number(10),
+  create_time date,
+  modify_by number(10),
+  modify_time date
+);
+-- ---------------------------------------------------------------- test_view
+-- The reports of the report-printing screen (FrmReportPrint2): u_id is the registration.
+create view test_view as
+  select r.reg_id u_id from tj_regist r;
+-- ---------------------------------------------------------------- tt_gr_manager
+-- The clients who manage a group's check-ups (管理员), with the name they log in with and their post.
+create sequence seq_tt_gr_manager start with 100;
+create table tt_gr_manager (
+  gr_manager_id number(10) primary key,
+  group_id number(10),
+  cid number(10),
+  login_name varchar2(50),
+  post varchar2(100),
+  memo varchar2(400),
+  create_by number(10),
+  create_time date
 );
 

@@ -75,11 +75,11 @@ namespace CheckUpManager5
             {
                 chosen.ImportRow(grvList.GetDataRow(handle));
             }
-            string existList = string.Empty;
-            if (Owner is FrmInputByGroup_ZYB)
-            {
-                ((FrmInputByGroup_ZYB)Owner).InsertFromDB(chosen, ref existList);
-            }
+            // The import lists that open this window (FrmInputByGroup, FrmInputByGroup2,
+            // FrmInputByGroup_ZYB) each take the rows through their InsertFromDB.
+            object[] args = { chosen, string.Empty };
+            Owner.GetType().GetMethod("InsertFromDB").Invoke(Owner, args);
+            string existList = (string)args[1];
             if (existList != string.Empty)
             {
                 XtraMessageBox.Show("以下客户已在导入列表中：" + existList.TrimEnd(','), "提示");
