@@ -32,6 +32,11 @@ begin
   if m is null then select max(mobile_code) into m from kh_client where cid = p_cid; end if;
   return m;
 end//
+-- get_guhua_by_cid(cid), get_email_by_cid(cid): a client's telephone (contact type 2) and e-mail (3).
+create function get_guhua_by_cid(p_cid int) returns varchar(50) reads sql data
+  return (select max(content) from kh_client_contact where cid = p_cid and contact_type_id = 2 and nvl(use_state_id, 1) = 1)//
+create function get_email_by_cid(p_cid int) returns varchar(100) reads sql data
+  return (select max(content) from kh_client_contact where cid = p_cid and contact_type_id = 3 and nvl(use_state_id, 1) = 1)//
 -- GetBaiDaiTypeID, GetPeeTypeID, GetBianTypeID: the barcode-group types of leucorrhoea (白带),
 -- urine (尿) and stool (便) samples, which the blood-draw room leaves out.
 create function GetBaiDaiTypeID() returns int reads sql data
@@ -990,50 +995,6 @@ create table tt_gr_batch (
   modify_time date
 );
 
--- ---------------------------------------------------------------- tt_gr_contact
--- The ways to reach a group (tt_contact_type: 1 telephone, 2 mobile, ...).
-create sequence seq_tt_gr_contact start with 100;
-create table tt_gr_contact (
-  gr_contact_id number(10) primary key,
-  group_id number(10),
-  contact_type_id number(10),
-  content varchar2(200),
-  use_state_id number(10) default 1,
-  memo varchar2(400),
-  create_by number(10),
-  create_time date,
-  modify_by number(10),
-  modify_time date
-);
-
--- ---------------------------------------------------------------- tt_gr_ext_info
--- The further information of groups (kh_client_info_type).
-create sequence seq_tt_gr_ext_info start with 100;
-create table tt_gr_ext_info (
-  gr_ext_info_id number(10) primary key,
-  group_id number(10),
-  info_type_id number(10),
-  ext_info_content varchar2(1000),
-  create_by number(10),
-  create_time date,
-  modify_by number(10),
-  modify_time date
-);
-
--- ---------------------------------------------------------------- tt_gr_manager
--- The clients who manage a group's check-ups (管理员), with the name they log in with and their post.
-create sequence seq_tt_gr_manager start with 100;
-create table tt_gr_manager (
-  gr_manager_id number(10) primary key,
-  group_id number(10),
-  cid number(10),
-  login_name varchar2(50),
-  post varchar2(100),
-  memo varchar2(400),
-  create_by number(10),
-  create_time date
-);
-
 -- ---------------------------------------------------------------- tj_arrange
 -- The time a registration is arranged for (排检).
 create sequence seq_tj_arrange start with 100;
@@ -1361,58 +1322,6 @@ create table sf_pay_detail (
   create_time date
 );
 
--- ---------------------------------------------------------------- sf_group_pay
--- A settlement of a group's account (团体结账): its name (one a group), what was owed (all_money)
--- and taken (pay_money).
-create sequence seq_sf_group_pay start with 100;
-create table sf_group_pay (
-  group_pay_id number(10) primary key,
-  group_id number(10),
-  group_name varchar2(200),
-  account_name varchar2(200),
-  all_money number(12,2),
-  pay_money number(12,2),
-  state number(1) default 1,
-  memo varchar2(400),
-  create_by number(10),
-  create_time date
-);
-
--- ---------------------------------------------------------------- sf_group_pay_mode
--- The money a settlement took, way by way.
-create sequence seq_sf_group_pay_mode start with 100;
-create table sf_group_pay_mode (
-  group_pay_mode_id number(10) primary key,
-  group_pay_id number(10),
-  pay_mode_id number(10),
-  pay_money number(12,2),
-  card_code varchar2(50),
-  pay_memo varchar2(400),
-  create_by number(10),
-  create_time date
-);
-
--- ---------------------------------------------------------------- sf_group_pay_detail
--- The charges (sf_check_pay) a settlement paid.
-create table sf_group_pay_detail (
-  group_pay_id number(10),
-  check_pay_id number(10),
-  primary key (group_pay_id, check_pay_id)
-);
-
--- ---------------------------------------------------------------- sf_advance_pay_detail
--- The money a group paid in advance (pay_direction +) and what settlements took of it (-).
-create sequence seq_sf_advance_pay_detail start with 100;
-create table sf_advance_pay_detail (
-  advance_pay_detail_id number(10) primary key,
-  group_id number(10),
-  advance_detail_price number(12,2),
-  pay_direction varchar2(1),
-  memo varchar2(400),
-  create_by number(10),
-  create_time date
-);
-
 -- ---------------------------------------------------------------- fw_serverbodys
 -- The services that the centre offers to its clients.
 create sequence seq_fw_serverbodys start with 100;
@@ -1493,49 +1402,18 @@ create table tt_ill_sum_m (
   create_time date
 );
 
--- ---------------------------------------------------------------- tt_gr_report_mdl
--- The templates of group reports: a cover's title and text, whether it shows the time.
-create sequence seq_tt_gr_report_mdl start with 100;
-create table tt_gr_report_mdl (
-  gr_report_mdl_id number(10) primary key,
-  cover_title varchar2(200),
-  cover_content varchar2(2000),
-  is_show_time number(1) default 1,
-  place number(10),
-  use_state_id number(10) default 1,
-  memo varchar2(400),
-  create_by number(10),
-  create_time date,
-  modify_by number(10),
-  modify_time date
-);
-
--- ---------------------------------------------------------------- tt_gr_report_mdl_dtl
--- The lines of a group report's template (is_model 1: a model text).
-create sequence seq_tt_gr_report_mdl_dtl start with 100;
-create table tt_gr_report_mdl_dtl (
-  gr_report_mdl_dtl_id number(10) primary key,
-  gr_report_mdl_id number(10),
-  content varchar2(4000),
-  content_explain varchar2(400),
-  is_model number(1) default 1,
-  place number(10),
-  use_state_id number(10) default 1,
-  memo varchar2(400),
-  create_by number(10),
-  create_time date,
-  modify_by number(10),
-  modify_time date
-);
-
 -- ---------------------------------------------------------------- jb_zyyxzb_type
--- The kinds of occupational findings (职业异常指标) a result or summary may be marked with.
+-- The kinds of important positive findings (重要阳性指标类型) a result or summary may be marked with.
 create sequence seq_jb_zyyxzb_type start with 100;
 create table jb_zyyxzb_type (
   jb_zyyxzb_type_id number(10) primary key,
   type_name varchar2(100),
   place number(10),
-  use_state_id number(10) default 1
+  use_state_id number(10) default 1,
+  create_by number(10),
+  create_time date,
+  modify_by number(10),
+  modify_time date
 );
 
 -- ---------------------------------------------------------------- jb_wk_extend_info_lst
@@ -2488,32 +2366,6 @@ create table tj_person_zyyx (
   create_time date
 );
 
--- ---------------------------------------------------------------- v_tj_person_zyyx
--- The important positive findings of registrations with their department's and item's places and
--- their kind's name.
-create view v_tj_person_zyyx as
-  select z.person_zyyx_id, z.reg_id, z.ks_name, k.place ks_place, z.item_name, x.place item_place, z.errresult error_result,
-    z.check_rusult check_result, t.type_name
-  from tj_person_zyyx z left join xm_item k on k.item_id = z.ksnameid left join xm_item x on x.item_id = z.item_id
-  left join jb_zyyxzb_type t on t.jb_zyyxzb_type_id = z.jb_zyyxzb_type_id;
-
--- ---------------------------------------------------------------- tj_check_photo
--- The pictures taken at a registration's checks (file in a folder or on FTP).
-create sequence seq_tj_check_photo start with 100;
-create table tj_check_photo (
-  check_photo_id number(10) primary key,
-  reg_id number(10),
-  ksnameid number(10),
-  file_name varchar2(400),
-  imagetype varchar2(50),
-  imagesavetype varchar2(50),
-  ftpuserid varchar2(50),
-  ftppassword varchar2(50),
-  pacs_hit varchar2(200),
-  create_by number(10),
-  create_time date
-);
-
 -- ---------------------------------------------------------------- zj_m_advice
 -- The chief check's advices, each under a department (item_id).
 create sequence seq_zj_m_advice start with 1000;
@@ -2576,25 +2428,9 @@ create table tj_zyb_wxys_result (
   create_time date
 );
 
--- ---------------------------------------------------------------- kh_paidui
--- The queues: a registration waiting for (state 0), called into (1), being checked in (3) or done
--- with (4) a queue room.
-create sequence seq_kh_paidui start with 1000;
-create table kh_paidui (
-  paidui_id number(10) primary key,
-  reg_id number(10),
-  barcode varchar2(50),
-  depa_id number(10),
-  state number(10) default 0,
-  join_time date,
-  call_time date,
-  finish_time date,
-  worker_id number(10)
-);
-
 -- ---------------------------------------------------------------- kh_client_zyb
 -- The occupational particulars of a registration (regid): harmfulfactors and taboo hold wz_zdb
--- ids joined by ';'.
+-- ids joined by ';'; jclb its check category (tj_zyb_jclb), harmfulyears its years of exposure.
 create table kh_client_zyb (
   regid number(10) primary key,
   workercode varchar2(50),
@@ -2608,7 +2444,8 @@ create table kh_client_zyb (
   result varchar2(1000),
   remark varchar2(1000),
   creator varchar2(50),
-  create_time date
+  create_time date,
+  jclb number(10)
 );
 
 -- ---------------------------------------------------------------- his_change
@@ -2741,20 +2578,6 @@ create view v_tj_check_in2 as
   left join tt_groups g on g.group_id = b.group_id
   left join tt_gr_batch t on t.gr_batch_id = b.gr_batch_id;
 
--- ---------------------------------------------------------------- cx_reg_bar_gr
--- The tubes of a registration: one a barcode group, its number (reg_bar_gr_id) the laboratory
--- barcode; content names the items sampled in it.
-create sequence seq_cx_reg_bar_gr start with 100000000;
-create table cx_reg_bar_gr (
-  reg_bar_gr_id number(10) primary key,
-  reg_id number(10),
-  bar_gr_id number(10),
-  lis_barcode varchar2(50),
-  content varchar2(1000),
-  create_by number(10),
-  create_time date
-);
-
 -- ---------------------------------------------------------------- cx_blood_bar_bube_bar
 -- The number on the tube drawn into (bube_bar) for each laboratory barcode (blood_bar).
 create sequence seq_cx_blood_bar_bube_bar start with 1000;
@@ -2800,6 +2623,53 @@ create table cx_lis_blood_record (
   datetime date
 );
 
+-- ---------------------------------------------------------------- cx_reg_bar_gr
+-- The tubes of a registration: one a barcode group, its number (reg_bar_gr_id) the laboratory
+-- barcode; content names the items sampled in it.
+create sequence seq_cx_reg_bar_gr start with 100000000;
+create table cx_reg_bar_gr (
+  reg_bar_gr_id number(10) primary key,
+  reg_id number(10),
+  bar_gr_id number(10),
+  lis_barcode varchar2(50),
+  content varchar2(1000),
+  create_by number(10),
+  create_time date
+);
+
+-- ---------------------------------------------------------------- kh_paidui
+-- The queues: a registration waiting for (state 0), called into (1), being checked in (3) or done
+-- with (4) a queue room.
+create sequence seq_kh_paidui start with 1000;
+create table kh_paidui (
+  paidui_id number(10) primary key,
+  reg_id number(10),
+  barcode varchar2(50),
+  depa_id number(10),
+  state number(10) default 0,
+  join_time date,
+  call_time date,
+  finish_time date,
+  worker_id number(10)
+);
+
+-- ---------------------------------------------------------------- tj_check_photo
+-- The pictures taken at a registration's checks (file in a folder or on FTP).
+create sequence seq_tj_check_photo start with 100;
+create table tj_check_photo (
+  check_photo_id number(10) primary key,
+  reg_id number(10),
+  ksnameid number(10),
+  file_name varchar2(400),
+  imagetype varchar2(50),
+  imagesavetype varchar2(50),
+  ftpuserid varchar2(50),
+  ftppassword varchar2(50),
+  pacs_hit varchar2(200),
+  create_by number(10),
+  create_time date
+);
+
 -- ---------------------------------------------------------------- v_cx_reg_bar_gr
 -- The tubes of registrations with their group, tube colour, drawn number and draw.
 create view v_cx_reg_bar_gr as
@@ -2815,6 +2685,95 @@ create view v_cx_reg_bar_gr as
   left join cx_tube_clour_type t on t.tube_clour_type_id = c.tube_clour_type_id
   left join cx_blood_record r on r.reg_id = l.reg_id and r.reg_bar_gr_id = l.bar_gr_id and r.use_state_id = 1;
 
+-- ---------------------------------------------------------------- kh_face
+-- The faces kept for clients at registration and check-in, by their picture's SHA-1 (face_hash).
+create sequence seq_kh_face start with 100;
+create table kh_face (
+  face_id number(10) primary key,
+  identity_card varchar2(50),
+  face_hash varchar2(64),
+  photo_path varchar2(400),
+  kind varchar2(20),
+  create_time date
+);
+-- ---------------------------------------------------------------- fw_custosrvbody
+-- The services each client is entitled to (from his grade's, fw_gradetoserver).
+create sequence seq_fw_custosrvbody start with 100;
+create table fw_custosrvbody (
+  custosrvbody_id number(10) primary key,
+  cid number(10),
+  body_id number(10),
+  isdefault number(1) default 1,
+  isuse number(1) default 1,
+  create_by number(10),
+  create_time date
+);
+-- ---------------------------------------------------------------- fw_bodytype
+-- The kinds of service (health talk, follow-up call, ...).
+create table fw_bodytype (
+  bodytype_id number(10) primary key,
+  bodytype_name varchar2(100)
+);
+
+-- ---------------------------------------------------------------- fw_bodynode_type
+-- Whether a service node is a group of services or a service.
+create table fw_bodynode_type (
+  bodynode_type_id number(10) primary key,
+  typename varchar2(100)
+);
+
+-- ---------------------------------------------------------------- fw_srvbody_crerule
+-- The rules by which a service's dates are made.
+create table fw_srvbody_crerule (
+  srvboy_crerule_id number(10) primary key,
+  rulename varchar2(100)
+);
+
+
+-- ---------------------------------------------------------------- fw_province
+-- The provinces, by the first two digits of their ID card region code (110000).
+create table fw_province (
+  province_id varchar2(6) primary key,
+  province_name varchar2(100)
+);
+-- ---------------------------------------------------------------- fw_city
+-- The cities of provinces, by the first four digits of their region code (110100).
+create table fw_city (
+  city_code varchar2(6) primary key,
+  city_name varchar2(100),
+  province_id varchar2(6)
+);
+-- ---------------------------------------------------------------- fw_area
+-- The districts of cities: area_id is the six-digit region code that ID card numbers start with.
+create table fw_area (
+  area_id number(10) primary key,
+  area_name varchar2(100),
+  city_code varchar2(6)
+);
+-- ---------------------------------------------------------------- v_llr_fw_area_client
+-- The region of each client, read off his ID card number: p_code the province, city_code the
+-- city, area_id the district.
+create view v_llr_fw_area_client as
+  select i.cid, concat(substr(i.identity_card, 1, 2), '0000') p_code, concat(substr(i.identity_card, 1, 4), '00') city_code,
+    cast(substr(i.identity_card, 1, 6) as decimal(10)) area_id
+  from kh_client_info i
+  where length(i.identity_card) in (15, 18);
+-- ---------------------------------------------------------------- v_llr_check_time
+-- The times a registration's items were checked (time), a row an item.
+create view v_llr_check_time as
+  select reg_id, modify_time time from tj_check_item where is_checked = 1;
+-- ---------------------------------------------------------------- v_llr_batch_reg_base
+-- The registrations with their group and batch.
+create view v_llr_batch_reg_base as
+  select r.reg_id, r.cid, r.barcode, r.reg_group_code group_id, r.gr_batch_id, b.batch_name, r.create_time reg_date
+  from tj_regist r
+  left join tt_gr_batch b on b.gr_batch_id = r.gr_batch_id;
+-- ---------------------------------------------------------------- v_llr_zj_mc_detail_jbrymd
+-- The findings (check_result) and diagnoses (diagnose_result) of chief checks, a row each.
+create view v_llr_zj_mc_detail_jbrymd as
+  select reg_id, check_result, cast(null as char(1000)) diagnose_result from zj_mc_detail
+  union all
+  select reg_id, cast(null as char(2000)), diagnose_result from zj_mc_diagnose;
 -- ---------------------------------------------------------------- ex_supply
 -- The make-up checks (补检): a registration that comes back on supply_time for what it missed.
 create sequence seq_ex_supply start with 100;
@@ -2886,59 +2845,74 @@ create table ex_paijian (
   modify_by number(10),
   modify_time date
 );
--- ---------------------------------------------------------------- kh_face
--- The faces kept for clients at registration and check-in, by their picture's SHA-1 (face_hash).
-create sequence seq_kh_face start with 100;
-create table kh_face (
-  face_id number(10) primary key,
-  identity_card varchar2(50),
-  face_hash varchar2(64),
-  photo_path varchar2(400),
-  kind varchar2(20),
-  create_time date
+-- ---------------------------------------------------------------- tj_report_storage
+-- The reports put in store (in_time) and handed out (out_time) to whom (get_name). A printed
+-- report is requested for the store (req_time); state_id 0 requested, 1 in store, 3 handed out.
+create sequence seq_tj_report_storage start with 100;
+create table tj_report_storage (
+  storage_id number(10) primary key,
+  reg_id number(10),
+  state_id number(2) default 0,
+  req_time date,
+  req_oper varchar2(50),
+  in_batch varchar2(50),
+  in_memo varchar2(400),
+  in_time date,
+  rec_name varchar2(50),
+  rec_oper varchar2(50),
+  out_time date,
+  out_name varchar2(50),
+  out_oper varchar2(50),
+  get_code varchar2(50),
+  get_name varchar2(50),
+  get_phone varchar2(50)
 );
--- ---------------------------------------------------------------- fw_custosrvbody
--- The services each client is entitled to (from his grade's, fw_gradetoserver).
-create sequence seq_fw_custosrvbody start with 100;
-create table fw_custosrvbody (
-  custosrvbody_id number(10) primary key,
-  cid number(10),
-  body_id number(10),
-  isdefault number(1) default 1,
-  isuse number(1) default 1,
-  create_by number(10),
-  create_time date
-);
--- ---------------------------------------------------------------- fw_bodytype
--- The kinds of service (health talk, follow-up call, ...).
-create table fw_bodytype (
-  bodytype_id number(10) primary key,
-  bodytype_name varchar2(100)
-);
-
--- ---------------------------------------------------------------- fw_bodynode_type
--- Whether a service node is a group of services or a service.
-create table fw_bodynode_type (
-  bodynode_type_id number(10) primary key,
-  typename varchar2(100)
-);
-
--- ---------------------------------------------------------------- fw_srvbody_crerule
--- The rules by which a service's dates are made.
-create table fw_srvbody_crerule (
-  srvboy_crerule_id number(10) primary key,
-  rulename varchar2(100)
-);
-
+-- ---------------------------------------------------------------- v_tj_person_zyyx
+-- The important positive findings of registrations with their department's and item's places and
+-- their kind's name.
+create view v_tj_person_zyyx as
+  select z.person_zyyx_id, z.reg_id, z.ks_name, k.place ks_place, z.item_name, x.place item_place, z.errresult error_result,
+    z.check_rusult check_result, t.type_name
+  from tj_person_zyyx z left join xm_item k on k.item_id = z.ksnameid left join xm_item x on x.item_id = z.item_id
+  left join jb_zyyxzb_type t on t.jb_zyyxzb_type_id = z.jb_zyyxzb_type_id;
 
 -- ---------------------------------------------------------------- v_client_reg_workstation
 -- The bookings and registrations of the workbench by their client's archive number, name and
--- identity card.
+-- identity card, with the client's particulars and photo, the meal and its price, the states of
+-- the check-up and its guide sheet, the group and batch, the salesman and the approval
+-- (account_check: the approval state). The web booking's payment columns (pay_type, sales_code,
+-- pay_receipt, coupon, coupon_money) are empty for the desk's registrations.
 create view v_client_reg_workstation as
-  select r.reg_id, r.cid, r.barcode, c.ccode, c.name, i.identity_card, r.reg_group_code group_id, r.check_state_id
+  select r.reg_id, r.cid, r.barcode, c.ccode, c.name, i.identity_card, r.reg_group_code group_id, r.check_state_id,
+         c.pym, s.sex_name, c.sex_id, r.reg_age, c.birthday, i.marriage_type_id, m.marriage_type_name, c.client_class_id, k.class_name,
+         i.nation_type_id, n.nation_type_name, i.country_type_id, ct.country_type_name, i.passport, i.address, c.memo, p.photo,
+         (select max(pm.meal_name) from tj_person_meal pm where pm.reg_id = r.reg_id) meal_name,
+         (select max(pm.meal_id) from tj_person_meal pm where pm.reg_id = r.reg_id) meal_id,
+         (select sum(pm.pay_price) from tj_person_meal pm where pm.reg_id = r.reg_id) book_discont_price,
+         (select decode(min(nvl(pm.is_pay, 0)), 1, '已缴费', '未缴费') from tj_person_meal pm where pm.reg_id = r.reg_id) isjf,
+         case when exists (select 1 from tj_reg_time x where x.reg_id = r.reg_id and x.check_state_id = 57) then '已打印' else '未打印' end isprint,
+         gb.guide_back_state_name, cs.check_state_name, a.state_time, a.end_time, g.group_name, g.group_name group_name_all,
+         rc.clerk_code, rc.clerk_name, t.trade_type_name, r.trade_type_id, nvl(r.modify_time, r.create_time) book_or_reg_time,
+         r.gr_batch_id batch_id, b.batch_name batchid, r.card_code, r.memo reg_memo,
+         r.auditing_state_id account_check, r.auditing_time account_chk_time, r.auditing_by account_by,
+         cast(null as decimal(1)) pay_type, cast(null as char(50)) sales_code, cast(null as char(200)) pay_receipt,
+         cast(null as char(50)) coupon, cast(null as decimal(12,2)) coupon_money
   from tj_regist r
   inner join kh_client c on c.cid = r.cid
-  left join kh_client_info i on i.cid = r.cid;
+  left join kh_client_info i on i.cid = r.cid
+  left join jb_sex_lst s on s.sex_id = c.sex_id
+  left join kh_marriage_type m on m.marriage_type_id = i.marriage_type_id
+  left join kh_nation_type n on n.nation_type_id = i.nation_type_id
+  left join kh_country_type ct on ct.country_type_id = i.country_type_id
+  left join ka_client_class k on k.client_class_id = c.client_class_id
+  left join kh_photo p on p.cid = r.cid
+  left join tt_groups g on g.group_id = r.reg_group_code
+  left join tt_gr_batch b on b.gr_batch_id = r.gr_batch_id
+  left join tj_check_state cs on cs.check_state_id = r.check_state_id
+  left join tj_guide_b_state gb on gb.guide_back_state_id = r.guide_b_state_id
+  left join tj_trade_type t on t.trade_type_id = r.trade_type_id
+  left join tj_reg_clerk rc on rc.reg_id = r.reg_id
+  left join tj_arrange a on a.arrange_id = r.arrange_id;
 
 -- ---------------------------------------------------------------- tj_dirbillphoto
 -- The pictures of returned guide sheets: in the database (photo, savetype 0), in a shared folder
@@ -2974,50 +2948,6 @@ create table zj_split (
   create_time date
 );
 
--- ---------------------------------------------------------------- fw_province
--- The provinces, by the first two digits of their ID card region code (110000).
-create table fw_province (
-  province_id varchar2(6) primary key,
-  province_name varchar2(100)
-);
--- ---------------------------------------------------------------- fw_city
--- The cities of provinces, by the first four digits of their region code (110100).
-create table fw_city (
-  city_code varchar2(6) primary key,
-  city_name varchar2(100),
-  province_id varchar2(6)
-);
--- ---------------------------------------------------------------- fw_area
--- The districts of cities: area_id is the six-digit region code that ID card numbers start with.
-create table fw_area (
-  area_id number(10) primary key,
-  area_name varchar2(100),
-  city_code varchar2(6)
-);
--- ---------------------------------------------------------------- v_llr_fw_area_client
--- The region of each client, read off his ID card number: p_code the province, city_code the
--- city, area_id the district.
-create view v_llr_fw_area_client as
-  select i.cid, concat(substr(i.identity_card, 1, 2), '0000') p_code, concat(substr(i.identity_card, 1, 4), '00') city_code,
-    cast(substr(i.identity_card, 1, 6) as decimal(10)) area_id
-  from kh_client_info i
-  where length(i.identity_card) in (15, 18);
--- ---------------------------------------------------------------- v_llr_check_time
--- The times a registration's items were checked (time), a row an item.
-create view v_llr_check_time as
-  select reg_id, modify_time time from tj_check_item where is_checked = 1;
--- ---------------------------------------------------------------- v_llr_batch_reg_base
--- The registrations with their group and batch.
-create view v_llr_batch_reg_base as
-  select r.reg_id, r.cid, r.barcode, r.reg_group_code group_id, r.gr_batch_id, b.batch_name, r.create_time reg_date
-  from tj_regist r
-  left join tt_gr_batch b on b.gr_batch_id = r.gr_batch_id;
--- ---------------------------------------------------------------- v_llr_zj_mc_detail_jbrymd
--- The findings (check_result) and diagnoses (diagnose_result) of chief checks, a row each.
-create view v_llr_zj_mc_detail_jbrymd as
-  select reg_id, check_result, cast(null as char(1000)) diagnose_result from zj_mc_detail
-  union all
-  select reg_id, cast(null as char(2000)), diagnose_result from zj_mc_diagnose;
 -- ---------------------------------------------------------------- xm_item_discont
 -- The discounts of an item over a time.
 create sequence seq_xm_item_discont start with 100;
@@ -3157,25 +3087,6 @@ create table jb_workstation_set (
   modify_time date
 );
 
--- ---------------------------------------------------------------- tj_report_storage
--- The reports put in store (in_time) and handed out (out_time) to whom (get_name).
-create sequence seq_tj_report_storage start with 100;
-create table tj_report_storage (
-  storage_id number(10) primary key,
-  reg_id number(10),
-  in_batch varchar2(50),
-  in_memo varchar2(400),
-  in_time date,
-  rec_name varchar2(50),
-  rec_oper varchar2(50),
-  out_time date,
-  out_name varchar2(50),
-  out_oper varchar2(50),
-  get_code varchar2(50),
-  get_name varchar2(50),
-  get_phone varchar2(50)
-);
-
 -- ---------------------------------------------------------------- ka_card_log
 -- What was done to a card after it was made: money loaded (充值) or its state changed (状态),
 -- with the balance before and after and who did it from where.
@@ -3216,6 +3127,7 @@ create table tc_lable (
   create_by number(10),
   create_time date
 );
+
 -- ---------------------------------------------------------------- v_kh_hospital
 -- The centre (its code and name).
 create view v_kh_hospital as
@@ -3430,5 +3342,244 @@ create table tj_record_type (
   create_time date,
   modify_by number(10),
   modify_time date
+);
+-- ---------------------------------------------------------------- v_llr_reg_client_check_state
+-- The registrations with their client, group, meal, money and how far they are checked:
+-- check_state_id 22 booked, 23 none of the items checked, 3 checking, 4 all checked, 56 first
+-- review, 48 chief-checked; reg_is_checked 0 none, 2 some, 1 all items checked; the English
+-- columns are filtered on, the Chinese ones listed.
+create view v_llr_reg_client_check_state as
+  select r.reg_id, r.cid, r.barcode, c.pym, r.reg_age, c.sex_id, c.client_class_id, r.reg_group_code group_id, r.reg_group_code dwid,
+    r.guide_b_state_id, r.gr_batch_id, r.create_time, a.state_time arrange_time, g.father fatherlst,
+    (select max(m.meal_id) from tj_person_meal m where m.reg_id = r.reg_id) meal_id,
+    case when r.check_state_id in (48, 55) then 48 when r.check_state_id = 56 then 56 when r.check_state_id = 22 then 22
+      when not exists (select 1 from tj_check_item i where i.reg_id = r.reg_id and i.is_checked = 1) then 23
+      when exists (select 1 from tj_check_item i where i.reg_id = r.reg_id and nvl(i.is_checked, 0) = 0 and nvl(i.mark_checked, 0) = 0 and nvl(i.is_giveup, 0) = 0) then 3
+      else 4 end check_state_id,
+    case when not exists (select 1 from tj_check_item i where i.reg_id = r.reg_id and i.is_checked = 1) then 0
+      when exists (select 1 from tj_check_item i where i.reg_id = r.reg_id and nvl(i.is_checked, 0) = 0 and nvl(i.mark_checked, 0) = 0 and nvl(i.is_giveup, 0) = 0) then 2
+      else 1 end reg_is_checked, r.reg_age age,
+    r.barcode 体检号, c.ccode 客户编号, r.barcode 预约单号, c.name 姓名, s.sex_name 性别, r.reg_age 登记时年龄, mt.marriage_type_name 婚否, i.identity_card 身份证号,
+    c.mobile_code 手机, nvl(p.group_name, g.group_name) 单位名称, g.group_name 体检跟随团体, case when nvl(g.father, 0) > 0 then g.group_name else '' end 子团体,
+    (select max(nullif(m.meal_name, '')) from tj_person_meal m where m.reg_id = r.reg_id) 套餐,
+    (select sum(m.price) from tj_person_meal m where m.reg_id = r.reg_id) 套餐原价,
+    (select sum(m.pay_price) from tj_person_meal m where m.reg_id = r.reg_id) 套餐价格,
+    (select sum(f.should_pay) from sf_check_pay f where f.reg_id = r.reg_id) 应收金额, k.clerk_name 业务员,
+    decode(r.guide_b_state_id, 2, '已回收', 3, '作废', '未回收') 指引单状态, r.create_time 登记日期,
+    (select min(i.modify_time) from tj_check_item i where i.reg_id = r.reg_id and i.is_checked = 1) 体检时间
+  from tj_regist r
+  join kh_client c on c.cid = r.cid
+  left join kh_client_info i on i.cid = c.cid
+  left join kh_marriage_type mt on mt.marriage_type_id = i.marriage_type_id
+  left join jb_sex_lst s on s.sex_id = c.sex_id
+  left join tt_groups g on g.group_id = r.reg_group_code
+  left join tt_groups p on p.group_id = g.father
+  left join tj_arrange a on a.arrange_id = r.arrange_id
+  left join tj_reg_clerk k on k.reg_id = r.reg_id;
+-- ---------------------------------------------------------------- v_reg_client_check_state_zyb
+-- The registrations of v_llr_reg_client_check_state with their occupational particulars.
+create view v_reg_client_check_state_zyb as
+  select v.*, z.workertype 工种, z.harmfulyears 接害工龄, z.harmfulfactors 危害因素, z.result 职业结论
+  from v_llr_reg_client_check_state v
+  left join kh_client_zyb z on z.regid = v.reg_id;
+-- ---------------------------------------------------------------- v_llr_all_check_time
+-- The registrations (not booked ones) with their group, sex and whether they are checked, to
+-- count by group.
+create view v_llr_all_check_time as
+  select v.reg_id, v.create_time, v.group_id, v.单位名称 group_name, v.体检跟随团体, v.sex_id, v.check_state_id
+  from v_llr_reg_client_check_state v
+  where v.check_state_id <> 22;
+-- ---------------------------------------------------------------- tj_notmaincheck_export
+-- The exports of the lists of registrations without a chief check: which, how many, by whom.
+create sequence seq_tj_notmaincheck_export start with 100;
+create table tj_notmaincheck_export (
+  export_id number(10) primary key,
+  reg_id number(10),
+  export_count number(10),
+  memo varchar2(400),
+  create_by number(10),
+  create_time date
+);
+-- ---------------------------------------------------------------- worker_clientclass
+-- The client grades (ka_client_class) whose registrations a worker may list and print.
+create table worker_clientclass (
+  worker_id number(10),
+  client_class_id number(10),
+  primary key (worker_id, client_class_id)
+);
+
+-- ---------------------------------------------------------------- v_llr_paijian
+-- The registrations with the days they are arranged (排检) for and who arranged them.
+create view v_llr_paijian as
+  select r.reg_id, r.barcode, a.state_time, a.end_time, a.modify_by
+  from tj_regist r
+  inner join tj_arrange a on a.arrange_id = r.arrange_id;
+
+-- ---------------------------------------------------------------- v_mulitprint
+-- The bookings and registrations as the batch print lists them: the workbench's columns, the
+-- client's grade, who made the registration and when (book_or_reg_time), when it was audited
+-- (account_chk_time) and whether its guide sheet was printed (isprint).
+create view v_mulitprint as
+  select v.*, c.client_class_id, r.create_by, r.create_time book_or_reg_time, r.auditing_time account_chk_time,
+         nvl(r.auditing_state_id, 0) auditing_state_id, v."指引单打印状态" isprint, v."团体" "总团体"
+  from v_qt_reg v
+  inner join tj_regist r on r.reg_id = v.reg_id
+  inner join kh_client c on c.cid = v.cid;
+-- ---------------------------------------------------------------- tj_zyb_jclb
+-- The categories of occupational check-ups (接触类别: before, during, on leaving the post, ...).
+create sequence seq_tj_zyb_jclb start with 100;
+create table tj_zyb_jclb (
+  tj_zyb_jclbid number(10) primary key,
+  jclb_name varchar2(100),
+  place number(10),
+  use_state_id number(10) default 1
+);
+
+-- ---------------------------------------------------------------- zyb_meal_harmful
+-- Which meal of a group's batch checks which harmful factors (wz_zdb ids joined by ';') for a sex.
+create sequence seq_zyb_meal_harmful start with 100;
+create table zyb_meal_harmful (
+  zyb_meal_harmful_id number(10) primary key,
+  group_id number(10),
+  batch_id number(10),
+  meal_id number(10),
+  sex_id number(10),
+  harmful_idlist varchar2(1000),
+  create_by number(10),
+  create_time date
+);
+
+-- ---------------------------------------------------------------- tt_gr_contact
+-- The ways to reach a group (tt_contact_type: 1 telephone, 2 mobile, ...).
+create sequence seq_tt_gr_contact start with 100;
+create table tt_gr_contact (
+  gr_contact_id number(10) primary key,
+  group_id number(10),
+  contact_type_id number(10),
+  content varchar2(200),
+  use_state_id number(10) default 1,
+  memo varchar2(400),
+  create_by number(10),
+  create_time date,
+  modify_by number(10),
+  modify_time date
+);
+
+-- ---------------------------------------------------------------- tt_gr_ext_info
+-- The further information of groups (kh_client_info_type).
+create sequence seq_tt_gr_ext_info start with 100;
+create table tt_gr_ext_info (
+  gr_ext_info_id number(10) primary key,
+  group_id number(10),
+  info_type_id number(10),
+  ext_info_content varchar2(1000),
+  create_by number(10),
+  create_time date,
+  modify_by number(10),
+  modify_time date
+);
+
+-- ---------------------------------------------------------------- sf_group_pay
+-- A settlement of a group's account (团体结账): its name (one a group), what was owed (all_money)
+-- and taken (pay_money).
+create sequence seq_sf_group_pay start with 100;
+create table sf_group_pay (
+  group_pay_id number(10) primary key,
+  group_id number(10),
+  group_name varchar2(200),
+  account_name varchar2(200),
+  all_money number(12,2),
+  pay_money number(12,2),
+  state number(1) default 1,
+  memo varchar2(400),
+  create_by number(10),
+  create_time date
+);
+
+-- ---------------------------------------------------------------- sf_group_pay_mode
+-- The money a settlement took, way by way.
+create sequence seq_sf_group_pay_mode start with 100;
+create table sf_group_pay_mode (
+  group_pay_mode_id number(10) primary key,
+  group_pay_id number(10),
+  pay_mode_id number(10),
+  pay_money number(12,2),
+  card_code varchar2(50),
+  pay_memo varchar2(400),
+  create_by number(10),
+  create_time date
+);
+
+-- ---------------------------------------------------------------- sf_group_pay_detail
+-- The charges (sf_check_pay) a settlement paid.
+create table sf_group_pay_detail (
+  group_pay_id number(10),
+  check_pay_id number(10),
+  primary key (group_pay_id, check_pay_id)
+);
+
+-- ---------------------------------------------------------------- sf_advance_pay_detail
+-- The money a group paid in advance (pay_direction +) and what settlements took of it (-).
+create sequence seq_sf_advance_pay_detail start with 100;
+create table sf_advance_pay_detail (
+  advance_pay_detail_id number(10) primary key,
+  group_id number(10),
+  advance_detail_price number(12,2),
+  pay_direction varchar2(1),
+  memo varchar2(400),
+  create_by number(10),
+  create_time date
+);
+
+-- ---------------------------------------------------------------- tt_gr_report_mdl
+-- The templates of group reports: a cover's title and text, whether it shows the time.
+create sequence seq_tt_gr_report_mdl start with 100;
+create table tt_gr_report_mdl (
+  gr_report_mdl_id number(10) primary key,
+  cover_title varchar2(200),
+  cover_content varchar2(2000),
+  is_show_time number(1) default 1,
+  place number(10),
+  use_state_id number(10) default 1,
+  memo varchar2(400),
+  create_by number(10),
+  create_time date,
+  modify_by number(10),
+  modify_time date
+);
+
+-- ---------------------------------------------------------------- tt_gr_report_mdl_dtl
+-- The lines of a group report's template (is_model 1: a model text).
+create sequence seq_tt_gr_report_mdl_dtl start with 100;
+create table tt_gr_report_mdl_dtl (
+  gr_report_mdl_dtl_id number(10) primary key,
+  gr_report_mdl_id number(10),
+  content varchar2(4000),
+  content_explain varchar2(400),
+  is_model number(1) default 1,
+  place number(10),
+  use_state_id number(10) default 1,
+  memo varchar2(400),
+  create_by number(10),
+  create_time date,
+  modify_by number(10),
+  modify_time date
+);
+-- ---------------------------------------------------------------- test_view
+-- The reports of the report-printing screen (FrmReportPrint2): u_id is the registration.
+create view test_view as
+  select r.reg_id u_id from tj_regist r;
+-- ---------------------------------------------------------------- tt_gr_manager
+-- The clients who manage a group's check-ups (管理员), with the name they log in with and their post.
+create sequence seq_tt_gr_manager start with 100;
+create table tt_gr_manager (
+  gr_manager_id number(10) primary key,
+  group_id number(10),
+  cid number(10),
+  login_name varchar2(50),
+  post varchar2(100),
+  memo varchar2(400),
+  create_by number(10),
+  create_time date
 );
 
