@@ -115,20 +115,5 @@ namespace CheckUpBF
                 + " left join sf_pay_type t on t.pay_type_id = p.pay_type_id left join sf_pay_mode o on o.pay_mode_id = d.pay_mode_id left join jb_worker_lst w on w.worker_id = d.create_by"
                 + " where nvl(p.group_id, r.reg_group_code) = ? order by d.create_time, d.pay_detail_id", groupId);
         }
-    
-
-        /// <summary>
-        /// The clients of the group (0: of every group) whose name, archive number or identity card
-        /// holds the text, for an import list: CCODE, NAME, SEX_NAME, AGE, MARRIAGE_TYPE_NAME,
-        /// IDENTITY_CARD, PHONENUMBER.
-        /// </summary>
-        public DataTable GetGroupClients(int groupId, string text)
-        {
-            return query.GetTable("select c.cid, c.ccode, c.name, s.sex_name, timestampdiff(year, c.birthday, sysdate) age, m.marriage_type_name, i.identity_card,"
-                + " c.mobile_code phonenumber, g.group_name from kh_client c left join kh_client_info i on i.cid = c.cid left join jb_sex_lst s on s.sex_id = c.sex_id"
-                + " left join kh_marriage_type m on m.marriage_type_id = i.marriage_type_id left join tt_groups g on g.group_id = i.group_id"
-                + " where (? = 0 or i.group_id = ?) and (c.name like ? or c.ccode like ? or i.identity_card like ?) order by c.cid",
-                groupId, groupId, "%" + text + "%", "%" + text + "%", "%" + text + "%");
-        }
     }
 }
