@@ -496,9 +496,9 @@ namespace CheckUpManager5
         //选择体检组合。
         private void btnComString_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e)
         {
-            // This reads the group from EditValue, while the analysis reads it from Tag. Before
-            // the first analysis groupReportBF is the unfiltered instance made in Load.
-            int iSelectedGroupID = CommonAccess.StaticTool.ToInt(txtGroup.EditValue);
+            // The group is read from Tag, where the group picker leaves it, as the analysis reads
+            // it. Before the first analysis groupReportBF is the unfiltered instance made in Load.
+            int iSelectedGroupID = CommonAccess.StaticTool.ToInt(txtGroup.Tag);
             DataTable dtBatch = groupReportBF.GetTT_BatchByGroup_id(iSelectedGroupID);
             this.lW_ConSulutControl1.GridViewDataSource = dtBatch;
             this.lW_ConSulutControl1.ITitle = "【" + txtGroup.Text + "】团体批次列表";

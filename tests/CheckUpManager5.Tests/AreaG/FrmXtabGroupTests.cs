@@ -109,5 +109,29 @@ namespace CheckUpManager5.Tests.AreaG
                 Assert.Contains("模板类型和模板内容不能为空", boxes.All);
             }
         }
+    
+
+        [Fact]
+        public void ABatchIsAnalysedAloneOnceChosen()
+        {
+            int group = Desk.Group("批次分析团体");
+            Member(group, "批次分析甲", 1, "脂肪肝");
+            Member(group, "批次分析乙", 1, "脂肪肝");
+            int batch = q.GetInt("select seq_tt_gr_batch.nextval from dual");
+            q.execSql("insert into tt_gr_batch (gr_batch_id, group_id, batch_name) values (?, ?, '一批')", batch, group);
+            q.execSql("update tj_regist set gr_batch_id = ? where reg_id = (select max(reg_id) from tj_regist where reg_group_code = ?)", batch, group);
+            using (var boxes = new MessageBoxes())
+            using (FrmXtabGroup f = Open(group, "批次分析团体"))
+            {
+                Desk.Get<CheckEdit>(f, "cheBatch").Checked = true;
+                Desk.Call(f, "btnAnalyse_Click");
+                Assert.Contains("请选择批次信息", boxes.All);
+                Desk.Call(f, "btnComString_ButtonClick", f, null);
+                Assert.Contains("共 1 条记录", boxes.All);
+                Desk.Get<ButtonEdit>(f, "btnComString").Text = batch.ToString();
+                Desk.Call(f, "btnAnalyse_Click");
+                Assert.Equal("1", Desk.Get<TextEdit>(f, "textEdit1").Text);
+            }
+        }
     }
 }
