@@ -572,6 +572,39 @@ insert into jb_fun_ctrl (function_id, ctrl_mdl_id)
 insert into jb_worker_role_function (role_id, function_id, use_flag)
   select distinct 1, fc.function_id, 1 from jb_fun_ctrl fc inner join jb_ctrl_model c on c.ctrl_mdl_id = fc.ctrl_mdl_id inner join jb_ctrl_model p on p.ctrl_mdl_id = c.father
   where p.ctrl_name in ('MainForm', 'MainDashboard') and p.father = 0 and not exists (select 1 from jb_worker_role_function r where r.role_id = 1 and r.function_id = fc.function_id);
+
+-- The materials: a store, and the dictionary entries the goods are described with (wz_zdb: 93
+-- units, 90 use classes, 91 instruments, 85 operation types, 86 use groups, 87 natures, 92 the
+-- rules consumables are used by).
+insert into g_store (g_store_id, ckbh, ckmc, place) values (1, 'CK01', '耗材库', 1);
+insert into wz_zdb (wz_zdb_id, wz_zdflb_id, name, place) values (9301, 93, '盒', 1);
+insert into wz_zdb (wz_zdb_id, wz_zdflb_id, name, place) values (9302, 93, '支', 2);
+insert into wz_zdb (wz_zdb_id, wz_zdflb_id, name, place) values (9303, 93, 'ml', 3);
+insert into wz_zdb (wz_zdb_id, wz_zdflb_id, name, place) values (9001, 90, '一次性', 1);
+insert into wz_zdb (wz_zdb_id, wz_zdflb_id, name, place) values (9002, 90, '重复使用', 2);
+insert into wz_zdb (wz_zdb_id, wz_zdflb_id, name, place) values (9101, 91, '通用', 1);
+insert into wz_zdb (wz_zdb_id, wz_zdflb_id, name, place) values (8501, 85, '领用', 1);
+insert into wz_zdb (wz_zdb_id, wz_zdflb_id, name, place) values (8601, 86, '检验', 1);
+insert into wz_zdb (wz_zdb_id, wz_zdflb_id, name, place) values (8602, 86, '检查', 2);
+insert into wz_zdb (wz_zdb_id, wz_zdflb_id, name, place) values (8701, 87, '试剂', 1);
+insert into wz_zdb (wz_zdb_id, wz_zdflb_id, name, place) values (8702, 87, '耗材', 2);
+insert into wz_zdb (wz_zdb_id, wz_zdflb_id, name, place) values (9201, 92, '按人次', 1);
+insert into wz_zdb (wz_zdb_id, wz_zdflb_id, name, place) values (9202, 92, '按测试孔数', 2);
+
+-- The outside results' import (FrmNPort): the sheet's column names, in the order barcode, item,
+-- value, state, date, doctor, summary, auditor, audit number.
+insert into jb_sys_para_lst (para_id, para_name, para_values)
+  select seq_jb_sys_para_lst.nextval, '外送项目用的列名', '体检号@#项目名称@#结果@#结果状态@#检查日期@#检查者@#小结@#审核者@#审核号' from dual;
+-- The group manager's toolbar, whose rights are those of the main window's item barLargeButtonItem3
+-- (团体客户管理), and the right to set groups' meals there (自由套餐设置), granted to the
+-- administrators' role.
+insert into jb_ctrl_model (ctrl_mdl_id, ctrl_name, name_on_ctrl, father)
+  select seq_jb_ctrl_model.nextval, n.ctrl_name, n.name_on_ctrl, c.ctrl_mdl_id from jb_ctrl_model c inner join jb_ctrl_model p on p.ctrl_mdl_id = c.father,
+  (select 'barSubItem1' ctrl_name, '团体客户管理：新建' name_on_ctrl from dual union all select 'barLargeButtonItem3', '团体客户管理：新建团体' from dual
+   union all select 'barLargeButtonItem8', '团体客户管理：新增分公司' from dual union all select 'barLargeButtonItem4', '团体客户管理：团体信息修改' from dual
+   union all select 'barLargeButtonItem2', '团体客户管理：成员组成' from dual union all select 'barLargeButtonItem5', '团体客户管理：批次管理' from dual
+   union all select '自由套餐设置', '团体客户管理：自由套餐设置' from dual) n
+  where c.ctrl_name = 'barLargeButtonItem3' and p.ctrl_name = 'MainForm';
 -- The back office's navigation items that rights turn on, under the main window's 后台管理
 -- (barBackManager): a function each under its function, granted to the administrators' role (1).
 insert into jb_ctrl_model (ctrl_mdl_id, ctrl_name, name_on_ctrl, father)
@@ -637,17 +670,6 @@ insert into jb_fun_ctrl (function_id, ctrl_mdl_id)
 insert into jb_worker_role_function (role_id, function_id, use_flag)
   select 1, fc.function_id, 1 from jb_fun_ctrl fc inner join jb_ctrl_model c on c.ctrl_mdl_id = fc.ctrl_mdl_id
   inner join jb_ctrl_model p on p.ctrl_mdl_id = c.father where p.ctrl_name = 'barBackManager';
-
--- The group manager's toolbar, whose rights are those of the main window's item barLargeButtonItem3
--- (团体客户管理), and the right to set groups' meals there (自由套餐设置), granted to the
--- administrators' role.
-insert into jb_ctrl_model (ctrl_mdl_id, ctrl_name, name_on_ctrl, father)
-  select seq_jb_ctrl_model.nextval, n.ctrl_name, n.name_on_ctrl, c.ctrl_mdl_id from jb_ctrl_model c inner join jb_ctrl_model p on p.ctrl_mdl_id = c.father,
-  (select 'barSubItem1' ctrl_name, '团体客户管理：新建' name_on_ctrl from dual union all select 'barLargeButtonItem3', '团体客户管理：新建团体' from dual
-   union all select 'barLargeButtonItem8', '团体客户管理：新增分公司' from dual union all select 'barLargeButtonItem4', '团体客户管理：团体信息修改' from dual
-   union all select 'barLargeButtonItem2', '团体客户管理：成员组成' from dual union all select 'barLargeButtonItem5', '团体客户管理：批次管理' from dual
-   union all select '自由套餐设置', '团体客户管理：自由套餐设置' from dual) n
-  where c.ctrl_name = 'barLargeButtonItem3' and p.ctrl_name = 'MainForm';
 insert into jb_function_lst (function_id, function_name, parent_id, order_id)
   select seq_jb_function_lst.nextval, c.name_on_ctrl, 0, 0 from jb_ctrl_model c where c.name_on_ctrl like '团体客户管理：%';
 insert into jb_fun_ctrl (function_id, ctrl_mdl_id)
