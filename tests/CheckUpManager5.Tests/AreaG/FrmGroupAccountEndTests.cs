@@ -87,5 +87,37 @@ namespace CheckUpManager5.Tests.AreaG
             }
             Assert.Equal(1, q.GetInt("select count(*) from sf_check_pay where group_id = ? and is_pay_all = 0", group));
         }
+    
+
+        [Fact]
+        public void AMemberNotCheckedYetIsDeletedAndOneCheckedStays()
+        {
+            int group = Desk.Group("删人团体");
+            string free = Desk.Register("删人甲", group), checkedOne = Desk.Register("删人乙", group);
+            q.execSql("update tj_check_item set is_checked = 1 where check_item_id = ?", Desk.AddItem(checkedOne, "删人检查"));
+            Groups.Charge(null, Desk.RegId(free), 40);
+            Groups.Charge(null, Desk.RegId(checkedOne), 40);
+            using (var boxes = new MessageBoxes(DialogResult.Yes))
+            using (FrmGroupAccountEnd f = new FrmGroupAccountEnd(Desk.Worker()))
+            {
+                f.Show();
+                Groups.Click(f, Desk.Get<TreeList>(f, "trlGroupStruct"), group, "trlGroupStruct_MouseClick");
+                Desk.Get<DevExpress.XtraTab.XtraTabControl>(f, "xtraTabControl1").SelectedTabPageIndex = 1;
+                Desk.Call(f, "xtraTabControl1_Click");
+                foreach (string barcode in new[] { checkedOne, free })
+                {
+                    DataTable owed = (DataTable)Desk.Get<DevExpress.XtraGrid.GridControl>(f, "grdNoselect").DataSource;
+                    DevExpress.XtraGrid.Views.Grid.GridView view = Desk.Get<DevExpress.XtraGrid.Views.Grid.GridView>(f, "grvNoselect");
+                    view.ClearSelection();
+                    view.FocusedRowHandle = view.GetRowHandle(owed.Rows.IndexOf(owed.Select("预约编号 = '" + barcode + "'")[0]));
+                    view.SelectRow(view.FocusedRowHandle);
+                    Desk.Call(f, "删除未检人员ToolStripMenuItem_Click");
+                }
+                Assert.Contains(checkedOne + " 已经体检，不能删除", boxes.All);
+                Assert.Contains("删除成功", boxes.All);
+            }
+            Assert.Equal(-1, Desk.RegId(free));
+            Assert.NotEqual(-1, Desk.RegId(checkedOne));
+        }
     }
 }
