@@ -1106,7 +1106,8 @@ create table xm_item (
 );
 
 -- ---------------------------------------------------------------- tc_com
--- The combos (组合): what is sold and checked together, in one department (ksname_id).
+-- The combos (组合): what is sold and checked together, in one department (ksname_id);
+-- is_barcodeprint 1: a barcode is printed for it.
 create sequence seq_tc_com start with 1000;
 create table tc_com (
   com_id number(10) primary key,
@@ -1118,6 +1119,7 @@ create table tc_com (
   discount number(12,4) default 1,
   applysex number(10) default 0,
   bar_gr_id number(10),
+  is_barcodeprint number(1) default 0,
   is_private number(1) default 0,
   pym varchar2(50),
   place number(10),

@@ -218,11 +218,11 @@ namespace CheckUpManager5
             if (photoDT.Rows.Count > 0)
             {
                 int ccid = CommonAccess.StaticTool.ToInt(photoDT.Rows[0]["CLIENT_CONTACT_ID"]);
-                InsertOrUpdate_JoinType(cid, 1, kh_clientBE.Mobile_code, false, ccid);//1体检编号2身份证3手机号
+                InsertOrUpdate_JoinType(cid, 1, kh_clientBE.Mobile_code, false, ccid, ccid);//1体检编号2身份证3手机号
             }
             else
             {
-                InsertOrUpdate_JoinType(cid, 1, kh_clientBE.Mobile_code, true, 0); 
+                InsertOrUpdate_JoinType(cid, 1, kh_clientBE.Mobile_code, true, 0, 0);
             }
 
             return "";

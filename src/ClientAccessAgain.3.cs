@@ -5,6 +5,7 @@ using System.Windows.Forms;
 using CheckUpBF;
 using CheckUpBE;
 using System.Data;
+using CheckUpManagerFifthly.Properties;
 using System.Management;
 using SignHelper;
 using DevExpress.XtraBars.Docking2010;

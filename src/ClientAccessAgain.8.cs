@@ -701,7 +701,7 @@ namespace CheckUpManager5
             }
             else
             {
-                this.M_bookDT.Rows.Clear();
+                M_bookDT.Rows.Clear();
             }
             // Copies the grid's current rows, so any active filter or sort on grvMeal_Select
             // affects which rows are copied.
@@ -719,7 +719,7 @@ namespace CheckUpManager5
                 dr_V["PAY_PRICE"] = dr_temp["PAY_PRICE"];
                 dr_V["DISCOUNT"] = dr_temp["DISCOUNT"];
                 dr_V["COM_TYPE_NAME"] = dr_temp["COM_TYPE_NAME"];
-                this.M_bookDT.Rows.Add(dr_V);
+                M_bookDT.Rows.Add(dr_V);
             }
             #endregion
 

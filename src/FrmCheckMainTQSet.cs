@@ -59,6 +59,12 @@ namespace CheckUpManager5
             if (i >= 0) radSex.EditValue = StaticTool.ToInt(setting.Substring(i + SexCondition.Length).Split(')')[0]);
         }
 
+        /// <summary>The company chosen in ClientAccess_SelectGroup.</summary>
+        public void SetSelectGroupData(int groupId, string groupName)
+        {
+            lueGroup.EditValue = (decimal)groupId;
+        }
+
         private void btnSave_Click(object sender, EventArgs e)
         {
             string condition = "";

@@ -36,6 +36,32 @@ namespace CheckUpBF
         }
 
         /// <summary>
+        /// Registers the client (cid) in the group's batch (RegBF.PersonReg2: the combos comIds with
+        /// their names, discounts and prices, the meal, the clerk, the work type) under the barcode
+        /// given (a booking's) or a new one (newBarcode); the group's charge checkPayId pays for it.
+        /// Returns the reg_id as text, "" with errorMessage set when it fails.
+        /// </summary>
+        public string InsertClient_discount_pay(int checkPayId, string comNames, string discounts, string prices, string workerName, decimal payPrice, decimal shouldPay,
+            decimal mealDiscount, int batchId, int cid, string barcode, int tradeTypeId, int workerId, string memo, string cardCode, decimal regDiscount, string comIds,
+            int comCount, string mealName, decimal moneyTotal, string clerkCode, string clerkName, ref string errorMessage, int workID, int mealId, decimal soldOutPrice,
+            int priceType, int workTypeId, ref string newBarcode, int groupId)
+        {
+            CheckUpBE.Tj_registBE regist = new CheckUpBE.Tj_registBE { Cid = cid, Barcode = barcode, Memo = memo, Card_code = cardCode, Discount = regDiscount, Trade_type_id = tradeTypeId, Work_Type_Id = workTypeId };
+            RegBF reg = new RegBF();
+            int regId = reg.PersonReg2(comNames, workerName, discounts, prices, regist, ref errorMessage, workID, comIds, comCount, mealName, (double)moneyTotal, clerkCode, clerkName,
+                payPrice, shouldPay, mealDiscount, mealId, soldOutPrice, priceType, ref newBarcode);
+            if (regId != 0)
+            {
+                errorMessage = reg.UpdateRegGroupInfo(regId, groupId, query.GetScalar("select group_name from tt_groups where group_id = ?", groupId), batchId);
+            }
+            if (regId != 0 && errorMessage == "")
+            {
+                errorMessage = query.Run("update sf_check_pay set reg_id = ? where check_pay_id = ?", regId, checkPayId);
+            }
+            return errorMessage == "" ? regId.ToString() : "";
+        }
+
+        /// <summary>
         /// Registers the client (cid) for an occupational check-up (RegBF.PersonZhiyeReg) in the
         /// group of the batch, whose charge checkPayId pays for it, in the occupational trade (1
         /// where there is none); returns the reg_id as text, or "0" with errorMessage set.

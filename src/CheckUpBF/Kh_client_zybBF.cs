@@ -17,7 +17,19 @@ namespace CheckUpBF
         /// <summary>The occupational trade (tj_trade_type "KEY" ZYB); -1 when there is none.</summary>
         public int ExistZybType()
         {
-            string id = query.GetScalar("select min(trade_type_id) from tj_trade_type where \"KEY\" = 'ZYB'");
+            return TradeOfKey("ZYB");
+        }
+
+        /// <summary>The health-certificate trade (tj_trade_type "KEY" JKZ); -1 when there is none.</summary>
+        public int ExistWorkType()
+        {
+            return TradeOfKey("JKZ");
+        }
+
+        /// <summary>The trade of that "KEY"; -1 when there is none.</summary>
+        int TradeOfKey(string key)
+        {
+            string id = query.GetScalar("select min(trade_type_id) from tj_trade_type where \"KEY\" = ?", key);
             return id == "" ? -1 : Convert.ToInt32(id);
         }
 
@@ -25,6 +37,18 @@ namespace CheckUpBF
         public bool IsZYB(int regId)
         {
             return query.GetInt("select count(*) from tj_regist r inner join tj_trade_type t on t.trade_type_id = r.trade_type_id where r.reg_id = ? and t.\"KEY\" = 'ZYB'", regId) > 0;
+        }
+
+        /// <summary>The registration's occupational particulars; no row when it is not an occupational check-up.</summary>
+        public DataTable GetDataByRegId(int regId)
+        {
+            return query.GetTable("select * from kh_client_zyb where regid = ?", regId);
+        }
+
+        /// <summary>Removes the registration's occupational particulars (with the registration).</summary>
+        public void DeleteByRegId(int regId)
+        {
+            query.execSql("delete from kh_client_zyb where regid = ?", regId);
         }
 
         /// <summary>Runs the caller's statement; the rows it touched.</summary>

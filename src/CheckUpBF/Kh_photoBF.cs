@@ -27,5 +27,11 @@ namespace CheckUpBF
             errorMessage = query.Try(() => query.execSql("update kh_photo set photo = ?, photo_memo = ?, modify_by = ?, modify_time = sysdate where cid = ?",
                 photo.Photo, photo.Photo_memo, workerId, photo.Cid));
         }
+
+        /// <summary>Removes the client's photo.</summary>
+        public void Delete(Kh_photoBE photo, ref string errorMessage, int workerId)
+        {
+            errorMessage = query.Try(() => query.execSql("delete from kh_photo where cid = ?", photo.Cid));
+        }
     }
 }

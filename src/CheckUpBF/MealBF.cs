@@ -218,5 +218,20 @@ namespace CheckUpBF
             }
             return message;
         }
+
+        /// <summary>The system's empty meal: the first meal in use that holds no combos (registered when no meal is chosen).</summary>
+        const string EmptyMeal = " from tc_meal m where nvl(m.use_state_id, 1) = 1 and not exists (select 1 from tc_meal_com c where c.meal_id = m.meal_id) order by m.meal_id";
+
+        /// <summary>The name of the system's empty meal; "" when there is none.</summary>
+        public string GetSysEmptyMealName()
+        {
+            return query.GetScalar("select m.meal_name" + EmptyMeal);
+        }
+
+        /// <summary>The system's empty meal; 0 when there is none.</summary>
+        public int GetSysEmptyMealId()
+        {
+            return query.GetInt("select m.meal_id" + EmptyMeal);
+        }
     }
 }

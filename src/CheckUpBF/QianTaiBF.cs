@@ -241,6 +241,12 @@ namespace CheckUpBF
             return query.GetInt("select count(*) from kh_client where ccode = ?", ccode) > 0;
         }
 
+        /// <summary>Whether a client has that identity card.</summary>
+        public bool IsShenFenZhengExist(string identityCard)
+        {
+            return query.GetInt("select count(*) from kh_client_info where identity_card = ?", identityCard) > 0;
+        }
+
         /// <summary>Whether a client of that name has that mobile number.</summary>
         public bool IsExitsSameNameAndMobile(string name, string mobile)
         {
@@ -773,6 +779,39 @@ namespace CheckUpBF
             return ccode;
         }
 
+
+        /// <summary>The client's details changed, as UpDate.</summary>
+        public void UpDate190925(CheckUpBE.Kh_clientBE client, CheckUpBE.Kh_client_infoBE info, ref string errorMessage, int workerId)
+        {
+            UpDate(client, info, ref errorMessage, workerId);
+        }
+
+        /// <summary>
+        /// Notes for the HIS the client (cid) whose account was just opened (his_change 'add');
+        /// errorMessage is set only when that fails.
+        /// </summary>
+        public void OutPutToHospital(Kh_clientBE client, Kh_client_infoBE info, string ccode, ref string errorMessage, int workerId, string mobile, int cid)
+        {
+            string err = NoteClientForHis(cid, "add", workerId);
+            if (err != "")
+            {
+                errorMessage = err;
+            }
+        }
+
+        /// <summary>Notes for the HIS that the client's details changed (his_change 'update'); "" when noted, else why not (also in errorMessage).</summary>
+        public string UpDateToHospital(int cid, ref string errorMessage)
+        {
+            errorMessage = NoteClientForHis(cid, "update", 0);
+            return errorMessage;
+        }
+
+        string NoteClientForHis(int cid, string changeType, int workerId)
+        {
+            return query.Run("insert into his_change (his_change_id, name, client_code, identity_card, change_type, is_sent, create_by, create_time)"
+                + " select seq_his_change.nextval, c.name, c.ccode, i.identity_card, ?, 0, ?, sysdate from kh_client c left join kh_client_info i on i.cid = c.cid where c.cid = ?",
+                changeType, workerId, cid);
+        }
 
         /// <summary>
         /// Notes for the HIS that a registration's guide sheet was voided (his_change, which the

@@ -15,10 +15,16 @@ namespace CheckUpBF
     {
         QueryBF query = new QueryBF();
 
-        /// <summary>A combo with its type, prices and discount, as the combo lists show it.</summary>
+        /// <summary>
+        /// A combo with its type, prices and discount, as the combo lists show it; IS_BARCODEPRINT
+        /// whether its barcode is printed, ISINBARGROUP whether it is in a tube group.
+        /// </summary>
         const string ComColumns = "select c.com_id, c.com_name, c.com_price * nvl(c.discount, 1) pay_price, nvl(c.discount, 1) discount, c.com_type_id, t.com_type_name,"
-            + " c.com_price, c.com_m_price, c.use_state_id com_use_state_id, '否' mealcom, '' memo, c.pym, c.ksname_id, c.bar_gr_id, c.applysex"
+            + " c.com_price, c.com_m_price, c.use_state_id com_use_state_id, '否' mealcom, '' memo, c.pym, " + BarcodeColumns + ", c.ksname_id, c.bar_gr_id, c.applysex"
             + " from tc_com c left join tc_com_type t on t.com_type_id = c.com_type_id";
+
+        /// <summary>The barcode columns of a combo c, in the combo lists.</summary>
+        const string BarcodeColumns = "nvl(c.is_barcodeprint, 0) is_barcodeprint, case when c.bar_gr_id in (select bar_gr_id from cx_bar_group) then 1 else 0 end isinbargroup";
 
         /// <summary>A registration's combos as the registration screens show them.</summary>
         const string PersonComColumns = "select m.com_id, m.com_name, c.com_type_id, t.com_type_name, c.com_price, c.com_m_price, m.price, m.pay_price,"
@@ -92,7 +98,7 @@ namespace CheckUpBF
         public DataTable GetComByMealID(int mealId)
         {
             return query.GetTable("select c.com_id, c.com_name, nvl(mc.price, c.com_price) pay_price, nvl(mc.discount, 1) discount, c.com_type_id, t.com_type_name,"
-                + " c.com_price, c.com_m_price, c.use_state_id com_use_state_id, '是' mealcom, '' memo, c.pym, mc.price, mc.pay_price s_price, mc.discount meal_discount"
+                + " c.com_price, c.com_m_price, c.use_state_id com_use_state_id, '是' mealcom, '' memo, c.pym, " + BarcodeColumns + ", mc.price, mc.pay_price s_price, mc.discount meal_discount"
                 + " from tc_meal_com mc inner join tc_com c on c.com_id = mc.com_id left join tc_com_type t on t.com_type_id = c.com_type_id where mc.meal_id = ? order by mc.place, c.com_id", mealId);
         }
 
@@ -116,10 +122,31 @@ namespace CheckUpBF
                 + " order by c.com_type_id, c.place, c.com_id", sexId, regId);
         }
 
-        /// <summary>The combos an earlier registration took.</summary>
+        /// <summary>
+        /// The combos an earlier registration (or booking) took, as the combo lists show them:
+        /// PAY_PRICE its price there, DISCOUNT its discount, MEALCOM 是 for those of its meal.
+        /// </summary>
         public DataTable GetPersonHistroyComList(int regId)
         {
-            return GetComHasChoice(regId);
+            return query.GetTable("select c.com_id, c.com_name, nvl(m.price, c.com_price) pay_price, nvl(m.discount, 1) discount, c.com_type_id, t.com_type_name,"
+                + " c.com_price, c.com_m_price, c.use_state_id com_use_state_id,"
+                + " case when exists (select 1 from tc_meal_com mc where mc.meal_id = m.meal_id and mc.com_id = m.com_id) then '是' else '否' end mealcom,"
+                + " '' memo, c.pym, " + BarcodeColumns + ", c.ksname_id, c.bar_gr_id, c.applysex"
+                + " from tj_person_meal m inner join tc_com c on c.com_id = m.com_id left join tc_com_type t on t.com_type_id = c.com_type_id where m.reg_id = ? order by m.person_meal_id", regId);
+        }
+
+        /// <summary>The client's earlier registrations with the meal each took (登记ID, 套餐ID, 套餐名称, 体检号, 登记日期), the latest first.</summary>
+        public DataTable GetHistoryMealInfo(int cid)
+        {
+            return query.GetTable("select r.reg_id 登记ID, m.meal_id 套餐ID, m.meal_name 套餐名称, r.barcode 体检号, to_char(r.create_time, 'yyyy-mm-dd') 登记日期 from tj_regist r"
+                + " inner join (select reg_id, max(meal_id) meal_id, max(meal_name) meal_name from tj_person_meal where meal_id is not null group by reg_id) m on m.reg_id = r.reg_id"
+                + " where r.cid = ? and r.check_state_id <> 22 order by r.reg_id desc", cid);
+        }
+
+        /// <summary>Whether the meal is for the sex (or for either).</summary>
+        public bool IsRightMeal(int mealId, int sexId)
+        {
+            return query.GetInt("select count(*) from tc_meal where meal_id = ? and nvl(applysex, 0) in (0, ?)", mealId, sexId) > 0;
         }
 
         /// <summary>The items that two or more of the combos (com_ids, comma separated) hold: com_id, item_id and the combos' prices.</summary>
@@ -382,26 +409,39 @@ namespace CheckUpBF
             string comIds, int comCount, string mealName, double shouldPay, string clerkCode, string clerkName, decimal mealPrice,
             decimal payPrice, decimal mealDiscount, int mealId, decimal soldOutPrice, int priceType, ref string barcode)
         {
+            return PersonReg2(comNames, workerName, discounts, null, regist, ref errorMessage, workerId, comIds, comCount, mealName, shouldPay, clerkCode, clerkName,
+                mealPrice, payPrice, mealDiscount, mealId, soldOutPrice, priceType, ref barcode);
+        }
+
+        /// <summary>
+        /// As PersonReg, each combo at the price the screen gives it (prices, parallel to comIds;
+        /// the combo's list price where blank), with the registration's work type.
+        /// </summary>
+        public int PersonReg2(string comNames, string workerName, string discounts, string prices, Tj_registBE regist, ref string errorMessage, int workerId,
+            string comIds, int comCount, string mealName, double shouldPay, string clerkCode, string clerkName, decimal mealPrice,
+            decimal payPrice, decimal mealDiscount, int mealId, decimal soldOutPrice, int priceType, ref string barcode)
+        {
             errorMessage = "";
             try
             {
+                object workType = regist.Work_Type_Id == 0 ? (object)DBNull.Value : regist.Work_Type_Id;
                 int regId = (regist.Barcode ?? "") == "" ? 0 : query.GetInt("select reg_id from tj_regist where barcode = ? and check_state_id = 22", regist.Barcode);
                 if (regId == 0)
                 {
                     barcode = new GivenCodeBF().GetBarCode();
                     regId = query.GetInt("select seq_tj_regist.nextval from dual");
-                    query.execSql("insert into tj_regist (reg_id, cid, barcode, reg_group_code, trade_type_id, check_state_id, card_code, discount, price_type, memo, reg_age, create_by, create_time, modify_by, modify_time)"
-                        + " select ?, c.cid, ?, nvl(i.group_id, (select min(group_id) from tt_groups where group_name = '个人')), ?, 23, ?, ?, ?, ?, timestampdiff(year, c.birthday, sysdate), ?, sysdate, ?, sysdate"
+                    query.execSql("insert into tj_regist (reg_id, cid, barcode, reg_group_code, trade_type_id, work_type_id, check_state_id, card_code, discount, price_type, memo, reg_age, create_by, create_time, modify_by, modify_time)"
+                        + " select ?, c.cid, ?, nvl(i.group_id, (select min(group_id) from tt_groups where group_name = '个人')), ?, ?, 23, ?, ?, ?, ?, timestampdiff(year, c.birthday, sysdate), ?, sysdate, ?, sysdate"
                         + " from kh_client c left join kh_client_info i on i.cid = c.cid where c.cid = ?",
-                        regId, barcode, regist.Trade_type_id, regist.Card_code, regist.Discount, priceType.ToString(), regist.Memo, workerId, workerId, regist.Cid);
+                        regId, barcode, regist.Trade_type_id, workType, regist.Card_code, regist.Discount, priceType.ToString(), regist.Memo, workerId, workerId, regist.Cid);
                 }
                 else
                 {
                     barcode = regist.Barcode;
-                    query.execSql("update tj_regist set check_state_id = 23, trade_type_id = ?, card_code = ?, discount = ?, price_type = ?, memo = ?, modify_by = ?, modify_time = sysdate where reg_id = ?",
-                        regist.Trade_type_id, regist.Card_code, regist.Discount, priceType.ToString(), regist.Memo, workerId, regId);
+                    query.execSql("update tj_regist set check_state_id = 23, trade_type_id = ?, work_type_id = ?, card_code = ?, discount = ?, price_type = ?, memo = ?, modify_by = ?, modify_time = sysdate where reg_id = ?",
+                        regist.Trade_type_id, workType, regist.Card_code, regist.Discount, priceType.ToString(), regist.Memo, workerId, regId);
                 }
-                SetPersonMeal(regId, mealId, mealName, comIds, discounts, null, workerId);
+                SetPersonMeal(regId, mealId, mealName, comIds, discounts, prices, workerId);
                 if ((clerkCode ?? "") != "")
                 {
                     UpdateYwyAfterReg(clerkCode, clerkName, regId, workerId);

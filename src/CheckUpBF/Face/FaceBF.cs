@@ -38,12 +38,24 @@ namespace CheckUpBF.Face
         /// <summary>Keeps the face in the photo under the ID card, for check-in.</summary>
         public static void SaveCheckInFace(string photoPath, string identityCard)
         {
+            SaveFace(photoPath, identityCard, "checkin");
+        }
+
+        /// <summary>Keeps the face in the photo under the ID card, for finding the client again (the registration's photo).</summary>
+        public static void SaveAllFace(string photoPath, string identityCard)
+        {
+            SaveFace(photoPath, identityCard, "all");
+        }
+
+        /// <summary>Keeps the face of that kind, in place of the same picture kept before.</summary>
+        static void SaveFace(string photoPath, string identityCard, string kind)
+        {
             if (string.IsNullOrEmpty(photoPath) || !File.Exists(photoPath)) return;
             string hash = Hash(File.ReadAllBytes(photoPath));
             QueryBF query = new QueryBF();
-            query.execSql("delete from kh_face where face_hash = ? and kind = 'checkin'", hash);
-            query.execSql("insert into kh_face (face_id, identity_card, face_hash, photo_path, kind, create_time) values (seq_kh_face.nextval, ?, ?, ?, 'checkin', sysdate)",
-                identityCard, hash, photoPath);
+            query.execSql("delete from kh_face where face_hash = ? and kind = ?", hash, kind);
+            query.execSql("insert into kh_face (face_id, identity_card, face_hash, photo_path, kind, create_time) values (seq_kh_face.nextval, ?, ?, ?, ?, sysdate)",
+                identityCard, hash, photoPath, kind);
         }
     }
 }
