@@ -403,5 +403,80 @@ namespace CheckUpBF
             errorMessage += query.Run("delete from sf_group_pay_mode where group_pay_id = ?", groupPayId);
             errorMessage += query.Run("delete from sf_group_pay where group_pay_id = ?", groupPayId);
         }
+
+        /// <summary>
+        /// The single clients' charges paid (in full or in part), with the client, his group and meal,
+        /// the list price (原价), what is charged (应收金额) and paid (已收金额); a where-clause fragment
+        /// on CREATE_TIME (the charge's time) follows.
+        /// </summary>
+        public DataTable GetPersonYSFBySql(string sqlWhere)
+        {
+            return query.GetTable("select * from (select p.check_pay_id 收费ID, r.barcode 预约单号, c.name 姓名, s.sex_name 性别, r.reg_age 年龄, g.group_name 团体名称,"
+                + " (select max(m.meal_name) from tj_person_meal m where m.reg_id = r.reg_id) 套餐名称,"
+                + " (select sum(pc.price) from sf_check_pay_com pc where pc.check_pay_id = p.check_pay_id) 原价, p.should_pay 应收金额, p.pay_price 已收金额,"
+                + " (select max(o.pay_mode_name) from sf_pay_detail d inner join sf_pay_mode o on o.pay_mode_id = d.pay_mode_id where d.check_pay_id = p.check_pay_id) 支付方式,"
+                + " p.create_time 收款时间, p.create_time"
+                + " from sf_check_pay p inner join tj_regist r on r.reg_id = p.reg_id inner join kh_client c on c.cid = r.cid"
+                + " left join jb_sex_lst s on s.sex_id = c.sex_id left join tt_groups g on g.group_id = r.reg_group_code"
+                + " where nvl(p.pay_price, 0) <> 0) v where 1 = 1 " + sqlWhere + " order by 收费ID");
+        }
+
+        /// <summary>The payments against single clients' charges, one by one; a where-clause fragment on PAY_TIME follows.</summary>
+        public DataTable getPersonPayDetailByCheckPayID(string sqlWhere)
+        {
+            return query.GetTable("select * from (select p.check_pay_id 收费ID, c.name 姓名, r.barcode 体检号, o.pay_mode_name 支付方式, d.pay_money 已收金额,"
+                + " d.card_code 票据号, w.real_name 收费员, d.create_time 收款时间, d.create_time pay_time"
+                + " from sf_check_pay p inner join sf_pay_detail d on d.check_pay_id = p.check_pay_id inner join tj_regist r on r.reg_id = p.reg_id"
+                + " inner join kh_client c on c.cid = r.cid left join sf_pay_mode o on o.pay_mode_id = d.pay_mode_id"
+                + " left join jb_worker_lst w on w.worker_id = d.create_by) v where 1 = 1 " + sqlWhere + " order by 收费ID, 收款时间");
+        }
+
+        /// <summary>The payments against groups' charges (a batch's, without a registration); a condition on PAY_TIME follows.</summary>
+        const string GroupPayments = "select * from (select p.check_pay_id 收费ID, g.group_name 团体名称, t.pay_type_name 缴费类型, o.pay_mode_name 支付方式,"
+            + " d.pay_money 实收价, d.card_code 票据号, d.create_time 收款时间, d.create_time pay_time"
+            + " from sf_check_pay p inner join sf_pay_detail d on d.check_pay_id = p.check_pay_id left join tt_groups g on g.group_id = p.group_id"
+            + " left join sf_pay_type t on t.pay_type_id = p.pay_type_id left join sf_pay_mode o on o.pay_mode_id = d.pay_mode_id"
+            + " where p.reg_id is null) v where 1 = 1 ";
+
+        /// <summary>The payments against groups' charges, one by one; a where-clause fragment on PAY_TIME follows.</summary>
+        public DataTable getGRDetailByGrPayID(string sqlWhere)
+        {
+            return query.GetTable(GroupPayments + sqlWhere + " order by 收费ID, 收款时间");
+        }
+
+        /// <summary>What groups paid, by group, kind of payment and way (汇总价); a where-clause fragment on PAY_TIME follows.</summary>
+        public DataTable getGRCountByGrPayID(string sqlWhere)
+        {
+            return query.GetTable("select 团体名称, 缴费类型, 支付方式, sum(实收价) 汇总价 from (" + GroupPayments + sqlWhere + ") x"
+                + " group by 团体名称, 缴费类型, 支付方式 order by 团体名称, 缴费类型, 支付方式");
+        }
+
+        /// <summary>
+        /// The groups' charges paid (in full or in part), with the batch, its people (人数) and meals,
+        /// what is charged (原价) and paid (实收价); a where-clause fragment on CREATE_TIME follows.
+        /// </summary>
+        public DataTable GetSFForJF(string sqlWhere)
+        {
+            return query.GetTable("select * from (select p.check_pay_id 收费ID, p.check_pay_id 收费记录号, p.group_id 团体编码, g.group_name 团体名称,"
+                + " b.batch_name 批次号, p.pay_type_id 缴费类型编号, t.pay_type_name 缴费类型,"
+                + " (select max(m.meal_name) from tj_person_meal m inner join tj_regist r on r.reg_id = m.reg_id where r.gr_batch_id = p.gr_batch_id) 套餐名称,"
+                + " (select count(*) from tj_regist r where r.gr_batch_id = p.gr_batch_id) 人数, p.memo 检查项目, p.should_pay 原价, p.pay_price 实收价,"
+                + " p.create_time 收款时间, p.create_time"
+                + " from sf_check_pay p left join tt_groups g on g.group_id = p.group_id left join tt_gr_batch b on b.gr_batch_id = p.gr_batch_id"
+                + " left join sf_pay_type t on t.pay_type_id = p.pay_type_id where p.reg_id is null and nvl(p.pay_price, 0) <> 0) v where 1 = 1 " + sqlWhere + " order by 收费ID");
+        }
+
+        /// <summary>The names of the people of the group charge's batch, joined by 、.</summary>
+        public string GetSFPersonNameForJF(int checkPayId)
+        {
+            DataTable names = query.GetTable("select c.name from sf_check_pay p inner join tj_regist r on r.gr_batch_id = p.gr_batch_id"
+                + " inner join kh_client c on c.cid = r.cid where p.check_pay_id = ? order by r.reg_id", checkPayId);
+            System.Collections.Generic.List<string> list = new System.Collections.Generic.List<string>();
+            foreach (DataRow row in names.Rows)
+            {
+                list.Add(row["NAME"].ToString());
+            }
+            return string.Join("、", list.ToArray());
+        }
     }
 }
