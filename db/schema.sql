@@ -1471,7 +1471,8 @@ create table ka_card_type (
 );
 
 -- ---------------------------------------------------------------- ka_card_type_detail
--- The cards sold: card_state 1 in use; now_money is what is left on the card.
+-- The cards sold: card_state 1 in use; now_money is what is left on the card; lkr_id the worker
+-- who took the card (领卡人), address the unit that issued it.
 create sequence seq_ka_card_type_detail start with 100;
 create table ka_card_type_detail (
   card_type_detail_id number(10) primary key,
@@ -1486,6 +1487,8 @@ create table ka_card_type_detail (
   end_time date,
   owner_name varchar2(50),
   phone varchar2(50),
+  address varchar2(200),
+  lkr_id number(10),
   cid number(10),
   use_state_id number(10) default 1,
   memo varchar2(400),
@@ -1494,6 +1497,12 @@ create table ka_card_type_detail (
   modify_by number(10),
   modify_time date
 );
+
+-- ---------------------------------------------------------------- ka_card
+-- The cards sold as the batch card screen reads them: its id (card_id) and the money on it.
+create view ka_card as
+  select card_type_detail_id card_id, card_code, now_money money, card_type_id, card_state, owner_name
+  from ka_card_type_detail;
 
 -- ---------------------------------------------------------------- wj_qst_item_type
 -- The types of questionnaire items, a tree by father.

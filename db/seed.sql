@@ -181,6 +181,7 @@ insert into jb_worker_lst (worker_id, worker_name, real_name, password, use_flag
 -- Dictionaries.
 insert into qt_use_state (use_state_id, use_state_name, place) values (1, '使用', 1);
 insert into qt_use_state (use_state_id, use_state_name, place) values (2, '停用', 2);
+insert into ka_card_type (card_type_id, card_type_name, persons, place) values (1, '会员卡', 1, 1);
 insert into jb_sex_lst (sex_id, sex_name, pym, place) values (1, '男', 'N', 1);
 insert into jb_sex_lst (sex_id, sex_name, pym, place) values (2, '女', 'N', 2);
 insert into jb_sex_lst (sex_id, sex_name, pym, place) values (0, '不限', 'BX', 3);

@@ -44,5 +44,11 @@ namespace CheckUpBF
         {
             return IsHavePower("修改客户信息", workerId);
         }
+
+        /// <summary>Whether the worker may change the settled money (结算金额) of a card made already (control 修改卡结算金额).</summary>
+        public bool IsCanModifyCardRealMoeny(int workerId)
+        {
+            return IsHavePower("修改卡结算金额", workerId);
+        }
     }
 }

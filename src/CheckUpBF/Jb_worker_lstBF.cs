@@ -35,6 +35,12 @@ namespace CheckUpBF
             return query.GetTable(PickColumns + " where w.use_flag = 1 and w.group_id in (select group_id from jb_wk_group_lst where group_name = '业务员') order by w.worker_name");
         }
 
+        /// <summary>The salesmen whose use flag is that one (1 in use, 0 not).</summary>
+        public DataTable GetAll_YWY_Wei(int useFlag)
+        {
+            return query.GetTable(PickColumns + " where w.use_flag = ? and w.group_id in (select group_id from jb_wk_group_lst where group_name = '业务员') order by w.worker_name", useFlag);
+        }
+
         /// <summary>The workers in use.</summary>
         public DataTable GetAll_Wei()
         {

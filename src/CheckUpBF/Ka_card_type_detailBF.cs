@@ -92,5 +92,85 @@ namespace CheckUpBF
             query.execSql("insert into ka_card_log (card_log_id, card_code, log_kind, money, before_money, after_money, memo, worker_id, worker_ip, create_time)"
                 + " values (seq_ka_card_log.nextval, ?, ?, ?, ?, ?, ?, ?, ?, sysdate)", cardCode, kind, money, before, after, memo, workerId, workerIp);
         }
+
+        /// <summary>The card types in use: CARD_TYPE_DETAIL_ID (the type's id), CARD_TYPE_NAME, PERSONS.</summary>
+        public DataTable GetAllQT()
+        {
+            return query.GetTable("select card_type_id card_type_detail_id, card_type_name, persons from ka_card_type where nvl(use_state_id, 1) = 1 order by place, card_type_id");
+        }
+
+        /// <summary>Every card type: CARD_TYPE_NAME, CARD_TYPE_DETAIL_ID (the type's id), PERSONS and its use state.</summary>
+        public DataTable GetAll()
+        {
+            return query.GetTable("select card_type_name, card_type_id card_type_detail_id, persons, use_state_id from ka_card_type order by place, card_type_id");
+        }
+
+        /// <summary>
+        /// Makes the card of that code, or changes it where the code is taken (its money then moves
+        /// the balance by as much), and logs what it was and is; the card's id.
+        /// </summary>
+        public string CardInsert(string cardCode, int cardTypeId, int workerId, int lkrId, int stateId, string pwd, decimal money, decimal realMoney, string memo,
+            string phone, string ownerName, string address, string before, string after, string workerIp, string endTime, string startTime)
+        {
+            int id = query.GetInt("select nvl(max(card_type_detail_id), 0) from ka_card_type_detail where card_code = ?", cardCode);
+            if (id == 0)
+            {
+                id = query.GetInt("select seq_ka_card_type_detail.nextval from dual");
+                query.execSql("insert into ka_card_type_detail (card_type_detail_id, card_type_id, card_code, card_pwd, card_state, card_money, real_money, now_money, start_time, end_time,"
+                    + " owner_name, phone, address, lkr_id, memo, create_by, create_time, modify_by, modify_time) values (?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, sysdate, ?, sysdate)",
+                    id, cardTypeId, cardCode, pwd, stateId, money, realMoney, money, Convert.ToDateTime(startTime), Convert.ToDateTime(endTime),
+                    ownerName, phone, address, lkrId, memo, workerId, workerId);
+            }
+            else
+            {
+                query.execSql("update ka_card_type_detail set card_type_id = ?, card_pwd = ?, card_state = ?, now_money = nvl(now_money, 0) + ? - nvl(card_money, 0), card_money = ?,"
+                    + " real_money = ?, start_time = ?, end_time = ?, owner_name = ?, address = ?, lkr_id = ?, memo = ?, modify_by = ?, modify_time = sysdate where card_type_detail_id = ?",
+                    cardTypeId, pwd, stateId, money, money, realMoney, Convert.ToDateTime(startTime), Convert.ToDateTime(endTime), ownerName, address, lkrId, memo, workerId, id);
+            }
+            query.execSql("insert into jb_log (log_id, worker_id, worker_name, worker_ip, content_before_operate, content_after_operate, create_by, create_time)"
+                + " values (seq_jb_log.nextval, ?, (select real_name from jb_worker_lst where worker_id = ?), ?, ?, ?, ?, sysdate)", workerId, workerId, workerIp, before, after, workerId);
+            return id.ToString();
+        }
+
+        /// <summary>
+        /// The card of that code as the card screen fills its editors: NAME, MONEY, POV_DOWN and
+        /// POV_UP (valid from, to), PASSWORD, CARD_TYPE_DETAIL_ID (its type), MODIFY_BY and KLQR
+        /// (the worker who took it), card_state and use_state_name, ADDRESS, REAL_MONEY, MEMO.
+        /// </summary>
+        public DataTable getCardDataBCard_Code(string cardCode)
+        {
+            return query.GetTable("select t.card_code, t.owner_name name, t.card_money money, t.now_money, t.start_time pov_down, t.end_time pov_up, t.card_pwd password,"
+                + " t.card_type_id card_type_detail_id, k.card_type_name, t.lkr_id modify_by, w.real_name klqr, t.card_state, u.use_state_name, t.address, t.real_money, t.memo"
+                + " from ka_card_type_detail t left join ka_card_type k on k.card_type_id = t.card_type_id left join jb_worker_lst w on w.worker_id = t.lkr_id"
+                + " left join qt_use_state u on u.use_state_id = t.card_state where t.card_code = ?", cardCode);
+        }
+
+        /// <summary>The receipt of a card: the centre (Hospital) and the card with the money paid (UserInfo).</summary>
+        public DataSet GetPiaoJu(string money, string cardCode, int copies, string cardId)
+        {
+            DataTable user = query.GetTable("select t.card_code 卡号, t.owner_name 姓名, k.card_type_name 卡类型, ? 金额, t.end_time 有效期, w.real_name 收款人, sysdate 收款时间, ? 联数"
+                + " from ka_card_type_detail t left join ka_card_type k on k.card_type_id = t.card_type_id left join jb_worker_lst w on w.worker_id = t.create_by"
+                + " where t.card_type_detail_id = ?", money, copies, CommonAccess.StaticTool.ToInt(cardId));
+            return Receipt(user);
+        }
+
+        /// <summary>The receipt of a batch of cards made for a group: its heading, money, range of codes, type and validity.</summary>
+        public DataSet GetPiaoJu(string heading, string money, string cardRange, int copies, string payee, string maker, string endDate, string cardType)
+        {
+            DataTable user = query.GetTable("select ? 姓名, ? 卡号, ? 卡类型, ? 金额, ? 有效期, ? 收款人, ? 制单人, sysdate 收款时间, ? 联数 from dual",
+                heading, cardRange, cardType, money, endDate, payee, maker, copies);
+            return Receipt(user);
+        }
+
+        DataSet Receipt(DataTable user)
+        {
+            DataSet set = new DataSet();
+            DataTable hospital = new Kh_hospitalBF().GetHospital();
+            hospital.TableName = "Hospital";
+            user.TableName = "UserInfo";
+            set.Tables.Add(hospital);
+            set.Tables.Add(user);
+            return set;
+        }
     }
 }

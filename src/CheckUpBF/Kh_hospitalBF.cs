@@ -26,5 +26,11 @@ namespace CheckUpBF
             }
             return query.Run("update kh_hospital set hospital_code = ?, hospital_name = ?, address = ?, phone = ? where hospital_id = 1", code, name, address, phone);
         }
+
+        /// <summary>The centre's row of that id (HOSPITAL_NAME, ADDRESS, PHONE).</summary>
+        public DataTable GetDateByID(int hospitalId)
+        {
+            return query.GetTable("select * from kh_hospital where hospital_id = ?", hospitalId);
+        }
     }
 }

@@ -1,0 +1,121 @@
+using System.Windows.Forms;
+using CheckUpBF;
+using CheckUpManager5.Tests.AreaC;
+using DevExpress.XtraEditors;
+using Xunit;
+
+namespace CheckUpManager5.Tests.AreaI
+{
+    /// <summary>会员卡的创建 (FrmSCarCreate, as the main window opens it) and 批量创建卡 (FrmPLSCarCreate).</summary>
+    public class CardCreateTests
+    {
+        readonly QueryBF q = new QueryBF();
+
+        /// <summary>A salesman in use, who takes the cards (领卡人).</summary>
+        int Salesman()
+        {
+            int id = q.GetInt("select seq_jb_worker_lst.nextval from dual");
+            q.execSql("insert into jb_worker_lst (worker_id, worker_name, real_name, group_id, use_flag) values (?, ?, '钱业务', 2, 1)", id, "ywy" + id);
+            return id;
+        }
+
+        /// <summary>A code no card has.</summary>
+        string Code()
+        {
+            return "9" + q.GetInt("select seq_ka_card_type_detail.nextval from dual") + "0";
+        }
+
+        static FrmSCarCreate Open()
+        {
+            FrmSCarCreate f = FrmSCarCreate.Init_FrmSCarCreate(6, "管理员", "127.0.0.1");
+            f.Show();
+            return f;
+        }
+
+        static string Save(XtraForm f)
+        {
+            using (MessageBoxes boxes = new MessageBoxes(DialogResult.Yes))
+            {
+                Desk.Call(f, "btnAddAndClear_Click", null, System.EventArgs.Empty);
+                return boxes.All;
+            }
+        }
+
+        [Fact]
+        public void ACardIsMadeForTheSalesmanThenItsMoneyChanged()
+        {
+            int salesman = Salesman();
+            string code = Code();
+            FrmSCarCreate f = Open();
+            Desk.Get<LookUpEdit>(f, "cmbLkr").EditValue = salesman;
+            Desk.Get<ButtonEdit>(f, "txtKcode").Text = code;
+            Desk.Get<TextEdit>(f, "txtName").Text = "李会员";
+            Desk.Get<TextEdit>(f, "txtMoney").Text = "500";
+            Desk.Get<TextEdit>(f, "txtAccountMoney").Text = "450";
+            Assert.Contains("保存卡信息成功", Save(f));
+            Assert.Equal(500m, decimal.Parse(q.GetScalar("select now_money from ka_card_type_detail where card_code = ? and lkr_id = ? and owner_name = '李会员'", code, salesman)));
+
+            Desk.Get<ButtonEdit>(f, "txtKcode").Text = code;
+            using (new MessageBoxes(DialogResult.Yes))
+            {
+                Desk.Call(f, "txtKcode_KeyDown", null, new KeyEventArgs(Keys.Return));
+            }
+            Assert.Equal("李会员", Desk.Get<TextEdit>(f, "txtName").Text);
+            Desk.Get<TextEdit>(f, "txtMoney").Text = "600";
+            Save(f);
+            Assert.Equal(600m, decimal.Parse(q.GetScalar("select now_money from ka_card_type_detail where card_code = ?", code)));
+            Assert.Equal(1, q.GetInt("select count(*) from ka_card_type_detail where card_code = ?", code));
+            f.Close();
+        }
+
+        [Fact]
+        public void ACardWithoutCodeOrOutOfUseIsRefusedAndABatchSkipsTheTickedDigits()
+        {
+            Salesman();
+            FrmSCarCreate f = Open();
+            Desk.Get<TextEdit>(f, "txtMoney").Text = "100";
+            Assert.Contains("卡号不能为空", Save(f));
+
+            string code = Code();
+            q.execSql("insert into ka_card_type_detail (card_type_detail_id, card_type_id, card_code, card_state) values (seq_ka_card_type_detail.nextval, 1, ?, 2)", code);
+            Desk.Get<ButtonEdit>(f, "txtKcode").Text = code;
+            using (MessageBoxes boxes = new MessageBoxes(DialogResult.Yes))
+            {
+                Desk.Call(f, "txtKcode_KeyDown", null, new KeyEventArgs(Keys.Return));
+                Assert.Contains("此卡已经停用", boxes.All);
+            }
+
+            string prefix = "P" + Code().Replace("3", "C").Replace("4", "D").Replace("7", "G");
+            Desk.Get<CheckEdit>(f, "chkDzzk").Checked = true;
+            Desk.Get<CheckEdit>(f, "chkfour").Checked = true;
+            Desk.Get<TextEdit>(f, "txtStartString").Text = prefix;
+            Desk.Get<TextEdit>(f, "txtStartNumber").Text = "02";
+            Desk.Get<TextEdit>(f, "txtEndNumber").Text = "05";
+            Desk.Get<TextEdit>(f, "txtMoney").Text = "100";
+            Assert.Contains("批量保存完成", Save(f));
+            Assert.Equal(prefix + "02," + prefix + "03," + prefix + "05",
+                new global::Common.Tools().GetTabelToString(q.GetTable("select card_code from ka_card_type_detail where card_code like ? order by card_code", prefix + "%")));
+            f.Close();
+        }
+
+        [Fact]
+        public void ARangeOfCardsIsMadeOnceAndATakenCodeStopsTheNext()
+        {
+            Salesman();
+            int start = 700000 + q.GetInt("select seq_ka_card_type_detail.nextval from dual") * 10;
+            FrmPLSCarCreate f = new FrmPLSCarCreate(6, "127.0.0.1");
+            f.Show();
+            Desk.Get<TextEdit>(f, "txtKcode").Text = start.ToString();
+            Desk.Get<TextEdit>(f, "textCode2").Text = (start + 2).ToString();
+            Desk.Get<TextEdit>(f, "txtMoney").Text = "200";
+            Assert.Contains("创建成功", Save(f));
+            Assert.Equal(600m, decimal.Parse(q.GetScalar("select sum(money) from ka_card where card_code between ? and ?", start.ToString(), (start + 2).ToString())));
+
+            Desk.Get<TextEdit>(f, "txtKcode").Text = (start + 2).ToString();
+            Desk.Get<TextEdit>(f, "textCode2").Text = (start + 3).ToString();
+            Assert.Contains("已存在的卡号：" + (start + 2), Save(f));
+            Assert.Equal(0, q.GetInt("select count(*) from ka_card where card_code = ?", (start + 3).ToString()));
+            f.Close();
+        }
+    }
+}
