@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Data;
 
 namespace CheckUpBF
@@ -299,25 +300,8 @@ namespace CheckUpBF
         /// <summary>The group tree (as GetAll_GroupManager) cut to the groups with charges not settled yet and the groups above them.</summary>
         public DataTable GetGroupAccoupNoEndInfoAll()
         {
-            DataTable groups = new Tt_groupsBF().GetAll_GroupManager();
             DataTable owing = query.GetTable("select distinct nvl(p.group_id, r.reg_group_code) group_id from sf_check_pay p left join tj_regist r on r.reg_id = p.reg_id where " + Unsettled);
-            System.Collections.Generic.List<string> keep = new System.Collections.Generic.List<string>();
-            foreach (DataRow row in owing.Rows)
-            {
-                for (DataRow[] up = groups.Select("GROUP_ID = " + row["GROUP_ID"]); up.Length > 0 && !keep.Contains(up[0]["GROUP_ID"].ToString()); up = groups.Select("GROUP_ID = " + up[0]["FATHER"]))
-                {
-                    keep.Add(up[0]["GROUP_ID"].ToString());
-                }
-            }
-            DataTable result = groups.Clone();
-            foreach (DataRow row in groups.Rows)
-            {
-                if (keep.Contains(row["GROUP_ID"].ToString()))
-                {
-                    result.ImportRow(row);
-                }
-            }
-            return result;
+            return new Tt_groupsBF().GetBranchesOf(owing);
         }
 
         /// <summary>The settlements of the group.</summary>
@@ -477,6 +461,69 @@ namespace CheckUpBF
                 list.Add(row["NAME"].ToString());
             }
             return string.Join("、", list.ToArray());
+        }
+        /// <summary>
+        /// The single clients' charges of the account query (收费类型, 收费价格, 已缴金额, 未缴金额 and a
+        /// column a way of paying) summed kind by kind (收费类型) with a 合计 row: 人次 and the money.
+        /// </summary>
+        public DataTable GetPersonAccountCountInfo_LW(DataTable charges, System.Collections.ArrayList payNames)
+        {
+            List<string> money = new List<string> { "收费价格", "已缴金额", "未缴金额" };
+            foreach (object name in payNames)
+            {
+                money.Add(name.ToString().Trim());
+            }
+            return SumBy(charges, "收费类型", money, null);
+        }
+
+        /// <summary>
+        /// The group clients' charges of the account query summed group by group (团体) with a 合计
+        /// row: 团体名称, the meals used (使用套餐), 人次, 收费价格, 已缴金额, 未缴金额.
+        /// </summary>
+        public DataTable GetGroupAccountCountInfo_LW(DataTable charges)
+        {
+            return SumBy(charges, "团体", new List<string> { "收费价格", "已缴金额", "未缴金额" }, "套餐名称");
+        }
+
+        /// <summary>The rows summed by the value of a column: 人次 and the money columns the rows have, the distinct texts of another column (使用套餐), and a 合计 row.</summary>
+        static DataTable SumBy(DataTable charges, string keyColumn, List<string> money, string textColumn)
+        {
+            DataTable sums = new DataTable();
+            sums.Columns.Add(keyColumn == "团体" ? "团体名称" : keyColumn, typeof(string));
+            if (textColumn != null)
+            {
+                sums.Columns.Add("使用套餐", typeof(string));
+            }
+            sums.Columns.Add("人次", typeof(int));
+            money = money.FindAll(c => charges.Columns.Contains(c));
+            foreach (string column in money)
+            {
+                sums.Columns.Add(column, typeof(decimal));
+            }
+            DataRow total = sums.NewRow();
+            total[0] = "合计";
+            total["人次"] = 0;
+            foreach (DataRow charge in charges.Rows)
+            {
+                string key = charge[keyColumn].ToString();
+                DataRow[] found = sums.Select(sums.Columns[0].ColumnName + " = '" + key.Replace("'", "''") + "'");
+                DataRow row = found.Length > 0 ? found[0] : sums.Rows.Add(key);
+                row["人次"] = (row["人次"] == DBNull.Value ? 0 : (int)row["人次"]) + 1;
+                total["人次"] = (int)total["人次"] + 1;
+                foreach (string column in money)
+                {
+                    decimal value = CommonAccess.StaticTool.ToDecimal(charge[column]);
+                    row[column] = (row[column] == DBNull.Value ? 0 : (decimal)row[column]) + value;
+                    total[column] = (total[column] == DBNull.Value ? 0 : (decimal)total[column]) + value;
+                }
+                string text = textColumn == null ? "" : charge[textColumn].ToString();
+                if (text != "" && !("," + row["使用套餐"] + ",").Contains("," + text + ","))
+                {
+                    row["使用套餐"] = row["使用套餐"] == DBNull.Value ? text : row["使用套餐"] + "," + text;
+                }
+            }
+            sums.Rows.Add(total);
+            return sums;
         }
     }
 }

@@ -143,5 +143,91 @@ namespace CheckUpBF
                 + " and modify_by in " + QueryBF.IdList(doctorIds) + " and modify_time >= to_date(?, 'yyyy-mm-dd') and modify_time < to_date(?, 'yyyy-mm-dd') + interval 1 day"
                 + " group by modify_by", beginDate, endDate);
         }
+        /// <summary>
+        /// The registrations' charges as the account query lists them, a row a charge: 类型 (团体 for
+        /// a registration a group sent, else 个人), the client, group (团体ID), batch and guide sheet,
+        /// 收费类型, 收费价格 (charged), 已缴金额 (paid), and the times 发生时间 (charged), 签到时间
+        /// (checked in) and 审核时间 (the account checked); a where-clause fragment follows.
+        /// </summary>
+        const string AccountPays = "select * from (select p.check_pay_id 收费编号, r.reg_id 登记ID,"
+            + " case when g.group_name is null or g.group_name = '个人' then '个人' else '团体' end 类型, c.ccode 客户编号, c.name 姓名,"
+            + " s.sex_name 性别, r.reg_age 年龄, c.memo 客户备注, r.memo 登记备注, r.reg_group_code 团体ID, g.group_name 团体, b.batch_name 批次,"
+            + " r.barcode 预约编号, r.barcode 体检号, r.card_code 卡号, decode(r.guide_b_state_id, 2, '已回收', 3, '作废', '未回收') 指引单状态,"
+            + " t.pay_type_name 收费类型, (select max(m.meal_name) from tj_person_meal m where m.reg_id = r.reg_id) 套餐名称,"
+            + " p.should_pay 收费价格, nvl(p.pay_price, 0) 已缴金额, decode(p.is_pay_all, 1, '是', '否') 是否缴费完成,"
+            + " decode(r.account_end_state, 1, '已结账', '未结账') 结账状态, k.clerk_name 业务员, p.create_time 发生时间,"
+            + " (select max(i.check_in_date) from tj_check_in i where i.reg_id = r.reg_id) 签到时间, p.account_chk_time 审核时间"
+            + " from sf_check_pay p inner join tj_regist r on r.reg_id = p.reg_id inner join kh_client c on c.cid = r.cid"
+            + " left join jb_sex_lst s on s.sex_id = c.sex_id left join tt_groups g on g.group_id = r.reg_group_code"
+            + " left join tt_gr_batch b on b.gr_batch_id = r.gr_batch_id left join sf_pay_type t on t.pay_type_id = p.pay_type_id"
+            + " left join tj_reg_clerk k on k.reg_id = r.reg_id) v where 1 = 1 ";
+
+        /// <summary>The charges the where-clause fragment (on the columns of the list) chooses.</summary>
+        public DataTable getAllAccountPay(string sqlWhere)
+        {
+            return query.GetTable(AccountPays + sqlWhere + " order by 收费编号");
+        }
+
+        /// <summary>The charges of the clients whose name holds the text.</summary>
+        public DataTable getAllAccountPayByName(string name)
+        {
+            return query.GetTable(AccountPays + " and 姓名 like ? order by 收费编号", "%" + name + "%");
+        }
+
+        /// <summary>
+        /// Adds to the charges (收费编号) a column for each way they were paid in, holding what each
+        /// charge took that way; names gets the ways' names.
+        /// </summary>
+        public DataTable getAllAccountZFFS(DataTable charges, ref System.Collections.ArrayList names)
+        {
+            List<string> ids = new List<string> { "0" };
+            foreach (DataRow row in charges.Rows)
+            {
+                ids.Add(Convert.ToInt64(row["收费编号"]).ToString());
+            }
+            DataTable paid = query.GetTable("select d.check_pay_id, o.pay_mode_name, sum(d.pay_money) pay_money from sf_pay_detail d"
+                + " inner join sf_pay_mode o on o.pay_mode_id = d.pay_mode_id where d.check_pay_id in (" + string.Join(",", ids.ToArray()) + ")"
+                + " group by d.check_pay_id, o.pay_mode_name, o.place order by o.place");
+            foreach (DataRow pay in paid.Rows)
+            {
+                string name = pay["PAY_MODE_NAME"].ToString();
+                if (!charges.Columns.Contains(name))
+                {
+                    charges.Columns.Add(name, typeof(decimal));
+                    names.Add(name);
+                }
+                foreach (DataRow row in charges.Select("收费编号 = " + pay["CHECK_PAY_ID"]))
+                {
+                    row[name] = pay["PAY_MONEY"];
+                }
+            }
+            return charges;
+        }
+
+        /// <summary>The combos of the registration with an item not checked yet, joined by commas.</summary>
+        public string GetNoCheckedComList(int regId, string chargeType)
+        {
+            DataTable combos = query.GetTable("select distinct m.com_name from tj_person_meal m where m.reg_id = ? and exists (select 1 from tj_check_item i"
+                + " where i.reg_id = m.reg_id and i.com_id = m.com_id and nvl(i.is_checked, 0) = 0) order by m.com_name", regId);
+            List<string> list = new List<string>();
+            foreach (DataRow row in combos.Rows)
+            {
+                list.Add(row["COM_NAME"].ToString());
+            }
+            return string.Join(",", list.ToArray());
+        }
+
+        /// <summary>Every group as a tree (GROUP_ID, GROUP_NAME, FATHER, PYM), the group 个人 with them.</summary>
+        public DataTable GetAllGroupsAndGr()
+        {
+            return new Tt_groupsBF().GetAll_GroupManager();
+        }
+
+        /// <summary>The groups whose registrations have charges, with the groups above them, as a tree.</summary>
+        public DataTable GetAllGroupsAndGrByAccount()
+        {
+            DataTable charged = query.GetTable("select distinct r.reg_group_code group_id from sf_check_pay p inner join tj_regist r on r.reg_id = p.reg_id where r.reg_group_code is not null");
+            return new Tt_groupsBF().GetBranchesOf(charged);
+        }
     }
 }

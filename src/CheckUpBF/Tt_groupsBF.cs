@@ -140,6 +140,29 @@ namespace CheckUpBF
             return query.GetTable(Manager + " order by place, group_id");
         }
 
+        /// <summary>The group tree (as GetAll_GroupManager) cut to the groups listed (GROUP_ID) and the groups above them.</summary>
+        public DataTable GetBranchesOf(DataTable groupIds)
+        {
+            DataTable groups = GetAll_GroupManager();
+            System.Collections.Generic.List<string> keep = new System.Collections.Generic.List<string>();
+            foreach (DataRow row in groupIds.Rows)
+            {
+                for (DataRow[] up = groups.Select("GROUP_ID = " + row["GROUP_ID"]); up.Length > 0 && !keep.Contains(up[0]["GROUP_ID"].ToString()); up = groups.Select("GROUP_ID = " + up[0]["FATHER"]))
+                {
+                    keep.Add(up[0]["GROUP_ID"].ToString());
+                }
+            }
+            DataTable result = groups.Clone();
+            foreach (DataRow row in groups.Rows)
+            {
+                if (keep.Contains(row["GROUP_ID"].ToString()))
+                {
+                    result.ImportRow(row);
+                }
+            }
+            return result;
+        }
+
         /// <summary>The groups whose name holds the text.</summary>
         public DataTable GetGroupByName(string name)
         {

@@ -15,7 +15,7 @@ namespace DevExpress.XtraWaitForm
         {
             Controls.Add(bar);
             Appearance.Changed += (s, e) => Appearance.ApplyTo(this);
-            SetStyle(ControlStyles.ResizeRedraw, true);
+            SetStyle(ControlStyles.ResizeRedraw | ControlStyles.SupportsTransparentBackColor, true);
         }
 
         protected override Size DefaultSize { get { return new Size(246, 66); } }
