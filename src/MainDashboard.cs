@@ -230,8 +230,9 @@ namespace CheckUpManager5
                 }
 
                 // Runs on both paths and after the catch, so the today table is set up even when
-                // server time, sizing or first data loading threw.
-                Init_TodayDataTable();
+                // server time, sizing or first data loading threw (and left it without columns).
+                if (todayDT.Columns.Count == 0)
+                    Init_TodayDataTable();
             }
         }
         //主面板初始化数据执行
