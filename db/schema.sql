@@ -1729,6 +1729,30 @@ create table report_m_iils (
   modify_time date
 );
 
+-- ---------------------------------------------------------------- report_m_abnormitys
+-- The abnormal results that the statistics count: yc_type 1 an item's (item_id) result flagged
+-- abnormal, 2 a finding of the chief check (zj_mc_detail.advicename) of that name.
+create sequence seq_report_m_abnormitys start with 100;
+create table report_m_abnormitys (
+  report_m_abnormitys_id number(10) primary key,
+  abnormity_name varchar2(200),
+  yc_type number(2) default 1,
+  item_id number(10),
+  place number(10)
+);
+
+-- ---------------------------------------------------------------- report_setting
+-- The fixed parts of the group report (报表封面, 目录, 服务机构, 服务理念, 主要仪器) and their text.
+create sequence seq_report_setting start with 100;
+create table report_setting (
+  report_setting_id number(10) primary key,
+  setting_name varchar2(50),
+  content clob,
+  place number(10),
+  modify_by number(10),
+  modify_time date
+);
+
 -- ---------------------------------------------------------------- report_m_iils_detial
 -- Other names of illnesses: conclusions that count as the illness.
 create sequence seq_report_m_iils_detial start with 100;

@@ -701,3 +701,8 @@ insert into jb_worker_role_function (role_id, function_id, use_flag)
   select distinct 1, fc.function_id, 1 from jb_fun_ctrl fc inner join jb_ctrl_model c on c.ctrl_mdl_id = fc.ctrl_mdl_id
   where c.ctrl_name in ('btnView', 'btnPrint', 'simpleButton3', 'simpleButton2', 'btnReportSingle', '合并客户档案', 'showMenoy')
   and not exists (select 1 from jb_worker_role_function r where r.role_id = 1 and r.function_id = fc.function_id);
+insert into report_setting (report_setting_id, setting_name, content, place) values (1, '报表封面', '', 1);
+insert into report_setting (report_setting_id, setting_name, content, place) values (2, '目录', '一、基本情况　二、体检情况分析　三、疾病排名　四、疾病防治建议', 2);
+insert into report_setting (report_setting_id, setting_name, content, place) values (3, '服务机构', '', 3);
+insert into report_setting (report_setting_id, setting_name, content, place) values (4, '服务理念', '', 4);
+insert into report_setting (report_setting_id, setting_name, content, place) values (5, '主要仪器', '', 5);

@@ -251,7 +251,7 @@ namespace CheckUpManager5
             ((System.ComponentModel.ISupportInitialize)(this.gridView36)).BeginInit();
             this.xtpRecoderPerson.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.grdRecoderPerson)).BeginInit();
-            this.cmsRecoderPerson.SuspendLayout();
+            this.context_2.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.grvRecoderPerson)).BeginInit();
             this.xtraTabPage27.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.splitContainerControl18)).BeginInit();

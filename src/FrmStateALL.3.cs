@@ -13,6 +13,14 @@ namespace CheckUpManager5
     public partial class FrmStateALL : DevExpress.XtraEditors.XtraForm
     {
         /// <summary>
+        /// 各页上次查询的条件（财务、日月年报表、团体档案）：条件未变时团体档案不再查询
+        /// </summary>
+        private string GroupSql_LW, PersonSql_LW, PerOrGrp_ItemMoney_LW, WorksTime_LW;
+        private string Report_Day_DateStart_LW, Report_Day_DateEnd_LW, Report_Month_DateStart_LW, Report_Month_DateEnd_LW, Report_Year_DateStart_LW, Report_Year_DateEnd_LW;
+        private string FileGroup_DataStart_LW, FileGrop_DataEnd_LW;
+        private int Group_Id_LW, Bacth_Id_LW;
+
+        /// <summary>
         /// 显示整体和详细信息
         /// </summary>
         /// <param name="row"></param>

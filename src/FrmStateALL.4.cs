@@ -412,6 +412,24 @@ namespace CheckUpManager5
         }
 
         /// <summary>
+        /// 显示饼状图：一个序列，每行一块
+        /// </summary>
+        /// <param name="source">数据源</param>
+        /// <param name="viewType"></param>
+        /// <param name="seriesName">指定一个关键自段</param>
+        /// <param name="pieName">数值列</param>
+        private void InitPieChart(DataTable source, ViewType viewType, string seriesName, string pieName)
+        {
+            chartResult.Series.Clear();
+            Series seriesOne = new Series(pieName, viewType);
+            foreach (DataRow dr in source.Rows)
+            {
+                seriesOne.Points.Add(new SeriesPoint(dr[seriesName].ToString(), new object[] { dr[pieName] }));
+            }
+            chartResult.Series.Add(seriesOne);
+        }
+
+        /// <summary>
         /// 显示柱状图
         /// </summary>
         /// <param name="source">数据源</param>                                                                                                                 

@@ -47,6 +47,21 @@ namespace CheckUpBF
             + " inner join kh_client c on c.cid = r.cid left join jb_sex_lst s on s.sex_id = c.sex_id"
             + " left join sf_pay_mode o on o.pay_mode_id = d.pay_mode_id left join jb_worker_lst w on w.worker_id = d.create_by where ";
 
+        /// <summary>
+        /// The charges of groups (made to the group, no registration) that match the where-clause
+        /// fragment (on GROUP_ID, CREATE_TIME, BARCODE; it starts with " and "): 收费ID, 团体编号,
+        /// 所属团体名称, 缴费类型, 账号 (the batch), 应收金额, 已收金额, 应发生金额 (what is left).
+        /// </summary>
+        public DataTable Group_GetAccountGroupShouldPayBySQL(string sqlWhere)
+        {
+            return query.GetTable("select * from (select p.check_pay_id 收费ID, p.check_pay_id 应收记录编号, p.check_pay_id 收费记录号, p.group_id 团体编号,"
+                + " g.group_name 所属团体名称, p.pay_type_id 缴费类型编号, t.pay_type_name 缴费类型, g.client_class_id 支付类型编号, p.group_id 默认账号ID,"
+                + " nvl(b.batch_name, g.group_name) 账号, p.should_pay 应收金额, nvl(p.pay_price, 0) 已收金额, p.should_pay - nvl(p.pay_price, 0) 应发生金额,"
+                + " p.create_time 发生时间, p.group_id, p.create_time, '' barcode"
+                + " from sf_check_pay p inner join tt_groups g on g.group_id = p.group_id left join tt_gr_batch b on b.gr_batch_id = p.gr_batch_id"
+                + " left join sf_pay_type t on t.pay_type_id = p.pay_type_id where p.reg_id is null) v where 1 = 1 " + sqlWhere + " order by 收费ID");
+        }
+
         /// <summary>The charges of single clients that match the where-clause fragment (which starts with " and ").</summary>
         public DataTable GetAccountCheckShouldPayBySQL(string sqlWhere)
         {

@@ -143,5 +143,84 @@ namespace CheckUpBF
                 + " and modify_by in " + QueryBF.IdList(doctorIds) + " and modify_time >= to_date(?, 'yyyy-mm-dd') and modify_time < to_date(?, 'yyyy-mm-dd') + interval 1 day"
                 + " group by modify_by", beginDate, endDate);
         }
+
+        /// <summary>The money taken (sf_pay_detail) a day from the first day to the last (yyyy-MM-dd).</summary>
+        Dictionary<DateTime, decimal> DailyTaken(DateTime first, DateTime last)
+        {
+            Dictionary<DateTime, decimal> days = new Dictionary<DateTime, decimal>();
+            foreach (DataRow dr in query.GetTable("select trunc(create_time) day, sum(pay_money) money from sf_pay_detail where create_time >= ? and create_time < ?"
+                + " group by trunc(create_time)", first, last.AddDays(1)).Rows)
+            {
+                days[Convert.ToDateTime(dr["DAY"]).Date] = Convert.ToDecimal(dr["MONEY"]);
+            }
+            return days;
+        }
+
+        static decimal Sum(Dictionary<DateTime, decimal> days, DateTime first, DateTime last)
+        {
+            decimal sum = 0;
+            foreach (KeyValuePair<DateTime, decimal> day in days)
+            {
+                if (day.Key >= first && day.Key <= last)
+                {
+                    sum += day.Value;
+                }
+            }
+            return sum;
+        }
+
+        /// <summary>The money taken a day from the first day to the last: 时间, 今日发生额, 月累计发生额, 年累计发生额, 去年同期日发生额.</summary>
+        public DataTable QueryDayReport(string dateStart, string dateEnd)
+        {
+            DateTime first = Convert.ToDateTime(dateStart).Date, last = Convert.ToDateTime(dateEnd).Date;
+            Dictionary<DateTime, decimal> days = DailyTaken(new DateTime(first.Year - 1, 1, 1), last);
+            DataTable table = Report("今日发生额", "月累计发生额", "年累计发生额", "去年同期日发生额");
+            for (DateTime day = first; day <= last; day = day.AddDays(1))
+            {
+                table.Rows.Add(day.ToString("yyyy-MM-dd"), Sum(days, day, day), Sum(days, new DateTime(day.Year, day.Month, 1), day),
+                    Sum(days, new DateTime(day.Year, 1, 1), day), Sum(days, day.AddYears(-1), day.AddYears(-1)));
+            }
+            return table;
+        }
+
+        /// <summary>The money taken a month of the months of the days: 时间, 月发生额, 年累计发生额, 去年同期月发生额.</summary>
+        public DataTable QueryMonthReport(string dateStart, string dateEnd)
+        {
+            DateTime first = Convert.ToDateTime(dateStart).Date, last = Convert.ToDateTime(dateEnd).Date;
+            Dictionary<DateTime, decimal> days = DailyTaken(new DateTime(first.Year - 1, 1, 1), last);
+            DataTable table = Report("月发生额", "年累计发生额", "去年同期月发生额");
+            for (DateTime month = new DateTime(first.Year, first.Month, 1); month <= last; month = month.AddMonths(1))
+            {
+                DateTime end = month.AddMonths(1).AddDays(-1);
+                table.Rows.Add(month.ToString("yyyy-MM"), Sum(days, month, end), Sum(days, new DateTime(month.Year, 1, 1), end),
+                    Sum(days, month.AddYears(-1), end.AddYears(-1)));
+            }
+            return table;
+        }
+
+        /// <summary>The money taken a year of the years of the days: 时间, 年累计发生额, 去年发生额, 前年发生额.</summary>
+        public DataTable QueryYearReport(string dateStart, string dateEnd)
+        {
+            int first = Convert.ToDateTime(dateStart).Year, last = Convert.ToDateTime(dateEnd).Year;
+            Dictionary<DateTime, decimal> days = DailyTaken(new DateTime(first - 2, 1, 1), new DateTime(last, 12, 31));
+            DataTable table = Report("年累计发生额", "去年发生额", "前年发生额");
+            for (int year = first; year <= last; year++)
+            {
+                table.Rows.Add(year.ToString(), Sum(days, new DateTime(year, 1, 1), new DateTime(year, 12, 31)),
+                    Sum(days, new DateTime(year - 1, 1, 1), new DateTime(year - 1, 12, 31)), Sum(days, new DateTime(year - 2, 1, 1), new DateTime(year - 2, 12, 31)));
+            }
+            return table;
+        }
+
+        static DataTable Report(params string[] moneys)
+        {
+            DataTable table = new DataTable();
+            table.Columns.Add("时间", typeof(string));
+            foreach (string money in moneys)
+            {
+                table.Columns.Add(money, typeof(decimal));
+            }
+            return table;
+        }
     }
 }

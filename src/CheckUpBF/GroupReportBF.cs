@@ -230,5 +230,23 @@ namespace CheckUpBF
         {
             return (all == 0 ? 0m : part * 100m / all).ToString("0.00") + "%";
         }
+
+        /// <summary>
+        /// The illnesses diagnosed in those checked of the sex (1 men, 2 women), with their id:
+        /// ILL_ID, 疾病名称, 人数, 患病率.
+        /// </summary>
+        public DataTable GetNewAllIll(int sex)
+        {
+            string ofSex = " and v.sex_id = " + sex;
+            int done = query.GetInt("select count(*) from " + Regs + " v where v.checked = 1" + ofSex, values);
+            DataTable table = query.GetTable("select d.ill_id, i.ills_name 疾病名称, count(distinct d.reg_id) 人数 from zj_mc_diagnose d inner join report_m_iils i on i.report_m_iils_id = d.ill_id"
+                + " where d.reg_id in (select v.reg_id from " + Regs + " v where v.checked = 1" + ofSex + ") group by d.ill_id, i.ills_name order by 3 desc, 2", values);
+            table.Columns.Add("患病率", typeof(string));
+            foreach (DataRow row in table.Rows)
+            {
+                row["患病率"] = Rate(Convert.ToInt32(row["人数"]), done);
+            }
+            return table;
+        }
     }
 }

@@ -104,6 +104,12 @@ namespace CheckUpBF
             return GetScalar("select to_char(sysdate, 'yyyy-mm-dd') from dual");
         }
 
+        /// <summary>The database's date, yyyy-mm-dd: the statistics' today.</summary>
+        public string GetSysDateShortString()
+        {
+            return GetServerDateShortString();
+        }
+
         /// <summary>Runs an insert, update or delete; "" when it went through, else the database's message.</summary>
         internal string Run(string sql, params object[] values)
         {

@@ -109,5 +109,11 @@ namespace CheckUpBF
         {
             return query.GetTable("select report_m_iils_id, ills_name from report_m_iils where ills_number = ?", illNumber ?? "");
         }
+
+        /// <summary>The illnesses the statistics count: ILL_ID, 疾病名称.</summary>
+        public DataTable GetIDAndName()
+        {
+            return query.GetTable("select report_m_iils_id ill_id, ills_name 疾病名称 from report_m_iils where query_use = 1 order by place, report_m_iils_id");
+        }
     }
 }

@@ -1,7 +1,7 @@
 // Stand-in for DevExpress (commercial UI suite, not served): an empty place in a layout.
 namespace DevExpress.XtraLayout
 {
-    public class EmptySpaceItem : BaseLayoutItem
+    public class EmptySpaceItem : LayoutControlItem
     {
         public EmptySpaceItem()
         {
