@@ -148,8 +148,8 @@ namespace CheckUpBF
         Dictionary<DateTime, decimal> DailyTaken(DateTime first, DateTime last)
         {
             Dictionary<DateTime, decimal> days = new Dictionary<DateTime, decimal>();
-            foreach (DataRow dr in query.GetTable("select trunc(create_time) day, sum(pay_money) money from sf_pay_detail where create_time >= ? and create_time < ?"
-                + " group by trunc(create_time)", first, last.AddDays(1)).Rows)
+            foreach (DataRow dr in query.GetTable("select to_char(create_time, 'yyyy-mm-dd') day, sum(pay_money) money from sf_pay_detail where create_time >= ? and create_time < ?"
+                + " group by to_char(create_time, 'yyyy-mm-dd')", first, last.AddDays(1)).Rows)
             {
                 days[Convert.ToDateTime(dr["DAY"]).Date] = Convert.ToDecimal(dr["MONEY"]);
             }

@@ -1,45 +1,147 @@
 using System;
 using System.Data;
+using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
+using DevExpress.XtraTab;
 using Xunit;
 
 namespace CheckUpManager5.Tests.AreaH
 {
-    /// <summary>The statistics centre (综合统计) as the main window's items open it.</summary>
+    /// <summary>The statistics centre (综合统计) as the main window's items open it, on a group of its own.</summary>
     public class StatisticsCentreTests
     {
+        readonly ReportData d = new ReportData();
+        readonly int groupId;
+        readonly string groupName;
+
+        public StatisticsCentreTests()
+        {
+            groupName = "统计公司" + d.KsId;
+            groupId = d.Group(groupName);
+        }
+
+        /// <summary>The centre opened on the page (-1 as item 48 opens it), the group chosen in its filters.</summary>
+        FrmStateALL Open(int page)
+        {
+            FrmStateALL f = page < 0 ? new FrmStateALL(ReportData.Admin()) : new FrmStateALL(ReportData.Admin(), page, "统计");
+            f.Show();
+            ReportData.Field<ButtonEdit>(f, "lueGroupName").Tag = groupId;
+            ReportData.Field<ButtonEdit>(f, "lueGroupName").Text = groupName;
+            ReportData.Field<CheckEdit>(f, "cheGroup").Checked = true;
+            return f;
+        }
+
+        static DataTable Grid(FrmStateALL f, string name)
+        {
+            return (DataTable)ReportData.Field<GridControl>(f, name).DataSource;
+        }
+
         [Fact]
         public void TheCheckUpStatusTabCountsAndListsTodaysRegistrationsByState()
         {
-            ReportData d = new ReportData();
-            int groupId = d.Group("统计公司" + d.KsId);
             int regId = d.Register("统" + d.KsId, groupId);
+            int checking = d.Register("检" + d.KsId, groupId);
+            d.Check(checking, d.ItemA, "120");
             using (MessageBoxes boxes = new MessageBoxes())
             {
-                FrmStateALL f = new FrmStateALL(ReportData.Admin(), 0, "体检状况");
-                f.Show();
-                ReportData.Field<DevExpress.XtraEditors.ButtonEdit>(f, "lueGroupName").Tag = groupId;
-                ReportData.Field<DevExpress.XtraEditors.ButtonEdit>(f, "lueGroupName").Text = "统计公司" + d.KsId;
-                ReportData.Field<DevExpress.XtraEditors.CheckEdit>(f, "cheGroup").Checked = true;
+                FrmStateALL f = Open(-1);
+                Assert.Equal("综合统计", f.Text);
                 ReportData.Call(f, "btnQueryUsers_Click", f, EventArgs.Empty);
-                DataTable states = (DataTable)ReportData.Field<GridControl>(f, "grdCheckState").DataSource;
-                Assert.Equal(1, Convert.ToInt32(states.Select("检查状态 = '登记'")[0]["人数"]));
+                DataTable states = Grid(f, "grdCheckState");
+                Assert.Equal(2, Convert.ToInt32(states.Select("检查状态 = '登记'")[0]["人数"]));
                 Assert.Equal(1, Convert.ToInt32(states.Select("检查状态 = '未检'")[0]["人数"]));
-                DataTable records = (DataTable)ReportData.Field<GridControl>(f, "grdRecodes").DataSource;
-                Assert.Single(ReportData.Rows(records, "REG_ID", regId));
+                Assert.Equal(1, Convert.ToInt32(states.Select("检查状态 = '检中'")[0]["人数"]));
+                Assert.Single(ReportData.Rows(Grid(f, "grdRecodes"), "REG_ID", regId));
+                ReportData.Field<XtraTabControl>(f, "xtcTJInfo").SelectedTabPage = ReportData.Field<XtraTabPage>(f, "xtpGroup");
+                DataRow group = Grid(f, "grdTJGroup").Select("groupID = " + groupId)[0];
+                Assert.Equal(2, Convert.ToInt32(group["应检人次"]));
+                Assert.Equal(1, Convert.ToInt32(group["检中人次"]));
                 Assert.Empty(boxes.All);
                 f.Close();
             }
         }
 
         [Fact]
-        public void TheStatisticsCentreOpensFromTheMainWindowsItem()
+        public void TheFinanceTabsSumTheCombosTheDepartmentsAndTheMoneyOfTheDay()
         {
+            int regId = d.Register("财" + d.KsId, groupId);
+            d.Check(regId, d.ItemA, "120");
             using (MessageBoxes boxes = new MessageBoxes())
             {
-                FrmStateALL f = new FrmStateALL(ReportData.Admin());
-                f.Show();
-                Assert.Equal("综合统计", f.Text);
+                FrmStateALL f = Open(1);
+                ReportData.Field<XtraTabControl>(f, "xtraTabControl1").SelectedTabPage = ReportData.Field<XtraTabPage>(f, "xtpFinance");
+                ReportData.Call(f, "xtraTabControl4_SelectedPageChanged", f, null);
+                DataRow com = Grid(f, "gridControl2").Select("收费项目名称 = '" + d.KsName + "检查'")[0];
+                Assert.Equal(1, Convert.ToInt32(com["检查人次"]));
+                Assert.Equal(50m, Convert.ToDecimal(com["应收金额"]));
+                ReportData.Field<XtraTabControl>(f, "xtraTabControl4").SelectedTabPageIndex = 1;
+                DataRow ks = Grid(f, "gridControl14").Select("科室 = '" + d.KsName + "'")[0];
+                Assert.Equal(1, Convert.ToInt32(ks["检查人次"]));
+
+                string today = d.Q.GetServerDateShortString();
+                ReportData.Call(f, "SetReport_Day_Month_Year_LW", ReportData.Field<GridControl>(f, "gridControl8"), null, null, ReportData.Field<DevExpress.XtraGrid.Views.Grid.GridView>(f, "gridView10"));
+                decimal before = Convert.ToDecimal(Grid(f, "gridControl8").Select("时间 = '" + today + "'")[0]["今日发生额"]);
+                int payId = d.Q.GetInt("select seq_sf_check_pay.nextval from dual");
+                d.Q.execSql("insert into sf_check_pay (check_pay_id, reg_id, should_pay, pay_price, is_pay_all, create_time) values (?, ?, 50, 50, 1, sysdate)", payId, regId);
+                d.Q.execSql("insert into sf_pay_detail (pay_detail_id, check_pay_id, pay_mode_id, pay_money, create_time) values (seq_sf_pay_detail.nextval, ?, 1, 50, sysdate)", payId);
+                ReportData.Field<DevExpress.XtraGrid.Views.Grid.GridView>(f, "gridView10").Tag = false;
+                ReportData.Call(f, "SetReport_Day_Month_Year_LW", ReportData.Field<GridControl>(f, "gridControl8"), null, null, ReportData.Field<DevExpress.XtraGrid.Views.Grid.GridView>(f, "gridView10"));
+                DataRow day = Grid(f, "gridControl8").Select("时间 = '" + today + "'")[0];
+                Assert.Equal(before + 50, Convert.ToDecimal(day["今日发生额"]));
+                Assert.True(Convert.ToDecimal(day["年累计发生额"]) >= Convert.ToDecimal(day["月累计发生额"]));
+                Assert.Empty(boxes.All);
+                f.Close();
+            }
+        }
+
+        [Fact]
+        public void TheDiseaseTabsRankTheIllnessesAndAbnormalResultsOfThoseChecked()
+        {
+            int ill = d.Q.GetInt("select seq_report_m_iils.nextval from dual");
+            d.Q.execSql("insert into report_m_iils (report_m_iils_id, ills_name, query_use, place) values (?, ?, 1, ?)", ill, "高血压" + ill, ill);
+            int yc = new CheckUpBF.Report_m_abnormitysBF().Insert("血压偏高" + ill, 2, 0);
+            int sick = d.Register("病" + d.KsId, groupId);
+            int well = d.Register("健" + d.KsId, groupId);
+            d.Check(sick, d.ItemA, "160");
+            d.Check(well, d.ItemA, "120");
+            d.Q.execSql("insert into zj_mc_diagnose (mc_diagnose_id, reg_id, ill_id, diagnose_result) values (seq_zj_mc_diagnose.nextval, ?, ?, '高血压')", sick, ill);
+            d.Q.execSql("insert into zj_mc_detail (mc_detail_id, reg_id, advicename, check_result) values (seq_zj_mc_detail.nextval, ?, ?, '血压160')", sick, "血压偏高" + ill);
+            using (MessageBoxes boxes = new MessageBoxes())
+            {
+                FrmStateALL f = Open(2);
+                ReportData.Field<XtraTabControl>(f, "xtraTabControl1").SelectedTabPage = ReportData.Field<XtraTabPage>(f, "xtpResultQuery");
+                ReportData.Rows(Grid(f, "grdIllName"), "疾病名称", "高血压" + ill)[0]["选择"] = true;
+                ReportData.Call(f, "btnShowIllResult_Click", f, EventArgs.Empty);
+                DataRow rank = ReportData.Rows(Grid(f, "grdIll"), "疾病名称", "高血压" + ill)[0];
+                Assert.Equal(1, Convert.ToInt32(rank["患病人数"]));
+                Assert.Equal(0.5m, Convert.ToDecimal(rank["患病率"]));
+                Assert.Single(ReportData.Rows(Grid(f, "grdIllPerson"), "REG_ID", sick));
+
+                ReportData.Field<XtraTabControl>(f, "xtcIllResult").SelectedTabPage = ReportData.Field<XtraTabPage>(f, "xtpResult");
+                ReportData.Rows(Grid(f, "grdResultName"), "异常结果查询名称", "血压偏高" + ill)[0]["选择"] = true;
+                ReportData.Call(f, "btnShowResult_Click", f, EventArgs.Empty);
+                Assert.Equal(yc, Convert.ToInt32(ReportData.Rows(Grid(f, "grdResult"), "异常名称", "血压偏高" + ill)[0]["YC_ID"]));
+                Assert.Single(ReportData.Rows(Grid(f, "grdIllPerson"), "REG_ID", sick));
+                Assert.Empty(boxes.All);
+                f.Close();
+            }
+        }
+
+        [Fact]
+        public void TheRecordsTabListsTheGroupsBatchesAndTheirPeople()
+        {
+            int batch = d.Q.GetInt("select seq_tt_gr_batch.nextval from dual");
+            d.Q.execSql("insert into tt_gr_batch (gr_batch_id, group_id, batch_name) values (?, ?, '第一批')", batch, groupId);
+            int regId = d.Register("档" + d.KsId, groupId);
+            d.Q.execSql("update tj_regist set gr_batch_id = ? where reg_id = ?", batch, regId);
+            using (MessageBoxes boxes = new MessageBoxes())
+            {
+                FrmStateALL f = Open(4);
+                ReportData.Field<XtraTabControl>(f, "xtraTabControl1").SelectedTabPage = ReportData.Field<XtraTabPage>(f, "xtpRecords");
+                ReportData.Call(f, "Set_FileManager_Group_LW");
+                DataRow row = Grid(f, "grdGroupRecoder").Select("gr_batch_id = " + batch)[0];
+                Assert.Equal(1, Convert.ToInt32(row["应检人次"]));
+                Assert.Single(new CheckUpBF.NewStatBF().GetClientBybatch(batch).Select("REG_ID = " + regId));
                 Assert.Empty(boxes.All);
                 f.Close();
             }
