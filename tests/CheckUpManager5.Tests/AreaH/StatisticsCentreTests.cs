@@ -146,5 +146,119 @@ namespace CheckUpManager5.Tests.AreaH
                 f.Close();
             }
         }
+
+        [Fact]
+        public void TheCentreOpensOnTheServersTodayAndCountsTheDaysChosenOrEveryDayWithoutTime()
+        {
+            int regId = d.Register("今" + d.KsId, groupId);
+            using (MessageBoxes boxes = new MessageBoxes())
+            {
+                FrmStateALL f = Open(0);
+                Assert.Equal(Convert.ToDateTime(d.Q.GetServerDateShortString()), ReportData.Field<DateEdit>(f, "dateOpenStart").DateTime);
+                ReportData.Call(f, "xtcTJInfo_SelectedPageChanged", f, null);
+                Assert.Single(ReportData.Rows(Grid(f, "grdRecodes"), "REG_ID", regId));
+                ReportData.Field<DateEdit>(f, "dateOpenStart").EditValue = new DateTime(2000, 1, 1);
+                ReportData.Field<DateEdit>(f, "dateOpenEnd").EditValue = new DateTime(2000, 1, 2);
+                ReportData.Call(f, "btnQueryUsers_Click", f, EventArgs.Empty);
+                Assert.Empty(ReportData.Rows(Grid(f, "grdRecodes"), "REG_ID", regId));
+
+                ReportData.Field<CheckEdit>(f, "cheTime").Checked = false;
+                d.Q.execSql("update tj_regist set create_time = ? where reg_id = ?", new DateTime(2001, 3, 4), regId);
+                ReportData.Call(f, "btnQueryUsers_Click", f, EventArgs.Empty);
+                Assert.Single(ReportData.Rows(Grid(f, "grdRecodes"), "REG_ID", regId));
+                Assert.Empty(boxes.All);
+                f.Close();
+            }
+        }
+
+        [Fact]
+        public void AStartAfterTheEndIsRefusedAndTheClientsFieldsPickTheirRegistrations()
+        {
+            int one = d.Register("甲" + d.KsId, groupId);
+            int other = d.Register("乙" + d.KsId, groupId, 2);
+            using (MessageBoxes boxes = new MessageBoxes())
+            {
+                FrmStateALL f = Open(0);
+                ReportData.Field<CheckEdit>(f, "cheTime").Checked = true;
+                ReportData.Field<DateEdit>(f, "dateOpenStart").EditValue = DateTime.Today.AddDays(1);
+                ReportData.Field<DateEdit>(f, "dateOpenEnd").EditValue = DateTime.Today;
+                ReportData.Call(f, "xtcTJInfo_SelectedPageChanged", f, null);
+                Assert.Contains("开始时间不得大于结束时间！", boxes.All);
+
+                ReportData.Field<DateEdit>(f, "dateOpenStart").EditValue = DateTime.Today;
+                ReportData.Field<TextEdit>(f, "txtBarCode").Text = d.Barcode(one);
+                ReportData.Call(f, "btnQueryUsers_Click", f, EventArgs.Empty);
+                DataTable records = Grid(f, "grdRecodes");
+                Assert.Equal(1, records.Rows.Count);
+                Assert.Single(ReportData.Rows(records, "REG_ID", one));
+
+                ReportData.Field<TextEdit>(f, "txtBarCode").Text = "";
+                ReportData.Field<CheckEdit>(f, "cheSex").Checked = true;
+                ReportData.Field<LookUpEdit>(f, "lookUp_Sex").EditValue = 2;
+                ReportData.Call(f, "btnQueryUsers_Click", f, EventArgs.Empty);
+                records = Grid(f, "grdRecodes");
+                Assert.Equal(1, records.Rows.Count);
+                Assert.Single(ReportData.Rows(records, "REG_ID", other));
+                f.Close();
+            }
+        }
+
+        [Fact]
+        public void TheGroupReportWaitsOnTheLicenceAndItsDataCountsTheGroupsPeopleAndIllnesses()
+        {
+            int ill = d.Q.GetInt("select seq_report_m_iils.nextval from dual");
+            d.Q.execSql("insert into report_m_iils (report_m_iils_id, ills_name, query_use, place) values (?, ?, 1, ?)", ill, "脂肪肝" + ill, ill);
+            int sick = d.Register("报" + d.KsId, groupId);
+            d.Register("告" + d.KsId, groupId);
+            d.Check(sick, d.ItemA, "150");
+            d.Q.execSql("insert into zj_mc_diagnose (mc_diagnose_id, reg_id, ill_id, diagnose_result) values (seq_zj_mc_diagnose.nextval, ?, ?, '脂肪肝')", sick, ill);
+            using (MessageBoxes boxes = new MessageBoxes())
+            {
+                FrmStateALL f = Open(-1);
+                ReportData.Call(f, "btnAnalyse_Click", f, EventArgs.Empty);
+                Assert.Single(boxes.Texts);
+                Assert.Null(ReportData.Field<GridControl>(f, "gridControl15").DataSource);
+                f.Close();
+            }
+            DataTable parts = new CheckUpBF.Report_settingBF().GetReportModeTable(groupName, true, true, false, false, false);
+            DataSet ds = new CheckUpBF.NewDetailGroupReportBF("", groupId, "", 10, parts, true, false, true, false, false, false, false, false, false, false, true,
+                "总结", null, null, null, null, null, null, false, 0, false, false, "", "", -1, -1, -1, -1, "", ill.ToString(), "", "").GetDataNewSet();
+            Assert.Equal(groupName, ds.Tables["organization"].Select("名称 = '报表封面'")[0]["内容"]);
+            Assert.Equal(2, Convert.ToInt32(ds.Tables["values"].Rows[0]["应检人数"]));
+            Assert.Equal(1, Convert.ToInt32(ds.Tables["values"].Rows[0]["实检人数"]));
+            Assert.Equal(2, ds.Tables["users"].Rows.Count);
+            Assert.Equal(1, Convert.ToInt32(ds.Tables["jibingtongji"].Select("名称 = '脂肪肝" + ill + "'")[0]["人数"]));
+        }
+
+        [Fact]
+        public void TheSettingScreensKeepAReportPartsTextAndAddAnAbnormalResult()
+        {
+            using (MessageBoxes boxes = new MessageBoxes(System.Windows.Forms.DialogResult.Yes))
+            {
+                FrmReportSetting s = new FrmReportSetting(6);
+                s.Show();
+                DevExpress.XtraGrid.Views.Grid.GridView view = ReportData.Field<DevExpress.XtraGrid.Views.Grid.GridView>(s, "grvSetting");
+                view.FocusedRowHandle = ((DataTable)ReportData.Field<GridControl>(s, "grdSetting").DataSource).Rows.IndexOf(ReportData.Rows(ReportData.Field<GridControl>(s, "grdSetting").DataSource, "名称", "服务理念")[0]);
+                string old = ReportData.Field<MemoEdit>(s, "memoContent").Text;
+                ReportData.Field<MemoEdit>(s, "memoContent").Text = "以客户为中心" + d.KsId;
+                ReportData.Call(s, "btnSave_Click", s, EventArgs.Empty);
+                Assert.Contains("保存成功！", boxes.All);
+                Assert.Equal("以客户为中心" + d.KsId, d.Q.GetScalar("select content from report_setting where setting_name = '服务理念'"));
+                d.Q.execSql("update report_setting set content = ? where setting_name = '服务理念'", old);
+                s.Close();
+
+                FrmYCresult y = new FrmYCresult(ReportData.Admin());
+                y.Show();
+                ReportData.Field<TextEdit>(y, "txtName").Text = "心率过快" + d.KsId;
+                ReportData.Field<ComboBoxEdit>(y, "cmbType").SelectedIndex = 0;
+                ReportData.Call(y, "btnAdd_Click", y, EventArgs.Empty);
+                Assert.Contains("请输入异常名称并选择项目！", boxes.All);
+                ReportData.Field<LookUpEdit>(y, "lueItem").EditValue = d.ItemB;
+                ReportData.Call(y, "btnAdd_Click", y, EventArgs.Empty);
+                DataRow row = ReportData.Rows(ReportData.Field<GridControl>(y, "grdYC").DataSource, "异常结果查询名称", "心率过快" + d.KsId)[0];
+                Assert.Equal(d.ItemB, d.Q.GetInt("select item_id from report_m_abnormitys where report_m_abnormitys_id = ?", row["YC_ID"]));
+                y.Close();
+            }
+        }
     }
 }
