@@ -89,6 +89,12 @@ namespace CheckUpManager5.Tests.AreaH
                 DataRow day = Grid(f, "gridControl8").Select("时间 = '" + today + "'")[0];
                 Assert.Equal(before + 50, Convert.ToDecimal(day["今日发生额"]));
                 Assert.True(Convert.ToDecimal(day["年累计发生额"]) >= Convert.ToDecimal(day["月累计发生额"]));
+
+                int groupPay = d.Q.GetInt("select seq_sf_check_pay.nextval from dual");
+                d.Q.execSql("insert into sf_check_pay (check_pay_id, group_id, should_pay, pay_price, is_pay_all, create_time) values (?, ?, 500, 100, 2, sysdate)", groupPay, groupId);
+                ReportData.Field<XtraTabControl>(f, "xtraTabControl4").SelectedTabPageIndex = 2;
+                ReportData.Call(f, "xtraTabControl5_SelectedPageChanged", f, null);
+                Assert.Equal(400m, Convert.ToDecimal(Grid(f, "gridControl7").Select("收费ID = " + groupPay)[0]["应发生金额"]));
                 Assert.Empty(boxes.All);
                 f.Close();
             }
@@ -142,6 +148,9 @@ namespace CheckUpManager5.Tests.AreaH
                 DataRow row = Grid(f, "grdGroupRecoder").Select("gr_batch_id = " + batch)[0];
                 Assert.Equal(1, Convert.ToInt32(row["应检人次"]));
                 Assert.Single(new CheckUpBF.NewStatBF().GetClientBybatch(batch).Select("REG_ID = " + regId));
+                ReportData.Field<TextEdit>(f, "txtBarCode").Text = d.Barcode(regId);
+                ReportData.Call(f, "txtBarCode_KeyDown", f, new System.Windows.Forms.KeyEventArgs(System.Windows.Forms.Keys.Enter));
+                Assert.Single(ReportData.Rows(Grid(f, "gridControl21"), "REG_ID", regId));
                 Assert.Empty(boxes.All);
                 f.Close();
             }
