@@ -223,7 +223,11 @@ namespace CheckUpManager5.Tests.AreaH
             d.Q.execSql("insert into zj_mc_diagnose (mc_diagnose_id, reg_id, ill_id, diagnose_result) values (seq_zj_mc_diagnose.nextval, ?, ?, '脂肪肝')", sick, ill);
             using (MessageBoxes boxes = new MessageBoxes())
             {
-                FrmStateALL f = Open(-1);
+                FrmStateALL f = Open(3);
+                ReportData.Field<CheckEdit>(f, "chkdjmd").Checked = true;
+                ReportData.Field<XtraTabControl>(f, "xtraTabControl1").SelectedTabPage = ReportData.Field<XtraTabPage>(f, "xtpGroupReport");
+                Assert.Single(ReportData.Rows(Grid(f, "gridControl33"), "REG_ID", sick));
+                Assert.Empty(boxes.Texts);
                 ReportData.Call(f, "btnAnalyse_Click", f, EventArgs.Empty);
                 Assert.Single(boxes.Texts);
                 Assert.Null(ReportData.Field<GridControl>(f, "gridControl15").DataSource);
