@@ -59,6 +59,10 @@ create function GetOkOrNotOk() returns varchar(400) reads sql data
 -- Get_RuZhiKs_ID(): the department a pre-employment conclusion is written under.
 create function Get_RuZhiKs_ID() returns int reads sql data
   return (select min(item_id) from xm_item where note_type_id = 2 and item_name like '%入职%')//
+-- getcard_id(): the ways of paying (sf_pay_mode) that take money off a card, the ones with a
+-- key, their ids joined by ','.
+create function getcard_id() returns varchar(400) reads sql data
+  return (select group_concat(pay_mode_id order by pay_mode_id) from sf_pay_mode where `KEY` is not null and `KEY` <> '')//
 delimiter ;
 set sql_mode=ORACLE;
 
@@ -987,6 +991,7 @@ create table tt_gr_batch (
   ywy_id number(10),
   start_time date,
   end_time date,
+  sf_gr_pay_memo varchar2(50),
   use_state_id number(10) default 1,
   memo varchar2(400),
   create_by number(10),
@@ -1320,6 +1325,7 @@ create table sf_pay_detail (
   pay_money number(12,2),
   card_code varchar2(50),
   pay_memo varchar2(400),
+  kd_doctor varchar2(50),
   create_by number(10),
   create_time date
 );
@@ -3848,3 +3854,39 @@ create table report_setting (
   modify_time date
 );
 
+-- ---------------------------------------------------------------- sf_group_account
+-- The accounts groups pay through: one a group, its code TT and the group's id.
+create view sf_group_account as
+  select group_id account_id, group_id, concat('TT', group_id) account_code from tt_groups;
+
+-- ---------------------------------------------------------------- v_llr_client_reg_qiantai
+-- The registrations as the cashier's receipts read them: client code, sex, age, name, barcode
+-- and meal.
+create view v_llr_client_reg_qiantai as
+  select r.reg_id, c.ccode, c.sex_id, r.reg_age, c.name, r.barcode,
+         (select max(m.meal_name) from tj_person_meal m where m.reg_id = r.reg_id) meal_name
+  from tj_regist r inner join kh_client c on c.cid = r.cid;
+
+-- ---------------------------------------------------------------- jb_error_code
+-- The texts of the error codes of the work the screens show.
+create table jb_error_code (
+  error_code varchar2(20) primary key,
+  error_string varchar2(400)
+);
+
+-- ---------------------------------------------------------------- tt_tuifeiremoveitem
+-- The refunds of the combos a registration did not take (com_ids joined by ','), at a group's
+-- settlement.
+create sequence seq_tt_tuifeiremoveitem start with 100;
+create table tt_tuifeiremoveitem (
+  tuifei_id number(10) primary key,
+  reg_id number(10),
+  com_ids varchar2(1000),
+  com_count number(10),
+  money number(12,2),
+  add_money number(12,2),
+  paid_money number(12,2),
+  left_money number(12,2),
+  create_by number(10),
+  create_time date
+);

@@ -193,9 +193,11 @@ insert into kh_nation_type (nation_type_id, nation_type_name, pym, place) values
 insert into kh_country_type (country_type_id, country_type_name, pym, place) values (1, '中国', 'ZG', 1);
 insert into sf_pay_mode (pay_mode_id, pay_mode_name, pym, place) values (1, '现金', 'XJ', 1);
 insert into sf_pay_mode (pay_mode_id, pay_mode_name, pym, place) values (2, '银行卡', 'YHK', 2);
-insert into sf_pay_mode (pay_mode_id, pay_mode_name, pym, place) values (3, '会员卡', 'HYK', 3);
+insert into sf_pay_mode (pay_mode_id, pay_mode_name, pym, "KEY", place) values (3, '会员卡', 'HYK', 'HYK', 3);
 insert into sf_pay_type (pay_type_id, pay_type_name, pym, place) values (1, '个人', 'GR', 1);
 insert into sf_pay_type (pay_type_id, pay_type_name, pym, place) values (2, '团体', 'TT', 2);
+insert into sf_pay_type (pay_type_id, pay_type_name, pym, place) values (3, '加项', 'JX', 3);
+insert into sf_pay_type (pay_type_id, pay_type_name, pym, place) values (4, '退项', 'TX', 4);
 insert into tc_com_type (com_type_id, com_type_name, pym, place) values (1, '检验', 'JY', 1);
 insert into tc_com_type (com_type_id, com_type_name, pym, place) values (2, '检查', 'JC', 2);
 insert into tc_meal_type (meal_type_id, meal_type_name, pym, place) values (1, '个人套餐', 'GRTC', 1);
@@ -707,3 +709,9 @@ insert into report_setting (report_setting_id, setting_name, content, place) val
 insert into report_setting (report_setting_id, setting_name, content, place) values (3, '服务机构', '', 3);
 insert into report_setting (report_setting_id, setting_name, content, place) values (4, '服务理念', '', 4);
 insert into report_setting (report_setting_id, setting_name, content, place) values (5, '主要仪器', '', 5);
+
+-- The texts of the cashier's error codes.
+insert into jb_error_code (error_code, error_string) values ('50001', '金额格式不正确！');
+insert into jb_error_code (error_code, error_string) values ('50002', '收费出错：');
+insert into jb_error_code (error_code, error_string) values ('50004', '收费失败！');
+insert into jb_error_code (error_code, error_string) values ('50005', '收费信息中已有记录，');

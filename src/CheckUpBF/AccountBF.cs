@@ -540,5 +540,223 @@ namespace CheckUpBF
             sums.Rows.Add(total);
             return sums;
         }
+            /// <summary>
+        /// The charges not paid in full, as the cashier's screen lists them: a client's own charges
+        /// (ACCOUNT_CODE its client code, ACCOUNT_ID its cid, paid at once: PAY_KIND_ID 1) and a
+        /// group's (ACCOUNT_CODE and ACCOUNT_ID of sf_group_account, on account: PAY_KIND_ID 2), each
+        /// with what is left to pay (RECEIVABLE); a condition on the charge p follows.
+        /// </summary>
+        const string Unpaid = "select * from (select c.cid account_id, c.ccode account_code, r.reg_id, p.group_id, t.pay_type_name, 1 pay_kind_id,"
+            + " p.should_pay - nvl(p.pay_price, 0) receivable, 'sf_check_pay' table_name, p.check_pay_id table_record_id, p.pay_type_id,"
+            + " p.check_pay_id account_should_pay_id, p.create_time, p.is_pay_all"
+            + " from sf_check_pay p inner join tj_regist r on r.reg_id = p.reg_id inner join kh_client c on c.cid = r.cid"
+            + " left join sf_pay_type t on t.pay_type_id = p.pay_type_id where p.group_id is null"
+            + " union all select a.account_id, a.account_code, p.reg_id, p.group_id, t.pay_type_name, 2 pay_kind_id,"
+            + " p.should_pay - nvl(p.pay_price, 0), 'sf_check_pay', p.check_pay_id, p.pay_type_id, p.check_pay_id, p.create_time, p.is_pay_all"
+            + " from sf_check_pay p inner join sf_group_account a on a.group_id = p.group_id left join sf_pay_type t on t.pay_type_id = p.pay_type_id) u"
+            + " left join sf_pay_kind k on k.pay_kind_id = u.pay_kind_id where nvl(u.is_pay_all, 0) <> 1 and ";
+
+        /// <summary>What the account of that code (a client's or a group's) still has to pay, charge by charge.</summary>
+        public DataTable GetNoReceiveByAccountCode(string accountCode)
+        {
+            return query.GetTable(Unpaid + "u.account_code = ? order by u.table_record_id", accountCode);
+        }
+
+        /// <summary>What the group member of that barcode still has to pay of the charges of the registration.</summary>
+        public DataTable GetNoReceiveByGroupKhBarcode(string barcode)
+        {
+            return query.GetTable(Unpaid + "u.reg_id = (select r.reg_id from tj_regist r inner join tt_groups g on g.group_id = r.reg_group_code"
+                + " where r.barcode = ? and g.group_name <> '个人') order by u.table_record_id", barcode);
+        }
+
+        /// <summary>The registration of the group member of that barcode; 0 when the barcode is no group member's.</summary>
+        public int GetNoReceiveRegIDByGroupKhBarcode(string barcode)
+        {
+            return query.GetInt("select nvl(max(r.reg_id), 0) from tj_regist r inner join tt_groups g on g.group_id = r.reg_group_code"
+                + " where r.barcode = ? and g.group_name <> '个人'", barcode);
+        }
+
+        /// <summary>The account code (the client code) of the client of the registration with that barcode; "" when there is none.</summary>
+        public string GetAccountCodeByBarcode(string barcode)
+        {
+            return query.GetScalar("select c.ccode from tj_regist r inner join kh_client c on c.cid = r.cid where r.barcode = ?", barcode);
+        }
+
+        /// <summary>The account code of the client with that client code; "" when there is none.</summary>
+        public string GetAccountCodeByCcode(string ccode)
+        {
+            return query.GetScalar("select ccode from kh_client where ccode = ?", ccode);
+        }
+
+        /// <summary>The account code of the client with that identity card number; "" when there is none.</summary>
+        public string GetAccountCodeBySFZH(string identityCard)
+        {
+            return query.GetScalar("select max(c.ccode) from kh_client c inner join kh_client_info i on i.cid = c.cid where i.identity_card = ?", identityCard);
+        }
+
+        /// <summary>The kinds of paying (PAY_KIND_ID, PAY_KIND_NAME): 1 paid at once, 2 on account.</summary>
+        public DataTable GetPayKindAll()
+        {
+            return query.GetTable("select pay_kind_id, pay_kind_name from sf_pay_kind order by pay_kind_id");
+        }
+
+        /// <summary>The charges of the client account of that code with money paid on them: 应缴金额, 已缴金额, 待缴款 a charge.</summary>
+        public DataTable GetActiveMoneyByAccountCode(string accountCode)
+        {
+            return query.GetTable("select p.check_pay_id 收费ID, c.name 姓名, r.barcode 预约单号, t.pay_type_name 缴费类型, p.should_pay 应缴金额,"
+                + " nvl(p.pay_price, 0) 已缴金额, p.should_pay - nvl(p.pay_price, 0) 待缴款, p.modify_time 缴费时间"
+                + " from sf_check_pay p inner join tj_regist r on r.reg_id = p.reg_id inner join kh_client c on c.cid = r.cid"
+                + " left join sf_pay_type t on t.pay_type_id = p.pay_type_id where p.group_id is null and nvl(p.pay_price, 0) <> 0 and c.ccode = ?"
+                + " order by p.check_pay_id", accountCode);
+        }
+
+        /// <summary>The charges of the group account of that code with money paid on them.</summary>
+        public DataTable GetGroupActiveMoneyByAccountCode(string accountCode)
+        {
+            return query.GetTable("select p.check_pay_id 收费ID, a.account_code 团体账号, g.group_name 姓名, t.pay_type_name 缴费类型, p.should_pay 应缴金额,"
+                + " nvl(p.pay_price, 0) 已缴金额, p.should_pay - nvl(p.pay_price, 0) 待缴款, p.modify_time 缴费时间"
+                + " from sf_check_pay p inner join sf_group_account a on a.group_id = p.group_id inner join tt_groups g on g.group_id = p.group_id"
+                + " left join sf_pay_type t on t.pay_type_id = p.pay_type_id where nvl(p.pay_price, 0) <> 0 and a.account_code = ? order by p.check_pay_id", accountCode);
+        }
+
+        /// <summary>
+        /// Books money paid (or, for the refund kinds 2 and 4, paid out) against a charge: a line of
+        /// sf_pay_detail in that way of paying, and the charge's paid sum and state (1 paid in full,
+        /// 2 in part). Refused with the reason in errorString where the charge is paid already or
+        /// the money is more than is left. direction 1 is money in; the registration and kind of
+        /// person are those the cashier looked up (0 when looked up by account).
+        /// </summary>
+        public bool InsertAccountMoneyDetail(int accountId, int payKindId, int workerId, int direction, decimal money, string memo, int payTypeId, int tableRecordId,
+            int isReceive, int accountShouldPayId, int payModeId, string cardCode, ref string errorString, string kdDoctor, int regId = 0, int personType = 0)
+        {
+            DataTable charge = query.GetTable("select should_pay, nvl(pay_price, 0) pay_price, nvl(is_pay_all, 0) is_pay_all from sf_check_pay where check_pay_id = ?", tableRecordId);
+            if (charge.Rows.Count == 0)
+            {
+                errorString = "没有此收费记录！";
+                return false;
+            }
+            decimal should = CommonAccess.StaticTool.ToDecimal(charge.Rows[0]["should_pay"]);
+            decimal paid = CommonAccess.StaticTool.ToDecimal(charge.Rows[0]["pay_price"]);
+            if (Convert.ToInt32(charge.Rows[0]["is_pay_all"]) == 1)
+            {
+                errorString = "此收费记录已经缴清！";
+                return false;
+            }
+            if (money <= 0 || paid + money > should)
+            {
+                errorString = "金额" + money.ToString("0.00") + "与待收金额" + (should - paid).ToString("0.00") + "不符！";
+                return false;
+            }
+            query.execSql("insert into sf_pay_detail (pay_detail_id, check_pay_id, pay_mode_id, pay_money, card_code, pay_memo, kd_doctor, create_by, create_time)"
+                + " values (seq_sf_pay_detail.nextval, ?, ?, ?, ?, ?, ?, ?, sysdate)", tableRecordId, payModeId, money * direction, cardCode, memo, kdDoctor, workerId);
+            query.execSql("update sf_check_pay set pay_price = ?, is_pay_all = ?, modify_by = ?, modify_time = sysdate where check_pay_id = ?",
+                paid + money, paid + money >= should ? 1 : 2, workerId, tableRecordId);
+            errorString = "";
+            return true;
+        }
+
+        /// <summary>Books money paid against a charge without a doctor who ordered it (the temporary account's posting).</summary>
+        public bool InsertCheckPayDetail(int payModeId, int workerId, int checkPayId, string cardCode, decimal money, string memo, int payKindId, ref string errorString)
+        {
+            return InsertAccountMoneyDetail(0, payKindId, workerId, 1, money, memo, 0, checkPayId, 1, checkPayId, payModeId, cardCode, ref errorString, "");
+        }
+
+        /// <summary>Changes the way of paying of a client's payment line; the rows changed.</summary>
+        public int UpdateCheckZFFS(int payDetailId, int payModeId, string cardCode, string memo)
+        {
+            return query.execSql("update sf_pay_detail set pay_mode_id = ?, card_code = ?, pay_memo = ? where pay_detail_id = ?", payModeId, cardCode, memo, payDetailId);
+        }
+
+        /// <summary>Changes the way of paying of a group's payment line; the rows changed.</summary>
+        public int UpdateGRZFFS(int payDetailId, int payModeId, string cardCode, string memo)
+        {
+            return query.execSql("update sf_pay_detail set pay_mode_id = ?, card_code = ?, pay_memo = ? where pay_detail_id = ?"
+                + " and check_pay_id in (select check_pay_id from sf_check_pay where group_id is not null)", payModeId, cardCode, memo, payDetailId);
+        }
+
+        /// <summary>
+        /// The charges of groups as the account query lists them (账号 the group's account code, 批次号
+        /// the batch, sf_gr_pay_memo 已结账 once the batch is settled); a where-clause fragment
+        /// (on GROUP_ID, CREATE_TIME, IS_PAY_ALL, ...) follows.
+        /// </summary>
+        public DataTable GetAccountGroupShouldPayBySQL(string sqlWhere)
+        {
+            return query.GetTable("select * from (select p.check_pay_id 收费ID, p.check_pay_id 收费记录号, p.check_pay_id 应收记录编号, p.group_id 团体编号,"
+                + " g.group_name 所属团体名称, a.account_code 账号, a.account_code 收款账号, a.account_id 默认账号ID, p.gr_batch_id 批次号, b.batch_name 批次,"
+                + " p.pay_type_id 缴费类型编号, t.pay_type_name 缴费类型, 2 支付类型编号, p.should_pay 应收金额, nvl(p.pay_price, 0) 已收金额,"
+                + " p.should_pay - nvl(p.pay_price, 0) 应发生金额, p.create_time 发生时间, p.group_id, p.create_time, p.is_pay_all, p.modify_by,"
+                + " t.pay_type_name, g.client_class_id, b.sf_gr_pay_memo, '' barcode"
+                + " from sf_check_pay p inner join sf_group_account a on a.group_id = p.group_id inner join tt_groups g on g.group_id = p.group_id"
+                + " left join tt_gr_batch b on b.gr_batch_id = p.gr_batch_id left join sf_pay_type t on t.pay_type_id = p.pay_type_id) v"
+                + " where 1 = 1 " + sqlWhere + " order by 收费ID");
+        }
+
+        /// <summary>The people of the batch of a group's charge (NAME), whose check-up it charges for.</summary>
+        public DataTable getGRRegInfoByTableRecordID(int checkPayId)
+        {
+            return query.GetTable("select r.reg_id, r.barcode, c.name from sf_check_pay p inner join tj_regist r on r.reg_group_code = p.group_id"
+                + " and (p.gr_batch_id is null or r.gr_batch_id = p.gr_batch_id) inner join kh_client c on c.cid = r.cid where p.check_pay_id = ? order by r.reg_id", checkPayId);
+        }
+
+        /// <summary>The people of the batch of a group's charge with their meal and what it costs.</summary>
+        public DataTable getGRRegDetailInfoByTableRecordID(int checkPayId)
+        {
+            return query.GetTable("select c.ccode 客户编号, r.barcode 预约单号, c.name 姓名, m.meal_name 套餐, m.com_name 组合, m.pay_price 价格, r.create_time 时间"
+                + " from sf_check_pay p inner join tj_regist r on r.reg_group_code = p.group_id and (p.gr_batch_id is null or r.gr_batch_id = p.gr_batch_id)"
+                + " inner join kh_client c on c.cid = r.cid left join tj_person_meal m on m.reg_id = r.reg_id where p.check_pay_id = ? order by r.reg_id, m.com_id", checkPayId);
+        }
+
+        /// <summary>The registrations of a batch of a group with their meal's prices (getGRRegInfoByGroupID's columns).</summary>
+        public DataTable getGRRegInfoByGroupIDAndBatch(int groupId, int batchId)
+        {
+            return getGRRegInfoByGroupIDAndBatch(groupId, batchId, "");
+        }
+
+        /// <summary>The registrations of a batch of a group, only that barcode's where one is given.</summary>
+        public DataTable getGRRegInfoByGroupIDAndBatch(int groupId, int batchId, string barcode)
+        {
+            DataTable regs = getGRRegInfoByGroupID(groupId, barcode);
+            DataTable batch = regs.Clone();
+            foreach (DataRow r in regs.Select("gr_batch_id = " + batchId))
+            {
+                batch.ImportRow(r);
+            }
+            batch.Columns.Remove("gr_batch_id");
+            return batch;
+        }
+
+        /// <summary>The registrations of a group (getGRRegInfoByGroupID's columns and GR_BATCH_ID), only that barcode's where one is given.</summary>
+        public DataTable getGRRegInfoByGroupID(int groupId, string barcode)
+        {
+            return query.GetTable("select r.reg_group_code 团体编号, b.batch_name 批次, b.create_time 批次建立时间, r.barcode 体检号, r.barcode 预约单号, c.name 姓名,"
+                + " (select sum(m.price) from tj_person_meal m where m.reg_id = r.reg_id) 套餐价格,"
+                + " (select sum(m.pay_price) from tj_person_meal m where m.reg_id = r.reg_id) 折扣价格, r.gr_batch_id"
+                + " from tj_regist r inner join kh_client c on c.cid = r.cid left join tt_gr_batch b on b.gr_batch_id = r.gr_batch_id"
+                + " where r.reg_group_code = ? and (? = '' or r.barcode = ?) order by r.reg_id", groupId, barcode ?? "", barcode ?? "");
+        }
+
+        /// <summary>The payment lines of a group's charge (明细记录编号 the line, 支付方式, 发生金额, ...).</summary>
+        public DataTable getGRPayDetailByGrPayID(int checkPayId)
+        {
+            return query.GetTable(ChargePayments + "p.check_pay_id = ? order by d.pay_detail_id", checkPayId);
+        }
+
+        /// <summary>The combos of the charges of that pay type of the registration with that barcode.</summary>
+        public DataTable GetComByCheckPayBarcode(string barcode, int payTypeId)
+        {
+            return query.GetTable(ChargeCombos + "r.barcode = ? and p.pay_type_id = ? order by p.check_pay_id, pc.check_pay_com_id", barcode, payTypeId);
+        }
+
+        /// <summary>The combos of one charge of that pay type of the registration with that barcode.</summary>
+        public DataTable GetComByCheckPayBarcode(string barcode, int payTypeId, int checkPayId)
+        {
+            return query.GetTable(ChargeCombos + "r.barcode = ? and p.pay_type_id = ? and p.check_pay_id = ? order by pc.check_pay_com_id", barcode, payTypeId, checkPayId);
+        }
+
+        /// <summary>Notes the batch as settled (已结账), which the batch list and the account query show.</summary>
+        public void UpdateSf_gr_Pay_Memo(int batchId)
+        {
+            query.execSql("update tt_gr_batch set sf_gr_pay_memo = '已结账' where gr_batch_id = ?", batchId);
+        }
     }
 }

@@ -308,5 +308,53 @@ namespace CheckUpBF
             }
             return table;
         }
+        /// <summary>The people of a batch, with their meal's discounted price, who had an item checked (已检) or not one yet (未检).</summary>
+        const string BatchPeople = "select r.reg_id, r.barcode 预约单号, c.name 姓名, s.sex_name 性别, r.reg_age 年龄,"
+            + " (select max(m.meal_name) from tj_person_meal m where m.reg_id = r.reg_id) 套餐名称,"
+            + " (select sum(m.pay_price) from tj_person_meal m where m.reg_id = r.reg_id) 套餐折扣价格"
+            + " from tj_regist r inner join kh_client c on c.cid = r.cid left join jb_sex_lst s on s.sex_id = c.sex_id where r.gr_batch_id = ? and ";
+
+        /// <summary>Whether the registration r has an item checked.</summary>
+        const string Examined = "exists (select 1 from tj_check_item i where i.reg_id = r.reg_id and i.is_checked = 1)";
+
+        /// <summary>The people of the batch who had an item checked.</summary>
+        public DataTable GetYiJianInfoByGrBatchID(int batchId)
+        {
+            return query.GetTable(BatchPeople + Examined + " order by r.reg_id", batchId);
+        }
+
+        /// <summary>The people of the batch who had no item checked yet (their meal is refunded at settlement).</summary>
+        public DataTable GetWeiJianInfoByGrBatchID(int batchId)
+        {
+            return query.GetTable(BatchPeople + "not " + Examined + " order by r.reg_id", batchId);
+        }
+
+        /// <summary>
+        /// The batches of the groups: batchID, 团体名称, 批次, 应收金额 and 实收金额 (the group's charges
+        /// of the batch), 未缴金额, 应检总人数, 已检总人数, 未检总人数, 未检应退金额 (the unexamined people's
+        /// meals), 备注 (已结账 once settled); the batch names filtered by the name (like) and start
+        /// day (yyyy-MM-dd) where given.
+        /// </summary>
+        public DataTable QueryBatch(List<int> groupIds, string batchName, string startDay)
+        {
+            List<string> ids = new List<string>();
+            foreach (int id in groupIds)
+            {
+                ids.Add(id.ToString());
+            }
+            string examined = Examined.Replace("r.reg_id", "x.reg_id");
+            return query.GetTable("select b.gr_batch_id batchID, g.group_name 团体名称, b.batch_name 批次,"
+                + " nvl((select sum(p.should_pay) from sf_check_pay p where p.gr_batch_id = b.gr_batch_id and p.pay_type_id <> 2), 0) 应收金额,"
+                + " nvl((select sum(p.pay_price) from sf_check_pay p where p.gr_batch_id = b.gr_batch_id and p.pay_type_id <> 2), 0) 实收金额,"
+                + " nvl((select sum(p.should_pay - nvl(p.pay_price, 0)) from sf_check_pay p where p.gr_batch_id = b.gr_batch_id and p.pay_type_id <> 2), 0) 未缴金额,"
+                + " (select count(*) from tj_regist x where x.gr_batch_id = b.gr_batch_id) 应检总人数,"
+                + " (select count(*) from tj_regist x where x.gr_batch_id = b.gr_batch_id and " + examined + ") 已检总人数,"
+                + " (select count(*) from tj_regist x where x.gr_batch_id = b.gr_batch_id and not " + examined + ") 未检总人数,"
+                + " nvl((select sum(m.pay_price) from tj_regist x inner join tj_person_meal m on m.reg_id = x.reg_id where x.gr_batch_id = b.gr_batch_id and not " + examined + "), 0) 未检应退金额,"
+                + " nvl(b.sf_gr_pay_memo, '') 备注 from tt_gr_batch b inner join tt_groups g on g.group_id = b.group_id"
+                + " where b.group_id in (" + (ids.Count == 0 ? "null" : string.Join(",", ids.ToArray())) + ")"
+                + " and (? = '' or b.batch_name like ?) and (? = '' or b.start_time >= to_date(?, 'yyyy-MM-dd')) order by b.group_id, b.gr_batch_id",
+                batchName ?? "", "%" + batchName + "%", startDay ?? "", startDay ?? "");
+        }
     }
 }

@@ -172,5 +172,50 @@ namespace CheckUpBF
             set.Tables.Add(user);
             return set;
         }
+        /// <summary>Refuses (MyException) a card that is not there or not in use (card_state 1).</summary>
+        public void CheckCardState(string cardCode)
+        {
+            DataTable card = GetByCode(cardCode);
+            if (card.Rows.Count == 0)
+            {
+                throw new MyException("卡号 " + cardCode + " 不存在！");
+            }
+            if (Convert.ToInt32(card.Rows[0]["card_state"]) != 1)
+            {
+                throw new MyException("此卡已经" + card.Rows[0]["状态"] + "，不能使用！");
+            }
+        }
+
+        /// <summary>Refuses (MyException) a card outside the time it may be used in (start_time .. end_time).</summary>
+        public void CheckCardAvailability(string cardCode)
+        {
+            DataTable card = query.GetTable("select start_time, end_time from ka_card_type_detail where card_code = ?", cardCode);
+            if (card.Rows.Count == 0)
+            {
+                throw new MyException("卡号 " + cardCode + " 不存在！");
+            }
+            object start = card.Rows[0]["start_time"], end = card.Rows[0]["end_time"];
+            if (start != DBNull.Value && Convert.ToDateTime(start) > DateTime.Now || end != DBNull.Value && Convert.ToDateTime(end).Date < DateTime.Today)
+            {
+                throw new MyException("此卡不在有效期内！");
+            }
+        }
+
+        /// <summary>
+        /// Moves the card's balance by the money (less for a payment, more for a refund) and notes it
+        /// in the card's log under the kind (2 退款, 3 消费, 4 清零).
+        /// </summary>
+        public void UpdCardMoney(string cardCode, decimal money, int workerId, string workerIp, string kind)
+        {
+            DataTable card = GetByCode(cardCode);
+            if (card.Rows.Count == 0)
+            {
+                return;
+            }
+            decimal before = card.Rows[0]["余额"] == DBNull.Value ? 0 : Convert.ToDecimal(card.Rows[0]["余额"]);
+            query.execSql("update ka_card_type_detail set now_money = ?, modify_by = ?, modify_time = sysdate where card_code = ?", before + money, workerId, cardCode);
+            string kindName = kind == "2" ? "退款" : kind == "3" ? "消费" : kind == "4" ? "清零" : kind;
+            Log(cardCode, kindName, money, before, before + money, "", workerId, workerIp);
+        }
     }
 }

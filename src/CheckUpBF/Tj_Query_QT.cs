@@ -145,5 +145,26 @@ namespace CheckUpBF
         {
             return query.GetScalar("select ccode from kh_client where cid = ?", cid);
         }
+        /// <summary>The client classes in use (CLIENT_CLASS_ID, CLASS_NAME).</summary>
+        public DataTable GetAllClientClass()
+        {
+            return query.GetTable("select client_class_id, class_name from ka_client_class where nvl(use_state_id, 1) = 1 order by place, client_class_id");
+        }
+
+        /// <summary>The combos the people of a batch of a group took, with what was charged and when (收费日期).</summary>
+        public DataTable GetGroupItemDetailCount(int groupId, int batchId)
+        {
+            return GetGroupItemDetailCount(groupId, batchId, "");
+        }
+
+        /// <summary>The combos the people of a batch of a group took, only that barcode's where one is given.</summary>
+        public DataTable GetGroupItemDetailCount(int groupId, int batchId, string barcode)
+        {
+            return query.GetTable("select r.barcode 预约单号, c.name 姓名, m.meal_name 套餐, m.com_name 组合, m.price 价格, m.pay_price 折扣价格,"
+                + " decode(nvl(m.is_pay, 0), 1, '已缴费', '未缴费') 缴费状态, r.create_time 收费日期"
+                + " from tj_regist r inner join kh_client c on c.cid = r.cid inner join tj_person_meal m on m.reg_id = r.reg_id"
+                + " where r.reg_group_code = ? and r.gr_batch_id = ? and (? = '' or r.barcode = ?) order by r.reg_id, m.com_id",
+                groupId, batchId, barcode ?? "", barcode ?? "");
+        }
     }
 }

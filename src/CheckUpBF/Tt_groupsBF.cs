@@ -187,5 +187,10 @@ namespace CheckUpBF
         {
             query.execSql("update tt_groups set zyb_up_state = ? where group_id = ?", canEnter ? 1 : 0, groupId);
         }
+        /// <summary>Every group in use (GROUP_ID, GROUP_NAME, ...), to pick one from.</summary>
+        public DataTable GetAll()
+        {
+            return query.GetTable(Groups + " where nvl(use_state_id, 1) = 1 order by place, group_id");
+        }
     }
 }

@@ -22,5 +22,11 @@ namespace CheckUpBF
         {
             return query.GetTable("select worker_id, worker_name 账号, real_name 姓名 from jb_worker_lst where nvl(use_flag, 1) = 1 order by worker_id");
         }
+        /// <summary>The text of an error code of the work (jb_error_code); the code itself where it has none.</summary>
+        public string GetErrorStringByErrorCode(string errorCode)
+        {
+            string text = query.GetScalar("select error_string from jb_error_code where error_code = ?", errorCode);
+            return text == "" ? errorCode : text;
+        }
     }
 }

@@ -71,18 +71,20 @@ namespace Websharp.Data
         static readonly Regex DeleteWithoutFrom = new Regex(@"^\s*delete\s+(?!from\b)(\w+)(\s+(?!where\b)(\w+))?\s+where\b", RegexOptions.IgnoreCase);
         static readonly Regex InsertColumns = new Regex(@"^(\s*insert\s+into\s+\w+\s*\()([^)]*)\)", RegexOptions.IgnoreCase);
         static readonly Regex ReservedColumn = new Regex(@"(?<![\w""])(KEY|DESCRIBE)(?![\w""])", RegexOptions.IgnoreCase);
+        static readonly Regex ReservedCondition = new Regex(@"(?<![\w""'])(KEY|DESCRIBE)(?=\s*(=|<>|!=|\bis\b|\blike\b))", RegexOptions.IgnoreCase);
         static readonly Regex SelectColumns = new Regex(@"^(\s*select\s+)(.*?)(\s+from\b)", RegexOptions.IgnoreCase | RegexOptions.Singleline);
 
         /// <summary>
         /// The Oracle forms that MariaDB's Oracle mode doesn't take, in MariaDB's words: a delete
         /// without FROM (delete t alias where ...) and the reserved words KEY and DESCRIBE as bare
-        /// column names in an insert's or a select's column list.
+        /// column names in an insert's or a select's column list or in a condition (key is not null).
         /// </summary>
         static string ToMariaDb(string sql)
         {
             sql = DeleteWithoutFrom.Replace(sql, m => m.Groups[3].Success
                 ? "delete " + m.Groups[3].Value + " from " + m.Groups[1].Value + " " + m.Groups[3].Value + " where"
                 : "delete from " + m.Groups[1].Value + " where");
+            sql = ReservedCondition.Replace(sql, "\"$1\"");
             sql = SelectColumns.Replace(sql, m => m.Groups[1].Value + ReservedColumn.Replace(m.Groups[2].Value, "\"$1\"") + m.Groups[3].Value);
             return InsertColumns.Replace(sql, m => m.Groups[1].Value + ReservedColumn.Replace(m.Groups[2].Value, "\"$1\"") + ")");
         }
