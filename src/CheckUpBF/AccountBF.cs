@@ -622,8 +622,8 @@ namespace CheckUpBF
         /// <summary>
         /// Books money paid (or, for the refund kinds 2 and 4, paid out) against a charge: a line of
         /// sf_pay_detail in that way of paying, and the charge's paid sum and state (1 paid in full,
-        /// 2 in part). Refused with the reason in errorString where the charge is paid already or
-        /// the money is more than is left. direction 1 is money in; the registration and kind of
+        /// 2 in part). Refused with the reason in errorString where the charge is paid already, the
+        /// money is more than is left, or a refund is more than the registration (or group) paid. direction 1 is money in; the registration and kind of
         /// person are those the cashier looked up (0 when looked up by account).
         /// </summary>
         public bool InsertAccountMoneyDetail(int accountId, int payKindId, int workerId, int direction, decimal money, string memo, int payTypeId, int tableRecordId,
@@ -640,6 +640,12 @@ namespace CheckUpBF
             if (Convert.ToInt32(charge.Rows[0]["is_pay_all"]) == 1)
             {
                 errorString = "此收费记录已经缴清！";
+                return false;
+            }
+            if ((payTypeId == 2 || payTypeId == 4) && money > CommonAccess.StaticTool.ToDecimal(query.GetScalar("select nvl(sum(decode(c.pay_type_id, 2, 0 - c.pay_price, 4, 0 - c.pay_price, c.pay_price)), 0)"
+                + " from sf_check_pay c inner join sf_check_pay p on p.check_pay_id = ? where c.reg_id = p.reg_id or c.group_id = p.group_id", tableRecordId)))
+            {
+                errorString = "所退金额" + money.ToString("0.00") + "大于已缴金额，不能退费！";
                 return false;
             }
             if (money <= 0 || paid + money > should)
@@ -662,13 +668,13 @@ namespace CheckUpBF
         }
 
         /// <summary>Changes the way of paying of a client's payment line; the rows changed.</summary>
-        public int UpdateCheckZFFS(int payDetailId, int payModeId, string cardCode, string memo)
+        public int UpdateCheckZFFS(int payModeId, int payDetailId, string cardCode, string memo)
         {
             return query.execSql("update sf_pay_detail set pay_mode_id = ?, card_code = ?, pay_memo = ? where pay_detail_id = ?", payModeId, cardCode, memo, payDetailId);
         }
 
         /// <summary>Changes the way of paying of a group's payment line; the rows changed.</summary>
-        public int UpdateGRZFFS(int payDetailId, int payModeId, string cardCode, string memo)
+        public int UpdateGRZFFS(int payModeId, int payDetailId, string cardCode, string memo)
         {
             return query.execSql("update sf_pay_detail set pay_mode_id = ?, card_code = ?, pay_memo = ? where pay_detail_id = ?"
                 + " and check_pay_id in (select check_pay_id from sf_check_pay where group_id is not null)", payModeId, cardCode, memo, payDetailId);

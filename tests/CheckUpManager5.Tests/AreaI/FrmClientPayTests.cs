@@ -3,6 +3,8 @@ using System.Windows.Forms;
 using CheckUpBF;
 using CheckUpManager5.Tests.AreaC;
 using DevExpress.XtraEditors;
+using DevExpress.XtraGrid.Views.Grid;
+using DevExpress.XtraTab;
 using Xunit;
 
 namespace CheckUpManager5.Tests.AreaI
@@ -56,6 +58,199 @@ namespace CheckUpManager5.Tests.AreaI
             Assert.Equal(300m, charge.Rows[0]["pay_price"]);
             Assert.Equal(1m, System.Convert.ToDecimal(charge.Rows[0]["is_pay_all"]));
             Assert.Equal("1", q.GetScalar("select pay_mode_id from sf_pay_detail where check_pay_id = ?", pay));
+            f.Close();
+        }
+
+        /// <summary>The cashier puts what is in the amount box on the slip and then takes the slip (answered Yes).</summary>
+        static string Pay(FrmClientPay f)
+        {
+            using (MessageBoxes boxes = new MessageBoxes(DialogResult.Yes))
+            {
+                Desk.Get<CheckEdit>(f, "checkEdit2").Checked = false;
+                Desk.Call(f, "btnAddTmpAccount_Click");
+                Desk.Call(f, "btnAddAccount_Click");
+                return boxes.All;
+            }
+        }
+
+        [Fact]
+        public void AMemberCardPaysAndItsBalanceGoesDownByThat()
+        {
+            string barcode = Desk.Register("收费乙");
+            int pay = Charge(barcode, 1, 120);
+            string card = "HYK" + pay;
+            q.execSql("insert into ka_card_type_detail (card_type_detail_id, card_code, card_state, card_money, now_money) values (seq_ka_card_type_detail.nextval, ?, 1, 500, 500)", card);
+            FrmClientPay f = Open();
+            using (new MessageBoxes())
+            {
+                LookUp(f, barcode);
+                Desk.Get<LookUpEdit>(f, "lueZFFS").EditValue = 3;
+            }
+            Desk.Get<ButtonEdit>(f, "txtKPCODE").Text = card;
+            Assert.Contains("增加记录成功!", Pay(f));
+            Assert.Equal("380.00", q.GetScalar("select now_money from ka_card_type_detail where card_code = ?", card));
+            Assert.Equal("消费", q.GetScalar("select log_kind from ka_card_log where card_code = ?", card));
+            Assert.Equal(card, q.GetScalar("select card_code from sf_pay_detail where check_pay_id = ?", pay));
+            f.Close();
+        }
+
+        [Fact]
+        public void ACardWithTooLittleOnItOrNotInUseIsRefused()
+        {
+            string barcode = Desk.Register("收费丙");
+            int pay = Charge(barcode, 1, 120);
+            string card = "HYK" + pay;
+            q.execSql("insert into ka_card_type_detail (card_type_detail_id, card_code, card_state, card_money, now_money) values (seq_ka_card_type_detail.nextval, ?, 1, 100, 100)", card);
+            FrmClientPay f = Open();
+            using (new MessageBoxes())
+            {
+                LookUp(f, barcode);
+                Desk.Get<LookUpEdit>(f, "lueZFFS").EditValue = 3;
+            }
+            Desk.Get<ButtonEdit>(f, "txtKPCODE").Text = card;
+            Assert.Contains("卡内余额不足", Pay(f));
+            q.execSql("update ka_card_type_detail set now_money = 500, card_state = 2 where card_code = ?", card);
+            Assert.Contains("不能使用", Pay(f));
+            Assert.Equal("0", q.GetScalar("select count(*) from sf_pay_detail where check_pay_id = ?", pay));
+            f.Close();
+        }
+
+        [Fact]
+        public void PayingLessLeavesTheRestToPayAndPayingMoreGivesChange()
+        {
+            string barcode = Desk.Register("收费丁");
+            int pay = Charge(barcode, 1, 300);
+            FrmClientPay f = Open();
+            using (new MessageBoxes())
+            {
+                LookUp(f, barcode);
+            }
+            Desk.Get<GridView>(f, "gridView3").FocusedRowHandle = 0;
+            Desk.Call(f, "gridView3_Click");
+            Desk.Get<TextEdit>(f, "txtFKJE").Text = "100";
+            Pay(f);
+            Assert.Equal("2", q.GetScalar("select is_pay_all from sf_check_pay where check_pay_id = ?", pay));
+            using (new MessageBoxes())
+            {
+                LookUp(f, barcode);
+            }
+            Assert.Equal("200.00", Desk.Get<TextEdit>(f, "txtFKJE").Text);
+            Desk.Get<GridView>(f, "gridView3").FocusedRowHandle = 0;
+            Desk.Call(f, "gridView3_Click");
+            Desk.Get<TextEdit>(f, "txtFKJE").Text = "250";
+            using (new MessageBoxes(DialogResult.Yes))
+            {
+                Desk.Call(f, "btnAddTmpAccount_Click");
+                Assert.Equal("50.00", Desk.Get<LabelControl>(f, "lblZL").Text);
+                Desk.Call(f, "btnAddAccount_Click");
+            }
+            Assert.Equal("300.00", q.GetScalar("select pay_price from sf_check_pay where check_pay_id = ?", pay));
+            Assert.Equal("1", q.GetScalar("select is_pay_all from sf_check_pay where check_pay_id = ?", pay));
+            f.Close();
+        }
+
+        [Fact]
+        public void ARefundIsPaidOutOnlyAsFarAsTheChargesWerePaid()
+        {
+            string barcode = Desk.Register("收费戊");
+            int refund = Charge(barcode, 4, 50);
+            FrmClientPay f = Open();
+            using (new MessageBoxes())
+            {
+                LookUp(f, barcode);
+            }
+            Assert.Equal("应退金额：", Desk.Get<LabelControl>(f, "lblYTKJE").Text);
+            Assert.Contains("大于已缴金额，不能退费", Pay(f));
+            Assert.Equal("0", q.GetScalar("select is_pay_all from sf_check_pay where check_pay_id = ?", refund));
+
+            int charge = Charge(barcode, 1, 200);
+            q.execSql("update sf_check_pay set pay_price = 200, is_pay_all = 1 where check_pay_id = ?", charge);
+            using (new MessageBoxes())
+            {
+                LookUp(f, barcode);
+            }
+            Desk.Get<TextEdit>(f, "txtFKJE").Text = "50";
+            Assert.Contains("增加记录成功!", Pay(f));
+            Assert.Equal("1", q.GetScalar("select is_pay_all from sf_check_pay where check_pay_id = ?", refund));
+            f.Close();
+        }
+
+        [Fact]
+        public void ANumberWithNothingOnItIsToldAndNothingIsPaid()
+        {
+            FrmClientPay f = Open();
+            using (MessageBoxes boxes = new MessageBoxes())
+            {
+                LookUp(f, "无此号" + System.DateTime.Now.Ticks);
+                Assert.Contains("没有此条件的号码", boxes.All);
+                Desk.Call(f, "btnAddTmpAccount_Click");
+                Desk.Call(f, "btnAddAccount_Click");
+                Assert.DoesNotContain("收费", boxes.All);
+            }
+            f.Close();
+        }
+
+        /// <summary>The account query for the conditions set, whatever was paid, and the first charge listed focused.</summary>
+        static GridView Search(FrmClientPay f)
+        {
+            Desk.Get<CheckEdit>(f, "chkYJF").Checked = true;
+            Desk.Call(f, "btnSearch_Click");
+            GridView view = Desk.Get<GridView>(f, "gridView7");
+            view.FocusedRowHandle = 0;
+            return view;
+        }
+
+        [Fact]
+        public void AGroupsChargeIsFoundInTheAccountQueryAndPaidOnAccount()
+        {
+            int group = Desk.Group("收费团体" + System.DateTime.Now.Ticks);
+            int pay = q.GetInt("select seq_sf_check_pay.nextval from dual");
+            q.execSql("insert into sf_check_pay (check_pay_id, group_id, pay_type_id, should_pay, pay_price, is_pay_all, create_by, create_time) values (?, ?, 1, 2000, 0, 0, 1, sysdate)", pay, group);
+            FrmClientPay f = Open();
+            Desk.Get<CheckEdit>(f, "chkGroup").Checked = true;
+            ButtonEdit groups = Desk.Get<ButtonEdit>(f, "btnEditGrp");
+            groups.Text = "收费团体";
+            groups.Tag = group.ToString();
+            Search(f);
+            using (new MessageBoxes())
+            {
+                Desk.Call(f, "收费ToolStripMenuItem_Click");
+            }
+            Assert.Equal(1, Desk.Get<XtraTabControl>(f, "xtraTabControl1").SelectedTabPageIndex);
+            Assert.Equal("2000.00", Desk.Get<LabelControl>(f, "lblYS").Text);
+            Desk.Get<LookUpEdit>(f, "lueZFFS").EditValue = 2;
+            Desk.Get<TextEdit>(f, "txtFKJE").Text = "2000";
+            Assert.Contains("增加记录成功!", Pay(f));
+            Assert.Equal("1", q.GetScalar("select is_pay_all from sf_check_pay where check_pay_id = ?", pay));
+            Assert.Equal("2", q.GetScalar("select pay_mode_id from sf_pay_detail where check_pay_id = ?", pay));
+            f.Close();
+        }
+
+        [Fact]
+        public void AWayOfPayingIsChangedFromThePaymentsOfACharge()
+        {
+            string barcode = Desk.Register("收费己");
+            int pay = Charge(barcode, 1, 80);
+            FrmClientPay f = Open();
+            using (new MessageBoxes())
+            {
+                LookUp(f, barcode);
+            }
+            Pay(f);
+            Desk.Get<TextEdit>(f, "txtBarCode_Query").Text = barcode;
+            Search(f);
+            Desk.Call(f, "查看详细信息ToolStripMenuItem_Click");
+            Desk.Get<GridView>(f, "gridView10").FocusedRowHandle = 0;
+            using (MessageBoxes boxes = new MessageBoxes().On<FrmUpdateZFFS>(d =>
+            {
+                Desk.Get<LookUpEdit>(d, "lueZFFS").EditValue = 2;
+                d.BeginInvoke((System.Action)(() => Desk.Call(d, "btnAddAccount_Click")));
+            }))
+            {
+                Desk.Call(f, "更改支付方式ToolStripMenuItem_Click");
+                Assert.Contains("更新成功！", boxes.All);
+            }
+            Assert.Equal("2", q.GetScalar("select pay_mode_id from sf_pay_detail where check_pay_id = ?", pay));
             f.Close();
         }
     }
