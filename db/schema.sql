@@ -2210,7 +2210,7 @@ create view v_qt_reg as
          a.state_time, a.end_time,
          decode(r.check_state_id, 22, '预约', '登记') "记录类型", r.barcode "预约单号", c.name "姓名", s.sex_name "性别",
          nvl(r.reg_age, timestampdiff(year, c.birthday, sysdate)) "年龄", m.marriage_type_name "婚姻", i.identity_card "身份证",
-         get_mobile_by_cid(r.cid) "手机", c.ccode "客户编号", g.group_name "团体", r.gr_batch_id "批次", b.batch_name "批次编码",
+         get_mobile_by_cid(r.cid) "手机", c.ccode "客户编号", g.group_name "团体", b.batch_name "批次", r.gr_batch_id "批次编码",
          (select max(p.meal_name) from tj_person_meal p where p.reg_id = r.reg_id) "套餐",
          (select max(p.meal_id) from tj_person_meal p where p.reg_id = r.reg_id) "套餐ID",
          (select sum(p.pay_price) from tj_person_meal p where p.reg_id = r.reg_id) "套餐价格",
@@ -2220,7 +2220,10 @@ create view v_qt_reg as
          a.state_time "排检开始日期", a.end_time "排检终止日期", k.clerk_name "业务员", k.clerk_code "业务员号", t.trade_type_name "行业类型",
          r.card_code "卡号", r.memo "体检备注", au.auditing_state_name "审核状态", r.reg_id "登记顺序", r.modify_time "操作时间",
          r.cid "客户ID", c.sex_id "性别编码", n.nation_type_name "民族", i.address "地址", i.passport "护照",
-         (select max(e.content) from kh_client_contact e where e.cid = r.cid and e.contact_type_id = 3) "邮箱"
+         (select max(e.content) from kh_client_contact e where e.cid = r.cid and e.contact_type_id = 3) "邮箱",
+         (select max(e.content) from kh_client_contact e where e.cid = r.cid and e.contact_type_id = 2) "固话",
+         to_char(c.birthday, 'yyyy-mm-dd') "生日", i.memo "备注", i.marriage_type_id, c.client_class_id, i.nation_type_id, i.country_type_id,
+         (select f.photo from kh_photo f where f.cid = r.cid) photo
   from tj_regist r
   inner join kh_client c on c.cid = r.cid
   left join kh_client_info i on i.cid = r.cid
@@ -3422,11 +3425,10 @@ create view v_llr_paijian as
 -- client's grade, who made the registration and when (book_or_reg_time), when it was audited
 -- (account_chk_time) and whether its guide sheet was printed (isprint).
 create view v_mulitprint as
-  select v.*, c.client_class_id, r.create_by, r.create_time book_or_reg_time, r.auditing_time account_chk_time,
+  select v.*, r.create_by, r.create_time book_or_reg_time, r.auditing_time account_chk_time,
          nvl(r.auditing_state_id, 0) auditing_state_id, v."指引单打印状态" isprint, v."团体" "总团体"
   from v_qt_reg v
-  inner join tj_regist r on r.reg_id = v.reg_id
-  inner join kh_client c on c.cid = v.cid;
+  inner join tj_regist r on r.reg_id = v.reg_id;
 -- ---------------------------------------------------------------- tj_zyb_jclb
 -- The categories of occupational check-ups (接触类别: before, during, on leaving the post, ...).
 create sequence seq_tj_zyb_jclb start with 100;

@@ -4,16 +4,18 @@ using System.Windows.Forms;
 using CheckUpBF;
 using DevExpress.XtraBars.Docking2010;
 using DevExpress.XtraEditors;
+using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraTreeList;
+using DevExpress.XtraTreeList.Nodes;
 using Xunit;
 using static CheckUpManager5.Tests.AreaB.ClientAccessTests;
 
 namespace CheckUpManager5.Tests.AreaC
 {
-    /// <summary>The second registration screen as the workstation's 新登记 opens it.</summary>
+    /// <summary>The second registration screen as the workstation opens it (新登记, a booking of today, 修改客户信息).</summary>
     public class ClientAccessAgainTests
     {
-        readonly QueryBF q = new QueryBF();
+        static readonly QueryBF q = new QueryBF();
 
         /// <summary>What the workstation does for 新登记.</summary>
         internal static ClientAccessAgain Open()
@@ -28,8 +30,13 @@ namespace CheckUpManager5.Tests.AreaC
         /// <summary>A button of the screen's bottom panel pressed.</summary>
         internal static void Press(ClientAccessAgain form, string caption)
         {
-            WindowsUIButtonPanel panel = Get<WindowsUIButtonPanel>(form, "winUIBtnPanel");
-            Call(form, "winUIBtnPanel_ButtonClick", panel, new ButtonEventArgs(panel.Buttons[caption]));
+            Press(form, "winUIBtnPanel", caption);
+        }
+
+        internal static void Press(Form form, string panelName, string caption)
+        {
+            WindowsUIButtonPanel panel = Get<WindowsUIButtonPanel>(form, panelName);
+            Call(form, panelName + "_ButtonClick", panel, new ButtonEventArgs(panel.Buttons[caption]));
         }
 
         /// <summary>The meal of that name double-clicked in the meal dialog.</summary>
@@ -52,6 +59,24 @@ namespace CheckUpManager5.Tests.AreaC
             Get<ButtonEdit>(form, "btnMobile").Text = mobile;
         }
 
+        /// <summary>A new client's booking of 入职体检套餐 arranged for today; its barcode.</summary>
+        internal static string Booking(string name)
+        {
+            int cid = q.GetInt("select seq_kh_client.nextval from dual");
+            q.execSql("insert into kh_client (cid, ccode, name, sex_id, birthday, client_class_id, create_by, create_time) values (?, ?, ?, 1, ?, 1, 1, sysdate)",
+                cid, "B" + cid, name, new DateTime(1979, 4, 2));
+            q.execSql("insert into kh_client_info (cid, group_id, marriage_type_id, nation_type_id, country_type_id) select ?, 7303, min(m.marriage_type_id), min(n.nation_type_id), min(c.country_type_id)"
+                + " from kh_marriage_type m, kh_nation_type n, kh_country_type c", cid);
+            int arrange = q.GetInt("select seq_tj_arrange.nextval from dual");
+            q.execSql("insert into tj_arrange (arrange_id, state_time, end_time) values (?, sysdate, sysdate)", arrange);
+            int regId = q.GetInt("select seq_tj_regist.nextval from dual");
+            q.execSql("insert into tj_regist (reg_id, cid, barcode, reg_group_code, trade_type_id, check_state_id, arrange_id, create_by, create_time) values (?, ?, ?, 7303, 1, 22, ?, 1, sysdate)",
+                regId, cid, "Y" + regId, arrange);
+            q.execSql("insert into tj_person_meal (person_meal_id, reg_id, meal_id, meal_name, com_id, com_name, price, pay_price, discount)"
+                + " select seq_tj_person_meal.nextval, ?, 1, '入职体检套餐', c.com_id, c.com_name, mc.price, mc.pay_price, 1 from tc_meal_com mc join tc_com c on c.com_id = mc.com_id where mc.meal_id = 1", regId);
+            return "Y" + regId;
+        }
+
         [Fact]
         public void RegisteringAPersonOpensHisAccountAndGivesABarcodeWithTheMealsCombosAndItems()
         {
@@ -61,6 +86,7 @@ namespace CheckUpManager5.Tests.AreaC
                 FillClient(form, "赵再登", "13911110001");
                 Call(form, "btnSelectMeal_ButtonClick", form, null);
                 Assert.Equal("入职体检套餐", Get<ButtonEdit>(form, "btnSelectMeal").Text);
+                Assert.Equal(3, Get<GridView>(form, "grvMeal_Select").DataRowCount);
                 Press(form, "保存登记");
 
                 string barcode = Get<TextEdit>(form, "txtBarCode").Text;
@@ -75,6 +101,45 @@ namespace CheckUpManager5.Tests.AreaC
                 Assert.False(Get<WindowsUIButtonPanel>(form, "winUIBtnPanel").Buttons["保存登记"].Properties.Visible);
                 form.Close();
             }
+        }
+
+        [Fact]
+        public void ATodaysBookingDoubleClickedOnTheWorkstationBecomesTheRegistration()
+        {
+            string barcode = Booking("钱预约");
+            int regId = q.GetInt("select reg_id from tj_regist where barcode = ?", barcode);
+            using (MessageBoxes boxes = new MessageBoxes(DialogResult.Yes))
+            {
+                ClientAccess_WorkStation station = ClientAccess_WorkStation.Init_ClientAccessWorkStation(Desk.Worker());
+                station.Show();
+                UC_Today_Yuyue today = (UC_Today_Yuyue)station.document2.Control;
+                today.RefreshData();
+                GridView bookings = Get<GridView>(today, "grvBook");
+                bookings.FocusedRowHandle = RowOf(bookings, "预约单号", barcode);
+                Call(today, "grvBook_DoubleClick");
+
+                ClientAccessAgain form = ClientAccessAgain.Init_ClientAccessAgain(Desk.Worker());
+                Assert.Equal("钱预约", Get<TextEdit>(form, "txtUserName_All").Text);
+                Assert.Equal(barcode, Get<TextEdit>(form, "txtBarCode").Text);
+                Assert.Equal(3, Get<GridView>(form, "grvMeal_Select").DataRowCount);
+                Press(form, "保存登记");
+
+                Assert.Equal(barcode, Get<TextEdit>(form, "txtBarCode").Text);
+                Assert.Equal(23, q.GetInt("select check_state_id from tj_regist where reg_id = ? and barcode = ?", regId, barcode));
+                Assert.Equal(3, q.GetInt("select count(*) from tj_person_meal where reg_id = ?", regId));
+                Assert.Equal(3, q.GetInt("select sub_count from booking_addandremoveitem where reg_id = ?", regId));
+                form.Close();
+                station.Close();
+            }
+        }
+
+        internal static int RowOf(GridView view, string column, string value)
+        {
+            for (int i = 0; i < view.DataRowCount; i++)
+            {
+                if (view.GetRowCellValue(i, column).ToString() == value) return i;
+            }
+            throw new InvalidOperationException(value + " is not listed");
         }
     }
 }
