@@ -153,6 +153,61 @@ namespace CheckUpBF
             result = SaveMeal(meal, workID, items, payPrices, comPrices, comMPrices, comDisCounts, ratio);
         }
 
+        /// <summary>Adds a meal of no group (个人) at its combos' own prices, as InsertMealGroupAndMealCom.</summary>
+        public void InsertMealAndMealCom(Tc_mealBE meal, ref string result, int workID, string items, int itemCount)
+        {
+            InsertMealGroupAndMealCom(meal, ref result, workID, items, itemCount, 7303, 0);
+        }
+
+        /// <summary>Changes a meal into one of no group (个人), as UpDateMealGroupAndMealCom.</summary>
+        public void UpDateMealAndMealCom(Tc_mealBE meal, ref string result, int workID, string items, int itemCount)
+        {
+            UpDateMealGroupAndMealCom(meal, ref result, workID, items, itemCount, 7303, 0);
+        }
+
+        /// <summary>Adds a meal of the group's batch (0: no batch) with its combos at their own prices, each taken down by the meal's discount.</summary>
+        public void InsertMealGroupAndMealCom(Tc_mealBE meal, ref string result, int workID, string items, int itemCount, int groupId, int grBatchId)
+        {
+            meal.Group_Id = groupId;
+            meal.Gr_Batch_Id = grBatchId;
+            string[] p = ComPriceLists(items, meal.Discount);
+            InsertMealAndMealCom(meal, ref result, workID, items, itemCount, p[0], p[1], p[2], p[3], 0);
+        }
+
+        /// <summary>Changes the meal, its group and batch and its combos, as InsertMealGroupAndMealCom writes them.</summary>
+        public void UpDateMealGroupAndMealCom(Tc_mealBE meal, ref string result, int workID, string items, int itemCount, int groupId, int grBatchId)
+        {
+            meal.Group_Id = groupId;
+            meal.Gr_Batch_Id = grBatchId;
+            string[] p = ComPriceLists(items, meal.Discount);
+            UpDateMealAndMealCom(meal, ref result, workID, items, itemCount, p[0], p[1], p[2], p[3], 0);
+        }
+
+        /// <summary>The combos' (ids joined by commas) prices after the discount, list prices, own prices and discounts, each joined by commas in their order.</summary>
+        string[] ComPriceLists(string items, decimal discount)
+        {
+            DataTable coms = GetComViewAll();
+            string[] lists = { "", "", "", "" };
+            foreach (string id in Split(items))
+            {
+                DataRow c = coms.Select("com_id = " + Convert.ToInt32(id))[0];
+                decimal price = c["com_price"] == DBNull.Value ? 0 : Convert.ToDecimal(c["com_price"]);
+                decimal comDiscount = Convert.ToDecimal(c["discount"]) * discount;
+                lists[0] += Math.Round(price * comDiscount, 2) + ",";
+                lists[1] += price + ",";
+                lists[2] += (c["com_m_price"] == DBNull.Value ? 0 : Convert.ToDecimal(c["com_m_price"])) + ",";
+                lists[3] += comDiscount + ",";
+            }
+            return lists;
+        }
+
+        /// <summary>The group (group_id, group_name) and batch (gr_batch_id, 0 for none) of a meal bound to one; no row for a meal of no group.</summary>
+        public DataTable GetGroupIdByMealId(int mealId)
+        {
+            return query.GetTable("select m.group_id, g.group_name, nvl(m.gr_batch_id, 0) gr_batch_id from tc_meal m inner join tt_groups g on g.group_id = m.group_id"
+                + " where m.meal_id = ? and m.group_id <> 7303", mealId);
+        }
+
         string SaveMeal(Tc_mealBE meal, int workID, string items, string payPrices, string comPrices, string comMPrices, string comDisCounts, decimal ratio)
         {
             return query.Try(() =>

@@ -11,9 +11,10 @@ namespace CheckUpManager5.Tests.AreaC
     /// <summary>套餐设置 as the main window opens it (item 54).</summary>
     public class FrmReMealAgainTests
     {
-        readonly QueryBF q = new QueryBF();
+        static readonly QueryBF q = new QueryBF();
 
-        int Com(string name, decimal price)
+        /// <summary>A new combo in use for either sex, its own price its main-check price; its id.</summary>
+        internal static int Com(string name, decimal price)
         {
             int id = q.GetInt("select seq_tc_com.nextval from dual");
             q.execSql("insert into tc_com (com_id, com_name, com_type_id, com_price, com_m_price, discount, applysex, pym, place, use_state_id) values (?, ?, 1, ?, ?, 1, 0, ?, 1, 1)",
