@@ -98,7 +98,7 @@ namespace ExcelFormat
         }
 
         /// <summary>
-        /// 职业病体检的导入：预约的登记类型为 traceTypeId，并记下每人的职业信息（kh_client_zyb），
+        /// 职业病体检的导入：预约的登记类型为 traceTypeId，并记下每人的职业信息（kh_client_zyb，字典项存编号），
         /// 类别、有害因素为空的行取 industryType、harmfulFactors。返回预约的人数。
         /// </summary>
         public int importExcel_ZYB(int groupId, DataTable userDT, int batchId, int traceTypeId, string industryType, string harmfulFactors)
@@ -110,8 +110,9 @@ namespace ExcelFormat
                 string factors = Text(row, "有害因素");
                 query.execSql("insert into kh_client_zyb (regid, workercode, workyears, harmfulyears, workshop, workertype, industrytype, harmfulfactors, taboo, creator)"
                     + " values (?, ?, ?, ?, ?, ?, ?, ?, ?, ?)",
-                    regId, Text(row, "工号"), Text(row, "总工龄"), Text(row, "接害工龄"), Text(row, "车间"), Text(row, "工种"),
-                    industry == "" ? industryType : industry, factors == "" ? harmfulFactors : factors, Text(row, "职业禁忌"), workerId.ToString());
+                    regId, Text(row, "工号"), Text(row, "总工龄"), Text(row, "接害工龄"), EntryIds(Text(row, "车间"), 10002), EntryIds(Text(row, "工种"), 10001),
+                    EntryIds(industry == "" ? industryType : industry, 10003), EntryIds(factors == "" ? harmfulFactors : factors, 10004),
+                    EntryIds(Text(row, "职业禁忌"), 10005), workerId.ToString());
             }
             return userDT.Rows.Count;
         }
@@ -179,6 +180,25 @@ namespace ExcelFormat
         private int TradeTypeId(string name)
         {
             return name == "" ? 0 : query.GetInt("select trade_type_id from tj_trade_type where trade_type_name = ?", name);
+        }
+
+        /// <summary>
+        /// 职业病字典（wz_zdb，分类 category）的编号：校验后表中的工种、车间、类别、有害因素、职业禁忌是名称
+        /// （多个以“;”分隔），存为编号（同样以“;”分隔）；已是编号的保持不变，查不到的名称略去。
+        /// </summary>
+        private string EntryIds(string namesOrIds, int category)
+        {
+            List<string> ids = new List<string>();
+            foreach (string part in (namesOrIds ?? "").Split(';'))
+            {
+                string id = part.Trim() == "" || StaticTool.IsInt(part.Trim()) ? part.Trim()
+                    : query.GetScalar("select min(wz_zdb_id) from wz_zdb where wz_zdflb_id = ? and name = ?", category, part.Trim());
+                if (id != "")
+                {
+                    ids.Add(id);
+                }
+            }
+            return string.Join(";", ids.ToArray());
         }
 
         /// <summary>按名称查到的编号，名称为空或查不到时为 null</summary>

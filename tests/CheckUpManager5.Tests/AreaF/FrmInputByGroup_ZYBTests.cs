@@ -78,5 +78,60 @@ namespace CheckUpManager5.Tests.AreaF
             Assert.Equal(0, data.Q.GetInt("select count(*) from zyb_meal_harmful where meal_id = ?", data.MaleMealId));
             frm.Close();
         }
+
+        /// <summary>Waits for the check the import list runs on its own thread, answering its calls back.</summary>
+        static void Checked(FrmInputByGroup_ZYB frm)
+        {
+            System.Threading.Thread check = EntryData.Field<System.Threading.Thread>(frm, "ThreadObj");
+            while (check != null && check.IsAlive)
+            {
+                Application.DoEvents();
+            }
+            Application.DoEvents();
+        }
+
+        [Fact]
+        public void WorkersTakenFromTheDatabaseAreCheckedAndBookedWithTheirWork()
+        {
+            int welder = data.Entry(10001, "焊工");
+            int fume = data.Entry(10004, "电焊烟尘");
+            string name = "钱工" + data.GroupId;
+            int cid = data.Q.GetInt("select seq_kh_client.nextval from dual");
+            data.Q.execSql("insert into kh_client (cid, ccode, name, sex_id, birthday, client_class_id) values (?, ?, ?, 1, ?, 1)", cid, "Z" + cid, name, new System.DateTime(1980, 1, 1));
+            data.Q.execSql("insert into kh_client_info (cid, group_id) values (?, ?)", cid, data.GroupId);
+            FrmInputByGroup_ZYB frm = Open();
+            EntryData.Call(frm, "barFromDB_ItemClick", null, null);
+            FrmGroupImportFromData_New2 import = FrmGroupImportFromData_New2.Init_FrmGroupImportFromData_New(6);
+            EntryData.Field<TextEdit>(import, "txtFind").Text = name;
+            EntryData.Call(import, "btnQuery_Click", null, null);
+            EntryData.Field<GridView>(import, "grvList").SelectAll();
+            using (new MessageBoxes())
+            {
+                EntryData.Call(import, "btnImport_Click", null, null);
+                Checked(frm);
+            }
+            import.Close();
+            DataTable users = (DataTable)EntryData.Field<DevExpress.XtraGrid.GridControl>(frm, "grdUserList").DataSource;
+            Assert.Equal(name, users.Rows[0]["姓名"]);
+            users.Rows[0]["婚否"] = "未婚";
+            users.Rows[0]["民族"] = "汉族";
+            users.Rows[0]["工种"] = welder.ToString();
+            users.Rows[0]["有害因素"] = fume.ToString();
+            users.Rows[0]["套餐名称"] = data.Q.GetScalar("select meal_name from tc_meal where meal_id = ?", data.MaleMealId);
+            EntryData.Field<DevExpress.XtraBars.BarEditItem>(frm, "barEditRadioGroup").EditValue = 0;
+            using (MessageBoxes boxes = new MessageBoxes())
+            {
+                EntryData.Call(frm, "barAutoSetMeal_ItemClick", null, null);
+                Checked(frm);
+                Assert.Equal("校验正确", users.Rows[0]["校验结果"]);
+                EntryData.Call(frm, "barInsertUser_ItemClick", null, null);
+                Assert.DoesNotContain("错误", boxes.All);
+            }
+            int regId = data.Q.GetInt("select max(reg_id) from tj_regist where cid = ? and reg_group_code = ? and gr_batch_id = ?", cid, data.GroupId, data.BatchId);
+            Assert.NotEqual(0, regId);
+            Assert.Equal(welder.ToString(), data.Q.GetScalar("select workertype from kh_client_zyb where regid = ?", regId));
+            Assert.Equal(fume.ToString(), data.Q.GetScalar("select harmfulfactors from kh_client_zyb where regid = ?", regId));
+            frm.Close();
+        }
     }
 }
