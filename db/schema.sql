@@ -883,7 +883,7 @@ create table jb_function_lst (
   function_id number(10) primary key,
   function_name varchar2(100),
   parent_id number(10) default 0,
-  order_id number(10)
+  order_id number(10) default 0
 );
 
 -- ---------------------------------------------------------------- jb_worker_role_function
@@ -1106,7 +1106,8 @@ create table xm_item (
 );
 
 -- ---------------------------------------------------------------- tc_com
--- The combos (组合): what is sold and checked together, in one department (ksname_id).
+-- The combos (组合): what is sold and checked together, in one department (ksname_id);
+-- is_barcodeprint 1: a barcode is printed for it.
 create sequence seq_tc_com start with 1000;
 create table tc_com (
   com_id number(10) primary key,
@@ -1118,6 +1119,7 @@ create table tc_com (
   discount number(12,4) default 1,
   applysex number(10) default 0,
   bar_gr_id number(10),
+  is_barcodeprint number(1) default 0,
   is_private number(1) default 0,
   pym varchar2(50),
   place number(10),
@@ -2366,32 +2368,6 @@ create table tj_person_zyyx (
   create_time date
 );
 
--- ---------------------------------------------------------------- v_tj_person_zyyx
--- The important positive findings of registrations with their department's and item's places and
--- their kind's name.
-create view v_tj_person_zyyx as
-  select z.person_zyyx_id, z.reg_id, z.ks_name, k.place ks_place, z.item_name, x.place item_place, z.errresult error_result,
-    z.check_rusult check_result, t.type_name
-  from tj_person_zyyx z left join xm_item k on k.item_id = z.ksnameid left join xm_item x on x.item_id = z.item_id
-  left join jb_zyyxzb_type t on t.jb_zyyxzb_type_id = z.jb_zyyxzb_type_id;
-
--- ---------------------------------------------------------------- tj_check_photo
--- The pictures taken at a registration's checks (file in a folder or on FTP).
-create sequence seq_tj_check_photo start with 100;
-create table tj_check_photo (
-  check_photo_id number(10) primary key,
-  reg_id number(10),
-  ksnameid number(10),
-  file_name varchar2(400),
-  imagetype varchar2(50),
-  imagesavetype varchar2(50),
-  ftpuserid varchar2(50),
-  ftppassword varchar2(50),
-  pacs_hit varchar2(200),
-  create_by number(10),
-  create_time date
-);
-
 -- ---------------------------------------------------------------- zj_m_advice
 -- The chief check's advices, each under a department (item_id); is_zyb 1 those of occupational
 -- check-ups.
@@ -2456,22 +2432,6 @@ create table tj_zyb_wxys_result (
   create_time date
 );
 
--- ---------------------------------------------------------------- kh_paidui
--- The queues: a registration waiting for (state 0), called into (1), being checked in (3) or done
--- with (4) a queue room.
-create sequence seq_kh_paidui start with 1000;
-create table kh_paidui (
-  paidui_id number(10) primary key,
-  reg_id number(10),
-  barcode varchar2(50),
-  depa_id number(10),
-  state number(10) default 0,
-  join_time date,
-  call_time date,
-  finish_time date,
-  worker_id number(10)
-);
-
 -- ---------------------------------------------------------------- kh_client_zyb
 -- The occupational particulars of a registration (regid): harmfulfactors and taboo hold wz_zdb
 -- ids joined by ';'; jclb its check category (tj_zyb_jclb), harmfulyears its years of exposure.
@@ -2490,30 +2450,6 @@ create table kh_client_zyb (
   creator varchar2(50),
   create_time date,
   jclb number(10)
-);
-
--- ---------------------------------------------------------------- tj_zyb_jclb
--- The categories of occupational check-ups (接触类别: before, during, on leaving the post, ...).
-create sequence seq_tj_zyb_jclb start with 100;
-create table tj_zyb_jclb (
-  tj_zyb_jclbid number(10) primary key,
-  jclb_name varchar2(100),
-  place number(10),
-  use_state_id number(10) default 1
-);
-
--- ---------------------------------------------------------------- zyb_meal_harmful
--- Which meal of a group's batch checks which harmful factors (wz_zdb ids joined by ';') for a sex.
-create sequence seq_zyb_meal_harmful start with 100;
-create table zyb_meal_harmful (
-  zyb_meal_harmful_id number(10) primary key,
-  group_id number(10),
-  batch_id number(10),
-  meal_id number(10),
-  sex_id number(10),
-  harmful_idlist varchar2(1000),
-  create_by number(10),
-  create_time date
 );
 
 -- ---------------------------------------------------------------- his_change
@@ -2646,20 +2582,6 @@ create view v_tj_check_in2 as
   left join tt_groups g on g.group_id = b.group_id
   left join tt_gr_batch t on t.gr_batch_id = b.gr_batch_id;
 
--- ---------------------------------------------------------------- cx_reg_bar_gr
--- The tubes of a registration: one a barcode group, its number (reg_bar_gr_id) the laboratory
--- barcode; content names the items sampled in it.
-create sequence seq_cx_reg_bar_gr start with 100000000;
-create table cx_reg_bar_gr (
-  reg_bar_gr_id number(10) primary key,
-  reg_id number(10),
-  bar_gr_id number(10),
-  lis_barcode varchar2(50),
-  content varchar2(1000),
-  create_by number(10),
-  create_time date
-);
-
 -- ---------------------------------------------------------------- cx_blood_bar_bube_bar
 -- The number on the tube drawn into (bube_bar) for each laboratory barcode (blood_bar).
 create sequence seq_cx_blood_bar_bube_bar start with 1000;
@@ -2705,6 +2627,53 @@ create table cx_lis_blood_record (
   datetime date
 );
 
+-- ---------------------------------------------------------------- cx_reg_bar_gr
+-- The tubes of a registration: one a barcode group, its number (reg_bar_gr_id) the laboratory
+-- barcode; content names the items sampled in it.
+create sequence seq_cx_reg_bar_gr start with 100000000;
+create table cx_reg_bar_gr (
+  reg_bar_gr_id number(10) primary key,
+  reg_id number(10),
+  bar_gr_id number(10),
+  lis_barcode varchar2(50),
+  content varchar2(1000),
+  create_by number(10),
+  create_time date
+);
+
+-- ---------------------------------------------------------------- kh_paidui
+-- The queues: a registration waiting for (state 0), called into (1), being checked in (3) or done
+-- with (4) a queue room.
+create sequence seq_kh_paidui start with 1000;
+create table kh_paidui (
+  paidui_id number(10) primary key,
+  reg_id number(10),
+  barcode varchar2(50),
+  depa_id number(10),
+  state number(10) default 0,
+  join_time date,
+  call_time date,
+  finish_time date,
+  worker_id number(10)
+);
+
+-- ---------------------------------------------------------------- tj_check_photo
+-- The pictures taken at a registration's checks (file in a folder or on FTP).
+create sequence seq_tj_check_photo start with 100;
+create table tj_check_photo (
+  check_photo_id number(10) primary key,
+  reg_id number(10),
+  ksnameid number(10),
+  file_name varchar2(400),
+  imagetype varchar2(50),
+  imagesavetype varchar2(50),
+  ftpuserid varchar2(50),
+  ftppassword varchar2(50),
+  pacs_hit varchar2(200),
+  create_by number(10),
+  create_time date
+);
+
 -- ---------------------------------------------------------------- v_cx_reg_bar_gr
 -- The tubes of registrations with their group, tube colour, drawn number and draw.
 create view v_cx_reg_bar_gr as
@@ -2720,6 +2689,95 @@ create view v_cx_reg_bar_gr as
   left join cx_tube_clour_type t on t.tube_clour_type_id = c.tube_clour_type_id
   left join cx_blood_record r on r.reg_id = l.reg_id and r.reg_bar_gr_id = l.bar_gr_id and r.use_state_id = 1;
 
+-- ---------------------------------------------------------------- kh_face
+-- The faces kept for clients at registration and check-in, by their picture's SHA-1 (face_hash).
+create sequence seq_kh_face start with 100;
+create table kh_face (
+  face_id number(10) primary key,
+  identity_card varchar2(50),
+  face_hash varchar2(64),
+  photo_path varchar2(400),
+  kind varchar2(20),
+  create_time date
+);
+-- ---------------------------------------------------------------- fw_custosrvbody
+-- The services each client is entitled to (from his grade's, fw_gradetoserver).
+create sequence seq_fw_custosrvbody start with 100;
+create table fw_custosrvbody (
+  custosrvbody_id number(10) primary key,
+  cid number(10),
+  body_id number(10),
+  isdefault number(1) default 1,
+  isuse number(1) default 1,
+  create_by number(10),
+  create_time date
+);
+-- ---------------------------------------------------------------- fw_bodytype
+-- The kinds of service (health talk, follow-up call, ...).
+create table fw_bodytype (
+  bodytype_id number(10) primary key,
+  bodytype_name varchar2(100)
+);
+
+-- ---------------------------------------------------------------- fw_bodynode_type
+-- Whether a service node is a group of services or a service.
+create table fw_bodynode_type (
+  bodynode_type_id number(10) primary key,
+  typename varchar2(100)
+);
+
+-- ---------------------------------------------------------------- fw_srvbody_crerule
+-- The rules by which a service's dates are made.
+create table fw_srvbody_crerule (
+  srvboy_crerule_id number(10) primary key,
+  rulename varchar2(100)
+);
+
+
+-- ---------------------------------------------------------------- fw_province
+-- The provinces, by the first two digits of their ID card region code (110000).
+create table fw_province (
+  province_id varchar2(6) primary key,
+  province_name varchar2(100)
+);
+-- ---------------------------------------------------------------- fw_city
+-- The cities of provinces, by the first four digits of their region code (110100).
+create table fw_city (
+  city_code varchar2(6) primary key,
+  city_name varchar2(100),
+  province_id varchar2(6)
+);
+-- ---------------------------------------------------------------- fw_area
+-- The districts of cities: area_id is the six-digit region code that ID card numbers start with.
+create table fw_area (
+  area_id number(10) primary key,
+  area_name varchar2(100),
+  city_code varchar2(6)
+);
+-- ---------------------------------------------------------------- v_llr_fw_area_client
+-- The region of each client, read off his ID card number: p_code the province, city_code the
+-- city, area_id the district.
+create view v_llr_fw_area_client as
+  select i.cid, concat(substr(i.identity_card, 1, 2), '0000') p_code, concat(substr(i.identity_card, 1, 4), '00') city_code,
+    cast(substr(i.identity_card, 1, 6) as decimal(10)) area_id
+  from kh_client_info i
+  where length(i.identity_card) in (15, 18);
+-- ---------------------------------------------------------------- v_llr_check_time
+-- The times a registration's items were checked (time), a row an item.
+create view v_llr_check_time as
+  select reg_id, modify_time time from tj_check_item where is_checked = 1;
+-- ---------------------------------------------------------------- v_llr_batch_reg_base
+-- The registrations with their group and batch.
+create view v_llr_batch_reg_base as
+  select r.reg_id, r.cid, r.barcode, r.reg_group_code group_id, r.gr_batch_id, b.batch_name, r.create_time reg_date
+  from tj_regist r
+  left join tt_gr_batch b on b.gr_batch_id = r.gr_batch_id;
+-- ---------------------------------------------------------------- v_llr_zj_mc_detail_jbrymd
+-- The findings (check_result) and diagnoses (diagnose_result) of chief checks, a row each.
+create view v_llr_zj_mc_detail_jbrymd as
+  select reg_id, check_result, cast(null as char(1000)) diagnose_result from zj_mc_detail
+  union all
+  select reg_id, cast(null as char(2000)), diagnose_result from zj_mc_diagnose;
 -- ---------------------------------------------------------------- ex_supply
 -- The make-up checks (补检): a registration that comes back on supply_time for what it missed.
 create sequence seq_ex_supply start with 100;
@@ -2791,50 +2849,36 @@ create table ex_paijian (
   modify_by number(10),
   modify_time date
 );
--- ---------------------------------------------------------------- kh_face
--- The faces kept for clients at registration and check-in, by their picture's SHA-1 (face_hash).
-create sequence seq_kh_face start with 100;
-create table kh_face (
-  face_id number(10) primary key,
-  identity_card varchar2(50),
-  face_hash varchar2(64),
-  photo_path varchar2(400),
-  kind varchar2(20),
-  create_time date
+-- ---------------------------------------------------------------- tj_report_storage
+-- The reports put in store (in_time) and handed out (out_time) to whom (get_name). A printed
+-- report is requested for the store (req_time); state_id 0 requested, 1 in store, 3 handed out.
+create sequence seq_tj_report_storage start with 100;
+create table tj_report_storage (
+  storage_id number(10) primary key,
+  reg_id number(10),
+  state_id number(2) default 0,
+  req_time date,
+  req_oper varchar2(50),
+  in_batch varchar2(50),
+  in_memo varchar2(400),
+  in_time date,
+  rec_name varchar2(50),
+  rec_oper varchar2(50),
+  out_time date,
+  out_name varchar2(50),
+  out_oper varchar2(50),
+  get_code varchar2(50),
+  get_name varchar2(50),
+  get_phone varchar2(50)
 );
--- ---------------------------------------------------------------- fw_custosrvbody
--- The services each client is entitled to (from his grade's, fw_gradetoserver).
-create sequence seq_fw_custosrvbody start with 100;
-create table fw_custosrvbody (
-  custosrvbody_id number(10) primary key,
-  cid number(10),
-  body_id number(10),
-  isdefault number(1) default 1,
-  isuse number(1) default 1,
-  create_by number(10),
-  create_time date
-);
--- ---------------------------------------------------------------- fw_bodytype
--- The kinds of service (health talk, follow-up call, ...).
-create table fw_bodytype (
-  bodytype_id number(10) primary key,
-  bodytype_name varchar2(100)
-);
-
--- ---------------------------------------------------------------- fw_bodynode_type
--- Whether a service node is a group of services or a service.
-create table fw_bodynode_type (
-  bodynode_type_id number(10) primary key,
-  typename varchar2(100)
-);
-
--- ---------------------------------------------------------------- fw_srvbody_crerule
--- The rules by which a service's dates are made.
-create table fw_srvbody_crerule (
-  srvboy_crerule_id number(10) primary key,
-  rulename varchar2(100)
-);
-
+-- ---------------------------------------------------------------- v_tj_person_zyyx
+-- The important positive findings of registrations with their department's and item's places and
+-- their kind's name.
+create view v_tj_person_zyyx as
+  select z.person_zyyx_id, z.reg_id, z.ks_name, k.place ks_place, z.item_name, x.place item_place, z.errresult error_result,
+    z.check_rusult check_result, t.type_name
+  from tj_person_zyyx z left join xm_item k on k.item_id = z.ksnameid left join xm_item x on x.item_id = z.item_id
+  left join jb_zyyxzb_type t on t.jb_zyyxzb_type_id = z.jb_zyyxzb_type_id;
 
 -- ---------------------------------------------------------------- v_client_reg_workstation
 -- The bookings and registrations of the workbench by their client's archive number, name and
@@ -2908,50 +2952,6 @@ create table zj_split (
   create_time date
 );
 
--- ---------------------------------------------------------------- fw_province
--- The provinces, by the first two digits of their ID card region code (110000).
-create table fw_province (
-  province_id varchar2(6) primary key,
-  province_name varchar2(100)
-);
--- ---------------------------------------------------------------- fw_city
--- The cities of provinces, by the first four digits of their region code (110100).
-create table fw_city (
-  city_code varchar2(6) primary key,
-  city_name varchar2(100),
-  province_id varchar2(6)
-);
--- ---------------------------------------------------------------- fw_area
--- The districts of cities: area_id is the six-digit region code that ID card numbers start with.
-create table fw_area (
-  area_id number(10) primary key,
-  area_name varchar2(100),
-  city_code varchar2(6)
-);
--- ---------------------------------------------------------------- v_llr_fw_area_client
--- The region of each client, read off his ID card number: p_code the province, city_code the
--- city, area_id the district.
-create view v_llr_fw_area_client as
-  select i.cid, concat(substr(i.identity_card, 1, 2), '0000') p_code, concat(substr(i.identity_card, 1, 4), '00') city_code,
-    cast(substr(i.identity_card, 1, 6) as decimal(10)) area_id
-  from kh_client_info i
-  where length(i.identity_card) in (15, 18);
--- ---------------------------------------------------------------- v_llr_check_time
--- The times a registration's items were checked (time), a row an item.
-create view v_llr_check_time as
-  select reg_id, modify_time time from tj_check_item where is_checked = 1;
--- ---------------------------------------------------------------- v_llr_batch_reg_base
--- The registrations with their group and batch.
-create view v_llr_batch_reg_base as
-  select r.reg_id, r.cid, r.barcode, r.reg_group_code group_id, r.gr_batch_id, b.batch_name, r.create_time reg_date
-  from tj_regist r
-  left join tt_gr_batch b on b.gr_batch_id = r.gr_batch_id;
--- ---------------------------------------------------------------- v_llr_zj_mc_detail_jbrymd
--- The findings (check_result) and diagnoses (diagnose_result) of chief checks, a row each.
-create view v_llr_zj_mc_detail_jbrymd as
-  select reg_id, check_result, cast(null as char(1000)) diagnose_result from zj_mc_detail
-  union all
-  select reg_id, cast(null as char(2000)), diagnose_result from zj_mc_diagnose;
 -- ---------------------------------------------------------------- xm_item_discont
 -- The discounts of an item over a time.
 create sequence seq_xm_item_discont start with 100;
@@ -3091,28 +3091,6 @@ create table jb_workstation_set (
   modify_time date
 );
 
--- ---------------------------------------------------------------- tj_report_storage
--- The reports put in store (in_time) and handed out (out_time) to whom (get_name). A printed
--- report is requested for the store (req_time); state_id 0 requested, 1 in store, 3 handed out.
-create sequence seq_tj_report_storage start with 100;
-create table tj_report_storage (
-  storage_id number(10) primary key,
-  reg_id number(10),
-  state_id number(2) default 0,
-  req_time date,
-  req_oper varchar2(50),
-  in_batch varchar2(50),
-  in_memo varchar2(400),
-  in_time date,
-  rec_name varchar2(50),
-  rec_oper varchar2(50),
-  out_time date,
-  out_name varchar2(50),
-  out_oper varchar2(50),
-  get_code varchar2(50),
-  get_name varchar2(50),
-  get_phone varchar2(50)
-);
 -- ---------------------------------------------------------------- ka_card_log
 -- What was done to a card after it was made: money loaded (充值) or its state changed (状态),
 -- with the balance before and after and who did it from where.
@@ -3369,6 +3347,8 @@ create table tj_record_type (
   modify_by number(10),
   modify_time date
 );
+
+
 -- ---------------------------------------------------------------- v_llr_reg_client_check_state
 -- The registrations with their client, group, meal, money and how far they are checked:
 -- check_state_id 22 booked, 23 none of the items checked, 3 checking, 4 all checked, 56 first
@@ -3451,6 +3431,30 @@ create view v_mulitprint as
   from v_qt_reg v
   inner join tj_regist r on r.reg_id = v.reg_id
   inner join kh_client c on c.cid = v.cid;
+-- ---------------------------------------------------------------- tj_zyb_jclb
+-- The categories of occupational check-ups (接触类别: before, during, on leaving the post, ...).
+create sequence seq_tj_zyb_jclb start with 100;
+create table tj_zyb_jclb (
+  tj_zyb_jclbid number(10) primary key,
+  jclb_name varchar2(100),
+  place number(10),
+  use_state_id number(10) default 1
+);
+
+-- ---------------------------------------------------------------- zyb_meal_harmful
+-- Which meal of a group's batch checks which harmful factors (wz_zdb ids joined by ';') for a sex.
+create sequence seq_zyb_meal_harmful start with 100;
+create table zyb_meal_harmful (
+  zyb_meal_harmful_id number(10) primary key,
+  group_id number(10),
+  batch_id number(10),
+  meal_id number(10),
+  sex_id number(10),
+  harmful_idlist varchar2(1000),
+  create_by number(10),
+  create_time date
+);
+
 -- ---------------------------------------------------------------- tt_gr_contact
 -- The ways to reach a group (tt_contact_type: 1 telephone, 2 mobile, ...).
 create sequence seq_tt_gr_contact start with 100;
@@ -3585,3 +3589,229 @@ create table tt_gr_manager (
   create_time date
 );
 
+-- ---------------------------------------------------------------- g_store
+-- The stores (仓库) that consumables are taken into and handed out of.
+create sequence seq_g_store start with 100;
+create table g_store (
+  g_store_id number(10) primary key,
+  ckbh varchar2(50),
+  ckmc varchar2(100),
+  place number(10),
+  use_state_id number(10) default 1,
+  memo varchar2(400)
+);
+
+-- ---------------------------------------------------------------- g_wp
+-- The goods (物品, consumables) by their code wpbh; the units, kinds and uses are wz_zdb entries
+-- (93 units, 90 use classes, 91 instruments, 85 operation types, 86 use groups, 87 natures).
+create sequence seq_g_wp start with 100;
+create table g_wp (
+  g_wp_id number(10) primary key,
+  wpbh varchar2(50),
+  wpmc varchar2(200),
+  tymc varchar2(200),
+  symc varchar2(200),
+  ywmc varchar2(200),
+  wpsylb number(10),
+  jhj number(12,2),
+  chj number(12,2),
+  zdkc number(10),
+  wpdw number(10),
+  wpxdw number(10),
+  dwsl number(10),
+  ys varchar2(50),
+  gg varchar2(100),
+  ckfw varchar2(200),
+  syyq number(10),
+  wpczlx number(10),
+  wpsyytfl number(10),
+  wpxzzl number(10),
+  wpph varchar2(50),
+  wpyxq varchar2(50),
+  bzbh varchar2(100),
+  pzrq varchar2(50),
+  xgrq varchar2(50),
+  scqy varchar2(200),
+  scxkz varchar2(100),
+  zsbh varchar2(100),
+  zysx varchar2(1000),
+  bz varchar2(1000),
+  zdlyl number(10),
+  xhgzr number(10),
+  "KEY" varchar2(50),
+  is_show number(1) default 1,
+  is_default_show number(1) default 0,
+  place number(10),
+  create_by number(10),
+  create_time date,
+  modify_by number(10),
+  modify_time date
+);
+
+-- ---------------------------------------------------------------- v_g_wp
+-- The goods with the names of their dictionary entries: the ids as ...ID (WPDWID, ...) and the
+-- names under the columns' own names (WPDW the unit's name, ...).
+create view v_g_wp as
+  select g.g_wp_id, g.wpbh, g.wpmc, g.tymc, g.symc, g.ywmc, g.jhj, g.chj, g.zdkc, g.dwsl, g.ys, g.gg, g.ckfw,
+    g.wpph, g.wpyxq, g.bzbh, g.pzrq, g.xgrq, g.scqy, g.scxkz, g.zsbh, g.zysx, g.bz, g.zdlyl, g.xhgzr, g.place,
+    g.wpsylb wpsylbid, lb.name wpsylb, g.wpdw wpdwid, dw.name wpdw, g.wpxdw wpxdwid, xdw.name wpxdw,
+    g.syyq syyqid, yq.name syyq, g.wpczlx wpczlxid, cz.name wpczlx, g.wpsyytfl wpsyytflid, yt.name wpsyytfl,
+    g.wpxzzl wpxzzlid, xz.name wpxzzl
+  from g_wp g
+  left join wz_zdb lb on lb.wz_zdb_id = g.wpsylb left join wz_zdb dw on dw.wz_zdb_id = g.wpdw
+  left join wz_zdb xdw on xdw.wz_zdb_id = g.wpxdw left join wz_zdb yq on yq.wz_zdb_id = g.syyq
+  left join wz_zdb cz on cz.wz_zdb_id = g.wpczlx left join wz_zdb yt on yt.wz_zdb_id = g.wpsyytfl
+  left join wz_zdb xz on xz.wz_zdb_id = g.wpxzzl;
+
+-- ---------------------------------------------------------------- g_wpkc
+-- The stock of each goods (库存量 kcl) as taking in and using up count it.
+create sequence seq_g_wpkc start with 100;
+create table g_wpkc (
+  g_wpkc_id number(10) primary key,
+  g_wp_id number(10),
+  kcl number(12,2) default 0,
+  create_time date,
+  modify_time date
+);
+
+-- ---------------------------------------------------------------- g_wpxhqkmxb
+-- The movements of a goods' stock (物品消耗情况明细): sl taken in (+) or used up (-), of a batch
+-- (scph) and expiry (yxq), and the stock left after it (wpsycql).
+create sequence seq_g_wpxhqkmxb start with 100;
+create table g_wpxhqkmxb (
+  g_wpxhqkmxb_id number(10) primary key,
+  g_wp_id number(10),
+  sl number(12,2),
+  wpsycql number(12,2),
+  scph varchar2(50),
+  yxq varchar2(50),
+  create_time date
+);
+
+-- ---------------------------------------------------------------- g_rkmx
+-- The lines of goods taken into a store (入库明细): rksl of the goods wpbh into the store ckid.
+create sequence seq_g_rkmx start with 100;
+create table g_rkmx (
+  g_rkmx_id number(10) primary key,
+  g_rk_id number(10),
+  wpbh varchar2(50),
+  ckid number(10),
+  gg varchar2(100),
+  dw number(10),
+  dwsl number(10),
+  rksl number(10),
+  dj number(12,2),
+  xsj number(12,2),
+  ghdw varchar2(200),
+  yhr varchar2(50),
+  cgr varchar2(50),
+  rkr varchar2(50),
+  scph varchar2(50),
+  yxq varchar2(50),
+  bz varchar2(1000),
+  "KEY" varchar2(50),
+  is_show number(1) default 1,
+  is_default_show number(1) default 0,
+  place number(10),
+  create_id number(10),
+  create_time date,
+  modify_id number(10),
+  modify_time date
+);
+
+-- ---------------------------------------------------------------- g_ckmx
+-- The lines of goods handed out of a store (出库明细): cksl of the goods wpbh out of the store ckid.
+create sequence seq_g_ckmx start with 100;
+create table g_ckmx (
+  g_ckmx_id number(10) primary key,
+  g_ck_id number(10),
+  wpbh varchar2(50),
+  ckid number(10),
+  gg varchar2(100),
+  dw number(10),
+  dwsl number(10),
+  cksl number(10),
+  scph varchar2(50),
+  bz varchar2(1000),
+  "KEY" varchar2(50),
+  is_show number(1) default 1,
+  is_default_show number(1) default 0,
+  place number(10),
+  create_id number(10),
+  create_time date,
+  modify_id number(10),
+  modify_time date
+);
+
+-- ---------------------------------------------------------------- g_wpksgx
+-- The consumables a department uses (科室耗材): xhl of the goods wpbh in ts days.
+create sequence seq_g_wpksgx start with 100;
+create table g_wpksgx (
+  g_wpksgx_id number(10) primary key,
+  ksbh number(10),
+  wpbh varchar2(50),
+  xhl number(10),
+  ts number(10),
+  create_by number(10),
+  create_time date,
+  modify_by number(10),
+  modify_time date
+);
+
+-- ---------------------------------------------------------------- g_xmdyhc
+-- The consumables an item uses (项目耗材): the dose syjl (unit jldw) of the goods wpbh, the goods
+-- ycwpbh taken instead when it fails, the wells a test takes (ksl), a use rule (sygzlx: wz_zdb 92).
+create sequence seq_g_xmdyhc start with 100;
+create table g_xmdyhc (
+  g_xmdyhc_id number(10) primary key,
+  xmbh number(10),
+  wpbh varchar2(50),
+  syjl number(12,2),
+  jldw number(10),
+  ksl number(10),
+  ycwpbh varchar2(50),
+  ycsyjl number(12,2),
+  ycjldw number(10),
+  rc number(10),
+  sygzlx number(10),
+  bz varchar2(1000),
+  "KEY" varchar2(50),
+  is_show number(1) default 1,
+  is_default_show number(1) default 0,
+  place number(10),
+  create_id number(10),
+  create_time date,
+  modify_id number(10),
+  modify_time date
+);
+
+-- ---------------------------------------------------------------- ws_item
+-- The items sent to outside laboratories (外送项目): the outside name (wsitemname) and the item of
+-- the check-up it gives the result of (tjitemname, an xm_item name).
+create sequence seq_ws_item start with 100;
+create table ws_item (
+  id number(10) primary key,
+  wsitemname varchar2(200),
+  tjitemname varchar2(200),
+  create_by number(10),
+  create_time date
+);
+
+-- ---------------------------------------------------------------- ws_item_value
+-- The outside results taken in (外送结果): the value of an item of a registration, its state, the
+-- doctor who checked and who audited it, and the department summary it brought.
+create sequence seq_ws_item_value start with 100;
+create table ws_item_value (
+  ws_item_value_id number(10) primary key,
+  reg_id number(10),
+  barcode varchar2(50),
+  item_id number(10),
+  item_value varchar2(4000),
+  result_state varchar2(50),
+  summary varchar2(4000),
+  check_doctor varchar2(50),
+  audit_doctor varchar2(50),
+  audit_no varchar2(50),
+  check_date date,
+  create_time date
+);
