@@ -380,6 +380,20 @@ namespace CheckUpManager5
         } 
         #endregion
 
+        /// <summary>
+        /// 判断是否覆盖数据：界面上已有客户时询问后清空（同新增登记），不清空则不覆盖
+        /// </summary>
+        public bool IsCoverData(string strOption)
+        {
+            NewRegisterInit();
+            if (txtUserCode.Tag != null)
+            {
+                return false;
+            }
+            this.strOption = strOption;
+            return true;
+        }
+
         private bool validate()
         {
             return true;

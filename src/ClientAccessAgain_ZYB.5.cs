@@ -435,8 +435,8 @@ namespace CheckUpManager5
                 }
                 string barCode_xxx = "";
                 regId = StaticTool.ToInt(itBF.InsertClient_discount_pay(pay_id,
-                    cid + "",
-                    decYJMoneyItem,
+                    Item_Name,
+                    CM_Value,
                     itemSM_Value,
                     jb_worker.Real_name,
                     decMoneyItem,
@@ -456,13 +456,13 @@ namespace CheckUpManager5
                     decSjMoneyItem,
                     btnEditBusPersons.Tag.ToString(),
                     btnEditBusPersons.Text.ToString(),
-                    out M_strBarCode,
+                    ref M_strBarCode,
                     jb_worker.Worker_id,
                     StaticTool.ToInt(btnSelectMeal.Tag),
                     decRegSelectPrice,
                     rdoRegSelectPrice.SelectedIndex,
                     tj_registBE.Work_Type_Id,
-                    out barCode_xxx,
+                    ref barCode_xxx,
                     tt_group_id
                     ));
                 // The barcode returned by the group insert replaces whatever was typed, so later
@@ -489,7 +489,7 @@ namespace CheckUpManager5
                 }
                 string barCode = "";
 
-                regId = regBF.PersonReg2(tj_registBE.Cid.ToString(), jb_worker.Real_name, X_Items, strTcName, tj_registBE, out M_strBarCode, jb_worker.Worker_id, CM_Value, C_sumcount, Item_Name, dSJMoney, Agent_id, UserName, decYJMoneyItem, decMoneyItem, decSjMoneyItem, StaticTool.ToInt(btnSelectMeal.Tag), decRegSelectPrice, rdoRegSelectPrice.SelectedIndex, out barCode);
+                regId = regBF.PersonReg2(Item_Name, jb_worker.Real_name, CM_Value, itemSM_Value, tj_registBE, ref M_strBarCode, jb_worker.Worker_id, X_Items, C_sumcount, strTcName, dSJMoney, Agent_id, UserName, decYJMoneyItem, decMoneyItem, decSjMoneyItem, StaticTool.ToInt(btnSelectMeal.Tag), decRegSelectPrice, rdoRegSelectPrice.SelectedIndex, ref barCode);
                 tj_registBE.Reg_id = regId;
 
                 tj_registBE.Barcode = barCode.Trim();
@@ -835,7 +835,7 @@ namespace CheckUpManager5
                     // M_strBarCode is cleared and reused as the out result of this insert, after
                     // the success check above has already been made.
                     M_strBarCode = string.Empty;
-                    new CheckUpBF.tj_process_recordBF().Insert(tj_Process_RecordBE, out M_strBarCode, jb_worker.Worker_id);
+                    new CheckUpBF.tj_process_recordBF().Insert(tj_Process_RecordBE, ref M_strBarCode, jb_worker.Worker_id);
                 }
                 #endregion
 
