@@ -769,7 +769,7 @@ namespace CheckUpManager5
             this.winUIBtnPan_SaveExtendInfo.Buttons.AddRange(new DevExpress.XtraEditors.ButtonPanel.IBaseButton[] {
             new DevExpress.XtraBars.Docking2010.WindowsUIButton("设置扩展信息", true, new DevExpress.XtraBars.Docking2010.WindowsUIButtonImageOptions(), DevExpress.XtraBars.Docking2010.ButtonStyle.PushButton, "", -1, false, null, true, false, true, null, -1, false),
             new DevExpress.XtraBars.Docking2010.WindowsUIButton("保存基本信息", true, new DevExpress.XtraBars.Docking2010.WindowsUIButtonImageOptions(), DevExpress.XtraBars.Docking2010.ButtonStyle.PushButton, "", -1, true, null, true, false, true, null, -1, false),
-            new DevExpress.XtraBars.Docking2010.WindowsUIButton("修改平台信息", true, new DevExpress.XtraBars.Docking2010.WindowsUIButtonImageOptions(), DevExpress.XtraBars.Docking2010.ButtonStyle.PushButton, "", -1, true, null, true, false, true, null, -1, false)});
+            new DevExpress.XtraBars.Docking2010.WindowsUIButton("填写问卷", true, new DevExpress.XtraBars.Docking2010.WindowsUIButtonImageOptions(), DevExpress.XtraBars.Docking2010.ButtonStyle.PushButton, "", -1, true, null, true, false, true, null, -1, false)});
             this.winUIBtnPan_SaveExtendInfo.Name = "winUIBtnPan_SaveExtendInfo";
             this.winUIBtnPan_SaveExtendInfo.ButtonClick += new DevExpress.XtraBars.Docking2010.ButtonEventHandler(this.winUIBtnPan_SaveExtendInfo_ButtonClick);
             // 
@@ -804,6 +804,14 @@ namespace CheckUpManager5
             this.dataLayoutControl2.Controls.Add(this.txtEmail);
             this.dataLayoutControl2.Controls.Add(this.txtAddress_All);
             this.dataLayoutControl2.Controls.Add(this.txtMemo_All);
+            this.dataLayoutControl2.Controls.Add(this.txtWorkerCode);
+            this.dataLayoutControl2.Controls.Add(this.lookUp_WorkerType);
+            this.dataLayoutControl2.Controls.Add(this.lookUp_Workshop);
+            this.dataLayoutControl2.Controls.Add(this.lookUp_IndustryType);
+            this.dataLayoutControl2.Controls.Add(this.txtWorkYears);
+            this.dataLayoutControl2.Controls.Add(this.txtHarmfulYears);
+            this.dataLayoutControl2.Controls.Add(this.chkHarmfulFactors);
+            this.dataLayoutControl2.Controls.Add(this.chkTaboo);
             this.dataLayoutControl2.Controls.Add(this.winUIBtnPan_SaveExtendInfo);
             this.dataLayoutControl2.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dataLayoutControl2.Name = "dataLayoutControl2";
@@ -822,14 +830,6 @@ namespace CheckUpManager5
             this.layoutControl1.Controls.Add(this.btnAddItemGroup);
             this.layoutControl1.Controls.Add(this.rdoRegSelectPrice);
             this.layoutControl1.Controls.Add(this.lookUp_TraceType);
-            this.layoutControl1.Controls.Add(this.txtWorkerCode);
-            this.layoutControl1.Controls.Add(this.lookUp_WorkerType);
-            this.layoutControl1.Controls.Add(this.lookUp_Workshop);
-            this.layoutControl1.Controls.Add(this.lookUp_IndustryType);
-            this.layoutControl1.Controls.Add(this.txtWorkYears);
-            this.layoutControl1.Controls.Add(this.txtHarmfulYears);
-            this.layoutControl1.Controls.Add(this.chkHarmfulFactors);
-            this.layoutControl1.Controls.Add(this.chkTaboo);
             this.layoutControl1.Controls.Add(this.btnEditBusPersons);
             this.layoutControl1.Controls.Add(this.txtBarCode);
             this.layoutControl1.Controls.Add(this.txtYJMoney_item);
@@ -854,7 +854,7 @@ namespace CheckUpManager5
             this.layoutCusInfo.TextVisible = false;
             this.layoutCusInfo.Name = "layoutCusInfo";
             this.layoutCusInfo.Location = new System.Drawing.Point(0, 0);
-            this.layoutCusInfo.Size = new System.Drawing.Size(400, 470);
+            this.layoutCusInfo.Size = new System.Drawing.Size(400, 600);
             // 
             // layoutControlGroup3
             // 
@@ -878,13 +878,21 @@ namespace CheckUpManager5
             this.layoutControlItem6,
             this.layoutControlItem20,
             this.layoutControlItem22,
+            this.layoutControlItem9,
+            this.layoutControlItem15,
+            this.layoutControlItem29,
+            this.layoutControlItem37,
+            this.layoutControlItem25,
+            this.layoutControlItem27,
+            this.layoutControlItem39,
+            this.layoutControlItem47,
             this.emptySpaceItem2,
             this.emptySpaceItem7});
             this.layoutControlGroup3.GroupBordersVisible = false;
             this.layoutControlGroup3.TextVisible = false;
             this.layoutControlGroup3.Name = "layoutControlGroup3";
             this.layoutControlGroup3.Location = new System.Drawing.Point(0, 0);
-            this.layoutControlGroup3.Size = new System.Drawing.Size(400, 410);
+            this.layoutControlGroup3.Size = new System.Drawing.Size(400, 540);
             // 
             // layoutControlGroup_CardInfo
             // 
@@ -908,14 +916,6 @@ namespace CheckUpManager5
             this.layoutControlItem2,
             this.layoutControlItem28,
             this.layoutControlItem31,
-            this.layoutControlItem9,
-            this.layoutControlItem15,
-            this.layoutControlItem29,
-            this.layoutControlItem37,
-            this.layoutControlItem25,
-            this.layoutControlItem27,
-            this.layoutControlItem39,
-            this.layoutControlItem47,
             this.layoutControlItem32,
             this.layoutControlItem30,
             this.emptySpaceItem1,
@@ -930,7 +930,7 @@ namespace CheckUpManager5
             this.layoutControlGroup_MealInfo.Text = "登记信息";
             this.layoutControlGroup_MealInfo.Name = "layoutControlGroup_MealInfo";
             this.layoutControlGroup_MealInfo.Location = new System.Drawing.Point(0, 52);
-            this.layoutControlGroup_MealInfo.Size = new System.Drawing.Size(880, 182);
+            this.layoutControlGroup_MealInfo.Size = new System.Drawing.Size(880, 130);
             // 
             // layoutControlGroup1
             // 
@@ -1096,16 +1096,80 @@ namespace CheckUpManager5
             this.layoutControlItem22.Location = new System.Drawing.Point(0, 338);
             this.layoutControlItem22.Size = new System.Drawing.Size(400, 52);
             // 
+            // layoutControlItem9
+            // 
+            this.layoutControlItem9.Control = this.txtWorkerCode;
+            this.layoutControlItem9.Text = "工号";
+            this.layoutControlItem9.Name = "layoutControlItem9";
+            this.layoutControlItem9.Location = new System.Drawing.Point(0, 390);
+            this.layoutControlItem9.Size = new System.Drawing.Size(200, 26);
+            // 
+            // layoutControlItem15
+            // 
+            this.layoutControlItem15.Control = this.lookUp_WorkerType;
+            this.layoutControlItem15.Text = "工种";
+            this.layoutControlItem15.Name = "layoutControlItem15";
+            this.layoutControlItem15.Location = new System.Drawing.Point(200, 390);
+            this.layoutControlItem15.Size = new System.Drawing.Size(200, 26);
+            // 
+            // layoutControlItem29
+            // 
+            this.layoutControlItem29.Control = this.lookUp_Workshop;
+            this.layoutControlItem29.Text = "车间";
+            this.layoutControlItem29.Name = "layoutControlItem29";
+            this.layoutControlItem29.Location = new System.Drawing.Point(0, 416);
+            this.layoutControlItem29.Size = new System.Drawing.Size(200, 26);
+            // 
+            // layoutControlItem37
+            // 
+            this.layoutControlItem37.Control = this.lookUp_IndustryType;
+            this.layoutControlItem37.Text = "类别";
+            this.layoutControlItem37.Name = "layoutControlItem37";
+            this.layoutControlItem37.Location = new System.Drawing.Point(200, 416);
+            this.layoutControlItem37.Size = new System.Drawing.Size(200, 26);
+            // 
+            // layoutControlItem25
+            // 
+            this.layoutControlItem25.Control = this.txtWorkYears;
+            this.layoutControlItem25.Text = "总工龄";
+            this.layoutControlItem25.Name = "layoutControlItem25";
+            this.layoutControlItem25.Location = new System.Drawing.Point(0, 442);
+            this.layoutControlItem25.Size = new System.Drawing.Size(200, 26);
+            // 
+            // layoutControlItem27
+            // 
+            this.layoutControlItem27.Control = this.txtHarmfulYears;
+            this.layoutControlItem27.Text = "接害工龄";
+            this.layoutControlItem27.Name = "layoutControlItem27";
+            this.layoutControlItem27.Location = new System.Drawing.Point(200, 442);
+            this.layoutControlItem27.Size = new System.Drawing.Size(200, 26);
+            // 
+            // layoutControlItem39
+            // 
+            this.layoutControlItem39.Control = this.chkHarmfulFactors;
+            this.layoutControlItem39.Text = "有害因素";
+            this.layoutControlItem39.Name = "layoutControlItem39";
+            this.layoutControlItem39.Location = new System.Drawing.Point(0, 468);
+            this.layoutControlItem39.Size = new System.Drawing.Size(400, 26);
+            // 
+            // layoutControlItem47
+            // 
+            this.layoutControlItem47.Control = this.chkTaboo;
+            this.layoutControlItem47.Text = "职业禁忌";
+            this.layoutControlItem47.Name = "layoutControlItem47";
+            this.layoutControlItem47.Location = new System.Drawing.Point(0, 494);
+            this.layoutControlItem47.Size = new System.Drawing.Size(400, 26);
+            // 
             // emptySpaceItem2
             // 
             this.emptySpaceItem2.Name = "emptySpaceItem2";
-            this.emptySpaceItem2.Location = new System.Drawing.Point(0, 390);
+            this.emptySpaceItem2.Location = new System.Drawing.Point(0, 520);
             this.emptySpaceItem2.Size = new System.Drawing.Size(400, 10);
             // 
             // emptySpaceItem7
             // 
             this.emptySpaceItem7.Name = "emptySpaceItem7";
-            this.emptySpaceItem7.Location = new System.Drawing.Point(0, 400);
+            this.emptySpaceItem7.Location = new System.Drawing.Point(0, 530);
             this.emptySpaceItem7.Size = new System.Drawing.Size(400, 10);
             // 
             // layoutControlItem3
@@ -1113,7 +1177,7 @@ namespace CheckUpManager5
             this.layoutControlItem3.Control = this.winUIBtnPan_SaveExtendInfo;
             this.layoutControlItem3.TextVisible = false;
             this.layoutControlItem3.Name = "layoutControlItem3";
-            this.layoutControlItem3.Location = new System.Drawing.Point(0, 410);
+            this.layoutControlItem3.Location = new System.Drawing.Point(0, 540);
             this.layoutControlItem3.Size = new System.Drawing.Size(400, 60);
             // 
             // layoutControlItem33
@@ -1202,76 +1266,12 @@ namespace CheckUpManager5
             this.layoutControlItem31.Location = new System.Drawing.Point(0, 26);
             this.layoutControlItem31.Size = new System.Drawing.Size(200, 26);
             // 
-            // layoutControlItem9
-            // 
-            this.layoutControlItem9.Control = this.txtWorkerCode;
-            this.layoutControlItem9.Text = "工号";
-            this.layoutControlItem9.Name = "layoutControlItem9";
-            this.layoutControlItem9.Location = new System.Drawing.Point(200, 26);
-            this.layoutControlItem9.Size = new System.Drawing.Size(160, 26);
-            // 
-            // layoutControlItem15
-            // 
-            this.layoutControlItem15.Control = this.lookUp_WorkerType;
-            this.layoutControlItem15.Text = "工种";
-            this.layoutControlItem15.Name = "layoutControlItem15";
-            this.layoutControlItem15.Location = new System.Drawing.Point(0, 104);
-            this.layoutControlItem15.Size = new System.Drawing.Size(220, 26);
-            // 
-            // layoutControlItem29
-            // 
-            this.layoutControlItem29.Control = this.lookUp_Workshop;
-            this.layoutControlItem29.Text = "车间";
-            this.layoutControlItem29.Name = "layoutControlItem29";
-            this.layoutControlItem29.Location = new System.Drawing.Point(220, 104);
-            this.layoutControlItem29.Size = new System.Drawing.Size(220, 26);
-            // 
-            // layoutControlItem37
-            // 
-            this.layoutControlItem37.Control = this.lookUp_IndustryType;
-            this.layoutControlItem37.Text = "类别";
-            this.layoutControlItem37.Name = "layoutControlItem37";
-            this.layoutControlItem37.Location = new System.Drawing.Point(440, 104);
-            this.layoutControlItem37.Size = new System.Drawing.Size(220, 26);
-            // 
-            // layoutControlItem25
-            // 
-            this.layoutControlItem25.Control = this.txtWorkYears;
-            this.layoutControlItem25.Text = "总工龄";
-            this.layoutControlItem25.Name = "layoutControlItem25";
-            this.layoutControlItem25.Location = new System.Drawing.Point(660, 104);
-            this.layoutControlItem25.Size = new System.Drawing.Size(105, 26);
-            // 
-            // layoutControlItem27
-            // 
-            this.layoutControlItem27.Control = this.txtHarmfulYears;
-            this.layoutControlItem27.Text = "接害工龄";
-            this.layoutControlItem27.Name = "layoutControlItem27";
-            this.layoutControlItem27.Location = new System.Drawing.Point(765, 104);
-            this.layoutControlItem27.Size = new System.Drawing.Size(105, 26);
-            // 
-            // layoutControlItem39
-            // 
-            this.layoutControlItem39.Control = this.chkHarmfulFactors;
-            this.layoutControlItem39.Text = "有害因素";
-            this.layoutControlItem39.Name = "layoutControlItem39";
-            this.layoutControlItem39.Location = new System.Drawing.Point(0, 130);
-            this.layoutControlItem39.Size = new System.Drawing.Size(500, 26);
-            // 
-            // layoutControlItem47
-            // 
-            this.layoutControlItem47.Control = this.chkTaboo;
-            this.layoutControlItem47.Text = "职业禁忌";
-            this.layoutControlItem47.Name = "layoutControlItem47";
-            this.layoutControlItem47.Location = new System.Drawing.Point(500, 130);
-            this.layoutControlItem47.Size = new System.Drawing.Size(370, 26);
-            // 
             // layoutControlItem32
             // 
             this.layoutControlItem32.Control = this.btnEditBusPersons;
             this.layoutControlItem32.Text = "业务员";
             this.layoutControlItem32.Name = "layoutControlItem32";
-            this.layoutControlItem32.Location = new System.Drawing.Point(360, 26);
+            this.layoutControlItem32.Location = new System.Drawing.Point(200, 26);
             this.layoutControlItem32.Size = new System.Drawing.Size(200, 26);
             // 
             // layoutControlItem30
@@ -1279,14 +1279,14 @@ namespace CheckUpManager5
             this.layoutControlItem30.Control = this.txtBarCode;
             this.layoutControlItem30.Text = "体检号";
             this.layoutControlItem30.Name = "layoutControlItem30";
-            this.layoutControlItem30.Location = new System.Drawing.Point(560, 26);
+            this.layoutControlItem30.Location = new System.Drawing.Point(400, 26);
             this.layoutControlItem30.Size = new System.Drawing.Size(200, 26);
             // 
             // emptySpaceItem1
             // 
             this.emptySpaceItem1.Name = "emptySpaceItem1";
-            this.emptySpaceItem1.Location = new System.Drawing.Point(760, 26);
-            this.emptySpaceItem1.Size = new System.Drawing.Size(110, 26);
+            this.emptySpaceItem1.Location = new System.Drawing.Point(600, 26);
+            this.emptySpaceItem1.Size = new System.Drawing.Size(270, 26);
             // 
             // layoutControlItem41
             // 
@@ -1355,8 +1355,8 @@ namespace CheckUpManager5
             this.layoutControlItem1.Control = this.splitContainerControl1;
             this.layoutControlItem1.TextVisible = false;
             this.layoutControlItem1.Name = "layoutControlItem1";
-            this.layoutControlItem1.Location = new System.Drawing.Point(0, 234);
-            this.layoutControlItem1.Size = new System.Drawing.Size(880, 418);
+            this.layoutControlItem1.Location = new System.Drawing.Point(0, 182);
+            this.layoutControlItem1.Size = new System.Drawing.Size(880, 470);
             this.layoutControlItem_ChangeDiscount.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Never;
             // 
             // txtUserCode
@@ -1456,6 +1456,53 @@ namespace CheckUpManager5
             // 
             this.txtMemo_All.Name = "txtMemo_All";
             // 
+            // txtWorkerCode
+            // 
+            this.txtWorkerCode.Name = "txtWorkerCode";
+            // 
+            // lookUp_WorkerType
+            // 
+            this.lookUp_WorkerType.Name = "lookUp_WorkerType";
+            this.lookUp_WorkerType.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] { new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo), new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Glyph) { Caption = "+" } });
+            this.lookUp_WorkerType.Properties.NullText = "";
+            this.lookUp_WorkerType.ButtonClick += new DevExpress.XtraEditors.Controls.ButtonPressedEventHandler(this.lookUp_WorkerType_ButtonClick);
+            // 
+            // lookUp_Workshop
+            // 
+            this.lookUp_Workshop.Name = "lookUp_Workshop";
+            this.lookUp_Workshop.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] { new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo), new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Glyph) { Caption = "+" } });
+            this.lookUp_Workshop.Properties.NullText = "";
+            this.lookUp_Workshop.ButtonClick += new DevExpress.XtraEditors.Controls.ButtonPressedEventHandler(this.lookUp_Workshop_ButtonClick);
+            // 
+            // lookUp_IndustryType
+            // 
+            this.lookUp_IndustryType.Name = "lookUp_IndustryType";
+            this.lookUp_IndustryType.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] { new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo), new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Glyph) { Caption = "+" } });
+            this.lookUp_IndustryType.Properties.NullText = "";
+            this.lookUp_IndustryType.ButtonClick += new DevExpress.XtraEditors.Controls.ButtonPressedEventHandler(this.lookUp_IndustryType_ButtonClick);
+            // 
+            // txtWorkYears
+            // 
+            this.txtWorkYears.Name = "txtWorkYears";
+            // 
+            // txtHarmfulYears
+            // 
+            this.txtHarmfulYears.Name = "txtHarmfulYears";
+            // 
+            // chkHarmfulFactors
+            // 
+            this.chkHarmfulFactors.Name = "chkHarmfulFactors";
+            this.chkHarmfulFactors.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] { new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo), new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Glyph) { Caption = "+" } });
+            this.chkHarmfulFactors.Properties.SeparatorChar = ';';
+            this.chkHarmfulFactors.ButtonClick += new DevExpress.XtraEditors.Controls.ButtonPressedEventHandler(this.chkHarmfulFactors_ButtonClick);
+            // 
+            // chkTaboo
+            // 
+            this.chkTaboo.Name = "chkTaboo";
+            this.chkTaboo.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] { new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo), new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Glyph) { Caption = "+" } });
+            this.chkTaboo.Properties.SeparatorChar = ';';
+            this.chkTaboo.ButtonClick += new DevExpress.XtraEditors.Controls.ButtonPressedEventHandler(this.chkTaboo_ButtonClick);
+            // 
             // chkWriteCard
             // 
             this.chkWriteCard.Name = "chkWriteCard";
@@ -1508,53 +1555,6 @@ namespace CheckUpManager5
             // 
             this.lookUp_TraceType.Name = "lookUp_TraceType";
             this.lookUp_TraceType.Properties.NullText = "";
-            // 
-            // lookUp_WorkerType
-            // 
-            this.lookUp_WorkerType.Name = "lookUp_WorkerType";
-            this.lookUp_WorkerType.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] { new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo), new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Glyph) { Caption = "+" } });
-            this.lookUp_WorkerType.Properties.NullText = "";
-            this.lookUp_WorkerType.ButtonClick += new DevExpress.XtraEditors.Controls.ButtonPressedEventHandler(this.lookUp_WorkerType_ButtonClick);
-            // 
-            // lookUp_Workshop
-            // 
-            this.lookUp_Workshop.Name = "lookUp_Workshop";
-            this.lookUp_Workshop.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] { new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo), new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Glyph) { Caption = "+" } });
-            this.lookUp_Workshop.Properties.NullText = "";
-            this.lookUp_Workshop.ButtonClick += new DevExpress.XtraEditors.Controls.ButtonPressedEventHandler(this.lookUp_Workshop_ButtonClick);
-            // 
-            // lookUp_IndustryType
-            // 
-            this.lookUp_IndustryType.Name = "lookUp_IndustryType";
-            this.lookUp_IndustryType.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] { new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo), new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Glyph) { Caption = "+" } });
-            this.lookUp_IndustryType.Properties.NullText = "";
-            this.lookUp_IndustryType.ButtonClick += new DevExpress.XtraEditors.Controls.ButtonPressedEventHandler(this.lookUp_IndustryType_ButtonClick);
-            // 
-            // chkHarmfulFactors
-            // 
-            this.chkHarmfulFactors.Name = "chkHarmfulFactors";
-            this.chkHarmfulFactors.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] { new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo), new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Glyph) { Caption = "+" } });
-            this.chkHarmfulFactors.Properties.SeparatorChar = ';';
-            this.chkHarmfulFactors.ButtonClick += new DevExpress.XtraEditors.Controls.ButtonPressedEventHandler(this.chkHarmfulFactors_ButtonClick);
-            // 
-            // chkTaboo
-            // 
-            this.chkTaboo.Name = "chkTaboo";
-            this.chkTaboo.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] { new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo), new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Glyph) { Caption = "+" } });
-            this.chkTaboo.Properties.SeparatorChar = ';';
-            this.chkTaboo.ButtonClick += new DevExpress.XtraEditors.Controls.ButtonPressedEventHandler(this.chkTaboo_ButtonClick);
-            // 
-            // txtWorkerCode
-            // 
-            this.txtWorkerCode.Name = "txtWorkerCode";
-            // 
-            // txtWorkYears
-            // 
-            this.txtWorkYears.Name = "txtWorkYears";
-            // 
-            // txtHarmfulYears
-            // 
-            this.txtHarmfulYears.Name = "txtHarmfulYears";
             // 
             // btnEditBusPersons
             // 
