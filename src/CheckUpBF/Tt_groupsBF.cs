@@ -22,10 +22,10 @@ namespace CheckUpBF
             return query.GetTable(Groups + " where nvl(use_state_id, 1) = 1 order by place, group_id");
         }
 
-        /// <summary>Every group, as GetAllInGR.</summary>
+        /// <summary>Every group (GROUP_ID, GROUP_NAME, PYM), its id and father again as KEYID and PARENTID for the group dialog's tree.</summary>
         public DataTable GetAllGroups()
         {
-            return query.GetTable(Groups + " order by place, group_id");
+            return query.GetTable("select group_id keyid, father parentid, group_id, group_name, pym from tt_groups order by place, group_id");
         }
 
         /// <summary>The groups in use whose pinyin or name holds the text.</summary>

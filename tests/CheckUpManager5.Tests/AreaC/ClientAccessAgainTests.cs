@@ -133,6 +133,82 @@ namespace CheckUpManager5.Tests.AreaC
             }
         }
 
+        /// <summary>The group of that name double-clicked in the group dialog, once its loading is over.</summary>
+        static Action<ClientAccess_SelectGroup> PickGroup(string name)
+        {
+            return d => d.BeginInvoke((Action)(() =>
+            {
+                try
+                {
+                    TreeList tree = Get<TreeList>(d, "treeMealGroup");
+                    tree.FocusedNode = tree.FindNodeByFieldValue("GROUP_NAME", name);
+                    Call(d, "treeMealGroup_DoubleClick");
+                }
+                finally
+                {
+                    d.Close();
+                }
+            }));
+        }
+
+        /// <summary>A new client with the meal, sent by the group picked in its dialog (a new group with one batch); the batch.</summary>
+        static int FillGroupMember(ClientAccessAgain form, string name, string mobile)
+        {
+            int group = Desk.Group("团员单位" + mobile);
+            int batch = q.GetInt("select seq_tt_gr_batch.nextval from dual");
+            q.execSql("insert into tt_gr_batch (gr_batch_id, group_id, batch_name, father, use_state_id) values (?, ?, '第一批', 0, 1)", batch, group);
+            FillClient(form, name, mobile);
+            Call(form, "btnSelectMeal_ButtonClick", form, null);
+            Call(form, "btnEditGroup_ButtonClick", form, null);
+            Assert.Equal(group, Convert.ToInt32(Get<ButtonEdit>(form, "btnEditGroup").Tag));
+            return batch;
+        }
+
+        [Fact]
+        public void AGroupMemberIsRegisteredInTheBatchChosenAndTheGroupIsCharged()
+        {
+            using (MessageBoxes boxes = new MessageBoxes(DialogResult.Yes).On(PickMeal("入职体检套餐")).On(PickGroup("团员单位13911110003")))
+            {
+                ClientAccessAgain form = Open();
+                int batch = FillGroupMember(form, "孙团员", "13911110003");
+                Get<LookUpEdit>(form, "lueGrouPici").EditValue = batch;
+                Press(form, "保存登记");
+
+                string barcode = Get<TextEdit>(form, "txtBarCode").Text;
+                DataTable reg = q.GetTable("select reg_id, reg_group_code, gr_batch_id from tj_regist where barcode = ?", barcode);
+                Assert.Equal(batch, Convert.ToInt32(reg.Rows[0]["gr_batch_id"]));
+                Assert.Equal(1, q.GetInt("select count(*) from sf_check_pay where gr_batch_id = ? and group_id = ?", batch, reg.Rows[0]["reg_group_code"]));
+                Assert.Equal(3, q.GetInt("select count(*) from tj_person_meal where reg_id = ?", reg.Rows[0]["reg_id"]));
+                form.Close();
+            }
+        }
+
+        [Fact]
+        public void AGroupMemberWithoutABatchIsRegisteredOnHisOwnUnderTheGroupOnlyWhenTheDeskSaysSo()
+        {
+            using (MessageBoxes boxes = new MessageBoxes(DialogResult.Yes).On(PickMeal("入职体检套餐")).On(PickGroup("团员单位13911110004")))
+            {
+                ClientAccessAgain form = Open();
+                int batch = FillGroupMember(form, "周散客", "13911110004");
+                Press(form, "保存登记");
+                Assert.Contains("您没选择批次", boxes.All);
+                Assert.Equal("", Get<TextEdit>(form, "txtBarCode").Text);
+                form.Close();
+            }
+            using (MessageBoxes boxes = new MessageBoxes(DialogResult.No).On(PickMeal("入职体检套餐")).On(PickGroup("团员单位13911110005")))
+            {
+                ClientAccessAgain form = Open();
+                int batch = FillGroupMember(form, "吴散客", "13911110005");
+                Press(form, "保存登记");
+                DataTable reg = q.GetTable("select r.reg_group_code, nvl(r.gr_batch_id, 0) gr_batch_id, i.group_id from tj_regist r join kh_client_info i on i.cid = r.cid where r.barcode = ?",
+                    Get<TextEdit>(form, "txtBarCode").Text);
+                Assert.Equal(reg.Rows[0]["group_id"].ToString(), reg.Rows[0]["reg_group_code"].ToString());
+                Assert.Equal(q.GetInt("select group_id from tt_gr_batch where gr_batch_id = ?", batch), Convert.ToInt32(reg.Rows[0]["reg_group_code"]));
+                Assert.Equal(0, Convert.ToInt32(reg.Rows[0]["gr_batch_id"]));
+                form.Close();
+            }
+        }
+
         internal static int RowOf(GridView view, string column, string value)
         {
             for (int i = 0; i < view.DataRowCount; i++)
