@@ -334,8 +334,8 @@ namespace CheckUpBF
             return query.GetTable("select " + WorkStationColumns + " from v_qt_reg where 1 = 1 " + condition + " order by reg_id desc");
         }
 
-        /// <summary>The columns of the workbench's lists.</summary>
-        const string WorkStationColumns = "reg_id, cid, check_state_id, trade_type_id, ccode, group_id, pym, 记录类型, 预约单号, 姓名, 性别, 年龄, 婚姻, 身份证,"
+        /// <summary>The columns of the workbench's lists; '序号' (quotes in the name) is left for the lists to number.</summary>
+        const string WorkStationColumns = "'' \"'序号'\", reg_id, cid, check_state_id, trade_type_id, ccode, group_id, pym, 记录类型, 预约单号, 姓名, 性别, 年龄, 婚姻, 身份证,"
             + " 手机, 客户编号, 团体, 批次, 批次编码, 套餐, 套餐ID, 套餐价格, 体检状态, 指引单状态, 缴费状态, 指引单打印状态, 排检开始日期, 排检终止日期,"
             + " 业务员, 业务员号, 行业类型, 卡号, 体检备注, 审核状态, 登记顺序, 操作时间, 客户ID, 性别编码, 民族, 地址, 护照, 邮箱,"
             + " 固话, 生日, 备注, marriage_type_id, client_class_id, nation_type_id, country_type_id, photo";

@@ -134,7 +134,7 @@ namespace CheckUpManager5.Tests.AreaC
         }
 
         /// <summary>The group of that name double-clicked in the group dialog, once its loading is over.</summary>
-        static Action<ClientAccess_SelectGroup> PickGroup(string name)
+        internal static Action<ClientAccess_SelectGroup> PickGroup(string name)
         {
             return d => d.BeginInvoke((Action)(() =>
             {

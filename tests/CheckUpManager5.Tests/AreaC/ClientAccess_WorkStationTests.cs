@@ -1,0 +1,74 @@
+using System;
+using System.Windows.Forms;
+using CheckUpBF;
+using DevExpress.XtraEditors;
+using DevExpress.XtraGrid.Views.Grid;
+using Xunit;
+using static CheckUpManager5.Tests.AreaB.ClientAccessTests;
+
+namespace CheckUpManager5.Tests.AreaC
+{
+    /// <summary>The front desk's workstation and its lists, as the main window opens it.</summary>
+    public class ClientAccess_WorkStationTests
+    {
+        readonly QueryBF q = new QueryBF();
+
+        int Batch(int group, string name)
+        {
+            int batch = q.GetInt("select seq_tt_gr_batch.nextval from dual");
+            q.execSql("insert into tt_gr_batch (gr_batch_id, group_id, batch_name, father, use_state_id) values (?, ?, ?, 0, 1)", batch, group, name);
+            return batch;
+        }
+
+        [Fact]
+        public void TodaysRegistrationsListAGroupMemberWhoIsMovedToAnotherBatch()
+        {
+            int group = Desk.Group("迁批单位" + DateTime.Now.Ticks % 100000);
+            int first = Batch(group, "春季批"), second = Batch(group, "秋季批");
+            string barcode = Desk.Register("郑迁批", group);
+            q.execSql("update tj_regist set gr_batch_id = ? where barcode = ?", first, barcode);
+            using (MessageBoxes boxes = new MessageBoxes().On<ClientModifyGroupAndBatch>(d =>
+            {
+                Get<LookUpEdit>(d, "lueBatch").EditValue = second;
+                Call(d, "btnSave_Click");
+            }))
+            {
+                ClientAccess_WorkStation station = ClientAccess_WorkStation.Init_ClientAccessWorkStation(Desk.Worker());
+                station.Show();
+                UC_Today_Reg today = (UC_Today_Reg)station.document3.Control;
+                today.RefreshData();
+                GridView list = Get<GridView>(today, "grvReg");
+                list.FocusedRowHandle = ClientAccessAgainTests.RowOf(list, "预约单号", barcode);
+                Assert.Equal("春季批", list.GetFocusedRowCellValue("批次").ToString());
+
+                Call(today, "修改团体与批次ToolStripMenuItem_Click");
+                Assert.Equal(second, q.GetInt("select gr_batch_id from tj_regist where barcode = ?", barcode));
+                Assert.Equal("秋季批", list.GetFocusedRowCellValue("批次").ToString());
+                station.Close();
+            }
+        }
+
+        [Fact]
+        public void TheQueryPanelFindsTheBookingsOfTheGroupAndBatchChosen()
+        {
+            string name = "查询单位" + DateTime.Now.Ticks % 100000;
+            int group = Desk.Group(name);
+            int first = Batch(group, "一批"), second = Batch(group, "二批");
+            string inFirst = Desk.Register("冯一批", group), inSecond = Desk.Register("陈二批", group);
+            q.execSql("update tj_regist set check_state_id = 22, gr_batch_id = case when barcode = ? then ? else ? end where barcode in (?, ?)", inFirst, first, second, inFirst, inSecond);
+            using (MessageBoxes boxes = new MessageBoxes().On(ClientAccessAgainTests.PickGroup(name)))
+            {
+                ClientAccess_WorkStation station = ClientAccess_WorkStation.Init_ClientAccessWorkStation(Desk.Worker());
+                station.Show();
+                Call(station, "btnEditGroup_ButtonClick", station, null);
+                Get<LookUpEdit>(station, "lueGrouPici").EditValue = first;
+                Call(station, "btnQuery_Click");
+
+                GridView found = Get<GridView>(station.document1.Control, "grvQuery");
+                Assert.Equal(1, found.DataRowCount);
+                Assert.Equal(inFirst, found.GetRowCellValue(0, "预约单号"));
+                station.Close();
+            }
+        }
+    }
+}
