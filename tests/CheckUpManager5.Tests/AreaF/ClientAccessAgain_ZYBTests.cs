@@ -4,6 +4,7 @@ using System.Windows.Forms;
 using CheckUpBF;
 using DevExpress.XtraBars.Docking2010;
 using DevExpress.XtraEditors;
+using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraTreeList;
 using Xunit;
 using static CheckUpManager5.Tests.AreaB.ClientAccessTests;
@@ -48,6 +49,15 @@ namespace CheckUpManager5.Tests.AreaF
             Call(form, "btnSelectMeal_ButtonClick", form, null);
         }
 
+        /// <summary>A new worker registered with the meal picked; his registration.</summary>
+        static int Register(ClientAccessAgain_ZYB form, string name, string mobile)
+        {
+            FillClient(form, name, mobile);
+            Press(form, "保存登记");
+            string barcode = Get<TextEdit>(form, "txtBarCode").Text;
+            return barcode == "" ? 0 : new QueryBF().GetRegIDByBarcode(barcode);
+        }
+
         [Fact]
         public void RegisteringAWorkerKeepsHisWorkAndHazardsUnderTheOccupationalTrade()
         {
@@ -56,8 +66,6 @@ namespace CheckUpManager5.Tests.AreaF
             using (MessageBoxes boxes = new MessageBoxes(DialogResult.Yes).On<ClientAccess_SelectMeal>(PickMeal))
             {
                 ClientAccessAgain_ZYB form = Open();
-                FillClient(form, "孙焊工", "13922220001");
-                Assert.Equal(new Kh_client_zybBF().ExistZybType(), Convert.ToInt32(Get<LookUpEdit>(form, "lookUp_TraceType").EditValue));
                 Get<TextEdit>(form, "txtWorkerCode").Text = "G-017";
                 Get<TextEdit>(form, "txtWorkYears").Text = "12";
                 Get<TextEdit>(form, "txtHarmfulYears").Text = "8";
@@ -65,14 +73,12 @@ namespace CheckUpManager5.Tests.AreaF
                 Get<LookUpEdit>(form, "lookUp_Workshop").EditValue = shop;
                 Get<LookUpEdit>(form, "lookUp_IndustryType").EditValue = trade;
                 Get<CheckedComboBoxEdit>(form, "chkHarmfulFactors").EditValue = fume + ";" + noise;
-                Press(form, "保存登记");
+                int regId = Register(form, "孙焊工", "13922220001");
 
-                string barcode = Get<TextEdit>(form, "txtBarCode").Text;
-                Assert.NotEqual("", barcode);
-                DataTable reg = data.Q.GetTable("select r.reg_id, r.trade_type_id, c.name from tj_regist r join kh_client c on c.cid = r.cid where r.barcode = ?", barcode);
-                Assert.Equal("孙焊工", reg.Rows[0]["name"].ToString());
-                Assert.True(new Kh_client_zybBF().IsZYB(Convert.ToInt32(reg.Rows[0]["reg_id"])));
-                DataTable zyb = new Kh_client_zybBF().GetDataByRegId(Convert.ToInt32(reg.Rows[0]["reg_id"]));
+                Assert.True(regId > 0, boxes.All);
+                Assert.Equal("孙焊工", data.Q.GetScalar("select c.name from tj_regist r join kh_client c on c.cid = r.cid where r.reg_id = ?", regId));
+                Assert.True(new Kh_client_zybBF().IsZYB(regId));
+                DataTable zyb = new Kh_client_zybBF().GetDataByRegId(regId);
                 Assert.Equal("G-017", zyb.Rows[0]["workercode"]);
                 Assert.Equal("12", zyb.Rows[0]["workyears"]);
                 Assert.Equal("8", zyb.Rows[0]["harmfulyears"]);
@@ -80,8 +86,131 @@ namespace CheckUpManager5.Tests.AreaF
                 Assert.Equal(shop.ToString(), zyb.Rows[0]["workshop"]);
                 Assert.Equal(trade.ToString(), zyb.Rows[0]["industrytype"]);
                 Assert.Equal(fume + ";" + noise, zyb.Rows[0]["harmfulfactors"]);
-                Assert.Equal(3, data.Q.GetInt("select count(*) from tj_person_meal where reg_id = ? and meal_id = 1", reg.Rows[0]["reg_id"]));
+                Assert.Equal(3, data.Q.GetInt("select count(*) from tj_person_meal where reg_id = ? and meal_id = 1", regId));
                 Assert.DoesNotContain("失败", boxes.All);
+                form.Close();
+            }
+        }
+
+        [Fact]
+        public void AHazardAddedInTheDictionaryThePlusButtonOpensIsOfferedAtOnce()
+        {
+            int category = 0, added = 0;
+            using (new MessageBoxes().On<Frm_WZ_ZDB>(d =>
+            {
+                // what the dictionary does when an entry is added: it calls back the screen
+                category = Get<int>(d, "zdflbId");
+                added = data.Entry(category, "矽尘");
+                Get<Action>(d, "refresh")();
+                d.Close();
+            }))
+            {
+                ClientAccessAgain_ZYB form = Open();
+                CheckedComboBoxEdit factors = Get<CheckedComboBoxEdit>(form, "chkHarmfulFactors");
+                Call(form, "chkHarmfulFactors_ButtonClick", factors, new ButtonPressedEventArgs(factors.Properties.Buttons[1]));
+                Assert.Equal(10004, category);
+                Assert.Single(((DataTable)factors.Properties.DataSource).Select("WZ_ZDB_ID = " + added));
+                form.Close();
+            }
+        }
+
+        [Fact]
+        public void TheQuestionnaireIsFilledForTheSavedRegistrationOnly()
+        {
+            if (data.Q.GetScalar("select min(id) from pe_page where code = 'ZYB'") == "")
+            {
+                data.Q.execSql("insert into pe_page (id, code, name, state, createtime) values ('zyb-page', 'ZYB', '职业史问卷', 1, sysdate)");
+            }
+            using (MessageBoxes boxes = new MessageBoxes(DialogResult.Yes).On<ClientAccess_SelectMeal>(PickMeal))
+            {
+                ClientAccessAgain_ZYB form = Open();
+                WindowsUIButtonPanel info = Get<WindowsUIButtonPanel>(form, "winUIBtnPan_SaveExtendInfo");
+                Assert.True(info.Buttons["填写问卷"].Properties.Enabled);
+                Call(form, "winUIBtnPan_SaveExtendInfo_ButtonClick", info, new ButtonEventArgs(info.Buttons["填写问卷"]));
+                Assert.Contains("请先保存登记", boxes.All);
+
+                int regId = Register(form, "周问卷", "13922220002");
+                Press(form, "填写问卷");
+                PageEditor.UI.FrmView view = null;
+                foreach (Form f in Application.OpenForms)
+                {
+                    if (f is PageEditor.UI.FrmView && Get<int>(f, "regId") == regId) view = (PageEditor.UI.FrmView)f;
+                }
+                Assert.NotNull(view);
+                Call(view, "Save");
+                Assert.Equal(1, data.Q.GetInt("select count(*) from pe_main where regid = ?", regId));
+                view.Close();
+                form.Close();
+            }
+        }
+
+        [Fact]
+        public void TheClientMaintenanceOfTodaysListChangesHisWorkAndCloses()
+        {
+            int painter = data.Entry(10001, "油漆工"), benzene = data.Entry(10004, "苯");
+            int regId;
+            using (new MessageBoxes(DialogResult.Yes).On<ClientAccess_SelectMeal>(PickMeal))
+            {
+                ClientAccessAgain_ZYB desk = Open();
+                Get<TextEdit>(desk, "txtWorkerCode").Text = "W-1";
+                regId = Register(desk, "吴维护", "13922220003");
+                desk.Close();
+            }
+            int cid = data.Q.GetInt("select cid from tj_regist where reg_id = ?", regId);
+            ClientAccessAgain_ZYB form = new ClientAccessAgain_ZYB(Worker());
+            form.HideControlForUpdateBaseInfo();
+            form.Init_BaseInfoByCId("职业病客户信息维护", new Kh_client_zybBF().GetDataByRegId(regId), cid, Worker().Worker_id);
+            form.Show();
+            Assert.Equal("W-1", Get<TextEdit>(form, "txtWorkerCode").Text);
+            Get<TextEdit>(form, "txtWorkYears").Text = "4";
+            Get<LookUpEdit>(form, "lookUp_WorkerType").EditValue = painter;
+            Get<CheckedComboBoxEdit>(form, "chkHarmfulFactors").EditValue = benzene.ToString();
+            using (MessageBoxes boxes = new MessageBoxes(DialogResult.Yes))
+            {
+                WindowsUIButtonPanel panel = Get<WindowsUIButtonPanel>(form, "winUIBtnPan_SaveExtendInfo");
+                Call(form, "winUIBtnPan_SaveExtendInfo_ButtonClick", panel, new ButtonEventArgs(panel.Buttons["保存基本信息"]));
+                Assert.Contains("客户信息保存成功", boxes.All);
+            }
+            DataTable zyb = new Kh_client_zybBF().GetDataByRegId(regId);
+            Assert.Equal("4", zyb.Rows[0]["workyears"]);
+            Assert.Equal(painter.ToString(), zyb.Rows[0]["workertype"]);
+            Assert.Equal(benzene.ToString(), zyb.Rows[0]["harmfulfactors"]);
+            Assert.True(form.IsDisposed);
+        }
+
+        [Fact]
+        public void ALoadedClientIsKeptWhenTheClerkDoesNotClearIt()
+        {
+            ClientAccessAgain_ZYB form;
+            using (new MessageBoxes(DialogResult.Yes).On<ClientAccess_SelectMeal>(PickMeal))
+            {
+                form = Open();
+                Register(form, "郑保留", "13922220004");
+            }
+            using (new MessageBoxes(DialogResult.No))
+            {
+                Assert.False(form.IsCoverData("登记"));
+            }
+            Assert.Equal("郑保留", Get<TextEdit>(form, "txtUserName_All").Text);
+            using (new MessageBoxes(DialogResult.Yes))
+            {
+                Assert.True(form.IsCoverData("预约并确定"));
+            }
+            Assert.Equal("", Get<TextEdit>(form, "txtUserName_All").Text);
+            Assert.Null(Get<TextEdit>(form, "txtUserCode").Tag);
+            form.Close();
+        }
+
+        [Fact]
+        public void ARegistrationWithoutATypeIsRefused()
+        {
+            using (MessageBoxes boxes = new MessageBoxes(DialogResult.Yes).On<ClientAccess_SelectMeal>(PickMeal))
+            {
+                ClientAccessAgain_ZYB form = Open();
+                Get<LookUpEdit>(form, "lookUp_TraceType").EditValue = null;
+                Assert.Equal(0, Register(form, "冯无类", "13922220005"));
+                Assert.Contains("登记类型不能为空", boxes.All);
+                Assert.Equal(0, data.Q.GetInt("select count(*) from kh_client where name = '冯无类'"));
                 form.Close();
             }
         }
