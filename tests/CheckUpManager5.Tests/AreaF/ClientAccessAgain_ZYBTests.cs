@@ -145,6 +145,40 @@ namespace CheckUpManager5.Tests.AreaF
         }
 
         [Fact]
+        public void TheSavedRegistrationIsArrangedAndItsGuideSheetPreviewed()
+        {
+            AreaC.Desk.Reports();
+            XmlControl config = new XmlControl();
+            string printer = config.GetNodeValue("Config/PrinterSetting/zydPrinterName");
+            config.SetNodeValue("Config/PrinterSetting/zydPrinterName", "指引单打印机");
+            try
+            {
+                using (MessageBoxes boxes = new MessageBoxes(DialogResult.Yes).On<ClientAccess_SelectMeal>(PickMeal).On<ClientAccess_ArrangeCheck>(d =>
+                {
+                    Get<DateEdit>(d, "dateSetPJ_Start").DateTime = DateTime.Today;
+                    d.BeginInvoke(new Action(() => Call(d, "btnSetPJ_Click", d, EventArgs.Empty)));
+                }))
+                {
+                    ClientAccessAgain_ZYB form = Open();
+                    int regId = Register(form, "王排检", "13922220006");
+                    Press(form, "排检");
+                    Assert.Equal(DateTime.Today, Convert.ToDateTime(data.Q.GetScalar("select a.state_time from tj_regist r join tj_arrange a on a.arrange_id = r.arrange_id where r.reg_id = ?", regId)).Date);
+
+                    WindowsUIButtonPanel panel = Get<WindowsUIButtonPanel>(form, "winUIBtnPanel");
+                    Call(form, "winUIBtnPanel_ButtonChecked", panel, new ButtonEventArgs(panel.Buttons["预览"]));
+                    Press(form, "预览指引单");
+                    Assert.Contains("预览", boxes.All);
+                    Assert.DoesNotContain("请检查打印机", boxes.All);
+                    form.Close();
+                }
+            }
+            finally
+            {
+                config.SetNodeValue("Config/PrinterSetting/zydPrinterName", printer);
+            }
+        }
+
+        [Fact]
         public void TheClientMaintenanceOfTodaysListChangesHisWorkAndCloses()
         {
             int painter = data.Entry(10001, "油漆工"), benzene = data.Entry(10004, "苯");
