@@ -22,10 +22,10 @@ namespace CheckUpBF
             return query.GetTable(Groups + " where nvl(use_state_id, 1) = 1 order by place, group_id");
         }
 
-        /// <summary>Every group, as GetAllInGR.</summary>
+        /// <summary>Every group, as GetAllInGR, with the tree's KEYID (group_id) and PARENTID (father).</summary>
         public DataTable GetAllGroups()
         {
-            return query.GetTable(Groups + " order by place, group_id");
+            return query.GetTable(Groups.Replace("select ", "select group_id keyid, father parentid, ") + " order by place, group_id");
         }
 
         /// <summary>The groups in use whose pinyin or name holds the text.</summary>

@@ -93,6 +93,49 @@ namespace CheckUpManager5.Tests.AreaF
         }
 
         [Fact]
+        public void AWorkerOfACompanyIsRegisteredInItsBatchWithTheCombosOfItsMeal()
+        {
+            data.Group();
+            data.Q.execSql("insert into tc_meal_com (meal_id, com_id, price, pay_price, discount, place) select ?, com_id, price, pay_price, discount, place from tc_meal_com where meal_id = 1", data.MaleMealId);
+            data.Q.execSql("update tc_meal set meal_type_id = 2, s_price = 60, m_price = 60 where meal_id = ?", data.MaleMealId);
+            string meal = data.Q.GetScalar("select meal_name from tc_meal where meal_id = ?", data.MaleMealId);
+            using (MessageBoxes boxes = new MessageBoxes(DialogResult.Yes)
+                .On<ClientAccess_SelectGroup>(d =>
+                {
+                    TreeList tree = Get<TreeList>(d, "treeMealGroup");
+                    tree.FocusedNode = tree.FindNodeByFieldValue("KEYID", data.GroupId);
+                    Call(d, "treeMealGroup_DoubleClick");
+                })
+                .On<ClientAccess_SelectMeal>(d =>
+                {
+                    TreeList tree = Get<TreeList>(d, "treeMealGroup");
+                    tree.FocusedNode = Find(tree.Nodes, meal);
+                    Call(d, "treeMealGroup_DoubleClick");
+                }))
+            {
+                ClientAccessAgain_ZYB form = Open();
+                Call(form, "btnEditGroup_ButtonClick", form, null);
+                Assert.Equal(data.GroupName, Get<ButtonEdit>(form, "btnEditGroup").Text);
+                Get<LookUpEdit>(form, "lueGrouPici").EditValue = data.BatchId;
+                int regId = Register(form, "陈工人", "13922220007");
+
+                Assert.True(regId > 0, boxes.All);
+                DataTable reg = data.Q.GetTable("select reg_group_code, gr_batch_id from tj_regist where reg_id = ?", regId);
+                Assert.Equal(data.GroupId, Convert.ToInt32(reg.Rows[0]["reg_group_code"]));
+                Assert.Equal(data.BatchId, Convert.ToInt32(reg.Rows[0]["gr_batch_id"]));
+                Assert.Equal(1, data.Q.GetInt("select count(*) from sf_check_pay where reg_id = ?", regId));
+                DataTable combos = data.Q.GetTable("select m.com_name, c.com_name name from tj_person_meal m join tc_com c on c.com_id = m.com_id where m.reg_id = ? and m.meal_id = ?", regId, data.MaleMealId);
+                Assert.Equal(3, combos.Rows.Count);
+                foreach (DataRow combo in combos.Rows)
+                {
+                    Assert.Equal(combo["name"], combo["com_name"]);
+                }
+                Assert.True(new Kh_client_zybBF().IsZYB(regId));
+                form.Close();
+            }
+        }
+
+        [Fact]
         public void AHazardAddedInTheDictionaryThePlusButtonOpensIsOfferedAtOnce()
         {
             int category = 0, added = 0;

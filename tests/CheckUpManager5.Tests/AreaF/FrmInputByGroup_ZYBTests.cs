@@ -93,8 +93,8 @@ namespace CheckUpManager5.Tests.AreaF
         [Fact]
         public void WorkersTakenFromTheDatabaseAreCheckedAndBookedWithTheirWork()
         {
-            int welder = data.Entry(10001, "焊工");
-            int fume = data.Entry(10004, "电焊烟尘");
+            int welder = data.Entry(10001, "焊工" + data.GroupId);
+            int fume = data.Entry(10004, "电焊烟尘" + data.GroupId);
             string name = "钱工" + data.GroupId;
             int cid = data.Q.GetInt("select seq_kh_client.nextval from dual");
             data.Q.execSql("insert into kh_client (cid, ccode, name, sex_id, birthday, client_class_id) values (?, ?, ?, 1, ?, 1)", cid, "Z" + cid, name, new System.DateTime(1980, 1, 1));
