@@ -188,8 +188,9 @@ namespace CheckUpManager5.Tests.AreaF
         }
 
         [Fact]
-        public void TheSavedRegistrationIsArrangedAndItsGuideSheetPreviewed()
+        public void TheSavedRegistrationIsArrangedItsItemsOpenedAndItsGuideSheetPreviewed()
         {
+            string itemsOf = null;
             AreaC.Desk.Reports();
             XmlControl config = new XmlControl();
             string printer = config.GetNodeValue("Config/PrinterSetting/zydPrinterName");
@@ -205,6 +206,9 @@ namespace CheckUpManager5.Tests.AreaF
                     ClientAccessAgain_ZYB form = Open();
                     int regId = Register(form, "王排检", "13922220006");
                     Press(form, "排检");
+                    boxes.On<ClientAccess_AddRemoveItem>(d => { itemsOf = Get<TextEdit>(d, "txtbarcode").Text; d.Close(); });
+                    Press(form, "加减项");
+                    Assert.Equal(Get<TextEdit>(form, "txtBarCode").Text, itemsOf);
                     Assert.Equal(DateTime.Today, Convert.ToDateTime(data.Q.GetScalar("select a.state_time from tj_regist r join tj_arrange a on a.arrange_id = r.arrange_id where r.reg_id = ?", regId)).Date);
 
                     WindowsUIButtonPanel panel = Get<WindowsUIButtonPanel>(form, "winUIBtnPanel");
