@@ -226,7 +226,7 @@ namespace CheckUpManager5.Tests.AreaF
         }
 
         [Fact]
-        public void TheClientMaintenanceOfTodaysListChangesHisWorkAndCloses()
+        public void TheClientMaintenanceOfTodaysListOpensHisExtendedInformationChangesHisWorkAndCloses()
         {
             int painter = data.Entry(10001, "油漆工"), benzene = data.Entry(10004, "苯");
             int regId;
@@ -246,9 +246,12 @@ namespace CheckUpManager5.Tests.AreaF
             Get<TextEdit>(form, "txtWorkYears").Text = "4";
             Get<LookUpEdit>(form, "lookUp_WorkerType").EditValue = painter;
             Get<CheckedComboBoxEdit>(form, "chkHarmfulFactors").EditValue = benzene.ToString();
-            using (MessageBoxes boxes = new MessageBoxes(DialogResult.Yes))
+            int extendedOf = 0;
+            using (MessageBoxes boxes = new MessageBoxes(DialogResult.Yes).On<ClientAccess_ExtendInfo>(d => { extendedOf = Get<int>(d, "cId"); d.Close(); }))
             {
                 WindowsUIButtonPanel panel = Get<WindowsUIButtonPanel>(form, "winUIBtnPan_SaveExtendInfo");
+                Call(form, "winUIBtnPan_SaveExtendInfo_ButtonClick", panel, new ButtonEventArgs(panel.Buttons["设置扩展信息"]));
+                Assert.Equal(cid, extendedOf);
                 Call(form, "winUIBtnPan_SaveExtendInfo_ButtonClick", panel, new ButtonEventArgs(panel.Buttons["保存基本信息"]));
                 Assert.Contains("客户信息保存成功", boxes.All);
             }
