@@ -209,6 +209,49 @@ namespace CheckUpManager5.Tests.AreaC
             }
         }
 
+        /// <summary>The meal's combos (or only the first) put on the registration under meal 1.</summary>
+        static void Meal(int regId, bool all)
+        {
+            q.execSql("insert into tj_person_meal (person_meal_id, reg_id, meal_id, meal_name, com_id, com_name, price, pay_price, discount)"
+                + " select seq_tj_person_meal.nextval, ?, 1, '入职体检套餐', c.com_id, c.com_name, mc.price, mc.pay_price, 1 from tc_meal_com mc join tc_com c on c.com_id = mc.com_id"
+                + " where mc.meal_id = 1 and (? = 1 or mc.place = 1)", regId, all ? 1 : 0);
+        }
+
+        [Fact]
+        public void AClientRegisteredAgainFromTodaysListTakesTheCombosOfTheEarlierVisitChosen()
+        {
+            string barcode = Desk.Register("王既往");
+            int first = Desk.RegId(barcode);
+            Meal(first, true);
+            int later = q.GetInt("select seq_tj_regist.nextval from dual");
+            q.execSql("insert into tj_regist (reg_id, cid, barcode, reg_group_code, check_state_id, create_by, create_time) select ?, cid, ?, 7303, 23, 1, sysdate from tj_regist where reg_id = ?",
+                later, "J" + later, first);
+            Meal(later, false);
+            using (MessageBoxes boxes = new MessageBoxes(DialogResult.Yes).On<ClientAccess_SelectHistroyMeal>(d => d.BeginInvoke((Action)(() =>
+            {
+                GridView visits = Get<GridView>(d, "grvHistroyMeal");
+                visits.FocusedRowHandle = RowOf(visits, "体检号", "J" + later);
+                Call(d, "grvHistroyMeal_DoubleClick");
+            }))))
+            {
+                ClientAccess_WorkStation station = ClientAccess_WorkStation.Init_ClientAccessWorkStation(Desk.Worker());
+                station.Show();
+                UC_Today_Reg today = (UC_Today_Reg)station.document3.Control;
+                today.RefreshData();
+                GridView list = Get<GridView>(today, "grvReg");
+                list.FocusedRowHandle = RowOf(list, "预约单号", barcode);
+                Call(today, "此客户新登记ToolStripMenuItem_Click");
+
+                ClientAccessAgain form = ClientAccessAgain.Init_ClientAccessAgain(Desk.Worker());
+                Assert.Equal("王既往", Get<TextEdit>(form, "txtUserName_All").Text);
+                Call(form, "btnSelectHistroyMeal_ButtonClick", form, null);
+                Assert.Equal("入职体检套餐", Get<ButtonEdit>(form, "btnSelectMeal").Text);
+                Assert.Equal(1, Get<GridView>(form, "grvMeal_Select").DataRowCount);
+                form.Close();
+                station.Close();
+            }
+        }
+
         internal static int RowOf(GridView view, string column, string value)
         {
             for (int i = 0; i < view.DataRowCount; i++)
