@@ -110,12 +110,10 @@ namespace CheckUpManager5.Tests.AreaC
             int regId = q.GetInt("select reg_id from tj_regist where barcode = ?", barcode);
             using (MessageBoxes boxes = new MessageBoxes(DialogResult.Yes))
             {
-                ClientAccess_WorkStation station = ClientAccess_WorkStation.Init_ClientAccessWorkStation(Desk.Worker());
-                station.Show();
+                ClientAccess_WorkStation station = ClientAccess_WorkStationTests.Open();
                 UC_Today_Yuyue today = (UC_Today_Yuyue)station.document2.Control;
                 today.RefreshData();
-                GridView bookings = Get<GridView>(today, "grvBook");
-                bookings.FocusedRowHandle = RowOf(bookings, "预约单号", barcode);
+                ClientAccess_WorkStationTests.Focus(today, "grvBook", barcode);
                 Call(today, "grvBook_DoubleClick");
 
                 ClientAccessAgain form = ClientAccessAgain.Init_ClientAccessAgain(Desk.Worker());
@@ -155,8 +153,7 @@ namespace CheckUpManager5.Tests.AreaC
         static int FillGroupMember(ClientAccessAgain form, string name, string mobile)
         {
             int group = Desk.Group("团员单位" + mobile);
-            int batch = q.GetInt("select seq_tt_gr_batch.nextval from dual");
-            q.execSql("insert into tt_gr_batch (gr_batch_id, group_id, batch_name, father, use_state_id) values (?, ?, '第一批', 0, 1)", batch, group);
+            int batch = ClientAccess_WorkStationTests.Batch(group, "第一批");
             FillClient(form, name, mobile);
             Call(form, "btnSelectMeal_ButtonClick", form, null);
             Call(form, "btnEditGroup_ButtonClick", form, null);
@@ -234,12 +231,10 @@ namespace CheckUpManager5.Tests.AreaC
                 Call(d, "grvHistroyMeal_DoubleClick");
             }))))
             {
-                ClientAccess_WorkStation station = ClientAccess_WorkStation.Init_ClientAccessWorkStation(Desk.Worker());
-                station.Show();
+                ClientAccess_WorkStation station = ClientAccess_WorkStationTests.Open();
                 UC_Today_Reg today = (UC_Today_Reg)station.document3.Control;
                 today.RefreshData();
-                GridView list = Get<GridView>(today, "grvReg");
-                list.FocusedRowHandle = RowOf(list, "预约单号", barcode);
+                ClientAccess_WorkStationTests.Focus(today, "grvReg", barcode);
                 Call(today, "此客户新登记ToolStripMenuItem_Click");
 
                 ClientAccessAgain form = ClientAccessAgain.Init_ClientAccessAgain(Desk.Worker());

@@ -13,8 +13,26 @@ namespace CheckUpManager5.Tests.AreaC
     {
         readonly QueryBF q = new QueryBF();
 
-        int Batch(int group, string name)
+        /// <summary>The workstation as the main window opens it.</summary>
+        internal static ClientAccess_WorkStation Open()
         {
+            ClientAccess_WorkStation station = ClientAccess_WorkStation.Init_ClientAccessWorkStation(Desk.Worker());
+            station.Show();
+            return station;
+        }
+
+        /// <summary>The row of the barcode focused in the list (the grid view of that name in a list of the workstation).</summary>
+        internal static GridView Focus(Control list, string view, string barcode)
+        {
+            GridView rows = Get<GridView>(list, view);
+            rows.FocusedRowHandle = ClientAccessAgainTests.RowOf(rows, "预约单号", barcode);
+            return rows;
+        }
+
+        /// <summary>A new batch of the group; its id.</summary>
+        internal static int Batch(int group, string name)
+        {
+            QueryBF q = new QueryBF();
             int batch = q.GetInt("select seq_tt_gr_batch.nextval from dual");
             q.execSql("insert into tt_gr_batch (gr_batch_id, group_id, batch_name, father, use_state_id) values (?, ?, ?, 0, 1)", batch, group, name);
             return batch;
@@ -33,17 +51,38 @@ namespace CheckUpManager5.Tests.AreaC
                 Call(d, "btnSave_Click");
             }))
             {
-                ClientAccess_WorkStation station = ClientAccess_WorkStation.Init_ClientAccessWorkStation(Desk.Worker());
-                station.Show();
+                ClientAccess_WorkStation station = Open();
                 UC_Today_Reg today = (UC_Today_Reg)station.document3.Control;
                 today.RefreshData();
-                GridView list = Get<GridView>(today, "grvReg");
-                list.FocusedRowHandle = ClientAccessAgainTests.RowOf(list, "预约单号", barcode);
+                GridView list = Focus(today, "grvReg", barcode);
                 Assert.Equal("春季批", list.GetFocusedRowCellValue("批次").ToString());
 
                 Call(today, "修改团体与批次ToolStripMenuItem_Click");
                 Assert.Equal(second, q.GetInt("select gr_batch_id from tj_regist where barcode = ?", barcode));
                 Assert.Equal("秋季批", list.GetFocusedRowCellValue("批次").ToString());
+                station.Close();
+            }
+        }
+
+        [Fact]
+        public void NeitherAnIndividualNorAPaidRegistrationIsMovedToAnotherGroupOrBatch()
+        {
+            string own = Desk.Register("何个人");
+            string paid = Desk.Register("许已缴", Desk.Group("缴费单位" + DateTime.Now.Ticks % 100000));
+            q.execSql("insert into tj_person_meal (person_meal_id, reg_id, meal_name, com_id, com_name, price, pay_price, is_pay) values (seq_tj_person_meal.nextval, ?, '套餐', 1, '组合', 10, 10, 1)",
+                Desk.RegId(paid));
+            using (MessageBoxes boxes = new MessageBoxes())
+            {
+                ClientAccess_WorkStation station = Open();
+                UC_Today_Reg today = (UC_Today_Reg)station.document3.Control;
+                today.RefreshData();
+                Focus(today, "grvReg", own);
+                Call(today, "修改团体与批次ToolStripMenuItem_Click");
+                Assert.Contains("个人用户无法修改团体名称与批次！", boxes.All);
+                Focus(today, "grvReg", paid);
+                Call(today, "修改团体与批次ToolStripMenuItem_Click");
+                Assert.Contains("此记录已经缴费，无法进行此项操作！", boxes.All);
+                Assert.DoesNotContain("修改团体与批次", boxes.All);
                 station.Close();
             }
         }
@@ -58,8 +97,7 @@ namespace CheckUpManager5.Tests.AreaC
             q.execSql("update tj_regist set check_state_id = 22, gr_batch_id = case when barcode = ? then ? else ? end where barcode in (?, ?)", inFirst, first, second, inFirst, inSecond);
             using (MessageBoxes boxes = new MessageBoxes().On(ClientAccessAgainTests.PickGroup(name)))
             {
-                ClientAccess_WorkStation station = ClientAccess_WorkStation.Init_ClientAccessWorkStation(Desk.Worker());
-                station.Show();
+                ClientAccess_WorkStation station = Open();
                 Call(station, "btnEditGroup_ButtonClick", station, null);
                 Get<LookUpEdit>(station, "lueGrouPici").EditValue = first;
                 Call(station, "btnQuery_Click");
