@@ -247,6 +247,38 @@ namespace CheckUpManager5.Tests.AreaC
             }
         }
 
+        [Fact]
+        public void ASavedClientsExtendedInformationTakesAContactAndRefusesAnEmptyOne()
+        {
+            using (MessageBoxes boxes = new MessageBoxes(DialogResult.OK).On<ClientAccess_ExtendInfo>(d => d.BeginInvoke((Action)(() =>
+            {
+                try
+                {
+                    Call(d, "barTouchType_Add_ItemClick", d, null);
+                    Get<LookUpEdit>(d, "lookUp_TouchType").EditValue = 3;
+                    Get<LookUpEdit>(d, "lookUp_UseState_Touch").EditValue = 1;
+                    Call(d, "btnSaveAndContinue_TouchMode_Click");
+                    Get<TextEdit>(d, "txtTouchBody").Text = "lin@example.cn";
+                    Call(d, "btnSaveAndContinue_TouchMode_Click");
+                }
+                finally
+                {
+                    d.Close();
+                }
+            }))))
+            {
+                ClientAccessAgain form = Open();
+                FillClient(form, "林扩展", "13911110006");
+                Press(form, "winUIBtnPan_SaveExtendInfo", "保存基本信息");
+                Press(form, "winUIBtnPan_SaveExtendInfo", "设置扩展信息");
+                Assert.Contains("请确认必填项是否为空！", boxes.All);
+                Assert.Contains("联系方式保存成功！", boxes.All);
+                Assert.Equal(1, q.GetInt("select count(*) from kh_client_contact where cid = ? and contact_type_id = 3 and content = 'lin@example.cn'",
+                    Convert.ToInt32(Get<TextEdit>(form, "txtUserCode").Tag)));
+                form.Close();
+            }
+        }
+
         internal static int RowOf(GridView view, string column, string value)
         {
             for (int i = 0; i < view.DataRowCount; i++)
