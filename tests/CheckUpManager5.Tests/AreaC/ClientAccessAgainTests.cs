@@ -279,6 +279,38 @@ namespace CheckUpManager5.Tests.AreaC
             }
         }
 
+        [Fact]
+        public void AClientsParticularsChangedFromTodaysListAreSavedAndListed()
+        {
+            string barcode = Desk.Register("马修改");
+            q.execSql("insert into kh_client_info (cid, group_id) select cid, 7303 from tj_regist where barcode = ?", barcode);
+            using (MessageBoxes boxes = new MessageBoxes(DialogResult.OK).On<ClientAccessAgain>(d => d.BeginInvoke((Action)(() =>
+            {
+                try
+                {
+                    Get<TextEdit>(d, "txtUserName_All").Text = "马改名";
+                    Get<ButtonEdit>(d, "btnMobile").Text = "13911110007";
+                    Press(d, "winUIBtnPan_SaveExtendInfo", "保存基本信息");
+                }
+                finally
+                {
+                    d.Close();
+                }
+            }))))
+            {
+                ClientAccess_WorkStation station = ClientAccess_WorkStationTests.Open();
+                UC_Today_Reg today = (UC_Today_Reg)station.document3.Control;
+                today.RefreshData();
+                GridView list = ClientAccess_WorkStationTests.Focus(today, "grvReg", barcode);
+                Call(today, "修改客户基本信息ToolStripMenuItem_Click");
+                Assert.Contains("客户信息保存成功", boxes.All);
+                Assert.Equal("马改名", q.GetScalar("select c.name from kh_client c join tj_regist r on r.cid = c.cid where r.barcode = ?", barcode));
+                Assert.Equal("马改名", list.GetFocusedRowCellValue("姓名").ToString());
+                Assert.Equal("13911110007", list.GetFocusedRowCellValue("手机").ToString());
+                station.Close();
+            }
+        }
+
         internal static int RowOf(GridView view, string column, string value)
         {
             for (int i = 0; i < view.DataRowCount; i++)
