@@ -2214,7 +2214,7 @@ create view v_qt_reg as
          (select max(p.meal_name) from tj_person_meal p where p.reg_id = r.reg_id) "套餐",
          (select max(p.meal_id) from tj_person_meal p where p.reg_id = r.reg_id) "套餐ID",
          (select sum(p.pay_price) from tj_person_meal p where p.reg_id = r.reg_id) "套餐价格",
-         cs.check_state_name "体检状态", gb.guide_back_state_name "指引单状态",
+         decode(r.check_state_id, 48, '主检完', 56, '初审', cs.check_state_name) "体检状态", gb.guide_back_state_name "指引单状态",
          (select decode(min(nvl(p.is_pay, 0)), 1, '已缴费', '未缴费') from tj_person_meal p where p.reg_id = r.reg_id) "缴费状态",
          case when exists (select 1 from tj_reg_time x where x.reg_id = r.reg_id and x.check_state_id = 57) then '已打印' else '未打印' end "指引单打印状态",
          a.state_time "排检开始日期", a.end_time "排检终止日期", k.clerk_name "业务员", k.clerk_code "业务员号", t.trade_type_name "行业类型",

@@ -33,7 +33,7 @@ namespace CheckUpBF
         /// </summary>
         const string RegList = ClientColumns + ", r.reg_id, r.reg_id 登记顺序, r.barcode, r.barcode 体检号, r.barcode 预约单号, r.barcode 预约编号, i.passport 护照,"
             + " (select max(ci.check_in_no) from tj_check_in ci where ci.reg_id = r.reg_id) 体检序号, a.state_time pj_start_time, a.end_time pj_end_time,"
-            + " decode(r.check_state_id, 22, '预约', '登记') 记录类型, r.check_state_id, cs.check_state_name 体检状态, r.trade_type_id, tt.trade_type_name 行业类型,"
+            + " decode(r.check_state_id, 22, '预约', '登记') 记录类型, r.check_state_id, decode(r.check_state_id, 48, '主检完', 56, '初审', cs.check_state_name) 体检状态, r.trade_type_id, tt.trade_type_name 行业类型,"
             + " r.reg_group_code 团体ID, rg.group_name 团体, rg.group_name 总团体, r.gr_batch_id 批次, b.batch_name 批次编码, r.gr_batch_id, rc.clerk_name 业务员, rc.clerk_code 业务员号, r.card_code 卡号,"
             + " i.identity_card 身份证, r.memo 体检备注, (select max(p.meal_id) from tj_person_meal p where p.reg_id = r.reg_id) 套餐ID,"
             + " gb.guide_back_state_name 指引单状态, a.state_time 排检开始日期, a.end_time 排检结束日期, r.create_time 登记时间, r.modify_time 操作时间,"
@@ -649,7 +649,7 @@ namespace CheckUpBF
             {
                 return "请选择要加减项的体检记录！";
             }
-            if (checkState == "主检完成" || checkState == "打印报告")
+            if (checkState == "主检完" || checkState == "打印报告")
             {
                 return "此体检号已经" + checkState + "，不能加减项！";
             }

@@ -88,6 +88,24 @@ namespace CheckUpManager5.Tests.AreaC
         }
 
         [Fact]
+        public void ARegistrationWhoseChiefCheckIsDoneIsNotDeletedFromTodaysList()
+        {
+            string barcode = Desk.Register("邓主检");
+            q.execSql("update tj_regist set check_state_id = 48 where barcode = ?", barcode);
+            using (MessageBoxes boxes = new MessageBoxes(DialogResult.Yes))
+            {
+                ClientAccess_WorkStation station = Open();
+                UC_Today_Reg today = (UC_Today_Reg)station.document3.Control;
+                today.RefreshData();
+                Focus(today, "grvReg", barcode);
+                Call(today, "删除此客户此次体检信息_Click");
+                Assert.Contains("此记录当前为 主检完 ,不能进行此项操作!", boxes.All);
+                Assert.Equal(1, q.GetInt("select count(*) from tj_regist where barcode = ?", barcode));
+                station.Close();
+            }
+        }
+
+        [Fact]
         public void TheQueryPanelFindsTheBookingsOfTheGroupAndBatchChosen()
         {
             string name = "查询单位" + DateTime.Now.Ticks % 100000;
