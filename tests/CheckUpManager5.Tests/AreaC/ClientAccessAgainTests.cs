@@ -232,8 +232,7 @@ namespace CheckUpManager5.Tests.AreaC
             }))))
             {
                 ClientAccess_WorkStation station = ClientAccess_WorkStationTests.Open();
-                UC_Today_Reg today = (UC_Today_Reg)station.document3.Control;
-                today.RefreshData();
+                UC_Today_Reg today = ClientAccess_WorkStationTests.Today(station);
                 ClientAccess_WorkStationTests.Focus(today, "grvReg", barcode);
                 Call(today, "此客户新登记ToolStripMenuItem_Click");
 
@@ -299,8 +298,7 @@ namespace CheckUpManager5.Tests.AreaC
             }))))
             {
                 ClientAccess_WorkStation station = ClientAccess_WorkStationTests.Open();
-                UC_Today_Reg today = (UC_Today_Reg)station.document3.Control;
-                today.RefreshData();
+                UC_Today_Reg today = ClientAccess_WorkStationTests.Today(station);
                 GridView list = ClientAccess_WorkStationTests.Focus(today, "grvReg", barcode);
                 Call(today, "修改客户基本信息ToolStripMenuItem_Click");
                 Assert.Contains("客户信息保存成功", boxes.All);

@@ -29,6 +29,14 @@ namespace CheckUpManager5.Tests.AreaC
             return rows;
         }
 
+        /// <summary>The workstation's list of today's registrations, refreshed.</summary>
+        internal static UC_Today_Reg Today(ClientAccess_WorkStation station)
+        {
+            UC_Today_Reg today = (UC_Today_Reg)station.document3.Control;
+            today.RefreshData();
+            return today;
+        }
+
         /// <summary>A new batch of the group; its id.</summary>
         internal static int Batch(int group, string name)
         {
@@ -52,8 +60,7 @@ namespace CheckUpManager5.Tests.AreaC
             }))
             {
                 ClientAccess_WorkStation station = Open();
-                UC_Today_Reg today = (UC_Today_Reg)station.document3.Control;
-                today.RefreshData();
+                UC_Today_Reg today = Today(station);
                 GridView list = Focus(today, "grvReg", barcode);
                 Assert.Equal("春季批", list.GetFocusedRowCellValue("批次").ToString());
 
@@ -74,8 +81,7 @@ namespace CheckUpManager5.Tests.AreaC
             using (MessageBoxes boxes = new MessageBoxes())
             {
                 ClientAccess_WorkStation station = Open();
-                UC_Today_Reg today = (UC_Today_Reg)station.document3.Control;
-                today.RefreshData();
+                UC_Today_Reg today = Today(station);
                 Focus(today, "grvReg", own);
                 Call(today, "修改团体与批次ToolStripMenuItem_Click");
                 Assert.Contains("个人用户无法修改团体名称与批次！", boxes.All);
@@ -95,8 +101,7 @@ namespace CheckUpManager5.Tests.AreaC
             using (MessageBoxes boxes = new MessageBoxes(DialogResult.Yes))
             {
                 ClientAccess_WorkStation station = Open();
-                UC_Today_Reg today = (UC_Today_Reg)station.document3.Control;
-                today.RefreshData();
+                UC_Today_Reg today = Today(station);
                 Focus(today, "grvReg", barcode);
                 Call(today, "删除此客户此次体检信息_Click");
                 Assert.Contains("此记录当前为 主检完 ,不能进行此项操作!", boxes.All);
