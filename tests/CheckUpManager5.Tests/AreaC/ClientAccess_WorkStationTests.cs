@@ -111,6 +111,37 @@ namespace CheckUpManager5.Tests.AreaC
         }
 
         [Fact]
+        public void AReportWithDepartmentsNotCheckedIsPrintedOnlyPastTheTip()
+        {
+            string barcode = Desk.Register("宋未检");
+            Desk.AddItem(barcode, "心电图");
+            q.execSql("update tj_regist set check_state_id = 48 where barcode = ?", barcode);
+            Query_sys_para_lstBF parameters = new Query_sys_para_lstBF();
+            XmlControl config = new XmlControl();
+            string printer = config.GetNodeValue("Config/PrinterSetting/zydPrinterName");
+            parameters.SET_BaoB_PrintTiShiWJKS(true, 1);
+            config.SetNodeValue("Config/PrinterSetting/zydPrinterName", "报告打印机");
+            try
+            {
+                using (MessageBoxes boxes = new MessageBoxes(DialogResult.Cancel))
+                {
+                    ClientAccess_WorkStation station = Open();
+                    Call(station, "FillGridByCust", new QianTaiBF().GetBookOrRegDataByCondtion(" and barcode = '" + barcode + "'"));
+                    ClientAccessAgainTests.Press(station, "windowsUIButtonPanel1", "打印报告");
+                    Assert.Contains("想继续打印请点击“继续打印”按钮", boxes.All);
+                    Assert.Equal(1, boxes.Texts.Count);
+                    Assert.Equal(0, q.GetInt("select count(*) from tj_reg_time where reg_id = ? and check_state_id = 55", Desk.RegId(barcode)));
+                    station.Close();
+                }
+            }
+            finally
+            {
+                parameters.SET_BaoB_PrintTiShiWJKS(false, 1);
+                config.SetNodeValue("Config/PrinterSetting/zydPrinterName", printer);
+            }
+        }
+
+        [Fact]
         public void TheQueryPanelFindsTheBookingsOfTheGroupAndBatchChosen()
         {
             string name = "查询单位" + DateTime.Now.Ticks % 100000;
