@@ -143,85 +143,6 @@ namespace CheckUpBF
                 + " and modify_by in " + QueryBF.IdList(doctorIds) + " and modify_time >= to_date(?, 'yyyy-mm-dd') and modify_time < to_date(?, 'yyyy-mm-dd') + interval 1 day"
                 + " group by modify_by", beginDate, endDate);
         }
-
-        /// <summary>The money taken (sf_pay_detail) a day from the first day to the last (yyyy-MM-dd).</summary>
-        Dictionary<DateTime, decimal> DailyTaken(DateTime first, DateTime last)
-        {
-            Dictionary<DateTime, decimal> days = new Dictionary<DateTime, decimal>();
-            foreach (DataRow dr in query.GetTable("select to_char(create_time, 'yyyy-mm-dd') day, sum(pay_money) money from sf_pay_detail where create_time >= ? and create_time < ?"
-                + " group by to_char(create_time, 'yyyy-mm-dd')", first, last.AddDays(1)).Rows)
-            {
-                days[Convert.ToDateTime(dr["DAY"]).Date] = Convert.ToDecimal(dr["MONEY"]);
-            }
-            return days;
-        }
-
-        static decimal Sum(Dictionary<DateTime, decimal> days, DateTime first, DateTime last)
-        {
-            decimal sum = 0;
-            foreach (KeyValuePair<DateTime, decimal> day in days)
-            {
-                if (day.Key >= first && day.Key <= last)
-                {
-                    sum += day.Value;
-                }
-            }
-            return sum;
-        }
-
-        /// <summary>The money taken a day from the first day to the last: 时间, 今日发生额, 月累计发生额, 年累计发生额, 去年同期日发生额.</summary>
-        public DataTable QueryDayReport(string dateStart, string dateEnd)
-        {
-            DateTime first = Convert.ToDateTime(dateStart).Date, last = Convert.ToDateTime(dateEnd).Date;
-            Dictionary<DateTime, decimal> days = DailyTaken(new DateTime(first.Year - 1, 1, 1), last);
-            DataTable table = Report("今日发生额", "月累计发生额", "年累计发生额", "去年同期日发生额");
-            for (DateTime day = first; day <= last; day = day.AddDays(1))
-            {
-                table.Rows.Add(day.ToString("yyyy-MM-dd"), Sum(days, day, day), Sum(days, new DateTime(day.Year, day.Month, 1), day),
-                    Sum(days, new DateTime(day.Year, 1, 1), day), Sum(days, day.AddYears(-1), day.AddYears(-1)));
-            }
-            return table;
-        }
-
-        /// <summary>The money taken a month of the months of the days: 时间, 月发生额, 年累计发生额, 去年同期月发生额.</summary>
-        public DataTable QueryMonthReport(string dateStart, string dateEnd)
-        {
-            DateTime first = Convert.ToDateTime(dateStart).Date, last = Convert.ToDateTime(dateEnd).Date;
-            Dictionary<DateTime, decimal> days = DailyTaken(new DateTime(first.Year - 1, 1, 1), last);
-            DataTable table = Report("月发生额", "年累计发生额", "去年同期月发生额");
-            for (DateTime month = new DateTime(first.Year, first.Month, 1); month <= last; month = month.AddMonths(1))
-            {
-                DateTime end = month.AddMonths(1).AddDays(-1);
-                table.Rows.Add(month.ToString("yyyy-MM"), Sum(days, month, end), Sum(days, new DateTime(month.Year, 1, 1), end),
-                    Sum(days, month.AddYears(-1), end.AddYears(-1)));
-            }
-            return table;
-        }
-
-        /// <summary>The money taken a year of the years of the days: 时间, 年累计发生额, 去年发生额, 前年发生额.</summary>
-        public DataTable QueryYearReport(string dateStart, string dateEnd)
-        {
-            int first = Convert.ToDateTime(dateStart).Year, last = Convert.ToDateTime(dateEnd).Year;
-            Dictionary<DateTime, decimal> days = DailyTaken(new DateTime(first - 2, 1, 1), new DateTime(last, 12, 31));
-            DataTable table = Report("年累计发生额", "去年发生额", "前年发生额");
-            for (int year = first; year <= last; year++)
-            {
-                table.Rows.Add(year.ToString(), Sum(days, new DateTime(year, 1, 1), new DateTime(year, 12, 31)),
-                    Sum(days, new DateTime(year - 1, 1, 1), new DateTime(year - 1, 12, 31)), Sum(days, new DateTime(year - 2, 1, 1), new DateTime(year - 2, 12, 31)));
-            }
-            return table;
-        }
-
-        static DataTable Report(params string[] moneys)
-        {
-            DataTable table = new DataTable();
-            table.Columns.Add("时间", typeof(string));
-            foreach (string money in moneys)
-            {
-                table.Columns.Add(money, typeof(decimal));
-            }
-            return table;
-        }
         /// <summary>
         /// The registrations' charges as the account query lists them, a row a charge: 类型 (团体 for
         /// a registration a group sent, else 个人), the client, group (团体ID), batch and guide sheet,
@@ -307,6 +228,133 @@ namespace CheckUpBF
         {
             DataTable charged = query.GetTable("select distinct r.reg_group_code group_id from sf_check_pay p inner join tj_regist r on r.reg_id = p.reg_id where r.reg_group_code is not null");
             return new Tt_groupsBF().GetBranchesOf(charged);
+        }
+
+        /// <summary>The money taken (sf_pay_detail) a day from the first day to the last (yyyy-MM-dd).</summary>
+        Dictionary<DateTime, decimal> DailyTaken(DateTime first, DateTime last)
+        {
+            Dictionary<DateTime, decimal> days = new Dictionary<DateTime, decimal>();
+            foreach (DataRow dr in query.GetTable("select to_char(create_time, 'yyyy-mm-dd') day, sum(pay_money) money from sf_pay_detail where create_time >= ? and create_time < ?"
+                + " group by to_char(create_time, 'yyyy-mm-dd')", first, last.AddDays(1)).Rows)
+            {
+                days[Convert.ToDateTime(dr["DAY"]).Date] = Convert.ToDecimal(dr["MONEY"]);
+            }
+            return days;
+        }
+
+        static decimal Sum(Dictionary<DateTime, decimal> days, DateTime first, DateTime last)
+        {
+            decimal sum = 0;
+            foreach (KeyValuePair<DateTime, decimal> day in days)
+            {
+                if (day.Key >= first && day.Key <= last)
+                {
+                    sum += day.Value;
+                }
+            }
+            return sum;
+        }
+
+        /// <summary>The money taken a day from the first day to the last: 时间, 今日发生额, 月累计发生额, 年累计发生额, 去年同期日发生额.</summary>
+        public DataTable QueryDayReport(string dateStart, string dateEnd)
+        {
+            DateTime first = Convert.ToDateTime(dateStart).Date, last = Convert.ToDateTime(dateEnd).Date;
+            Dictionary<DateTime, decimal> days = DailyTaken(new DateTime(first.Year - 1, 1, 1), last);
+            DataTable table = Report("今日发生额", "月累计发生额", "年累计发生额", "去年同期日发生额");
+            for (DateTime day = first; day <= last; day = day.AddDays(1))
+            {
+                table.Rows.Add(day.ToString("yyyy-MM-dd"), Sum(days, day, day), Sum(days, new DateTime(day.Year, day.Month, 1), day),
+                    Sum(days, new DateTime(day.Year, 1, 1), day), Sum(days, day.AddYears(-1), day.AddYears(-1)));
+            }
+            return table;
+        }
+
+        /// <summary>The money taken a month of the months of the days: 时间, 月发生额, 年累计发生额, 去年同期月发生额.</summary>
+        public DataTable QueryMonthReport(string dateStart, string dateEnd)
+        {
+            DateTime first = Convert.ToDateTime(dateStart).Date, last = Convert.ToDateTime(dateEnd).Date;
+            Dictionary<DateTime, decimal> days = DailyTaken(new DateTime(first.Year - 1, 1, 1), last);
+            DataTable table = Report("月发生额", "年累计发生额", "去年同期月发生额");
+            for (DateTime month = new DateTime(first.Year, first.Month, 1); month <= last; month = month.AddMonths(1))
+            {
+                DateTime end = month.AddMonths(1).AddDays(-1);
+                table.Rows.Add(month.ToString("yyyy-MM"), Sum(days, month, end), Sum(days, new DateTime(month.Year, 1, 1), end),
+                    Sum(days, month.AddYears(-1), end.AddYears(-1)));
+            }
+            return table;
+        }
+
+        /// <summary>The money taken a year of the years of the days: 时间, 年累计发生额, 去年发生额, 前年发生额.</summary>
+        public DataTable QueryYearReport(string dateStart, string dateEnd)
+        {
+            int first = Convert.ToDateTime(dateStart).Year, last = Convert.ToDateTime(dateEnd).Year;
+            Dictionary<DateTime, decimal> days = DailyTaken(new DateTime(first - 2, 1, 1), new DateTime(last, 12, 31));
+            DataTable table = Report("年累计发生额", "去年发生额", "前年发生额");
+            for (int year = first; year <= last; year++)
+            {
+                table.Rows.Add(year.ToString(), Sum(days, new DateTime(year, 1, 1), new DateTime(year, 12, 31)),
+                    Sum(days, new DateTime(year - 1, 1, 1), new DateTime(year - 1, 12, 31)), Sum(days, new DateTime(year - 2, 1, 1), new DateTime(year - 2, 12, 31)));
+            }
+            return table;
+        }
+
+        static DataTable Report(params string[] moneys)
+        {
+            DataTable table = new DataTable();
+            table.Columns.Add("时间", typeof(string));
+            foreach (string money in moneys)
+            {
+                table.Columns.Add(money, typeof(decimal));
+            }
+            return table;
+        }
+        /// <summary>The people of a batch, with their meal's discounted price, who had an item checked (已检) or not one yet (未检).</summary>
+        const string BatchPeople = "select r.reg_id, r.barcode 预约单号, c.name 姓名, s.sex_name 性别, r.reg_age 年龄,"
+            + " (select max(m.meal_name) from tj_person_meal m where m.reg_id = r.reg_id) 套餐名称,"
+            + " (select sum(m.pay_price) from tj_person_meal m where m.reg_id = r.reg_id) 套餐折扣价格"
+            + " from tj_regist r inner join kh_client c on c.cid = r.cid left join jb_sex_lst s on s.sex_id = c.sex_id where r.gr_batch_id = ? and ";
+
+        /// <summary>Whether the registration r has an item checked.</summary>
+        const string Examined = "exists (select 1 from tj_check_item i where i.reg_id = r.reg_id and i.is_checked = 1)";
+
+        /// <summary>The people of the batch who had an item checked.</summary>
+        public DataTable GetYiJianInfoByGrBatchID(int batchId)
+        {
+            return query.GetTable(BatchPeople + Examined + " order by r.reg_id", batchId);
+        }
+
+        /// <summary>The people of the batch who had no item checked yet (their meal is refunded at settlement).</summary>
+        public DataTable GetWeiJianInfoByGrBatchID(int batchId)
+        {
+            return query.GetTable(BatchPeople + "not " + Examined + " order by r.reg_id", batchId);
+        }
+
+        /// <summary>
+        /// The batches of the groups: batchID, 团体名称, 批次, 应收金额 and 实收金额 (the group's charges
+        /// of the batch), 未缴金额, 应检总人数, 已检总人数, 未检总人数, 未检应退金额 (the unexamined people's
+        /// meals), 备注 (已结账 once settled); the batch names filtered by the name (like) and start
+        /// day (yyyy-MM-dd) where given.
+        /// </summary>
+        public DataTable QueryBatch(List<int> groupIds, string batchName, string startDay)
+        {
+            List<string> ids = new List<string>();
+            foreach (int id in groupIds)
+            {
+                ids.Add(id.ToString());
+            }
+            string examined = Examined.Replace("r.reg_id", "x.reg_id");
+            return query.GetTable("select b.gr_batch_id batchID, g.group_name 团体名称, b.batch_name 批次,"
+                + " nvl((select sum(p.should_pay) from sf_check_pay p where p.gr_batch_id = b.gr_batch_id and p.pay_type_id <> 2), 0) 应收金额,"
+                + " nvl((select sum(p.pay_price) from sf_check_pay p where p.gr_batch_id = b.gr_batch_id and p.pay_type_id <> 2), 0) 实收金额,"
+                + " nvl((select sum(p.should_pay - nvl(p.pay_price, 0)) from sf_check_pay p where p.gr_batch_id = b.gr_batch_id and p.pay_type_id <> 2), 0) 未缴金额,"
+                + " (select count(*) from tj_regist x where x.gr_batch_id = b.gr_batch_id) 应检总人数,"
+                + " (select count(*) from tj_regist x where x.gr_batch_id = b.gr_batch_id and " + examined + ") 已检总人数,"
+                + " (select count(*) from tj_regist x where x.gr_batch_id = b.gr_batch_id and not " + examined + ") 未检总人数,"
+                + " nvl((select sum(m.pay_price) from tj_regist x inner join tj_person_meal m on m.reg_id = x.reg_id where x.gr_batch_id = b.gr_batch_id and not " + examined + "), 0) 未检应退金额,"
+                + " nvl(b.sf_gr_pay_memo, '') 备注 from tt_gr_batch b inner join tt_groups g on g.group_id = b.group_id"
+                + " where b.group_id in (" + (ids.Count == 0 ? "null" : string.Join(",", ids.ToArray())) + ")"
+                + " and (? = '' or b.batch_name like ?) and (? = '' or b.start_time >= to_date(?, 'yyyy-MM-dd')) order by b.group_id, b.gr_batch_id",
+                batchName ?? "", "%" + batchName + "%", startDay ?? "", startDay ?? "");
         }
     }
 }
