@@ -102,6 +102,7 @@ namespace CheckUpManager5
         /// <summary>Opens the main window for the logged-in worker and hides the login.</summary>
         void OpenMainWindow(string skin, string interval)
         {
+            new ug(jb_worker, jb_worker2, skin, interval).Show();
             Hide();
         }
 

@@ -8,7 +8,7 @@ namespace CheckUpManager5.Tests.AreaA
 {
     /// <summary>
     /// The login the program starts with: a worker's name and password from jb_worker_lst open the
-    /// main window and hide the login; anything else is refused with the login's message.
+    /// main window (ug) and hide the login; anything else is refused with the login's message.
     /// </summary>
     public class LoginTests
     {
@@ -38,6 +38,9 @@ namespace CheckUpManager5.Tests.AreaA
             Assert.Equal(6, FrmLogin.workId);
             Assert.Equal("管理员", CommonAccess.CommonVar.GetWorkerBE.Real_name);
             Assert.Equal(1, q.GetInt("select count(*) from jb_worker_login where worker_id = 6"));
+            ug main = ug.GetUg();
+            Assert.True(main.Visible);
+            main.Dispose();
             login.Dispose();
         }
 
