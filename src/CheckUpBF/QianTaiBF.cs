@@ -33,7 +33,7 @@ namespace CheckUpBF
         /// </summary>
         const string RegList = ClientColumns + ", r.reg_id, r.reg_id 登记顺序, r.barcode, r.barcode 体检号, r.barcode 预约单号, r.barcode 预约编号, i.passport 护照,"
             + " (select max(ci.check_in_no) from tj_check_in ci where ci.reg_id = r.reg_id) 体检序号, a.state_time pj_start_time, a.end_time pj_end_time,"
-            + " decode(r.check_state_id, 22, '预约', '登记') 记录类型, r.check_state_id, cs.check_state_name 体检状态, r.trade_type_id, tt.trade_type_name 行业类型,"
+            + " decode(r.check_state_id, 22, '预约', '登记') 记录类型, r.check_state_id, decode(r.check_state_id, 48, '主检完', 56, '初审', cs.check_state_name) 体检状态, r.trade_type_id, tt.trade_type_name 行业类型,"
             + " r.reg_group_code 团体ID, rg.group_name 团体, rg.group_name 总团体, r.gr_batch_id 批次, b.batch_name 批次编码, r.gr_batch_id, rc.clerk_name 业务员, rc.clerk_code 业务员号, r.card_code 卡号,"
             + " i.identity_card 身份证, r.memo 体检备注, (select max(p.meal_id) from tj_person_meal p where p.reg_id = r.reg_id) 套餐ID,"
             + " gb.guide_back_state_name 指引单状态, a.state_time 排检开始日期, a.end_time 排检结束日期, r.create_time 登记时间, r.modify_time 操作时间,"
@@ -334,10 +334,11 @@ namespace CheckUpBF
             return query.GetTable("select " + WorkStationColumns + " from v_qt_reg where 1 = 1 " + condition + " order by reg_id desc");
         }
 
-        /// <summary>The columns of the workbench's lists.</summary>
-        const string WorkStationColumns = "reg_id, cid, check_state_id, trade_type_id, ccode, group_id, pym, 记录类型, 预约单号, 姓名, 性别, 年龄, 婚姻, 身份证,"
+        /// <summary>The columns of the workbench's lists; '序号' (quotes in the name) is left for the lists to number.</summary>
+        const string WorkStationColumns = "'' \"'序号'\", reg_id, cid, check_state_id, trade_type_id, ccode, group_id, pym, 记录类型, 预约单号, 姓名, 性别, 年龄, 婚姻, 身份证,"
             + " 手机, 客户编号, 团体, 批次, 批次编码, 套餐, 套餐ID, 套餐价格, 体检状态, 指引单状态, 缴费状态, 指引单打印状态, 排检开始日期, 排检终止日期,"
-            + " 业务员, 业务员号, 行业类型, 卡号, 体检备注, 审核状态, 登记顺序, 操作时间, 客户ID, 性别编码, 民族, 地址, 护照, 邮箱";
+            + " 业务员, 业务员号, 行业类型, 卡号, 体检备注, 审核状态, 登记顺序, 操作时间, 客户ID, 性别编码, 民族, 地址, 护照, 邮箱,"
+            + " 固话, 生日, 备注, marriage_type_id, client_class_id, nation_type_id, country_type_id, photo";
 
         /// <summary>Today's registrations in the workbench's columns.</summary>
         public DataTable GetTodayReg_WorkStation()
@@ -648,7 +649,7 @@ namespace CheckUpBF
             {
                 return "请选择要加减项的体检记录！";
             }
-            if (checkState == "主检完成" || checkState == "打印报告")
+            if (checkState == "主检完" || checkState == "打印报告")
             {
                 return "此体检号已经" + checkState + "，不能加减项！";
             }

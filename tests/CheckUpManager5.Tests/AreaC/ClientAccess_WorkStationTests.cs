@@ -1,0 +1,166 @@
+using System;
+using System.Windows.Forms;
+using CheckUpBF;
+using DevExpress.XtraEditors;
+using DevExpress.XtraGrid.Views.Grid;
+using Xunit;
+using static CheckUpManager5.Tests.AreaB.ClientAccessTests;
+
+namespace CheckUpManager5.Tests.AreaC
+{
+    /// <summary>The front desk's workstation and its lists, as the main window opens it.</summary>
+    public class ClientAccess_WorkStationTests
+    {
+        readonly QueryBF q = new QueryBF();
+
+        /// <summary>The workstation as the main window opens it.</summary>
+        internal static ClientAccess_WorkStation Open()
+        {
+            ClientAccess_WorkStation station = ClientAccess_WorkStation.Init_ClientAccessWorkStation(Desk.Worker());
+            station.Show();
+            return station;
+        }
+
+        /// <summary>The row of the barcode focused in the list (the grid view of that name in a list of the workstation).</summary>
+        internal static GridView Focus(Control list, string view, string barcode)
+        {
+            GridView rows = Get<GridView>(list, view);
+            rows.FocusedRowHandle = ClientAccessAgainTests.RowOf(rows, "预约单号", barcode);
+            return rows;
+        }
+
+        /// <summary>The workstation's list of today's registrations, refreshed.</summary>
+        internal static UC_Today_Reg Today(ClientAccess_WorkStation station)
+        {
+            UC_Today_Reg today = (UC_Today_Reg)station.document3.Control;
+            today.RefreshData();
+            return today;
+        }
+
+        /// <summary>A new batch of the group; its id.</summary>
+        internal static int Batch(int group, string name)
+        {
+            QueryBF q = new QueryBF();
+            int batch = q.GetInt("select seq_tt_gr_batch.nextval from dual");
+            q.execSql("insert into tt_gr_batch (gr_batch_id, group_id, batch_name, father, use_state_id) values (?, ?, ?, 0, 1)", batch, group, name);
+            return batch;
+        }
+
+        [Fact]
+        public void TodaysRegistrationsListAGroupMemberWhoIsMovedToAnotherBatch()
+        {
+            int group = Desk.Group("迁批单位" + DateTime.Now.Ticks % 100000);
+            int first = Batch(group, "春季批"), second = Batch(group, "秋季批");
+            string barcode = Desk.Register("郑迁批", group);
+            q.execSql("update tj_regist set gr_batch_id = ? where barcode = ?", first, barcode);
+            using (MessageBoxes boxes = new MessageBoxes().On<ClientModifyGroupAndBatch>(d =>
+            {
+                Get<LookUpEdit>(d, "lueBatch").EditValue = second;
+                Call(d, "btnSave_Click");
+            }))
+            {
+                ClientAccess_WorkStation station = Open();
+                UC_Today_Reg today = Today(station);
+                GridView list = Focus(today, "grvReg", barcode);
+                Assert.Equal("春季批", list.GetFocusedRowCellValue("批次").ToString());
+
+                Call(today, "修改团体与批次ToolStripMenuItem_Click");
+                Assert.Equal(second, q.GetInt("select gr_batch_id from tj_regist where barcode = ?", barcode));
+                Assert.Equal("秋季批", list.GetFocusedRowCellValue("批次").ToString());
+                station.Close();
+            }
+        }
+
+        [Fact]
+        public void NeitherAnIndividualNorAPaidRegistrationIsMovedToAnotherGroupOrBatch()
+        {
+            string own = Desk.Register("何个人");
+            string paid = Desk.Register("许已缴", Desk.Group("缴费单位" + DateTime.Now.Ticks % 100000));
+            q.execSql("insert into tj_person_meal (person_meal_id, reg_id, meal_name, com_id, com_name, price, pay_price, is_pay) values (seq_tj_person_meal.nextval, ?, '套餐', 1, '组合', 10, 10, 1)",
+                Desk.RegId(paid));
+            using (MessageBoxes boxes = new MessageBoxes())
+            {
+                ClientAccess_WorkStation station = Open();
+                UC_Today_Reg today = Today(station);
+                Focus(today, "grvReg", own);
+                Call(today, "修改团体与批次ToolStripMenuItem_Click");
+                Assert.Contains("个人用户无法修改团体名称与批次！", boxes.All);
+                Focus(today, "grvReg", paid);
+                Call(today, "修改团体与批次ToolStripMenuItem_Click");
+                Assert.Contains("此记录已经缴费，无法进行此项操作！", boxes.All);
+                Assert.DoesNotContain("修改团体与批次", boxes.All);
+                station.Close();
+            }
+        }
+
+        [Fact]
+        public void ARegistrationWhoseChiefCheckIsDoneIsNotDeletedFromTodaysList()
+        {
+            string barcode = Desk.Register("邓主检");
+            q.execSql("update tj_regist set check_state_id = 48 where barcode = ?", barcode);
+            using (MessageBoxes boxes = new MessageBoxes(DialogResult.Yes))
+            {
+                ClientAccess_WorkStation station = Open();
+                UC_Today_Reg today = Today(station);
+                Focus(today, "grvReg", barcode);
+                Call(today, "删除此客户此次体检信息_Click");
+                Assert.Contains("此记录当前为 主检完 ,不能进行此项操作!", boxes.All);
+                Assert.Equal(1, q.GetInt("select count(*) from tj_regist where barcode = ?", barcode));
+                station.Close();
+            }
+        }
+
+        [Fact]
+        public void AReportWithDepartmentsNotCheckedIsPrintedOnlyPastTheTip()
+        {
+            string barcode = Desk.Register("宋未检");
+            Desk.AddItem(barcode, "心电图");
+            q.execSql("update tj_regist set check_state_id = 48 where barcode = ?", barcode);
+            Query_sys_para_lstBF parameters = new Query_sys_para_lstBF();
+            XmlControl config = new XmlControl();
+            string printer = config.GetNodeValue("Config/PrinterSetting/zydPrinterName");
+            parameters.SET_BaoB_PrintTiShiWJKS(true, 1);
+            config.SetNodeValue("Config/PrinterSetting/zydPrinterName", "报告打印机");
+            try
+            {
+                using (MessageBoxes boxes = new MessageBoxes(DialogResult.Cancel))
+                {
+                    ClientAccess_WorkStation station = Open();
+                    Call(station, "FillGridByCust", new QianTaiBF().GetBookOrRegDataByCondtion(" and barcode = '" + barcode + "'"));
+                    ClientAccessAgainTests.Press(station, "windowsUIButtonPanel1", "打印报告");
+                    Assert.Contains("想继续打印请点击“继续打印”按钮", boxes.All);
+                    Assert.Equal(1, boxes.Texts.Count);
+                    Assert.Equal(0, q.GetInt("select count(*) from tj_reg_time where reg_id = ? and check_state_id = 55", Desk.RegId(barcode)));
+                    station.Close();
+                }
+            }
+            finally
+            {
+                parameters.SET_BaoB_PrintTiShiWJKS(false, 1);
+                config.SetNodeValue("Config/PrinterSetting/zydPrinterName", printer);
+            }
+        }
+
+        [Fact]
+        public void TheQueryPanelFindsTheBookingsOfTheGroupAndBatchChosen()
+        {
+            string name = "查询单位" + DateTime.Now.Ticks % 100000;
+            int group = Desk.Group(name);
+            int first = Batch(group, "一批"), second = Batch(group, "二批");
+            string inFirst = Desk.Register("冯一批", group), inSecond = Desk.Register("陈二批", group);
+            q.execSql("update tj_regist set check_state_id = 22, gr_batch_id = case when barcode = ? then ? else ? end where barcode in (?, ?)", inFirst, first, second, inFirst, inSecond);
+            using (MessageBoxes boxes = new MessageBoxes().On(ClientAccessAgainTests.PickGroup(name)))
+            {
+                ClientAccess_WorkStation station = Open();
+                Call(station, "btnEditGroup_ButtonClick", station, null);
+                Get<LookUpEdit>(station, "lueGrouPici").EditValue = first;
+                Call(station, "btnQuery_Click");
+
+                GridView found = Get<GridView>(station.document1.Control, "grvQuery");
+                Assert.Equal(1, found.DataRowCount);
+                Assert.Equal(inFirst, found.GetRowCellValue(0, "预约单号"));
+                station.Close();
+            }
+        }
+    }
+}
