@@ -22,7 +22,7 @@ namespace CheckUpBF
         const string PersonCharges = "select * from (select p.check_pay_id 收费ID, p.check_pay_id 应收记录编号, p.check_pay_id 收费记录号,"
             + " r.barcode 预约单号, r.barcode 体检号, r.reg_id 体检号ID, c.name 姓名, c.pym 姓名拼音码, r.card_code 会员卡号,"
             + " r.reg_group_code 团体编号, g.group_name 所属团体名称, p.pay_type_id 缴费类型编号, t.pay_type_name 缴费类型,"
-            + " k.client_class_id 支付类型编号, k.class_name 支付类型, c.cid 默认账号ID, p.should_pay 应收金额, p.pay_price 实收金额,"
+            + " k.client_class_id 支付类型编号, k.class_name 支付类型, c.cid 默认账号ID, c.ccode 账号, p.should_pay 应收金额, p.pay_price 实收金额,"
             + " decode(p.is_pay_all, 1, '已缴费', 2, '部分缴费', '未缴费') 缴费状态, p.modify_by 收费人编号, w.real_name 收费人姓名, p.create_time 发生时间,"
             + " k.class_name, t.pay_type_name, p.create_time, a.state_time detail_arrange_start, a.end_time detail_arrange_end,"
             + " r.reg_group_code group_id, p.modify_by, p.is_pay_all, r.barcode"

@@ -253,5 +253,42 @@ namespace CheckUpManager5.Tests.AreaI
             Assert.Equal("2", q.GetScalar("select pay_mode_id from sf_pay_detail where check_pay_id = ?", pay));
             f.Close();
         }
+
+        [Fact]
+        public void AGroupsBatchIsSettledWithTheMealsOfThoseNotExaminedGivenBack()
+        {
+            int group = Desk.Group("结账团体" + System.DateTime.Now.Ticks);
+            int batch = q.GetInt("select seq_tt_gr_batch.nextval from dual");
+            q.execSql("insert into tt_gr_batch (gr_batch_id, group_id, batch_name, create_time) values (?, ?, '第一批', sysdate)", batch, group);
+            string came = Desk.Register("结账甲", group), away = Desk.Register("结账乙", group);
+            Desk.AddItem(came, "结账内科");
+            Desk.AddItem(away, "结账外科");
+            q.execSql("update tj_regist set gr_batch_id = ? where reg_id in (?, ?)", batch, Desk.RegId(came), Desk.RegId(away));
+            q.execSql("update tj_check_item set is_checked = 1 where reg_id = ?", Desk.RegId(came));
+            q.execSql("insert into sf_check_pay (check_pay_id, group_id, gr_batch_id, pay_type_id, should_pay, pay_price, is_pay_all, create_by, create_time)"
+                + " values (seq_sf_check_pay.nextval, ?, ?, 1, 100, 0, 0, 1, sysdate)", group, batch);
+            FrmClientPay f = Open();
+            Desk.Get<CheckEdit>(f, "chkGroup").Checked = true;
+            ButtonEdit groups = Desk.Get<ButtonEdit>(f, "btnEditGrp");
+            groups.Text = "结账团体";
+            groups.Tag = group.ToString();
+            Search(f);
+            Desk.Call(f, "团体结账ToolStripMenuItem_Click");
+            Assert.Equal(2, Desk.Get<XtraTabControl>(f, "xtraTabControl1").SelectedTabPageIndex);
+            GridView batches = Desk.Get<GridView>(f, "gridView11");
+            batches.FocusedRowHandle = 0;
+            Assert.Equal(50m, batches.GetFocusedDataRow()["未检应退金额"]);
+            using (MessageBoxes boxes = new MessageBoxes(DialogResult.Yes))
+            {
+                Desk.Call(f, "toolStripMenuItem1_Click");
+                Assert.Contains("结账计算成功", boxes.All);
+            }
+            Assert.Equal("50.00", q.GetScalar("select money from tt_tuifeiremoveitem where reg_id = ?", Desk.RegId(away)));
+            Assert.Equal("50.00", q.GetScalar("select should_pay from sf_check_pay where group_id = ? and pay_type_id = 2", group));
+            Assert.Equal("已结账", q.GetScalar("select sf_gr_pay_memo from tt_gr_batch where gr_batch_id = ?", batch));
+            Assert.Equal(1, Desk.Get<XtraTabControl>(f, "xtraTabControl1").SelectedTabPageIndex);
+            Assert.Equal(2, Desk.Get<GridView>(f, "gridView3").DataRowCount);
+            f.Close();
+        }
     }
 }
