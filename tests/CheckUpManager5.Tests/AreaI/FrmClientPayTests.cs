@@ -200,6 +200,16 @@ namespace CheckUpManager5.Tests.AreaI
             return view;
         }
 
+        /// <summary>The account query of the group's charges (the group picked in the group tree), the first focused.</summary>
+        static void SearchGroup(FrmClientPay f, int group)
+        {
+            Desk.Get<CheckEdit>(f, "chkGroup").Checked = true;
+            ButtonEdit groups = Desk.Get<ButtonEdit>(f, "btnEditGrp");
+            groups.Text = group.ToString();
+            groups.Tag = group.ToString();
+            Search(f);
+        }
+
         [Fact]
         public void AGroupsChargeIsFoundInTheAccountQueryAndPaidOnAccount()
         {
@@ -207,11 +217,7 @@ namespace CheckUpManager5.Tests.AreaI
             int pay = q.GetInt("select seq_sf_check_pay.nextval from dual");
             q.execSql("insert into sf_check_pay (check_pay_id, group_id, pay_type_id, should_pay, pay_price, is_pay_all, create_by, create_time) values (?, ?, 1, 2000, 0, 0, 1, sysdate)", pay, group);
             FrmClientPay f = Open();
-            Desk.Get<CheckEdit>(f, "chkGroup").Checked = true;
-            ButtonEdit groups = Desk.Get<ButtonEdit>(f, "btnEditGrp");
-            groups.Text = "收费团体";
-            groups.Tag = group.ToString();
-            Search(f);
+            SearchGroup(f, group);
             using (new MessageBoxes())
             {
                 Desk.Call(f, "收费ToolStripMenuItem_Click");
@@ -268,11 +274,7 @@ namespace CheckUpManager5.Tests.AreaI
             q.execSql("insert into sf_check_pay (check_pay_id, group_id, gr_batch_id, pay_type_id, should_pay, pay_price, is_pay_all, create_by, create_time)"
                 + " values (seq_sf_check_pay.nextval, ?, ?, 1, 100, 0, 0, 1, sysdate)", group, batch);
             FrmClientPay f = Open();
-            Desk.Get<CheckEdit>(f, "chkGroup").Checked = true;
-            ButtonEdit groups = Desk.Get<ButtonEdit>(f, "btnEditGrp");
-            groups.Text = "结账团体";
-            groups.Tag = group.ToString();
-            Search(f);
+            SearchGroup(f, group);
             Desk.Call(f, "团体结账ToolStripMenuItem_Click");
             Assert.Equal(2, Desk.Get<XtraTabControl>(f, "xtraTabControl1").SelectedTabPageIndex);
             GridView batches = Desk.Get<GridView>(f, "gridView11");
