@@ -10,16 +10,28 @@ using Xunit;
 namespace CheckUpManager5.Tests.AreaI
 {
     /// <summary>收费 as the main window opens it: a person's charges looked up and paid, way by way.</summary>
-    public class FrmClientPayTests
+    public class FrmClientPayTests : System.IDisposable
     {
         readonly QueryBF q = new QueryBF();
 
-        static FrmClientPay Open()
+        ug main;
+
+        /// <summary>The main window as the login opens it, and its 客户财务 item clicked.</summary>
+        FrmClientPay Open()
         {
-            FrmClientPay f = new FrmClientPay(Desk.Worker());
-            f.Show();
+            main = new ug(Desk.Worker(), new CheckUpBE.Jb_worker_lstBE(), "DevExpress Style", "60");
+            main.Show();
+            Desk.Call(main, "barItemAccount_ItemClick", main, new DevExpress.XtraBars.ItemClickEventArgs(null, null));
             Application.DoEvents();
-            return f;
+            return System.Linq.Enumerable.First(System.Linq.Enumerable.OfType<FrmClientPay>(main.MdiChildren));
+        }
+
+        public void Dispose()
+        {
+            if (main != null)
+            {
+                main.Dispose();
+            }
         }
 
         /// <summary>A charge of the registration of that kind (1 收费, 4 退项) over the money, not paid; its id.</summary>
