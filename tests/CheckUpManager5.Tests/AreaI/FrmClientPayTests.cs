@@ -86,6 +86,27 @@ namespace CheckUpManager5.Tests.AreaI
         }
 
         [Fact]
+        public void AGroupMembersOwnChargeIsFoundByTheGroupBookingNumberAndPaid()
+        {
+            string barcode = Desk.Register("收费庚", Desk.Group("收费单位" + System.DateTime.Now.Ticks));
+            int pay = Charge(barcode, 3, 40);
+            FrmClientPay f = Open();
+            using (MessageBoxes boxes = new MessageBoxes(DialogResult.Yes))
+            {
+                Desk.Get<ComboBoxEdit>(f, "barEditSelect").EditValue = "团体预约编号";
+                Desk.Get<TextEdit>(f, "barEditResult").Text = barcode;
+                Desk.Enter(f, "barEditResult_KeyDown");
+                Desk.Get<CheckEdit>(f, "checkEdit2").Checked = false;
+                Desk.Call(f, "btnAddTmpAccount_Click");
+                Assert.Equal("收费庚", Desk.Get<TextEdit>(f, "txtEditTT").Text);
+                Desk.Call(f, "btnAddAccount_Click");
+                Assert.Contains("增加记录成功!", boxes.All);
+            }
+            Assert.Equal("1", q.GetScalar("select is_pay_all from sf_check_pay where check_pay_id = ?", pay));
+            f.Close();
+        }
+
+        [Fact]
         public void AMemberCardPaysAndItsBalanceGoesDownByThat()
         {
             string barcode = Desk.Register("收费乙");
