@@ -32,6 +32,15 @@ namespace CheckUpManager5.Tests.AreaI
             return f;
         }
 
+        /// <summary>A card of that code and money, taken by the salesman, typed into the form.</summary>
+        static void Fill(FrmSCarCreate f, int salesman, string code, string money)
+        {
+            Desk.Get<LookUpEdit>(f, "cmbLkr").EditValue = salesman;
+            Desk.Get<ButtonEdit>(f, "txtKcode").Text = code;
+            Desk.Get<TextEdit>(f, "txtMoney").Text = money;
+            Desk.Get<TextEdit>(f, "txtAccountMoney").Text = money;
+        }
+
         static string Save(XtraForm f)
         {
             using (MessageBoxes boxes = new MessageBoxes(DialogResult.Yes))
@@ -47,10 +56,8 @@ namespace CheckUpManager5.Tests.AreaI
             int salesman = Salesman();
             string code = Code();
             FrmSCarCreate f = Open();
-            Desk.Get<LookUpEdit>(f, "cmbLkr").EditValue = salesman;
-            Desk.Get<ButtonEdit>(f, "txtKcode").Text = code;
+            Fill(f, salesman, code, "500");
             Desk.Get<TextEdit>(f, "txtName").Text = "李会员";
-            Desk.Get<TextEdit>(f, "txtMoney").Text = "500";
             Desk.Get<TextEdit>(f, "txtAccountMoney").Text = "450";
             Assert.Contains("保存卡信息成功", Save(f));
             Assert.Equal(500m, decimal.Parse(q.GetScalar("select now_money from ka_card_type_detail where card_code = ? and lkr_id = ? and owner_name = '李会员'", code, salesman)));
@@ -65,6 +72,21 @@ namespace CheckUpManager5.Tests.AreaI
             Save(f);
             Assert.Equal(600m, decimal.Parse(q.GetScalar("select now_money from ka_card_type_detail where card_code = ?", code)));
             Assert.Equal(1, q.GetInt("select count(*) from ka_card_type_detail where card_code = ?", code));
+            f.Close();
+        }
+
+        /// <summary>The receipt of a card paid for goes to the printer when the clerk asks for it.</summary>
+        [Fact]
+        public void TheReceiptOfACardIsPrintedWhenAsked()
+        {
+            Desk.Reports();
+            FrmSCarCreate f = Open();
+            Fill(f, Salesman(), Code(), "300");
+            Desk.Get<CheckEdit>(f, "chkPrint").Checked = true;
+            string boxes = Save(f);
+            // The receipt (template 122) is laid out and handed to the print dialog, with no error box.
+            Assert.Contains("是否打印票据", boxes);
+            Assert.EndsWith("Print to fil&e\nPrint range\n&All\nPa&ges\n&Selection\n&from:\n0\n&to:\n0\nCopies\n1\n\n1\nNumber of &copies:\nC&ollate\n\nOK\nCancel\n&Help", boxes);
             f.Close();
         }
 
