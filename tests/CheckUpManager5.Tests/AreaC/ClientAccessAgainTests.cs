@@ -309,6 +309,35 @@ namespace CheckUpManager5.Tests.AreaC
             }
         }
 
+        /// <summary>The address label (template 150) of the registration just saved, previewed.</summary>
+        [Fact]
+        public void TheAddressLabelOfTheSavedRegistrationIsPreviewed()
+        {
+            Desk.Reports();
+            XmlControl config = new XmlControl();
+            string printer = config.GetNodeValue("Config/PrinterSetting/printAddressLabelName");
+            config.SetNodeValue("Config/PrinterSetting/printAddressLabelName", "地址标签打印机");
+            try
+            {
+                using (MessageBoxes boxes = new MessageBoxes(DialogResult.Yes).On(PickMeal("入职体检套餐")))
+                {
+                    ClientAccessAgain form = Open();
+                    FillClient(form, "孙地址", "13911110009");
+                    Call(form, "btnSelectMeal_ButtonClick", form, null);
+                    Press(form, "保存登记");
+                    WindowsUIButtonPanel panel = Get<WindowsUIButtonPanel>(form, "winUIBtnPanel");
+                    Call(form, "winUIBtnPanel_ButtonChecked", panel, new ButtonEventArgs(panel.Buttons["预览"]));
+                    Press(form, "预览地址标签");
+                    Assert.EndsWith("\n预览\n\n\n", boxes.All);
+                    form.Close();
+                }
+            }
+            finally
+            {
+                config.SetNodeValue("Config/PrinterSetting/printAddressLabelName", printer);
+            }
+        }
+
         internal static int RowOf(GridView view, string column, string value)
         {
             for (int i = 0; i < view.DataRowCount; i++)
