@@ -90,6 +90,9 @@ namespace CheckUpManager5.Tests.AreaH
             Assert.Contains(Rtf("综述：血压偏高"), report);
             Assert.Contains(Rtf("姓  名：" + name), ReportText(103, regId, cid));
             Assert.Contains(Rtf("体检号：" + d.Barcode(regId)), ReportText(153, regId, cid));
+            string entry = ReportText(200, regId, cid);
+            Assert.Contains(Rtf("入职体检报告"), entry);
+            Assert.Contains(Rtf("姓名：" + name), entry);
         }
 
         [Fact]
