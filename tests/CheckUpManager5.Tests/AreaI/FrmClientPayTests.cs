@@ -266,6 +266,26 @@ namespace CheckUpManager5.Tests.AreaI
         }
 
         [Fact]
+        public void APersonsChargeFoundInTheAccountQueryIsTakenToThePayment()
+        {
+            string barcode = Desk.Register("收费辛");
+            int pay = Charge(barcode, 1, 60);
+            FrmClientPay f = Open();
+            Desk.Get<TextEdit>(f, "txtBarCode_Query").Text = barcode;
+            Search(f);
+            using (new MessageBoxes())
+            {
+                Desk.Call(f, "收费ToolStripMenuItem_Click");
+            }
+            Assert.Equal(1, Desk.Get<XtraTabControl>(f, "xtraTabControl1").SelectedTabPageIndex);
+            Assert.Equal("60.00", Desk.Get<LabelControl>(f, "lblYS").Text);
+            Desk.Get<TextEdit>(f, "txtFKJE").Text = "60";
+            Assert.Contains("增加记录成功!", Pay(f));
+            Assert.Equal("1", q.GetScalar("select is_pay_all from sf_check_pay where check_pay_id = ?", pay));
+            f.Close();
+        }
+
+        [Fact]
         public void AWayOfPayingIsChangedFromThePaymentsOfACharge()
         {
             string barcode = Desk.Register("收费己");
