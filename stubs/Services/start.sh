@@ -1,8 +1,9 @@
 #!/bin/sh
 # Starts the stand-ins of the outside services on 127.0.0.1, each in the background unless its port
 # already answers: the voice announcer (announcer.py, WebSocket on port 8215), the paperless
-# chief-check service (checkmain_api.py, HTTP on port 8216, reading the database CHECKUP_DB) and the
-# HIS application service (his_service.py, SOAP on port 8217). Their logs and files are kept in run/
+# chief-check service (checkmain_api.py, HTTP on port 8216, reading the database CHECKUP_DB), the
+# HIS application service (his_service.py, SOAP on port 8217) and the queue web service
+# (queue_api.py, HTTP on port 8218, keeping the queues in the database CHECKUP_DB). Their logs and files are kept in run/
 # beside this script (git-ignored).
 cd "$(dirname "$0")"
 mkdir -p run
@@ -26,3 +27,5 @@ serve 8216 checkmain_api
 echo "paperless chief-check service ready on http://127.0.0.1:8216/api/CheckMain/"
 serve 8217 his_service
 echo "HIS application service ready on http://127.0.0.1:8217/HisAdtBS"
+serve 8218 queue_api
+echo "queue web service ready on http://127.0.0.1:8218/"

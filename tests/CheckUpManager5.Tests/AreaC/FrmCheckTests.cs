@@ -13,7 +13,7 @@ namespace CheckUpManager5.Tests.AreaC
         readonly QueryBF q = new QueryBF();
 
         /// <summary>The desk signs in without asking, photographing or printing.</summary>
-        static FrmCheck Open()
+        internal static FrmCheck Open()
         {
             FrmCheck f = FrmCheck.InitFrmCheck(Desk.Worker(), "");
             using (new MessageBoxes())
@@ -32,7 +32,7 @@ namespace CheckUpManager5.Tests.AreaC
             return f;
         }
 
-        static void Scan(FrmCheck f, string barcode)
+        internal static void Scan(FrmCheck f, string barcode)
         {
             Desk.Get<TextEdit>(f, "txtTjCode").Text = barcode;
             Desk.Enter(f, "txtTjCode_KeyDown");

@@ -14,7 +14,7 @@ namespace CheckUpManager5.Tests.AreaC
     {
         readonly QueryBF q = new QueryBF();
 
-        static FrmDirBillBack Open(bool camera, bool autoLost)
+        internal static FrmDirBillBack Open(bool camera, bool autoLost)
         {
             FrmDirBillBack f = new FrmDirBillBack(Desk.Worker(), "");
             f.Show();
@@ -25,7 +25,7 @@ namespace CheckUpManager5.Tests.AreaC
             return f;
         }
 
-        static void Scan(FrmDirBillBack f, string barcode)
+        internal static void Scan(FrmDirBillBack f, string barcode)
         {
             Desk.Get<TextEdit>(f, "txtTjCode").Text = barcode;
             Desk.Enter(f, "txtTjCode_KeyDown");

@@ -46,13 +46,20 @@ namespace CheckUpManager5.Tests.AreaL
         /// </summary>
         public string Queued(string name, bool nextRoomToo = true)
         {
+            string barcode = Registered(name, nextRoomToo);
+            new PaiDuiBF().RuDui_SEVEN(barcode, 6);
+            return barcode;
+        }
+
+        /// <summary>A client registered for the first room's item (and the next room's too), not queued; his barcode.</summary>
+        public string Registered(string name, bool nextRoomToo = true)
+        {
             string barcode = Desk.Register(name);
             int regId = Desk.RegId(barcode);
             foreach (int item in nextRoomToo ? new[] { Item, NextItem } : new[] { Item })
             {
                 q.execSql("insert into tj_check_item (check_item_id, reg_id, item_id, is_pay) values (seq_tj_check_item.nextval, ?, ?, 1)", regId, item);
             }
-            new PaiDuiBF().RuDui_SEVEN(barcode, 6);
             return barcode;
         }
 
