@@ -14,11 +14,11 @@
 # refuses.
 import http.server
 import json
-import os
-import subprocess
 import sys
 import threading
 import urllib.parse
+
+from checkupdb import query
 
 HOST, PORT = "127.0.0.1", 8218
 LOCK = threading.Lock()
@@ -32,33 +32,13 @@ class Refused(Exception):
         self.code = code
 
 
-def sql_text(statement, values):
-    """The statement with each ? replaced by its value, text quoted."""
-    out = statement.split("?")
-    for n, value in enumerate(values):
-        quoted = str(value) if isinstance(value, int) else "'%s'" % str(value).replace("\\", "\\\\").replace("'", "''")
-        out[n] += quoted
-    return "".join(out)
-
-
-def db(statement, *values):
-    """Runs the statement on the check-up database; the rows of its last result (lower-case names)."""
-    lines = subprocess.run(["mysql", "-h127.0.0.1", "-P3316", "-uroot", "--batch", "--raw", "--default-character-set=utf8mb4",
-                            os.environ.get("CHECKUP_DB", "checkup"), "-e", "set sql_mode=ORACLE; " + sql_text(statement, values)],
-                           capture_output=True, text=True, check=True).stdout.splitlines()
-    if not lines:
-        return []
-    head = lines[0].lower().split("\t")
-    return [dict(zip(head, [None if c == "NULL" else c for c in line.split("\t")])) for line in lines[1:]]
-
-
 def changed(statement, *values):
     """Runs the update; how many rows it changed."""
-    return int(db(statement + "; select row_count() n from dual", *values)[0]["n"])
+    return int(query(statement + "; select row_count() n from dual", *values)[0]["n"])
 
 
 def reg_of(barcode):
-    rows = db("select reg_id from tj_regist where barcode = ?", barcode or "")
+    rows = query("select reg_id from tj_regist where barcode = ?", barcode or "")
     if not rows:
         raise Refused("-200", "没有这个体检号：%s" % barcode)
     return int(rows[0]["reg_id"])
@@ -66,22 +46,22 @@ def reg_of(barcode):
 
 def waiting(barcode):
     """Where the client waits: depa_id, depa_name and queue_no of his open row, or None."""
-    rows = db("select q.depa_id, d.depa_name, q.queue_no from pd_queue q left join jb_department_lst d on d.depa_id = q.depa_id"
+    rows = query("select q.depa_id, d.depa_name, q.queue_no from pd_queue q left join jb_department_lst d on d.depa_id = q.depa_id"
               " where q.barcode = ? and q.state = 0 order by q.queue_id desc", barcode)
     return rows[0] if rows else None
 
 
 def queue_next(barcode, reg_id):
     """Queues the client in the next room that has unchecked items of his, the one with the fewest waiting."""
-    rooms = db("select x.depa_id, (select count(*) from pd_queue w where w.depa_id = x.depa_id and w.state = 0) waiting"
+    rooms = query("select x.depa_id, (select count(*) from pd_queue w where w.depa_id = x.depa_id and w.state = 0) waiting"
                " from tj_check_item i join xm_item x on x.item_id = i.item_id"
                " where i.reg_id = ? and nvl(i.is_checked, 0) = 0 and nvl(i.is_giveup, 0) = 0 and x.depa_id is not null"
                " and x.depa_id not in (select depa_id from pd_queue where reg_id = ? and state = 2) group by x.depa_id order by 2, 1", reg_id, reg_id)
     if rooms:
         room = int(rooms[0]["depa_id"])
-        number = int(db("select nvl(max(queue_no), 0) + 1 n from pd_queue where depa_id = ?"
+        number = int(query("select nvl(max(queue_no), 0) + 1 n from pd_queue where depa_id = ?"
                         " and to_char(create_time, 'yyyy-mm-dd') = to_char(sysdate, 'yyyy-mm-dd')", room)[0]["n"])
-        db("insert into pd_queue (queue_id, reg_id, barcode, depa_id, queue_no, state, create_by, create_time)"
+        query("insert into pd_queue (queue_id, reg_id, barcode, depa_id, queue_no, state, create_by, create_time)"
            " values (seq_pd_queue.nextval, ?, ?, ?, ?, 0, 0, sysdate)", reg_id, barcode, room, number)
     return waiting(barcode)
 
@@ -96,7 +76,7 @@ def join(q):
     reg_id = reg_of(barcode)
     if waiting(barcode):
         raise Refused("-200", "该人员已安排排队！")
-    db("delete from pd_queue where barcode = ? and state = 3", barcode)
+    query("delete from pd_queue where barcode = ? and state = 3", barcode)
     place = queue_next(barcode, reg_id)
     if place is None:
         raise Refused("-100", "该人员没有需要排队的科室")
@@ -117,7 +97,7 @@ def stopqueue(q):
 
 def is_paidui(q):
     reg_of(q.get("barcode"))
-    if not db("select 1 from pd_queue where barcode = ? and depa_id = ? and state = 0", q.get("barcode"), int(q.get("depa_id") or 0)):
+    if not query("select 1 from pd_queue where barcode = ? and depa_id = ? and state = 0", q.get("barcode"), int(q.get("depa_id") or 0)):
         raise Refused("-100", "该人员没有在本科室排队")
 
 
@@ -140,7 +120,7 @@ def save_and_next(q):
     """The room is done with the client; when his items there are all checked (is_check) he waits in the next room."""
     barcode = q.get("barcode")
     reg_id = reg_of(barcode)
-    db("update pd_queue set state = 2, modify_time = sysdate where barcode = ? and depa_id = ? and state = 0", barcode, int(q.get("depa_id") or 0))
+    query("update pd_queue set state = 2, modify_time = sysdate where barcode = ? and depa_id = ? and state = 0", barcode, int(q.get("depa_id") or 0))
     if not q.get("is_check"):
         return {"depa_name": "", "depa_num": "", "info": ""}
     place = waiting(barcode) or queue_next(barcode, reg_id)
@@ -151,14 +131,14 @@ def save_and_next(q):
 
 def rooms(q):
     return [{"DEPA_ID": int(r["depa_id"]), "DEPA_NAME": r["depa_name"]}
-            for r in db("select depa_id, depa_name from jb_department_lst where nvl(use_state_id, 1) = 1 order by place, depa_id")]
+            for r in query("select depa_id, depa_name from jb_department_lst where nvl(use_state_id, 1) = 1 order by place, depa_id")]
 
 
 def room_state(q):
     """Who waits in the room today, those called in (请进入) first."""
     return [{"RegID": int(r["reg_id"]), "DepaName": r["depa_name"] or "", "Barcode": r["barcode"], "Name": r["name"] or "",
              "sex_name": r["sex_name"] or "", "DisNum": r["queue_no"], "status_name": "请进入" if r["call_time"] else "等待"}
-            for r in db("select q.reg_id, d.depa_name, q.barcode, c.name, s.sex_name, q.queue_no, q.call_time from pd_queue q"
+            for r in query("select q.reg_id, d.depa_name, q.barcode, c.name, s.sex_name, q.queue_no, q.call_time from pd_queue q"
                         " left join jb_department_lst d on d.depa_id = q.depa_id join tj_regist r on r.reg_id = q.reg_id"
                         " join kh_client c on c.cid = r.cid left join jb_sex_lst s on s.sex_id = c.sex_id"
                         " where q.depa_id = ? and q.state = 0 and to_char(q.create_time, 'yyyy-mm-dd') = to_char(sysdate, 'yyyy-mm-dd')"
