@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
-using System.Drawing;
 using System.Windows.Forms;
 using CheckUpBE;
 using CheckUpBF;
@@ -16,7 +15,7 @@ namespace CheckUpManager5
     /// the parent of a new row of a tree) before ShowDialog and read IsRefresh after it. Each
     /// Show... dialog names its table's business class, id column and editors.
     /// </summary>
-    public class ShowDictionary<T> : XtraForm where T : ShowDictionary<T>
+    public class ShowDictionary<T> : FrmFieldDialog where T : ShowDictionary<T>
     {
         public enum Access
         {
@@ -43,52 +42,23 @@ namespace CheckUpManager5
         string nameColumn;
         readonly List<KeyValuePair<string, BaseEdit>> editors = new List<KeyValuePair<string, BaseEdit>>();
         readonly Dictionary<string, string> required = new Dictionary<string, string>();
-        readonly TableLayoutPanel panel = new TableLayoutPanel();
-        readonly SimpleButton btnSave = new SimpleButton();
-        readonly SimpleButton btnCancel = new SimpleButton();
 
         /// <param name="fatherColumn">the column a new row's FatherIndex goes in, for a tree; null for a list</param>
         protected ShowDictionary(Jb_worker_lstBE jb_worker, string caption, DictionaryBF bf, string idColumn, string fatherColumn = null)
+            : base(caption, 110, 250)
         {
             this.jb_worker = jb_worker;
             this.bf = bf;
             this.idColumn = idColumn;
             this.fatherColumn = fatherColumn;
             IsRefresh = false;
-            Text = caption;
-            StartPosition = FormStartPosition.CenterParent;
-            FormBorderStyle = FormBorderStyle.FixedDialog;
-            MaximizeBox = false;
-            MinimizeBox = false;
-            panel.ColumnCount = 2;
-            panel.ColumnStyles.Add(new ColumnStyle(SizeType.Absolute, 110));
-            panel.ColumnStyles.Add(new ColumnStyle(SizeType.Absolute, 260));
-            panel.Location = new Point(12, 12);
-            panel.AutoSize = true;
-            btnSave.Text = "保存";
-            btnSave.Size = new Size(80, 28);
-            btnSave.Click += btnSave_Click;
-            btnCancel.Text = "取消";
-            btnCancel.Size = new Size(80, 28);
-            btnCancel.DialogResult = DialogResult.Cancel;
-            Controls.Add(panel);
-            Controls.Add(btnSave);
-            Controls.Add(btnCancel);
-            AcceptButton = btnSave;
-            CancelButton = btnCancel;
         }
 
         /// <summary>Adds an editor of a column under a caption; a required one may not be left empty.</summary>
         protected TEdit Add<TEdit>(string column, string caption, TEdit editor, bool isRequired = false) where TEdit : BaseEdit
         {
-            LabelControl label = new LabelControl();
-            label.Text = caption + "：";
-            label.Anchor = AnchorStyles.Left;
-            editor.Name = column;
-            editor.Width = 250;
+            AddField(column, caption, editor);
             editor.Height = editor is MemoEdit ? 60 : 22;
-            panel.Controls.Add(label);
-            panel.Controls.Add(editor);
             editors.Add(new KeyValuePair<string, BaseEdit>(column, editor));
             if (isRequired) required[column] = caption;
             return editor;
@@ -136,10 +106,6 @@ namespace CheckUpManager5
         /// <summary>Shows the row being changed in the editors.</summary>
         protected override void OnLoad(EventArgs e)
         {
-            Size size = panel.GetPreferredSize(Size.Empty);
-            btnSave.Location = new Point(panel.Left + size.Width - 170, panel.Top + size.Height + 12);
-            btnCancel.Location = new Point(btnSave.Right + 10, btnSave.Top);
-            ClientSize = new Size(panel.Left + size.Width + 12, btnSave.Bottom + 12);
             if (Acs == Access.Modify && SelectRow != null)
             {
                 foreach (KeyValuePair<string, BaseEdit> p in editors)
@@ -164,7 +130,7 @@ namespace CheckUpManager5
         }
 
         /// <summary>保存：checks the required editors and that the name is not taken, then adds or changes the row.</summary>
-        private void btnSave_Click(object sender, EventArgs e)
+        protected override void btnSave_Click(object sender, EventArgs e)
         {
             Dictionary<string, object> values = new Dictionary<string, object>();
             foreach (KeyValuePair<string, BaseEdit> p in editors)
