@@ -1,7 +1,7 @@
 #!/bin/sh
 # Starts the check-up database: MariaDB in sql_mode ORACLE on 127.0.0.1:3316, its data in .db/
-# (git-ignored), and loads db/schema.sql and db/seed.sql into a new database "checkup" (or the one
-# that CHECKUP_DB names).
+# (git-ignored). Where the database "checkup" (or the one that CHECKUP_DB names) is missing, or with
+# --fresh, it is made anew from db/schema.sql and db/seed.sql; otherwise it is kept as it is.
 set -e
 cd "$(dirname "$0")/.."
 DB="$PWD/.db"
@@ -22,6 +22,10 @@ if ! mariadb-admin --no-defaults --socket="$SOCK" -uroot ping >/dev/null 2>&1; t
   until mariadb-admin --no-defaults --socket="$SOCK" -uroot ping >/dev/null 2>&1; do
     i=$((i + 1)); [ $i -gt 60 ] && { cat "$DB/error.log"; exit 1; }; sleep 1
   done
+fi
+if [ "$1" != "--fresh" ] && mariadb --no-defaults --socket="$SOCK" -uroot -e "use $NAME" 2>/dev/null; then
+  echo "database $NAME kept on 127.0.0.1:3316"
+  exit 0
 fi
 mariadb --no-defaults --socket="$SOCK" -uroot <<SQL
 drop database if exists $NAME;

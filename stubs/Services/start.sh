@@ -4,8 +4,18 @@
 # chief-check service (checkmain_api.py, HTTP on port 8216, reading the database CHECKUP_DB), the
 # HIS application service (his_service.py, SOAP on port 8217) and the queue web service
 # (queue_api.py, HTTP on port 8218, keeping the queues in the database CHECKUP_DB). Their logs and files are kept in run/
-# beside this script (git-ignored).
+# beside this script (git-ignored). With --fresh, the stand-ins this script started before are
+# stopped and what they kept is dropped first (the test run does so, as it makes the database anew).
 cd "$(dirname "$0")"
+if [ "$1" = "--fresh" ]; then
+    for f in run/*.pid; do
+        [ -f "$f" ] || continue
+        pid=$(cat "$f")
+        kill "$pid" 2>/dev/null || true
+        while kill -0 "$pid" 2>/dev/null; do sleep 0.1; done
+    done
+    rm -rf run
+fi
 mkdir -p run
 answers() {
     python3 -c "import socket; socket.create_connection(('127.0.0.1', $1), 1)" 2>/dev/null

@@ -313,7 +313,6 @@ namespace CheckUpManager5.Tests.AreaC
         [Fact]
         public void TheAddressLabelOfTheSavedRegistrationIsPreviewed()
         {
-            Desk.Reports();
             XmlControl config = new XmlControl();
             string printer = config.GetNodeValue("Config/PrinterSetting/printAddressLabelName");
             config.SetNodeValue("Config/PrinterSetting/printAddressLabelName", "地址标签打印机");

@@ -88,17 +88,6 @@ namespace CheckUpManager5.Tests.AreaC
             }
         }
 
-        /// <summary>Puts the report templates where the program looks for them: the Report folder beside the running exe.</summary>
-        internal static void Reports()
-        {
-            string to = System.IO.Path.Combine(Application.StartupPath, "Report");
-            System.IO.Directory.CreateDirectory(to);
-            foreach (string file in System.IO.Directory.GetFiles(System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Report")))
-            {
-                System.IO.File.Copy(file, System.IO.Path.Combine(to, System.IO.Path.GetFileName(file)), true);
-            }
-        }
-
         /// <summary>Does what the clerk does in the window of that kind when it opens (a modal one that the handler waits on).</summary>
         internal static IDisposable WhenShown<T>(Action<T> act) where T : Form
         {

@@ -22,7 +22,6 @@ namespace CheckUpManager5.Tests.AreaC
         [Fact]
         public void PreviewsTheGuideSheetOfTheClient()
         {
-            Desk.Reports();
             string barcode = Desk.Register("指引甲");
             using (FrmPrintBill f = Open(barcode, "指引单打印机"))
             using (var boxes = new MessageBoxes())

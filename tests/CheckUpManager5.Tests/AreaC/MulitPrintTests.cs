@@ -59,7 +59,6 @@ namespace CheckUpManager5.Tests.AreaC
         [Fact]
         public void PreviewsTheGuideSheetsOfTheTickedAndMovesTheirDay()
         {
-            Desk.Reports();
             string name = "改期" + DateTime.Now.Ticks % 100000;
             string a = Desk.Register(name);
             using (MulitPrint f = Find(name))

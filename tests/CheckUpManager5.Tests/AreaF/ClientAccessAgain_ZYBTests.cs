@@ -191,7 +191,6 @@ namespace CheckUpManager5.Tests.AreaF
         public void TheSavedRegistrationIsArrangedItsItemsOpenedAndItsGuideSheetPreviewed()
         {
             string itemsOf = null;
-            AreaC.Desk.Reports();
             XmlControl config = new XmlControl();
             string printer = config.GetNodeValue("Config/PrinterSetting/zydPrinterName");
             config.SetNodeValue("Config/PrinterSetting/zydPrinterName", "指引单打印机");

@@ -70,7 +70,6 @@ namespace CheckUpManager5.Tests.AreaG
 
                 Desk.Call(f, "btnCreate_Click");
                 Assert.Contains("请先选择打印机", boxes.All);
-                Desk.Reports();
                 Desk.Get<ComboBoxEdit>(f, "com_Print").Text = "报告打印机";
                 Desk.Call(f, "全选ToolStripMenuItem_Click");
                 Desk.Call(f, "btnCreate_Click");

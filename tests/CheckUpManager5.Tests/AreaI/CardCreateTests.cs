@@ -79,7 +79,6 @@ namespace CheckUpManager5.Tests.AreaI
         [Fact]
         public void TheReceiptOfACardIsPrintedWhenAsked()
         {
-            Desk.Reports();
             FrmSCarCreate f = Open();
             Fill(f, Salesman(), Code(), "300");
             Desk.Get<CheckEdit>(f, "chkPrint").Checked = true;
