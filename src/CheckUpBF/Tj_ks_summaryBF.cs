@@ -31,7 +31,7 @@ namespace CheckUpBF
         /// <summary>The lines of the summaries of the registration with that barcode: 科室, 小结 and whether abnormal (异常).</summary>
         public DataTable GetDetailByBarcode(string barcode)
         {
-            return query.GetTable("select d.ks_sumary_detail_id, k.item_name 科室, d.sum_content 小结, case when d.is_abnormity = 1 then '是' else '否' end 异常"
+            return query.GetTable("select d.ks_sumary_detail_id, k.item_name 科室, d.sum_content 小结, case when d.is_abnormity = 2 then '是' else '否' end 异常"
                 + " from tj_ks_summary s inner join tj_regist r on r.reg_id = s.reg_id inner join tj_ks_sumary_detail d on d.ks_summary_id = s.ks_summary_id"
                 + " left join xm_item k on k.item_id = s.item_id where r.barcode = ? order by k.place, d.ks_sumary_detail_id", barcode);
         }

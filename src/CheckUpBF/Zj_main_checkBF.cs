@@ -159,7 +159,7 @@ namespace CheckUpBF
         public DataTable GertInImportSun(int regId)
         {
             return query.GetTable("select s.item_id ksnameid, k.item_name ks_name, k.item_name item_names, k.item_name item_name, d.sum_content check_result, d.sum_content error_result,"
-                + " decode(d.is_abnormity, 1, '是', '否') issun from tj_ks_summary s inner join tj_ks_sumary_detail d on d.ks_summary_id = s.ks_summary_id"
+                + " decode(d.is_abnormity, 2, '是', '否') issun from tj_ks_summary s inner join tj_ks_sumary_detail d on d.ks_summary_id = s.ks_summary_id"
                 + " left join xm_item k on k.item_id = s.item_id where s.reg_id = ? order by k.place, d.ks_sumary_detail_id", regId);
         }
 
@@ -180,7 +180,7 @@ namespace CheckUpBF
                     + " left join xm_item k on k.item_id = s.item_id left join tj_trade_type t on t.trade_type_id = r.trade_type_id"
                     + " left join zj_m_advice a on a.m_advice_id = (select min(m.m_advice_id) from zj_m_advice m where m.item_id = s.item_id and nvl(m.worker_id, 0) = 0"
                     + " and nvl(m.use_state_id, 1) = 1 and m.check_result is not null and instr(d.sum_content, m.check_result) > 0)"
-                    + " where s.reg_id = ? and d.is_abnormity = 1 order by k.place, s.item_id, d.ks_sumary_detail_id", regId);
+                    + " where s.reg_id = ? and d.is_abnormity = 2 order by k.place, s.item_id, d.ks_sumary_detail_id", regId);
             }
             return query.GetTable(Details + "d.reg_id = ? order by d.place, d.mc_detail_id", regId);
         }

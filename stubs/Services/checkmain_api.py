@@ -103,7 +103,7 @@ def initial_bewrite(reg_id):
     """The findings the departments' summaries give, as a chief check starts from them."""
     return [{"Class": "", "illcode": "", "item_name": r["ks_name"] or "", "kscode": r["ks_code"] or "", "ksname": r["ks_name"] or "",
              "place": str(n + 1), "warning": "", "zjjy": "", "zjzs": r["sum_content"] or ""}
-            for n, r in enumerate(s for s in summaries(reg_id) if s["is_abnormity"] == "1")]
+            for n, r in enumerate(s for s in summaries(reg_id) if s["is_abnormity"] == "2")]
 
 
 def images(reg_id):

@@ -102,6 +102,27 @@ namespace CheckUpManager5.Tests
         }
 
         [Fact]
+        public void OnlyTheAbnormalLinesOfTheSummariesBecomeAdviceLinesMarkedAbnormal()
+        {
+            MainCheckData client = new MainCheckData();
+            int summary = Query.GetInt("select ks_summary_id from tj_ks_summary where reg_id = ?", client.RegId);
+            Query.execSql("insert into tj_ks_sumary_detail (ks_sumary_detail_id, ks_summary_id, sum_content, is_abnormity) values (seq_tj_ks_sumary_detail.nextval, ?, '心律齐', 1)", summary);
+            FrmCMCheckMain form = Open();
+            try
+            {
+                Assert.DoesNotContain("没有任何异常结果", Scan(form, client.Barcode).All);
+                DataTable advice = Advice(form);
+                Assert.Equal(1, advice.Rows.Count);
+                Assert.Equal(client.Finding, advice.Rows[0]["CHECK_RESULT"].ToString());
+                Assert.Equal("是", advice.Rows[0]["ISSUN"].ToString());
+            }
+            finally
+            {
+                form.Close();
+            }
+        }
+
+        [Fact]
         public void AFinishedChecksStateIsTakenBack()
         {
             MainCheckData client = new MainCheckData();

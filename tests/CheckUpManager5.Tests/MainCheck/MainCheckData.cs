@@ -41,7 +41,7 @@ namespace CheckUpManager5.Tests
             int summaryId = q.GetInt("select seq_tj_ks_summary.nextval from dual");
             q.execSql("insert into tj_ks_summary (ks_summary_id, reg_id, item_id, create_by, create_time) values (?, ?, ?, 6, sysdate)", summaryId, RegId, KsId);
             q.execSql("insert into tj_ks_sumary_detail (ks_sumary_detail_id, ks_summary_id, sum_content, is_abnormity, create_by, create_time)"
-                + " values (seq_tj_ks_sumary_detail.nextval, ?, ?, 1, 6, sysdate)", summaryId, finding);
+                + " values (seq_tj_ks_sumary_detail.nextval, ?, ?, 2, 6, sysdate)", summaryId, finding);
         }
 
         /// <summary>The administrator, as the login hands him to the screens.</summary>

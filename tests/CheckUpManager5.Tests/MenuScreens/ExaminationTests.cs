@@ -87,12 +87,13 @@ namespace CheckUpManager5.Tests.MenuScreens
             int reg = Menu.Register("小结甲", System.DateTime.Now);
             int summary = q.GetInt("select seq_tj_ks_summary.nextval from dual");
             q.execSql("insert into tj_ks_summary (ks_summary_id, reg_id, item_id) values (?, ?, 2)", summary, reg);
-            q.execSql("insert into tj_ks_sumary_detail (ks_sumary_detail_id, ks_summary_id, sum_content) values (seq_tj_ks_sumary_detail.nextval, ?, '心律不齐')", summary);
+            q.execSql("insert into tj_ks_sumary_detail (ks_sumary_detail_id, ks_summary_id, sum_content, is_abnormity) values (seq_tj_ks_sumary_detail.nextval, ?, '心律不齐', 2)", summary);
             using (var f = new FrmUpdateKSSummary())
             {
                 f.Show();
                 Barcode(f, Menu.Barcode(reg));
                 Assert.Equal("心律不齐", Desk.Get<Control>(f, "txtContent").Text);
+                Assert.Equal("是", ((DataTable)Desk.Get<DevExpress.XtraGrid.GridControl>(f, "grdList").DataSource).Rows[0]["异常"]);
                 Desk.Get<Control>(f, "txtContent").Text = "窦性心律不齐";
                 Desk.Call(f, "btnSave_Click");
                 Assert.Equal("窦性心律不齐", q.GetScalar("select sum_content from tj_ks_sumary_detail where ks_summary_id = ?", summary));
