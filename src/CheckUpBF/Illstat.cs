@@ -34,13 +34,13 @@ namespace CheckUpBF
 
         /// <summary>
         /// The findings and diagnoses of chief checks that match the where-clause fragment (on
-        /// REG_ID, SEX_ID, GROUP_ID, REG_DATE, IDENTITY_CARD, DIAGNOSE_RESULT, PYM), values taking the
-        /// places of its ? marks.
+        /// REG_ID, SEX_ID, GROUP_ID, REG_DATE, IDENTITY_CARD, DIAGNOSE_RESULT, PYM, BARCODE, AGE),
+        /// values taking the places of its ? marks.
         /// </summary>
         public DataTable GetIllResultAndAdvice(string sqlWhere, params object[] values)
         {
             return query.GetTable("select * from (select r.reg_id, c.pym, c.sex_id, r.reg_group_code group_id, r.reg_group_code dwid, r.create_time reg_date, i.identity_card,"
-                + " g.diagnose_result, c.ccode 客户编号, c.name 姓名, s.sex_name 性别, r.reg_age 登记时年龄, tg.group_name 团体名称, m.create_time 主检日期,"
+                + " g.diagnose_result, r.barcode, r.reg_age age, c.ccode 客户编号, c.name 姓名, s.sex_name 性别, r.reg_age 登记时年龄, tg.group_name 团体名称, m.create_time 主检日期,"
                 + " g.diagnose_result 诊断结果, (select group_concat(d.check_result || '：' || d.advice order by d.place separator '\n') from zj_mc_detail d where d.reg_id = r.reg_id) 检查结果及主检建议"
                 + " from zj_mc_diagnose g inner join tj_regist r on r.reg_id = g.reg_id inner join kh_client c on c.cid = r.cid left join kh_client_info i on i.cid = c.cid"
                 + " left join jb_sex_lst s on s.sex_id = c.sex_id left join tt_groups tg on tg.group_id = r.reg_group_code"
@@ -215,8 +215,12 @@ namespace CheckUpBF
             return marks.Count == 0 ? "" : " and " + opening + "r.gr_batch_id in (select gr_batch_id from tt_gr_batch where batch_name in (" + string.Join(",", marks.ToArray()) + ")))";
         }
 
+        /// <summary>The chief checks' findings with their advice and, as findings too, their diagnoses: reg_id, main_check_id, check_result, advice.</summary>
+        const string Findings = "(select reg_id, main_check_id, check_result, advice from zj_mc_detail"
+            + " union all select reg_id, main_check_id, diagnose_result, null from zj_mc_diagnose)";
+
         /// <summary>
-        /// The people with findings (zj_mc_detail's check_result) or diagnoses (zj_mc_diagnose's
+        /// The people with findings (Findings' check_result) or diagnoses (zj_mc_diagnose's
         /// diagnose_result) of chief checks, a row a finding: the filter columns REG_ID, CID, CCODE,
         /// PYM, REG_AGE, SEX_ID, CLIENT_CLASS_ID, GROUP_ID, DWID, REG_DATE, MC_DATE and the result,
         /// then the list's; a where-clause fragment on a follows.
@@ -228,7 +232,7 @@ namespace CheckUpBF
                 + " r.create_time reg_date, nvl(m.modify_time, m.create_time) mc_date, " + result + (diagnoses ? " diagnose_result" : " check_result") + ","
                 + " r.barcode 体检号, c.name 姓名, s.sex_name 性别, r.reg_age 年龄, g.group_name 团体名称, r.create_time 登记日期, nvl(m.modify_time, m.create_time) 主检日期,"
                 + " " + result + (diagnoses ? " 诊断结果" : " 检查结果, d.advice 主检建议")
-                + " from " + (diagnoses ? "zj_mc_diagnose" : "zj_mc_detail") + " d inner join tj_regist r on r.reg_id = d.reg_id inner join kh_client c on c.cid = r.cid"
+                + " from " + (diagnoses ? "zj_mc_diagnose" : Findings) + " d inner join tj_regist r on r.reg_id = d.reg_id inner join kh_client c on c.cid = r.cid"
                 + " left join zj_main_check m on m.main_check_id = d.main_check_id left join jb_sex_lst s on s.sex_id = c.sex_id"
                 + " left join tt_groups g on g.group_id = r.reg_group_code) a where 1 = 1 ";
         }
@@ -464,7 +468,7 @@ namespace CheckUpBF
         {
             return query.GetTable("select distinct s.item_id ksnameid, k.item_name ksName, d.sum_content ill from tj_ks_sumary_detail d"
                 + " inner join tj_ks_summary s on s.ks_summary_id = d.ks_summary_id inner join xm_item k on k.item_id = s.item_id"
-                + " where d.is_abnormity = 1 and d.sum_content is not null order by k.item_name, d.sum_content");
+                + " where d.is_abnormity = 2 and d.sum_content is not null order by k.item_name, d.sum_content");
         }
 
         /// <summary>The diagnoses chief checks gave, a row each: ksnameid (0), ksName (诊断), ill.</summary>
@@ -476,7 +480,7 @@ namespace CheckUpBF
         /// <summary>
         /// The health of a group (0: every client) registered in the days (yyyy-MM-dd, "" open): for
         /// each finding asked for (rows ksid, ksname, illbody) how many clients' chief-check findings
-        /// are it (op "=") or hold it (op "like"): 科室名称, 疾病名称, 人数, 男, 女, 检查人数, 百分比.
+        /// or diagnoses are it (op "=") or hold it (op "like"): 科室名称, 疾病名称, 人数, 男, 女, 检查人数, 百分比.
         /// </summary>
         public DataTable GetHealthState(string startDate, string endDate, int groupId, DataTable findings, string op)
         {
@@ -498,7 +502,7 @@ namespace CheckUpBF
                 List<object> values = new List<object>(dates);
                 values.Add(op == "like" ? "%" + ill + "%" : ill);
                 DataTable count = query.GetTable("select count(distinct c.cid) total, count(distinct case when c.sex_id = 1 then c.cid end) men,"
-                    + " count(distinct case when c.sex_id = 2 then c.cid end) women from zj_mc_detail d inner join tj_regist r on r.reg_id = d.reg_id"
+                    + " count(distinct case when c.sex_id = 2 then c.cid end) women from " + Findings + " d inner join tj_regist r on r.reg_id = d.reg_id"
                     + " inner join kh_client c on c.cid = r.cid where d.reg_id in (" + regs + ") and d.check_result " + (op == "like" ? "like" : "=") + " ?", values.ToArray());
                 int total = Convert.ToInt32(count.Rows[0]["total"]);
                 health.Rows.Add(finding["ksname"], ill, total, Convert.ToInt32(count.Rows[0]["men"]), Convert.ToInt32(count.Rows[0]["women"]), checkedCount,
