@@ -110,7 +110,7 @@ namespace CheckUpManager5.Tests.AreaH
             int well = d.Register("健" + d.KsId, groupId);
             d.Check(sick, d.ItemA, "160");
             d.Check(well, d.ItemA, "120");
-            d.Q.execSql("insert into zj_mc_diagnose (mc_diagnose_id, reg_id, ill_id, diagnose_result) values (seq_zj_mc_diagnose.nextval, ?, ?, '高血压')", sick, ill);
+            d.Q.execSql("insert into zj_mc_diagnose (mc_diagnose_id, reg_id, ill_id, diagnose_result) values (seq_zj_mc_diagnose.nextval, ?, 0, ?)", sick, "高血压" + ill);
             d.Q.execSql("insert into zj_mc_detail (mc_detail_id, reg_id, advicename, check_result) values (seq_zj_mc_detail.nextval, ?, ?, '血压160')", sick, "血压偏高" + ill);
             using (MessageBoxes boxes = new MessageBoxes())
             {
