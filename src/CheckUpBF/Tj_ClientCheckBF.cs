@@ -407,7 +407,7 @@ namespace CheckUpBF
         }
 
         /// <summary>The summary columns every summary table of the entry forms carries.</summary>
-        const string SummaryColumns = " '' itemid, '' select_diagnosis_name";
+        const string SummaryColumns = " '' itemid, '' select_diagnosis_name, '' familiar_check_result";
 
         /// <summary>The checked results of a client's items, as the history grids show them.</summary>
         string History(string where)

@@ -1,6 +1,9 @@
 using System;
+using System.Data;
 using System.Windows.Forms;
 using CheckUpBE;
+using DevExpress.XtraEditors;
+using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid;
 using Xunit;
 
@@ -9,14 +12,19 @@ namespace CheckUpManager5.Tests.AreaD
     /// <summary>The entry form the main window opens for Config/Form/tjlr 6.</summary>
     public class BELKsCheckTests
     {
+        /// <summary>The form as the main window opens it.</summary>
+        static FrmBELBENIXKsCheck Open()
+        {
+            new XmlControl().SetNodeValue("Config/FontSize/tjlr", "9");
+            Jb_worker_lstBE admin = EntryData.Admin();
+            return new FrmBELBENIXKsCheck(admin, new Jb_worker_lstBE(), new ug(admin, new Jb_worker_lstBE(), "", ""));
+        }
+
         [Fact]
         public void TheResultsOfTheScannedClientAreSaved()
         {
-            new XmlControl().SetNodeValue("Config/FontSize/tjlr", "9");
             EntryData d = new EntryData();
-            Jb_worker_lstBE admin = EntryData.Admin();
-            ug main = new ug(admin, new Jb_worker_lstBE(), "", "");
-            FrmBELBENIXKsCheck f = new FrmBELBENIXKsCheck(admin, new Jb_worker_lstBE(), main);
+            FrmBELBENIXKsCheck f = Open();
             using (MessageBoxes boxes = new MessageBoxes(DialogResult.OK))
             {
                 f.Show();
@@ -29,6 +37,26 @@ namespace CheckUpManager5.Tests.AreaD
                 f.Close();
             }
             Assert.Equal("1:125/82,1:70", d.Q.GetScalar("select group_concat(concat(is_checked, ':', check_rusult) order by item_id) from tj_check_item where reg_id = ?", d.RegId));
+        }
+
+        [Fact]
+        public void AResultTemplatePickedPutsItsLineWithItsUsualFindingInTheSummary()
+        {
+            EntryData d = new EntryData();
+            d.Q.execSql("insert into xm_result_disc (result_disc_id, item_id, result, check_result_flag_id, create_summary, familiar_check_result, use_state_id, place)"
+                + " values (seq_xm_result_disc.nextval, ?, '偏高', 2, 1, '高血压', 1, 1)", d.PressureId);
+            FrmBELBENIXKsCheck f = Open();
+            using (new MessageBoxes(DialogResult.OK))
+            {
+                f.Show();
+                EntryData.Scan(f, "txtBarcodeInfo", d.Barcode, "txtBarcodeInfo_KeyDown");
+                EntryData.Field<CheckEdit>(f, "chkDoubleToSummay").Checked = true;
+                EntryData.Call(f, "QueryItemResult");
+                EntryData.Call(f, "gridView13_DoubleClick", f, EventArgs.Empty);
+                DataRow line = ((DataTable)EntryData.Field<GridControl>(f, "gdCheckSummary").DataSource).Select("SUM_CONTENT like '%偏高'")[0];
+                Assert.Equal("高血压", line["FAMILIAR_CHECK_RESULT"]);
+                f.Close();
+            }
         }
     }
 }
