@@ -45,7 +45,7 @@ namespace CheckUpBF
             args.Add(workerId);
             args.Add(workerId);
             rows.execSql("insert into " + table + " (" + idColumn + columns + ", place, create_by, create_time, modify_by, modify_time)"
-                + " select ?" + marks + ", nvl(max(place), 0) + 1, ?, sysdate, ?, sysdate from " + table, args.ToArray());
+                + " values (?" + marks + ", (select nvl(max(place), 0) + 1 from " + table + "), ?, sysdate, ?, sysdate)", args.ToArray());
             return id;
         }
 

@@ -14,7 +14,7 @@ namespace CheckUpBF
         public void Insert(G_ckmxBE be, ref string result, int workerId)
         {
             result = query.Run("insert into g_ckmx (g_ckmx_id, g_ck_id, wpbh, ckid, gg, dw, dwsl, cksl, scph, bz, \"KEY\", is_show, is_default_show, place,"
-                + " create_id, create_time) select seq_g_ckmx.nextval, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, nvl(max(place), 0) + 1, ?, ? from g_ckmx",
+                + " create_id, create_time) values (seq_g_ckmx.nextval, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, (select nvl(max(place), 0) + 1 from g_ckmx), ?, ?)",
                 be.G_ck_id, be.Wpbh, be.Ckid, be.Gg, be.Dw, be.Dwsl, be.Cksl, be.SCPH, be.Bz, be.Key, be.Is_show, be.Is_default_show, be.Create_id, be.Create_time);
         }
 

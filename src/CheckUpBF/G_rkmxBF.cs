@@ -14,8 +14,8 @@ namespace CheckUpBF
         public void Insert(G_rkmxBE be, ref string msg, int workerId)
         {
             msg = query.Run("insert into g_rkmx (g_rkmx_id, g_rk_id, wpbh, ckid, gg, dw, dwsl, rksl, dj, xsj, ghdw, yhr, cgr, rkr, scph, yxq, bz, \"KEY\","
-                + " is_show, is_default_show, place, create_id, create_time) select seq_g_rkmx.nextval, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?,"
-                + " nvl(max(place), 0) + 1, ?, ? from g_rkmx",
+                + " is_show, is_default_show, place, create_id, create_time) values (seq_g_rkmx.nextval, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?,"
+                + " (select nvl(max(place), 0) + 1 from g_rkmx), ?, ?)",
                 be.G_rk_id, be.Wpbh, be.Ckid, be.Gg, be.Dw, be.Dwsl, be.Rksl, be.Dj, be.XSJ, be.Ghdw, be.Yhr, be.Cgr, be.Rkr, be.SCPH, be.YXQ, be.Bz, be.Key,
                 be.Is_show, be.Is_default_show, be.Create_id, be.Create_time);
         }

@@ -27,8 +27,8 @@ namespace CheckUpBF
             }
             ret = query.Run("insert into g_wp (g_wp_id, wpbh, wpmc, tymc, symc, ywmc, wpsylb, jhj, chj, zdkc, wpdw, wpxdw, dwsl, ys, gg, ckfw, syyq, wpczlx,"
                 + " wpsyytfl, wpxzzl, wpph, wpyxq, bzbh, pzrq, xgrq, scqy, scxkz, zsbh, zysx, bz, zdlyl, xhgzr, \"KEY\", is_show, is_default_show, place,"
-                + " create_by, create_time) select ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?,"
-                + " nvl(max(place), 0) + 1, ?, sysdate from g_wp",
+                + " create_by, create_time) values (?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?,"
+                + " (select nvl(max(place), 0) + 1 from g_wp), ?, sysdate)",
                 id, be.Wpbh, be.Wpmc, be.Tymc, be.Symc, be.Ywmc, be.Wpsylb, be.Jhj, be.Chj, be.Zdkc, be.Wpdw, be.Wpxdw, be.Dwsl, be.Ys, be.Gg, be.Ckfw,
                 be.Syyq, be.Wpczlx, be.Wpsyytfl, be.Wpxzzl, be.Wpph, be.Wpyxq, be.Bzbh, be.Pzrq, be.Xgrq, be.Scqy, be.Scxkz, be.Zsbh, be.Zysx, be.Bz,
                 be.Zdlyl, be.Xhgzr, be.Key, be.Is_show, be.Is_default_show, workerId);

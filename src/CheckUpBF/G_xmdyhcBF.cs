@@ -15,10 +15,10 @@ namespace CheckUpBF
         public void Insert(G_xmdyhcBE be, ref string msg, int workerId)
         {
             msg = query.Run("insert into g_xmdyhc (g_xmdyhc_id, xmbh, wpbh, syjl, jldw, ksl, ycwpbh, ycsyjl, ycjldw, rc, sygzlx, bz, \"KEY\", is_show,"
-                + " is_default_show, place, create_id, create_time) select seq_g_xmdyhc.nextval, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, nvl(max(place), 0) + 1, ?, ?"
-                + " from g_xmdyhc where xmbh = ?",
+                + " is_default_show, place, create_id, create_time) values (seq_g_xmdyhc.nextval, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?,"
+                + " (select nvl(max(place), 0) + 1 from g_xmdyhc where xmbh = ?), ?, ?)",
                 be.Xmbh, be.Wpbh, be.Syjl, be.Jldw, be.Ksl, be.Ycwpbh, be.Ycsyjl, be.Ycjldw, be.RC, be.Sygzlx, be.Bz, be.Key, be.Is_show, be.Is_default_show,
-                be.Create_id, be.Create_time, be.Xmbh);
+                be.Xmbh, be.Create_id, be.Create_time);
         }
 
         /// <summary>Changes the item's consumable and its place; msg tells why it could not.</summary>

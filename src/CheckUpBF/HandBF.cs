@@ -47,7 +47,7 @@ namespace CheckUpBF
                 return;
             }
             msg = query.Run("insert into ex_hand_type (hand_type_id, hand_type_name, \"KEY\", place, is_show, is_defalt_show, depa_id, use_state_id, create_by, create_time)"
-                + " select seq_ex_hand_type.nextval, ?, ?, nvl(max(place), 0) + 1, ?, ?, ?, 1, ?, sysdate from ex_hand_type",
+                + " values (seq_ex_hand_type.nextval, ?, ?, (select nvl(max(place), 0) + 1 from ex_hand_type), ?, ?, ?, 1, ?, sysdate)",
                 name, key, isShow, isDefaltShow, depaId, workID);
         }
 

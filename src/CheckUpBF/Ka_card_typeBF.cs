@@ -26,7 +26,7 @@ namespace CheckUpBF
         public void Insert(string name, string memo, int workerId)
         {
             query.execSql("insert into ka_card_type (card_type_id, card_type_name, memo, place, use_state_id, create_by, create_time)"
-                + " select seq_ka_card_type.nextval, ?, ?, nvl(max(place), 0) + 1, 1, ?, sysdate from ka_card_type", name, memo, workerId);
+                + " values (seq_ka_card_type.nextval, ?, ?, (select nvl(max(place), 0) + 1 from ka_card_type), 1, ?, sysdate)", name, memo, workerId);
         }
 
         /// <summary>Renames a type.</summary>

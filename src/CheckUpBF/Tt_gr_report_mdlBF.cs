@@ -24,7 +24,7 @@ namespace CheckUpBF
         public void Insert(Tt_gr_report_mdlBE mdl, ref string errorMessage, int workID)
         {
             errorMessage = query.Run("insert into tt_gr_report_mdl (gr_report_mdl_id, cover_title, cover_content, is_show_time, place, use_state_id, memo, create_by, create_time)"
-                + " select seq_tt_gr_report_mdl.nextval, ?, ?, ?, nvl(max(place), 0) + 1, ?, ?, ?, sysdate from tt_gr_report_mdl",
+                + " values (seq_tt_gr_report_mdl.nextval, ?, ?, ?, (select nvl(max(place), 0) + 1 from tt_gr_report_mdl), ?, ?, ?, sysdate)",
                 mdl.Cover_title, mdl.Cover_content, mdl.Is_show_time, mdl.Use_state_id, mdl.Memo, workID);
         }
 

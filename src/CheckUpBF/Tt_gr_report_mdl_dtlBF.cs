@@ -23,8 +23,8 @@ namespace CheckUpBF
         public void Insert(Tt_gr_report_mdl_dtlBE dtl, ref string errorMessage, int workID)
         {
             errorMessage = query.Run("insert into tt_gr_report_mdl_dtl (gr_report_mdl_dtl_id, gr_report_mdl_id, content, content_explain, is_model, place, use_state_id, memo, create_by, create_time)"
-                + " select seq_tt_gr_report_mdl_dtl.nextval, ?, ?, ?, ?, nvl(max(place), 0) + 1, ?, ?, ?, sysdate from tt_gr_report_mdl_dtl where gr_report_mdl_id = ?",
-                dtl.Gr_report_mdl_id, dtl.Content, dtl.Content_explain, dtl.Is_model, dtl.Use_state_id, dtl.Memo, workID, dtl.Gr_report_mdl_id);
+                + " values (seq_tt_gr_report_mdl_dtl.nextval, ?, ?, ?, ?, (select nvl(max(place), 0) + 1 from tt_gr_report_mdl_dtl where gr_report_mdl_id = ?), ?, ?, ?, sysdate)",
+                dtl.Gr_report_mdl_id, dtl.Content, dtl.Content_explain, dtl.Is_model, dtl.Gr_report_mdl_id, dtl.Use_state_id, dtl.Memo, workID);
         }
 
         /// <summary>Changes the line; errorMessage stays "" on success.</summary>

@@ -99,7 +99,7 @@ namespace CheckUpBF
         {
             int id = query.GetInt("select seq_tt_groups.nextval from dual");
             query.execSql("insert into tt_groups (group_id, group_name, father, client_class_id, pym, \"KEY\", place, use_state_id, memo, create_by, create_time)"
-                + " select ?, ?, ?, ?, ?, ?, nvl(max(place), 0) + 1, 1, ?, ?, sysdate from tt_groups", id, group.Group_name, group.Father, group.Client_class_id,
+                + " values (?, ?, ?, ?, ?, ?, (select nvl(max(place), 0) + 1 from tt_groups), 1, ?, ?, sysdate)", id, group.Group_name, group.Father, group.Client_class_id,
                 CommonAccess.GetStringSpell.NPinyin_GetPYM_Frist(group.Group_name), group.Key, group.Memo, workID);
             return id;
         }

@@ -42,6 +42,7 @@ namespace CheckUpManager5.Tests.AreaG
                 Desk.Get<LookUpEdit>(f, "lookUp_Use_State_Right").EditValue = 1;
                 Desk.Call(f, "btn_Save_Add_Right_Click");
                 Assert.Equal("本次体检共检出疾病", q.GetScalar("select content from tt_gr_report_mdl_dtl where gr_report_mdl_id = ?", mdl));
+                Assert.NotEqual(0, q.GetInt("select gr_report_mdl_dtl_id from tt_gr_report_mdl_dtl where gr_report_mdl_id = ?", mdl));
 
                 FocusLast(f, "grvGr_Report_Mdl_Dtl");
                 Desk.Call(f, "Menu_Modify_Right_Click");

@@ -15,6 +15,7 @@ namespace CheckUpManager5.Tests.AreaJ
         [Fact]
         public void ARecordTypeIsAddedOnceByItsNameAndDeleted()
         {
+            q.execSql("delete from tj_record_type");
             string name = "随访记录" + q.GetInt("select seq_tj_record_type.nextval from dual");
             HealthService frm = new HealthService(Dialogs.Admin());
             frm.Show();
@@ -30,6 +31,7 @@ namespace CheckUpManager5.Tests.AreaJ
             }
             int id = q.GetInt("select record_type_id from tj_record_type where record_type_name = ?", name);
             Assert.NotEqual(0, id);
+            Assert.Equal(q.GetServerDateShortString(), q.GetScalar("select to_char(create_time, 'yyyy-mm-dd') from tj_record_type where record_type_id = ?", id));
 
             Dialogs taken = new Dialogs(f =>
             {

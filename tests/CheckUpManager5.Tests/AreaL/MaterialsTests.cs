@@ -121,6 +121,7 @@ namespace CheckUpManager5.Tests.AreaL
         [Fact]
         public void GoodsTakenIntoAStoreRaiseItsStock()
         {
+            q.execSql("delete from g_rkmx");
             string code = Code();
             int id = Goods(code, "试管" + code);
             FrmInSotreAcs.SelectRow = null;
@@ -137,6 +138,7 @@ namespace CheckUpManager5.Tests.AreaL
                 Assert.True(FrmInSotreAcs.IsRefresh);
             }
             Assert.Equal(20, q.GetInt("select rksl from g_rkmx where wpbh = ? and ckid = 1", code));
+            Assert.NotEqual(0, q.GetInt("select g_rkmx_id from g_rkmx where wpbh = ?", code));
             Assert.Equal(9301, q.GetInt("select dw from g_rkmx where wpbh = ?", code));
             Assert.Equal(20, new G_wpBF().GetKCLByWPBHAndStoreID(code, "1"));
             Assert.Equal(20, q.GetInt("select kcl from g_wpkc where g_wp_id = ?", id));
@@ -179,6 +181,7 @@ namespace CheckUpManager5.Tests.AreaL
         {
             int id;
             string code = GoodsInStore(out id);
+            q.execSql("delete from g_ckmx");
             XmlControl config = new XmlControl();
             string type = config.GetNodeValue("Config/WPType");
             config.SetNodeValue("Config/WPType", "2");
@@ -201,6 +204,7 @@ namespace CheckUpManager5.Tests.AreaL
                 config.SetNodeValue("Config/WPType", type);
             }
             Assert.Equal(4, q.GetInt("select cksl from g_ckmx where wpbh = ? and ckid = 1", code));
+            Assert.NotEqual(0, q.GetInt("select g_ckmx_id from g_ckmx where wpbh = ?", code));
             Assert.Equal(6, new G_wpBF().GetKCLByWPBHAndStoreID(code, "1"));
             Assert.Equal(6, q.GetInt("select kcl from g_wpkc where g_wp_id = ?", id));
         }
