@@ -174,6 +174,7 @@ insert into jb_sys_para_lst (para_id, para_name, para_values) values (162, '会�
 insert into jb_sys_para_lst (para_id, para_name, para_values) values (163, '体检接口信息', '');
 
 insert into tj_trade_type (trade_type_id, trade_type_name, pym, place, create_by, modify_by) values (1, '其他', 'QT', 1, 6, 6);
+insert into tj_trade_type (trade_type_id, trade_type_name, pym, "KEY", place, can_del, is_show, is_defalt_show, create_by, modify_by) values (2, '职业病', 'ZYB', 'ZYB', 99, 0, 1, 1, 6, 6);
 
 -- The administrator (worker 6 sees the back office) logs in as admin / admin.
 insert into jb_worker_lst (worker_id, worker_name, real_name, password, use_flag) values (6, 'admin', '管理员', 'admin', 1);
@@ -301,9 +302,9 @@ insert into tj_m_arrange (m_arrange_id, m_arrange_name, start_time, end_time, nu
 insert into jb_department_lst (depa_id, depa_name, pym, place) values (1, '一般检查', 'YBJC', 1);
 insert into jb_department_lst (depa_id, depa_name, pym, place) values (2, '内科', 'NK', 2);
 insert into jb_department_lst (depa_id, depa_name, pym, place) values (3, '检验科', 'JYK', 3);
-insert into xm_item (item_id, item_name, father, note_type_id, pym, place, depa_id) values (1, '一般检查', 0, 2, 'YBJC', 1, 1);
-insert into xm_item (item_id, item_name, father, note_type_id, pym, place, depa_id) values (2, '内科', 0, 2, 'NK', 2, 2);
-insert into xm_item (item_id, item_name, father, note_type_id, pym, place, depa_id) values (3, '检验科', 0, 2, 'JYK', 3, 3);
+insert into xm_item (item_id, item_name, item_code, father, note_type_id, pym, place, depa_id) values (1, '一般检查', 'YBJC', 0, 2, 'YBJC', 1, 1);
+insert into xm_item (item_id, item_name, item_code, father, note_type_id, pym, place, depa_id) values (2, '内科', 'NK', 0, 2, 'NK', 2, 2);
+insert into xm_item (item_id, item_name, item_code, father, note_type_id, pym, place, depa_id) values (3, '检验科', 'JYK', 0, 2, 'JYK', 3, 3);
 insert into xm_item (item_id, item_name, father, note_type_id, pym, unit, place, depa_id) values (11, '身高', 1, 9, 'SG', 'cm', 1, 1);
 insert into xm_item (item_id, item_name, father, note_type_id, pym, unit, place, depa_id) values (12, '体重', 1, 9, 'TZ', 'kg', 2, 1);
 insert into xm_item (item_id, item_name, father, note_type_id, pym, unit, place, depa_id) values (13, '血压', 1, 9, 'XY', 'mmHg', 3, 1);

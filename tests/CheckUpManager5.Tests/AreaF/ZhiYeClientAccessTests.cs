@@ -51,6 +51,8 @@ namespace CheckUpManager5.Tests.AreaF
             ZhiYeClientAccess frm = Open();
             string name = "王工" + data.Q.GetInt("select seq_kh_client.nextval from dual");
             Fill(frm, name, 1);
+            LookUpEdit trades = EntryData.Field<LookUpEdit>(frm, "lookUp_TraceType");
+            trades.EditValue = ((DataTable)trades.Properties.DataSource).Select("TRADE_TYPE_NAME = '职业病'")[0]["TRADE_TYPE_ID"];
             EntryData.Field<LookUpEdit>(frm, "lookUp_jclb").EditValue = 2;
             EntryData.Field<TextEdit>(frm, "txtJhgl").Text = "6";
             using (MessageBoxes boxes = new MessageBoxes())
@@ -63,6 +65,7 @@ namespace CheckUpManager5.Tests.AreaF
             Assert.Equal(1, data.Q.GetInt("select count(*) from tj_person_meal where reg_id = ? and com_id = 1", regId));
             Assert.Equal(2, data.Q.GetInt("select jclb from kh_client_zyb where regid = ?", regId));
             Assert.Equal("6", data.Q.GetScalar("select harmfulyears from kh_client_zyb where regid = ?", regId));
+            Assert.True(new CheckUpBF.Kh_client_zybBF().IsZYB(regId));
             frm.Close();
         }
 

@@ -19,6 +19,9 @@ namespace CheckUpManager5.Tests
             new XmlControl().SetNodeValue("Config/FontSize/tjlr", "9");
             MainCheckData client = new MainCheckData();
             QueryBF query = new QueryBF();
+            // The finding is the seed's 内科's, known to the service by that department's code.
+            query.execSql("update xm_item set father = 2 where item_id = ?", client.ItemId);
+            query.execSql("update tj_ks_summary set item_id = 2 where reg_id = ?", client.RegId);
             string grade = "网" + client.Barcode;
             int classId = query.GetInt("select seq_ka_client_class.nextval from dual");
             query.execSql("insert into ka_client_class (client_class_id, class_name) values (?, ?)", classId, grade);
