@@ -33,20 +33,9 @@ namespace CheckUpManager5.Tests.AreaF
         MainCheckData Worker(int factor)
         {
             MainCheckData client = new MainCheckData("听力下降");
-            q.execSql("update tj_regist set trade_type_id = ? where reg_id = ?", Trade(), client.RegId);
+            q.execSql("update tj_regist set trade_type_id = ? where reg_id = ?", new Kh_client_zybBF().ExistZybType(), client.RegId);
             q.execSql("insert into kh_client_zyb (regid, workercode, harmfulyears, harmfulfactors) values (?, 'G01', '5', ?)", client.RegId, factor.ToString());
             return client;
-        }
-
-        int Trade()
-        {
-            int id = new Kh_client_zybBF().ExistZybType();
-            if (id == -1)
-            {
-                id = q.GetInt("select seq_tj_trade_type.nextval from dual");
-                q.execSql("insert into tj_trade_type (trade_type_id, trade_type_name, pym, \"KEY\", place) values (?, '职业病', 'ZYB', 'ZYB', 99)", id);
-            }
-            return id;
         }
 
         [Fact]
@@ -73,6 +62,9 @@ namespace CheckUpManager5.Tests.AreaF
                 Assert.Equal("疑似职业病", q.GetScalar("select result from kh_client_zyb where regid = ?", client.RegId));
                 Assert.Equal(deaf.ToString(), q.GetScalar("select taboo from kh_client_zyb where regid = ?", client.RegId));
                 Assert.Equal("48", q.GetScalar("select check_state_id from tj_regist where reg_id = ?", client.RegId));
+                string report = AreaH.ReportQueryTests.ReportText(201, client.RegId, client.Cid, new Kh_client_zybBF().GetZYBPrintData(client.Cid, client.RegId, null));
+                Assert.Contains(AreaH.ReportQueryTests.Rtf("职业检查结论：疑似职业病"), report);
+                Assert.Contains(AreaH.ReportQueryTests.Rtf("永久性听阈位移"), report);
             }
             finally
             {

@@ -10,8 +10,8 @@ namespace CheckUpManager5.Tests.AreaH
     /// <summary>The report queries: finding check-ups, and the report their preview and print fill.</summary>
     public class ReportQueryTests
     {
-        /// <summary>The report of the registration as the preview and print jobs fill it after the licence check, exported as text.</summary>
-        static string ReportText(int templateId, int regId, int cid)
+        /// <summary>The report of the registration as the preview and print jobs fill it after the licence check (with the tables more, where given), exported as text.</summary>
+        internal static string ReportText(int templateId, int regId, int cid, DataSet more = null)
         {
             DataTable regs = new DataTable();
             regs.Columns.Add("cid", typeof(string));
@@ -28,12 +28,16 @@ namespace CheckUpManager5.Tests.AreaH
                 {
                     report.RegisterData(table, table.TableName);
                 }
+                foreach (DataTable table in (more ?? new DataSet()).Tables)
+                {
+                    report.RegisterData(table, table.TableName);
+                }
                 report.Export(new FastReport.Export.RichText.RTFExport(), rtf);
             }
             return File.ReadAllText(rtf);
         }
 
-        static string Rtf(string text)
+        internal static string Rtf(string text)
         {
             System.Text.StringBuilder sb = new System.Text.StringBuilder();
             foreach (char c in text)
