@@ -1,7 +1,9 @@
 // Stand-in for SignHelper's PPSignHelper (a signature pad's control, a device, not served). The
 // signature written on the pad is the image file named by the CHECKUP_SIGNPAD environment variable;
 // without it no pad is found and Init returns its message. Once the pad is open, Clear blanks the
-// panel and then shows the signature written on the pad; SaveDrawingImage saves it as a JPEG.
+// panel and then shows the signature written on the pad; SaveDrawingImage saves it as a JPEG, written
+// through a file stream so that the file lands where the path means (as the program's other file
+// calls do under Mono's MONO_IOMAP, which Bitmap.Save's own path does not go through).
 // Every call returns "" on success, else the message to show.
 using System;
 using System.Drawing;
@@ -52,8 +54,9 @@ namespace SignHelper
                 return "没有签名！";
             }
             using (Bitmap copy = new Bitmap(panel.Image))
+            using (FileStream file = File.Create(fileName))
             {
-                copy.Save(fileName, ImageFormat.Jpeg);
+                copy.Save(file, ImageFormat.Jpeg);
             }
             return "";
         }

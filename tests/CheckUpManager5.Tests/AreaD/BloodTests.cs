@@ -1,7 +1,9 @@
 using System;
 using System.Data;
+using System.IO;
 using System.Linq;
 using System.Drawing;
+using System.Drawing.Imaging;
 using System.Windows.Forms;
 using CheckUpBF;
 using DevExpress.XtraEditors;
@@ -85,13 +87,38 @@ namespace CheckUpManager5.Tests.AreaD
             return l;
         }
 
+        /// <summary>Both signatures of the batch written on the pad (the picture file CHECKUP_SIGNPAD names) and taken.</summary>
+        static void SignOnPad(FrmBloodLis l)
+        {
+            string pad = Environment.GetEnvironmentVariable(SignHelper.PPSignHelper.Variable);
+            string signature = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".png");
+            using (Bitmap written = new Bitmap(40, 20))
+            {
+                written.Save(signature, ImageFormat.Png);
+            }
+            Environment.SetEnvironmentVariable(SignHelper.PPSignHelper.Variable, signature);
+            try
+            {
+                foreach (string button in new[] { "btnSign1_Click", "btnOk_Click", "btnSign2_Click", "btnOk_Click" })
+                {
+                    EntryData.Call(l, button, l, EventArgs.Empty);
+                }
+            }
+            finally
+            {
+                Environment.SetEnvironmentVariable(SignHelper.PPSignHelper.Variable, pad);
+                File.Delete(signature);
+            }
+        }
+
         [Fact]
         public void TheLaboratoryReceivesADrawnTubeUnderTheBatchsSignaturesAndFindsItByBatch()
         {
             using (MessageBoxes boxes = new MessageBoxes(DialogResult.OK))
             {
                 Draw(boxes);
-                FrmBloodLis l = Laboratory(true);
+                FrmBloodLis l = Laboratory(false);
+                SignOnPad(l);
                 EntryData.Scan(l, "txtBarCode", lisBarcode, "txtBarCode_KeyDown");
                 DataTable batch = (DataTable)EntryData.Field<DevExpress.XtraGrid.GridControl>(l, "gridControl1").DataSource;
                 Assert.Equal("1", batch.Rows[0]["'序号'"]);
