@@ -278,9 +278,13 @@ namespace CheckUpBF
             return query.GetTable(ClientInfoColumns + " where c.name = ? and c.mobile_code = ? order by c.cid desc", name, mobile);
         }
 
+        /// <summary>The client as the re-registration screens fill their fields from him (固话 and 邮箱 his contacts of kinds 2 and 3), with the ids their pick lists hide.</summary>
         const string ClientInfoColumns = "select c.cid, c.ccode 客户编号, c.name 姓名, s.sex_name 性别, timestampdiff(year, c.birthday, sysdate) 年龄,"
-            + " c.birthday 生日, i.identity_card 身份证, c.mobile_code 手机 from kh_client c left join kh_client_info i on i.cid = c.cid"
-            + " left join jb_sex_lst s on s.sex_id = c.sex_id";
+            + " c.birthday 生日, i.identity_card 身份证, c.mobile_code 手机, (select max(t.content) from kh_client_contact t where t.cid = c.cid and t.contact_type_id = 2) 固话,"
+            + " i.group_id, g.group_name 团体, m.marriage_type_name 婚姻, k.class_name 等级, n.nation_type_name 民族, ct.country_type_name 国家, i.passport 护照,"
+            + " (select max(t.content) from kh_client_contact t where t.cid = c.cid and t.contact_type_id = 3) 邮箱, i.address 地址, i.memo 备注,"
+            + " c.pym, c.sex_id, i.marriage_type_id, c.client_class_id, i.nation_type_id, i.country_type_id"
+            + ClientTables + " left join kh_country_type ct on ct.country_type_id = i.country_type_id";
 
         /// <summary>The use states of clients: CLIENT_USE_STATE_ID, CLIENT_USE_STATE_NAME.</summary>
         public DataTable GetClientUseState()
