@@ -150,12 +150,18 @@ namespace CheckUpBF
             return string.Join(",", ids);
         }
 
-        /// <summary>The payments of the client's registrations (the client manager's fee history).</summary>
+        /// <summary>
+        /// The charges of the client's registrations as the client manager's fee history shows them:
+        /// 编号 the charge, 缴费时间 when it was last paid, 操作人 the cashier.
+        /// </summary>
         public DataTable GetPayInfoByRegID(int cid)
         {
-            return query.GetTable("select r.barcode, p.check_pay_id, p.should_pay, p.pay_price, decode(p.is_pay_all, 1, '已缴费', 2, '部分缴费', '未缴费') pay_state,"
-                + " p.account_chk_time, w.real_name create_by_name, p.create_time from sf_check_pay p inner join tj_regist r on r.reg_id = p.reg_id"
-                + " left join jb_worker_lst w on w.worker_id = p.create_by where r.cid = ? order by p.create_time desc", cid);
+            return query.GetTable("select p.check_pay_id 编号, c.ccode 客户编号, c.name 姓名, s.sex_name 性别, r.barcode 体检号, g.group_name 团体名称, t.pay_type_name 缴费类型,"
+                + " p.should_pay 应收金额, nvl(p.pay_price, 0) 实收金额, decode(p.is_pay_all, 1, '是', '否') 缴费是否全部完成, decode(p.is_pay_all, 1, '已缴费', 2, '部分缴费', '未缴费') 缴费状态,"
+                + " (select max(d.create_time) from sf_pay_detail d where d.check_pay_id = p.check_pay_id) 缴费时间, w.real_name 操作人, w.worker_name 操作人帐号, dp.depa_name 操作人所属部门"
+                + " from sf_check_pay p inner join tj_regist r on r.reg_id = p.reg_id inner join kh_client c on c.cid = r.cid left join jb_sex_lst s on s.sex_id = c.sex_id"
+                + " left join tt_groups g on g.group_id = r.reg_group_code left join sf_pay_type t on t.pay_type_id = p.pay_type_id left join jb_worker_lst w on w.worker_id = p.modify_by"
+                + " left join jb_department_lst dp on dp.depa_id = w.depa_id where r.cid = ? order by p.create_time desc, p.check_pay_id desc", cid);
         }
 
         /// <summary>Whether the group of the registration of that barcode has settled its account.</summary>

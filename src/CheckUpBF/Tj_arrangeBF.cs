@@ -45,17 +45,24 @@ namespace CheckUpBF
             }
         }
 
-        /// <summary>The arrangement of the registration of that barcode, as GetArrangeByRegID.</summary>
+        /// <summary>
+        /// Registrations with their arrangements as the client manager's 排检 reads them (登记号,
+        /// 体检状态ID, 排检ID and 排检开始/结束时间, empty where none is arranged yet); a condition on the
+        /// registration r follows.
+        /// </summary>
+        const string Arrangements = "select r.reg_id 登记号, r.barcode 体检号, r.check_state_id 体检状态ID, a.arrange_id 排检ID, a.state_time 排检开始时间, a.end_time 排检结束时间,"
+            + " a.arrange_id, a.state_time, a.end_time, a.memo, r.reg_id, r.barcode from tj_regist r left join tj_arrange a on a.arrange_id = r.arrange_id where ";
+
+        /// <summary>The registration of that barcode with its arrangement, as GetArrangeByCid.</summary>
         public DataTable GetArrangeByBarcode(string barcode)
         {
-            return GetArrangeByRegID(query.GetRegIDByBarcode(barcode));
+            return query.GetTable(Arrangements + "r.barcode = ?", barcode);
         }
 
-        /// <summary>The arrangements of the client's registrations, the latest first.</summary>
+        /// <summary>The client's registrations with their arrangements, the latest first.</summary>
         public DataTable GetArrangeByCid(int cid)
         {
-            return query.GetTable("select a.arrange_id 排检ID, a.arrange_id, a.state_time, a.end_time, a.memo, r.reg_id, r.barcode from tj_regist r"
-                + " inner join tj_arrange a on a.arrange_id = r.arrange_id where r.cid = ? order by r.reg_id desc", cid);
+            return query.GetTable(Arrangements + "r.cid = ? order by r.reg_id desc", cid);
         }
 
         /// <summary>The barcode of the latest registration of the client with that archive number (档案号); "" when none.</summary>

@@ -69,6 +69,43 @@ namespace CheckUpManager5.Tests.AreaB
         }
 
         [Fact]
+        public void TheFeeHistoryListsTheChargeHisRegistrationMade()
+        {
+            int regId = Registered("蒋缴费");
+            using (MessageBoxes boxes = new MessageBoxes())
+            {
+                ClientSearch form = ClientSearch.InitClientSearch(Worker());
+                form.Show();
+                Search(form, "姓名", "蒋缴费");
+                form.xtraTab_CustInfos.SelectedTabPage = Get<DevExpress.XtraTab.XtraTabPage>(form, "TabPage_PayHistroyList");
+                Application.DoEvents();
+                DataTable fees = (DataTable)Get<DevExpress.XtraGrid.GridControl>(form, "grdMoney_Histroy_List").DataSource;
+                Assert.Single(fees.Rows);
+                Assert.Equal(q.GetScalar("select barcode from tj_regist where reg_id = ?", regId), fees.Rows[0]["体检号"]);
+                Assert.Equal(60m, fees.Rows[0]["应收金额"]);
+                Assert.Equal("未缴费", fees.Rows[0]["缴费状态"]);
+                form.Close();
+            }
+        }
+
+        [Fact]
+        public void AVisitNotArrangedYetIsArrangedFromTheClient()
+        {
+            int regId = Registered("沈排检");
+            using (MessageBoxes boxes = new MessageBoxes().On<ClientAccess>(d => d.Close()))
+            {
+                ClientSearch form = ClientSearch.InitClientSearch(Worker());
+                form.Show();
+                Search(form, "预约单号", q.GetScalar("select barcode from tj_regist where reg_id = ?", regId));
+                Call(form, "barSortTime_ItemClick", form, null);
+                Assert.DoesNotContain("只有在预约或登记后在可以进行排检操作", boxes.All);
+                Assert.Equal(regId.ToString(), ClientAccess.SelectRow["RegId"].ToString());
+                Assert.Equal(ClientAccess.SortTimeAccess.Add, ClientAccess.sorttimeAcs);
+                form.Close();
+            }
+        }
+
+        [Fact]
         public void AVisitAlreadyCheckedIsNotRefunded()
         {
             int regId = Registered("陈已检");
