@@ -88,9 +88,8 @@ namespace CheckUpManager5
         #region 性别年龄变化
         private void txtBirthday_EditValueChanged(object sender, EventArgs e)
         {
-            // This handler and the age handler update each other: a new birthday rewrites the age,
-            // and a typed age replaces the birthday with one derived from it. The cycle stops only
-            // when a change event brings no new value.
+            // A new birthday rewrites the age; the age handler runs on a key typed in the age box
+            // only, so the birthday set stays.
             this.txtAges.Text = BirAndAgeBF.BirToAge(this.txtBirthday.DateTime).ToString();
         }
 

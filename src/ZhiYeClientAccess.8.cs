@@ -380,9 +380,8 @@ namespace CheckUpManager5
         }
 
         /// <summary>
-        /// Setting the birthday here rewrites txtAges, and the age box writes the birthday back in
-        /// turn. The two handlers therefore trigger each other, and a typed age is replaced by the
-        /// age computed from the derived date.
+        /// Setting the birthday here rewrites txtAges; the age box writes a birthday back only for
+        /// a key typed in it, so the birthday set stays.
         /// </summary>
         private void txtBirthday_EditValueChanged(object sender, EventArgs e)
         {

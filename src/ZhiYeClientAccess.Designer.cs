@@ -4218,7 +4218,7 @@ namespace CheckUpManager5
             this.lookUp_Sex.EditValueChanged += new System.EventHandler(this.lookUp_Sex_EditValueChanged);
             this.txtBirthday.EditValueChanged += new System.EventHandler(this.txtBirthday_EditValueChanged);
             this.txtAges.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtAges_KeyPress);
-            this.txtAges.TextChanged += new System.EventHandler(this.txtAges_TextChanged);
+            this.txtAges.KeyUp += new System.Windows.Forms.KeyEventHandler(this.txtAges_TextChanged);
             this.txtCardId_All.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtCardId_All_KeyPress);
             this.txtCardId_All.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtCardId_All_KeyDown);
             this.lookUp_Grade.Enter += new System.EventHandler(this.lookUp_Grade_Enter);

@@ -63,6 +63,8 @@ namespace CheckUpManager5.Tests.AreaF
             Assert.Equal(1, data.Q.GetInt("select count(*) from tj_person_meal where reg_id = ? and com_id = 1", regId));
             Assert.Equal(2, data.Q.GetInt("select jclb from kh_client_zyb where regid = ?", regId));
             Assert.Equal("6", data.Q.GetScalar("select harmfulyears from kh_client_zyb where regid = ?", regId));
+            Assert.Equal("1985-05-06", data.Q.GetScalar("select to_char(c.birthday, 'yyyy-mm-dd') from kh_client c join tj_regist r on r.cid = c.cid where r.reg_id = ?", regId));
+            Assert.Equal("10.00", data.Q.GetScalar("select should_pay from sf_check_pay where reg_id = ? and pay_type_id = 1", regId));
             frm.Close();
         }
 
