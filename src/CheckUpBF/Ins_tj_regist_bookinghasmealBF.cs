@@ -21,6 +21,7 @@ namespace CheckUpBF
                 System.Data.DataTable last = query.GetTable("select add_com_ids, add_prices, sub_com_ids from booking_addandremoveitem where reg_id = ? order by addremove_id desc", regId);
                 new AddandremoveitemBF().Change(regId, last.Rows.Count == 0 ? "" : last.Rows[0]["add_com_ids"].ToString(), last.Rows.Count == 0 ? "" : last.Rows[0]["add_prices"].ToString(),
                     last.Rows.Count == 0 ? "" : last.Rows[0]["sub_com_ids"].ToString(), workID);
+                new RegBF().ChargeRegistration(regId, workID);
                 return query.execSql("insert into tj_reg_time (reg_time_id, reg_id, check_state_id, create_by, create_time) values (seq_tj_reg_time.nextval, ?, 23, ?, sysdate)", regId, workID);
             });
         }

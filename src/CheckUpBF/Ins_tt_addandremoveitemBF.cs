@@ -22,13 +22,13 @@ namespace CheckUpBF
             errorMessage = new AddandremoveitemBF().Apply(regId, barcode, workerName, addComIds, addNames, null, subComIds, subNames, mealPrice, payPrice, discount, mealName, workID);
         }
 
-        /// <summary>As above, with the prices of the added combos (addPrices) and the members' prices (memberPrices) at the end.</summary>
+        /// <summary>As above, the added combos charged at the prices of the price list chosen (memberPrices; addPrices holds their discounts).</summary>
         public void Insert(int subChargeId, int addChargeId, string subNames, string addNames, string barcode, string workerName, decimal mealPrice,
             decimal payPrice, decimal mealDiscount, int regId, int workerId, decimal addPay, decimal subPay, string addComIds, int addCount, string subComIds,
             int subCount, string mealName, ref string errorMessage, int workID, decimal discount, decimal addInitPrice, decimal subInitPrice, int priceType,
             int selectType, string subject, string addPrices, string memberPrices)
         {
-            errorMessage = new AddandremoveitemBF().Apply(regId, barcode, workerName, addComIds, addNames, priceType == 1 ? memberPrices : addPrices, subComIds, subNames,
+            errorMessage = new AddandremoveitemBF().Apply(regId, barcode, workerName, addComIds, addNames, memberPrices, subComIds, subNames,
                 mealPrice, payPrice, discount, mealName, workID);
         }
     }

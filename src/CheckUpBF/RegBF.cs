@@ -250,6 +250,11 @@ namespace CheckUpBF
             try
             {
                 query.execSql("update tj_regist set reg_group_code = ?, gr_batch_id = ?, modify_time = sysdate where reg_id = ?", groupId, batchId, regId);
+                if (batchId != 0)
+                {
+                    query.execSql("delete from sf_check_pay_com where check_pay_id in (select check_pay_id from sf_check_pay where reg_id = ? and group_id is null and nvl(pay_price, 0) = 0)", regId);
+                    query.execSql("delete from sf_check_pay where reg_id = ? and group_id is null and nvl(pay_price, 0) = 0", regId);
+                }
                 return "";
             }
             catch (Exception ex)
@@ -442,6 +447,7 @@ namespace CheckUpBF
                         regist.Trade_type_id, workType, regist.Card_code, regist.Discount, priceType.ToString(), regist.Memo, workerId, regId);
                 }
                 SetPersonMeal(regId, mealId, mealName, comIds, discounts, prices, workerId);
+                ChargeRegistration(regId, workerId);
                 if ((clerkCode ?? "") != "")
                 {
                     UpdateYwyAfterReg(clerkCode, clerkName, regId, workerId);
@@ -458,16 +464,18 @@ namespace CheckUpBF
 
         /// <summary>
         /// Registers the client as the 19-argument PersonReg does, under the barcode the screen gave
-        /// (regist.Barcode); groupName is the group the screen shows. Returns the reg_id, or 0 with
-        /// errorMessage set.
+        /// (regist.Barcode), with the meal of that name (the group's own first); groupName is the
+        /// group the screen shows. Returns the reg_id, or 0 with errorMessage set.
         /// </summary>
         public int PersonReg(string groupName, string workerName, string discounts, Tj_registBE regist, out string errorMessage, int workerId,
             string comIds, int comCount, string mealName, double shouldPay, string serNums, string comNames, decimal payPrice, double moneyTotal, decimal discount)
         {
             errorMessage = "";
             string barcode = "";
+            int mealId = query.GetInt("select meal_id from tc_meal where meal_name = ? order by case when group_id = (select min(group_id) from tt_groups where group_name = ?) then 0 else 1 end, meal_id",
+                mealName ?? "", groupName ?? "");
             int regId = PersonReg(comNames, workerName, discounts, regist, ref errorMessage, workerId, comIds, comCount, mealName, shouldPay, "", "",
-                payPrice, (decimal)moneyTotal, discount, 0, payPrice, 0, ref barcode);
+                payPrice, (decimal)moneyTotal, discount, mealId, payPrice, 0, ref barcode);
             if (regId != 0 && (regist.Barcode ?? "") != "" && regist.Barcode != barcode)
             {
                 query.execSql("update tj_regist set barcode = ? where reg_id = ?", regist.Barcode, regId);
@@ -504,6 +512,49 @@ namespace CheckUpBF
             query.execSql("insert into tj_check_item (check_item_id, reg_id, item_id, com_id, item_type_id, origin_id, is_checked, create_by, create_time)"
                 + " select seq_tj_check_item.nextval, p.reg_id, d.item_id, p.com_id, 1, 1, 0, ?, sysdate from tj_person_meal p inner join tc_com_detail d on d.com_id = p.com_id"
                 + " where p.reg_id = ? and not exists (select 1 from tj_check_item t where t.reg_id = p.reg_id and t.item_id = d.item_id)", workerId, regId);
+        }
+
+        /// <summary>
+        /// The client's own charge (sf_check_pay, pay type 1 个人) of a registration just made, over
+        /// what its combos are charged; none for one in a group's batch, which the group pays, or
+        /// one charged already.
+        /// </summary>
+        internal void ChargeRegistration(int regId, int workerId)
+        {
+            if (query.GetInt("select count(*) from tj_regist r where r.reg_id = ? and nvl(r.gr_batch_id, 0) = 0 and not exists (select 1 from sf_check_pay p where p.reg_id = r.reg_id)", regId) > 0)
+            {
+                Charge(regId, 1, 0, workerId);
+            }
+        }
+
+        /// <summary>A new charge of the client's own of that pay type (1 个人, 3 加项, 4 退项) over the registration's combos (all, or the one comId); its id.</summary>
+        internal int Charge(int regId, int payTypeId, int comId, int workerId)
+        {
+            int checkPayId = query.GetInt("select seq_sf_check_pay.nextval from dual");
+            query.execSql("insert into sf_check_pay (check_pay_id, reg_id, pay_type_id, should_pay, pay_price, is_pay_all, create_by, create_time, modify_by, modify_time)"
+                + " values (?, ?, ?, 0, 0, 0, ?, sysdate, ?, sysdate)", checkPayId, regId, payTypeId, workerId, workerId);
+            ChargeCombos(checkPayId, regId, comId, true);
+            return checkPayId;
+        }
+
+        /// <summary>
+        /// Puts the registration's combos (all, or the one comId) on the charge at their price and
+        /// what they are charged (sf_check_pay_com), or takes the combo off it; the charge then owes
+        /// what its combos come to.
+        /// </summary>
+        internal void ChargeCombos(int checkPayId, int regId, int comId, bool put)
+        {
+            if (put)
+            {
+                query.execSql("insert into sf_check_pay_com (check_pay_com_id, check_pay_id, com_id, price, should_pay, pay_price)"
+                    + " select seq_sf_check_pay_com.nextval, ?, com_id, price, pay_price, pay_price from tj_person_meal where reg_id = ? and (? = 0 or com_id = ?)", checkPayId, regId, comId, comId);
+            }
+            else
+            {
+                query.execSql("delete from sf_check_pay_com where check_pay_id = ? and com_id = ?", checkPayId, comId);
+            }
+            query.execSql("update sf_check_pay set should_pay = (select nvl(sum(should_pay), 0) from sf_check_pay_com where check_pay_id = ?), modify_time = sysdate where check_pay_id = ?",
+                checkPayId, checkPayId);
         }
         #endregion
 

@@ -33,7 +33,7 @@ namespace CheckUpInterFace
         {
             Kh_client = null;
             Kh_client_info = null;
-            Tj_regist = null;
+            Tj_regist = new Tj_registBE();
             Kh_mobile = null;
         }
 

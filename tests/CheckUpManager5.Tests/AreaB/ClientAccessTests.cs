@@ -130,6 +130,7 @@ namespace CheckUpManager5.Tests.AreaB
                 Assert.Equal(23, q.GetInt("select check_state_id from tj_regist where reg_id = ? and barcode = ?", regId, barcode));
                 Assert.Equal(7, q.GetInt("select count(*) from tj_check_item where reg_id = ?", regId));
                 Assert.Equal(60m, Convert.ToDecimal(q.GetScalar("select sum(price) from tj_person_meal where reg_id = ?", regId)));
+                Assert.Equal("60.00", q.GetScalar("select should_pay from sf_check_pay where reg_id = ? and pay_type_id = 1", regId));
                 form.Close();
             }
         }

@@ -49,6 +49,25 @@ namespace CheckUpManager5.Tests.AreaB
                 Assert.Equal(23, Convert.ToInt32(reg.Rows[0]["check_state_id"]));
                 Assert.Equal(3, q.GetInt("select count(*) from tj_person_meal where reg_id = ?", reg.Rows[0]["reg_id"]));
                 Assert.Equal(7, q.GetInt("select count(*) from tj_check_item where reg_id = ?", reg.Rows[0]["reg_id"]));
+                Assert.Equal("1985-03-04", q.GetScalar("select to_char(c.birthday, 'yyyy-mm-dd') from kh_client c join tj_regist r on r.cid = c.cid where r.barcode = ?", barcode));
+                Assert.Equal("60.00", q.GetScalar("select should_pay from sf_check_pay where reg_id = ? and pay_type_id = 1", reg.Rows[0]["reg_id"]));
+                form.Close();
+            }
+        }
+
+        [Fact]
+        public void TheTubeLabelsOfARegistrationAreListedBeforeTheyPrint()
+        {
+            using (MessageBoxes boxes = new MessageBoxes().On<FrmCZMeal>(PickMeal))
+            {
+                FrmSimpleBookAndReg form = Fill("秦条码");
+                Call(form, "simpleButton3_Click");
+                Get<DevExpress.XtraEditors.ComboBoxEdit>(form, "com_Print_BarCode").Text = "条码打印机";
+                Get<DevExpress.XtraEditors.CheckEdit>(form, "chePrvbarCode_Select").Checked = true;
+                Call(form, "btnPrintBarCode_Select_Click");
+                FrmShowBarcode labels = System.Linq.Enumerable.Last(System.Linq.Enumerable.OfType<FrmShowBarcode>(Application.OpenForms));
+                Assert.Equal(1, Get<DevExpress.XtraGrid.Views.Grid.GridView>(labels, "grvBarcode").DataRowCount);
+                labels.Close();
                 form.Close();
             }
         }

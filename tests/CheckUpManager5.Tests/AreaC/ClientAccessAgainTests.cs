@@ -98,6 +98,8 @@ namespace CheckUpManager5.Tests.AreaC
                 int regId = Convert.ToInt32(reg.Rows[0]["reg_id"]);
                 Assert.Equal(3, q.GetInt("select count(*) from tj_person_meal where reg_id = ? and meal_id = 1", regId));
                 Assert.Equal(7, q.GetInt("select count(*) from tj_check_item where reg_id = ?", regId));
+                Assert.Equal("60.00", q.GetScalar("select should_pay from sf_check_pay where reg_id = ? and pay_type_id = 1 and group_id is null", regId));
+                Assert.Equal(3, q.GetInt("select count(*) from sf_check_pay_com c join sf_check_pay p on p.check_pay_id = c.check_pay_id where p.reg_id = ?", regId));
                 Assert.False(Get<WindowsUIButtonPanel>(form, "winUIBtnPanel").Buttons["保存登记"].Properties.Visible);
                 form.Close();
             }
@@ -126,6 +128,7 @@ namespace CheckUpManager5.Tests.AreaC
                 Assert.Equal(23, q.GetInt("select check_state_id from tj_regist where reg_id = ? and barcode = ?", regId, barcode));
                 Assert.Equal(3, q.GetInt("select count(*) from tj_person_meal where reg_id = ?", regId));
                 Assert.Equal(3, q.GetInt("select sub_count from booking_addandremoveitem where reg_id = ?", regId));
+                Assert.Equal("60.00", q.GetScalar("select should_pay from sf_check_pay where reg_id = ? and group_id is null", regId));
                 form.Close();
                 station.Close();
             }
@@ -175,6 +178,7 @@ namespace CheckUpManager5.Tests.AreaC
                 DataTable reg = q.GetTable("select reg_id, reg_group_code, gr_batch_id from tj_regist where barcode = ?", barcode);
                 Assert.Equal(batch, Convert.ToInt32(reg.Rows[0]["gr_batch_id"]));
                 Assert.Equal(1, q.GetInt("select count(*) from sf_check_pay where gr_batch_id = ? and group_id = ?", batch, reg.Rows[0]["reg_group_code"]));
+                Assert.Equal(0, q.GetInt("select count(*) from sf_check_pay where reg_id = ? and group_id is null", reg.Rows[0]["reg_id"]));
                 Assert.Equal(3, q.GetInt("select count(*) from tj_person_meal where reg_id = ?", reg.Rows[0]["reg_id"]));
                 form.Close();
             }
@@ -202,6 +206,33 @@ namespace CheckUpManager5.Tests.AreaC
                 Assert.Equal(reg.Rows[0]["group_id"].ToString(), reg.Rows[0]["reg_group_code"].ToString());
                 Assert.Equal(q.GetInt("select group_id from tt_gr_batch where gr_batch_id = ?", batch), Convert.ToInt32(reg.Rows[0]["reg_group_code"]));
                 Assert.Equal(0, Convert.ToInt32(reg.Rows[0]["gr_batch_id"]));
+                form.Close();
+            }
+        }
+
+        [Fact]
+        public void AKnownClientFoundAgainByNameAndMobileShowsHisParticulars()
+        {
+            using (MessageBoxes boxes = new MessageBoxes(DialogResult.Yes))
+            {
+                ClientAccessAgain first = Open();
+                FillClient(first, "冯再来", "13911110008");
+                Get<ButtonEdit>(first, "btnPhone").Text = "0431-88886666";
+                Get<TextEdit>(first, "txtAddress_All").Text = "长春市南关区";
+                Get<TextEdit>(first, "txtPassport").Text = "E1234567";
+                Press(first, "winUIBtnPan_SaveExtendInfo", "保存基本信息");
+                string ccode = Get<TextEdit>(first, "txtUserCode").Text;
+                first.Close();
+
+                ClientAccessAgain form = Open();
+                Get<TextEdit>(form, "txtUserName_All").Text = "冯再来";
+                Get<ButtonEdit>(form, "btnMobile").Text = "13911110008";
+                Call(form, "btnMobile_Leave", form, EventArgs.Empty);
+                Assert.Equal(ccode, Get<TextEdit>(form, "txtUserCode").Text);
+                Assert.Equal("0431-88886666", Get<ButtonEdit>(form, "btnPhone").Text);
+                Assert.Equal("长春市南关区", Get<TextEdit>(form, "txtAddress_All").Text);
+                Assert.Equal("E1234567", Get<TextEdit>(form, "txtPassport").Text);
+                Assert.DoesNotContain("does not belong", boxes.All);
                 form.Close();
             }
         }

@@ -93,6 +93,57 @@ namespace CheckUpManager5.Tests.AreaC
             }
         }
 
+        /// <summary>
+        /// A combo taken off and one added (of 20, not in the meal) on today's list's 加减项: the
+        /// added one charged at its price, the change recorded with what the combos come to, the
+        /// client's charge changed with them.
+        /// </summary>
+        [Fact]
+        public void ACombosTakenOffAndAddedAreChargedAtTheirPrices()
+        {
+            string barcode;
+            using (MessageBoxes boxes = new MessageBoxes(DialogResult.Yes).On(ClientAccessAgainTests.PickMeal("入职体检套餐")))
+            {
+                ClientAccessAgain form = ClientAccessAgainTests.Open();
+                ClientAccessAgainTests.FillClient(form, "褚加减", "13911110010");
+                Call(form, "btnSelectMeal_ButtonClick", form, null);
+                ClientAccessAgainTests.Press(form, "保存登记");
+                barcode = Get<TextEdit>(form, "txtBarCode").Text;
+                form.Close();
+            }
+            int regId = Desk.RegId(barcode), com = q.GetInt("select seq_tc_com.nextval from dual");
+            q.execSql("insert into tc_com (com_id, com_name, ksname_id, com_price, com_m_price) values (?, '加项组合', 1, 20, 20)", com);
+            using (MessageBoxes boxes = new MessageBoxes(DialogResult.Yes).On<ClientAccess_AddRemoveItem>(d => d.BeginInvoke((Action)(() =>
+            {
+                try
+                {
+                    Call(d, "timer1_Tick");
+                    GridView taken = Get<GridView>(d, "grvSelect_AddSubtract_Item"), others = Get<GridView>(d, "grvNoSelect_AddSubtract_Item");
+                    taken.FocusedRowHandle = ClientAccessAgainTests.RowOf(taken, "COM_ID", "1");
+                    Call(d, "grvSelect_AddSubtract_Item_DoubleClick");
+                    others.FocusedRowHandle = ClientAccessAgainTests.RowOf(others, "COM_ID", com.ToString());
+                    Call(d, "grvNoSelect_AddSubtract_Item_DoubleClick");
+                    Call(d, "btnChangeDisCount_AddStract_Click");
+                    Call(d, "btnOk_AddStract_Click");
+                }
+                finally
+                {
+                    d.Close();
+                }
+            }))))
+            {
+                ClientAccess_WorkStation station = Open();
+                Focus(Today(station), "grvReg", barcode);
+                Call(station.document3.Control, "此客户加减项ToolStripMenuItem_Click");
+                Assert.Contains("加减项保存成功！", boxes.All);
+                station.Close();
+            }
+            Assert.Equal("20.00 20.00", q.GetScalar("select concat(concat(price, ' '), pay_price) from tj_person_meal where reg_id = ? and com_id = ?", regId, com));
+            Assert.Equal("70.00 70.00", q.GetScalar("select concat(concat(should_pay, ' '), real_pay) from booking_addandremoveitem where reg_id = ?", regId));
+            Assert.Equal("70.00", q.GetScalar("select should_pay from sf_check_pay where reg_id = ? and pay_type_id = 1", regId));
+            Assert.Equal(3, q.GetInt("select count(*) from sf_check_pay_com c join sf_check_pay p on p.check_pay_id = c.check_pay_id where p.reg_id = ?", regId));
+        }
+
         [Fact]
         public void ARegistrationWhoseChiefCheckIsDoneIsNotDeletedFromTodaysList()
         {

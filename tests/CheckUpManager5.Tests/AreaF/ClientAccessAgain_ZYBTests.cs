@@ -87,6 +87,7 @@ namespace CheckUpManager5.Tests.AreaF
                 Assert.Equal(trade.ToString(), zyb.Rows[0]["industrytype"]);
                 Assert.Equal(fume + ";" + noise, zyb.Rows[0]["harmfulfactors"]);
                 Assert.Equal(3, data.Q.GetInt("select count(*) from tj_person_meal where reg_id = ? and meal_id = 1", regId));
+                Assert.Equal("60.00", data.Q.GetScalar("select should_pay from sf_check_pay where reg_id = ? and pay_type_id = 1", regId));
                 Assert.DoesNotContain("失败", boxes.All);
                 form.Close();
             }

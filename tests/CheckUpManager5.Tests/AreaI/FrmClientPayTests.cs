@@ -34,13 +34,33 @@ namespace CheckUpManager5.Tests.AreaI
             }
         }
 
-        /// <summary>A charge of the registration of that kind (1 收费, 4 退项) over the money, not paid; its id.</summary>
-        int Charge(string barcode, int payTypeId, decimal money)
+        /// <summary>The seed's group 个人.</summary>
+        const int Personal = 7303;
+
+        /// <summary>A new client of the group registered through the program (as the registration screens save it) for a new combo at each price; his barcode.</summary>
+        string Registered(string name, int groupId, params decimal[] prices)
         {
-            int pay = q.GetInt("select seq_sf_check_pay.nextval from dual");
-            q.execSql("insert into sf_check_pay (check_pay_id, reg_id, pay_type_id, should_pay, pay_price, is_pay_all, create_by, create_time) values (?, ?, ?, ?, 0, 0, 1, sysdate)",
-                pay, Desk.RegId(barcode), payTypeId, money);
-            return pay;
+            string ccode = "", err = "", barcode = "", comIds = "", names = "", discounts = "";
+            int cid = new QianTaiBF().OpenAcount(new CheckUpBE.Kh_clientBE { Name = name, Sex_id = 1, Birthday = new System.DateTime(1980, 3, 1), Client_class_id = 1 },
+                new CheckUpBE.Kh_client_infoBE { Group_id = groupId }, ref ccode, ref err, 6, "");
+            foreach (decimal price in prices)
+            {
+                int com = q.GetInt("select seq_tc_com.nextval from dual");
+                q.execSql("insert into tc_com (com_id, com_name, ksname_id, com_price) values (?, ?, 1, ?)", com, name + com, price);
+                comIds += com + ",";
+                names += name + com + ",";
+                discounts += "1,";
+            }
+            new RegBF().PersonReg(names, "管理员", discounts, new CheckUpBE.Tj_registBE { Cid = cid, Trade_type_id = 1, Discount = 1 }, ref err, 6, comIds, prices.Length,
+                "收费套餐", 0, "", "", 0, 0, 1, 0, 0, 0, ref barcode);
+            Assert.Equal("", err);
+            return barcode;
+        }
+
+        /// <summary>The client's own charge (个人) that his registration made; its id.</summary>
+        int Charge(string barcode)
+        {
+            return q.GetInt("select check_pay_id from sf_check_pay where reg_id = ? and pay_type_id = 1", Desk.RegId(barcode));
         }
 
         /// <summary>The cashier types the barcode and presses Enter.</summary>
@@ -54,8 +74,8 @@ namespace CheckUpManager5.Tests.AreaI
         [Fact]
         public void APersonsChargeIsPaidInCash()
         {
-            string barcode = Desk.Register("收费甲");
-            int pay = Charge(barcode, 1, 300);
+            string barcode = Registered("收费甲", Personal, 300);
+            int pay = Charge(barcode);
             FrmClientPay f = Open();
             using (MessageBoxes boxes = new MessageBoxes(DialogResult.Yes))
             {
@@ -88,8 +108,8 @@ namespace CheckUpManager5.Tests.AreaI
         [Fact]
         public void AGroupMembersOwnChargeIsFoundByTheGroupBookingNumberAndPaid()
         {
-            string barcode = Desk.Register("收费庚", Desk.Group("收费单位" + System.DateTime.Now.Ticks));
-            int pay = Charge(barcode, 3, 40);
+            string barcode = Registered("收费庚", Desk.Group("收费单位" + System.DateTime.Now.Ticks), 40);
+            int pay = Charge(barcode);
             FrmClientPay f = Open();
             using (MessageBoxes boxes = new MessageBoxes(DialogResult.Yes))
             {
@@ -109,8 +129,8 @@ namespace CheckUpManager5.Tests.AreaI
         [Fact]
         public void AMemberCardPaysAndItsBalanceGoesDownByThat()
         {
-            string barcode = Desk.Register("收费乙");
-            int pay = Charge(barcode, 1, 120);
+            string barcode = Registered("收费乙", Personal, 120);
+            int pay = Charge(barcode);
             string card = "HYK" + pay;
             q.execSql("insert into ka_card_type_detail (card_type_detail_id, card_code, card_state, card_money, now_money) values (seq_ka_card_type_detail.nextval, ?, 1, 500, 500)", card);
             FrmClientPay f = Open();
@@ -130,8 +150,8 @@ namespace CheckUpManager5.Tests.AreaI
         [Fact]
         public void ACardWithTooLittleOnItOrNotInUseIsRefused()
         {
-            string barcode = Desk.Register("收费丙");
-            int pay = Charge(barcode, 1, 120);
+            string barcode = Registered("收费丙", Personal, 120);
+            int pay = Charge(barcode);
             string card = "HYK" + pay;
             q.execSql("insert into ka_card_type_detail (card_type_detail_id, card_code, card_state, card_money, now_money) values (seq_ka_card_type_detail.nextval, ?, 1, 100, 100)", card);
             FrmClientPay f = Open();
@@ -151,8 +171,8 @@ namespace CheckUpManager5.Tests.AreaI
         [Fact]
         public void PayingLessLeavesTheRestToPayAndPayingMoreGivesChange()
         {
-            string barcode = Desk.Register("收费丁");
-            int pay = Charge(barcode, 1, 300);
+            string barcode = Registered("收费丁", Personal, 300);
+            int pay = Charge(barcode);
             FrmClientPay f = Open();
             using (new MessageBoxes())
             {
@@ -185,19 +205,25 @@ namespace CheckUpManager5.Tests.AreaI
         [Fact]
         public void ARefundIsPaidOutOnlyAsFarAsTheChargesWerePaid()
         {
-            string barcode = Desk.Register("收费戊");
-            int refund = Charge(barcode, 4, 50);
+            string barcode = Registered("收费戊", Personal, 200, 50);
+            int charge = Charge(barcode), regId = Desk.RegId(barcode);
+            q.execSql("update sf_check_pay set pay_price = 20, is_pay_all = 2 where check_pay_id = ?", charge);
+            string err;
+            new AddandremoveitemBF().Insert("", "", barcode, "管理员", "", 0, 0, 1, 0, regId, 6, 0, 0, "", 0,
+                q.GetScalar("select max(com_id) from tj_person_meal where reg_id = ?", regId) + ",", 1, "收费套餐", 1, out err, 6, 1);
+            int refund = q.GetInt("select check_pay_id from sf_check_pay where reg_id = ? and pay_type_id = 4 and should_pay = 50", regId);
             FrmClientPay f = Open();
             using (new MessageBoxes())
             {
                 LookUp(f, barcode);
+                Desk.Get<GridView>(f, "gridView3").FocusedRowHandle = 1;
+                Desk.Call(f, "gridView3_Click");
             }
             Assert.Equal("应退金额：", Desk.Get<LabelControl>(f, "lblYTKJE").Text);
             Assert.Contains("大于已缴金额，不能退费", Pay(f));
             Assert.Equal("0", q.GetScalar("select is_pay_all from sf_check_pay where check_pay_id = ?", refund));
 
-            int charge = Charge(barcode, 1, 200);
-            q.execSql("update sf_check_pay set pay_price = 200, is_pay_all = 1 where check_pay_id = ?", charge);
+            q.execSql("update sf_check_pay set pay_price = 250, is_pay_all = 1 where check_pay_id = ?", charge);
             using (new MessageBoxes())
             {
                 LookUp(f, barcode);
@@ -268,8 +294,8 @@ namespace CheckUpManager5.Tests.AreaI
         [Fact]
         public void APersonsChargeFoundInTheAccountQueryIsTakenToThePayment()
         {
-            string barcode = Desk.Register("收费辛");
-            int pay = Charge(barcode, 1, 60);
+            string barcode = Registered("收费辛", Personal, 60);
+            int pay = Charge(barcode);
             FrmClientPay f = Open();
             Desk.Get<TextEdit>(f, "txtBarCode_Query").Text = barcode;
             Search(f);
@@ -288,8 +314,8 @@ namespace CheckUpManager5.Tests.AreaI
         [Fact]
         public void AWayOfPayingIsChangedFromThePaymentsOfACharge()
         {
-            string barcode = Desk.Register("收费己");
-            int pay = Charge(barcode, 1, 80);
+            string barcode = Registered("收费己", Personal, 80);
+            int pay = Charge(barcode);
             FrmClientPay f = Open();
             using (new MessageBoxes())
             {
