@@ -113,6 +113,7 @@ namespace CheckUpManager5.Tests.AreaC
             }
             int regId = Desk.RegId(barcode), com = q.GetInt("select seq_tc_com.nextval from dual");
             q.execSql("insert into tc_com (com_id, com_name, ksname_id, com_price, com_m_price) values (?, '加项组合', 1, 20, 20)", com);
+            Exception error = null;
             using (MessageBoxes boxes = new MessageBoxes(DialogResult.Yes).On<ClientAccess_AddRemoveItem>(d => d.BeginInvoke((Action)(() =>
             {
                 try
@@ -126,6 +127,10 @@ namespace CheckUpManager5.Tests.AreaC
                     Call(d, "btnChangeDisCount_AddStract_Click");
                     Call(d, "btnOk_AddStract_Click");
                 }
+                catch (Exception e)
+                {
+                    error = e;
+                }
                 finally
                 {
                     d.Close();
@@ -135,6 +140,7 @@ namespace CheckUpManager5.Tests.AreaC
                 ClientAccess_WorkStation station = Open();
                 Focus(Today(station), "grvReg", barcode);
                 Call(station.document3.Control, "此客户加减项ToolStripMenuItem_Click");
+                Assert.Null(error);
                 Assert.Contains("加减项保存成功！", boxes.All);
                 station.Close();
             }
