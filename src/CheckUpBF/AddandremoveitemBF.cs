@@ -13,9 +13,8 @@ namespace CheckUpBF
 
         /// <summary>
         /// Adds the combos addComIds (comma separated, charged at addPrices) to the registration and
-        /// removes subComIds, of which one already checked stays; the new price of the whole
-        /// (mealPrice), what is charged for it (payPrice) and its discount are recorded.
-        /// errorMessage stays "" on success.
+        /// removes subComIds, of which one already checked stays; the change is recorded with what
+        /// the combos come to after it and the discount. errorMessage stays "" on success.
         /// </summary>
         public void Insert(string subNames, string addNames, string barcode, string workerName, string addPrices, decimal mealPrice, decimal payPrice,
             decimal discount, int cid, int regId, int workerId, decimal addPay, decimal subPay, string addComIds, int addCount, string subComIds, int subCount,

@@ -43,22 +43,33 @@ namespace CheckUpManager5.Tests.AreaB
             Call(form, "barManager1_EditorKeyDown", editor, new KeyEventArgs(Keys.Enter));
         }
 
+        /// <summary>Client management as the main window opens it, the client searched for.</summary>
+        static ClientSearch Open(string condition, string text)
+        {
+            ClientSearch form = ClientSearch.InitClientSearch(Worker());
+            form.Show();
+            Application.DoEvents();
+            Search(form, condition, text);
+            return form;
+        }
+
+        /// <summary>The client's page of that name chosen; what its grid shows.</summary>
+        static DataTable Page(ClientSearch form, string page, string grid)
+        {
+            form.xtraTab_CustInfos.SelectedTabPage = Get<DevExpress.XtraTab.XtraTabPage>(form, page);
+            Application.DoEvents();
+            return (DataTable)Get<DevExpress.XtraGrid.GridControl>(form, grid).DataSource;
+        }
+
         [Fact]
         public void AClientFoundByNameShowsHisVisitsAndAFullRefundTakesOffHisCombos()
         {
             int regId = Registered("冯查找");
             using (MessageBoxes boxes = new MessageBoxes())
             {
-                ClientSearch form = ClientSearch.InitClientSearch(Worker());
-                form.Show();
-                Application.DoEvents();
-                Search(form, "姓名", "冯查找");
+                ClientSearch form = Open("姓名", "冯查找");
                 Assert.Equal("冯查找", Get<TextEdit>(form, "txtUserName").Text);
-
-                form.xtraTab_CustInfos.SelectedTabPage = Get<DevExpress.XtraTab.XtraTabPage>(form, "TabPage_TJHistory");
-                Application.DoEvents();
-                DataTable visits = (DataTable)Get<DevExpress.XtraGrid.GridControl>(form, "grdTj_Histroy").DataSource;
-                Assert.Single(visits.Rows);
+                Assert.Single(Page(form, "TabPage_TJHistory", "grdTj_Histroy").Rows);
 
                 Call(form, "全额退费ToolStripMenuItem_Click");
                 Assert.Contains("该客户全额退费成功！", boxes.All);
@@ -74,12 +85,8 @@ namespace CheckUpManager5.Tests.AreaB
             int regId = Registered("蒋缴费");
             using (MessageBoxes boxes = new MessageBoxes())
             {
-                ClientSearch form = ClientSearch.InitClientSearch(Worker());
-                form.Show();
-                Search(form, "姓名", "蒋缴费");
-                form.xtraTab_CustInfos.SelectedTabPage = Get<DevExpress.XtraTab.XtraTabPage>(form, "TabPage_PayHistroyList");
-                Application.DoEvents();
-                DataTable fees = (DataTable)Get<DevExpress.XtraGrid.GridControl>(form, "grdMoney_Histroy_List").DataSource;
+                ClientSearch form = Open("姓名", "蒋缴费");
+                DataTable fees = Page(form, "TabPage_PayHistroyList", "grdMoney_Histroy_List");
                 Assert.Single(fees.Rows);
                 Assert.Equal(q.GetScalar("select barcode from tj_regist where reg_id = ?", regId), fees.Rows[0]["体检号"]);
                 Assert.Equal(60m, fees.Rows[0]["应收金额"]);
@@ -94,9 +101,7 @@ namespace CheckUpManager5.Tests.AreaB
             int regId = Registered("沈排检");
             using (MessageBoxes boxes = new MessageBoxes().On<ClientAccess>(d => d.Close()))
             {
-                ClientSearch form = ClientSearch.InitClientSearch(Worker());
-                form.Show();
-                Search(form, "预约单号", q.GetScalar("select barcode from tj_regist where reg_id = ?", regId));
+                ClientSearch form = Open("预约单号", q.GetScalar("select barcode from tj_regist where reg_id = ?", regId));
                 Call(form, "barSortTime_ItemClick", form, null);
                 Assert.DoesNotContain("只有在预约或登记后在可以进行排检操作", boxes.All);
                 Assert.Equal(regId.ToString(), ClientAccess.SelectRow["RegId"].ToString());
@@ -112,11 +117,8 @@ namespace CheckUpManager5.Tests.AreaB
             q.execSql("update tj_check_item set is_checked = 1 where reg_id = ?", regId);
             using (MessageBoxes boxes = new MessageBoxes())
             {
-                ClientSearch form = ClientSearch.InitClientSearch(Worker());
-                form.Show();
-                Search(form, "姓名", "陈已检");
-                form.xtraTab_CustInfos.SelectedTabPage = Get<DevExpress.XtraTab.XtraTabPage>(form, "TabPage_TJHistory");
-                Application.DoEvents();
+                ClientSearch form = Open("姓名", "陈已检");
+                Page(form, "TabPage_TJHistory", "grdTj_Histroy");
                 Call(form, "全额退费ToolStripMenuItem_Click");
                 Assert.Contains("该客户已经进行体检，不能进行全额退费！", boxes.All);
                 Assert.Equal(3, q.GetInt("select count(*) from tj_person_meal where reg_id = ?", regId));
