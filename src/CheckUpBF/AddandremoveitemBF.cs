@@ -51,9 +51,9 @@ namespace CheckUpBF
                 int count = Change(regId, addComIds, addPrices, subComIds, workerId);
                 query.execSql("insert into booking_addandremoveitem (addremove_id, reg_id, barcode, is_booking, add_com_ids, add_com_names, add_prices, add_count,"
                     + " sub_com_ids, sub_com_names, sub_count, should_pay, real_pay, discount, meal_name, worker_name, create_by, create_time)"
-                    + " select seq_booking_addandremoveitem.nextval, ?, ?, 0, ?, ?, ?, ?, ?, ?, ?, nvl(sum(price), 0), nvl(sum(pay_price), 0), ?, ?, ?, ?, sysdate"
-                    + " from tj_person_meal where reg_id = ?", regId, barcode, addComIds, addNames, addPrices,
-                    Count(addComIds), subComIds, subNames, Count(subComIds), discount, mealName, workerName, workerId, regId);
+                    + " values (seq_booking_addandremoveitem.nextval, ?, ?, 0, ?, ?, ?, ?, ?, ?, ?, (select nvl(sum(price), 0) from tj_person_meal where reg_id = ?),"
+                    + " (select nvl(sum(pay_price), 0) from tj_person_meal where reg_id = ?), ?, ?, ?, ?, sysdate)", regId, barcode, addComIds, addNames, addPrices,
+                    Count(addComIds), subComIds, subNames, Count(subComIds), regId, regId, discount, mealName, workerName, workerId);
                 return count;
             });
         }
