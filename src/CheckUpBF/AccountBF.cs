@@ -624,7 +624,8 @@ namespace CheckUpBF
         /// sf_pay_detail in that way of paying, and the charge's paid sum and state (1 paid in full,
         /// 2 in part). Refused with the reason in errorString where the charge is paid already, the
         /// money is more than is left, or a refund is more than the registration (or group) paid. direction 1 is money in; the registration and kind of
-        /// person are those the cashier looked up (0 when looked up by account).
+        /// person are those the cashier looked up (0 when looked up by account). The cashier passes
+        /// direction 1 for both, so a refund's line is told by its kind and kept as money paid out.
         /// </summary>
         public bool InsertAccountMoneyDetail(int accountId, int payKindId, int workerId, int direction, decimal money, string memo, int payTypeId, int tableRecordId,
             int isReceive, int accountShouldPayId, int payModeId, string cardCode, ref string errorString, string kdDoctor, int regId = 0, int personType = 0)
@@ -654,7 +655,7 @@ namespace CheckUpBF
                 return false;
             }
             query.execSql("insert into sf_pay_detail (pay_detail_id, check_pay_id, pay_mode_id, pay_money, card_code, pay_memo, kd_doctor, create_by, create_time)"
-                + " values (seq_sf_pay_detail.nextval, ?, ?, ?, ?, ?, ?, ?, sysdate)", tableRecordId, payModeId, money * direction, cardCode, memo, kdDoctor, workerId);
+                + " values (seq_sf_pay_detail.nextval, ?, ?, ?, ?, ?, ?, ?, sysdate)", tableRecordId, payModeId, payTypeId == 2 || payTypeId == 4 ? -money * direction : money * direction, cardCode, memo, kdDoctor, workerId);
             query.execSql("update sf_check_pay set pay_price = ?, is_pay_all = ?, modify_by = ?, modify_time = sysdate where check_pay_id = ?",
                 paid + money, paid + money >= should ? 1 : 2, workerId, tableRecordId);
             errorString = "";

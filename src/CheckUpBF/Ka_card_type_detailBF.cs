@@ -11,10 +11,10 @@ namespace CheckUpBF
     {
         QueryBF query = new QueryBF();
 
-        /// <summary>The cards that match the where-clause fragment (on t, starting with " and ").</summary>
+        /// <summary>The cards that match the where-clause fragment (on t, starting with " and "); MONEY is the money left, as NOWMONEY.</summary>
         public DataTable GetCarToQueryAll(string sqlWhere)
         {
-            return query.GetTable("select t.*, t.now_money nowmoney, k.card_type_name katype from ka_card_type_detail t"
+            return query.GetTable("select t.*, t.now_money nowmoney, t.now_money money, k.card_type_name katype from ka_card_type_detail t"
                 + " left join ka_card_type k on k.card_type_id = t.card_type_id where 1 = 1 " + sqlWhere + " order by t.card_type_detail_id");
         }
     

@@ -51,6 +51,20 @@ namespace CheckUpManager5.Tests.AreaI
             Desk.Enter(f, "barEditResult_KeyDown");
         }
 
+        /// <summary>A member card of that balance in use, and the cashier's screen with the barcode looked up and the card chosen to pay with.</summary>
+        FrmClientPay ByCard(string barcode, string card, decimal balance)
+        {
+            q.execSql("insert into ka_card_type_detail (card_type_detail_id, card_code, card_state, card_money, now_money) values (seq_ka_card_type_detail.nextval, ?, 1, ?, ?)", card, balance, balance);
+            FrmClientPay f = Open();
+            using (new MessageBoxes())
+            {
+                LookUp(f, barcode);
+                Desk.Get<LookUpEdit>(f, "lueZFFS").EditValue = 3;
+            }
+            Desk.Get<ButtonEdit>(f, "txtKPCODE").Text = card;
+            return f;
+        }
+
         [Fact]
         public void APersonsChargeIsPaidInCash()
         {
@@ -112,14 +126,7 @@ namespace CheckUpManager5.Tests.AreaI
             string barcode = Desk.Register("收费乙");
             int pay = Charge(barcode, 1, 120);
             string card = "HYK" + pay;
-            q.execSql("insert into ka_card_type_detail (card_type_detail_id, card_code, card_state, card_money, now_money) values (seq_ka_card_type_detail.nextval, ?, 1, 500, 500)", card);
-            FrmClientPay f = Open();
-            using (new MessageBoxes())
-            {
-                LookUp(f, barcode);
-                Desk.Get<LookUpEdit>(f, "lueZFFS").EditValue = 3;
-            }
-            Desk.Get<ButtonEdit>(f, "txtKPCODE").Text = card;
+            FrmClientPay f = ByCard(barcode, card, 500);
             Assert.Contains("增加记录成功!", Pay(f));
             Assert.Equal("380.00", q.GetScalar("select now_money from ka_card_type_detail where card_code = ?", card));
             Assert.Equal("消费", q.GetScalar("select log_kind from ka_card_log where card_code = ?", card));
@@ -133,14 +140,7 @@ namespace CheckUpManager5.Tests.AreaI
             string barcode = Desk.Register("收费丙");
             int pay = Charge(barcode, 1, 120);
             string card = "HYK" + pay;
-            q.execSql("insert into ka_card_type_detail (card_type_detail_id, card_code, card_state, card_money, now_money) values (seq_ka_card_type_detail.nextval, ?, 1, 100, 100)", card);
-            FrmClientPay f = Open();
-            using (new MessageBoxes())
-            {
-                LookUp(f, barcode);
-                Desk.Get<LookUpEdit>(f, "lueZFFS").EditValue = 3;
-            }
-            Desk.Get<ButtonEdit>(f, "txtKPCODE").Text = card;
+            FrmClientPay f = ByCard(barcode, card, 100);
             Assert.Contains("卡内余额不足", Pay(f));
             q.execSql("update ka_card_type_detail set now_money = 500, card_state = 2 where card_code = ?", card);
             Assert.Contains("不能使用", Pay(f));
@@ -205,6 +205,31 @@ namespace CheckUpManager5.Tests.AreaI
             Desk.Get<TextEdit>(f, "txtFKJE").Text = "50";
             Assert.Contains("增加记录成功!", Pay(f));
             Assert.Equal("1", q.GetScalar("select is_pay_all from sf_check_pay where check_pay_id = ?", refund));
+            Assert.Equal("-50.00", q.GetScalar("select pay_money from sf_pay_detail where check_pay_id = ?", refund));
+            f.Close();
+        }
+
+        [Fact]
+        public void TwoLinesOfOneCardAboveItsBalanceAreRefusedWithTheBalance()
+        {
+            string barcode = Desk.Register("收费壬");
+            int pay = Charge(barcode, 1, 80);
+            Charge(barcode, 1, 60);
+            string card = "HYK" + pay;
+            FrmClientPay f = ByCard(barcode, card, 100);
+            Desk.Get<CheckEdit>(f, "checkEdit2").Checked = false;
+            using (MessageBoxes boxes = new MessageBoxes(DialogResult.Yes))
+            {
+                for (int row = 0; row < 2; row++)
+                {
+                    Desk.Get<GridView>(f, "gridView3").FocusedRowHandle = row;
+                    Desk.Call(f, "gridView3_Click");
+                    Desk.Call(f, "btnAddTmpAccount_Click");
+                }
+                Desk.Call(f, "btnAddAccount_Click");
+                Assert.Contains("卡内余额不足！卡内余额为：100", boxes.All);
+            }
+            Assert.Equal(0, q.GetInt("select count(*) from sf_pay_detail where card_code = ?", card));
             f.Close();
         }
 
