@@ -1,3 +1,4 @@
+using System.Data;
 using System.Windows.Forms;
 using CheckUpBF;
 using CheckUpManager5.Tests.AreaC;
@@ -72,6 +73,21 @@ namespace CheckUpManager5.Tests.AreaI
             Save(f);
             Assert.Equal(600m, decimal.Parse(q.GetScalar("select now_money from ka_card_type_detail where card_code = ?", code)));
             Assert.Equal(1, q.GetInt("select count(*) from ka_card_type_detail where card_code = ?", code));
+            f.Close();
+        }
+
+        [Fact]
+        public void TheScreenOffersTheSalesmanOfAFreshDatabaseAndACardSavedIsInUse()
+        {
+            string code = Code();
+            FrmSCarCreate f = Open();
+            DataTable takers = (DataTable)Desk.Get<LookUpEdit>(f, "cmbLkr").Properties.DataSource;
+            Assert.Single(takers.Select("WORKER_NAME = 'ywy'"));
+            Desk.Get<ButtonEdit>(f, "txtKcode").Text = code;
+            Desk.Get<TextEdit>(f, "txtMoney").Text = "100";
+            Desk.Get<TextEdit>(f, "txtAccountMoney").Text = "100";
+            Assert.Contains("保存卡信息成功", Save(f));
+            Assert.Equal("1", q.GetScalar("select card_state from ka_card_type_detail where card_code = ?", code));
             f.Close();
         }
 
