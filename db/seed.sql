@@ -185,9 +185,10 @@ insert into ka_card_type (card_type_id, card_type_name, persons, place) values (
 insert into jb_sex_lst (sex_id, sex_name, pym, place) values (1, '男', 'N', 1);
 insert into jb_sex_lst (sex_id, sex_name, pym, place) values (2, '女', 'N', 2);
 insert into jb_sex_lst (sex_id, sex_name, pym, place) values (0, '不限', 'BX', 3);
-insert into kh_marriage_type (marriage_type_id, marriage_type_name, pym, place) values (1, '未婚', 'WH', 1);
-insert into kh_marriage_type (marriage_type_id, marriage_type_name, pym, place) values (2, '已婚', 'YH', 2);
-insert into kh_marriage_type (marriage_type_id, marriage_type_name, pym, place) values (0, '不限', 'BX', 3);
+insert into jb_sex_lst (sex_id, sex_name, pym, place) values (3, '通用', 'TY', 4);
+insert into kh_marriage_type (marriage_type_id, marriage_type_name, pym, place) values (1, '未婚', 'WH', 2);
+insert into kh_marriage_type (marriage_type_id, marriage_type_name, pym, place) values (2, '已婚', 'YH', 3);
+insert into kh_marriage_type (marriage_type_id, marriage_type_name, pym, place) values (0, '不限', 'BX', 1);
 insert into kh_nation_type (nation_type_id, nation_type_name, pym, place) values (1, '汉族', 'HZ', 1);
 insert into kh_nation_type (nation_type_id, nation_type_name, pym, place) values (0, '不清楚', 'BQC', 99);
 insert into kh_country_type (country_type_id, country_type_name, pym, place) values (1, '中国', 'ZG', 1);

@@ -38,8 +38,8 @@ namespace CheckUpBF
         /// <summary>
         /// Registers the client (cid) in the group's batch (RegBF.PersonReg2: the combos comIds with
         /// their names, discounts and prices, the meal, the clerk, the work type) under the barcode
-        /// given (a booking's) or a new one (newBarcode); the group's charge checkPayId pays for it.
-        /// Returns the reg_id as text, "" with errorMessage set when it fails.
+        /// given (a booking's) or a new one (newBarcode); the group's charge checkPayId pays for it
+        /// (ChargeToGroup). Returns the reg_id as text, "" with errorMessage set when it fails.
         /// </summary>
         public string InsertClient_discount_pay(int checkPayId, string comNames, string discounts, string prices, string workerName, decimal payPrice, decimal shouldPay,
             decimal mealDiscount, int batchId, int cid, string barcode, int tradeTypeId, int workerId, string memo, string cardCode, decimal regDiscount, string comIds,
@@ -56,9 +56,15 @@ namespace CheckUpBF
             }
             if (regId != 0 && errorMessage == "")
             {
-                errorMessage = query.Run("update sf_check_pay set reg_id = ? where check_pay_id = ?", regId, checkPayId);
+                errorMessage = ChargeToGroup(regId, checkPayId);
             }
             return errorMessage == "" ? regId.ToString() : "";
+        }
+
+        /// <summary>The group's charge checkPayId becomes what the member's registration costs the group (pay type 团体, 2); "" when done, else why not.</summary>
+        public string ChargeToGroup(int regId, int checkPayId)
+        {
+            return query.Run("update sf_check_pay set reg_id = ?, pay_type_id = 2 where check_pay_id = ?", regId, checkPayId);
         }
 
         /// <summary>

@@ -63,7 +63,7 @@ namespace ExcelFormat
                     continue;
                 }
                 names[name] = names.ContainsKey(name) ? names[name] + 1 : 1;
-                if (MealId(Text(row, "套餐名称")) == 0)
+                if (MealId(Text(row, "套餐名称"), groupId, 0) == 0)
                 {
                     msg.AppendLine(string.Format("第{0}行：{1} 的套餐“{2}”不存在", i + 1, name, Text(row, "套餐名称")));
                     caninsert = false;
@@ -117,7 +117,7 @@ namespace ExcelFormat
             return userDT.Rows.Count;
         }
 
-        /// <summary>为一行的人建预约登记（状态 22 预约）和套餐的组合，返回登记号</summary>
+        /// <summary>为一行的人建预约登记（状态 22 预约）和套餐的组合，并建团体为其付费的收费记录（缴费类型 团体），返回登记号</summary>
         private int Book(DataRow row, int groupId, int batchId, int tradeTypeId)
         {
             DateTime birthday = Birthday(row);
@@ -129,11 +129,23 @@ namespace ExcelFormat
             query.execSql("insert into tj_person_meal (person_meal_id, reg_id, meal_id, meal_name, com_id, com_name, price, pay_price, discount, is_pay, create_by, create_time)"
                 + " select seq_tj_person_meal.nextval, ?, m.meal_id, m.meal_name, c.com_id, c.com_name, c.com_price, mc.pay_price, mc.discount, 0, ?, sysdate"
                 + " from tc_meal_com mc, tc_meal m, tc_com c where m.meal_id = mc.meal_id and c.com_id = mc.com_id and mc.meal_id = ?",
-                regId, workerId, MealId(Text(row, "套餐名称")));
+                regId, workerId, MealId(Text(row, "套餐名称"), groupId, batchId));
             string clerk = Text(row, "业务员编码");
             if (clerk != "")
             {
                 query.execSql("insert into tj_reg_clerk (reg_id, clerk_code, clerk_name) select ?, worker_name, real_name from jb_worker_lst where worker_name = ?", regId, clerk);
+            }
+            int checkPayId;
+            string error;
+            new Ins_tt_group_sf_payBF().Insert(out checkPayId, groupId, workerId, 2,
+                StaticTool.ToDecimal(query.GetScalar("select nvl(sum(pay_price), 0) from tj_person_meal where reg_id = ?", regId)), batchId, out error, workerId);
+            if (error == "")
+            {
+                error = new Ins_tt_group_tj_registBF().ChargeToGroup(regId, checkPayId);
+            }
+            if (error != "")
+            {
+                throw new Exception(error);
             }
             return regId;
         }
@@ -172,9 +184,11 @@ namespace ExcelFormat
             return byAge ? CommonAccess.BirAndAgeBF.AgeToBir(StaticTool.ToInt(Text(row, "年龄"))) : Convert.ToDateTime(Text(row, "出生日期"));
         }
 
-        private int MealId(string mealName)
+        /// <summary>团体（及批次，0 为任一批次）中在用的该名称的套餐，没有时为 0</summary>
+        private int MealId(string mealName, int groupId, int batchId)
         {
-            return query.GetInt("select meal_id from tc_meal where meal_name = ? and use_state_id = 1", mealName);
+            return query.GetInt("select nvl(max(meal_id), 0) from tc_meal where meal_name = ? and use_state_id = 1 and group_id = ? and (? = 0 or gr_batch_id = ?)",
+                mealName, groupId, batchId, batchId);
         }
 
         private int TradeTypeId(string name)

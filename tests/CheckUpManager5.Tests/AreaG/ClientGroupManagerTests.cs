@@ -134,5 +134,31 @@ namespace CheckUpManager5.Tests.AreaG
             }
             Assert.True(new Tt_groupsBF().GetZybUpState(group));
         }
+
+        [Fact]
+        public void PeopleImportedOntoAMealForBothSexesAndAnyMarriageAreCountedAndChargedToTheGroup()
+        {
+            int group = Desk.Group("通用导入团体");
+            int batch = Groups.BatchWithMeal(group, "通用导入套餐", 3);
+            string ccode = q.GetScalar("select c.ccode from kh_client c join tj_regist r on r.cid = c.cid where r.barcode = ?", Desk.Register("通用甲"));
+            using (var boxes = new MessageBoxes().On<FrmInputByGroup2>(d => d.BeginInvoke((System.Action)(() =>
+            {
+                Desk.Get<LookUpEdit>(d, "lookUp_Gr_Batch").EditValue = batch;
+                Desk.Call(d, "barFromDB_ItemClick", d, null);
+                Groups.ChooseOnRecord(FrmGroupImportFromData_New2.Init_FrmGroupImportFromData_New(0), ccode);
+                Groups.Matched(d);
+                Desk.Get<DevExpress.XtraBars.BarEditItem>(d, "barEditRadioGroup").EditValue = 0;
+                Desk.Call(d, "barInsertUser_ItemClick", d, null);
+                if (d.Visible) d.Close();
+            }))))
+            using (ClientGroupManager f = Open(group))
+            {
+                Desk.Call(f, "分组导入人员ToolStripMenuItem_Click");
+                Assert.Contains("已成功导入1人", boxes.All);
+            }
+            int reg = q.GetInt("select r.reg_id from tj_regist r join kh_client c on c.cid = r.cid where c.ccode = ? and r.reg_group_code = ? and r.gr_batch_id = ?", ccode, group, batch);
+            Assert.Equal("通用导入套餐", q.GetScalar("select max(meal_name) from tj_person_meal where reg_id = ?", reg));
+            Assert.Equal("10.00|2", q.GetScalar("select should_pay || '|' || pay_type_id from sf_check_pay where reg_id = ? and group_id = ? and gr_batch_id = ?", reg, group, batch));
+        }
     }
 }

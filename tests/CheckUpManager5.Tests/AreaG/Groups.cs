@@ -44,14 +44,14 @@ namespace CheckUpManager5.Tests.AreaG
             AreaC.Desk.Call(form, handler, tree, new MouseEventArgs(MouseButtons.Left, 1, cell.Right - 3, cell.Top + cell.Height / 2, 0));
         }
 
-        /// <summary>A batch of the group with a meal for men of 18 to 60 of the grade 普通 (the combo 一般检查); the batch's id.</summary>
-        internal static int BatchWithMeal(int group, string meal)
+        /// <summary>A batch of the group with a meal for men (or the sex given, as the meal editor stores it: 3 通用) of 18 to 60, of any marriage, of the grade 普通 (the combo 一般检查 at 10); the batch's id.</summary>
+        internal static int BatchWithMeal(int group, string meal, int sex = 1)
         {
             int batch = q.GetInt("select seq_tt_gr_batch.nextval from dual");
             q.execSql("insert into tt_gr_batch (gr_batch_id, group_id, batch_name, start_time, end_time) values (?, ?, ?, sysdate, sysdate + 30)", batch, group, meal + "批");
             int mealId = q.GetInt("select seq_tc_meal.nextval from dual");
-            q.execSql("insert into tc_meal (meal_id, meal_name, applysex, marriage_type_id, client_class_id, age_start, age_end, group_id, gr_batch_id, price) values (?, ?, 1, 1, 1, 18, 60, ?, ?, 10)",
-                mealId, meal, group, batch);
+            q.execSql("insert into tc_meal (meal_id, meal_name, applysex, marriage_type_id, client_class_id, age_start, age_end, group_id, gr_batch_id, price) values (?, ?, ?, 0, 1, 18, 60, ?, ?, 10)",
+                mealId, meal, sex, group, batch);
             q.execSql("insert into tc_meal_com (meal_id, com_id, price, pay_price) values (?, 1, 10, 10)", mealId);
             return batch;
         }

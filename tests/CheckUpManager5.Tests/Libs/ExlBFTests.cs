@@ -24,7 +24,7 @@ namespace CheckUpManager5.Tests.Libs
             batchId = q.GetInt("select seq_tt_gr_batch.nextval from dual");
             q.execSql("insert into tt_gr_batch (gr_batch_id, group_id, batch_name) values (?, ?, '第一批')", batchId, groupId);
             int meal = q.GetInt("select seq_tc_meal.nextval from dual");
-            q.execSql("insert into tc_meal (meal_id, meal_name, use_state_id) values (?, ?, 1)", meal, "入职套餐" + tag);
+            q.execSql("insert into tc_meal (meal_id, meal_name, use_state_id, group_id, gr_batch_id) values (?, ?, 1, ?, ?)", meal, "入职套餐" + tag, groupId, batchId);
             foreach (string com in new[] { "血常规", "胸片" })
             {
                 int comId = q.GetInt("select seq_tc_com.nextval from dual");
