@@ -231,7 +231,7 @@ insert into xm_item_kind (item_kind_id, item_kind_name, place) values (1, '普�
 insert into xm_note_type (note_type_id, note_type_name, place) values (1, '科室类型', 1);
 insert into xm_note_type (note_type_id, note_type_name, place) values (2, '科室', 2);
 insert into xm_note_type (note_type_id, note_type_name, place) values (9, '科室项目', 3);
-insert into xm_result_type (result_type_id, result_type_name, place) values (1, '数值', 1);
+insert into xm_result_type (result_type_id, result_type_name, place) values (1, '字符', 1);
 insert into xm_result_type (result_type_id, result_type_name, place) values (2, '文本', 2);
 insert into xm_right_key_type (right_key_type_id, right_key_type_name, place) values (1, '默认', 1);
 insert into xm_window_type (window_type_id, window_type_name, place) values (1, '普通录入', 1);
@@ -306,13 +306,13 @@ insert into jb_department_lst (depa_id, depa_name, pym, place) values (3, '检�
 insert into xm_item (item_id, item_name, father, note_type_id, pym, place, depa_id) values (1, '一般检查', 0, 2, 'YBJC', 1, 1);
 insert into xm_item (item_id, item_name, father, note_type_id, pym, place, depa_id) values (2, '内科', 0, 2, 'NK', 2, 2);
 insert into xm_item (item_id, item_name, father, note_type_id, pym, place, depa_id) values (3, '检验科', 0, 2, 'JYK', 3, 3);
-insert into xm_item (item_id, item_name, father, note_type_id, pym, unit, place, depa_id) values (11, '身高', 1, 9, 'SG', 'cm', 1, 1);
-insert into xm_item (item_id, item_name, father, note_type_id, pym, unit, place, depa_id) values (12, '体重', 1, 9, 'TZ', 'kg', 2, 1);
+insert into xm_item (item_id, item_name, father, note_type_id, pym, unit, result_type_id, place, depa_id) values (11, '身高', 1, 9, 'SG', 'cm', 3, 1, 1);
+insert into xm_item (item_id, item_name, father, note_type_id, pym, unit, result_type_id, place, depa_id) values (12, '体重', 1, 9, 'TZ', 'kg', 3, 2, 1);
 insert into xm_item (item_id, item_name, father, note_type_id, pym, unit, place, depa_id) values (13, '血压', 1, 9, 'XY', 'mmHg', 3, 1);
 insert into xm_item (item_id, item_name, father, note_type_id, pym, place, depa_id) values (21, '心脏', 2, 9, 'XZ', 1, 2);
 insert into xm_item (item_id, item_name, father, note_type_id, pym, place, depa_id) values (22, '肝脏', 2, 9, 'GZ', 2, 2);
-insert into xm_item (item_id, item_name, father, note_type_id, pym, unit, place, depa_id) values (31, '白细胞', 3, 9, 'BXB', '10^9/L', 1, 3);
-insert into xm_item (item_id, item_name, father, note_type_id, pym, unit, place, depa_id) values (32, '红细胞', 3, 9, 'HXB', '10^12/L', 2, 3);
+insert into xm_item (item_id, item_name, father, note_type_id, pym, unit, result_type_id, place, depa_id) values (31, '白细胞', 3, 9, 'BXB', '10^9/L', 3, 1, 3);
+insert into xm_item (item_id, item_name, father, note_type_id, pym, unit, result_type_id, place, depa_id) values (32, '红细胞', 3, 9, 'HXB', '10^12/L', 3, 2, 3);
 insert into cx_bar_group (bar_gr_id, bar_gr_name, bar_gr_type_id, pym, place) values (1, '血常规管', 1, 'XCGG', 1);
 insert into tc_com (com_id, com_name, com_type_id, ksname_id, com_price, com_m_price, pym, place) values (1, '一般检查', 2, 1, 10, 10, 'YBJC', 1);
 insert into tc_com (com_id, com_name, com_type_id, ksname_id, com_price, com_m_price, pym, place) values (2, '内科检查', 2, 2, 20, 20, 'NKJC', 2);
@@ -339,7 +339,7 @@ insert into cx_bar_gr_type (bar_gr_type_id, bar_gr_type_name, place) values (1, 
 insert into cx_bar_gr_type (bar_gr_type_id, bar_gr_type_name, place) values (2, '尿', 2);
 insert into cx_bar_gr_type (bar_gr_type_id, bar_gr_type_name, place) values (3, '便', 3);
 insert into cx_bar_gr_type (bar_gr_type_id, bar_gr_type_name, place) values (4, '白带', 4);
-insert into xm_result_type (result_type_id, result_type_name, place) values (3, '整数', 3);
+insert into xm_result_type (result_type_id, result_type_name, place) values (3, '数值', 3);
 insert into xm_result_type (result_type_id, result_type_name, place) values (4, '小数', 4);
 insert into bb_datasheet_type_lst (datasheet_type_id, datasheet_type_name, father, pym, place, can_del, create_by, create_time, modify_by, modify_time) values (1, '报表分类', 0, 'BBFL', 1, 0, 6, sysdate, 6, sysdate);
 

@@ -1350,10 +1350,10 @@ namespace CheckUpBF
             SetValue("是否在保存体检时弹出所有异常描述的窗口", value ? "1" : "0", workID);
         }
 
-        /// <summary>体检录入: the text of the entry screens' pop-up.</summary>
+        /// <summary>体检录入: the text of the entry screens' pop-up; "" for none (the settings screen stores none as a space).</summary>
         public string GET_TJLR_TanChuWenZi()
         {
-            return GetValue("体检录入弹出框文字");
+            return GetValue("体检录入弹出框文字").Trim();
         }
 
         /// <summary>体检录入: stores the text of the entry screens' pop-up.</summary>

@@ -88,9 +88,29 @@ namespace CheckUpManager5.Tests.AreaD
             using (MessageBoxes boxes = Enter(f, "120/80", "七十二"))
             {
                 f.Close();
-                Assert.Contains("检查项目：心率，错误：检查描述格式不正确；提示：应输入的格式为：整数", boxes.All);
+                Assert.Contains("检查项目：心率，错误：检查描述格式不正确；提示：应输入的格式为：数值", boxes.All);
             }
             Assert.Equal("0:,0:", Results());
+        }
+
+        [Fact]
+        public void AResultOutsideTheRangeOfANumericItemIsSavedAbnormalWithItsArrowAndNoEmptyBox()
+        {
+            d.Q.execSql("update xm_item set result_type_id = (select result_type_id from xm_result_type where result_type_name = '数值') where item_id = ?", d.RateId);
+            d.Q.execSql("insert into xm_range (range_id, item_id, person_id, ck_down, ck_up, use_state_id) select seq_xm_range.nextval, ?, person_id, 50, 80, 1 from xm_person where sex_id = 0", d.RateId);
+            FrmKsCheck f = new FrmKsCheck(EntryData.Admin(), new Jb_worker_lstBE());
+            using (MessageBoxes boxes = Enter(f, "120/80", "", form =>
+            {
+                GridView items = EntryData.Field<GridView>(form, "gvCheckItem");
+                items.FocusedRowHandle = 1;
+                items.SetRowCellValue(1, "CHECK_RUSULT", "95");
+            }))
+            {
+                Assert.Equal("提示信息：保存成功！", EntryData.Field<DevExpress.XtraEditors.LabelControl>(f, "labMessage").Text);
+                Assert.Empty(boxes.Texts);
+                f.Close();
+            }
+            Assert.Equal("2|↑", d.Q.GetScalar("select check_result_flag_id || '|' || result_state from tj_check_item where reg_id = ? and item_id = ?", d.RegId, d.RateId));
         }
 
         [Fact]
