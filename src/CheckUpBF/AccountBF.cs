@@ -280,7 +280,7 @@ namespace CheckUpBF
         /// the group settled (总团体) and a condition on the charge p follow.
         /// </summary>
         const string GroupCharges = "select p.check_pay_id 收费编号, ? 总团体, g.group_name 团体, b.batch_name 批次,"
-            + " case when p.reg_id is null then '团体' else '个人' end 类型, r.barcode 预约编号, r.reg_id 登记ID, c.name 姓名,"
+            + " case when p.group_id is null then '个人' else '团体' end 类型, r.barcode 预约编号, r.reg_id 登记ID, c.name 姓名,"
             + " t.pay_type_name 缴费类型, p.should_pay 收费价格, p.create_time 发生时间"
             + " from sf_check_pay p left join tj_regist r on r.reg_id = p.reg_id left join kh_client c on c.cid = r.cid"
             + " left join tt_groups g on g.group_id = nvl(p.group_id, r.reg_group_code) left join tt_gr_batch b on b.gr_batch_id = nvl(p.gr_batch_id, r.gr_batch_id)"
@@ -430,12 +430,20 @@ namespace CheckUpBF
                 + " left join jb_worker_lst w on w.worker_id = d.create_by) v where 1 = 1 " + sqlWhere + " order by 收费ID, 收款时间");
         }
 
-        /// <summary>The payments against groups' charges (a batch's, without a registration); a condition on PAY_TIME follows.</summary>
+        /// <summary>
+        /// The payments against groups' charges (those a group owes, a member's too), and what the
+        /// group settlements took way by way (under the settlement's first charge); a condition on
+        /// PAY_TIME follows.
+        /// </summary>
         const string GroupPayments = "select * from (select p.check_pay_id 收费ID, g.group_name 团体名称, t.pay_type_name 缴费类型, o.pay_mode_name 支付方式,"
             + " d.pay_money 实收价, d.card_code 票据号, d.create_time 收款时间, d.create_time pay_time"
             + " from sf_check_pay p inner join sf_pay_detail d on d.check_pay_id = p.check_pay_id left join tt_groups g on g.group_id = p.group_id"
             + " left join sf_pay_type t on t.pay_type_id = p.pay_type_id left join sf_pay_mode o on o.pay_mode_id = d.pay_mode_id"
-            + " where p.reg_id is null) v where 1 = 1 ";
+            + " where p.group_id is not null"
+            + " union all select p.check_pay_id, s.group_name, t.pay_type_name, o.pay_mode_name, m.pay_money, m.card_code, m.create_time, m.create_time"
+            + " from sf_group_pay_mode m inner join sf_group_pay s on s.group_pay_id = m.group_pay_id"
+            + " inner join sf_check_pay p on p.check_pay_id = (select min(x.check_pay_id) from sf_group_pay_detail x where x.group_pay_id = m.group_pay_id)"
+            + " left join sf_pay_type t on t.pay_type_id = p.pay_type_id left join sf_pay_mode o on o.pay_mode_id = m.pay_mode_id) v where 1 = 1 ";
 
         /// <summary>The payments against groups' charges, one by one; a where-clause fragment on PAY_TIME follows.</summary>
         public DataTable getGRDetailByGrPayID(string sqlWhere)
@@ -451,8 +459,9 @@ namespace CheckUpBF
         }
 
         /// <summary>
-        /// The groups' charges paid (in full or in part), with the batch, its people (人数) and meals,
-        /// what is charged (原价) and paid (实收价); a where-clause fragment on CREATE_TIME follows.
+        /// The groups' charges (a member's too) paid at the cashier or by a settlement, in full or in
+        /// part, with the batch, its people (人数) and meals, what is charged (原价) and paid (实收价); a
+        /// where-clause fragment on CREATE_TIME follows.
         /// </summary>
         public DataTable GetSFForJF(string sqlWhere)
         {
@@ -462,7 +471,7 @@ namespace CheckUpBF
                 + " (select count(*) from tj_regist r where r.gr_batch_id = p.gr_batch_id) 人数, p.memo 检查项目, p.should_pay 原价, p.pay_price 实收价,"
                 + " p.create_time 收款时间, p.create_time"
                 + " from sf_check_pay p left join tt_groups g on g.group_id = p.group_id left join tt_gr_batch b on b.gr_batch_id = p.gr_batch_id"
-                + " left join sf_pay_type t on t.pay_type_id = p.pay_type_id where p.reg_id is null and nvl(p.pay_price, 0) <> 0) v where 1 = 1 " + sqlWhere + " order by 收费ID");
+                + " left join sf_pay_type t on t.pay_type_id = p.pay_type_id where p.group_id is not null and nvl(p.pay_price, 0) <> 0) v where 1 = 1 " + sqlWhere + " order by 收费ID");
         }
 
         /// <summary>The names of the people of the group charge's batch, joined by 、.</summary>

@@ -90,6 +90,38 @@ namespace CheckUpManager5.Tests.AreaG
     
 
         [Fact]
+        public void AnImportedMembersChargeIsSettledAsTheGroupsAndListedAmongTheGroupsPayments()
+        {
+            int group = Desk.Group("已结账团体");
+            int batch = Groups.BatchWithMeal(group, "已结账套餐");
+            DataTable sheet = new DataTable();
+            foreach (string column in new[] { "姓名", "性别", "年龄", "套餐名称" }) sheet.Columns.Add(column);
+            sheet.Rows.Add("结账丙", "男", "40", "已结账套餐");
+            new ExcelFormat.ExlBF(true, 6, 1).importExcel_New(group, sheet, batch);
+            using (var boxes = new MessageBoxes(DialogResult.Yes))
+            using (FrmGroupAccountEnd f = Open(group))
+            {
+                Assert.StartsWith("团体：1笔，10.00元", Desk.Get<MemoEdit>(f, "memPayCount").Text);
+                Pay(f, "10");
+                Desk.Call(f, "btnAddAccount_Click");
+                Assert.Contains("本次结账成功", boxes.All);
+            }
+            int charge = q.GetInt("select check_pay_id from sf_check_pay where group_id = ?", group);
+            using (FrmGroupYSF paid = new FrmGroupYSF())
+            {
+                paid.Show();
+                Desk.Call(paid, "simpleButton1_Click", null, System.EventArgs.Empty);
+                DataRow row = ((DataTable)Desk.Get<DevExpress.XtraGrid.GridControl>(paid, "gridControl1").DataSource).Select("收费ID = " + charge)[0];
+                Assert.Equal("团体|10.00", row["缴费类型"] + "|" + row["实收价"]);
+                Desk.Get<CheckBox>(paid, "checkBox1").Checked = true;
+                Desk.Get<CheckBox>(paid, "checkBox4").Checked = true;
+                Desk.Call(paid, "simpleButton1_Click", null, System.EventArgs.Empty);
+                DataTable sums = (DataTable)Desk.Get<DevExpress.XtraGrid.GridControl>(paid, "gridControl1").DataSource;
+                Assert.Equal(10m, (decimal)sums.Select("团体名称 = '已结账团体' and 支付方式 = '现金'")[0]["汇总价"]);
+            }
+        }
+
+        [Fact]
         public void AMemberNotCheckedYetIsDeletedAndOneCheckedStays()
         {
             int group = Desk.Group("删人团体");
