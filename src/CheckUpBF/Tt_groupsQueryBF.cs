@@ -28,13 +28,13 @@ namespace CheckUpBF
                 : query.GetScalar("select max(meal_name) from tc_meal where group_id = ? and gr_batch_id = ?", groupId, batchId);
         }
 
-        /// <summary>The clients registered in the group's batch with their archive number, identity card and meal (MEAL_ID, MEAL_NAME, 套餐名称).</summary>
+        /// <summary>The clients registered in the group's batch (0: in none, as those moved to 个人) with their archive number, identity card and meal (MEAL_ID, MEAL_NAME, 套餐名称).</summary>
         public DataTable GetTT_Group_Batch_RegInClient(int groupId, int batchId)
         {
             return query.GetTable("select r.reg_id, r.barcode, c.cid, c.ccode, c.name, i.identity_card, m.meal_id, m.meal_name, m.meal_name 套餐名称"
                 + " from tj_regist r inner join kh_client c on c.cid = r.cid left join kh_client_info i on i.cid = c.cid"
                 + " left join (select reg_id, max(meal_id) meal_id, max(meal_name) meal_name from tj_person_meal group by reg_id) m on m.reg_id = r.reg_id"
-                + " where r.reg_group_code = ? and r.gr_batch_id = ? order by r.reg_id", groupId, batchId);
+                + " where r.reg_group_code = ? and nvl(r.gr_batch_id, 0) = ? order by r.reg_id", groupId, batchId);
         }
 
         /// <summary>

@@ -99,6 +99,8 @@ namespace CheckUpManager5.Tests.MenuScreens
                     Desk.Call(f, "btnRemove_Click");
                 }
                 Assert.Empty(Grid(f).Rows);
+                Desk.Get<DevExpress.XtraEditors.LookUpEdit>(f, "lkpGroup").EditValue = q.GetInt("select group_id from tt_groups where group_name = '个人'");
+                Assert.Single(Grid(f).Select("REG_ID = " + reg));
             }
             Assert.True(told);
             Assert.Equal("个人", q.GetScalar("select g.group_name from tj_regist r join tt_groups g on g.group_id = r.reg_group_code where r.reg_id = ?", reg));
