@@ -12,14 +12,16 @@ namespace CheckUpManager5
     /// <summary>
     /// 字典维护：the entries of one category of the general dictionary (wz_zdb), added and changed
     /// in FrmCanShuAcs. The caller's refresh runs after each change, so its lists take the new
-    /// entries.
+    /// entries. Named no category (""), it offers the dictionaries the occupational import reads
+    /// (ExlBF.importExcel_ZYB), one at a time.
     /// </summary>
     public class Frm_WZ_ZDB : XtraForm
     {
-        readonly int zdflbId;
+        int zdflbId;
         readonly Action refresh;
         readonly GridControl grdZdb = new GridControl();
         readonly GridView grvZdb = new GridView();
+        readonly LookUpEdit lkpCategory = new LookUpEdit { Width = 160 };
 
         public Frm_WZ_ZDB(string zdflbId, Action refresh)
         {
@@ -36,6 +38,27 @@ namespace CheckUpManager5
                 SimpleButton button = new SimpleButton { Text = caption };
                 button.Click += caption == "新增" ? new EventHandler(btnAdd_Click) : btnModify_Click;
                 buttons.Controls.Add(button);
+            }
+            if (zdflbId == "")
+            {
+                DataTable categories = new DataTable();
+                categories.Columns.Add("ID", typeof(int));
+                categories.Columns.Add("NAME", typeof(string));
+                categories.Rows.Add(10001, "工种");
+                categories.Rows.Add(10002, "车间");
+                categories.Rows.Add(10003, "类别");
+                categories.Rows.Add(10004, "有害因素");
+                categories.Rows.Add(10005, "职业禁忌");
+                lkpCategory.Properties.DataSource = categories;
+                lkpCategory.Properties.DisplayMember = "NAME";
+                lkpCategory.Properties.ValueMember = "ID";
+                lkpCategory.EditValueChanged += (s, e) =>
+                {
+                    this.zdflbId = StaticTool.ToInt(lkpCategory.EditValue);
+                    Bind();
+                };
+                lkpCategory.EditValue = 10001;
+                buttons.Controls.Add(lkpCategory);
             }
             Controls.Add(grdZdb);
             Controls.Add(buttons);

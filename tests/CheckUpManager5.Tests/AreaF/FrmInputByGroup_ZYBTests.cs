@@ -79,6 +79,27 @@ namespace CheckUpManager5.Tests.AreaF
             frm.Close();
         }
 
+        [Fact]
+        public void TheDictionaryViewedIsTheOneTheImportReads()
+        {
+            string factor = "粉尘" + data.GroupId;
+            data.Entry(10004, factor);
+            FrmInputByGroup_ZYB frm = Open();
+            int listed = 0;
+            using (new MessageBoxes().On<Frm_WZ_ZDB>(dictionary =>
+            {
+                EntryData.Field<LookUpEdit>(dictionary, "lkpCategory").EditValue = 10004;
+                DataTable entries = (DataTable)EntryData.Field<DevExpress.XtraGrid.GridControl>(dictionary, "grdZdb").DataSource;
+                listed = entries.Select("NAME = '" + factor + "'").Length;
+                dictionary.Close();
+            }))
+            {
+                EntryData.Call(frm, "btnViewDict_Click", null, null);
+            }
+            Assert.Equal(1, listed);
+            frm.Close();
+        }
+
         /// <summary>Waits for the check the import list runs on its own thread, answering its calls back.</summary>
         static void Checked(FrmInputByGroup_ZYB frm)
         {
