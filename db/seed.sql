@@ -196,8 +196,8 @@ insert into kh_country_type (country_type_id, country_type_name, pym, place) val
 insert into sf_pay_mode (pay_mode_id, pay_mode_name, pym, place) values (1, '现金', 'XJ', 1);
 insert into sf_pay_mode (pay_mode_id, pay_mode_name, pym, place) values (2, '银行卡', 'YHK', 2);
 insert into sf_pay_mode (pay_mode_id, pay_mode_name, pym, "KEY", place) values (3, '会员卡', 'HYK', 'HYK', 3);
-insert into sf_pay_type (pay_type_id, pay_type_name, pym, place) values (1, '个人', 'GR', 1);
-insert into sf_pay_type (pay_type_id, pay_type_name, pym, place) values (2, '团体', 'TT', 2);
+insert into sf_pay_type (pay_type_id, pay_type_name, pym, place) values (1, '收费', 'SF', 1);
+insert into sf_pay_type (pay_type_id, pay_type_name, pym, place) values (2, '退费', 'TF', 2);
 insert into sf_pay_type (pay_type_id, pay_type_name, pym, place) values (3, '加项', 'JX', 3);
 insert into sf_pay_type (pay_type_id, pay_type_name, pym, place) values (4, '退项', 'TX', 4);
 insert into tc_com_type (com_type_id, com_type_name, pym, place) values (1, '检验', 'JY', 1);

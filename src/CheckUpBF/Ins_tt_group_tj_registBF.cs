@@ -61,10 +61,10 @@ namespace CheckUpBF
             return errorMessage == "" ? regId.ToString() : "";
         }
 
-        /// <summary>The group's charge checkPayId becomes what the member's registration costs the group (pay type 团体, 2); "" when done, else why not.</summary>
+        /// <summary>The group's charge checkPayId becomes what the member's registration costs the group; "" when done, else why not.</summary>
         public string ChargeToGroup(int regId, int checkPayId)
         {
-            return query.Run("update sf_check_pay set reg_id = ?, pay_type_id = 2 where check_pay_id = ?", regId, checkPayId);
+            return query.Run("update sf_check_pay set reg_id = ? where check_pay_id = ?", regId, checkPayId);
         }
 
         /// <summary>

@@ -117,7 +117,7 @@ namespace ExcelFormat
             return userDT.Rows.Count;
         }
 
-        /// <summary>为一行的人建预约登记（状态 22 预约）和套餐的组合，并建团体为其付费的收费记录（缴费类型 团体），返回登记号</summary>
+        /// <summary>为一行的人建预约登记（状态 22 预约）和套餐的组合，并建团体为其付费的收费记录，返回登记号</summary>
         private int Book(DataRow row, int groupId, int batchId, int tradeTypeId)
         {
             DateTime birthday = Birthday(row);
@@ -137,7 +137,7 @@ namespace ExcelFormat
             }
             int checkPayId;
             string error;
-            new Ins_tt_group_sf_payBF().Insert(out checkPayId, groupId, workerId, 2,
+            new Ins_tt_group_sf_payBF().Insert(out checkPayId, groupId, workerId, 1,
                 StaticTool.ToDecimal(query.GetScalar("select nvl(sum(pay_price), 0) from tj_person_meal where reg_id = ?", regId)), batchId, out error, workerId);
             if (error == "")
             {

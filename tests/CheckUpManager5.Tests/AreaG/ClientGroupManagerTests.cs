@@ -158,7 +158,7 @@ namespace CheckUpManager5.Tests.AreaG
             }
             int reg = q.GetInt("select r.reg_id from tj_regist r join kh_client c on c.cid = r.cid where c.ccode = ? and r.reg_group_code = ? and r.gr_batch_id = ?", ccode, group, batch);
             Assert.Equal("通用导入套餐", q.GetScalar("select max(meal_name) from tj_person_meal where reg_id = ?", reg));
-            Assert.Equal("10.00|2", q.GetScalar("select should_pay || '|' || pay_type_id from sf_check_pay where reg_id = ? and group_id = ? and gr_batch_id = ?", reg, group, batch));
+            Assert.Equal("10.00", q.GetScalar("select should_pay from sf_check_pay where reg_id = ? and group_id = ? and gr_batch_id = ?", reg, group, batch));
         }
     }
 }

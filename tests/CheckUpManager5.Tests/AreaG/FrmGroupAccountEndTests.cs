@@ -112,7 +112,7 @@ namespace CheckUpManager5.Tests.AreaG
                 paid.Show();
                 Desk.Call(paid, "simpleButton1_Click", null, System.EventArgs.Empty);
                 DataRow row = ((DataTable)Desk.Get<DevExpress.XtraGrid.GridControl>(paid, "gridControl1").DataSource).Select("收费ID = " + charge)[0];
-                Assert.Equal("团体|10.00", row["缴费类型"] + "|" + row["实收价"]);
+                Assert.Equal("收费|10.00", row["缴费类型"] + "|" + row["实收价"]);
                 Desk.Get<CheckBox>(paid, "checkBox1").Checked = true;
                 Desk.Get<CheckBox>(paid, "checkBox4").Checked = true;
                 Desk.Call(paid, "simpleButton1_Click", null, System.EventArgs.Empty);
