@@ -407,6 +407,7 @@ insert into jb_ctrl_model (ctrl_mdl_id, ctrl_name, name_on_ctrl, father) select 
 insert into jb_ctrl_model (ctrl_mdl_id, ctrl_name, name_on_ctrl, father) select seq_jb_ctrl_model.nextval, 'barLargeButtonItem75', '批量审核', ctrl_mdl_id from jb_ctrl_model where ctrl_name = 'MainForm' and father = 0;
 insert into jb_ctrl_model (ctrl_mdl_id, ctrl_name, name_on_ctrl, father) select seq_jb_ctrl_model.nextval, 'barLargeButtonItem62', '排检明细', ctrl_mdl_id from jb_ctrl_model where ctrl_name = 'MainForm' and father = 0;
 insert into jb_ctrl_model (ctrl_mdl_id, ctrl_name, name_on_ctrl, father) select seq_jb_ctrl_model.nextval, 'barLargeButtonItem30', '排检情况', ctrl_mdl_id from jb_ctrl_model where ctrl_name = 'MainForm' and father = 0;
+insert into jb_ctrl_model (ctrl_mdl_id, ctrl_name, name_on_ctrl, father) select seq_jb_ctrl_model.nextval, 'barPaiJian', '排检', ctrl_mdl_id from jb_ctrl_model where ctrl_name = 'MainForm' and father = 0;
 insert into jb_ctrl_model (ctrl_mdl_id, ctrl_name, name_on_ctrl, father) select seq_jb_ctrl_model.nextval, 'barSubItem2', '团体管理', ctrl_mdl_id from jb_ctrl_model where ctrl_name = 'MainForm' and father = 0;
 insert into jb_ctrl_model (ctrl_mdl_id, ctrl_name, name_on_ctrl, father) select seq_jb_ctrl_model.nextval, 'barLargeButtonItem3', '团体客户管理', ctrl_mdl_id from jb_ctrl_model where ctrl_name = 'MainForm' and father = 0;
 insert into jb_ctrl_model (ctrl_mdl_id, ctrl_name, name_on_ctrl, father) select seq_jb_ctrl_model.nextval, 'barSubItem9', '团体信息', ctrl_mdl_id from jb_ctrl_model where ctrl_name = 'MainForm' and father = 0;

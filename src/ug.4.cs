@@ -25,5 +25,28 @@ namespace CheckUpManager5
             }
             return null;
         }
+
+        /// <summary>
+        /// 科室录入: with Config/zyb/usezyb on, the occupational department entry, as the registration
+        /// item then opens the occupational registration; otherwise the entry form Config/Form/tjlr picks.
+        /// </summary>
+        private void barLargeButtonItem10_ItemClick_1(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        {
+            if (!isUseZyb)
+            {
+                barLargeButtonItem10_ItemClick(sender, e);
+                return;
+            }
+            ZhiYeFrmCMKsCheck frmZhiYeKsCheck = new ZhiYeFrmCMKsCheck(this.jb_worker, this.jb_worker2, this);
+            frmZhiYeKsCheck.MdiParent = this;
+            frmZhiYeKsCheck.Show();
+        }
+
+        /// <summary>排检: the groups' check-up schedules, added and changed in FrmAddPaiJian.</summary>
+        private void barPaiJian_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        {
+            FormPaijian frm = new FormPaijian(jb_worker.Worker_id);
+            frm.Show();
+        }
     }
 }

@@ -37,6 +37,7 @@ namespace CheckUpManager5
             this.barLargeButtonItem75 = new DevExpress.XtraBars.BarLargeButtonItem();
             this.barLargeButtonItem62 = new DevExpress.XtraBars.BarLargeButtonItem();
             this.barLargeButtonItem30 = new DevExpress.XtraBars.BarLargeButtonItem();
+            this.barPaiJian = new DevExpress.XtraBars.BarLargeButtonItem();
             this.barSubItem1 = new DevExpress.XtraBars.BarSubItem();
             this.barLargeButtonItem3 = new DevExpress.XtraBars.BarLargeButtonItem();
             this.barButtonItem27 = new DevExpress.XtraBars.BarButtonItem();
@@ -329,6 +330,7 @@ namespace CheckUpManager5
             this.barLargeButtonItem75,
             this.barLargeButtonItem62,
             this.barLargeButtonItem30,
+            this.barPaiJian,
             this.barSubItem1,
             this.barLargeButtonItem3,
             this.barButtonItem27,
@@ -478,7 +480,7 @@ namespace CheckUpManager5
             this.barStaticItem3,
             this.barStaticItem2});
             this.barManager1.MainMenu = this.bar1;
-            this.barManager1.MaxItemId = 168;
+            this.barManager1.MaxItemId = 169;
             this.barManager1.StatusBar = this.bar3;
             // 
             // bar1
@@ -703,6 +705,14 @@ namespace CheckUpManager5
             this.barLargeButtonItem30.Visibility = DevExpress.XtraBars.BarItemVisibility.Never;
             this.barLargeButtonItem30.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.barLargeButtonItem30_ItemClick);
             // 
+            // barPaiJian
+            // 
+            this.barPaiJian.Caption = "排检";
+            this.barPaiJian.Id = 168;
+            this.barPaiJian.Name = "barPaiJian";
+            this.barPaiJian.Visibility = DevExpress.XtraBars.BarItemVisibility.Never;
+            this.barPaiJian.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.barPaiJian_ItemClick);
+            // 
             // barSubItem1
             // 
             this.barSubItem1.Caption = "前台管理";
@@ -726,6 +736,7 @@ namespace CheckUpManager5
             new DevExpress.XtraBars.LinkPersistInfo(this.barLargeButtonItem54),
             new DevExpress.XtraBars.LinkPersistInfo(this.barLargeButtonItem50),
             new DevExpress.XtraBars.LinkPersistInfo(this.barLargeButtonItem75),
+            new DevExpress.XtraBars.LinkPersistInfo(this.barPaiJian),
             new DevExpress.XtraBars.LinkPersistInfo(this.barLargeButtonItem62),
             new DevExpress.XtraBars.LinkPersistInfo(this.barLargeButtonItem30)});
             this.barSubItem1.Name = "barSubItem1";
@@ -925,7 +936,7 @@ namespace CheckUpManager5
             this.barLargeButtonItem10.Id = 42;
             this.barLargeButtonItem10.Name = "barLargeButtonItem10";
             this.barLargeButtonItem10.Visibility = DevExpress.XtraBars.BarItemVisibility.Never;
-            this.barLargeButtonItem10.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.barLargeButtonItem10_ItemClick);
+            this.barLargeButtonItem10.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.barLargeButtonItem10_ItemClick_1);
             // 
             // barLargeButtonItem11
             // 
@@ -2699,6 +2710,7 @@ namespace CheckUpManager5
         private DevExpress.XtraBars.BarLargeButtonItem barLargeButtonItem75;
         private DevExpress.XtraBars.BarLargeButtonItem barLargeButtonItem62;
         private DevExpress.XtraBars.BarLargeButtonItem barLargeButtonItem30;
+        private DevExpress.XtraBars.BarLargeButtonItem barPaiJian;
         private DevExpress.XtraBars.BarSubItem barSubItem1;
         private DevExpress.XtraBars.BarLargeButtonItem barLargeButtonItem3;
         private DevExpress.XtraBars.BarButtonItem barButtonItem27;
