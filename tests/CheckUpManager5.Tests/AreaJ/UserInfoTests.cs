@@ -1,4 +1,6 @@
 using System.Data;
+using System.Linq;
+using System.Windows.Forms;
 using CheckUpBF;
 using CheckUpManager5.Tests.Dictionaries;
 using DevExpress.XtraEditors;
@@ -7,7 +9,7 @@ using Xunit;
 
 namespace CheckUpManager5.Tests.AreaJ
 {
-    /// <summary>用户详细信息 of one worker: his account, department and use, and his particulars.</summary>
+    /// <summary>用户详细信息 of one worker, as 查看 of 用户管理's workers opens it: his account, department and use, and his particulars.</summary>
     public class UserInfoTests
     {
         readonly QueryBF q = new QueryBF();
@@ -22,8 +24,13 @@ namespace CheckUpManager5.Tests.AreaJ
             int id = q.GetInt("select seq_jb_worker_lst.nextval from dual");
             q.execSql("insert into jb_worker_lst (worker_id, worker_name, real_name, password, group_id, depa_id, use_flag) values (?, ?, '赵医生', 'pw', 1, ?, 1)", id, "zhao" + id, depa);
 
-            UserInfo frm = new UserInfo(id, 6);
-            frm.Show();
+            UserManager manager = new UserManager(6);
+            manager.Show();
+            Dialogs.Field<DevExpress.XtraTab.XtraTabControl>(manager, "xtraTabControl1").SelectedTabPage = Dialogs.Field<DevExpress.XtraTab.XtraTabPage>(manager, "xtpWorker");
+            Grids.Focus(Dialogs.Field<GridView>(manager, "grvUser"), "WORKER_ID", id);
+            Dialogs.Call(manager, "barLargeButtonItem28_ItemClick_1");
+            UserInfo frm = Application.OpenForms.OfType<UserInfo>().Last();
+            Assert.Equal("赵医生", Dialogs.Field<TextEdit>(frm, "txtRealName").Text);
             Dialogs.Field<TextEdit>(frm, "txtWorkName").Text = "zhaoyi" + id;
             Dialogs.Field<MyControl.UserControl1>(frm, "ucDepeartment").EditValue = other;
             Dialogs.Field<CheckEdit>(frm, "chkUseFlag").Checked = false;
@@ -45,6 +52,7 @@ namespace CheckUpManager5.Tests.AreaJ
             Assert.Equal("pw", worker["PASSWORD"]);
             Assert.Equal("zhao@example.org", q.GetScalar("select email from jb_worker_ident where worker_id = ?", id));
             frm.Close();
+            manager.Close();
         }
     }
 }
