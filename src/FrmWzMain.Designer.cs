@@ -18,6 +18,8 @@ namespace CheckUpManager5
             this.btnGoods = new DevExpress.XtraEditors.SimpleButton();
             this.btnInStore = new DevExpress.XtraEditors.SimpleButton();
             this.btnOutStore = new DevExpress.XtraEditors.SimpleButton();
+            this.btnKsToHC = new DevExpress.XtraEditors.SimpleButton();
+            this.btnXmToHC = new DevExpress.XtraEditors.SimpleButton();
             this.btnClose = new DevExpress.XtraEditors.SimpleButton();
             this.SuspendLayout();
             // btnGoods
@@ -35,16 +37,28 @@ namespace CheckUpManager5
             this.btnOutStore.Size = new System.Drawing.Size(100, 30);
             this.btnOutStore.Text = "出库";
             this.btnOutStore.Click += new System.EventHandler(this.btnOutStore_Click);
+            // btnKsToHC
+            this.btnKsToHC.Location = new System.Drawing.Point(40, 135);
+            this.btnKsToHC.Size = new System.Drawing.Size(100, 30);
+            this.btnKsToHC.Text = "科室耗材";
+            this.btnKsToHC.Click += new System.EventHandler(this.btnKsToHC_Click);
+            // btnXmToHC
+            this.btnXmToHC.Location = new System.Drawing.Point(160, 135);
+            this.btnXmToHC.Size = new System.Drawing.Size(100, 30);
+            this.btnXmToHC.Text = "项目耗材";
+            this.btnXmToHC.Click += new System.EventHandler(this.btnXmToHC_Click);
             // btnClose
             this.btnClose.Location = new System.Drawing.Point(160, 80);
             this.btnClose.Size = new System.Drawing.Size(100, 30);
             this.btnClose.Text = "关闭";
             this.btnClose.Click += new System.EventHandler(this.btnClose_Click);
             // FrmWzMain
-            this.ClientSize = new System.Drawing.Size(300, 200);
+            this.ClientSize = new System.Drawing.Size(300, 255);
             this.Controls.Add(this.btnGoods);
             this.Controls.Add(this.btnInStore);
             this.Controls.Add(this.btnOutStore);
+            this.Controls.Add(this.btnKsToHC);
+            this.Controls.Add(this.btnXmToHC);
             this.Controls.Add(this.btnClose);
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedDialog;
             this.MaximizeBox = false;
@@ -57,6 +71,8 @@ namespace CheckUpManager5
         private DevExpress.XtraEditors.SimpleButton btnGoods;
         private DevExpress.XtraEditors.SimpleButton btnInStore;
         private DevExpress.XtraEditors.SimpleButton btnOutStore;
+        private DevExpress.XtraEditors.SimpleButton btnKsToHC;
+        private DevExpress.XtraEditors.SimpleButton btnXmToHC;
         private DevExpress.XtraEditors.SimpleButton btnClose;
     }
 }

@@ -251,6 +251,60 @@ namespace CheckUpManager5.Tests.AreaL
             Assert.Equal(1, q.GetInt("select count(*) from g_wpksgx where ksbh = 2 and wpbh = ?", code));
         }
 
+        /// <summary>
+        /// Presses the materials window's button; the department or item of that id is picked in the
+        /// tree it shows, and the consumable dialog that follows is filled in and confirmed.
+        /// </summary>
+        static void FromMaterialsWindow<T>(string handler, int itemId, Action<T> fill) where T : Form
+        {
+            using (FrmWzMain hub = new FrmWzMain(Desk.Worker()))
+            using (new MessageBoxes().On<FrmSectionItem>(tree =>
+            {
+                tree.treeItem.FocusedNode = tree.treeItem.FindNodeByFieldValue("ITEM_ID", itemId);
+                Desk.Call(tree, "treeItem_DoubleClick");
+            }).On<T>(f =>
+            {
+                fill(f);
+                Desk.Call(f, "btnOK_Click");
+                f.Close();
+            }))
+            {
+                hub.Show();
+                Desk.Call(hub, handler);
+            }
+        }
+
+        [Fact]
+        public void TheMaterialsWindowGivesTheDepartmentPickedInItsTreeAConsumable()
+        {
+            string code = Code();
+            Goods(code, "碘伏" + code);
+            FromMaterialsWindow<FrmKStoHCAcs>("btnKsToHC_Click", 3, f =>
+            {
+                Desk.Get<Control>(f, "btnEdtHCMC1").Tag = code;
+                Desk.Get<Control>(f, "btnEdtHCMC1").Text = "碘伏" + code;
+                Desk.Get<Control>(f, "spinXHL").Text = "4";
+            });
+            Assert.True(FrmKStoHCAcs.IsRefresh);
+            Assert.Equal(4, q.GetInt("select xhl from g_wpksgx where ksbh = 3 and wpbh = ?", code));
+        }
+
+        [Fact]
+        public void TheMaterialsWindowGivesTheItemPickedInItsTreeAConsumable()
+        {
+            string code = Code();
+            Goods(code, "采血管" + code);
+            FromMaterialsWindow<FrmXMtoHCAcs>("btnXmToHC_Click", 32, f =>
+            {
+                Desk.Get<Control>(f, "btnEdtHCMC1").Tag = code;
+                Desk.Get<Control>(f, "btnEdtHCMC1").Text = "采血管" + code;
+                Desk.Get<Control>(f, "btnUseRule").Tag = 9201;
+                Desk.Get<Control>(f, "btnUseRule").Text = "按人次";
+            });
+            Assert.True(FrmXMtoHCAcs.IsRefresh);
+            Assert.Equal(9201, q.GetInt("select sygzlx from g_xmdyhc where xmbh = 32 and wpbh = ?", code));
+        }
+
         [Fact]
         public void AnItemIsGivenItsConsumableDoseAndUseRule()
         {
