@@ -80,11 +80,28 @@ namespace CheckUpBF
         const string CheckedItems = " from tj_check_item i inner join xm_item x on x.item_id = i.item_id left join xm_item k on k.item_id = x.father"
             + " left join jb_worker_lst w on w.worker_id = i.modify_by where i.is_checked = 1 and i.check_time between ? and ? ";
 
-        /// <summary>Each department's work between the two times: the people (人数) and items (项目数) it checked.</summary>
+        /// <summary>Each department's work between the two times: the people (人数) and items (项目数) it checked; KS_ID the department.</summary>
         public DataTable GetKsWorkLoad(DateTime start, DateTime end)
         {
-            return query.GetTable("select k.item_name 科室, count(distinct i.reg_id) 人数, count(*) 项目数" + CheckedItems
+            return query.GetTable("select k.item_id ks_id, k.item_name 科室, count(distinct i.reg_id) 人数, count(*) 项目数" + CheckedItems
                 + "group by k.item_id, k.item_name, k.place order by k.place, k.item_id", start, end);
+        }
+
+        /// <summary>
+        /// The department's work between the two times in detail, a row a check-up, combo and doctor:
+        /// KSNAME, REAL_NAME and WORKER_NAME (the doctor), NAME, SEX_NAME, REG_AGE, BARCODE, CHECKTIME,
+        /// COM_NAME, PAY_PRICE, BOOK_MEAL_DISCOUNT and DISPRICE (what the combo is charged, its
+        /// discount and what that takes off), GROUP_NAME.
+        /// </summary>
+        public DataTable GetKsWorkLoadDetail(DateTime start, DateTime end, int ksId)
+        {
+            return query.GetTable("select max(v.ksname) ksname, max(v.real_name) real_name, max(v.worker_name) worker_name, max(c.name) name, max(s.sex_name) sex_name,"
+                + " max(r.reg_age) reg_age, max(r.barcode) barcode, max(v.check_time) checktime, max(t.com_name) com_name, max(m.pay_price) pay_price,"
+                + " max(m.discount) book_meal_discount, max(m.price) - max(m.pay_price) disprice, max(g.group_name) group_name"
+                + " from (select i.reg_id, i.com_id, i.modify_by, i.check_time, k.item_name ksname, w.real_name, w.worker_name" + CheckedItems + "and k.item_id = ?) v"
+                + " inner join tj_regist r on r.reg_id = v.reg_id inner join kh_client c on c.cid = r.cid left join jb_sex_lst s on s.sex_id = c.sex_id"
+                + " left join tc_com t on t.com_id = v.com_id left join tj_person_meal m on m.reg_id = v.reg_id and m.com_id = v.com_id"
+                + " left join tt_groups g on g.group_id = r.reg_group_code group by v.reg_id, v.com_id, v.modify_by order by barcode", start, end, ksId);
         }
 
         /// <summary>Each doctor's work between the two times, department by department: the people and items he checked.</summary>

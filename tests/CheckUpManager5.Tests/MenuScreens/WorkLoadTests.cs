@@ -1,5 +1,8 @@
 using System.Data;
+using System.Linq;
+using System.Windows.Forms;
 using CheckUpBF;
+using CheckUpManager5.Tests.AreaC;
 using Xunit;
 
 namespace CheckUpManager5.Tests.MenuScreens
@@ -36,6 +39,28 @@ namespace CheckUpManager5.Tests.MenuScreens
                 DataTable list = Menu.List(f, Menu.Day(2));
                 Assert.Equal("0", Menu.Row(list, "科室", "一般检查")["未检人数"].ToString());
                 Assert.Equal("1", Menu.Row(list, "科室", "内科")["未检人数"].ToString());
+            }
+        }
+
+        [Fact]
+        public void ADoubleClickedDepartmentShowsItsCheckUpsAndCombosInDetail()
+        {
+            int regId = Menu.Register("明细甲", Menu.Day(40).AddHours(8));
+            string ks = "眼底" + regId;
+            int item = Desk.AddItem(Menu.Barcode(regId), ks);
+            q.execSql("update tj_check_item set is_checked = 1, check_time = ?, modify_by = 6 where check_item_id = ?", Menu.Day(40).AddHours(9), item);
+            using (var f = new FrmKsWorkLoad(6))
+            {
+                Menu.List(f, Menu.Day(40));
+                Dictionaries.Dialogs.Focus(Desk.Get<DevExpress.XtraGrid.Views.Grid.GridView>(f, "grvList"), "科室", ks + "科");
+                Desk.Call(f, "grvList_DoubleClick");
+                using (FrmKsWorkLoadDetail detail = Application.OpenForms.OfType<FrmKsWorkLoadDetail>().Last())
+                {
+                    DataRow row = ((DataTable)Desk.Get<DevExpress.XtraGrid.GridControl>(detail, "gridControl5").DataSource).Rows.Cast<DataRow>().Single();
+                    Assert.Equal(Menu.Barcode(regId), row["BARCODE"]);
+                    Assert.Equal(ks, row["COM_NAME"]);
+                    Assert.Equal(50m, System.Convert.ToDecimal(row["PAY_PRICE"]));
+                }
             }
         }
 
