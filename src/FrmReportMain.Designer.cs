@@ -17,6 +17,7 @@ namespace CheckUpManager5
         {
             this.panelTop = new DevExpress.XtraEditors.PanelControl();
             this.btnDesign = new DevExpress.XtraEditors.SimpleButton();
+            this.btnTypes = new DevExpress.XtraEditors.SimpleButton();
             this.grdList = new DevExpress.XtraGrid.GridControl();
             this.grvList = new DevExpress.XtraGrid.Views.Grid.GridView();
             this.panelTop.SuspendLayout();
@@ -26,8 +27,13 @@ namespace CheckUpManager5
             this.btnDesign.Size = new System.Drawing.Size(85, 25);
             this.btnDesign.Text = "查看模板";
             this.btnDesign.Click += new System.EventHandler(this.btnDesign_Click);
+            // btnTypes
+            this.btnTypes.Location = new System.Drawing.Point(107, 8);
+            this.btnTypes.Size = new System.Drawing.Size(85, 25);
+            this.btnTypes.Text = "报表类别";
+            this.btnTypes.Click += new System.EventHandler(this.btnTypes_Click);
             // panelTop
-            this.panelTop.Controls.AddRange(new System.Windows.Forms.Control[] { this.btnDesign });
+            this.panelTop.Controls.AddRange(new System.Windows.Forms.Control[] { this.btnDesign, this.btnTypes });
             this.panelTop.Dock = System.Windows.Forms.DockStyle.Top;
             this.panelTop.Height = 42;
             // grdList
@@ -50,6 +56,7 @@ namespace CheckUpManager5
 
         private DevExpress.XtraEditors.PanelControl panelTop;
         private DevExpress.XtraEditors.SimpleButton btnDesign;
+        private DevExpress.XtraEditors.SimpleButton btnTypes;
         private DevExpress.XtraGrid.GridControl grdList;
         private DevExpress.XtraGrid.Views.Grid.GridView grvList;
     }

@@ -7,7 +7,8 @@ namespace CheckUpManager5
 {
     /// <summary>
     /// 报表模板: the report templates (bb_rpt_template_lst); 查看模板 lays the one in focus out in
-    /// the report window.
+    /// the report window, 报表类别 keeps the categories the templates are sorted in
+    /// (FrmDatasheet_type_lst).
     /// </summary>
     public partial class FrmReportMain : DevExpress.XtraEditors.XtraForm
     {
@@ -22,6 +23,11 @@ namespace CheckUpManager5
             CommonAccess.GridClass.SetCellVisible(grvList, "DATASHEET_TYPE_ID", false);
             CommonAccess.GridClass.SetCellVisible(grvList, "USE_STATE_ID", false);
             grvList.BestFitColumns();
+        }
+
+        private void btnTypes_Click(object sender, EventArgs e)
+        {
+            new FrmDatasheet_type_lst().Show();
         }
 
         private void btnDesign_Click(object sender, EventArgs e)

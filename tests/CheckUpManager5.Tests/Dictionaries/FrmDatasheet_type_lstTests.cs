@@ -1,10 +1,11 @@
+using System.Linq;
 using System.Windows.Forms;
 using CheckUpBF;
 using Xunit;
 
 namespace CheckUpManager5.Tests.Dictionaries
 {
-    /// <summary>The data-sheet categories: added under the category picked in the drop-down tree, deleted from the bottom up.</summary>
+    /// <summary>The data-sheet categories (报表类别 of the report templates): added under the category picked in the drop-down tree, deleted from the bottom up.</summary>
     public class FrmDatasheet_type_lstTests
     {
         readonly QueryBF q = new QueryBF();
@@ -43,8 +44,10 @@ namespace CheckUpManager5.Tests.Dictionaries
         {
             int parent = q.GetInt("select seq_bb_datasheet_type_lst.nextval from dual");
             q.execSql("insert into bb_datasheet_type_lst (datasheet_type_id, datasheet_type_name, father, place, can_del, is_show, is_defalt_show, create_by, modify_by) values (?, '统计报表', 1, 2, 1, 0, 0, 6, 6)", parent);
-            FrmDatasheet_type_lst frm = new FrmDatasheet_type_lst();
-            frm.Show();
+            FrmReportMain templates = new FrmReportMain(Dialogs.Admin());
+            templates.Show();
+            Dialogs.Call(templates, "btnTypes_Click");
+            FrmDatasheet_type_lst frm = Application.OpenForms.OfType<FrmDatasheet_type_lst>().Last();
             PickParent(frm, parent);
             Dialogs.Field<TextBox>(frm, "txtTypeName").Text = "工作量统计";
             Dialogs saved = new Dialogs(f => { });
@@ -70,6 +73,7 @@ namespace CheckUpManager5.Tests.Dictionaries
             }
             Assert.Equal(0, q.GetInt("select count(*) from bb_datasheet_type_lst where datasheet_type_id = ?", child));
             frm.Close();
+            templates.Close();
         }
     }
 }
