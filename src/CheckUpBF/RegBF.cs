@@ -143,10 +143,10 @@ namespace CheckUpBF
                 + " where r.cid = ? and r.check_state_id <> 22 order by r.reg_id desc", cid);
         }
 
-        /// <summary>Whether the meal is for the sex (or for either).</summary>
+        /// <summary>Whether the meal is for the sex (or for either: 0, or 3 通用 as the meal editor stores it).</summary>
         public bool IsRightMeal(int mealId, int sexId)
         {
-            return query.GetInt("select count(*) from tc_meal where meal_id = ? and nvl(applysex, 0) in (0, ?)", mealId, sexId) > 0;
+            return query.GetInt("select count(*) from tc_meal where meal_id = ? and nvl(applysex, 0) in (0, 3, ?)", mealId, sexId) > 0;
         }
 
         /// <summary>The items that two or more of the combos (com_ids, comma separated) hold: com_id, item_id and the combos' prices.</summary>
@@ -188,19 +188,19 @@ namespace CheckUpBF
         }
 
         /// <summary>
-        /// The meal tree for the sex (or for either): the meal types (PARENTID -1), under them the
+        /// The meal tree for the sex (or for either, 0 or 3 通用): the meal types (PARENTID -1), under them the
         /// meals with their price (PRICE), charged price (S_PRICE) and member price (M_PRICE), as
         /// GetAllMealViewToTreeList.
         /// </summary>
         public DataTable GetMealViewToTreeList(int sexId)
         {
-            return MealList(" and nvl(m.applysex, 0) in (0, ?)", sexId, sexId);
+            return MealList(" and nvl(m.applysex, 0) in (0, 3, ?)", sexId, sexId);
         }
 
         /// <summary>As GetMealViewToTreeList, the meals whose pinyin contains the text.</summary>
         public DataTable GetMealViewToTreeListByPYM(int sexId, string pym)
         {
-            return MealList(" and nvl(m.applysex, 0) in (0, ?) and m.pym like ?", sexId, "%" + pym + "%", sexId, "%" + pym + "%");
+            return MealList(" and nvl(m.applysex, 0) in (0, 3, ?) and m.pym like ?", sexId, "%" + pym + "%", sexId, "%" + pym + "%");
         }
 
         /// <summary>How many times the client has registered.</summary>
@@ -306,10 +306,10 @@ namespace CheckUpBF
             return MealList("");
         }
 
-        /// <summary>The rows of a meal tree (GetAllMealViewToTreeList) for the sex or for either.</summary>
+        /// <summary>The rows of a meal tree (GetAllMealViewToTreeList) for the sex or for either (0 or 3 通用).</summary>
         public DataTable GetMealViewToTreeListByDt(DataTable meals, int sexId)
         {
-            return query.GetCondisonTable(meals, "APPLYSEX = 0 or APPLYSEX = " + sexId);
+            return query.GetCondisonTable(meals, "APPLYSEX in (0, 3) or APPLYSEX = " + sexId);
         }
 
         /// <summary>The meals for anyone (of no group, or of the group 个人), as GetAllMealViewToTreeList.</summary>

@@ -165,6 +165,20 @@ namespace CheckUpManager5.Tests.AreaB
             }
         }
 
+        /// <summary>A meal for both sexes (通用, sex 3 as the meal editor stores it) is offered to a man.</summary>
+        [Fact]
+        public void AMealForBothSexesIsOfferedToAMan()
+        {
+            q.execSql("insert into tc_meal (meal_id, meal_name, meal_type_id, applysex, price, s_price, m_price, place) values (seq_tc_meal.nextval, '通用体检套餐', 1, 3, 10, 10, 10, 9)");
+            using (new MessageBoxes())
+            {
+                ClientAccess form = Open(ClientAccess.QueryAcs.register, ClientAccess.BookOrReg.reg);
+                Get<DevExpress.XtraEditors.LookUpEdit>(form, "lookUp_Sex").EditValue = 1;
+                Assert.NotNull(Find(Get<TreeList>(form, "treeMealGroup").Nodes, "通用体检套餐"));
+                form.Close();
+            }
+        }
+
         [Fact]
         public void TakingAComboOffARegistrationDropsItsItems()
         {
