@@ -23,10 +23,19 @@ namespace CheckUpBF
             errorMessage = Apply(regId, barcode, workerName, addComIds, addNames, addPrices, subComIds, subNames, mealPrice, payPrice, discount, mealName, workID);
         }
 
-        public void Insert(string subNames, string addNames, string barcode, string workerName, string addPrices, decimal mealPrice, decimal payPrice,
+        /// <summary>As above, for the simple booking screen: addDiscounts holds the added combos' discounts, each charged at its listed price (PAY_PRICE) times its discount.</summary>
+        public void Insert(string subNames, string addNames, string barcode, string workerName, string addDiscounts, decimal mealPrice, decimal payPrice,
             decimal discount, int cid, int regId, int workerId, decimal addPay, decimal subPay, string addComIds, int addCount, string subComIds, int subCount,
             string mealName, int type, out string errorMessage, int workID, decimal mealDiscount)
         {
+            string[] ids = (addComIds ?? "").Split(','), rates = (addDiscounts ?? "").Split(',');
+            string addPrices = "";
+            for (int i = 0; i < ids.Length && i < rates.Length; i++)
+            {
+                decimal rate;
+                addPrices += (ids[i].Trim() != "" && decimal.TryParse(rates[i], out rate)
+                    ? query.GetScalar("select round(com_price * nvl(discount, 1) * ?, 2) from tc_com where com_id = ?", rate, Convert.ToInt32(ids[i])) : "") + ",";
+            }
             errorMessage = Apply(regId, barcode, workerName, addComIds, addNames, addPrices, subComIds, subNames, mealPrice, payPrice, discount, mealName, workID);
         }
 

@@ -72,6 +72,38 @@ namespace CheckUpManager5.Tests.AreaB
             }
         }
 
+        /// <summary>
+        /// A registration found again by its barcode and given a combo of 20 (not in the meal) on
+        /// the screen's own 加减项: the combo is charged at its price, on the client's charge.
+        /// </summary>
+        [Fact]
+        public void AComboAddedToARegistrationIsChargedAtItsPrice()
+        {
+            int com = q.GetInt("select seq_tc_com.nextval from dual");
+            q.execSql("insert into tc_com (com_id, com_name, ksname_id, com_price, com_m_price) values (?, '简加组合', 1, 20, 20)", com);
+            using (MessageBoxes boxes = new MessageBoxes(DialogResult.Yes).On<FrmCZMeal>(PickMeal))
+            {
+                FrmSimpleBookAndReg form = Fill("冯简加");
+                Call(form, "simpleButton3_Click");
+                string barcode = Get<DevExpress.XtraEditors.TextEdit>(form, "txtBarCode").Text;
+                Get<RadioButton>(form, "radRegister").Checked = true;
+                Get<DevExpress.XtraEditors.TextEdit>(form, "txtBarCode_Q").Text = barcode;
+                Call(form, "txtBarCode_Q_KeyDown", form, new KeyEventArgs(Keys.Enter));
+                Get<DevExpress.XtraGrid.Views.Grid.GridView>(form, "grvQuery").FocusedRowHandle = 0;
+                Call(form, "grvQuery_DoubleClick");
+                DevExpress.XtraGrid.Views.Grid.GridView others = Get<DevExpress.XtraGrid.Views.Grid.GridView>(form, "grvMeal_NoSelect");
+                others.FocusedRowHandle = AreaC.ClientAccessAgainTests.RowOf(others, "COM_ID", com.ToString());
+                Call(form, "grvMeal_NoSelect_DoubleClick");
+                Call(form, "simpleButton3_Click");
+                Assert.Contains("加减项保存成功！", boxes.All);
+
+                int regId = q.GetRegIDByBarcode(barcode);
+                Assert.Equal("20.00", q.GetScalar("select pay_price from tj_person_meal where reg_id = ? and com_id = ?", regId, com));
+                Assert.Equal("80.00", q.GetScalar("select should_pay from sf_check_pay where reg_id = ? and pay_type_id = 1", regId));
+                form.Close();
+            }
+        }
+
         [Fact]
         public void ABookingKeepsTheMealsCombosWithoutItemsToCheckYet()
         {

@@ -243,7 +243,7 @@ namespace CheckUpManager5.Tests.AreaI
             q.execSql("update sf_check_pay set pay_price = 10, is_pay_all = 2 where check_pay_id = ?", pay);
             q.execSql("insert into tc_com (com_id, com_name, ksname_id, com_price) values (?, ?, 1, 60)", com, "收费壬" + com);
             string err;
-            new AddandremoveitemBF().Insert("", "收费壬" + com, barcode, "管理员", "60", 0, 0, 1, 0, regId, 6, 0, 0, com + ",", 1, "", 0, "收费套餐", 1, out err, 6, 1);
+            new AddandremoveitemBF().Insert("", "收费壬" + com, barcode, "管理员", "1", 0, 0, 1, 0, regId, 6, 0, 0, com + ",", 1, "", 0, "收费套餐", 1, out err, 6, 1);
             string card = "HYK" + pay;
             FrmClientPay f = ByCard(barcode, card, 100);
             Desk.Get<CheckEdit>(f, "checkEdit2").Checked = false;
