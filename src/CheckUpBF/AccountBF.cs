@@ -637,7 +637,9 @@ namespace CheckUpBF
         /// <summary>
         /// Books money paid (or, for the refund kinds 2 and 4, paid out) against a charge: a line of
         /// sf_pay_detail in that way of paying, and the charge's paid sum and state (1 paid in full,
-        /// 2 in part). Refused with the reason in errorString where the charge is paid already, the
+        /// 2 in part); a charge owed (1, 3) paid in full marks its combos and their items paid
+        /// (is_pay; a refund's combos are off the registration already).
+        /// Refused with the reason in errorString where the charge is paid already, the
         /// money is more than is left, or a refund is more than the registration (or group) paid. direction 1 is money in; the registration and kind of
         /// person are those the cashier looked up (0 when looked up by account). The cashier passes
         /// direction 1 for both, so a refund's line is told by its kind and kept as money paid out.
@@ -673,6 +675,11 @@ namespace CheckUpBF
                 + " values (seq_sf_pay_detail.nextval, ?, ?, ?, ?, ?, ?, ?, sysdate)", tableRecordId, payModeId, payTypeId == 2 || payTypeId == 4 ? -money * direction : money * direction, cardCode, memo, kdDoctor, workerId);
             query.execSql("update sf_check_pay set pay_price = ?, is_pay_all = ?, modify_by = ?, modify_time = sysdate where check_pay_id = ?",
                 paid + money, paid + money >= should ? 1 : 2, workerId, tableRecordId);
+            foreach (string paidFor in new[] { "tj_person_meal", "tj_check_item" })
+            {
+                query.execSql("update " + paidFor + " m set is_pay = 1 where exists (select 1 from sf_check_pay p inner join sf_check_pay_com pc on pc.check_pay_id = p.check_pay_id"
+                    + " where p.check_pay_id = ? and p.is_pay_all = 1 and p.pay_type_id in (1, 3) and p.reg_id = m.reg_id and pc.com_id = m.com_id)", tableRecordId);
+            }
             errorString = "";
             return true;
         }

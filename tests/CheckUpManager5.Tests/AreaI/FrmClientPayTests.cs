@@ -119,6 +119,27 @@ namespace CheckUpManager5.Tests.AreaI
             }
         }
 
+        /// <summary>A registration whose charge is paid in full is listed paid (缴费状态) among the desk's registrations of today.</summary>
+        [Fact]
+        public void ARegistrationPaidInFullIsListedPaidAtTheDesk()
+        {
+            string barcode = Registered("收费辛", Personal, 50);
+            FrmClientPay f = Open();
+            using (new MessageBoxes())
+            {
+                LookUp(f, barcode);
+            }
+            Assert.Contains("增加记录成功!", Pay(f));
+            f.Close();
+            using (new MessageBoxes())
+            {
+                ClientAccess_WorkStation station = ClientAccess_WorkStationTests.Open();
+                GridView list = ClientAccess_WorkStationTests.Focus(ClientAccess_WorkStationTests.Today(station), "grvReg", barcode);
+                Assert.Equal("已缴费", list.GetFocusedRowCellValue("缴费状态").ToString());
+                station.Close();
+            }
+        }
+
         [Fact]
         public void AGroupMembersOwnChargeIsFoundByTheGroupBookingNumberAndPaid()
         {
