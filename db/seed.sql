@@ -198,8 +198,9 @@ insert into sf_pay_type (pay_type_id, pay_type_name, pym, place) values (1, '个
 insert into sf_pay_type (pay_type_id, pay_type_name, pym, place) values (2, '团体', 'TT', 2);
 insert into sf_pay_type (pay_type_id, pay_type_name, pym, place) values (3, '加项', 'JX', 3);
 insert into sf_pay_type (pay_type_id, pay_type_name, pym, place) values (4, '退项', 'TX', 4);
-insert into tc_com_type (com_type_id, com_type_name, pym, place) values (1, '检验', 'JY', 1);
-insert into tc_com_type (com_type_id, com_type_name, pym, place) values (2, '检查', 'JC', 2);
+-- The combo types are numbered apart from the combos: the meal dialog's combo trees take a combo's type for its parent.
+insert into tc_com_type (com_type_id, com_type_name, pym, place) values (11, '检验', 'JY', 1);
+insert into tc_com_type (com_type_id, com_type_name, pym, place) values (12, '检查', 'JC', 2);
 insert into tc_meal_type (meal_type_id, meal_type_name, pym, place) values (1, '个人套餐', 'GRTC', 1);
 insert into tc_meal_type (meal_type_id, meal_type_name, pym, place) values (2, '团体套餐', 'TTTC', 2);
 insert into tj_auditing_state (auditing_state_id, auditing_state_name, place) values (0, '未审核', 1);
@@ -312,9 +313,9 @@ insert into xm_item (item_id, item_name, father, note_type_id, pym, place, depa_
 insert into xm_item (item_id, item_name, father, note_type_id, pym, unit, place, depa_id) values (31, '白细胞', 3, 9, 'BXB', '10^9/L', 1, 3);
 insert into xm_item (item_id, item_name, father, note_type_id, pym, unit, place, depa_id) values (32, '红细胞', 3, 9, 'HXB', '10^12/L', 2, 3);
 insert into cx_bar_group (bar_gr_id, bar_gr_name, bar_gr_type_id, pym, place) values (1, '血常规管', 1, 'XCGG', 1);
-insert into tc_com (com_id, com_name, com_type_id, ksname_id, com_price, com_m_price, pym, place) values (1, '一般检查', 2, 1, 10, 10, 'YBJC', 1);
-insert into tc_com (com_id, com_name, com_type_id, ksname_id, com_price, com_m_price, pym, place) values (2, '内科检查', 2, 2, 20, 20, 'NKJC', 2);
-insert into tc_com (com_id, com_name, com_type_id, ksname_id, com_price, com_m_price, bar_gr_id, pym, place) values (3, '血常规', 1, 3, 30, 30, 1, 'XCG', 3);
+insert into tc_com (com_id, com_name, com_type_id, ksname_id, com_price, com_m_price, pym, place) values (1, '一般检查', 12, 1, 10, 10, 'YBJC', 1);
+insert into tc_com (com_id, com_name, com_type_id, ksname_id, com_price, com_m_price, pym, place) values (2, '内科检查', 12, 2, 20, 20, 'NKJC', 2);
+insert into tc_com (com_id, com_name, com_type_id, ksname_id, com_price, com_m_price, bar_gr_id, pym, place) values (3, '血常规', 11, 3, 30, 30, 1, 'XCG', 3);
 insert into tc_com_detail (com_id, item_id, place) values (1, 11, 1);
 insert into tc_com_detail (com_id, item_id, place) values (1, 12, 2);
 insert into tc_com_detail (com_id, item_id, place) values (1, 13, 3);

@@ -17,10 +17,12 @@ namespace CheckUpBF
 
         /// <summary>
         /// A combo with its type, prices and discount, as the combo lists show it; IS_BARCODEPRINT
-        /// whether its barcode is printed, ISINBARGROUP whether it is in a tube group.
+        /// whether its barcode is printed, ISINBARGROUP whether it is in a tube group. The lists of
+        /// combos (GetComMeal, GetComByMealID) keep the order of these first columns, as the screens
+        /// copy rows from one list to another by position.
         /// </summary>
-        const string ComColumns = "select c.com_id, c.com_name, c.com_price * nvl(c.discount, 1) pay_price, nvl(c.discount, 1) discount, c.com_type_id, t.com_type_name,"
-            + " c.com_price, c.com_m_price, c.use_state_id com_use_state_id, '否' mealcom, '' memo, c.pym, " + BarcodeColumns + ", c.ksname_id, c.bar_gr_id, c.applysex"
+        const string ComColumns = "select c.com_id, c.com_name, c.com_type_id, nvl(c.discount, 1) discount, c.com_price * nvl(c.discount, 1) pay_price, c.com_price,"
+            + " t.com_type_name, c.pym, c.use_state_id com_use_state_id, '否' mealcom, c.com_m_price, '' memo, " + BarcodeColumns + ", c.ksname_id, c.bar_gr_id, c.applysex"
             + " from tc_com c left join tc_com_type t on t.com_type_id = c.com_type_id";
 
         /// <summary>The barcode columns of a combo c, in the combo lists.</summary>
@@ -87,7 +89,7 @@ namespace CheckUpBF
         /// <summary>An empty list of combos (as ComColumns): the screens fill it with the combos a registration gains or loses.</summary>
         public DataTable GetComMeal()
         {
-            return query.GetTable("select com_id, com_name, com_type_id, com_price, pay_price, discount, com_type_name, pym, com_use_state_id, mealcom, com_m_price, memo"
+            return query.GetTable("select com_id, com_name, com_type_id, discount, pay_price, com_price, com_type_name, pym, com_use_state_id, mealcom, com_m_price, memo"
                 + " from (" + ComColumns + " where 1 = 0) t");
         }
 
@@ -97,8 +99,8 @@ namespace CheckUpBF
         /// </summary>
         public DataTable GetComByMealID(int mealId)
         {
-            return query.GetTable("select c.com_id, c.com_name, nvl(mc.price, c.com_price) pay_price, nvl(mc.discount, 1) discount, c.com_type_id, t.com_type_name,"
-                + " c.com_price, c.com_m_price, c.use_state_id com_use_state_id, '是' mealcom, '' memo, c.pym, " + BarcodeColumns + ", mc.price, mc.pay_price s_price, mc.discount meal_discount"
+            return query.GetTable("select c.com_id, c.com_name, c.com_type_id, nvl(mc.discount, 1) discount, nvl(mc.price, c.com_price) pay_price, c.com_price,"
+                + " t.com_type_name, c.pym, c.use_state_id com_use_state_id, '是' mealcom, c.com_m_price, '' memo, " + BarcodeColumns + ", mc.price, mc.pay_price s_price, mc.discount meal_discount"
                 + " from tc_meal_com mc inner join tc_com c on c.com_id = mc.com_id left join tc_com_type t on t.com_type_id = c.com_type_id where mc.meal_id = ? order by mc.place, c.com_id", mealId);
         }
 

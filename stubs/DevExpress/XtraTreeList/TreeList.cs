@@ -2,7 +2,8 @@
 // DataSource (a record's ParentFieldName value names its parent's KeyFieldName value) or from
 // AppendNode. It shows the expanded nodes in a DataGridView in virtual mode, one row a node, the
 // first column indented with the node's expand box and state image (GetStateImage), and raises
-// FocusedNodeChanged and NodeChanged (a node's Expanded or Tag set).
+// FocusedNodeChanged and NodeChanged (a node added, also each node made of the DataSource's records,
+// or a node's Expanded or Tag set).
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -159,6 +160,7 @@ namespace DevExpress.XtraTreeList
             TreeListNode focus = focusedKey == null ? null : AllNodes().FirstOrDefault(n => KeyOf(n) == focusedKey);
             UpdateRows();
             SetFocusedNode(focus ?? (Nodes.Count > 0 ? Nodes[0] : null));
+            foreach (TreeListNode node in made) NodeChanged?.Invoke(this, new NodeChangedEventArgs(node, NodeChangeTypeEnum.Add));
         }
 
         void ClearAll()

@@ -189,6 +189,72 @@ namespace CheckUpManager5.Tests.AreaB
             }
         }
 
+        /// <summary>The combo's node in one of the dialog's three trees, focused; null when none holds it.</summary>
+        static TreeList FocusCombo(ClientAccessNew d, int comId)
+        {
+            foreach (string name in new[] { "trlCom1", "trlCom2", "trlCom3" })
+            {
+                TreeList tree = Get<TreeList>(d, name);
+                foreach (TreeListNode n in tree.Nodes)
+                {
+                    if (Convert.ToInt32(n.GetValue("COM_ID")) == comId)
+                    {
+                        tree.FocusedNode = n;
+                        return tree;
+                    }
+                }
+            }
+            return null;
+        }
+
+        [Fact]
+        public void TheMealSetUpInItsDialogIsTheOneRegistered()
+        {
+            using (MessageBoxes boxes = new MessageBoxes().On<ClientAccessNew>(d =>
+            {
+                // 内科检查 unticked with the space bar, then 确定.
+                TreeList tree = FocusCombo(d, 2);
+                Call(d, tree.Name + "_KeyDown", tree, new KeyEventArgs(Keys.Space));
+                Call(d, "simpleButton2_Click");
+            }))
+            {
+                ClientAccess form = Open(ClientAccess.QueryAcs.register, ClientAccess.BookOrReg.reg);
+                FillClient(form, "吴设套餐", "13900000005");
+                Call(form, "设置套餐ToolStripMenuItem_Click");
+                Assert.Equal(40m, Convert.ToDecimal(Get<DevExpress.XtraEditors.TextEdit>(form, "txtMoney_Item").Text));
+                Call(form, "btnMealRegister_Save_Click");
+                Assert.Contains("登记操作完毕", boxes.All);
+
+                int regId = Convert.ToInt32(ClientAccess.SelectRow["RegId"]);
+                Assert.Equal("1,3", q.GetScalar("select group_concat(com_id order by com_id) from tj_person_meal where reg_id = ?", regId));
+                form.Close();
+            }
+        }
+
+        [Fact]
+        public void TheGroupPickedInTheGroupTreeIsTheClientsGroup()
+        {
+            string name = "选团体" + DateTime.Now.Ticks % 100000;
+            int groupId = AreaC.Desk.Group(name);
+            using (MessageBoxes boxes = new MessageBoxes().On<FrmCZTree>(d =>
+            {
+                TreeView tree = (TreeView)d.lwDevTree1.Controls[0];
+                foreach (TreeNode n in tree.Nodes)
+                {
+                    if (n.Text == name) tree.SelectedNode = n;
+                }
+                d.lwDevTree1.Confirm();
+            }))
+            {
+                ClientAccess form = Open(ClientAccess.QueryAcs.register, ClientAccess.BookOrReg.reg);
+                Call(form, "lueGroupName_ButtonClick", null, null);
+                DevExpress.XtraEditors.PopupContainerEdit group = Get<DevExpress.XtraEditors.PopupContainerEdit>(form, "lueGroupName");
+                Assert.Equal(groupId.ToString(), group.Tag);
+                Assert.Equal(name, group.Text);
+                form.Close();
+            }
+        }
+
         [Fact]
         public void TheIdCardOnTheReaderFillsTheClient()
         {

@@ -17,7 +17,7 @@ namespace CheckUpManager5.Tests.AreaC
         internal static int Com(string name, decimal price)
         {
             int id = q.GetInt("select seq_tc_com.nextval from dual");
-            q.execSql("insert into tc_com (com_id, com_name, com_type_id, com_price, com_m_price, discount, applysex, pym, place, use_state_id) values (?, ?, 1, ?, ?, 1, 0, ?, 1, 1)",
+            q.execSql("insert into tc_com (com_id, com_name, com_type_id, com_price, com_m_price, discount, applysex, pym, place, use_state_id) values (?, ?, 11, ?, ?, 1, 0, ?, 1, 1)",
                 id, name, price, price, "C" + id);
             return id;
         }

@@ -87,6 +87,30 @@ namespace CheckUpManager5.Tests.AreaC
         }
 
         [Fact]
+        public void TheTubeLabelsOfTheTickedGoToTheLabelPrinterAndAMissingOneIsReported()
+        {
+            string name = "管标" + DateTime.Now.Ticks % 100000;
+            using (new MessageBoxes())
+            {
+                ClientAccess form = AreaB.ClientAccessTests.Open(ClientAccess.QueryAcs.register, ClientAccess.BookOrReg.reg);
+                AreaB.ClientAccessTests.FillClient(form, name, "13900000006");
+                Desk.Call(form, "btnMealRegister_Save_Click");
+                form.Close();
+            }
+            using (MulitPrint f = Find(name))
+            using (var boxes = new MessageBoxes())
+            {
+                Desk.Get<ComboBoxEdit>(f, "comPrint_BarCode").Text = "条码打印机";
+                Desk.Get<CheckEdit>(f, "chkPrintBQ").Checked = true;
+                Desk.Get<TextEdit>(f, "txtBarcodeNum").Text = "1";
+                Desk.Get<TextEdit>(f, "textEdit1").Text = "1";
+                Desk.Call(f, "btnMulPrintBarcode_Click");
+                // This machine has no printer of that name: the printing system refuses it once the labels are laid out.
+                Assert.Contains("System.Drawing.Printing", boxes.All);
+            }
+        }
+
+        [Fact]
         public void AQueryWithoutConditionsIsRefused()
         {
             using (MulitPrint f = Find(""))

@@ -16,7 +16,7 @@ namespace CheckUpManager5.Tests.AreaG
         int Combo(string name)
         {
             int id = q.GetInt("select seq_tc_com.nextval from dual");
-            q.execSql("insert into tc_com (com_id, com_name, com_type_id, com_price, place) values (?, ?, 1, 10, ?)", id, name, id);
+            q.execSql("insert into tc_com (com_id, com_name, com_type_id, com_price, place) values (?, ?, 11, 10, ?)", id, name, id);
             return id;
         }
 

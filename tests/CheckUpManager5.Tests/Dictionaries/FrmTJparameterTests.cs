@@ -93,16 +93,16 @@ namespace CheckUpManager5.Tests.Dictionaries
             Assert.Contains("已存在", taken.All);
             Assert.Equal(before, q.GetInt("select count(*) from tc_com_type"));
 
-            q.execSql("update tc_com_type set can_del = 0 where com_type_id = 1");
-            Dialogs.Focus(Dialogs.Field<GridView>(frm, "grv_ComType"), "COM_TYPE_ID", 1);
+            q.execSql("update tc_com_type set can_del = 0 where com_type_id = 11");
+            Dialogs.Focus(Dialogs.Field<GridView>(frm, "grv_ComType"), "COM_TYPE_ID", 11);
             Dialogs refused = new Dialogs(f => { }, DialogResult.Yes);
             using (refused)
             {
                 Dialogs.Call(frm, "barComType_Delete_ItemClick");
             }
-            q.execSql("update tc_com_type set can_del = 1 where com_type_id = 1");
+            q.execSql("update tc_com_type set can_del = 1 where com_type_id = 11");
             Assert.Contains("不能删除", refused.All);
-            Assert.Equal(1, q.GetInt("select count(*) from tc_com_type where com_type_id = 1"));
+            Assert.Equal(1, q.GetInt("select count(*) from tc_com_type where com_type_id = 11"));
             frm.Close();
         }
 
@@ -111,15 +111,15 @@ namespace CheckUpManager5.Tests.Dictionaries
         {
             FrmTJparameter frm = Open(0);
             GridView view = Dialogs.Field<GridView>(frm, "grv_ComType");
-            Dialogs.Focus(view, "COM_TYPE_ID", 1);
-            int first = q.GetInt("select place from tc_com_type where com_type_id = 1");
-            int second = q.GetInt("select place from tc_com_type where com_type_id = 2");
+            Dialogs.Focus(view, "COM_TYPE_ID", 11);
+            int first = q.GetInt("select place from tc_com_type where com_type_id = 11");
+            int second = q.GetInt("select place from tc_com_type where com_type_id = 12");
             Dialogs.Call(frm, "barComType_MoveDown_ItemClick");
-            Assert.Equal(second, q.GetInt("select place from tc_com_type where com_type_id = 1"));
-            Assert.Equal(first, q.GetInt("select place from tc_com_type where com_type_id = 2"));
-            Assert.Equal(1, view.GetRowCellValue(view.FocusedRowHandle, "COM_TYPE_ID").ToInt());
+            Assert.Equal(second, q.GetInt("select place from tc_com_type where com_type_id = 11"));
+            Assert.Equal(first, q.GetInt("select place from tc_com_type where com_type_id = 12"));
+            Assert.Equal(11, view.GetRowCellValue(view.FocusedRowHandle, "COM_TYPE_ID").ToInt());
             Dialogs.Call(frm, "barComType_MoveUp_ItemClick");
-            Assert.Equal(first, q.GetInt("select place from tc_com_type where com_type_id = 1"));
+            Assert.Equal(first, q.GetInt("select place from tc_com_type where com_type_id = 11"));
             frm.Close();
         }
         [Fact]
