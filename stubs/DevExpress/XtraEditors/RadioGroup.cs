@@ -1,6 +1,8 @@
 // Stand-in for DevExpress (commercial UI suite, not served): a group of radio buttons, one
 // WinForms RadioButton for each of Properties.Items, laid out in Properties.Columns columns (all
-// in one row when 0). Its value is the checked item's Value; SelectedIndex is that item's index.
+// in one row when 0). Its value is the checked item's Value; SelectedIndex is the index of the item
+// chosen (by a click or in code), kept while the value is that item's, else of the first item with
+// the value (items may share one value, e.g. null).
 using System;
 using System.Drawing;
 using System.Windows.Forms;
@@ -24,10 +26,32 @@ namespace DevExpress.XtraEditors
             remove { Properties.SelectedIndexChanged -= value; }
         }
 
+        int chosen = -1;
+
         public int SelectedIndex
         {
-            get { return Properties.GetItemIndexByValue(EditValue); }
-            set { EditValue = value >= 0 && value < Properties.Items.Count ? Properties.Items[value].Value : null; }
+            get
+            {
+                bool kept = chosen >= 0 && chosen < Properties.Items.Count && RepositoryItemLookUpEditBase.KeyEquals(Properties.Items[chosen].Value, EditValue);
+                return kept ? chosen : Properties.GetItemIndexByValue(EditValue);
+            }
+            set { Choose(value, false); }
+        }
+
+        /// <summary>Takes the item as chosen; its index changes also where the value stays the same.</summary>
+        void Choose(int index, bool byUser)
+        {
+            int before = SelectedIndex;
+            object value = index >= 0 && index < Properties.Items.Count ? Properties.Items[index].Value : null;
+            bool sameValue = RepositoryItemLookUpEditBase.KeyEquals(value, EditValue);
+            chosen = index;
+            if (byUser) ChangeValueByUser(value);
+            else EditValue = value;
+            if (sameValue && SelectedIndex != before)
+            {
+                OnSelectedIndexChanged();
+                ShowValue();
+            }
         }
 
         protected override int ValueIndex { get { return SelectedIndex; } }
@@ -46,7 +70,8 @@ namespace DevExpress.XtraEditors
                 RadioGroupItem item = Properties.Items[i];
                 RadioButton b = new RadioButton { Text = item.Description, Enabled = item.Enabled, AutoCheck = false, Tag = i };
                 Properties.Appearance.ApplyTo(b);
-                b.Click += (s, e) => { if (!Properties.ReadOnly) ChangeValueByUser(item.Value); ShowValue(); };
+                int index = i;
+                b.Click += (s, e) => { if (!Properties.ReadOnly) Choose(index, true); ShowValue(); };
                 HookInner(b);
                 Controls.Add(b);
             }

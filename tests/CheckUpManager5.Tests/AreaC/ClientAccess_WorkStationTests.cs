@@ -142,6 +142,34 @@ namespace CheckUpManager5.Tests.AreaC
         }
 
         [Fact]
+        public void TheQueryPanelListsByTheStateChosenAndRefusesNoCondition()
+        {
+            string name = "状态" + DateTime.Now.Ticks % 100000;
+            string registered = Desk.Register(name), booked = Desk.Register(name);
+            q.execSql("update tj_regist set check_state_id = 22 where barcode = ?", booked);
+            using (MessageBoxes boxes = new MessageBoxes())
+            {
+                ClientAccess_WorkStation station = Open();
+                RadioGroup state = Get<RadioGroup>(station, "radioGP_BookOrReg");
+                Call(station, "btnQuery_Click");
+                Assert.Contains("查询条件不能为空，请确认！", boxes.All);
+
+                Get<TextEdit>(station, "txtName_Q").Text = name;
+                GridView found = Get<GridView>(station.document1.Control, "grvQuery");
+                Call(station, "btnQuery_Click");
+                Assert.Equal(2, found.DataRowCount);
+                state.SelectedIndex = 1;
+                Call(station, "btnQuery_Click");
+                Assert.Equal(1, found.DataRowCount);
+                Assert.Equal(registered, found.GetRowCellValue(0, "预约单号"));
+                state.SelectedIndex = 0;
+                Call(station, "btnQuery_Click");
+                Assert.Equal(booked, found.GetRowCellValue(0, "预约单号"));
+                station.Close();
+            }
+        }
+
+        [Fact]
         public void TheQueryPanelFindsTheBookingsOfTheGroupAndBatchChosen()
         {
             string name = "查询单位" + DateTime.Now.Ticks % 100000;
