@@ -1,5 +1,5 @@
 // Stand-in for FastReport (report renderer, not served): one prepared page, its paper size in
-// millimetres and the filled text objects on it.
+// millimetres, the pages it is numbered with and the filled text objects on it.
 using System.Collections.Generic;
 using System.Drawing;
 
@@ -8,6 +8,8 @@ namespace FastReport
     internal class PreparedPage
     {
         public SizeF PaperMm;
+        /// <summary>The index of the first page of those numbered together with this one.</summary>
+        public int NumberFrom;
         public readonly List<PreparedText> Texts = new List<PreparedText>();
 
         /// <summary>Page pixels (96 to the inch) in a millimetre.</summary>

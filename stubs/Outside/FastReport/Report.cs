@@ -3,8 +3,11 @@
 // [Source.Column] from the tables handed to RegisterData (the current row inside a data band, else
 // the first row) and the variables [Date], [Page#], [TotalPages#] and [Row#], and lays the bands out
 // on pages: the title first, the page header and footer on every page, a data band once for each row
-// of its data source, the summary last. Show opens a preview window of the pages, Print sends them
-// to PrintSettings.Printer, Export writes them to a file. The designer is not part of the stand-in:
+// of its data source (a band inside another only with the rows that the dictionary's Relation ties to
+// the outer band's row), the summary last. A band with StartNewPage starts each row but the first on a
+// new page; one with ResetPageNumber numbers the pages from 1 again, [TotalPages#] counting them
+// alone. Show opens a preview window of the pages, Print sends them to PrintSettings.Printer, Export
+// writes them to a file. The designer is not part of the stand-in:
 // Design shows the loaded layout, unfilled, in the preview.
 using System;
 using System.Collections.Generic;
@@ -29,6 +32,7 @@ namespace FastReport
         XDocument layout;
         bool fill;
         int rowNumber;
+        int numberFrom;
         PreparedPage page;
         float y;
         float top;
@@ -139,14 +143,18 @@ namespace FastReport
             fill = fillData;
             pages.Clear();
             currentRows.Clear();
+            numberFrom = 0;
             foreach (XElement reportPage in layout.Root.Elements("ReportPage"))
             {
                 PreparePage(reportPage);
             }
-            string total = pages.Count.ToString();
-            foreach (PreparedText t in pages.SelectMany(p => p.Texts))
+            foreach (PreparedPage p in pages)
             {
-                t.Text = t.Text.Replace("[TotalPages#]", fill ? total : "[TotalPages#]");
+                string total = pages.Count(other => other.NumberFrom == p.NumberFrom).ToString();
+                foreach (PreparedText t in p.Texts)
+                {
+                    t.Text = t.Text.Replace("[TotalPages#]", fill ? total : "[TotalPages#]");
+                }
             }
         }
 
@@ -196,7 +204,7 @@ namespace FastReport
             inner.Where(b => b.Name.LocalName == "DataHeaderBand").ToList().ForEach(b => PlaceBand(b, paper));
             string source = (string)band.Attribute("DataSource");
             DataTable table = source == null ? null : Table(source);
-            IEnumerable<DataRow> rows = !fill ? new DataRow[1] : table == null ? Enumerable.Empty<DataRow>() : table.Rows.Cast<DataRow>();
+            IEnumerable<DataRow> rows = !fill ? new DataRow[1] : table == null ? Enumerable.Empty<DataRow>() : table.Rows.Cast<DataRow>().Where(r => Related(source, r));
             int number = 0;
             foreach (DataRow row in rows)
             {
@@ -205,6 +213,15 @@ namespace FastReport
                     currentRows[source] = row;
                 }
                 rowNumber = ++number;
+                bool reset = (string)band.Attribute("ResetPageNumber") == "true";
+                if ((string)band.Attribute("StartNewPage") == "true" && number > 1)
+                {
+                    NewPage(paper, reset);
+                }
+                else if (reset)
+                {
+                    numberFrom = page.NumberFrom = pages.Count - 1;
+                }
                 Place(band, paper);
                 inner.Where(b => b.Name.LocalName != "DataHeaderBand" && b.Name.LocalName != "DataFooterBand").ToList().ForEach(b => PlaceBand(b, paper));
             }
@@ -247,15 +264,46 @@ namespace FastReport
             y += height;
         }
 
+        /// <summary>False when a Relation of the dictionary ties the source to one whose row is being laid out and the row is not that row's.</summary>
+        bool Related(string source, DataRow row)
+        {
+            foreach (XElement relation in layout.Descendants().Where(e => e.Name.LocalName == "Relation" && (string)e.Attribute("ChildDataSource") == source))
+            {
+                DataRow parent;
+                if (!currentRows.TryGetValue((string)relation.Attribute("ParentDataSource") ?? "", out parent))
+                {
+                    continue;
+                }
+                string[] parentColumns = Columns(relation, "ParentColumns"), childColumns = Columns(relation, "ChildColumns");
+                for (int i = 0; i < parentColumns.Length && i < childColumns.Length; i++)
+                {
+                    if (Convert.ToString(parent[parentColumns[i]]) != Convert.ToString(row[childColumns[i]]))
+                    {
+                        return false;
+                    }
+                }
+            }
+            return true;
+        }
+
+        static string[] Columns(XElement relation, string attribute)
+        {
+            return ((string)relation.Attribute(attribute) ?? "").Split(new[] { '\r', '\n' }, StringSplitOptions.RemoveEmptyEntries);
+        }
+
         float FooterHeight
         {
             get { return pageFooter == null ? 0 : Number(pageFooter, "Height", 0); }
         }
 
-        void NewPage(SizeF paper)
+        void NewPage(SizeF paper, bool resetNumber = false)
         {
             FinishPage();
-            page = new PreparedPage { PaperMm = paper };
+            if (resetNumber)
+            {
+                numberFrom = pages.Count;
+            }
+            page = new PreparedPage { PaperMm = paper, NumberFrom = numberFrom };
             pages.Add(page);
             y = top;
             if (pageHeader != null)
@@ -284,7 +332,7 @@ namespace FastReport
                     case "Date":
                         return DateTime.Now.ToString(CultureInfo.CurrentCulture);
                     case "Page#":
-                        return pages.Count.ToString();
+                        return (pages.Count - numberFrom).ToString();
                     case "TotalPages#":
                         return m.Value;
                     case "Row#":

@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Linq;
 using System.Windows.Forms;
 using CheckUpBF;
 using DevExpress.XtraEditors;
@@ -84,6 +85,31 @@ namespace CheckUpManager5.Tests.AreaC
                 after.Dispose();
             }
             Assert.Equal(DateTime.Today.AddDays(2).ToString("yyyy-MM-dd"), q.GetScalar("select to_char(state_time, 'yyyy-mm-dd') from v_llr_paijian where barcode = ?", a));
+        }
+
+        [Fact]
+        public void ThePreviewOfTwoGuideSheetsGivesEachClientHisOwnPageWithHisOwnItems()
+        {
+            string name = "分页" + DateTime.Now.Ticks % 100000;
+            string a = Desk.Register(name), b = Desk.Register(name);
+            Desk.AddItem(a, name + "甲项");
+            Desk.AddItem(b, name + "乙项");
+            using (MulitPrint f = Find(name))
+            {
+                Desk.Get<ComboBoxEdit>(f, "comPrint_Direction").Text = "指引单打印机";
+                Desk.Get<CheckEdit>(f, "chkPrintView").Checked = true;
+                using (var boxes = new MessageBoxes())
+                {
+                    Desk.Call(f, "btnMulPrint_Click");
+                    string[] pages = boxes.All.Split('\n').Where(line => line.Contains("体检号：")).ToArray();
+                    Assert.Equal(2, pages.Length);
+                    string pageOfA = pages.Single(p => p.Contains(a)), pageOfB = pages.Single(p => p.Contains(b));
+                    Assert.Contains(name + "甲项", pageOfA);
+                    Assert.DoesNotContain(name + "乙项", pageOfA);
+                    Assert.Contains(name + "乙项", pageOfB);
+                    Assert.Contains("第1页/共1页", pageOfB);
+                }
+            }
         }
 
         [Fact]
