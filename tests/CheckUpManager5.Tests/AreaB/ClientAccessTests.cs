@@ -255,34 +255,63 @@ namespace CheckUpManager5.Tests.AreaB
             }
         }
 
-        [Fact]
-        public void TheIdCardOnTheReaderFillsTheClient()
+        /// <summary>
+        /// The registration screen with the ID-card reader of that kind (Config/sfz/uselogo) and the
+        /// card on it, read with a click in the ID-card box; the settings are restored after. The
+        /// program runs in its own folder, where the readers leave the card's files.
+        /// </summary>
+        static void ReadCard(string reader, string card, Action<ClientAccess> check)
         {
             XmlControl xml = new XmlControl();
             string use = xml.GetNodeValue("Config/sfz/usesfz"), logo = xml.GetNodeValue("Config/sfz/uselogo");
+            string folder = Environment.CurrentDirectory;
             xml.SetNodeValue("Config/sfz/usesfz", "1");
-            xml.SetNodeValue("Config/sfz/uselogo", "cvr100");
-            Environment.SetEnvironmentVariable("CHECKUP_IDCARD", "何读卡|女|汉|19920315|北京市东城区|110101199203150026");
+            xml.SetNodeValue("Config/sfz/uselogo", reader);
+            Environment.SetEnvironmentVariable("CHECKUP_IDCARD", card);
+            Environment.CurrentDirectory = Application.StartupPath;
             try
             {
                 using (MessageBoxes boxes = new MessageBoxes())
                 {
                     ClientAccess form = Open(ClientAccess.QueryAcs.register, ClientAccess.BookOrReg.reg);
                     Call(form, "txtCardId_All_Click");
-                    Assert.Equal("何读卡", Get<DevExpress.XtraEditors.TextEdit>(form, "txtUserName_All").Text);
-                    Assert.Equal("110101199203150026", Get<DevExpress.XtraEditors.TextEdit>(form, "txtCardId_All").Text);
-                    Assert.Equal(2, Convert.ToInt32(Get<DevExpress.XtraEditors.LookUpEdit>(form, "lookUp_Sex").EditValue));
-                    Assert.Equal(new DateTime(1992, 3, 15), Get<DevExpress.XtraEditors.DateEdit>(form, "txtBirthday").DateTime.Date);
+                    check(form);
                     form.Close();
                 }
             }
             finally
             {
+                Environment.CurrentDirectory = folder;
                 Environment.SetEnvironmentVariable("CHECKUP_IDCARD", null);
                 xml = new XmlControl();
                 xml.SetNodeValue("Config/sfz/usesfz", use);
                 xml.SetNodeValue("Config/sfz/uselogo", logo);
             }
+        }
+
+        [Fact]
+        public void TheIdCardOnTheReaderFillsTheClient()
+        {
+            ReadCard("cvr100", "何读卡|女|汉|19920315|北京市东城区|110101199203150026", form =>
+            {
+                Assert.Equal("何读卡", Get<DevExpress.XtraEditors.TextEdit>(form, "txtUserName_All").Text);
+                Assert.Equal("110101199203150026", Get<DevExpress.XtraEditors.TextEdit>(form, "txtCardId_All").Text);
+                Assert.Equal(2, Convert.ToInt32(Get<DevExpress.XtraEditors.LookUpEdit>(form, "lookUp_Sex").EditValue));
+                Assert.Equal(new DateTime(1992, 3, 15), Get<DevExpress.XtraEditors.DateEdit>(form, "txtBirthday").DateTime.Date);
+            });
+        }
+
+        [Fact]
+        public void TheIdCardOnTheIcr100mReaderFillsTheClientAndHisAddress()
+        {
+            ReadCard("icr100m", "韩读卡|男|回|19850607|天津市和平区|120101198506070011", form =>
+            {
+                Assert.Equal("韩读卡", Get<DevExpress.XtraEditors.TextEdit>(form, "txtUserName_All").Text);
+                Assert.Equal("120101198506070011", Get<DevExpress.XtraEditors.TextEdit>(form, "txtCardId_All").Text);
+                Assert.Equal("天津市和平区", Get<DevExpress.XtraEditors.TextEdit>(form, "txtAddress_All").Text);
+                Assert.Equal(1, Convert.ToInt32(Get<DevExpress.XtraEditors.LookUpEdit>(form, "lookUp_Sex").EditValue));
+                Assert.Equal(new DateTime(1985, 6, 7), Get<DevExpress.XtraEditors.DateEdit>(form, "txtBirthday").DateTime.Date);
+            });
         }
     }
 }
