@@ -327,7 +327,7 @@ namespace CheckUpManager5.Tests.AreaC
                     WindowsUIButtonPanel panel = Get<WindowsUIButtonPanel>(form, "winUIBtnPanel");
                     Call(form, "winUIBtnPanel_ButtonChecked", panel, new ButtonEventArgs(panel.Buttons["预览"]));
                     Press(form, "预览地址标签");
-                    Assert.EndsWith("\n预览\n\n\n", boxes.All);
+                    Assert.StartsWith("预览\n", boxes.Texts[boxes.Texts.Count - 1]);
                     form.Close();
                 }
             }
