@@ -204,34 +204,129 @@ namespace CheckUpManager5.Tests.AreaB
             }
         }
 
+        /// <summary>The combo's node in one of the dialog's three trees, focused; null when none holds it.</summary>
+        static TreeList FocusCombo(ClientAccessNew d, int comId)
+        {
+            foreach (string name in new[] { "trlCom1", "trlCom2", "trlCom3" })
+            {
+                TreeList tree = Get<TreeList>(d, name);
+                foreach (TreeListNode n in tree.Nodes)
+                {
+                    if (Convert.ToInt32(n.GetValue("COM_ID")) == comId)
+                    {
+                        tree.FocusedNode = n;
+                        return tree;
+                    }
+                }
+            }
+            return null;
+        }
+
         [Fact]
-        public void TheIdCardOnTheReaderFillsTheClient()
+        public void TheMealSetUpInItsDialogIsTheOneRegistered()
+        {
+            using (MessageBoxes boxes = new MessageBoxes().On<ClientAccessNew>(d =>
+            {
+                // 内科检查 unticked with the space bar, then 确定.
+                TreeList tree = FocusCombo(d, 2);
+                Call(d, tree.Name + "_KeyDown", tree, new KeyEventArgs(Keys.Space));
+                Call(d, "simpleButton2_Click");
+            }))
+            {
+                ClientAccess form = Open(ClientAccess.QueryAcs.register, ClientAccess.BookOrReg.reg);
+                FillClient(form, "吴设套餐", "13900000005");
+                Call(form, "设置套餐ToolStripMenuItem_Click");
+                Assert.Equal(40m, Convert.ToDecimal(Get<DevExpress.XtraEditors.TextEdit>(form, "txtMoney_Item").Text));
+                Call(form, "btnMealRegister_Save_Click");
+                Assert.Contains("登记操作完毕", boxes.All);
+
+                int regId = Convert.ToInt32(ClientAccess.SelectRow["RegId"]);
+                Assert.Equal("1,3", q.GetScalar("select group_concat(com_id order by com_id) from tj_person_meal where reg_id = ?", regId));
+                form.Close();
+            }
+        }
+
+        [Fact]
+        public void TheGroupPickedInTheGroupTreeIsTheClientsGroup()
+        {
+            string name = "选团体" + DateTime.Now.Ticks % 100000;
+            int groupId = AreaC.Desk.Group(name);
+            using (MessageBoxes boxes = new MessageBoxes().On<FrmCZTree>(d =>
+            {
+                TreeView tree = (TreeView)d.lwDevTree1.Controls[0];
+                foreach (TreeNode n in tree.Nodes)
+                {
+                    if (n.Text == name) tree.SelectedNode = n;
+                }
+                d.lwDevTree1.Confirm();
+            }))
+            {
+                ClientAccess form = Open(ClientAccess.QueryAcs.register, ClientAccess.BookOrReg.reg);
+                Call(form, "lueGroupName_ButtonClick", null, null);
+                DevExpress.XtraEditors.PopupContainerEdit group = Get<DevExpress.XtraEditors.PopupContainerEdit>(form, "lueGroupName");
+                Assert.Equal(groupId.ToString(), group.Tag);
+                Assert.Equal(name, group.Text);
+                form.Close();
+            }
+        }
+
+        /// <summary>
+        /// The registration screen with the ID-card reader of that kind (Config/sfz/uselogo) and the
+        /// card on it, read with a click in the ID-card box; the settings are restored after. The
+        /// program runs in its own folder, where the readers leave the card's files.
+        /// </summary>
+        static void ReadCard(string reader, string card, Action<ClientAccess> check)
         {
             XmlControl xml = new XmlControl();
             string use = xml.GetNodeValue("Config/sfz/usesfz"), logo = xml.GetNodeValue("Config/sfz/uselogo");
+            string folder = Environment.CurrentDirectory;
             xml.SetNodeValue("Config/sfz/usesfz", "1");
-            xml.SetNodeValue("Config/sfz/uselogo", "cvr100");
-            Environment.SetEnvironmentVariable("CHECKUP_IDCARD", "何读卡|女|汉|19920315|北京市东城区|110101199203150026");
+            xml.SetNodeValue("Config/sfz/uselogo", reader);
+            Environment.SetEnvironmentVariable("CHECKUP_IDCARD", card);
+            Environment.CurrentDirectory = Application.StartupPath;
             try
             {
                 using (MessageBoxes boxes = new MessageBoxes())
                 {
                     ClientAccess form = Open(ClientAccess.QueryAcs.register, ClientAccess.BookOrReg.reg);
                     Call(form, "txtCardId_All_Click");
-                    Assert.Equal("何读卡", Get<DevExpress.XtraEditors.TextEdit>(form, "txtUserName_All").Text);
-                    Assert.Equal("110101199203150026", Get<DevExpress.XtraEditors.TextEdit>(form, "txtCardId_All").Text);
-                    Assert.Equal(2, Convert.ToInt32(Get<DevExpress.XtraEditors.LookUpEdit>(form, "lookUp_Sex").EditValue));
-                    Assert.Equal(new DateTime(1992, 3, 15), Get<DevExpress.XtraEditors.DateEdit>(form, "txtBirthday").DateTime.Date);
+                    check(form);
                     form.Close();
                 }
             }
             finally
             {
+                Environment.CurrentDirectory = folder;
                 Environment.SetEnvironmentVariable("CHECKUP_IDCARD", null);
                 xml = new XmlControl();
                 xml.SetNodeValue("Config/sfz/usesfz", use);
                 xml.SetNodeValue("Config/sfz/uselogo", logo);
             }
+        }
+
+        [Fact]
+        public void TheIdCardOnTheReaderFillsTheClient()
+        {
+            ReadCard("cvr100", "何读卡|女|汉|19920315|北京市东城区|110101199203150026", form =>
+            {
+                Assert.Equal("何读卡", Get<DevExpress.XtraEditors.TextEdit>(form, "txtUserName_All").Text);
+                Assert.Equal("110101199203150026", Get<DevExpress.XtraEditors.TextEdit>(form, "txtCardId_All").Text);
+                Assert.Equal(2, Convert.ToInt32(Get<DevExpress.XtraEditors.LookUpEdit>(form, "lookUp_Sex").EditValue));
+                Assert.Equal(new DateTime(1992, 3, 15), Get<DevExpress.XtraEditors.DateEdit>(form, "txtBirthday").DateTime.Date);
+            });
+        }
+
+        [Fact]
+        public void TheIdCardOnTheIcr100mReaderFillsTheClientAndHisAddress()
+        {
+            ReadCard("icr100m", "韩读卡|男|回|19850607|天津市和平区|120101198506070011", form =>
+            {
+                Assert.Equal("韩读卡", Get<DevExpress.XtraEditors.TextEdit>(form, "txtUserName_All").Text);
+                Assert.Equal("120101198506070011", Get<DevExpress.XtraEditors.TextEdit>(form, "txtCardId_All").Text);
+                Assert.Equal("天津市和平区", Get<DevExpress.XtraEditors.TextEdit>(form, "txtAddress_All").Text);
+                Assert.Equal(1, Convert.ToInt32(Get<DevExpress.XtraEditors.LookUpEdit>(form, "lookUp_Sex").EditValue));
+                Assert.Equal(new DateTime(1985, 6, 7), Get<DevExpress.XtraEditors.DateEdit>(form, "txtBirthday").DateTime.Date);
+            });
         }
     }
 }
