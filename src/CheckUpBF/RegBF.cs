@@ -28,8 +28,8 @@ namespace CheckUpBF
         /// <summary>The barcode columns of a combo c, in the combo lists.</summary>
         const string BarcodeColumns = "nvl(c.is_barcodeprint, 0) is_barcodeprint, case when c.bar_gr_id in (select bar_gr_id from cx_bar_group) then 1 else 0 end isinbargroup";
 
-        /// <summary>A registration's combos as the registration screens show them (PAY_PRICE and DISCOUNT where they read them by position, as ComColumns).</summary>
-        const string PersonComColumns = "select m.com_id, m.com_name, m.pay_price, nvl(m.discount, 1) discount, c.com_type_id, t.com_type_name, c.com_price, c.com_m_price,"
+        /// <summary>A registration's combos as the registration screens show them (the first columns in the order of ComColumns, which the screens read and copy by position).</summary>
+        const string PersonComColumns = "select m.com_id, m.com_name, c.com_type_id, nvl(m.discount, 1) discount, m.pay_price, c.com_price, t.com_type_name, c.com_m_price,"
             + " m.price, m.price 原价, nvl(m.discount, 1) 折扣, m.pay_price 收费价格, m.meal_id, m.meal_name, m.is_pay, c.pym, c.ksname_id"
             + " from tj_person_meal m left join tc_com c on c.com_id = m.com_id left join tc_com_type t on t.com_type_id = c.com_type_id";
 

@@ -27,7 +27,16 @@ namespace CheckUpManager5.Tests
 
         void Answer()
         {
-            foreach (Form f in new List<Form>(OpenForms()))
+            List<Form> forms;
+            try
+            {
+                forms = new List<Form>(OpenForms());
+            }
+            catch (InvalidOperationException)
+            {
+                return; // the open forms changed while they were read: the next tick answers
+            }
+            foreach (Form f in forms)
             {
                 if (known.Contains(f) || !f.Modal) continue;
                 Action<Form> fill;
