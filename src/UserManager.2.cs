@@ -918,7 +918,7 @@ namespace CheckUpManager5
 
         private void barLargeButtonItem28_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-
+            ShowUserInfo();
         }
 
         private void barLargeButtonItem29_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)

@@ -7,7 +7,7 @@ namespace CheckUpManager5
     public partial class UserManager
     {
         /// <summary>查看: the focused worker's details (UserInfo): his account, particulars, logs and roles.</summary>
-        private void barLargeButtonItem28_ItemClick_1(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        private void ShowUserInfo()
         {
             DataRow row = grvUser.GetFocusedDataRow();
             if (row == null)

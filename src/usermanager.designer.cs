@@ -2189,7 +2189,7 @@ namespace CheckUpManager5
             this.barLargeButtonItem28.Caption = "查看";
             this.barLargeButtonItem28.Id = 42;
             this.barLargeButtonItem28.Name = "barLargeButtonItem28";
-            this.barLargeButtonItem28.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.barLargeButtonItem28_ItemClick_1);
+            this.barLargeButtonItem28.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.barLargeButtonItem28_ItemClick);
             // 
             // barLargeButtonItem29
             // 

@@ -28,7 +28,7 @@ namespace CheckUpManager5.Tests.AreaJ
             manager.Show();
             Dialogs.Field<DevExpress.XtraTab.XtraTabControl>(manager, "xtraTabControl1").SelectedTabPage = Dialogs.Field<DevExpress.XtraTab.XtraTabPage>(manager, "xtpWorker");
             Grids.Focus(Dialogs.Field<GridView>(manager, "grvUser"), "WORKER_ID", id);
-            Dialogs.Call(manager, "barLargeButtonItem28_ItemClick_1");
+            Dialogs.Call(manager, "barLargeButtonItem28_ItemClick");
             UserInfo frm = Application.OpenForms.OfType<UserInfo>().Last();
             Assert.Equal("赵医生", Dialogs.Field<TextEdit>(frm, "txtRealName").Text);
             Dialogs.Field<TextEdit>(frm, "txtWorkName").Text = "zhaoyi" + id;
