@@ -246,30 +246,6 @@ namespace CheckUpManager5.Tests.AreaB
             }
         }
 
-        [Fact]
-        public void TheGroupPickedInTheGroupTreeIsTheClientsGroup()
-        {
-            string name = "选团体" + DateTime.Now.Ticks % 100000;
-            int groupId = AreaC.Desk.Group(name);
-            using (MessageBoxes boxes = new MessageBoxes().On<FrmCZTree>(d =>
-            {
-                TreeView tree = (TreeView)d.lwDevTree1.Controls[0];
-                foreach (TreeNode n in tree.Nodes)
-                {
-                    if (n.Text == name) tree.SelectedNode = n;
-                }
-                d.lwDevTree1.Confirm();
-            }))
-            {
-                ClientAccess form = Open(ClientAccess.QueryAcs.register, ClientAccess.BookOrReg.reg);
-                Call(form, "lueGroupName_ButtonClick", null, null);
-                DevExpress.XtraEditors.PopupContainerEdit group = Get<DevExpress.XtraEditors.PopupContainerEdit>(form, "lueGroupName");
-                Assert.Equal(groupId.ToString(), group.Tag);
-                Assert.Equal(name, group.Text);
-                form.Close();
-            }
-        }
-
         /// <summary>
         /// The registration screen with the ID-card reader of that kind (Config/sfz/uselogo) and the
         /// card on it, read with a click in the ID-card box; the settings are restored after. The

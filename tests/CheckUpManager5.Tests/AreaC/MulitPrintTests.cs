@@ -33,6 +33,29 @@ namespace CheckUpManager5.Tests.AreaC
         }
 
         [Fact]
+        public void AGroupTickedInTheGroupTreeIsTheUnitChosen()
+        {
+            string name = "选团体" + DateTime.Now.Ticks % 100000;
+            int groupId = Desk.Group(name);
+            using (MulitPrint f = Find(""))
+            using (new MessageBoxes().On<FrmCZTree>(d =>
+            {
+                TreeView tree = (TreeView)d.lwDevTree1.Controls[0];
+                foreach (TreeNode n in tree.Nodes)
+                {
+                    n.Checked = n.Text == name;
+                }
+                d.lwDevTree1.Confirm();
+            }))
+            {
+                ButtonEdit group = Desk.Get<ButtonEdit>(f, "btnEditDw");
+                Desk.Call(f, "Show_Group", group, null);
+                Assert.Equal(groupId.ToString(), group.Tag);
+                Assert.Equal(name, group.Text);
+            }
+        }
+
+        [Fact]
         public void ListsTheClientsAndSignsTheTickedInAtOnce()
         {
             string name = "批量" + DateTime.Now.Ticks % 100000;
