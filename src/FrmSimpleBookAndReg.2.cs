@@ -500,9 +500,8 @@ namespace CheckUpManager5
 
             string regID = GridClass.DeGetRowCellValue(grvQuery, -1, "REG_ID");
             string RecType = GridClass.DeGetRowCellValue(grvQuery, -1, "记录类型");
-            // "" means a fresh registration. "预约" loads booked prices. "登记" switches to add/remove
-            // mode with zero amounts, because only changes are priced. Any other value leaves
-            // IsAddOrSub as it was.
+            // "" means a fresh registration. "预约" loads booked prices. "登记" loads them too and
+            // switches to add/remove mode. Any other value leaves IsAddOrSub as it was.
             switch (RecType)
             {
                 case "":
@@ -524,8 +523,8 @@ namespace CheckUpManager5
                 case "登记":
                     txtYJMoney_item.Text = GridClass.DeGetRowCellValue(grvQuery, -1, "套餐价格");//预约网格中的现金支付
                     spinMealdiscount.Text = regBF.getBookMealDiscont(StaticTool.ToInt(regID)).ToString();
-                    txtMoney_Item.Text = "0.00";
-                    txtSj_Money_Item.Text = "0.00";
+                    txtMoney_Item.Text = regBF.getBookDiscontPrice(StaticTool.ToInt(regID)).ToString();
+                    txtSj_Money_Item.Text = regBF.getBookDiscontPrice(StaticTool.ToInt(regID)).ToString();
                     spinDisCount_Item.Text = regBF.GetDiscountByRegID(StaticTool.ToInt(regID)).ToString();
 
                     simpleButton2.Enabled = false;//登记后的套餐，取消此按钮

@@ -28,9 +28,9 @@ namespace CheckUpBF
         /// <summary>The barcode columns of a combo c, in the combo lists.</summary>
         const string BarcodeColumns = "nvl(c.is_barcodeprint, 0) is_barcodeprint, case when c.bar_gr_id in (select bar_gr_id from cx_bar_group) then 1 else 0 end isinbargroup";
 
-        /// <summary>A registration's combos as the registration screens show them (the first columns in the order of ComColumns, which the screens read and copy by position).</summary>
-        const string PersonComColumns = "select m.com_id, m.com_name, c.com_type_id, nvl(m.discount, 1) discount, m.pay_price, c.com_price, t.com_type_name, c.com_m_price,"
-            + " m.price, m.price 原价, nvl(m.discount, 1) 折扣, m.pay_price 收费价格, m.meal_id, m.meal_name, m.is_pay, c.pym, c.ksname_id"
+        /// <summary>A registration's combos as the registration screens show them, in the columns of ComColumns (the screens read and copy rows between the lists by position).</summary>
+        const string PersonComColumns = "select m.com_id, m.com_name, c.com_type_id, nvl(m.discount, 1) discount, m.pay_price, c.com_price, t.com_type_name, c.pym,"
+            + " c.use_state_id com_use_state_id, '否' mealcom, c.com_m_price, '' memo, " + BarcodeColumns + ", c.ksname_id, c.bar_gr_id, c.applysex"
             + " from tj_person_meal m left join tc_com c on c.com_id = m.com_id left join tc_com_type t on t.com_type_id = c.com_type_id";
 
         /// <summary>The registration of that barcode; -1 when there is none.</summary>
@@ -363,8 +363,8 @@ namespace CheckUpBF
         public DataTable GetSelectComByAddSub(int regId, string comIds)
         {
             return query.GetTable(PersonComColumns + " where m.reg_id = ? and instr(concat(',', ?, ','), concat(',', m.com_id, ',')) > 0"
-                + " union all select c.com_id, c.com_name, c.com_price * nvl(c.discount, 1), nvl(c.discount, 1), c.com_type_id, t.com_type_name, c.com_price, c.com_m_price,"
-                + " c.use_state_id, '否', '+', c.com_price, c.com_price, nvl(c.discount, 1), c.com_price * nvl(c.discount, 1), null, null, 0, c.pym, c.ksname_id"
+                + " union all select c.com_id, c.com_name, c.com_type_id, nvl(c.discount, 1), c.com_price * nvl(c.discount, 1), c.com_price, t.com_type_name, c.pym,"
+                + " c.use_state_id, '否', c.com_m_price, '+', " + BarcodeColumns + ", c.ksname_id, c.bar_gr_id, c.applysex"
                 + " from tc_com c left join tc_com_type t on t.com_type_id = c.com_type_id where instr(concat(',', ?, ','), concat(',', c.com_id, ',')) > 0"
                 + " and c.com_id not in (select com_id from tj_person_meal where reg_id = ?)", regId, comIds ?? "", comIds ?? "", regId);
         }

@@ -34,6 +34,19 @@ namespace CheckUpManager5.Tests.AreaB
             return form;
         }
 
+        /// <summary>The client registered, then found again by his barcode among the registrations; his barcode.</summary>
+        static string RegisterAndFindAgain(FrmSimpleBookAndReg form)
+        {
+            Call(form, "simpleButton3_Click");
+            string barcode = Get<DevExpress.XtraEditors.TextEdit>(form, "txtBarCode").Text;
+            Get<RadioButton>(form, "radRegister").Checked = true;
+            Get<DevExpress.XtraEditors.TextEdit>(form, "txtBarCode_Q").Text = barcode;
+            Call(form, "txtBarCode_Q_KeyDown", form, new KeyEventArgs(Keys.Enter));
+            Get<DevExpress.XtraGrid.Views.Grid.GridView>(form, "grvQuery").FocusedRowHandle = 0;
+            Call(form, "grvQuery_DoubleClick");
+            return barcode;
+        }
+
         [Fact]
         public void ARegistrationKeepsTheClientTheMealsCombosAndTheBarcodeShown()
         {
@@ -84,13 +97,7 @@ namespace CheckUpManager5.Tests.AreaB
             using (MessageBoxes boxes = new MessageBoxes(DialogResult.Yes).On<FrmCZMeal>(PickMeal))
             {
                 FrmSimpleBookAndReg form = Fill("冯简加");
-                Call(form, "simpleButton3_Click");
-                string barcode = Get<DevExpress.XtraEditors.TextEdit>(form, "txtBarCode").Text;
-                Get<RadioButton>(form, "radRegister").Checked = true;
-                Get<DevExpress.XtraEditors.TextEdit>(form, "txtBarCode_Q").Text = barcode;
-                Call(form, "txtBarCode_Q_KeyDown", form, new KeyEventArgs(Keys.Enter));
-                Get<DevExpress.XtraGrid.Views.Grid.GridView>(form, "grvQuery").FocusedRowHandle = 0;
-                Call(form, "grvQuery_DoubleClick");
+                string barcode = RegisterAndFindAgain(form);
                 DevExpress.XtraGrid.Views.Grid.GridView others = Get<DevExpress.XtraGrid.Views.Grid.GridView>(form, "grvMeal_NoSelect");
                 others.FocusedRowHandle = AreaC.ClientAccessAgainTests.RowOf(others, "COM_ID", com.ToString());
                 Call(form, "grvMeal_NoSelect_DoubleClick");
@@ -100,6 +107,39 @@ namespace CheckUpManager5.Tests.AreaB
                 int regId = q.GetRegIDByBarcode(barcode);
                 Assert.Equal("20.00", q.GetScalar("select pay_price from tj_person_meal where reg_id = ? and com_id = ?", regId, com));
                 Assert.Equal("80.00", q.GetScalar("select should_pay from sf_check_pay where reg_id = ? and pay_type_id = 1", regId));
+                form.Close();
+            }
+        }
+
+        /// <summary>
+        /// A registration found again shows what its combos come to (60); its combo of 30 taken
+        /// off on 加减项 leaves the list for the others, takes 30 off the screen's total and off
+        /// the client's charge.
+        /// </summary>
+        [Fact]
+        public void AComboTakenOffARegistrationLeavesTheListAndTheCharge()
+        {
+            using (MessageBoxes boxes = new MessageBoxes(DialogResult.Yes).On<FrmCZMeal>(PickMeal))
+            {
+                FrmSimpleBookAndReg form = Fill("韩简减");
+                string barcode = RegisterAndFindAgain(form);
+                DevExpress.XtraEditors.TextEdit total = Get<DevExpress.XtraEditors.TextEdit>(form, "txtSj_Money_Item");
+                Assert.Equal(60m, decimal.Parse(total.Text));
+
+                DevExpress.XtraGrid.Views.Grid.GridView taken = Get<DevExpress.XtraGrid.Views.Grid.GridView>(form, "grvMeal");
+                taken.FocusedRowHandle = AreaC.ClientAccessAgainTests.RowOf(taken, "COM_ID", "3");
+                string shown = boxes.All;
+                Call(form, "grvMeal_DoubleClick");
+                Assert.Equal(shown, boxes.All);
+                Assert.Throws<InvalidOperationException>(() => AreaC.ClientAccessAgainTests.RowOf(taken, "COM_ID", "3"));
+                AreaC.ClientAccessAgainTests.RowOf(Get<DevExpress.XtraGrid.Views.Grid.GridView>(form, "grvMeal_NoSelect"), "COM_ID", "3");
+                Assert.Equal(30m, decimal.Parse(total.Text));
+                Call(form, "simpleButton3_Click");
+                Assert.Contains("加减项保存成功！", boxes.All);
+
+                int regId = q.GetRegIDByBarcode(barcode);
+                Assert.Equal(2, q.GetInt("select count(*) from tj_person_meal where reg_id = ?", regId));
+                Assert.Equal("30.00", q.GetScalar("select sum(should_pay) from sf_check_pay where reg_id = ?", regId));
                 form.Close();
             }
         }
