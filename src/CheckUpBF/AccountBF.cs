@@ -410,20 +410,23 @@ namespace CheckUpBF
         }
 
         /// <summary>
-        /// The single clients' charges paid (in full or in part), with the client, his group and meal,
-        /// the list price (原价), what is charged (应收金额) and paid (已收金额); a where-clause fragment
-        /// on CREATE_TIME (the charge's time) follows.
+        /// The single clients' charges paid (in full or in part; not those of a group, nor those a
+        /// group's settlement paid), with the client, his group and meal, the list price (原价), what
+        /// is charged (应收金额) and paid (已收金额, less than nothing for money paid back, 2 退费 and 4
+        /// 退项); a where-clause fragment on CREATE_TIME (the charge's time) follows.
         /// </summary>
         public DataTable GetPersonYSFBySql(string sqlWhere)
         {
             return query.GetTable("select * from (select p.check_pay_id 收费ID, r.barcode 预约单号, c.name 姓名, s.sex_name 性别, r.reg_age 年龄, g.group_name 团体名称,"
                 + " (select max(m.meal_name) from tj_person_meal m where m.reg_id = r.reg_id) 套餐名称,"
-                + " (select sum(pc.price) from sf_check_pay_com pc where pc.check_pay_id = p.check_pay_id) 原价, p.should_pay 应收金额, p.pay_price 已收金额,"
+                + " (select sum(pc.price) from sf_check_pay_com pc where pc.check_pay_id = p.check_pay_id) 原价, p.should_pay 应收金额,"
+                + " decode(p.pay_type_id, 2, -1, 4, -1, 1) * p.pay_price 已收金额,"
                 + " (select max(o.pay_mode_name) from sf_pay_detail d inner join sf_pay_mode o on o.pay_mode_id = d.pay_mode_id where d.check_pay_id = p.check_pay_id) 支付方式,"
                 + " p.create_time 收款时间, p.create_time"
                 + " from sf_check_pay p inner join tj_regist r on r.reg_id = p.reg_id inner join kh_client c on c.cid = r.cid"
                 + " left join jb_sex_lst s on s.sex_id = c.sex_id left join tt_groups g on g.group_id = r.reg_group_code"
-                + " where nvl(p.pay_price, 0) <> 0) v where 1 = 1 " + sqlWhere + " order by 收费ID");
+                + " where nvl(p.pay_price, 0) <> 0 and p.group_id is null and p.check_pay_id not in (select check_pay_id from sf_group_pay_detail)) v where 1 = 1 "
+                + sqlWhere + " order by 收费ID");
         }
 
         /// <summary>The payments against single clients' charges, one by one; a where-clause fragment on PAY_TIME follows.</summary>
@@ -480,10 +483,10 @@ namespace CheckUpBF
                 + " left join sf_pay_type t on t.pay_type_id = p.pay_type_id where p.group_id is not null and nvl(p.pay_price, 0) <> 0) v where 1 = 1 " + sqlWhere + " order by 收费ID");
         }
 
-        /// <summary>The names of the people of the group charge's batch, joined by 、.</summary>
+        /// <summary>The name of the member the group charge is for, or of the people of its batch joined by 、.</summary>
         public string GetSFPersonNameForJF(int checkPayId)
         {
-            DataTable names = query.GetTable("select c.name from sf_check_pay p inner join tj_regist r on r.gr_batch_id = p.gr_batch_id"
+            DataTable names = query.GetTable("select c.name from sf_check_pay p inner join tj_regist r on r.reg_id = p.reg_id or p.reg_id is null and r.gr_batch_id = p.gr_batch_id"
                 + " inner join kh_client c on c.cid = r.cid where p.check_pay_id = ? order by r.reg_id", checkPayId);
             System.Collections.Generic.List<string> list = new System.Collections.Generic.List<string>();
             foreach (DataRow row in names.Rows)

@@ -146,7 +146,8 @@ namespace CheckUpBF
         /// <summary>
         /// The registrations' charges as the account query lists them, a row a charge: 类型 (团体 for
         /// a registration a group sent, else 个人), the client, group (团体ID), batch and guide sheet,
-        /// 收费类型, 收费价格 (charged), 已缴金额 (paid), and the times 发生时间 (charged), 签到时间
+        /// 收费类型, 收费价格 (charged), 已缴金额 (paid; both less than nothing for money paid back, 2
+        /// 退费 and 4 退项), and the times 发生时间 (charged), 签到时间
         /// (checked in) and 审核时间 (the account checked); a where-clause fragment follows.
         /// </summary>
         const string AccountPays = "select * from (select p.check_pay_id 收费编号, r.reg_id 登记ID,"
@@ -154,7 +155,8 @@ namespace CheckUpBF
             + " s.sex_name 性别, r.reg_age 年龄, c.memo 客户备注, r.memo 登记备注, r.reg_group_code 团体ID, g.group_name 团体, b.batch_name 批次,"
             + " r.barcode 预约编号, r.barcode 体检号, r.card_code 卡号, decode(r.guide_b_state_id, 2, '已回收', 3, '作废', '未回收') 指引单状态,"
             + " t.pay_type_name 收费类型, (select max(m.meal_name) from tj_person_meal m where m.reg_id = r.reg_id) 套餐名称,"
-            + " p.should_pay 收费价格, nvl(p.pay_price, 0) 已缴金额, decode(p.is_pay_all, 1, '是', '否') 是否缴费完成,"
+            + " decode(p.pay_type_id, 2, -1, 4, -1, 1) * p.should_pay 收费价格, decode(p.pay_type_id, 2, -1, 4, -1, 1) * nvl(p.pay_price, 0) 已缴金额,"
+            + " decode(p.is_pay_all, 1, '是', '否') 是否缴费完成,"
             + " decode(r.account_end_state, 1, '已结账', '未结账') 结账状态, k.clerk_name 业务员, p.create_time 发生时间,"
             + " (select max(i.check_in_date) from tj_check_in i where i.reg_id = r.reg_id) 签到时间, p.account_chk_time 审核时间"
             + " from sf_check_pay p inner join tj_regist r on r.reg_id = p.reg_id inner join kh_client c on c.cid = r.cid"

@@ -111,11 +111,12 @@ namespace CheckUpBF
                 group.Group_name, group.Father, group.Client_class_id, CommonAccess.GetStringSpell.NPinyin_GetPYM_Frist(group.Group_name), group.Key, group.Memo, workID, group.Group_id);
         }
 
-        /// <summary>Moves the registration out of its group to the group 个人.</summary>
+        /// <summary>Moves the registration out of its group to the group 个人, with the charges the group has not paid for it.</summary>
         public void MoveToGeRen(int regId, int workID)
         {
             query.execSql("update tj_regist set reg_group_code = (select min(group_id) from tt_groups where group_name = '个人'), gr_batch_id = null,"
                 + " modify_by = ?, modify_time = sysdate where reg_id = ?", workID, regId);
+            query.execSql("update sf_check_pay set group_id = null, gr_batch_id = null where reg_id = ? and nvl(is_pay_all, 0) <> 1", regId);
         }
     
 

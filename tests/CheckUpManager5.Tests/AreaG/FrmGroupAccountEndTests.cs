@@ -89,36 +89,71 @@ namespace CheckUpManager5.Tests.AreaG
         }
     
 
+        /// <summary>The men of those names imported into a batch of the group with a meal at 10 (as the import window does it).</summary>
+        static void Imported(int group, string meal, params string[] names)
+        {
+            int batch = Groups.BatchWithMeal(group, meal);
+            DataTable sheet = new DataTable();
+            foreach (string column in new[] { "姓名", "性别", "年龄", "套餐名称" }) sheet.Columns.Add(column);
+            foreach (string name in names) sheet.Rows.Add(name, "男", "40", meal);
+            new ExcelFormat.ExlBF(true, 6, 1).importExcel_New(group, sheet, batch);
+        }
+
+        /// <summary>The group settled on the screen, the charges to settle told first, the money paid in cash.</summary>
+        static void Settle(int group, string owed, string money)
+        {
+            using (var boxes = new MessageBoxes(DialogResult.Yes))
+            using (FrmGroupAccountEnd f = Open(group))
+            {
+                Assert.StartsWith(owed, Desk.Get<MemoEdit>(f, "memPayCount").Text);
+                Pay(f, money);
+                Desk.Call(f, "btnAddAccount_Click");
+                Assert.Contains("本次结账成功", boxes.All);
+            }
+        }
+
         [Fact]
         public void AnImportedMembersChargeIsSettledAsTheGroupsAndListedAmongTheGroupsPayments()
         {
             int group = Desk.Group("已结账团体");
-            int batch = Groups.BatchWithMeal(group, "已结账套餐");
-            DataTable sheet = new DataTable();
-            foreach (string column in new[] { "姓名", "性别", "年龄", "套餐名称" }) sheet.Columns.Add(column);
-            sheet.Rows.Add("结账丙", "男", "40", "已结账套餐");
-            new ExcelFormat.ExlBF(true, 6, 1).importExcel_New(group, sheet, batch);
-            using (var boxes = new MessageBoxes(DialogResult.Yes))
-            using (FrmGroupAccountEnd f = Open(group))
-            {
-                Assert.StartsWith("团体：1笔，10.00元", Desk.Get<MemoEdit>(f, "memPayCount").Text);
-                Pay(f, "10");
-                Desk.Call(f, "btnAddAccount_Click");
-                Assert.Contains("本次结账成功", boxes.All);
-            }
-            int charge = q.GetInt("select check_pay_id from sf_check_pay where group_id = ?", group);
+            Imported(group, "已结账套餐", "结账丙", "结账丁");
+            Settle(group, "团体：2笔，20.00元", "20");
+            int charge = q.GetInt("select max(check_pay_id) from sf_check_pay where group_id = ?", group);
             using (FrmGroupYSF paid = new FrmGroupYSF())
             {
                 paid.Show();
                 Desk.Call(paid, "simpleButton1_Click", null, System.EventArgs.Empty);
                 DataRow row = ((DataTable)Desk.Get<DevExpress.XtraGrid.GridControl>(paid, "gridControl1").DataSource).Select("收费ID = " + charge)[0];
-                Assert.Equal("收费|10.00", row["缴费类型"] + "|" + row["实收价"]);
+                Assert.Equal("结账丁|收费|10.00", row["姓名"] + "|" + row["缴费类型"] + "|" + row["实收价"]);
                 Desk.Get<CheckBox>(paid, "checkBox1").Checked = true;
                 Desk.Get<CheckBox>(paid, "checkBox4").Checked = true;
                 Desk.Call(paid, "simpleButton1_Click", null, System.EventArgs.Empty);
                 DataTable sums = (DataTable)Desk.Get<DevExpress.XtraGrid.GridControl>(paid, "gridControl1").DataSource;
-                Assert.Equal(10m, (decimal)sums.Select("团体名称 = '已结账团体' and 支付方式 = '现金'")[0]["汇总价"]);
+                Assert.Equal(20m, (decimal)sums.Select("团体名称 = '已结账团体' and 支付方式 = '现金'")[0]["汇总价"]);
             }
+            using (FrmPersonYSF single = FrmPersonYSF.Init_FrmPersonYSF())
+            {
+                single.Show();
+                Desk.Call(single, "btnQuery_Click", null, System.EventArgs.Empty);
+                Assert.Empty(((DataTable)Desk.Get<DevExpress.XtraGrid.GridControl>(single, "gridControl1").DataSource).Select("收费ID = " + charge));
+            }
+        }
+
+        [Fact]
+        public void AMemberMovedOutOfTheGroupIsLeftOutOfItsSettlement()
+        {
+            int group = Desk.Group("移出团体");
+            Imported(group, "移出套餐", "移出甲", "移出乙");
+            int moved;
+            using (new MessageBoxes(DialogResult.Yes))
+            using (var f = new FrmGroupUsers(group, "移出团体", 6, "管理员"))
+            {
+                f.Show();
+                moved = System.Convert.ToInt32(((DataTable)Desk.Get<DevExpress.XtraGrid.GridControl>(f, "grdList").DataSource).Rows[0]["REG_ID"]);
+                Desk.Call(f, "btnRemove_Click");
+            }
+            Settle(group, "团体：1笔，10.00元", "10");
+            Assert.Equal("||0", q.GetScalar("select group_id || '|' || gr_batch_id || '|' || is_pay_all from sf_check_pay where reg_id = ?", moved));
         }
 
         [Fact]

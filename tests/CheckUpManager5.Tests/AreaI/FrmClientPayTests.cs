@@ -85,6 +85,32 @@ namespace CheckUpManager5.Tests.AreaI
             return f;
         }
 
+        /// <summary>A new client registered for combos at 240 and 10, paid 250 at the cashier, the combo at 10 taken off and its refund (退项) paid out there; his barcode.</summary>
+        internal static string PaidAndRefunded(string name)
+        {
+            using (FrmClientPayTests cashier = new FrmClientPayTests())
+            {
+                string barcode = cashier.Registered(name, Personal, 240, 10), err;
+                int regId = Desk.RegId(barcode);
+                FrmClientPay f = cashier.Open();
+                using (new MessageBoxes())
+                {
+                    LookUp(f, barcode);
+                }
+                Assert.Contains("增加记录成功!", Pay(f));
+                new AddandremoveitemBF().Insert("", "", barcode, "管理员", "", 0, 0, 1, 0, regId, 6, 0, 0, "", 0,
+                    cashier.q.GetScalar("select max(com_id) from tj_person_meal where reg_id = ?", regId) + ",", 1, "收费套餐", 1, out err, 6, 1);
+                using (new MessageBoxes())
+                {
+                    LookUp(f, barcode);
+                }
+                Desk.Get<TextEdit>(f, "txtFKJE").Text = "10";
+                Assert.Contains("增加记录成功!", Pay(f));
+                f.Close();
+                return barcode;
+            }
+        }
+
         [Fact]
         public void APersonsChargeIsPaidInCash()
         {

@@ -56,6 +56,20 @@ namespace CheckUpManager5.Tests.AreaI
         }
 
         [Fact]
+        public void ARefundPaidOutIsTakenOffWhatWasPaid()
+        {
+            int reg = Desk.RegId(FrmClientPayTests.PaidAndRefunded("记账乙"));
+            FrmQueryAccountDetail f = new FrmQueryAccountDetail();
+            f.Show();
+            Desk.Get<TextEdit>(f, "txtName").Text = "记账乙";
+            Desk.Enter(f, "txtName_KeyDown");
+            DataTable charges = (DataTable)Desk.Get<GridControl>(f, "gdMain").DataSource;
+            Assert.Equal(240m, charges.Compute("sum(已缴金额)", "登记ID = " + reg));
+            Assert.Equal(0m, charges.Select("登记ID = " + reg + " and 收费类型 = '退项'")[0]["未缴金额"]);
+            f.Close();
+        }
+
+        [Fact]
         public void APayDayStartingAfterItEndsIsRefused()
         {
             FrmQueryAccountDetail f = Open(Day.AddDays(1), Day);

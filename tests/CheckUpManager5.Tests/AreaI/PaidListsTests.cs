@@ -71,6 +71,20 @@ namespace CheckUpManager5.Tests.AreaI
         }
 
         [Fact]
+        public void ARefundPaidOutIsListedAsMoneyPaidBack()
+        {
+            string barcode = FrmClientPayTests.PaidAndRefunded("已收乙");
+            FrmPersonYSF f = FrmPersonYSF.Init_FrmPersonYSF();
+            f.Show();
+            Desk.Get<CheckBox>(f, "checkBox2").Checked = true;
+            Desk.Call(f, "btnQuery_Click", null, EventArgs.Empty);
+            DataRow refund = Row((DataTable)Desk.Get<GridControl>(f, "gridControl1").DataSource,
+                q.GetInt("select check_pay_id from sf_check_pay where reg_id = ? and pay_type_id = 4", Desk.RegId(barcode)));
+            Assert.Equal("-10.00|-10", refund["总金额"] + "|" + refund["现金"]);
+            f.Close();
+        }
+
+        [Fact]
         public void AGroupsChargeIsListedWithItsPeopleAndSummedByWay()
         {
             int group = Desk.Group("已收团体");
