@@ -582,9 +582,9 @@ namespace CheckUpManager5
 
         /// <summary>
         /// Runs on a worker thread. It fills in what package matching and the checks need: an age
-        /// from the birth date, defaults for 类别 and 有害因素 taken from the form's selections, and then
-        /// CheckData. The buttons disabled by the caller are turned back on only at the end,
-        /// through Invoke.
+        /// from the birth date, defaults for 类别 and 有害因素 taken from the form's selections, the
+        /// matched package, and then CheckData. The buttons disabled by the caller are turned back
+        /// on only at the end, through Invoke.
         /// </summary>
         void AutoRePlaceMeal()
         {
@@ -649,10 +649,32 @@ namespace CheckUpManager5
                 }
 
 
-                // An empty Invoke plus a short sleep lets the UI thread handle pending messages
-                // between rows, while this thread keeps going through the rows.
+                // The meal is matched on the UI thread, which holds the meal grid, and the row takes
+                // the batch and, where empty, the defaults; a short sleep follows between rows.
                 this.Invoke(new EventHandler(delegate
                 {
+                    int pesonToMealCount = 0;
+                    strMealName = GetMealNameByCondtion(tmpGender, tmpAge, strMarrType, strClientLevel, strDefaultSex, strDefalutMarr, strDefalutLevel, ref pesonToMealCount);
+                    userDT.Rows[i]["套餐数"] = pesonToMealCount;
+                    userDT.Rows[i]["套餐名称"] = strMealName;
+                    userDT.Rows[i]["批次"] = lookUp_Gr_Batch.Text;
+                    if (strMarrType == string.Empty)
+                    {
+                        userDT.Rows[i]["婚否"] = strDefalutMarr;
+                    }
+                    if (strClientLevel == string.Empty)
+                    {
+                        userDT.Rows[i]["等级"] = strDefalutLevel;
+                    }
+                    if (strNation == string.Empty)
+                    {
+                        userDT.Rows[i]["民族"] = strDefalutNation;
+                    }
+                    if (strRegType == string.Empty)
+                    {
+                        userDT.Rows[i]["登记类型"] = strDefalutRegType;
+                    }
+                    progressBarControl1.Text = doubleCheckNum.ToString();
                 }));
                 System.Threading.Thread.Sleep(20);
             }
@@ -1627,6 +1649,24 @@ namespace CheckUpManager5
         }
 
         /// <summary>
+        /// The dictionary's codes of the names an earlier check put in a cell (parts split by ';');
+        /// codes and text the dictionary does not name stay as they are.
+        /// </summary>
+        string Codes(DataTable dictDT, string value)
+        {
+            string[] parts = value.Split(';');
+            for (int j = 0; j < parts.Length; j++)
+            {
+                DataRow[] byName = dictDT.Select("NAME='" + EscapeFilterValue(parts[j]) + "'");
+                if (byName.Length > 0)
+                {
+                    parts[j] = byName[0]["WZ_ZDB_ID"].ToString();
+                }
+            }
+            return string.Join(";", parts);
+        }
+
+        /// <summary>
         /// 人工填写修正
         /// </summary>
         void CheckData()
@@ -1692,7 +1732,7 @@ namespace CheckUpManager5
                     userDT.Rows[i]["校验结果"] = string.Empty;
                     progressBarControl1.Text = doubleCheckNum.ToString();
                 }));
-                strWorkType = userDT.Rows[i]["工种"].ToString().Trim();
+                strWorkType = Codes(workTypeDT, userDT.Rows[i]["工种"].ToString().Trim());
                 if (strWorkType != string.Empty)
                 {
                     if (!StaticTool.IsInt(strWorkType))
@@ -1704,8 +1744,7 @@ namespace CheckUpManager5
                         // The dictionary ID is compared as a quoted string, so the value has
                         // already been checked as an integer to keep the filter well-formed. On a
                         // match the code is replaced by its display NAME. The row is changed in
-                        // place, so running the check a second time would see a name, not a code,
-                        // and report 工种请输入编码.
+                        // place, so a check run again reads the names back as their codes (Codes).
                         DataRow[] teWorkDR = workTypeDT.Select(" WZ_ZDB_ID='" + strWorkType + "'");
                         if (teWorkDR.Length == 0)
                         {
@@ -1718,7 +1757,7 @@ namespace CheckUpManager5
                     }
                 }
                 //车间
-                strWorkShop = userDT.Rows[i]["车间"].ToString().Trim();
+                strWorkShop = Codes(workShopDT, userDT.Rows[i]["车间"].ToString().Trim());
                 if (strWorkShop != string.Empty)
                 {
                     if (!StaticTool.IsInt(strWorkShop))
@@ -1741,7 +1780,7 @@ namespace CheckUpManager5
                     }
                 }
                 //类别
-                strTradeType = userDT.Rows[i]["类别"].ToString().Trim();
+                strTradeType = Codes(traceDT, userDT.Rows[i]["类别"].ToString().Trim());
                 if (strTradeType != string.Empty)
                 {
                     if (!StaticTool.IsInt(strTradeType))
@@ -1765,7 +1804,7 @@ namespace CheckUpManager5
                     }
                 }
                 //有害因素
-                strHarmfulList = userDT.Rows[i]["有害因素"].ToString().Trim();
+                strHarmfulList = Codes(harmDT, userDT.Rows[i]["有害因素"].ToString().Trim());
                 if (strHarmfulList != string.Empty)
                 {
                     // Several hazard factors are written as IDs separated by the ASCII ';'. The

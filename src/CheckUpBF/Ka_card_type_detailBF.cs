@@ -106,13 +106,18 @@ namespace CheckUpBF
         }
 
         /// <summary>
-        /// Makes the card of that code, or changes it where the code is taken (its money then moves
-        /// the balance by as much), and logs what it was and is; the card's id.
+        /// Makes the card of that code, or changes it where the code is taken and the caller logs
+        /// a change (after; its money then moves the balance by as much), and logs what it was and
+        /// is; the card's id. A new card (no after) of a code taken is refused (MyException).
         /// </summary>
         public string CardInsert(string cardCode, int cardTypeId, int workerId, int lkrId, int stateId, string pwd, decimal money, decimal realMoney, string memo,
             string phone, string ownerName, string address, string before, string after, string workerIp, string endTime, string startTime)
         {
             int id = query.GetInt("select nvl(max(card_type_detail_id), 0) from ka_card_type_detail where card_code = ?", cardCode);
+            if (id != 0 && after == "")
+            {
+                throw new MyException("以下卡号已存在,请确认后再创建卡!\r\n已存在的卡号：" + cardCode);
+            }
             if (id == 0)
             {
                 id = query.GetInt("select seq_ka_card_type_detail.nextval from dual");

@@ -120,6 +120,7 @@ namespace CheckUpManager5.Tests.AreaF
             int cid = data.Q.GetInt("select seq_kh_client.nextval from dual");
             data.Q.execSql("insert into kh_client (cid, ccode, name, sex_id, birthday, client_class_id) values (?, ?, ?, 1, ?, 1)", cid, "Z" + cid, name, new System.DateTime(1980, 1, 1));
             data.Q.execSql("insert into kh_client_info (cid, group_id) values (?, ?)", cid, data.GroupId);
+            data.Q.execSql("update tc_meal set client_class_id = 1, age_start = 18, age_end = 60 where meal_id = ?", data.MaleMealId);
             FrmInputByGroup_ZYB frm = Open();
             EntryData.Call(frm, "barFromDB_ItemClick", null, null);
             FrmGroupImportFromData_New2 import = FrmGroupImportFromData_New2.Init_FrmGroupImportFromData_New(6);
@@ -138,10 +139,14 @@ namespace CheckUpManager5.Tests.AreaF
             users.Rows[0]["民族"] = "汉族";
             users.Rows[0]["工种"] = welder.ToString();
             users.Rows[0]["有害因素"] = fume.ToString();
-            users.Rows[0]["套餐名称"] = data.Q.GetScalar("select meal_name from tc_meal where meal_id = ?", data.MaleMealId);
             EntryData.Field<DevExpress.XtraBars.BarEditItem>(frm, "barEditRadioGroup").EditValue = 0;
             using (MessageBoxes boxes = new MessageBoxes())
             {
+                EntryData.Call(frm, "barAutoSetMeal_ItemClick", null, null);
+                Checked(frm);
+                Assert.Equal("校验正确", users.Rows[0]["校验结果"]);
+                Assert.Equal(data.Q.GetScalar("select meal_name from tc_meal where meal_id = ?", data.MaleMealId), users.Rows[0]["套餐名称"]);
+                // Matched again, the row whose codes the first check turned into names passes again.
                 EntryData.Call(frm, "barAutoSetMeal_ItemClick", null, null);
                 Checked(frm);
                 Assert.Equal("校验正确", users.Rows[0]["校验结果"]);

@@ -77,6 +77,29 @@ namespace CheckUpManager5.Tests.AreaI
         }
 
         [Fact]
+        public void ANewCardOfACodeIssuedIsRefusedAndTheIssuedCardKept()
+        {
+            int salesman = Salesman();
+            string code = Code();
+            FrmSCarCreate f = Open();
+            Fill(f, salesman, code, "500");
+            Desk.Get<TextEdit>(f, "txtName").Text = "会员甲";
+            Assert.Contains("保存卡信息成功", Save(f));
+
+            Fill(f, salesman, code, "100");
+            Desk.Get<TextEdit>(f, "txtName").Text = "重复";
+            string boxes = Save(f);
+            Assert.Contains("已存在的卡号：" + code, boxes);
+            Assert.DoesNotContain("保存卡信息成功", boxes);
+            DataTable card = q.GetTable("select owner_name, card_money, now_money from ka_card_type_detail where card_code = ?", code);
+            Assert.Single(card.Rows);
+            Assert.Equal("会员甲", card.Rows[0]["owner_name"]);
+            Assert.Equal(500m, System.Convert.ToDecimal(card.Rows[0]["card_money"]));
+            Assert.Equal(500m, System.Convert.ToDecimal(card.Rows[0]["now_money"]));
+            f.Close();
+        }
+
+        [Fact]
         public void TheScreenOffersTheSalesmanOfAFreshDatabaseAndACardSavedIsInUse()
         {
             string code = Code();
