@@ -270,6 +270,7 @@ namespace CheckUpManager5
                 gridControl3.DataSource = zyb.GetTable(sqlZHYS);
                 CommonAccess.GridClass.SetCellVisible(gridView2, "WZ_ZDB_ID", false);
                 #endregion
+                gridControl2.DataSource = gridControl4.DataSource = gridControl5.DataSource = null;
                 Kh_client_zybBE zyBE = zyb.GetModel<Kh_client_zybBE>(string.Format("REGID={0}", regid));
                 if (zyBE != null)
                 {

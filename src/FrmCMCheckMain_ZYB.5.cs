@@ -172,6 +172,7 @@ namespace CheckUpManager5
                                             yy = dr["CHECK_RESULT"].ToString();
                                         }
                                     }
+                                    zjbf.Ins_zj_mc_detail4(dr["ITEM_NAMES"].ToString(), StaticTool.ToInt(mc_detail_id), 1, StaticTool.ToInt(dr["KSNAMEID"]), dr["CHECK_RESULT"].ToString(), dr["ADVICE"].ToString(), "", StaticTool.ToInt(mc_id), ref errStr, wkid, dr["CLASS"].ToString(), dr["WARNING"].ToString(), dt.Columns.Contains("IllInfo") ? dr["IllInfo"].ToString() : string.Empty, dr["ADVICENAME"].ToString(), dr["ITEM_NAME"].ToString(), StaticTool.ToInt(dr["JB_ZYYXZB_TYPE_ID"]), dr["MEDICAL_ADVICE"].ToString().Trim(), dr["CONTACT_DOCTOR"].ToString().Trim(), dr["CONTACT_DATE"].ToString(), StaticTool.ToInt(dr["RZ_FLAG"]));
                                 }
 
                                 #region 添加打印结果

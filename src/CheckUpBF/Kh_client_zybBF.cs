@@ -8,7 +8,7 @@ namespace CheckUpBF
     /// <summary>
     /// The occupational particulars of registrations (kh_client_zyb, one a registration): work,
     /// harmful factors and contraindications (wz_zdb ids joined by ';'), result. A registration of
-    /// the trade whose "KEY" is ZYB is an occupational check-up.
+    /// the trade whose "KEY" is ZYB, or with occupational particulars, is an occupational check-up.
     /// </summary>
     public class Kh_client_zybBF
     {
@@ -33,10 +33,10 @@ namespace CheckUpBF
             return id == "" ? -1 : Convert.ToInt32(id);
         }
 
-        /// <summary>Whether the registration is an occupational check-up.</summary>
+        /// <summary>Whether the registration is an occupational check-up: of the trade ZYB, or with occupational particulars (as the occupational screens register it).</summary>
         public bool IsZYB(int regId)
         {
-            return query.GetInt("select count(*) from tj_regist r inner join tj_trade_type t on t.trade_type_id = r.trade_type_id where r.reg_id = ? and t.\"KEY\" = 'ZYB'", regId) > 0;
+            return query.GetInt("select count(*) from tj_regist r left join tj_trade_type t on t.trade_type_id = r.trade_type_id where r.reg_id = ? and (t.\"KEY\" = 'ZYB' or r.reg_id in (select regid from kh_client_zyb))", regId) > 0;
         }
 
         /// <summary>The registration's occupational particulars; no row when it is not an occupational check-up.</summary>

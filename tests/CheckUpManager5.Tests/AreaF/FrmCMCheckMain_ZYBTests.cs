@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Linq;
 using CheckUpBE;
 using CheckUpBF;
 using DevExpress.XtraEditors;
@@ -24,9 +25,8 @@ namespace CheckUpManager5.Tests.AreaF
         {
             new XmlControl().SetNodeValue("Config/FontSize/tjlr", "9");
             ug main = new ug(Admin(), new Jb_worker_lstBE(), "", "");
-            FrmCMCheckMain_ZYB form = new FrmCMCheckMain_ZYB(Admin(), main, null);
-            form.Show();
-            return form;
+            Call(main, "barLargeButtonItem80_ItemClick", main, null);
+            return System.Windows.Forms.Application.OpenForms.OfType<FrmCMCheckMain_ZYB>().Last();
         }
 
         /// <summary>A finished check-up in the occupational trade with the particulars of its worker.</summary>
@@ -62,6 +62,7 @@ namespace CheckUpManager5.Tests.AreaF
                 Assert.Equal("疑似职业病", q.GetScalar("select result from kh_client_zyb where regid = ?", client.RegId));
                 Assert.Equal(deaf.ToString(), q.GetScalar("select taboo from kh_client_zyb where regid = ?", client.RegId));
                 Assert.Equal("48", q.GetScalar("select check_state_id from tj_regist where reg_id = ?", client.RegId));
+                Assert.Equal("脱离噪声作业，复查听力。", q.GetScalar("select advice from zj_mc_detail where reg_id = ? and check_result = '听力下降'", client.RegId));
                 string report = AreaH.ReportQueryTests.ReportText(201, client.RegId, client.Cid, new Kh_client_zybBF().GetZYBPrintData(client.Cid, client.RegId, null));
                 Assert.Contains(AreaH.ReportQueryTests.Rtf("职业检查结论：疑似职业病"), report);
                 Assert.Contains(AreaH.ReportQueryTests.Rtf("永久性听阈位移"), report);
@@ -73,19 +74,64 @@ namespace CheckUpManager5.Tests.AreaF
         }
 
         [Fact]
-        public void AWorkerIsNotSavedWithoutAConclusion()
+        public void AWorkerIsNotSavedWithoutAConclusionNorWithThoseOfTheWorkerBefore()
         {
+            int deaf = zyb.Entry(10005, "噪声聋");
+            MainCheckData before = Worker(zyb.Entry(10004, "噪声"));
             MainCheckData client = Worker(zyb.Entry(10004, "苯"));
             FrmCMCheckMain_ZYB form = Open();
             try
             {
+                Scan(form, before.Barcode);
+                Dictionaries.Dialogs.Focus(Field<GridView>(form, "gridView2"), "WZ_ZDB_ID", deaf);
+                Call(form, "gridView2_DoubleClick", null, EventArgs.Empty);
+                Call(form, "btnZYBYSH_Click", Field<SimpleButton>(form, "btnZYBYS"), EventArgs.Empty);
                 Scan(form, client.Barcode);
+                Assert.Null(Field<GridControl>(form, "gridControl4").DataSource);
                 using (MessageBoxes boxes = new MessageBoxes())
                 {
                     Call(form, "btnSave_Click", null, EventArgs.Empty);
                     Assert.Contains("请先保存职业病信息", boxes.All);
                 }
                 Assert.Equal("23", q.GetScalar("select check_state_id from tj_regist where reg_id = ?", client.RegId));
+                Assert.Equal("", q.GetScalar("select concat(taboo, result) from kh_client_zyb where regid = ?", client.RegId));
+            }
+            finally
+            {
+                form.Close();
+            }
+        }
+
+        [Fact]
+        public void AWorkerRegisteredOnTheOccupationalScreenIsConcludedAsAnOccupationalCheckUp()
+        {
+            ZhiYeClientAccess desk = ZhiYeClientAccessTests.Open();
+            string name = "孙工" + q.GetInt("select seq_kh_client.nextval from dual");
+            ZhiYeClientAccessTests.Fill(desk, name, 1);
+            Field<TextEdit>(desk, "txtJhgl").Text = "3";
+            using (new MessageBoxes())
+            {
+                Call(desk, "btnMealRegister_Save_Click", null, null);
+            }
+            desk.Close();
+            DataRow reg = q.GetTable("select r.reg_id, r.barcode from tj_regist r inner join kh_client c on c.cid = r.cid where c.name = ?", name).Rows[0];
+            q.execSql("update tj_check_item set is_checked = 1 where reg_id = ?", reg["reg_id"]);
+            FrmCMCheckMain_ZYB form = Open();
+            try
+            {
+                Scan(form, reg["barcode"].ToString());
+                using (MessageBoxes boxes = new MessageBoxes())
+                {
+                    Call(form, "btnSave_Click", null, EventArgs.Empty);
+                    Assert.Contains("请先保存职业病信息", boxes.All);
+                }
+                Call(form, "btnZYBYSH_Click", Field<SimpleButton>(form, "btnZYBYS"), EventArgs.Empty);
+                using (MessageBoxes boxes = new MessageBoxes())
+                {
+                    Call(form, "btnSave_Click", null, EventArgs.Empty);
+                    Assert.Contains("保存成功", boxes.All);
+                }
+                Assert.Equal("疑似职业病", q.GetScalar("select result from kh_client_zyb where regid = ?", reg["reg_id"]));
             }
             finally
             {

@@ -16,7 +16,7 @@ namespace CheckUpManager5.Tests.AreaF
     {
         readonly ZybData data = new ZybData();
 
-        static ZhiYeClientAccess Open()
+        internal static ZhiYeClientAccess Open()
         {
             foreach (string k in new[] { "cId", "RegId", "meal_Name", "barCode", "Trade_Id", "Trade_Name", "bus_Id", "bus_Name" })
             {
@@ -31,7 +31,7 @@ namespace CheckUpManager5.Tests.AreaF
         }
 
         /// <summary>Types the new client's particulars and chooses the combo, as the desk does.</summary>
-        static void Fill(ZhiYeClientAccess frm, string name, int comId)
+        internal static void Fill(ZhiYeClientAccess frm, string name, int comId)
         {
             EntryData.Field<TextEdit>(frm, "txtUserName_All").Text = name;
             EntryData.Field<LookUpEdit>(frm, "lookUp_Sex").EditValue = 1;
