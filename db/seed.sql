@@ -248,8 +248,8 @@ insert into jb_wk_group_lst (group_id, group_name, parent_id, order_id) values (
 insert into jb_wk_group_lst (group_id, group_name, parent_id, order_id) values (2, '业务员', 0, 2);
 insert into jb_wk_role_lst (role_id, role_name, parent_id, order_id) values (1, '管理员', 0, 1);
 insert into jb_wk_group_role (group_id, role_id) values (1, 1);
-update jb_worker_lst set group_id = 1 where worker_id = 6;
-insert into jb_worker_lst (worker_id, worker_name, real_name, password, group_id, use_flag) values (7, 'ywy', '业务员', 'ywy', 2, 1);
+update jb_worker_lst set group_id = 1, depa_id = 1 where worker_id = 6;
+insert into jb_worker_lst (worker_id, worker_name, real_name, password, group_id, depa_id, use_flag) values (7, 'ywy', '业务员', 'ywy', 2, 1, 1);
 insert into tt_groups (group_id, group_name, pym, place) values (7303, '个人', 'GR', 1);
 insert into ka_client_class (client_class_id, class_name, pym, place) values (1, '普通', 'PT', 1);
 insert into sf_pay_kind (pay_kind_id, pay_kind_name) values (1, '现金');

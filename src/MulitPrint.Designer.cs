@@ -528,6 +528,7 @@ namespace CheckUpManager5
             // 
             // txtBarcodeNum
             // 
+            this.txtBarcodeNum.EditValue = "1";
             this.txtBarcodeNum.Location = new System.Drawing.Point(556, 53);
             this.txtBarcodeNum.Size = new System.Drawing.Size(40, 20);
             this.txtBarcodeNum.Name = "txtBarcodeNum";

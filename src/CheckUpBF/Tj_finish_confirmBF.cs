@@ -19,12 +19,16 @@ namespace CheckUpBF
         /// <summary>
         /// The barcode of the next registration for the chief check: from the confirmed ones (pool 1)
         /// or the first-reviewed ones (pool 2), that meet the caller's where-clause fragment on the
-        /// registration r; "" when there is none.
+        /// registration r; "" when there is none. With the split on (主检分配 or 主检强制分配) the
+        /// doctor takes out only what was given to him, else nothing given to another (zj_split).
         /// </summary>
         public string GetCanMainCheckBracode(string sqlWhere, int pool, int workerId)
         {
             string condition = pool == 2 ? "r.check_state_id = 56" : "r.check_state_id not in (22, 48, 56) and exists (select 1 from tj_finish_confirm f where f.reg_id = r.reg_id)";
-            return query.GetScalar("select min(r.barcode) from tj_regist r where " + condition + " " + (sqlWhere ?? ""));
+            Query_sys_para_lstBF parameters = new Query_sys_para_lstBF();
+            condition += parameters.GET_ZhuJian_Split() || parameters.Get_ZhuJian_MustSplit() ? " and exists (select 1 from zj_split z where z.reg_id = r.reg_id and z.split_to = ?)"
+                : " and not exists (select 1 from zj_split z where z.reg_id = r.reg_id and z.split_to <> ?)";
+            return query.GetScalar("select min(r.barcode) from tj_regist r where " + condition + " " + (sqlWhere ?? ""), workerId);
         }
     
 

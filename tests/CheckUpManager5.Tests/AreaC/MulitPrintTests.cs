@@ -151,7 +151,7 @@ namespace CheckUpManager5.Tests.AreaC
             {
                 Desk.Get<ComboBoxEdit>(f, "comPrint_BarCode").Text = "条码打印机";
                 Desk.Get<CheckEdit>(f, "chkPrintBQ").Checked = true;
-                Desk.Get<TextEdit>(f, "txtBarcodeNum").Text = "1";
+                Assert.Equal("1", Desk.Get<TextEdit>(f, "txtBarcodeNum").Text);
                 Desk.Get<TextEdit>(f, "textEdit1").Text = "1";
                 Desk.Call(f, "btnMulPrintBarcode_Click");
                 // This machine has no printer of that name: the printing system refuses it once the labels are laid out.

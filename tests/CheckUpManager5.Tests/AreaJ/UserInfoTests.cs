@@ -54,5 +54,20 @@ namespace CheckUpManager5.Tests.AreaJ
             frm.Close();
             manager.Close();
         }
+
+        [Fact]
+        public void TheSeedsAdministratorShowsHisDepartmentAndGroup()
+        {
+            UserManager manager = new UserManager(6);
+            manager.Show();
+            Dialogs.Field<DevExpress.XtraTab.XtraTabControl>(manager, "xtraTabControl1").SelectedTabPage = Dialogs.Field<DevExpress.XtraTab.XtraTabPage>(manager, "xtpWorker");
+            Grids.Focus(Dialogs.Field<GridView>(manager, "grvUser"), "WORKER_ID", 6);
+            Dialogs.Call(manager, "barLargeButtonItem28_ItemClick");
+            UserInfo frm = Application.OpenForms.OfType<UserInfo>().Last();
+            Assert.Equal("一般检查", Dialogs.Field<MyControl.UserControl1>(frm, "ucDepeartment").Text);
+            Assert.Equal("管理员", Dialogs.Field<MyControl.UserControl1>(frm, "ucGroup").Text);
+            frm.Close();
+            manager.Close();
+        }
     }
 }

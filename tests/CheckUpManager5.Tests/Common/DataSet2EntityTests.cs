@@ -11,7 +11,7 @@ namespace CheckUpManager5.Tests.Common
         [Fact]
         public void FillsAWorkerFromItsRowMatchingTheColumnsWithoutCase()
         {
-            DataTable dt = new QueryBF().GetTable("select worker_id, worker_name, real_name, depa_id, use_flag from jb_worker_lst where worker_id = 6");
+            DataTable dt = new QueryBF().GetTable("select worker_id, worker_name, real_name, null depa_id, use_flag from jb_worker_lst where worker_id = 6");
 
             Jb_worker_lstBE worker = DataSet2Entity.ConvertToEntity<Jb_worker_lstBE>(dt, dt.Rows[0]);
 

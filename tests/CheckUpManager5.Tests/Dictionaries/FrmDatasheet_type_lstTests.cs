@@ -1,3 +1,4 @@
+using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using CheckUpBF;
@@ -10,14 +11,22 @@ namespace CheckUpManager5.Tests.Dictionaries
     {
         readonly QueryBF q = new QueryBF();
 
-        /// <summary>Opens the category tree of the form's tree cell and picks the category of that id.</summary>
+        /// <summary>Paints the form's tree cell, drops its category tree as a click on it does and clicks the category of that id.</summary>
         static void PickParent(FrmDatasheet_type_lst frm, int id)
         {
             DataGridView grid = Dialogs.Field<DataGridView>(frm, "grdTree");
+            using (Bitmap painted = new Bitmap(grid.Width, grid.Height))
+            {
+                grid.DrawToBitmap(painted, new Rectangle(Point.Empty, grid.Size));
+            }
             grid.CurrentCell = grid.Rows[0].Cells[0];
             grid.BeginEdit(true);
             DataGridViewTreeViewEditingControl edit = Dialogs.Field<DataGridViewTreeViewEditingControl>(frm, "dgvTree");
-            edit.TreeView.SelectedNode = Find(edit.TreeView.Nodes, id);
+            Reflect.Call(edit, "OnClick", System.EventArgs.Empty);
+            Assert.True(edit.TreeView.Visible);
+            TreeNode node = Find(edit.TreeView.Nodes, id);
+            Reflect.Call(edit.TreeView, "OnNodeMouseClick", new TreeNodeMouseClickEventArgs(node, MouseButtons.Left, 1, 0, 0));
+            Assert.Equal(node.Text, edit.Text);
         }
 
         static TreeNode Find(TreeNodeCollection nodes, int id)

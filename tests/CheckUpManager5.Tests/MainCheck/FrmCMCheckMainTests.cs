@@ -169,6 +169,42 @@ namespace CheckUpManager5.Tests
         }
 
         [Fact]
+        public void WithTheSplitOnADoctorTakesOutOnlyAConfirmedClientGivenToHim()
+        {
+            MainCheckData[] clients = { new MainCheckData(), new MainCheckData() };
+            Array.Sort(clients, (x, y) => string.CompareOrdinal(x.Barcode, y.Barcode));
+            MainCheckData another = clients[0], his = clients[1];
+            ZJ_SplitBF split = new ZJ_SplitBF();
+            foreach (MainCheckData client in clients) new Tj_finish_confirmBF().Confirm(client.RegId, 6);
+            Assert.Equal("", split.splited_chuShen(another.RegId, 6, 6, 7));
+            Query_sys_para_lstBF parameters = new Query_sys_para_lstBF();
+            parameters.SET_ZhuJian_Split(true, 6);
+            FrmCMCheckMain form = Open();
+            try
+            {
+                form.SetSqlCondtion(" and r.reg_id in (" + another.RegId + ", " + his.RegId + ")");
+                using (MessageBoxes boxes = new MessageBoxes())
+                {
+                    Call(form, "btnExtractConfirm_Click", null, EventArgs.Empty);
+                    Assert.Contains("没有可以提取已确认", boxes.All);
+                }
+                Assert.Equal("", split.splited_chuShen(his.RegId, 6, 6, 6));
+                using (new MessageBoxes())
+                {
+                    Call(form, "btnExtractConfirm_Click", null, EventArgs.Empty);
+                }
+                Assert.Equal(his.Barcode, Field<TextEdit>(form, "txtBarcodeInfo").Text);
+                Assert.Equal("1", split.GetConfrimSplitedInfo(his.RegId).Rows[0]["extract_state"].ToString());
+                Assert.Equal("0", split.GetConfrimSplitedInfo(another.RegId).Rows[0]["extract_state"].ToString());
+            }
+            finally
+            {
+                parameters.SET_ZhuJian_Split(false, 6);
+                form.Close();
+            }
+        }
+
+        [Fact]
         public void SharedAdviceTemplatesAreCopiedIntoTheDoctorsOwn()
         {
             MainCheckData client = new MainCheckData();
