@@ -100,12 +100,17 @@ namespace CheckUpManager5.Tests.AreaF
             frm.Close();
         }
 
-        /// <summary>Waits for the check the import list runs on its own thread, answering its calls back.</summary>
+        /// <summary>
+        /// Waits for the check the import list runs on its own thread, answering its calls back;
+        /// the waiting form the check shows meanwhile is a window of this thread, as the others.
+        /// </summary>
         static void Checked(FrmInputByGroup_ZYB frm)
         {
             System.Threading.Thread check = EntryData.Field<System.Threading.Thread>(frm, "ThreadObj");
             while (check != null && check.IsAlive)
             {
+                foreach (Form shown in Application.OpenForms)
+                    if (shown is WaitFrm1) Assert.False(shown.InvokeRequired);
                 Application.DoEvents();
             }
             Application.DoEvents();
