@@ -247,6 +247,7 @@ namespace CheckUpManager5
                 string SubCom = "";
                 string SubName = "";
                 int SubNum = 0;
+                decimal AddPay = 0, SubPay = 0;
 
                 // The added IDs, per-item discounts and names are built in the same order, so
                 // position n in each list refers to the same item.
@@ -258,6 +259,7 @@ namespace CheckUpManager5
                     AddComDis += ",";
                     AddName += AddListDT.Rows[i]["COM_NAME"].ToString().Trim();
                     AddName += ",";
+                    AddPay += StaticTool.ToDecimal(AddListDT.Rows[i]["PAY_PRICE"]);
 
                     AddNum += 1;
                 }
@@ -268,10 +270,10 @@ namespace CheckUpManager5
                     SubCom += ",";
                     SubName += SubListDT.Rows[i]["COM_NAME"].ToString().Trim();
                     SubName += ",";
+                    SubPay += StaticTool.ToDecimal(SubListDT.Rows[i]["PAY_PRICE"]);
                     SubNum += 1;
                 }
                 decimal YmPrice = StaticTool.ToDecimal(txtMoney_Item.Text.Trim());
-                decimal sjPirce = StaticTool.ToDecimal(txtSj_Money_Item.Text.Trim());
                 // In this branch the meal discount comes from spinMealdiscount. The registration
                 // branch reads odiscount from spinDisCount_Item instead, so the two branches pass
                 // different discounts under the same name.
@@ -324,20 +326,20 @@ namespace CheckUpManager5
                     Ins_tt_addandremoveitemBF tt_AddRemove = new Ins_tt_addandremoveitemBF();
                     Tt_groupsQueryBF ttGroupsQuery = new Tt_groupsQueryBF();
                     int flagAdd = 0, flagSub = 0;
-                    // Adding inserts a payment of kind 3 and removing one of kind 4. Both use
-                    // sjPirce, and the returned flags are passed on to the add/remove insert
-                    // below.
+                    // Adding inserts a payment of kind 3 of the added combos' charged prices and
+                    // removing one of kind 4 of the removed ones'; the returned flags are passed on
+                    // to the add/remove insert below.
                     if (AddCom != "")
                     {
                         string errAddTtSf = null;
                         //交纳款
-                        new Ins_tt_group_sf_payBF().Insert(out flagAdd, StaticTool.ToInt(lueGroupName.EditValue), jb_worker.Worker_id, 3, sjPirce, StaticTool.ToInt(lueGrouPici.EditValue), out errAddTtSf, jb_worker.Worker_id);//交加
+                        new Ins_tt_group_sf_payBF().Insert(out flagAdd, StaticTool.ToInt(lueGroupName.EditValue), jb_worker.Worker_id, 3, AddPay, StaticTool.ToInt(lueGrouPici.EditValue), out errAddTtSf, jb_worker.Worker_id);//交加
                     }
                     if (SubCom != "")
                     {
                         //交纳款
                         string errSubTtSf = null;
-                        new Ins_tt_group_sf_payBF().Insert(out flagSub, StaticTool.ToInt(lueGroupName.EditValue), jb_worker.Worker_id, 4, sjPirce, StaticTool.ToInt(lueGrouPici.EditValue), out errSubTtSf, jb_worker.Worker_id);//交减
+                        new Ins_tt_group_sf_payBF().Insert(out flagSub, StaticTool.ToInt(lueGroupName.EditValue), jb_worker.Worker_id, 4, SubPay, StaticTool.ToInt(lueGrouPici.EditValue), out errSubTtSf, jb_worker.Worker_id);//交减
                     }
                     int CurreteRegID = No;
                     string regid = No.ToString();

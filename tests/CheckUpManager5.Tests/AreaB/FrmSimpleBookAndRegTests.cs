@@ -144,6 +144,33 @@ namespace CheckUpManager5.Tests.AreaB
             }
         }
 
+        /// <summary>
+        /// A member of a group with a batch, registered on the screen and found again, his combo
+        /// of 20 taken off on 加减项: the group's 退项 charge (kind 4) is that combo's 20, not the
+        /// screen's new total of 40.
+        /// </summary>
+        [Fact]
+        public void AComboTakenOffAGroupMembersRegistrationIsTheGroupsRefundOfItsCharge()
+        {
+            int group = AreaC.Desk.Group("简减单位");
+            int batch = AreaC.ClientAccess_WorkStationTests.Batch(group, "第一批");
+            using (MessageBoxes boxes = new MessageBoxes(DialogResult.Yes).On<FrmCZMeal>(PickMeal))
+            {
+                FrmSimpleBookAndReg form = Fill("褚团减");
+                Get<MyControl.UserControl1>(form, "lueGroupName").EditValue = group;
+                Get<DevExpress.XtraEditors.LookUpEdit>(form, "lueGrouPici").EditValue = batch;
+                RegisterAndFindAgain(form);
+                DevExpress.XtraGrid.Views.Grid.GridView taken = Get<DevExpress.XtraGrid.Views.Grid.GridView>(form, "grvMeal");
+                taken.FocusedRowHandle = AreaC.ClientAccessAgainTests.RowOf(taken, "COM_ID", "2");
+                Call(form, "grvMeal_DoubleClick");
+                Assert.Equal(40m, decimal.Parse(Get<DevExpress.XtraEditors.TextEdit>(form, "txtSj_Money_Item").Text));
+                Call(form, "simpleButton3_Click");
+                Assert.Contains("加减项保存成功！", boxes.All);
+                Assert.Equal("20.00", q.GetScalar("select should_pay from sf_check_pay where group_id = ? and gr_batch_id = ? and pay_type_id = 4", group, batch));
+                form.Close();
+            }
+        }
+
         [Fact]
         public void ABookingKeepsTheMealsCombosWithoutItemsToCheckYet()
         {
