@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Linq;
 using System.Windows.Forms;
 using CheckUpBF;
 using Xunit;
@@ -81,6 +82,32 @@ namespace CheckUpManager5.Tests.AreaB
                 FrmShowBarcode labels = System.Linq.Enumerable.Last(System.Linq.Enumerable.OfType<FrmShowBarcode>(Application.OpenForms));
                 Assert.Equal(1, Get<DevExpress.XtraGrid.Views.Grid.GridView>(labels, "grvBarcode").DataRowCount);
                 labels.Close();
+                form.Close();
+            }
+        }
+
+        /// <summary>
+        /// A combo of 20 picked from the others after the meal's three (60): it joins the chosen
+        /// list as a row of its own, and the client is registered with the four combos, charged 80.
+        /// </summary>
+        [Fact]
+        public void AComboPickedBeforeTheRegistrationJoinsTheMealsCombos()
+        {
+            int com = q.GetInt("select seq_tc_com.nextval from dual");
+            q.execSql("insert into tc_com (com_id, com_name, ksname_id, com_price, com_m_price) values (?, '简添组合', 1, 20, 20)", com);
+            using (MessageBoxes boxes = new MessageBoxes().On<FrmCZMeal>(PickMeal))
+            {
+                FrmSimpleBookAndReg form = Fill("蒋简添");
+                DevExpress.XtraGrid.Views.Grid.GridView others = Get<DevExpress.XtraGrid.Views.Grid.GridView>(form, "grvMeal_NoSelect");
+                others.FocusedRowHandle = AreaC.ClientAccessAgainTests.RowOf(others, "COM_ID", com.ToString());
+                Call(form, "grvMeal_NoSelect_DoubleClick");
+                DevExpress.XtraGrid.Views.Grid.GridView chosen = Get<DevExpress.XtraGrid.Views.Grid.GridView>(form, "grvMeal");
+                Assert.Equal("1,2,3," + com, string.Join(",", Enumerable.Range(0, chosen.DataRowCount).Select(i => chosen.GetRowCellValue(i, "COM_ID"))));
+                Call(form, "simpleButton3_Click");
+
+                int regId = q.GetRegIDByBarcode(Get<DevExpress.XtraEditors.TextEdit>(form, "txtBarCode").Text);
+                Assert.Equal("1,2,3," + com, q.GetScalar("select group_concat(com_id order by com_id) from tj_person_meal where reg_id = ?", regId));
+                Assert.Equal("80.00", q.GetScalar("select should_pay from sf_check_pay where reg_id = ? and pay_type_id = 1", regId));
                 form.Close();
             }
         }

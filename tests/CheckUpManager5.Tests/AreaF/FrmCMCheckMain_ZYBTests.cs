@@ -30,9 +30,9 @@ namespace CheckUpManager5.Tests.AreaF
         }
 
         /// <summary>A finished check-up in the occupational trade with the particulars of its worker.</summary>
-        MainCheckData Worker(int factor)
+        MainCheckData Worker(int factor, string finding = "听力下降")
         {
-            MainCheckData client = new MainCheckData("听力下降");
+            MainCheckData client = new MainCheckData(finding);
             q.execSql("update tj_regist set trade_type_id = ? where reg_id = ?", new Kh_client_zybBF().ExistZybType(), client.RegId);
             q.execSql("insert into kh_client_zyb (regid, workercode, harmfulyears, harmfulfactors) values (?, 'G01', '5', ?)", client.RegId, factor.ToString());
             return client;
@@ -95,6 +95,37 @@ namespace CheckUpManager5.Tests.AreaF
                 }
                 Assert.Equal("23", q.GetScalar("select check_state_id from tj_regist where reg_id = ?", client.RegId));
                 Assert.Equal("", q.GetScalar("select concat(taboo, result) from kh_client_zyb where regid = ?", client.RegId));
+            }
+            finally
+            {
+                form.Close();
+            }
+        }
+
+        /// <summary>
+        /// Three workers scanned one after another, each concluded and saved: each shows and saves
+        /// his own advice line, not that of the worker before him.
+        /// </summary>
+        [Fact]
+        public void WorkersScannedOneAfterAnotherShowAndSaveTheirOwnAdvice()
+        {
+            int noise = zyb.Entry(10004, "噪声");
+            MainCheckData[] workers = { Worker(noise, "血压偏高"), Worker(noise, "白细胞升高"), Worker(noise, "心动过缓") };
+            FrmCMCheckMain_ZYB form = Open();
+            try
+            {
+                foreach (MainCheckData worker in workers)
+                {
+                    Scan(form, worker.Barcode);
+                    Assert.Equal(worker.Finding, string.Join(",", Advice(form).Rows.Cast<DataRow>().Select(r => r["CHECK_RESULT"])));
+                    Call(form, "btnZYBYSH_Click", Field<SimpleButton>(form, "btnZYBYS"), EventArgs.Empty);
+                    using (MessageBoxes boxes = new MessageBoxes())
+                    {
+                        Call(form, "btnSave_Click", null, EventArgs.Empty);
+                        Assert.Contains("保存成功", boxes.All);
+                    }
+                    Assert.Equal(worker.Finding, q.GetScalar("select group_concat(check_result) from zj_mc_detail where reg_id = ?", worker.RegId));
+                }
             }
             finally
             {

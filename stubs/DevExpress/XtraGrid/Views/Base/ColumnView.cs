@@ -114,7 +114,7 @@ namespace DevExpress.XtraGrid.Views.Base
             focusedRowHandle = GridControl.InvalidRowHandle;
             selection.Clear();
             BuildRows(null);
-            if (rows.Count > 0 || groups.Count > 0) focusedRowHandle = visibleRows[0];
+            if (rows.Count > 0) focusedRowHandle = 0;
             if (focusedRowHandle >= 0 || focusedRowHandle != prev) RaiseFocusedRowChanged(prev, focusedRowHandle);
             if (OptionsSelection.MultiSelect && focusedRowHandle != GridControl.InvalidRowHandle) selection.Add(focusedRowHandle);
             RowsChanged();
@@ -972,6 +972,7 @@ namespace DevExpress.XtraGrid.Views.Base
             }
             pendingNewRow = item;
             int handle = FindHandle(item);
+            if (handle == GridControl.InvalidRowHandle && IsUpdateLocked) { rows.Add(item); visibleRows.Add(handle = rows.Count - 1); }
             if (handle != GridControl.InvalidRowHandle) FocusedRowHandle = handle;
         }
 
