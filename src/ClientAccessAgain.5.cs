@@ -280,6 +280,10 @@ namespace CheckUpManager5
                 MessageBox.Show(err_A.ToString(), "OtherSaveCustInfo");
                 return;
             }
+            if (!blnI)
+            {
+                return;
+            }
 
             // A booking-only option stops here, after the client details have been saved and
             // before any registration record is written.

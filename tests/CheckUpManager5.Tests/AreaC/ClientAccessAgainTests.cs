@@ -106,6 +106,24 @@ namespace CheckUpManager5.Tests.AreaC
         }
 
         [Fact]
+        public void ASaveWithoutANameStopsAtTheMessageWithNothingSaved()
+        {
+            int regs = q.GetInt("select count(*) from tj_regist");
+            using (MessageBoxes boxes = new MessageBoxes(DialogResult.Yes).On(PickMeal("入职体检套餐")))
+            {
+                ClientAccessAgain form = Open();
+                FillClient(form, "", "13911110010");
+                Call(form, "btnSelectMeal_ButtonClick", form, null);
+                Press(form, "保存登记");
+                Assert.Contains("必填项必须输入！", boxes.All);
+                Assert.DoesNotContain("Exception", boxes.All);
+                Assert.Equal("", Get<TextEdit>(form, "txtBarCode").Text);
+                Assert.Equal(regs, q.GetInt("select count(*) from tj_regist"));
+                form.Close();
+            }
+        }
+
+        [Fact]
         public void ATodaysBookingDoubleClickedOnTheWorkstationBecomesTheRegistration()
         {
             string barcode = Booking("钱预约");
