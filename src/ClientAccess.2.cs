@@ -410,8 +410,8 @@ namespace CheckUpManager5
                 for (int i = 0; i < count; i++)
                 {
                     temp[0] = dtChoice.Rows[i]["COM_NAME"].ToString();
-                    // The second column shows PAY_PRICE even though its header reads original
-                    // price. The third column shows DISCOUNT as stored.
+                    // The second column shows PAY_PRICE, the price before the discount (原价, as
+                    // its header reads). The third column shows DISCOUNT as stored.
                     temp[1] = dtChoice.Rows[i]["PAY_PRICE"].ToString();
                     temp[2] = dtChoice.Rows[i]["DISCOUNT"].ToString();
                     newItem[i] = new ListViewItem(temp);

@@ -188,6 +188,7 @@ namespace CheckUpManager5
                 dr["DISCOUNT"] = AllMealDT.Rows[i][3];
                 dr["COM_TYPE_NAME"] = AllMealDT.Rows[i]["COM_TYPE_NAME"];
                 dr["PYM"] = AllMealDT.Rows[i]["PYM"];
+                dr["MEALCOM"] = AllMealDT.Rows[i]["MEALCOM"];
                 FristMealDT.Rows.Add(dr);
             }
             trlCom1.DataSource = FristMealDT;
@@ -205,6 +206,7 @@ namespace CheckUpManager5
                 dr["DISCOUNT"] = AllMealDT.Rows[i][3];
                 dr["COM_TYPE_NAME"] = AllMealDT.Rows[i]["COM_TYPE_NAME"];
                 dr["PYM"] = AllMealDT.Rows[i]["PYM"];
+                dr["MEALCOM"] = AllMealDT.Rows[i]["MEALCOM"];
                 SecondMealDT.Rows.Add(dr);
             }
             trlCom2.DataSource = SecondMealDT;
@@ -222,6 +224,7 @@ namespace CheckUpManager5
                 dr["DISCOUNT"] = AllMealDT.Rows[i][3];
                 dr["COM_TYPE_NAME"] = AllMealDT.Rows[i]["COM_TYPE_NAME"];
                 dr["PYM"] = AllMealDT.Rows[i]["PYM"];
+                dr["MEALCOM"] = AllMealDT.Rows[i]["MEALCOM"];
                 ThirdMealDT.Rows.Add(dr);
             }
             trlCom3.DataSource = ThirdMealDT;

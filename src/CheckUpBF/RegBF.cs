@@ -28,8 +28,11 @@ namespace CheckUpBF
         /// <summary>The barcode columns of a combo c, in the combo lists.</summary>
         const string BarcodeColumns = "nvl(c.is_barcodeprint, 0) is_barcodeprint, case when c.bar_gr_id in (select bar_gr_id from cx_bar_group) then 1 else 0 end isinbargroup";
 
-        /// <summary>A registration's combos as the registration screens show them, in the columns of ComColumns (the screens read and copy rows between the lists by position).</summary>
-        const string PersonComColumns = "select m.com_id, m.com_name, c.com_type_id, nvl(m.discount, 1) discount, m.pay_price, c.com_price, t.com_type_name, c.pym,"
+        /// <summary>
+        /// A registration's combos as the registration screens show them, in the columns of ComColumns (the screens read and copy rows between the lists by position):
+        /// PAY_PRICE its price before its discount, as the screens charge a combo PAY_PRICE times DISCOUNT.
+        /// </summary>
+        const string PersonComColumns = "select m.com_id, m.com_name, c.com_type_id, nvl(m.discount, 1) discount, m.price pay_price, c.com_price, t.com_type_name, c.pym,"
             + " c.use_state_id com_use_state_id, '否' mealcom, c.com_m_price, '' memo, " + BarcodeColumns + ", c.ksname_id, c.bar_gr_id, c.applysex"
             + " from tj_person_meal m left join tc_com c on c.com_id = m.com_id left join tc_com_type t on t.com_type_id = c.com_type_id";
 
@@ -334,10 +337,13 @@ namespace CheckUpBF
                 + " nvl(m.group_id, 0), nvl(m.gr_batch_id, 0), m.place from tc_meal m where nvl(m.use_state_id, 1) = 1" + condition + " order by parentid desc, place", values);
         }
 
-        /// <summary>Every combo in use for the sex (or for either), as ComColumns.</summary>
+        /// <summary>Every combo in use for the sex (or for either), as ComColumns; those of the meal (MEALCOM 是) at their price and discount in it, as GetComByMealID.</summary>
         public DataTable GetAllMealCom(int mealId, int sexId)
         {
-            return query.GetTable(ComColumns + " where nvl(c.use_state_id, 1) = 1 and nvl(c.applysex, 0) in (0, ?) order by c.com_type_id, c.place, c.com_id", sexId);
+            return query.GetTable("select c.com_id, c.com_name, c.com_type_id, nvl(mc.discount, nvl(c.discount, 1)) discount, nvl(mc.price, c.com_price * nvl(c.discount, 1)) pay_price, c.com_price,"
+                + " t.com_type_name, c.pym, c.use_state_id com_use_state_id, case when mc.com_id is null then '否' else '是' end mealcom, c.com_m_price, '' memo, " + BarcodeColumns + ", c.ksname_id, c.bar_gr_id, c.applysex"
+                + " from tc_com c left join tc_com_type t on t.com_type_id = c.com_type_id left join tc_meal_com mc on mc.com_id = c.com_id and mc.meal_id = ?"
+                + " where nvl(c.use_state_id, 1) = 1 and nvl(c.applysex, 0) in (0, ?) order by c.com_type_id, c.place, c.com_id", mealId, sexId);
         }
 
         /// <summary>As GetAllMealCom, for the registration's changes.</summary>

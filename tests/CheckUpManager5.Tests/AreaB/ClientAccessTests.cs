@@ -64,15 +64,24 @@ namespace CheckUpManager5.Tests.AreaB
         }
 
         /// <summary>Name, sex, birthday and mobile of a new client, then the meal picked in the tree.</summary>
-        internal static void FillClient(ClientAccess form, string name, string mobile)
+        internal static void FillClient(ClientAccess form, string name, string mobile, string meal = "入职体检套餐")
         {
             Get<DevExpress.XtraEditors.TextEdit>(form, "txtUserName_All").Text = name;
             Get<DevExpress.XtraEditors.LookUpEdit>(form, "lookUp_Sex").EditValue = 1;
             Get<DevExpress.XtraEditors.DateEdit>(form, "txtBirthday").DateTime = new DateTime(1990, 5, 1);
             Get<DevExpress.XtraEditors.TextEdit>(form, "textEdit2").Text = mobile;
             TreeList tree = Get<TreeList>(form, "treeMealGroup");
-            tree.FocusedNode = Find(tree.Nodes, "入职体检套餐");
+            tree.FocusedNode = Find(tree.Nodes, meal);
             Call(form, "treeMealGroup_DoubleClick");
+        }
+
+        /// <summary>A new meal of that name: 一般检查 10 and 血常规 30, each at 0.9 in it, charged 36.</summary>
+        internal static void DiscountedMeal(string name)
+        {
+            QueryBF q = new QueryBF();
+            int meal = q.GetInt("select seq_tc_meal.nextval from dual");
+            q.execSql("insert into tc_meal (meal_id, meal_name, meal_type_id, applysex, price, s_price, m_price, discount, place) values (?, ?, 1, 0, 40, 36, 36, 0.9, 9)", meal, name);
+            q.execSql("insert into tc_meal_com (meal_id, com_id, price, pay_price, discount, place) values (?, 1, 10, 9, 0.9, 1), (?, 3, 30, 27, 0.9, 2)", meal, meal);
         }
 
         /// <summary>The meal (not a category) shown under the name.</summary>
@@ -222,26 +231,36 @@ namespace CheckUpManager5.Tests.AreaB
             return null;
         }
 
+        /// <summary>
+        /// 设置套餐 of a meal charged below its combos' prices (一般检查 10 and 血常规 30 at 0.9, 36):
+        /// 内科检查 20 ticked and 一般检查 unticked, the meal's 血常规 is counted and charged what the
+        /// meal charges for it.
+        /// </summary>
         [Fact]
-        public void TheMealSetUpInItsDialogIsTheOneRegistered()
+        public void TheMealSetUpInItsDialogIsTheOneRegisteredAtTheMealsPrices()
         {
+            DiscountedMeal("九折设置套餐");
             using (MessageBoxes boxes = new MessageBoxes().On<ClientAccessNew>(d =>
             {
-                // 内科检查 unticked with the space bar, then 确定.
-                TreeList tree = FocusCombo(d, 2);
-                Call(d, tree.Name + "_KeyDown", tree, new KeyEventArgs(Keys.Space));
+                // 内科检查 ticked and 一般检查 unticked with the space bar, then 确定.
+                foreach (int com in new[] { 2, 1 })
+                {
+                    TreeList tree = FocusCombo(d, com);
+                    Call(d, tree.Name + "_KeyDown", tree, new KeyEventArgs(Keys.Space));
+                }
                 Call(d, "simpleButton2_Click");
             }))
             {
                 ClientAccess form = Open(ClientAccess.QueryAcs.register, ClientAccess.BookOrReg.reg);
-                FillClient(form, "吴设套餐", "13900000005");
+                FillClient(form, "吴设套餐", "13900000005", "九折设置套餐");
                 Call(form, "设置套餐ToolStripMenuItem_Click");
-                Assert.Equal(40m, Convert.ToDecimal(Get<DevExpress.XtraEditors.TextEdit>(form, "txtMoney_Item").Text));
+                Assert.Equal(47m, Convert.ToDecimal(Get<DevExpress.XtraEditors.TextEdit>(form, "txtMoney_Item").Text));
                 Call(form, "btnMealRegister_Save_Click");
                 Assert.Contains("登记操作完毕", boxes.All);
 
                 int regId = Convert.ToInt32(ClientAccess.SelectRow["RegId"]);
-                Assert.Equal("1,3", q.GetScalar("select group_concat(com_id order by com_id) from tj_person_meal where reg_id = ?", regId));
+                Assert.Equal("2:20.00,3:27.00", q.GetScalar("select group_concat(com_id || ':' || pay_price order by com_id) from tj_person_meal where reg_id = ?", regId));
+                Assert.Equal("47.00", q.GetScalar("select should_pay from sf_check_pay where reg_id = ? and pay_type_id = 1", regId));
                 form.Close();
             }
         }

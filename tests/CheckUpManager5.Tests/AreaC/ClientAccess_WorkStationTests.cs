@@ -94,15 +94,18 @@ namespace CheckUpManager5.Tests.AreaC
         }
 
         /// <summary>
-        /// A combo taken off and one added (of 20, not in the meal) on today's list's 加减项: the
-        /// added one charged at its price, the change recorded with what the combos come to, the
-        /// client's charge changed with them.
+        /// A combo of a meal charged below its combos' prices taken off (一般检查, 10 at 0.9 in the
+        /// meal, charged 9) and one added (of 20, not in the meal) on today's list's 加减项: the
+        /// dialog counts the one taken off at what it was charged, the added one is charged at its
+        /// price, the change recorded with what the combos come to, the client's charge changed
+        /// with them.
         /// </summary>
         [Fact]
         public void ACombosTakenOffAndAddedAreChargedAtTheirPrices()
         {
             string barcode;
-            using (MessageBoxes boxes = new MessageBoxes(DialogResult.Yes).On(ClientAccessAgainTests.PickMeal("入职体检套餐")))
+            DiscountedMeal("九折加减套餐");
+            using (MessageBoxes boxes = new MessageBoxes(DialogResult.Yes).On(ClientAccessAgainTests.PickMeal("九折加减套餐")))
             {
                 ClientAccessAgain form = ClientAccessAgainTests.Open();
                 ClientAccessAgainTests.FillClient(form, "褚加减", "13911110010");
@@ -114,6 +117,7 @@ namespace CheckUpManager5.Tests.AreaC
             int regId = Desk.RegId(barcode), com = q.GetInt("select seq_tc_com.nextval from dual");
             q.execSql("insert into tc_com (com_id, com_name, ksname_id, com_price, com_m_price) values (?, '加项组合', 1, 20, 20)", com);
             Exception error = null;
+            string shown = null;
             using (MessageBoxes boxes = new MessageBoxes(DialogResult.Yes).On<ClientAccess_AddRemoveItem>(d => d.BeginInvoke((Action)(() =>
             {
                 try
@@ -125,6 +129,8 @@ namespace CheckUpManager5.Tests.AreaC
                     others.FocusedRowHandle = ClientAccessAgainTests.RowOf(others, "COM_ID", com.ToString());
                     Call(d, "grvNoSelect_AddSubtract_Item_DoubleClick");
                     Call(d, "btnChangeDisCount_AddStract_Click");
+                    shown = string.Format("{0} {1:0.00} {2:0.00}", Get<DevExpress.XtraLayout.LayoutControlItem>(d, "layoutControlItem7").Text,
+                        Convert.ToDecimal(Get<TextEdit>(d, "txtMoney_AddStract").Text), Convert.ToDecimal(Get<TextEdit>(d, "txtMoney_AddStract_Sj").Text));
                     Call(d, "btnOk_AddStract_Click");
                 }
                 catch (Exception e)
@@ -144,10 +150,11 @@ namespace CheckUpManager5.Tests.AreaC
                 Assert.Contains("加减项保存成功！", boxes.All);
                 station.Close();
             }
+            Assert.Equal("应交金额 11.00 11.00", shown);
             Assert.Equal("20.00 20.00", q.GetScalar("select concat(concat(price, ' '), pay_price) from tj_person_meal where reg_id = ? and com_id = ?", regId, com));
-            Assert.Equal("70.00 70.00", q.GetScalar("select concat(concat(should_pay, ' '), real_pay) from booking_addandremoveitem where reg_id = ?", regId));
-            Assert.Equal("70.00", q.GetScalar("select should_pay from sf_check_pay where reg_id = ? and pay_type_id = 1", regId));
-            Assert.Equal(3, q.GetInt("select count(*) from sf_check_pay_com c join sf_check_pay p on p.check_pay_id = c.check_pay_id where p.reg_id = ?", regId));
+            Assert.Equal("50.00 47.00", q.GetScalar("select concat(concat(should_pay, ' '), real_pay) from booking_addandremoveitem where reg_id = ?", regId));
+            Assert.Equal("47.00", q.GetScalar("select should_pay from sf_check_pay where reg_id = ? and pay_type_id = 1", regId));
+            Assert.Equal(2, q.GetInt("select count(*) from sf_check_pay_com c join sf_check_pay p on p.check_pay_id = c.check_pay_id where p.reg_id = ?", regId));
         }
 
         [Fact]
