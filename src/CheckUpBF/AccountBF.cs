@@ -282,12 +282,13 @@ namespace CheckUpBF
     
 
         /// <summary>
-        /// The charges of groups and their members as the group settlement lists them; the name of
-        /// the group settled (总团体) and a condition on the charge p follow.
+        /// The charges of groups and their members as the group settlement lists them (收费价格 less
+        /// than nothing for money paid back, 2 退费 and 4 退项); the name of the group settled (总团体)
+        /// and a condition on the charge p follow.
         /// </summary>
         const string GroupCharges = "select p.check_pay_id 收费编号, ? 总团体, g.group_name 团体, b.batch_name 批次,"
             + " case when p.group_id is null then '个人' else '团体' end 类型, r.barcode 预约编号, r.reg_id 登记ID, c.name 姓名,"
-            + " t.pay_type_name 缴费类型, p.should_pay 收费价格, p.create_time 发生时间"
+            + " t.pay_type_name 缴费类型, decode(p.pay_type_id, 2, -1, 4, -1, 1) * p.should_pay 收费价格, p.create_time 发生时间"
             + " from sf_check_pay p left join tj_regist r on r.reg_id = p.reg_id left join kh_client c on c.cid = r.cid"
             + " left join tt_groups g on g.group_id = nvl(p.group_id, r.reg_group_code) left join tt_gr_batch b on b.gr_batch_id = nvl(p.gr_batch_id, r.gr_batch_id)"
             + " left join sf_pay_type t on t.pay_type_id = p.pay_type_id where ";
@@ -429,14 +430,18 @@ namespace CheckUpBF
                 + sqlWhere + " order by 收费ID");
         }
 
-        /// <summary>The payments against single clients' charges, one by one; a where-clause fragment on PAY_TIME follows.</summary>
+        /// <summary>
+        /// The payments against single clients' charges (as GetPersonYSFBySql: not those of a group,
+        /// nor those a group's settlement paid), one by one; a where-clause fragment on PAY_TIME follows.
+        /// </summary>
         public DataTable getPersonPayDetailByCheckPayID(string sqlWhere)
         {
             return query.GetTable("select * from (select p.check_pay_id 收费ID, c.name 姓名, r.barcode 体检号, o.pay_mode_name 支付方式, d.pay_money 已收金额,"
                 + " d.card_code 票据号, w.real_name 收费员, d.create_time 收款时间, d.create_time pay_time"
                 + " from sf_check_pay p inner join sf_pay_detail d on d.check_pay_id = p.check_pay_id inner join tj_regist r on r.reg_id = p.reg_id"
                 + " inner join kh_client c on c.cid = r.cid left join sf_pay_mode o on o.pay_mode_id = d.pay_mode_id"
-                + " left join jb_worker_lst w on w.worker_id = d.create_by) v where 1 = 1 " + sqlWhere + " order by 收费ID, 收款时间");
+                + " left join jb_worker_lst w on w.worker_id = d.create_by where p.group_id is null and p.check_pay_id not in (select check_pay_id from sf_group_pay_detail)) v where 1 = 1 "
+                + sqlWhere + " order by 收费ID, 收款时间");
         }
 
         /// <summary>
@@ -469,15 +474,17 @@ namespace CheckUpBF
 
         /// <summary>
         /// The groups' charges (a member's too) paid at the cashier or by a settlement, in full or in
-        /// part, with the batch, its people (人数) and meals, what is charged (原价) and paid (实收价); a
-        /// where-clause fragment on CREATE_TIME follows.
+        /// part, with the batch, its people (人数) and meals, what is charged (原价) and paid (实收价; both
+        /// less than nothing for money paid back, 2 退费 and 4 退项); a where-clause fragment on
+        /// CREATE_TIME follows.
         /// </summary>
         public DataTable GetSFForJF(string sqlWhere)
         {
             return query.GetTable("select * from (select p.check_pay_id 收费ID, p.check_pay_id 收费记录号, p.group_id 团体编码, g.group_name 团体名称,"
                 + " b.batch_name 批次号, p.pay_type_id 缴费类型编号, t.pay_type_name 缴费类型,"
                 + " (select max(m.meal_name) from tj_person_meal m inner join tj_regist r on r.reg_id = m.reg_id where r.gr_batch_id = p.gr_batch_id) 套餐名称,"
-                + " (select count(*) from tj_regist r where r.gr_batch_id = p.gr_batch_id) 人数, p.memo 检查项目, p.should_pay 原价, p.pay_price 实收价,"
+                + " (select count(*) from tj_regist r where r.gr_batch_id = p.gr_batch_id) 人数, p.memo 检查项目,"
+                + " decode(p.pay_type_id, 2, -1, 4, -1, 1) * p.should_pay 原价, decode(p.pay_type_id, 2, -1, 4, -1, 1) * p.pay_price 实收价,"
                 + " p.create_time 收款时间, p.create_time"
                 + " from sf_check_pay p left join tt_groups g on g.group_id = p.group_id left join tt_gr_batch b on b.gr_batch_id = p.gr_batch_id"
                 + " left join sf_pay_type t on t.pay_type_id = p.pay_type_id where p.group_id is not null and nvl(p.pay_price, 0) <> 0) v where 1 = 1 " + sqlWhere + " order by 收费ID");

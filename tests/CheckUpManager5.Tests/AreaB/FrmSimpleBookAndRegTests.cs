@@ -16,13 +16,13 @@ namespace CheckUpManager5.Tests.AreaB
         readonly QueryBF q = new QueryBF();
 
         /// <summary>The meal picker as the clerk answers it: the meal of the seed, confirmed.</summary>
-        static void PickMeal(FrmCZMeal f)
+        internal static void PickMeal(FrmCZMeal f)
         {
             f.lwDevTree1.LWStrIds = "1";
             f.lwDevTree1.Confirm();
         }
 
-        static FrmSimpleBookAndReg Fill(string name)
+        internal static FrmSimpleBookAndReg Fill(string name)
         {
             FrmSimpleBookAndReg form = new FrmSimpleBookAndReg(Worker());
             form.Show();
@@ -35,7 +35,7 @@ namespace CheckUpManager5.Tests.AreaB
         }
 
         /// <summary>The client registered, then found again by his barcode among the registrations; his barcode.</summary>
-        static string RegisterAndFindAgain(FrmSimpleBookAndReg form)
+        internal static string RegisterAndFindAgain(FrmSimpleBookAndReg form)
         {
             Call(form, "simpleButton3_Click");
             string barcode = Get<DevExpress.XtraEditors.TextEdit>(form, "txtBarCode").Text;

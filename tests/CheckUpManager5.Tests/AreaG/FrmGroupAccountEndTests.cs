@@ -90,7 +90,7 @@ namespace CheckUpManager5.Tests.AreaG
     
 
         /// <summary>The men of those names imported into a batch of the group with a meal at 10 (as the import window does it).</summary>
-        static void Imported(int group, string meal, params string[] names)
+        internal static void Imported(int group, string meal, params string[] names)
         {
             int batch = Groups.BatchWithMeal(group, meal);
             DataTable sheet = new DataTable();
@@ -136,6 +136,40 @@ namespace CheckUpManager5.Tests.AreaG
                 single.Show();
                 Desk.Call(single, "btnQuery_Click", null, System.EventArgs.Empty);
                 Assert.Empty(((DataTable)Desk.Get<DevExpress.XtraGrid.GridControl>(single, "gridControl1").DataSource).Select("收费ID = " + charge));
+            }
+        }
+
+        /// <summary>
+        /// A member of a group's batch registered on the simple booking screen (the group's charge of
+        /// 60) and his combo of 20 taken off on 加减项 there (the group's 退项 of 20): the settlement
+        /// owes 40 and takes it; 团体已收费 lists the refund it settled as 20 paid back, its total 40.
+        /// </summary>
+        [Fact]
+        public void AGroupsRefundIsTakenOffWhatItsSettlementOwesAndListedAsPaidBack()
+        {
+            int group = Desk.Group("退项团体");
+            int batch = ClientAccess_WorkStationTests.Batch(group, "第一批");
+            using (new MessageBoxes(DialogResult.Yes).On<FrmCZMeal>(AreaB.FrmSimpleBookAndRegTests.PickMeal))
+            using (FrmSimpleBookAndReg form = AreaB.FrmSimpleBookAndRegTests.Fill("退项甲"))
+            {
+                Desk.Get<MyControl.UserControl1>(form, "lueGroupName").EditValue = group;
+                Desk.Get<LookUpEdit>(form, "lueGrouPici").EditValue = batch;
+                AreaB.FrmSimpleBookAndRegTests.RegisterAndFindAgain(form);
+                DevExpress.XtraGrid.Views.Grid.GridView taken = Desk.Get<DevExpress.XtraGrid.Views.Grid.GridView>(form, "grvMeal");
+                taken.FocusedRowHandle = ClientAccessAgainTests.RowOf(taken, "COM_ID", "2");
+                Desk.Call(form, "grvMeal_DoubleClick");
+                Desk.Call(form, "simpleButton3_Click");
+            }
+            Settle(group, "团体：2笔，40.00元", "40");
+            Assert.Equal("40.00|40.00", q.GetScalar("select all_money || '|' || pay_money from sf_group_pay where group_id = ?", group));
+            using (FrmGroupYSF paid = new FrmGroupYSF())
+            {
+                paid.Show();
+                Desk.Call(paid, "simpleButton1_Click", null, System.EventArgs.Empty);
+                DataTable charges = (DataTable)Desk.Get<DevExpress.XtraGrid.GridControl>(paid, "gridControl1").DataSource;
+                DataRow refund = charges.Select("团体编码 = " + group + " and 缴费类型 = '退项'")[0];
+                Assert.Equal("-20.00|-20.00", refund["原价"] + "|" + refund["实收价"]);
+                Assert.Equal(40m, charges.Compute("sum(实收价)", "团体编码 = " + group));
             }
         }
 

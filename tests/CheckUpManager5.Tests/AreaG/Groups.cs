@@ -26,7 +26,7 @@ namespace CheckUpManager5.Tests.AreaG
         internal static int Charge(object groupId, object regId, decimal money)
         {
             int id = q.GetInt("select seq_sf_check_pay.nextval from dual");
-            q.execSql("insert into sf_check_pay (check_pay_id, reg_id, group_id, pay_type_id, should_pay, pay_price, is_pay_all, create_by, create_time) values (?, ?, ?, 2, ?, 0, 0, 1, sysdate)",
+            q.execSql("insert into sf_check_pay (check_pay_id, reg_id, group_id, pay_type_id, should_pay, pay_price, is_pay_all, create_by, create_time) values (?, ?, ?, 1, ?, 0, 0, 1, sysdate)",
                 id, regId, groupId, money);
             return id;
         }

@@ -63,10 +63,10 @@ namespace CheckUpManager5.Tests.AreaI
             return q.GetInt("select check_pay_id from sf_check_pay where reg_id = ? and pay_type_id = 1", Desk.RegId(barcode));
         }
 
-        /// <summary>The cashier types the barcode and presses Enter.</summary>
-        static void LookUp(FrmClientPay f, string barcode)
+        /// <summary>The cashier types the barcode (a single client's, or as told) and presses Enter.</summary>
+        static void LookUp(FrmClientPay f, string barcode, string kind = "散客预约单号")
         {
-            Desk.Get<ComboBoxEdit>(f, "barEditSelect").EditValue = "散客预约单号";
+            Desk.Get<ComboBoxEdit>(f, "barEditSelect").EditValue = kind;
             Desk.Get<TextEdit>(f, "barEditResult").Text = barcode;
             Desk.Enter(f, "barEditResult_KeyDown");
         }
@@ -108,6 +108,22 @@ namespace CheckUpManager5.Tests.AreaI
                 Assert.Contains("增加记录成功!", Pay(f));
                 f.Close();
                 return barcode;
+            }
+        }
+
+        /// <summary>What the group member of the barcode owes, looked up by the group booking number and paid in full; the messages shown.</summary>
+        internal static string PaidByTheGroupBookingNumber(string barcode)
+        {
+            using (FrmClientPayTests cashier = new FrmClientPayTests())
+            {
+                FrmClientPay f = cashier.Open();
+                using (new MessageBoxes())
+                {
+                    LookUp(f, barcode, "团体预约编号");
+                }
+                string shown = Pay(f);
+                f.Close();
+                return shown;
             }
         }
 

@@ -84,6 +84,27 @@ namespace CheckUpManager5.Tests.AreaI
             f.Close();
         }
 
+        /// <summary>
+        /// A member imported into a group, the charge the group owes for him looked up at the cashier
+        /// by the group booking number and paid there: 个人已收费's 详细信息 leaves that payment out,
+        /// as the list of charges beside it leaves the charge.
+        /// </summary>
+        [Fact]
+        public void APaymentAgainstAChargeAGroupOwesIsLeftOutOfThePersonsDetails()
+        {
+            int group = Desk.Group("详细团体");
+            AreaG.FrmGroupAccountEndTests.Imported(group, "详细套餐", "详细甲");
+            Assert.Contains("增加记录成功!", FrmClientPayTests.PaidByTheGroupBookingNumber(q.GetScalar("select barcode from tj_regist where reg_group_code = ?", group)));
+            int pay = q.GetInt("select check_pay_id from sf_check_pay where group_id = ?", group);
+            Assert.Equal(1, q.GetInt("select count(*) from sf_pay_detail where check_pay_id = ?", pay));
+            FrmPersonYSF f = FrmPersonYSF.Init_FrmPersonYSF();
+            f.Show();
+            Desk.Get<CheckBox>(f, "checkBox1").Checked = true;
+            Desk.Call(f, "btnQuery_Click", null, EventArgs.Empty);
+            Assert.Empty(((DataTable)Desk.Get<GridControl>(f, "gridControl1").DataSource).Select("收费ID = " + pay));
+            f.Close();
+        }
+
         [Fact]
         public void AGroupsChargeIsListedWithItsPeopleAndSummedByWay()
         {
