@@ -111,6 +111,12 @@ namespace DevExpress.XtraTreeList
 
         void OnListChanged(object sender, ListChangedEventArgs e)
         {
+            // Taken on the tree's thread when a worker thread changes the list (as the grid's views do).
+            if (InvokeRequired)
+            {
+                if (IsHandleCreated) Invoke((Action)(() => OnListChanged(sender, e)));
+                return;
+            }
             if (e.ListChangedType == ListChangedType.ItemChanged) grid.Invalidate();
             else BuildNodes(true);
         }

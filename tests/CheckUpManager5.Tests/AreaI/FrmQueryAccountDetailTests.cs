@@ -38,6 +38,11 @@ namespace CheckUpManager5.Tests.AreaI
             q.execSql("insert into sf_pay_detail (pay_detail_id, check_pay_id, pay_mode_id, pay_money, create_time) values (seq_sf_pay_detail.nextval, ?, 1, 60, ?)", pay, Day.AddHours(9));
 
             FrmQueryAccountDetail f = Open(Day, Day);
+            // The query's threads fill the table the grid shows: the grid takes each change on its
+            // own thread (Mono's controls break their memory when another thread invalidates them).
+            bool elsewhere = false;
+            foreach (Control panel in Desk.Get<GridControl>(f, "gdMain").Controls)
+                foreach (Control c in panel.Controls) c.Invalidated += delegate { elsewhere |= c.InvokeRequired; };
             Desk.Call(f, "btnSearch_Click");
             SimpleButton search = Desk.Get<SimpleButton>(f, "btnSearch");
             DateTime until = DateTime.Now.AddSeconds(20);
@@ -52,6 +57,7 @@ namespace CheckUpManager5.Tests.AreaI
             Assert.Equal("内科检查", row["未检查组合"]);
             DataTable persons = (DataTable)Desk.Get<GridControl>(f, "grdPerson").DataSource;
             Assert.Equal(1, persons.Rows[persons.Rows.Count - 1]["人次"]);
+            Assert.False(elsewhere);
             f.Close();
         }
 

@@ -123,6 +123,14 @@ namespace DevExpress.XtraGrid.Views.Base
 
         void OnListChanged(object sender, ListChangedEventArgs e)
         {
+            // A bound list changed on a worker thread is taken on the grid's thread: Mono's controls
+            // and drawing library break their memory when another thread invalidates or draws them.
+            GridControl grid = GridControl;
+            if (grid != null && grid.InvokeRequired)
+            {
+                if (grid.IsHandleCreated) grid.Invoke((Action)(() => OnListChanged(sender, e)));
+                return;
+            }
             if (e.ListChangedType == ListChangedType.ItemChanged) { OnRowValuesChanged(); return; }
             if (e.ListChangedType == ListChangedType.PropertyDescriptorAdded || e.ListChangedType == ListChangedType.PropertyDescriptorDeleted
                 || e.ListChangedType == ListChangedType.PropertyDescriptorChanged)
