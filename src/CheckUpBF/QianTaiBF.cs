@@ -856,7 +856,10 @@ namespace CheckUpBF
             try
             {
                 CheckUpManagerFifthly.WH_IXLAVOWebServiec.HisAdtBSSoapClient his = new CheckUpManagerFifthly.WH_IXLAVOWebServiec.HisAdtBSSoapClient();
-                answer = XElement.Parse(his.CancelApplication(message.ToString()));
+                // Called from the windows' thread, Mono's SOAP client now and then posts the answer's
+                // handling to that thread, which waits for it until the call times out: it runs on
+                // a thread of the pool, and this one waits.
+                answer = XElement.Parse(System.Threading.Tasks.Task.Run(() => his.CancelApplication(message.ToString())).GetAwaiter().GetResult());
                 his.Close();
             }
             catch (Exception ex)
