@@ -857,8 +857,8 @@ namespace CheckUpBF
             {
                 CheckUpManagerFifthly.WH_IXLAVOWebServiec.HisAdtBSSoapClient his = new CheckUpManagerFifthly.WH_IXLAVOWebServiec.HisAdtBSSoapClient();
                 // Called from the windows' thread, Mono's SOAP client now and then posts the answer's
-                // handling to that thread, which waits for it until the call times out: it runs on
-                // a thread of the pool, and this one waits.
+                // handling to that thread, which is waiting for the call, until the call times out; so
+                // the call runs on a thread of the pool while this thread waits for it.
                 answer = XElement.Parse(System.Threading.Tasks.Task.Run(() => his.CancelApplication(message.ToString())).GetAwaiter().GetResult());
                 his.Close();
             }
