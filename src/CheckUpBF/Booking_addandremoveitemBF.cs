@@ -16,7 +16,12 @@ namespace CheckUpBF
         /// Records a change of the registration's combos: addComIds (comma separated, with their
         /// names addNames and prices addPrices) added and subComIds (names subNames) removed, with
         /// the price of the whole (shouldPay), the price after discount (realPay) and the discount.
-        /// In booking mode the added combos join tj_person_meal and the removed ones leave it.
+        /// In booking mode the added combos join tj_person_meal and the removed ones leave it; where
+        /// the removed combos are all those the booking holds, the lists are the booking's whole
+        /// combos before and after (the simple booking screen and the occupational one send them
+        /// so, addPrices their own discounts), and the booking takes the added ones in their place,
+        /// charged as a registration of the meal (mealName) at its own discount is (the screens
+        /// pass the discount the booking came to when it was opened again).
         /// errorMessage stays "" on success.
         /// </summary>
         public void Insert(bool isBooking, string subNames, string addNames, string barcode, string workerName, string addPrices,
@@ -35,9 +40,15 @@ namespace CheckUpBF
                 {
                     return;
                 }
+                RegBF reg = new RegBF();
+                if (query.GetInt("select count(*) from tj_person_meal where reg_id = ? and instr(?, ',' || com_id || ',') = 0", regId, "," + subComIds) == 0)
+                {
+                    int mealId = query.GetInt("select min(meal_id) from tc_meal where meal_name = ?", mealName);
+                    reg.SetPersonMeal(regId, mealId, mealName, addComIds, reg.MealComDiscounts(mealId, addComIds, reg.GetMealDiscontByMealID(mealId, 0), reg.GetDiscountByRegID(regId)), null, workID);
+                    return;
+                }
                 string[] prices = (addPrices ?? "").Split(',');
                 string[] added = (addComIds ?? "").Split(',');
-                RegBF reg = new RegBF();
                 for (int i = 0; i < added.Length; i++)
                 {
                     if (added[i].Trim() == "")

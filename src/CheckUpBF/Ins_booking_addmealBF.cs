@@ -13,10 +13,11 @@ namespace CheckUpBF
 
         /// <summary>
         /// Books the client under that barcode and trade with the combos (comIds, comma separated,
-        /// each charged its price in comPrices) of the meal; returns the new reg_id, or 0 with
-        /// errorMessage set.
+        /// with their own discounts comDiscounts) of the meal, charged as a registration charges
+        /// them: at the client's discount (discount) and the meal's (mealDiscount) for the meal's
+        /// combos (RegBF.MealComDiscounts); returns the new reg_id, or 0 with errorMessage set.
         /// </summary>
-        public object Insert(string comNames, string workerName, string comPrices, decimal mealPrice, decimal payPrice, decimal mealDiscount, int cid, string barcode,
+        public object Insert(string comNames, string workerName, string comDiscounts, decimal mealPrice, decimal payPrice, decimal mealDiscount, int cid, string barcode,
             int tradeTypeId, int workerId, string cardCode, string memo, decimal discount, string comIds, int comCount, string mealName, string clerkCode,
             string clerkName, ref string errorMessage, int workID)
         {
@@ -28,22 +29,8 @@ namespace CheckUpBF
             try
             {
                 int mealId = query.GetInt("select min(meal_id) from tc_meal where meal_name = ?", mealName);
-                string[] prices = (comPrices ?? "").Split(',');
-                string[] ids = (comIds ?? "").Split(',');
                 RegBF reg = new RegBF();
-                for (int i = 0; i < ids.Length; i++)
-                {
-                    if (ids[i].Trim() == "")
-                    {
-                        continue;
-                    }
-                    decimal price = 0;
-                    if (i < prices.Length)
-                    {
-                        decimal.TryParse(prices[i], out price);
-                    }
-                    reg.AddCombo(regId, Convert.ToInt32(ids[i]), mealId, mealName, price, mealDiscount, workID);
-                }
+                reg.SetPersonMeal(regId, mealId, mealName, comIds, reg.MealComDiscounts(mealId, comIds, mealDiscount, discount), null, workID);
                 return regId;
             }
             catch (Exception ex)

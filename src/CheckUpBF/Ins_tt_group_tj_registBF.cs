@@ -69,8 +69,9 @@ namespace CheckUpBF
 
         /// <summary>
         /// Registers the client (cid) for an occupational check-up (RegBF.PersonZhiyeReg) in the
-        /// group of the batch, whose charge checkPayId pays for it, in the occupational trade (1
-        /// where there is none); returns the reg_id as text, or "0" with errorMessage set.
+        /// group of the batch, whose charge checkPayId pays for it (ChargeToGroup), in the
+        /// occupational trade (1 where there is none); returns the reg_id as text, or "0" with
+        /// errorMessage set.
         /// </summary>
         public string InsertZhiyeClient(int checkPayId, string comNames, string discounts, string workerName, decimal payPrice, decimal shouldPay, decimal discount, int batchId,
             int cid, string barcode, int first, int workerId, string memo, string cardCode, decimal regDiscount, string comIds, int comCount,
@@ -86,6 +87,10 @@ namespace CheckUpBF
             if (regId != 0)
             {
                 errorMessage = reg.UpdateRegGroupInfo(regId, groupId, groupName, batchId);
+            }
+            if (regId != 0 && errorMessage == "")
+            {
+                errorMessage = ChargeToGroup(regId, checkPayId);
             }
             return errorMessage == "" ? regId.ToString() : "0";
         }

@@ -472,7 +472,8 @@ namespace CheckUpBF
 
         /// <summary>
         /// Registers the client as the 19-argument PersonReg does, under the barcode the screen gave
-        /// (regist.Barcode), with the meal of that name (the group's own first); groupName is the
+        /// (regist.Barcode), with the meal of that name (the group's own first), its combos charged
+        /// at the client's discount (discount) and the meal's (MealComDiscounts); groupName is the
         /// group the screen shows. Returns the reg_id, or 0 with errorMessage set.
         /// </summary>
         public int PersonReg(string groupName, string workerName, string discounts, Tj_registBE regist, out string errorMessage, int workerId,
@@ -482,13 +483,33 @@ namespace CheckUpBF
             string barcode = "";
             int mealId = query.GetInt("select meal_id from tc_meal where meal_name = ? order by case when group_id = (select min(group_id) from tt_groups where group_name = ?) then 0 else 1 end, meal_id",
                 mealName ?? "", groupName ?? "");
-            int regId = PersonReg(comNames, workerName, discounts, regist, ref errorMessage, workerId, comIds, comCount, mealName, shouldPay, "", "",
-                payPrice, (decimal)moneyTotal, discount, mealId, payPrice, 0, ref barcode);
+            decimal mealDiscount = GetMealDiscontByMealID(mealId, 0);
+            int regId = PersonReg(comNames, workerName, MealComDiscounts(mealId, comIds, mealDiscount, discount), regist, ref errorMessage, workerId, comIds, comCount,
+                mealName, shouldPay, "", "", payPrice, (decimal)moneyTotal, mealDiscount, mealId, payPrice, 0, ref barcode);
             if (regId != 0 && (regist.Barcode ?? "") != "" && regist.Barcode != barcode)
             {
                 query.execSql("update tj_regist set barcode = ? where reg_id = ?", regist.Barcode, regId);
             }
             return regId;
+        }
+
+        /// <summary>
+        /// The discounts the combos comIds (a comma-terminated list) are charged at, as the
+        /// registration screen charges them: the client's discount times the meal's for a combo of
+        /// the meal (mealId), the client's for the others; a comma-terminated list in their order.
+        /// </summary>
+        internal string MealComDiscounts(int mealId, string comIds, decimal mealDiscount, decimal discount)
+        {
+            string rates = "";
+            foreach (string id in (comIds ?? "").Split(','))
+            {
+                if (id.Trim() != "")
+                {
+                    bool ofMeal = query.GetInt("select count(*) from tc_meal_com where meal_id = ? and com_id = ?", mealId, Convert.ToInt32(id)) > 0;
+                    rates += (ofMeal ? discount * mealDiscount : discount) + ",";
+                }
+            }
+            return rates;
         }
 
         /// <summary>
@@ -624,7 +645,9 @@ namespace CheckUpBF
 
         /// <summary>
         /// Registers the client for an occupational check-up as the 19-argument PersonReg does
-        /// (under the barcode the screen gave, regist.Barcode), and keeps his check category
+        /// (under the barcode the screen gave, regist.Barcode), with the meal of that name, its
+        /// combos charged at the client's discount (regist.Discount) and the meal's
+        /// (MealComDiscounts), and keeps his check category
         /// (tj_zyb_jclb) and years of exposure (接害工龄) with his occupational particulars
         /// (kh_client_zyb). Returns the reg_id, or 0 with errorMessage set.
         /// </summary>
@@ -633,8 +656,9 @@ namespace CheckUpBF
             decimal payPrice, decimal mealDiscount, int checkCategory, int exposureYears)
         {
             string barcode = "";
-            int regId = PersonReg(comNames, workerName, discounts, regist, ref errorMessage, workerId, comIds, comCount, mealName, shouldPay, clerkCode, clerkName,
-                mealPrice, payPrice, mealDiscount, 0, payPrice, 0, ref barcode);
+            int mealId = query.GetInt("select min(meal_id) from tc_meal where meal_name = ?", mealName ?? "");
+            int regId = PersonReg(comNames, workerName, MealComDiscounts(mealId, comIds, mealDiscount, regist.Discount), regist, ref errorMessage, workerId, comIds, comCount,
+                mealName, shouldPay, clerkCode, clerkName, mealPrice, payPrice, mealDiscount, mealId, payPrice, 0, ref barcode);
             if (regId != 0 && (regist.Barcode ?? "") != "" && regist.Barcode != barcode)
             {
                 query.execSql("update tj_regist set barcode = ? where reg_id = ?", regist.Barcode, regId);

@@ -214,6 +214,84 @@ namespace CheckUpManager5.Tests.AreaB
             }
         }
 
+        /// <summary>
+        /// The screen filled for a new client with a meal of 一般检查 10 and 血常规 30 at its discount
+        /// 0.9 (36), picked in the meal picker, and 内科检查 (20, not of the meal) picked after it
+        /// when extra; the meal's id.
+        /// </summary>
+        static FrmSimpleBookAndReg FillDiscounted(MessageBoxes boxes, string name, bool extra)
+        {
+            DiscountedMeal(name + "套餐");
+            int meal = new QueryBF().GetInt("select meal_id from tc_meal where meal_name = ?", name + "套餐");
+            boxes.On<FrmCZMeal>(f =>
+            {
+                f.lwDevTree1.LWStrIds = meal.ToString();
+                f.lwDevTree1.Confirm();
+            });
+            FrmSimpleBookAndReg form = Fill(name);
+            if (extra)
+            {
+                DevExpress.XtraGrid.Views.Grid.GridView others = Get<DevExpress.XtraGrid.Views.Grid.GridView>(form, "grvMeal_NoSelect");
+                others.FocusedRowHandle = AreaC.ClientAccessAgainTests.RowOf(others, "COM_ID", "2");
+                Call(form, "grvMeal_NoSelect_DoubleClick");
+            }
+            return form;
+        }
+
+        /// <summary>
+        /// A booking of the meal at its discount charges its combos as a registration does (9 and
+        /// 27); booked again with 内科检查 added, the booking keeps them and takes 内科检查 at 20.
+        /// </summary>
+        [Fact]
+        public void ABookingAndItsChangeChargeTheMealsCombosAtTheMealsDiscount()
+        {
+            using (MessageBoxes boxes = new MessageBoxes())
+            {
+                FrmSimpleBookAndReg form = FillDiscounted(boxes, "简约九折", false);
+                Call(form, "simpleButton2_Click");
+                int regId = q.GetRegIDByBarcode(Get<DevExpress.XtraEditors.TextEdit>(form, "txtBarCode").Text);
+                Assert.Equal("1:9.00,3:27.00", q.GetScalar("select group_concat(com_id || ':' || pay_price order by com_id) from tj_person_meal where reg_id = ?", regId));
+
+                DevExpress.XtraGrid.Views.Grid.GridView others = Get<DevExpress.XtraGrid.Views.Grid.GridView>(form, "grvMeal_NoSelect");
+                others.FocusedRowHandle = AreaC.ClientAccessAgainTests.RowOf(others, "COM_ID", "2");
+                Call(form, "grvMeal_NoSelect_DoubleClick");
+                Call(form, "simpleButton2_Click");
+                Assert.Equal("1:9.00,2:20.00,3:27.00", q.GetScalar("select group_concat(com_id || ':' || pay_price order by com_id) from tj_person_meal where reg_id = ?", regId));
+                form.Close();
+            }
+        }
+
+        /// <summary>
+        /// A client registered with the meal at its discount and 内科检查, alone or as a member of a
+        /// group's batch: the meal's combos are charged 9 and 27 and keep the meal, 内科检查 20, as
+        /// the screen's 56 and the client's or the group's charge.
+        /// </summary>
+        [Theory]
+        [InlineData(false)]
+        [InlineData(true)]
+        public void ARegistrationChargesTheMealsCombosAtTheMealsDiscount(bool member)
+        {
+            string name = member ? "简登团九折" : "简登九折";
+            int group = member ? AreaC.Desk.Group(name + "单位") : 0;
+            using (MessageBoxes boxes = new MessageBoxes(DialogResult.Yes))
+            {
+                FrmSimpleBookAndReg form = FillDiscounted(boxes, name, true);
+                if (member)
+                {
+                    Get<MyControl.UserControl1>(form, "lueGroupName").EditValue = group;
+                    Get<DevExpress.XtraEditors.LookUpEdit>(form, "lueGrouPici").EditValue = AreaC.ClientAccess_WorkStationTests.Batch(group, "第一批");
+                }
+                Assert.Equal(56m, decimal.Parse(Get<DevExpress.XtraEditors.TextEdit>(form, "txtSj_Money_Item").Text));
+                Call(form, "simpleButton3_Click");
+
+                int regId = q.GetRegIDByBarcode(Get<DevExpress.XtraEditors.TextEdit>(form, "txtBarCode").Text);
+                Assert.Equal("1:9.00,2:20.00,3:27.00", q.GetScalar("select group_concat(com_id || ':' || pay_price order by com_id) from tj_person_meal where reg_id = ?", regId));
+                Assert.Equal(3, q.GetInt("select count(*) from tj_person_meal p join tc_meal m on m.meal_id = p.meal_id where p.reg_id = ? and m.meal_name = ?", regId, name + "套餐"));
+                Assert.Equal("56.00", q.GetScalar("select sum(should_pay) from sf_check_pay where reg_id = ? or group_id = ?", regId, group));
+                form.Close();
+            }
+        }
+
         [Fact]
         public void NothingIsRegisteredWithoutAMeal()
         {

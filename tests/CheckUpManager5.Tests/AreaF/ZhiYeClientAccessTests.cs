@@ -1,8 +1,12 @@
 using System;
 using System.Data;
+using System.Windows.Forms;
 using CheckUpManager5.Tests.AreaD;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
+using DevExpress.XtraGrid.Views.Grid;
+using DevExpress.XtraTreeList;
+using DevExpress.XtraTreeList.Nodes;
 using Xunit;
 
 namespace CheckUpManager5.Tests.AreaF
@@ -33,9 +37,7 @@ namespace CheckUpManager5.Tests.AreaF
         /// <summary>Types the new client's particulars and chooses the combo, as the desk does.</summary>
         internal static void Fill(ZhiYeClientAccess frm, string name, int comId)
         {
-            EntryData.Field<TextEdit>(frm, "txtUserName_All").Text = name;
-            EntryData.Field<LookUpEdit>(frm, "lookUp_Sex").EditValue = 1;
-            EntryData.Field<DateEdit>(frm, "txtBirthday").EditValue = new DateTime(1985, 5, 6);
+            Particulars(frm, name);
             DataTable combos = new DataTable();
             combos.Columns.Add("COM_ID");
             combos.Columns.Add("COM_NAME");
@@ -43,6 +45,68 @@ namespace CheckUpManager5.Tests.AreaF
             combos.Columns.Add("DISCOUNT");
             combos.Rows.Add(comId, "一般检查", "10", "1");
             EntryData.Field<GridControl>(frm, "grdMeal_Select").DataSource = combos;
+        }
+
+        /// <summary>The new client's name, sex (a man: the meal tree is his) and birthday.</summary>
+        static void Particulars(ZhiYeClientAccess frm, string name)
+        {
+            EntryData.Field<TextEdit>(frm, "txtUserName_All").Text = name;
+            EntryData.Field<LookUpEdit>(frm, "lookUp_Sex").EditValue = 1;
+            EntryData.Field<DateEdit>(frm, "txtBirthday").EditValue = new DateTime(1985, 5, 6);
+        }
+
+        /// <summary>
+        /// A new meal of its own name, as ClientAccessTests.DiscountedMeal: 一般检查 10 and 血常规 30
+        /// at 0.9 in it; its name.
+        /// </summary>
+        string DiscountedMeal()
+        {
+            string meal = "九折职业套餐" + data.Q.GetInt("select seq_tc_meal.nextval from dual");
+            AreaB.ClientAccessTests.DiscountedMeal(meal);
+            return meal;
+        }
+
+        /// <summary>The meal double-clicked in the meal tree, as the desk picks it.</summary>
+        static void PickMeal(ZhiYeClientAccess frm, string meal)
+        {
+            TreeList tree = EntryData.Field<TreeList>(frm, "treeMealGroup");
+            tree.FocusedNode = AreaB.ClientAccessTests.Find(tree.Nodes, meal);
+            EntryData.Call(frm, "treeMealGroup_DoubleClick", null, null);
+        }
+
+        /// <summary>The combo double-clicked among the others, which adds it to the chosen ones.</summary>
+        static void AddCombo(ZhiYeClientAccess frm, int comId)
+        {
+            GridView others = EntryData.Field<GridView>(frm, "grvMeal_NoSelect");
+            others.FocusedRowHandle = AreaC.ClientAccessAgainTests.RowOf(others, "COM_ID", comId.ToString());
+            EntryData.Call(frm, "grvMeal_NoSelect_DoubleClick", null, null);
+        }
+
+        /// <summary>The group (groupId) chosen as the desk does: its name typed, Enter, and Enter on it in the list.</summary>
+        static void PickGroup(ZhiYeClientAccess frm, string name, int groupId)
+        {
+            EntryData.Field<PopupContainerEdit>(frm, "lueGroupName").EditValue = name;
+            EntryData.Call(frm, "lueGroupName_KeyDown_1", null, new KeyEventArgs(Keys.Enter));
+            TreeList groups = EntryData.Field<TreeList>(frm, "trlGroupStruct");
+            foreach (TreeListNode n in groups.Nodes)
+            {
+                if (Convert.ToInt32(n.GetValue("GROUP_ID")) == groupId) groups.FocusedNode = n;
+            }
+            EntryData.Call(frm, "trlGroupStruct_KeyDown", groups, new KeyEventArgs(Keys.Enter));
+        }
+
+        /// <summary>A new client with 3 years of exposure and the meal picked.</summary>
+        static void Choose(ZhiYeClientAccess frm, string name, string meal)
+        {
+            Particulars(frm, name);
+            EntryData.Field<TextEdit>(frm, "txtJhgl").Text = "3";
+            PickMeal(frm, meal);
+        }
+
+        /// <summary>The registration's combos with what each is charged, "com:pay_price" in the order of the combos.</summary>
+        string Charged(int regId)
+        {
+            return data.Q.GetScalar("select group_concat(com_id || ':' || pay_price order by com_id) from tj_person_meal where reg_id = ?", regId);
         }
 
         [Fact]
@@ -104,6 +168,88 @@ namespace CheckUpManager5.Tests.AreaF
             }
             Assert.Equal(0, data.Q.GetInt("select count(*) from tj_regist r inner join kh_client c on c.cid = r.cid where c.name = ?", name));
             frm.Close();
+        }
+
+        /// <summary>
+        /// A booking (新预约) of a meal charged below its combos' prices (一般检查 10 and 血常规 30 at
+        /// 0.9) charges them what the meal does, 9 and 27; found again among today's bookings and
+        /// given 内科检查 (20), booked again, it keeps the meal's combos at 9 and 27 with 内科检查 at 20.
+        /// </summary>
+        [Fact]
+        public void ABookingOfAMealAndTheComboAddedToItAreChargedAsTheMealCharges()
+        {
+            string meal = DiscountedMeal(), name = "孙约" + data.Q.GetInt("select seq_kh_client.nextval from dual");
+            using (new MessageBoxes())
+            {
+                ZhiYeClientAccess frm = Open();
+                EntryData.Call(frm, "新预约ToolStripMenuItem_Click", null, null);
+                PickGroup(frm, "个人", 7303);
+                Choose(frm, name, meal);
+                EntryData.Call(frm, "btnMealRegister_Save_Click", null, null);
+                string barcode = EntryData.Field<TextEdit>(frm, "txtBarCode").Text;
+                int regId = data.Q.GetRegIDByBarcode(barcode);
+                Assert.Equal("1:9.00,3:27.00", Charged(regId));
+
+                EntryData.Call(frm, "新预约ToolStripMenuItem_Click", null, null);
+                EntryData.Field<SimpleButton>(frm, "btnQuery_BorR").Text = "今日预约";
+                EntryData.Call(frm, "btnQuery_BorR_Click", null, null);
+                GridView bookings = EntryData.Field<GridView>(frm, "grvQuery");
+                bookings.FocusedRowHandle = AreaC.ClientAccessAgainTests.RowOf(bookings, "体检号", barcode);
+                EntryData.Call(frm, "grvQuery_DoubleClick", null, null);
+                AddCombo(frm, 2);
+                EntryData.Call(frm, "btnMealRegister_Save_Click", null, null);
+                Assert.Equal("1:9.00,2:20.00,3:27.00", Charged(regId));
+                Assert.Equal(22, data.Q.GetInt("select check_state_id from tj_regist where reg_id = ?", regId));
+                frm.Close();
+            }
+        }
+
+        /// <summary>
+        /// A client registered for a meal charged below its combos' prices, picked in the tree, with
+        /// 内科检查 (20) added: the meal's combos are charged what the meal charges (9 and 27), all
+        /// are kept under the meal, and his charge is 56.
+        /// </summary>
+        [Fact]
+        public void ARegistrationOfAMealKeepsTheMealAndItsPrices()
+        {
+            string meal = DiscountedMeal(), name = "钱登" + data.Q.GetInt("select seq_kh_client.nextval from dual");
+            ZhiYeClientAccess frm = Open();
+            Choose(frm, name, meal);
+            AddCombo(frm, 2);
+            using (new MessageBoxes())
+            {
+                EntryData.Call(frm, "btnMealRegister_Save_Click", null, null);
+            }
+            int regId = data.Q.GetRegIDByBarcode(EntryData.Field<TextEdit>(frm, "txtBarCode").Text);
+            Assert.Equal("1:9.00,2:20.00,3:27.00", Charged(regId));
+            Assert.Equal(3, data.Q.GetInt("select count(*) from tj_person_meal p join tc_meal m on m.meal_id = p.meal_id where p.reg_id = ? and m.meal_name = ?", regId, meal));
+            Assert.Equal("56.00", data.Q.GetScalar("select should_pay from sf_check_pay where reg_id = ? and pay_type_id = 1", regId));
+            frm.Close();
+        }
+
+        /// <summary>
+        /// A member of a group registered in its batch (the group picked from its list): the
+        /// group's charge for him is his registration's, so the cashier finds it by his barcode
+        /// (团体预约编号) and takes it.
+        /// </summary>
+        [Fact]
+        public void AGroupMembersRegistrationIsChargedToTheGroupUnderHisBarcode()
+        {
+            data.Group();
+            string meal = DiscountedMeal(), name = "周团" + data.Q.GetInt("select seq_kh_client.nextval from dual");
+            ZhiYeClientAccess frm = Open();
+            Choose(frm, name, meal);
+            AddCombo(frm, 2);
+            PickGroup(frm, data.GroupName, data.GroupId);
+            EntryData.Field<LookUpEdit>(frm, "lueGrouPici").EditValue = data.BatchId;
+            using (new MessageBoxes())
+            {
+                EntryData.Call(frm, "btnMealRegister_Save_Click", null, null);
+            }
+            string barcode = EntryData.Field<TextEdit>(frm, "txtBarCode").Text;
+            Assert.Equal(data.Q.GetRegIDByBarcode(barcode), data.Q.GetInt("select reg_id from sf_check_pay where group_id = ? and gr_batch_id = ?", data.GroupId, data.BatchId));
+            frm.Close();
+            Assert.Contains("增加记录成功!", AreaI.FrmClientPayTests.PaidByTheGroupBookingNumber(barcode));
         }
     }
 }

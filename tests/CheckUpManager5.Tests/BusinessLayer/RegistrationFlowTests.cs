@@ -47,7 +47,7 @@ namespace CheckUpManager5.Tests.BusinessLayer
             string barcode = new GivenCodeBF().GetBarCode();
             Assert.Equal(13, barcode.Length);
             string err = "";
-            int regId = Convert.ToInt32(new Ins_booking_addmealBF().Insert("内科检查", "管理员", "40", 50, 40, 0.8m, NewClient(), barcode, 1, 6, "", "", 1, com.ToString(), 1, "", "", "", ref err, 6));
+            int regId = Convert.ToInt32(new Ins_booking_addmealBF().Insert("内科检查", "管理员", "1", 50, 40, 1, NewClient(), barcode, 1, 6, "", "", 0.8m, com.ToString(), 1, "", "", "", ref err, 6));
             Assert.Equal("", err);
             Assert.NotEqual(barcode, new GivenCodeBF().GetBarCode());
 
