@@ -500,13 +500,13 @@ namespace CheckUpBF
         /// </summary>
         internal string MealComDiscounts(int mealId, string comIds, decimal mealDiscount, decimal discount)
         {
+            DataTable mealComs = query.GetTable("select com_id from tc_meal_com where meal_id = ?", mealId);
             string rates = "";
             foreach (string id in (comIds ?? "").Split(','))
             {
                 if (id.Trim() != "")
                 {
-                    bool ofMeal = query.GetInt("select count(*) from tc_meal_com where meal_id = ? and com_id = ?", mealId, Convert.ToInt32(id)) > 0;
-                    rates += (ofMeal ? discount * mealDiscount : discount) + ",";
+                    rates += (mealComs.Select("com_id = " + Convert.ToInt32(id)).Length > 0 ? discount * mealDiscount : discount) + ",";
                 }
             }
             return rates;
