@@ -619,7 +619,7 @@ namespace CheckUpManager5
 
                 //建加减项记录;
                 Booking_addandremoveitemBF baBLL = new Booking_addandremoveitemBF();
-                baBLL.Insert(true, CX_Bar_Gr_names, ComName, this.txtbarcode.Text.Trim(), jb_worker.Real_name, AddIds, CompareToMealPrice,
+                baBLL.Insert(true, CX_Bar_Gr_names, ComName, this.txtbarcode.Text.Trim(), jb_worker.Real_name, AddIds, ComMPrice, CompareToMealPrice,
                     MealDiscountPrice, AddSubMealPrice, RegId, jb_worker.Worker_id, ComId, temp, SubComId, P_CX_Bar_gr_ids, MealName, ref RetMsg, jb_worker.Worker_id);
 
             }

@@ -287,6 +287,7 @@ namespace CheckUpManager5
             AddListDT = regBF.GetComMeal();
             SubListDT = regBF.GetComMeal();
             AddItemsTb = regBF.GetComMeal();
+            MealNoSelectDT = regBF.GetComMeal();
 
             //编号规则
             bool IsAutoCusCode = sys_ParaBF.Get_DAH_BuTianXieShiShiFouZiDongShengCheng();

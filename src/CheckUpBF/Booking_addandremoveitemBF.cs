@@ -14,17 +14,20 @@ namespace CheckUpBF
 
         /// <summary>
         /// Records a change of the registration's combos: addComIds (comma separated, with their
-        /// names addNames and prices addPrices) added and subComIds (names subNames) removed, with
-        /// the price of the whole (shouldPay), the price after discount (realPay) and the discount.
-        /// In booking mode the added combos join tj_person_meal and the removed ones leave it; where
-        /// the removed combos are all those the booking holds, the lists are the booking's whole
-        /// combos before and after (the simple booking screen and the occupational one send them
-        /// so, addPrices their own discounts), and the booking takes the added ones in their place,
-        /// charged as a registration of the meal (mealName) at its own discount is (the screens
-        /// pass the discount the booking came to when it was opened again).
+        /// names addNames, prices addPrices and, when given, discounts addDiscounts) added and
+        /// subComIds (names subNames) removed, with the price of the whole (shouldPay), the price
+        /// after discount (realPay) and the discount.
+        /// In booking mode the added combos join tj_person_meal, charged their price times their
+        /// discount (else their price at the discount), and the removed ones leave it; where the
+        /// removed combos are all those the booking holds, or the added ones hold one it has, the
+        /// added list is the booking's whole new one (the simple booking screen and the
+        /// occupational one send it so, addPrices their own discounts, the removed list what they
+        /// remember of it), and the booking takes it in place of its combos, charged as a
+        /// registration of the meal (mealName) at its own discount is (the screens pass the
+        /// discount the booking came to when it was opened again).
         /// errorMessage stays "" on success.
         /// </summary>
-        public void Insert(bool isBooking, string subNames, string addNames, string barcode, string workerName, string addPrices,
+        public void Insert(bool isBooking, string subNames, string addNames, string barcode, string workerName, string addDiscounts, string addPrices,
             decimal shouldPay, decimal realPay, decimal discount, int regId, int workerId, string addComIds, int addCount,
             string subComIds, int subCount, string mealName, ref string errorMessage, int workID)
         {
@@ -41,13 +44,14 @@ namespace CheckUpBF
                     return;
                 }
                 RegBF reg = new RegBF();
-                if (query.GetInt("select count(*) from tj_person_meal where reg_id = ? and instr(?, ',' || com_id || ',') = 0", regId, "," + subComIds) == 0)
+                if (query.GetInt("select count(*) from tj_person_meal where reg_id = ? and instr(?, ',' || com_id || ',') = 0", regId, "," + subComIds) == 0
+                    || query.GetInt("select count(*) from tj_person_meal where reg_id = ? and instr(?, ',' || com_id || ',') > 0", regId, "," + addComIds) > 0)
                 {
                     int mealId = query.GetInt("select min(meal_id) from tc_meal where meal_name = ?", mealName);
                     reg.SetPersonMeal(regId, mealId, mealName, addComIds, reg.MealComDiscounts(mealId, addComIds, reg.GetMealDiscontByMealID(mealId, 0), reg.GetDiscountByRegID(regId)), null, workID);
                     return;
                 }
-                string[] prices = (addPrices ?? "").Split(',');
+                string[] prices = (addPrices ?? "").Split(','), rates = (addDiscounts ?? "").Split(',');
                 string[] added = (addComIds ?? "").Split(',');
                 for (int i = 0; i < added.Length; i++)
                 {
@@ -55,12 +59,13 @@ namespace CheckUpBF
                     {
                         continue;
                     }
-                    decimal price = 0;
+                    decimal price = 0, rate = 1;
                     if (i < prices.Length)
                     {
                         decimal.TryParse(prices[i], out price);
                     }
-                    reg.AddCombo(regId, Convert.ToInt32(added[i]), 0, mealName, price, discount, workID);
+                    bool rated = i < rates.Length && decimal.TryParse(rates[i], out rate);
+                    reg.AddCombo(regId, Convert.ToInt32(added[i]), 0, mealName, rated ? decimal.Round(price * rate, 2) : price, rated ? rate : discount, workID);
                 }
                 foreach (string id in (subComIds ?? "").Split(','))
                 {
@@ -76,12 +81,12 @@ namespace CheckUpBF
             }
         }
 
-        /// <summary>As Insert above, with the added combos' discounts (addDiscounts) before their prices by the chosen price list.</summary>
-        public void Insert(bool isBooking, string subNames, string addNames, string barcode, string workerName, string addDiscounts, string addPrices,
+        /// <summary>As Insert above, without the added combos' discounts.</summary>
+        public void Insert(bool isBooking, string subNames, string addNames, string barcode, string workerName, string addPrices,
             decimal shouldPay, decimal realPay, decimal discount, int regId, int workerId, string addComIds, int addCount,
             string subComIds, int subCount, string mealName, ref string errorMessage, int workID)
         {
-            Insert(isBooking, subNames, addNames, barcode, workerName, addPrices, shouldPay, realPay, discount, regId, workerId, addComIds, addCount,
+            Insert(isBooking, subNames, addNames, barcode, workerName, null, addPrices, shouldPay, realPay, discount, regId, workerId, addComIds, addCount,
                 subComIds, subCount, mealName, ref errorMessage, workID);
         }
     }

@@ -14,8 +14,9 @@ namespace CheckUpBF
         /// <summary>
         /// Books the client under that barcode and trade with the combos (comIds, comma separated,
         /// with their own discounts comDiscounts) of the meal, charged as a registration charges
-        /// them: at the client's discount (discount) and the meal's (mealDiscount) for the meal's
-        /// combos (RegBF.MealComDiscounts); returns the new reg_id, or 0 with errorMessage set.
+        /// them: at the client's discount (discount) and the meal's own (tc_meal, not mealDiscount,
+        /// which the screens round or take from a booking opened again) for the meal's combos
+        /// (RegBF.MealComDiscounts); returns the new reg_id, or 0 with errorMessage set.
         /// </summary>
         public object Insert(string comNames, string workerName, string comDiscounts, decimal mealPrice, decimal payPrice, decimal mealDiscount, int cid, string barcode,
             int tradeTypeId, int workerId, string cardCode, string memo, decimal discount, string comIds, int comCount, string mealName, string clerkCode,
@@ -30,7 +31,7 @@ namespace CheckUpBF
             {
                 int mealId = query.GetInt("select min(meal_id) from tc_meal where meal_name = ?", mealName);
                 RegBF reg = new RegBF();
-                reg.SetPersonMeal(regId, mealId, mealName, comIds, reg.MealComDiscounts(mealId, comIds, mealDiscount, discount), null, workID);
+                reg.SetPersonMeal(regId, mealId, mealName, comIds, reg.MealComDiscounts(mealId, comIds, reg.GetMealDiscontByMealID(mealId, 0), discount), null, workID);
                 return regId;
             }
             catch (Exception ex)

@@ -646,8 +646,8 @@ namespace CheckUpBF
         /// <summary>
         /// Registers the client for an occupational check-up as the 19-argument PersonReg does
         /// (under the barcode the screen gave, regist.Barcode), with the meal of that name, its
-        /// combos charged at the client's discount (regist.Discount) and the meal's
-        /// (MealComDiscounts), and keeps his check category
+        /// combos charged at the client's discount (regist.Discount) and the meal's own (tc_meal,
+        /// not mealDiscount, which the screen rounds; MealComDiscounts), and keeps his check category
         /// (tj_zyb_jclb) and years of exposure (接害工龄) with his occupational particulars
         /// (kh_client_zyb). Returns the reg_id, or 0 with errorMessage set.
         /// </summary>
@@ -657,6 +657,7 @@ namespace CheckUpBF
         {
             string barcode = "";
             int mealId = query.GetInt("select min(meal_id) from tc_meal where meal_name = ?", mealName ?? "");
+            mealDiscount = GetMealDiscontByMealID(mealId, 0);
             int regId = PersonReg(comNames, workerName, MealComDiscounts(mealId, comIds, mealDiscount, regist.Discount), regist, ref errorMessage, workerId, comIds, comCount,
                 mealName, shouldPay, clerkCode, clerkName, mealPrice, payPrice, mealDiscount, mealId, payPrice, 0, ref barcode);
             if (regId != 0 && (regist.Barcode ?? "") != "" && regist.Barcode != barcode)

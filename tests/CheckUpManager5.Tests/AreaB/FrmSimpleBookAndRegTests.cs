@@ -262,6 +262,40 @@ namespace CheckUpManager5.Tests.AreaB
         }
 
         /// <summary>
+        /// A booking of the meal (9 and 27) opened again from the list after another client was
+        /// booked on the screen with 一般检查 alone, given 内科检查 and booked again: it holds the
+        /// meal's combos at 9 and 27 and 内科检查 at 20, nothing else.
+        /// </summary>
+        [Fact]
+        public void ABookingOpenedAgainAfterAnotherClientsHoldsWhatItIsChangedTo()
+        {
+            using (MessageBoxes boxes = new MessageBoxes(DialogResult.Yes))
+            {
+                FrmSimpleBookAndReg form = FillDiscounted(boxes, "简约先到", false);
+                Call(form, "simpleButton2_Click");
+                string barcode = Get<DevExpress.XtraEditors.TextEdit>(form, "txtBarCode").Text;
+                form.Close();
+                form = FillDiscounted(boxes, "简约后到", false);
+                DevExpress.XtraGrid.Views.Grid.GridView chosen = Get<DevExpress.XtraGrid.Views.Grid.GridView>(form, "grvMeal");
+                chosen.FocusedRowHandle = AreaC.ClientAccessAgainTests.RowOf(chosen, "COM_ID", "3");
+                Call(form, "grvMeal_DoubleClick");
+                Call(form, "simpleButton2_Click");
+
+                Get<RadioButton>(form, "radBooking").Checked = true;
+                Get<DevExpress.XtraEditors.TextEdit>(form, "txtBarCode_Q").Text = barcode;
+                Call(form, "txtBarCode_Q_KeyDown", form, new KeyEventArgs(Keys.Enter));
+                Get<DevExpress.XtraGrid.Views.Grid.GridView>(form, "grvQuery").FocusedRowHandle = 0;
+                Call(form, "grvQuery_DoubleClick");
+                DevExpress.XtraGrid.Views.Grid.GridView others = Get<DevExpress.XtraGrid.Views.Grid.GridView>(form, "grvMeal_NoSelect");
+                others.FocusedRowHandle = AreaC.ClientAccessAgainTests.RowOf(others, "COM_ID", "2");
+                Call(form, "grvMeal_NoSelect_DoubleClick");
+                Call(form, "simpleButton2_Click");
+                Assert.Equal("1:9.00,2:20.00,3:27.00", q.GetScalar("select group_concat(com_id || ':' || pay_price order by com_id) from tj_person_meal where reg_id = ?", q.GetRegIDByBarcode(barcode)));
+                form.Close();
+            }
+        }
+
+        /// <summary>
         /// A client registered with the meal at its discount and 内科检查, alone or as a member of a
         /// group's batch: the meal's combos are charged 9 and 27 and keep the meal, 内科检查 20, as
         /// the screen's 56 and the client's or the group's charge.
@@ -292,6 +326,7 @@ namespace CheckUpManager5.Tests.AreaB
             }
         }
 
+        /// <summary>Nothing is registered without a meal; 新登记 then clears the screen for the next client.</summary>
         [Fact]
         public void NothingIsRegisteredWithoutAMeal()
         {
@@ -305,6 +340,8 @@ namespace CheckUpManager5.Tests.AreaB
                 Call(form, "simpleButton3_Click");
                 Assert.Equal(0, q.GetInt("select count(*) from tj_regist r join kh_client c on c.cid = r.cid where c.name = '郑无餐'"));
                 Assert.NotEqual("", boxes.All);
+                Call(form, "btnNewAdd_Click");
+                Assert.Equal("", Get<DevExpress.XtraEditors.TextEdit>(form, "txtUserName_All").Text);
                 form.Close();
             }
         }

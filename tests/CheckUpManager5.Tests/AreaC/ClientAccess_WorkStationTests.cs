@@ -94,6 +94,70 @@ namespace CheckUpManager5.Tests.AreaC
         }
 
         /// <summary>
+        /// Message boxes answered Yes, and the 加减项 dialog as the desk answers it: the combo off
+        /// taken off, the combo on added, counted and saved; seen[0] is then what it showed (its
+        /// label, 应交 and 实收), seen[1] the error it met.
+        /// </summary>
+        static MessageBoxes TakeOffAndAdd(int off, int on, object[] seen)
+        {
+            return new MessageBoxes(DialogResult.Yes).On<ClientAccess_AddRemoveItem>(d => d.BeginInvoke((Action)(() =>
+            {
+                try
+                {
+                    Call(d, "timer1_Tick");
+                    GridView taken = Get<GridView>(d, "grvSelect_AddSubtract_Item"), others = Get<GridView>(d, "grvNoSelect_AddSubtract_Item");
+                    taken.FocusedRowHandle = ClientAccessAgainTests.RowOf(taken, "COM_ID", off.ToString());
+                    Call(d, "grvSelect_AddSubtract_Item_DoubleClick");
+                    others.FocusedRowHandle = ClientAccessAgainTests.RowOf(others, "COM_ID", on.ToString());
+                    Call(d, "grvNoSelect_AddSubtract_Item_DoubleClick");
+                    Call(d, "btnChangeDisCount_AddStract_Click");
+                    seen[0] = string.Format("{0} {1:0.00} {2:0.00}", Get<DevExpress.XtraLayout.LayoutControlItem>(d, "layoutControlItem7").Text,
+                        Convert.ToDecimal(Get<TextEdit>(d, "txtMoney_AddStract").Text), Convert.ToDecimal(Get<TextEdit>(d, "txtMoney_AddStract_Sj").Text));
+                    Call(d, "btnOk_AddStract_Click");
+                }
+                catch (Exception e)
+                {
+                    seen[1] = e;
+                }
+                finally
+                {
+                    d.Close();
+                }
+            })));
+        }
+
+        /// <summary>
+        /// A booking of a meal charged below its combos' prices (一般检查 9 and 血常规 27, at 0.9),
+        /// found on the workstation and changed on 加减项 (一般检查 off, 内科检查 on): the added combo
+        /// is booked at the price the dialog shows for it (20), the booking 47 as the dialog shows.
+        /// </summary>
+        [Fact]
+        public void AComboAddedToABookingOnTheDialogIsBookedAtThePriceItShows()
+        {
+            DiscountedMeal("九折约加减套餐");
+            string barcode;
+            using (new MessageBoxes().On<ClientAccess_ArrangeCheckStation>(ArrangeToday))
+            {
+                ClientAccess form = AreaB.ClientAccessTests.Open(ClientAccess.QueryAcs.booking, ClientAccess.BookOrReg.booking);
+                FillClient(form, "韩约加减", "13911110011", "九折约加减套餐");
+                Call(form, "btnMealRegister_Save_Click");
+                barcode = Get<TextEdit>(form, "txtBarCode").Text;
+                form.Close();
+            }
+            object[] seen = new object[2];
+            using (MessageBoxes boxes = TakeOffAndAdd(1, 2, seen))
+            {
+                ClientAccess_WorkStation station = Open();
+                Call(station, "FillGridByCust", new QianTaiBF().GetBookOrRegDataByCondtion(" and barcode = '" + barcode + "'"));
+                ClientAccessAgainTests.Press(station, "windowsUIButtonPanel1", "加减项");
+                Assert.Null(seen[1]);
+                station.Close();
+            }
+            Assert.EndsWith(" 47.00", (string)seen[0]);
+            Assert.Equal("2:20.00,3:27.00", q.GetScalar("select group_concat(com_id || ':' || pay_price order by com_id) from tj_person_meal where reg_id = ?", Desk.RegId(barcode)));
+        }
+
+        /// <summary>
         /// A combo of a meal charged below its combos' prices taken off (一般检查, 10 at 0.9 in the
         /// meal, charged 9) and one added (of 20, not in the meal) on today's list's 加减项: the
         /// dialog counts the one taken off at what it was charged, the added one is charged at its
@@ -116,41 +180,17 @@ namespace CheckUpManager5.Tests.AreaC
             }
             int regId = Desk.RegId(barcode), com = q.GetInt("select seq_tc_com.nextval from dual");
             q.execSql("insert into tc_com (com_id, com_name, ksname_id, com_price, com_m_price) values (?, '加项组合', 1, 20, 20)", com);
-            Exception error = null;
-            string shown = null;
-            using (MessageBoxes boxes = new MessageBoxes(DialogResult.Yes).On<ClientAccess_AddRemoveItem>(d => d.BeginInvoke((Action)(() =>
-            {
-                try
-                {
-                    Call(d, "timer1_Tick");
-                    GridView taken = Get<GridView>(d, "grvSelect_AddSubtract_Item"), others = Get<GridView>(d, "grvNoSelect_AddSubtract_Item");
-                    taken.FocusedRowHandle = ClientAccessAgainTests.RowOf(taken, "COM_ID", "1");
-                    Call(d, "grvSelect_AddSubtract_Item_DoubleClick");
-                    others.FocusedRowHandle = ClientAccessAgainTests.RowOf(others, "COM_ID", com.ToString());
-                    Call(d, "grvNoSelect_AddSubtract_Item_DoubleClick");
-                    Call(d, "btnChangeDisCount_AddStract_Click");
-                    shown = string.Format("{0} {1:0.00} {2:0.00}", Get<DevExpress.XtraLayout.LayoutControlItem>(d, "layoutControlItem7").Text,
-                        Convert.ToDecimal(Get<TextEdit>(d, "txtMoney_AddStract").Text), Convert.ToDecimal(Get<TextEdit>(d, "txtMoney_AddStract_Sj").Text));
-                    Call(d, "btnOk_AddStract_Click");
-                }
-                catch (Exception e)
-                {
-                    error = e;
-                }
-                finally
-                {
-                    d.Close();
-                }
-            }))))
+            object[] seen = new object[2];
+            using (MessageBoxes boxes = TakeOffAndAdd(1, com, seen))
             {
                 ClientAccess_WorkStation station = Open();
                 Focus(Today(station), "grvReg", barcode);
                 Call(station.document3.Control, "此客户加减项ToolStripMenuItem_Click");
-                Assert.Null(error);
+                Assert.Null(seen[1]);
                 Assert.Contains("加减项保存成功！", boxes.All);
                 station.Close();
             }
-            Assert.Equal("应交金额 11.00 11.00", shown);
+            Assert.Equal("应交金额 11.00 11.00", seen[0]);
             Assert.Equal("20.00 20.00", q.GetScalar("select concat(concat(price, ' '), pay_price) from tj_person_meal where reg_id = ? and com_id = ?", regId, com));
             Assert.Equal("50.00 47.00", q.GetScalar("select concat(concat(should_pay, ' '), real_pay) from booking_addandremoveitem where reg_id = ?", regId));
             Assert.Equal("47.00", q.GetScalar("select should_pay from sf_check_pay where reg_id = ? and pay_type_id = 1", regId));

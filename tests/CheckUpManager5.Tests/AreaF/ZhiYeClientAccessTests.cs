@@ -57,12 +57,12 @@ namespace CheckUpManager5.Tests.AreaF
 
         /// <summary>
         /// A new meal of its own name, as ClientAccessTests.DiscountedMeal: 一般检查 10 and 血常规 30
-        /// at 0.9 in it; its name.
+        /// at 0.85 in it (34, a discount the screen would round); its name.
         /// </summary>
         string DiscountedMeal()
         {
-            string meal = "九折职业套餐" + data.Q.GetInt("select seq_tc_meal.nextval from dual");
-            AreaB.ClientAccessTests.DiscountedMeal(meal);
+            string meal = "八五折职业套餐" + data.Q.GetInt("select seq_tc_meal.nextval from dual");
+            AreaB.ClientAccessTests.DiscountedMeal(meal, 0.85m);
             return meal;
         }
 
@@ -171,9 +171,11 @@ namespace CheckUpManager5.Tests.AreaF
         }
 
         /// <summary>
-        /// A booking (新预约) of a meal charged below its combos' prices (一般检查 10 and 血常规 30 at
-        /// 0.9) charges them what the meal does, 9 and 27; found again among today's bookings and
-        /// given 内科检查 (20), booked again, it keeps the meal's combos at 9 and 27 with 内科检查 at 20.
+        /// A new client's booking (his particulars saved, 预约) of a meal charged below its combos'
+        /// prices (一般检查 10 and 血常规 30 at 0.85) charges them what the meal does, 8.50 and 25.50;
+        /// found again among today's bookings in the same window (新预约, 今日预约: the screen, in
+        /// booking mode, remembers none of its combos) and given 内科检查 (20), booked again, it
+        /// holds the meal's combos at 8.50 and 25.50 with 内科检查 at 20, and nothing else.
         /// </summary>
         [Fact]
         public void ABookingOfAMealAndTheComboAddedToItAreChargedAsTheMealCharges()
@@ -182,13 +184,16 @@ namespace CheckUpManager5.Tests.AreaF
             using (new MessageBoxes())
             {
                 ZhiYeClientAccess frm = Open();
-                EntryData.Call(frm, "新预约ToolStripMenuItem_Click", null, null);
                 PickGroup(frm, "个人", 7303);
-                Choose(frm, name, meal);
+                Particulars(frm, name);
+                EntryData.Field<TextEdit>(frm, "txtJhgl").Text = "3";
+                EntryData.Call(frm, "btnSave_Click", null, null);
+                EntryData.Call(frm, "btnBooking_Click", null, null);
+                PickMeal(frm, meal);
                 EntryData.Call(frm, "btnMealRegister_Save_Click", null, null);
                 string barcode = EntryData.Field<TextEdit>(frm, "txtBarCode").Text;
                 int regId = data.Q.GetRegIDByBarcode(barcode);
-                Assert.Equal("1:9.00,3:27.00", Charged(regId));
+                Assert.Equal("1:8.50,3:25.50", Charged(regId));
 
                 EntryData.Call(frm, "新预约ToolStripMenuItem_Click", null, null);
                 EntryData.Field<SimpleButton>(frm, "btnQuery_BorR").Text = "今日预约";
@@ -198,7 +203,7 @@ namespace CheckUpManager5.Tests.AreaF
                 EntryData.Call(frm, "grvQuery_DoubleClick", null, null);
                 AddCombo(frm, 2);
                 EntryData.Call(frm, "btnMealRegister_Save_Click", null, null);
-                Assert.Equal("1:9.00,2:20.00,3:27.00", Charged(regId));
+                Assert.Equal("1:8.50,2:20.00,3:25.50", Charged(regId));
                 Assert.Equal(22, data.Q.GetInt("select check_state_id from tj_regist where reg_id = ?", regId));
                 frm.Close();
             }
@@ -206,8 +211,8 @@ namespace CheckUpManager5.Tests.AreaF
 
         /// <summary>
         /// A client registered for a meal charged below its combos' prices, picked in the tree, with
-        /// 内科检查 (20) added: the meal's combos are charged what the meal charges (9 and 27), all
-        /// are kept under the meal, and his charge is 56.
+        /// 内科检查 (20) added: the meal's combos are charged what the meal charges (8.50 and 25.50),
+        /// all are kept under the meal, and his charge is 54.
         /// </summary>
         [Fact]
         public void ARegistrationOfAMealKeepsTheMealAndItsPrices()
@@ -221,16 +226,16 @@ namespace CheckUpManager5.Tests.AreaF
                 EntryData.Call(frm, "btnMealRegister_Save_Click", null, null);
             }
             int regId = data.Q.GetRegIDByBarcode(EntryData.Field<TextEdit>(frm, "txtBarCode").Text);
-            Assert.Equal("1:9.00,2:20.00,3:27.00", Charged(regId));
+            Assert.Equal("1:8.50,2:20.00,3:25.50", Charged(regId));
             Assert.Equal(3, data.Q.GetInt("select count(*) from tj_person_meal p join tc_meal m on m.meal_id = p.meal_id where p.reg_id = ? and m.meal_name = ?", regId, meal));
-            Assert.Equal("56.00", data.Q.GetScalar("select should_pay from sf_check_pay where reg_id = ? and pay_type_id = 1", regId));
+            Assert.Equal("54.00", data.Q.GetScalar("select should_pay from sf_check_pay where reg_id = ? and pay_type_id = 1", regId));
             frm.Close();
         }
 
         /// <summary>
-        /// A member of a group registered in its batch (the group picked from its list): the
-        /// group's charge for him is his registration's, so the cashier finds it by his barcode
-        /// (团体预约编号) and takes it.
+        /// A member of a group registered in its batch (the group picked from its list): his combos
+        /// are charged as the meal charges them, the group's charge for him is his registration's,
+        /// so the cashier finds it by his barcode (团体预约编号) and takes it.
         /// </summary>
         [Fact]
         public void AGroupMembersRegistrationIsChargedToTheGroupUnderHisBarcode()
@@ -247,7 +252,9 @@ namespace CheckUpManager5.Tests.AreaF
                 EntryData.Call(frm, "btnMealRegister_Save_Click", null, null);
             }
             string barcode = EntryData.Field<TextEdit>(frm, "txtBarCode").Text;
+            Assert.Equal("1:8.50,2:20.00,3:25.50", Charged(data.Q.GetRegIDByBarcode(barcode)));
             Assert.Equal(data.Q.GetRegIDByBarcode(barcode), data.Q.GetInt("select reg_id from sf_check_pay where group_id = ? and gr_batch_id = ?", data.GroupId, data.BatchId));
+            Assert.Equal("54.00", data.Q.GetScalar("select should_pay from sf_check_pay where group_id = ? and gr_batch_id = ?", data.GroupId, data.BatchId));
             frm.Close();
             Assert.Contains("增加记录成功!", AreaI.FrmClientPayTests.PaidByTheGroupBookingNumber(barcode));
         }
