@@ -40,12 +40,18 @@ namespace CheckUpManager5.Tests.AreaB
         {
             Call(form, "simpleButton3_Click");
             string barcode = Get<DevExpress.XtraEditors.TextEdit>(form, "txtBarCode").Text;
-            Get<RadioButton>(form, "radRegister").Checked = true;
+            FindAgain(form, "radRegister", barcode);
+            return barcode;
+        }
+
+        /// <summary>The barcode found in the list of that radio button (bookings or registrations) and opened.</summary>
+        static void FindAgain(FrmSimpleBookAndReg form, string list, string barcode)
+        {
+            Get<RadioButton>(form, list).Checked = true;
             Get<DevExpress.XtraEditors.TextEdit>(form, "txtBarCode_Q").Text = barcode;
             Call(form, "txtBarCode_Q_KeyDown", form, new KeyEventArgs(Keys.Enter));
             Get<DevExpress.XtraGrid.Views.Grid.GridView>(form, "grvQuery").FocusedRowHandle = 0;
             Call(form, "grvQuery_DoubleClick");
-            return barcode;
         }
 
         [Fact]
@@ -281,11 +287,7 @@ namespace CheckUpManager5.Tests.AreaB
                 Call(form, "grvMeal_DoubleClick");
                 Call(form, "simpleButton2_Click");
 
-                Get<RadioButton>(form, "radBooking").Checked = true;
-                Get<DevExpress.XtraEditors.TextEdit>(form, "txtBarCode_Q").Text = barcode;
-                Call(form, "txtBarCode_Q_KeyDown", form, new KeyEventArgs(Keys.Enter));
-                Get<DevExpress.XtraGrid.Views.Grid.GridView>(form, "grvQuery").FocusedRowHandle = 0;
-                Call(form, "grvQuery_DoubleClick");
+                FindAgain(form, "radBooking", barcode);
                 DevExpress.XtraGrid.Views.Grid.GridView others = Get<DevExpress.XtraGrid.Views.Grid.GridView>(form, "grvMeal_NoSelect");
                 others.FocusedRowHandle = AreaC.ClientAccessAgainTests.RowOf(others, "COM_ID", "2");
                 Call(form, "grvMeal_NoSelect_DoubleClick");
