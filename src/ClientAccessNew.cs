@@ -596,8 +596,9 @@ namespace CheckUpManager5
             }
 
             string comtypename = e.Node.GetValue("COM_TYPE_NAME").ToString();
-            // The item's amount is its price times its discount. For example, 100 × 0.8 = 80.
-            decimal ReallyPrice = comprice * comDiscount;
+            // The item's amount is its price times its discount. For example, 100 × 0.8 = 80. A
+            // combo of the meal counts at the meal's discount too, as the meal's total does.
+            decimal ReallyPrice = comprice * comDiscount * (Convert.ToString(e.Node.GetValue("MEALCOM")).Trim() == "是" ? StaticTool.ToDecimal(spinMealdiscount.Text) : 1);
 
             if (MealDT.Rows.Count != 0)
             {

@@ -455,6 +455,8 @@ namespace CheckUpManager5
                 qianTaiBF = new QianTaiBF();
             }
             MyLayoutControl.InitPageControls(layoutMiddle, "");
+            // Emptied as 新登记 does; the record opened fills it with its own combos below.
+            M_bookDT.Rows.Clear();
             UserCId = "";
             lookUp_Sex.EditValue = null;
             txtBirthday.EditValue = null;
@@ -552,6 +554,7 @@ namespace CheckUpManager5
                 DataTable regHasChoiceMeal = new RegBF().GetComHasChoice(StaticTool.ToInt(regID));
                 grdMeal.DataSource = regHasChoiceMeal;
                 SetGridContros(grvMeal);
+                SaveGridWithM_Book();
 
                 // The not-selected items depend on the client's sex. MealNoSelectDT keeps the
                 // unfiltered list that the pinyin filter works from.
@@ -615,8 +618,9 @@ namespace CheckUpManager5
                 SaveAddListDT(Comid);
             }
             DataRow SelDR = GridClass.GetSelectRow(grvMeal_NoSelect, -1);
-            // The picked item adds PAY_PRICE × DISCOUNT to the amount, for example 80 × 0.9 = 72.
-            decimal SumDis = StaticTool.ToDecimal(SelDR["PAY_PRICE"]) * StaticTool.ToDecimal(SelDR["DISCOUNT"]);
+            // The picked item adds PAY_PRICE × DISCOUNT to the amount, for example 80 × 0.9 = 72,
+            // a combo of the picked meal times the meal's discount too.
+            decimal SumDis = StaticTool.ToDecimal(SelDR["PAY_PRICE"]) * StaticTool.ToDecimal(SelDR["DISCOUNT"]) * MealDiscountOf(SelDR);
             txtMoney_Item.Text = Convert.ToString(StaticTool.ToDecimal(txtMoney_Item.Text) + SumDis);
             OneToOneForGrid(grvMeal_NoSelect, grvMeal, SelDR);
 
@@ -664,6 +668,7 @@ namespace CheckUpManager5
                 GridClass.DeSetRowCellValue(grv2, -1, "DISCOUNT", tempDr["DISCOUNT"].ToString());
                 GridClass.DeSetRowCellValue(grv2, -1, "COM_TYPE_ID", tempDr["COM_TYPE_ID"].ToString());
                 GridClass.DeSetRowCellValue(grv2, -1, "COM_TYPE_NAME", tempDr["COM_TYPE_NAME"].ToString());
+                GridClass.DeSetRowCellValue(grv2, -1, "MEALCOM", tempDr["MEALCOM"].ToString());
                 // PYM may be missing from the source row. Its failure is ignored, while the other
                 // columns are required.
                 try

@@ -42,8 +42,9 @@ namespace CheckUpManager5
             }
             DataRow dr = GridClass.GetSelectRow(grvMeal, -1);
             // The item's discounted amount is taken off the total, e.g. PAY_PRICE 100 with
-            // discount 0.9 removes 90. Column 3 is the discount column.
-            decimal dH = StaticTool.ToDecimal(dr["PAY_PRICE"]) * StaticTool.ToDecimal(dr[3]);
+            // discount 0.9 removes 90, a combo of the picked meal at the meal's discount too.
+            // Column 3 is the discount column.
+            decimal dH = StaticTool.ToDecimal(dr["PAY_PRICE"]) * StaticTool.ToDecimal(dr[3]) * MealDiscountOf(dr);
             this.txtMoney_Item.Text = Convert.ToString(StaticTool.ToDecimal(this.txtMoney_Item.Text) - dH);
             if (IsAddOrSub == true)
             {
@@ -72,6 +73,11 @@ namespace CheckUpManager5
             grvMeal.DeleteRow(grvMeal.FocusedRowHandle);
             this.grdMeal_NoSelect.DataSource = this.MealNoSelectDT;
             this.grvMeal_NoSelect.MoveLast();
+        }
+        /// <summary>The meal's discount for a combo of the picked meal (MEALCOM 是), as its total counts it; 1 for the others.</summary>
+        private decimal MealDiscountOf(DataRow row)
+        {
+            return row["MEALCOM"].ToString().Trim() == "是" ? StaticTool.ToDecimal(spinMealdiscount.Text.Trim()) : 1;
         }
         //实收价格
         private void txtMoney_Item_EditValueChanged(object sender, EventArgs e)

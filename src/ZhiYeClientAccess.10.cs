@@ -224,6 +224,7 @@ namespace CheckUpManager5
                 CommonAccess.GridClass.DeSetRowCellValue(grv2, -1, 3, tempDr[3].ToString());
                 CommonAccess.GridClass.DeSetRowCellValue(grv2, -1, "COM_TYPE_ID", tempDr["COM_TYPE_ID"].ToString());
                 CommonAccess.GridClass.DeSetRowCellValue(grv2, -1, "COM_TYPE_NAME", tempDr["COM_TYPE_NAME"].ToString());
+                CommonAccess.GridClass.DeSetRowCellValue(grv2, -1, "MEALCOM", tempDr["MEALCOM"].ToString());
 
                 // Not every source row has a PYM column. A missing one is skipped so the rest of
                 // the copy still goes through.

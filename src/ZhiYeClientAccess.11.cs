@@ -376,6 +376,11 @@ namespace CheckUpManager5
                         SetBookingInformation(mealName, trade, tradeName, ampCode, ampName, "", RegId);
                     }
                 }
+                // 进入后将M_bookDT从新加入数据: the booking opened is the old list its change sends as removed.
+                if (txtBarCode.Text.Trim() != "" && grdMeal_Select.DataSource is DataTable)
+                {
+                    M_bookDT = ((DataTable)grdMeal_Select.DataSource).Copy();
+                }
                 xtraTab_MealItem.TabPages[0].PageVisible = true;
                 xtraTab_MealItem.TabPages[1].PageVisible = false;
 

@@ -50,13 +50,13 @@ namespace CheckUpManager5
                 }
             }
 
-            // The total moves by PAY_PRICE times DISCOUNT for each item. For example, 200 at 0.9
-            // adds 180 to txtMoney_Item.
+            // The total moves by PAY_PRICE times DISCOUNT for each item (a combo of the picked meal
+            // times the meal's discount too). For example, 200 at 0.9 adds 180 to txtMoney_Item.
             for (int i = 0; i < selectedFathers.Count; i++)
             {
                 int index = StaticTool.ToInt(selectedFathers[i]);
                 DataRow row = GridClass.GetSelectRow(grvMeal_NoSelect, index);
-                decimal money = StaticTool.ToDecimal(row["PAY_PRICE"]) * StaticTool.ToDecimal(row["DISCOUNT"]);
+                decimal money = StaticTool.ToDecimal(row["PAY_PRICE"]) * StaticTool.ToDecimal(row["DISCOUNT"]) * MealDiscountOf(row);
                 // The running total is kept as text in the box and read back each time. A blank
                 // box is parsed by StaticTool.ToDecimal before the amount is added.
                 txtMoney_Item.Text = Convert.ToString(StaticTool.ToDecimal(txtMoney_Item.Text) + money);
@@ -79,7 +79,7 @@ namespace CheckUpManager5
                 DataRow row = GridClass.GetSelectRow(grvMeal_NoSelect, index);
                 // Here the discount is read by column position 3, not by name. This relies on the
                 // column order of the source table.
-                decimal money = StaticTool.ToDecimal(row["PAY_PRICE"]) * StaticTool.ToDecimal(row[3]);
+                decimal money = StaticTool.ToDecimal(row["PAY_PRICE"]) * StaticTool.ToDecimal(row[3]) * MealDiscountOf(row);
 
                 txtMoney_Item.Text = Convert.ToString(StaticTool.ToDecimal(txtMoney_Item.Text) + money);
                 OneToOneForGrid(grvMeal_NoSelect, grvMeal_Select, row);
@@ -172,7 +172,7 @@ namespace CheckUpManager5
             {
                 int index = StaticTool.ToInt(selectedFathers[i]);
                 DataRow row = GridClass.GetSelectRow(grvMeal_Select, index);
-                decimal money = StaticTool.ToDecimal(row["PAY_PRICE"]) * StaticTool.ToDecimal(row["DISCOUNT"]);
+                decimal money = StaticTool.ToDecimal(row["PAY_PRICE"]) * StaticTool.ToDecimal(row["DISCOUNT"]) * MealDiscountOf(row);
                 // Removing an item subtracts the same PAY_PRICE times DISCOUNT that adding it
                 // contributed, which keeps the total in step.
                 txtMoney_Item.Text = Convert.ToString(StaticTool.ToDecimal(txtMoney_Item.Text) - money);
@@ -192,7 +192,7 @@ namespace CheckUpManager5
                     continue;
                 }
                 DataRow row = GridClass.GetSelectRow(grvMeal_Select, index);
-                decimal money = StaticTool.ToDecimal(row["PAY_PRICE"]) * StaticTool.ToDecimal(row[3]);
+                decimal money = StaticTool.ToDecimal(row["PAY_PRICE"]) * StaticTool.ToDecimal(row[3]) * MealDiscountOf(row);
                 txtMoney_Item.Text = Convert.ToString(StaticTool.ToDecimal(txtMoney_Item.Text) - money);
                 MealNoSelectDT.Rows.Add(row.ItemArray);
             }
@@ -686,7 +686,7 @@ namespace CheckUpManager5
             }
             // Handle -1 reads the focused row.
             DataRow row = GridClass.GetSelectRow(grvMeal_NoSelect, -1);
-            decimal money = StaticTool.ToDecimal(row["PAY_PRICE"]) * StaticTool.ToDecimal(row[3]);
+            decimal money = StaticTool.ToDecimal(row["PAY_PRICE"]) * StaticTool.ToDecimal(row[3]) * MealDiscountOf(row);
             txtMoney_Item.Text = Convert.ToString(StaticTool.ToDecimal(txtMoney_Item.Text) + money);
             OneToOneForGrid(grvMeal_NoSelect, grvMeal_Select, row);
             int comId = StaticTool.ToInt(row["COM_ID"]);
@@ -715,6 +715,11 @@ namespace CheckUpManager5
             }
 
         }
+        /// <summary>The meal's discount for a combo of the picked meal (MEALCOM 是), as its total counts it; 1 for the others.</summary>
+        private decimal MealDiscountOf(DataRow row)
+        {
+            return row["MEALCOM"].ToString().Trim() == "是" ? StaticTool.ToDecimal(spinMealdiscount.Text.Trim()) : 1;
+        }
         //已选择套餐明细   移除列表 双击
         private void grvMeal_Select_DoubleClick(object sender, EventArgs e)
         {
@@ -731,7 +736,7 @@ namespace CheckUpManager5
                 this.SaveGridWithM_Book();
             }
             DataRow row = GridClass.GetSelectRow(grvMeal_Select, -1);
-            decimal money = StaticTool.ToDecimal(row["PAY_PRICE"]) * StaticTool.ToDecimal(row[3]);
+            decimal money = StaticTool.ToDecimal(row["PAY_PRICE"]) * StaticTool.ToDecimal(row[3]) * MealDiscountOf(row);
             txtMoney_Item.Text = Convert.ToString(StaticTool.ToDecimal(txtMoney_Item.Text) - money);
             // The item is appended to the end of the available list, and MoveLast brings it into
             // view.

@@ -19,12 +19,11 @@ namespace CheckUpBF
         /// after discount (realPay) and the discount.
         /// In booking mode the added combos join tj_person_meal, charged their price times their
         /// discount (else their price at the discount), and the removed ones leave it; where the
-        /// removed combos are all those the booking holds, or the added ones hold one it has, the
-        /// added list is the booking's whole new one (the simple booking screen and the
-        /// occupational one send it so, addPrices their own discounts, the removed list what they
-        /// remember of it), and the booking takes it in place of its combos, charged as a
-        /// registration of the meal (mealName) at its own discount is (the screens pass the
-        /// discount the booking came to when it was opened again).
+        /// removed combos are all those the booking holds, the added list is the booking's whole
+        /// new one (the simple booking screen and the occupational one send it so, addPrices their
+        /// own discounts, the removed list the booking as they opened it), and the booking takes
+        /// it in place of its combos, charged as a registration of the meal (mealName) at its own
+        /// discount is (the screens pass the discount the booking came to when it was opened again).
         /// errorMessage stays "" on success.
         /// </summary>
         public void Insert(bool isBooking, string subNames, string addNames, string barcode, string workerName, string addDiscounts, string addPrices,
@@ -44,8 +43,7 @@ namespace CheckUpBF
                     return;
                 }
                 RegBF reg = new RegBF();
-                if (query.GetInt("select count(*) from tj_person_meal where reg_id = ? and instr(?, ',' || com_id || ',') = 0", regId, "," + subComIds) == 0
-                    || query.GetInt("select count(*) from tj_person_meal where reg_id = ? and instr(?, ',' || com_id || ',') > 0", regId, "," + addComIds) > 0)
+                if (query.GetInt("select count(*) from tj_person_meal where reg_id = ? and instr(?, ',' || com_id || ',') = 0", regId, "," + subComIds) == 0)
                 {
                     int mealId = query.GetInt("select min(meal_id) from tc_meal where meal_name = ?", mealName);
                     reg.SetPersonMeal(regId, mealId, mealName, addComIds, reg.MealComDiscounts(mealId, addComIds, reg.GetMealDiscontByMealID(mealId, 0), reg.GetDiscountByRegID(regId)), null, workID);

@@ -75,13 +75,13 @@ namespace CheckUpManager5.Tests.AreaB
             Call(form, "treeMealGroup_DoubleClick");
         }
 
-        /// <summary>A new meal of that name: 一般检查 10 and 血常规 30, each at the discount (0.9, charged 36) in it.</summary>
+        /// <summary>A new meal of that name at the discount (0.9, charged 36): 一般检查 10 and 血常规 30, each at its price and discount 1 in it, as the meal editor saves them.</summary>
         internal static void DiscountedMeal(string name, decimal discount = 0.9m)
         {
             QueryBF q = new QueryBF();
             int meal = q.GetInt("select seq_tc_meal.nextval from dual");
             q.execSql("insert into tc_meal (meal_id, meal_name, meal_type_id, applysex, price, s_price, m_price, discount, place) values (?, ?, 1, 0, 40, ?, ?, ?, 9)", meal, name, 40 * discount, 40 * discount, discount);
-            q.execSql("insert into tc_meal_com (meal_id, com_id, price, pay_price, discount, place) values (?, 1, 10, ?, ?, 1), (?, 3, 30, ?, ?, 2)", meal, 10 * discount, discount, meal, 30 * discount, discount);
+            q.execSql("insert into tc_meal_com (meal_id, com_id, price, pay_price, discount, place) values (?, 1, 10, 10, 1, 1), (?, 3, 30, 30, 1, 2)", meal, meal);
         }
 
         /// <summary>The meal (not a category) shown under the name.</summary>

@@ -237,11 +237,17 @@ namespace CheckUpManager5.Tests.AreaB
             FrmSimpleBookAndReg form = Fill(name);
             if (extra)
             {
-                DevExpress.XtraGrid.Views.Grid.GridView others = Get<DevExpress.XtraGrid.Views.Grid.GridView>(form, "grvMeal_NoSelect");
-                others.FocusedRowHandle = AreaC.ClientAccessAgainTests.RowOf(others, "COM_ID", "2");
-                Call(form, "grvMeal_NoSelect_DoubleClick");
+                Move(form, "grvMeal_NoSelect", 2);
             }
             return form;
+        }
+
+        /// <summary>The combo double-clicked in that list: taken off the chosen ones (grvMeal) or put on from the others (grvMeal_NoSelect).</summary>
+        static void Move(FrmSimpleBookAndReg form, string list, int comId)
+        {
+            DevExpress.XtraGrid.Views.Grid.GridView view = Get<DevExpress.XtraGrid.Views.Grid.GridView>(form, list);
+            view.FocusedRowHandle = AreaC.ClientAccessAgainTests.RowOf(view, "COM_ID", comId.ToString());
+            Call(form, list + "_DoubleClick");
         }
 
         /// <summary>
@@ -268,39 +274,41 @@ namespace CheckUpManager5.Tests.AreaB
         }
 
         /// <summary>
-        /// A booking of the meal (9 and 27) opened again from the list after another client was
-        /// booked on the screen with 一般检查 alone, given 内科检查 and booked again: it holds the
-        /// meal's combos at 9 and 27 and 内科检查 at 20, nothing else.
+        /// A booking of 内科检查 alone (the meal's combos taken off, 20 on the screen) opened again
+        /// from the list after another client's booking of the meal: booked again unchanged, it
+        /// keeps 内科检查 alone; 内科检查 taken off and 血常规 put on, it holds 血常规 at the meal's 27 alone.
         /// </summary>
         [Fact]
         public void ABookingOpenedAgainAfterAnotherClientsHoldsWhatItIsChangedTo()
         {
             using (MessageBoxes boxes = new MessageBoxes(DialogResult.Yes))
             {
-                FrmSimpleBookAndReg form = FillDiscounted(boxes, "简约先到", false);
+                FrmSimpleBookAndReg form = FillDiscounted(boxes, "简约先到", true);
+                Move(form, "grvMeal", 1);
+                Move(form, "grvMeal", 3);
+                Assert.Equal(20m, decimal.Parse(Get<DevExpress.XtraEditors.TextEdit>(form, "txtSj_Money_Item").Text));
                 Call(form, "simpleButton2_Click");
                 string barcode = Get<DevExpress.XtraEditors.TextEdit>(form, "txtBarCode").Text;
                 form.Close();
                 form = FillDiscounted(boxes, "简约后到", false);
-                DevExpress.XtraGrid.Views.Grid.GridView chosen = Get<DevExpress.XtraGrid.Views.Grid.GridView>(form, "grvMeal");
-                chosen.FocusedRowHandle = AreaC.ClientAccessAgainTests.RowOf(chosen, "COM_ID", "3");
-                Call(form, "grvMeal_DoubleClick");
                 Call(form, "simpleButton2_Click");
 
                 FindAgain(form, "radBooking", barcode);
-                DevExpress.XtraGrid.Views.Grid.GridView others = Get<DevExpress.XtraGrid.Views.Grid.GridView>(form, "grvMeal_NoSelect");
-                others.FocusedRowHandle = AreaC.ClientAccessAgainTests.RowOf(others, "COM_ID", "2");
-                Call(form, "grvMeal_NoSelect_DoubleClick");
                 Call(form, "simpleButton2_Click");
-                Assert.Equal("1:9.00,2:20.00,3:27.00", q.GetScalar("select group_concat(com_id || ':' || pay_price order by com_id) from tj_person_meal where reg_id = ?", q.GetRegIDByBarcode(barcode)));
+                Assert.Equal("2:20.00", q.GetScalar("select group_concat(com_id || ':' || pay_price order by com_id) from tj_person_meal where reg_id = ?", q.GetRegIDByBarcode(barcode)));
+                Move(form, "grvMeal", 2);
+                Move(form, "grvMeal_NoSelect", 3);
+                Call(form, "simpleButton2_Click");
+                Assert.Equal("3:27.00", q.GetScalar("select group_concat(com_id || ':' || pay_price order by com_id) from tj_person_meal where reg_id = ?", q.GetRegIDByBarcode(barcode)));
                 form.Close();
             }
         }
 
         /// <summary>
         /// A client registered with the meal at its discount and 内科检查, alone or as a member of a
-        /// group's batch: the meal's combos are charged 9 and 27 and keep the meal, 内科检查 20, as
-        /// the screen's 56 and the client's or the group's charge.
+        /// group's batch, 血常规 taken off, put back and taken off again: the screen counts it at
+        /// the meal's 27 each time (29, 56, 29); 一般检查 is charged 9 and keeps the meal, 内科检查
+        /// 20, and the client's or the group's charge is the screen's 29.
         /// </summary>
         [Theory]
         [InlineData(false)]
@@ -317,13 +325,19 @@ namespace CheckUpManager5.Tests.AreaB
                     Get<MyControl.UserControl1>(form, "lueGroupName").EditValue = group;
                     Get<DevExpress.XtraEditors.LookUpEdit>(form, "lueGrouPici").EditValue = AreaC.ClientAccess_WorkStationTests.Batch(group, "第一批");
                 }
-                Assert.Equal(56m, decimal.Parse(Get<DevExpress.XtraEditors.TextEdit>(form, "txtSj_Money_Item").Text));
+                DevExpress.XtraEditors.TextEdit total = Get<DevExpress.XtraEditors.TextEdit>(form, "txtSj_Money_Item");
+                Move(form, "grvMeal", 3);
+                Assert.Equal(29m, decimal.Parse(total.Text));
+                Move(form, "grvMeal_NoSelect", 3);
+                Assert.Equal(56m, decimal.Parse(total.Text));
+                Move(form, "grvMeal", 3);
+                Assert.Equal(29m, decimal.Parse(total.Text));
                 Call(form, "simpleButton3_Click");
 
                 int regId = q.GetRegIDByBarcode(Get<DevExpress.XtraEditors.TextEdit>(form, "txtBarCode").Text);
-                Assert.Equal("1:9.00,2:20.00,3:27.00", q.GetScalar("select group_concat(com_id || ':' || pay_price order by com_id) from tj_person_meal where reg_id = ?", regId));
-                Assert.Equal(3, q.GetInt("select count(*) from tj_person_meal p join tc_meal m on m.meal_id = p.meal_id where p.reg_id = ? and m.meal_name = ?", regId, name + "套餐"));
-                Assert.Equal("56.00", q.GetScalar("select sum(should_pay) from sf_check_pay where reg_id = ? or group_id = ?", regId, group));
+                Assert.Equal("1:9.00,2:20.00", q.GetScalar("select group_concat(com_id || ':' || pay_price order by com_id) from tj_person_meal where reg_id = ?", regId));
+                Assert.Equal(2, q.GetInt("select count(*) from tj_person_meal p join tc_meal m on m.meal_id = p.meal_id where p.reg_id = ? and m.meal_name = ?", regId, name + "套餐"));
+                Assert.Equal("29.00", q.GetScalar("select sum(should_pay) from sf_check_pay where reg_id = ? or group_id = ?", regId, group));
                 form.Close();
             }
         }

@@ -77,9 +77,15 @@ namespace CheckUpManager5.Tests.AreaF
         /// <summary>The combo double-clicked among the others, which adds it to the chosen ones.</summary>
         static void AddCombo(ZhiYeClientAccess frm, int comId)
         {
-            GridView others = EntryData.Field<GridView>(frm, "grvMeal_NoSelect");
-            others.FocusedRowHandle = AreaC.ClientAccessAgainTests.RowOf(others, "COM_ID", comId.ToString());
-            EntryData.Call(frm, "grvMeal_NoSelect_DoubleClick", null, null);
+            Move(frm, "grvMeal_NoSelect", comId);
+        }
+
+        /// <summary>The combo double-clicked in that list (grvMeal_Select takes it off the chosen ones).</summary>
+        static void Move(ZhiYeClientAccess frm, string list, int comId)
+        {
+            GridView view = EntryData.Field<GridView>(frm, list);
+            view.FocusedRowHandle = AreaC.ClientAccessAgainTests.RowOf(view, "COM_ID", comId.ToString());
+            EntryData.Call(frm, list + "_DoubleClick", null, null);
         }
 
         /// <summary>The group (groupId) chosen as the desk does: its name typed, Enter, and Enter on it in the list.</summary>
@@ -173,9 +179,8 @@ namespace CheckUpManager5.Tests.AreaF
         /// <summary>
         /// A new client's booking (his particulars saved, 预约) of a meal charged below its combos'
         /// prices (一般检查 10 and 血常规 30 at 0.85) charges them what the meal does, 8.50 and 25.50;
-        /// found again among today's bookings in the same window (新预约, 今日预约: the screen, in
-        /// booking mode, remembers none of its combos) and given 内科检查 (20), booked again, it
-        /// holds the meal's combos at 8.50 and 25.50 with 内科检查 at 20, and nothing else.
+        /// found again among today's bookings in the same window (新预约, 今日预约), the meal's combos
+        /// taken off and 内科检查 (20) put on, booked again, it holds 内科检查 at 20 alone.
         /// </summary>
         [Fact]
         public void ABookingOfAMealAndTheComboAddedToItAreChargedAsTheMealCharges()
@@ -201,9 +206,11 @@ namespace CheckUpManager5.Tests.AreaF
                 GridView bookings = EntryData.Field<GridView>(frm, "grvQuery");
                 bookings.FocusedRowHandle = AreaC.ClientAccessAgainTests.RowOf(bookings, "体检号", barcode);
                 EntryData.Call(frm, "grvQuery_DoubleClick", null, null);
+                Move(frm, "grvMeal_Select", 1);
+                Move(frm, "grvMeal_Select", 3);
                 AddCombo(frm, 2);
                 EntryData.Call(frm, "btnMealRegister_Save_Click", null, null);
-                Assert.Equal("1:8.50,2:20.00,3:25.50", Charged(regId));
+                Assert.Equal("2:20.00", Charged(regId));
                 Assert.Equal(22, data.Q.GetInt("select check_state_id from tj_regist where reg_id = ?", regId));
                 frm.Close();
             }
@@ -233,9 +240,11 @@ namespace CheckUpManager5.Tests.AreaF
         }
 
         /// <summary>
-        /// A member of a group registered in its batch (the group picked from its list): his combos
-        /// are charged as the meal charges them, the group's charge for him is his registration's,
-        /// so the cashier finds it by his barcode (团体预约编号) and takes it.
+        /// A member of a group registered in its batch (the group picked from its list), with
+        /// 内科检查 and 血常规 taken off, put back and taken off again (the screen counts it at the
+        /// meal's 25.50 each time: 28.5, 54, 28.5): his combos are charged as the meal charges
+        /// them, the group's charge for him is the screen's, so the cashier finds it by his
+        /// barcode (团体预约编号) and takes it.
         /// </summary>
         [Fact]
         public void AGroupMembersRegistrationIsChargedToTheGroupUnderHisBarcode()
@@ -245,6 +254,13 @@ namespace CheckUpManager5.Tests.AreaF
             ZhiYeClientAccess frm = Open();
             Choose(frm, name, meal);
             AddCombo(frm, 2);
+            TextEdit total = EntryData.Field<TextEdit>(frm, "txtSj_Money_Item");
+            Move(frm, "grvMeal_Select", 3);
+            Assert.Equal(28.5m, decimal.Parse(total.Text));
+            AddCombo(frm, 3);
+            Assert.Equal(54m, decimal.Parse(total.Text));
+            Move(frm, "grvMeal_Select", 3);
+            Assert.Equal(28.5m, decimal.Parse(total.Text));
             PickGroup(frm, data.GroupName, data.GroupId);
             EntryData.Field<LookUpEdit>(frm, "lueGrouPici").EditValue = data.BatchId;
             using (new MessageBoxes())
@@ -252,9 +268,9 @@ namespace CheckUpManager5.Tests.AreaF
                 EntryData.Call(frm, "btnMealRegister_Save_Click", null, null);
             }
             string barcode = EntryData.Field<TextEdit>(frm, "txtBarCode").Text;
-            Assert.Equal("1:8.50,2:20.00,3:25.50", Charged(data.Q.GetRegIDByBarcode(barcode)));
+            Assert.Equal("1:8.50,2:20.00", Charged(data.Q.GetRegIDByBarcode(barcode)));
             Assert.Equal(data.Q.GetRegIDByBarcode(barcode), data.Q.GetInt("select reg_id from sf_check_pay where group_id = ? and gr_batch_id = ?", data.GroupId, data.BatchId));
-            Assert.Equal("54.00", data.Q.GetScalar("select should_pay from sf_check_pay where group_id = ? and gr_batch_id = ?", data.GroupId, data.BatchId));
+            Assert.Equal("28.50", data.Q.GetScalar("select should_pay from sf_check_pay where group_id = ? and gr_batch_id = ?", data.GroupId, data.BatchId));
             frm.Close();
             Assert.Contains("增加记录成功!", AreaI.FrmClientPayTests.PaidByTheGroupBookingNumber(barcode));
         }
