@@ -84,6 +84,12 @@ namespace CheckUpManager5.Tests.AreaB
             q.execSql("insert into tc_meal_com (meal_id, com_id, price, pay_price, discount, place) values (?, 1, 10, 10, 1, 1), (?, 3, 30, 30, 1, 2)", meal, meal);
         }
 
+        /// <summary>The registration's combos with what each is charged, "com:pay_price" in the order of the combos.</summary>
+        internal static string Charged(int regId)
+        {
+            return new QueryBF().GetScalar("select group_concat(com_id || ':' || pay_price order by com_id) from tj_person_meal where reg_id = ?", regId);
+        }
+
         /// <summary>The meal (not a category) shown under the name.</summary>
         internal static TreeListNode Find(TreeListNodes nodes, string name)
         {
@@ -259,7 +265,7 @@ namespace CheckUpManager5.Tests.AreaB
                 Assert.Contains("登记操作完毕", boxes.All);
 
                 int regId = Convert.ToInt32(ClientAccess.SelectRow["RegId"]);
-                Assert.Equal("2:20.00,3:27.00", q.GetScalar("select group_concat(com_id || ':' || pay_price order by com_id) from tj_person_meal where reg_id = ?", regId));
+                Assert.Equal("2:20.00,3:27.00", Charged(regId));
                 Assert.Equal("47.00", q.GetScalar("select should_pay from sf_check_pay where reg_id = ? and pay_type_id = 1", regId));
                 form.Close();
             }

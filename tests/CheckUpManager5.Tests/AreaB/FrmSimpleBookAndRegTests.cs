@@ -262,13 +262,11 @@ namespace CheckUpManager5.Tests.AreaB
                 FrmSimpleBookAndReg form = FillDiscounted(boxes, "简约九折", false);
                 Call(form, "simpleButton2_Click");
                 int regId = q.GetRegIDByBarcode(Get<DevExpress.XtraEditors.TextEdit>(form, "txtBarCode").Text);
-                Assert.Equal("1:9.00,3:27.00", q.GetScalar("select group_concat(com_id || ':' || pay_price order by com_id) from tj_person_meal where reg_id = ?", regId));
+                Assert.Equal("1:9.00,3:27.00", Charged(regId));
 
-                DevExpress.XtraGrid.Views.Grid.GridView others = Get<DevExpress.XtraGrid.Views.Grid.GridView>(form, "grvMeal_NoSelect");
-                others.FocusedRowHandle = AreaC.ClientAccessAgainTests.RowOf(others, "COM_ID", "2");
-                Call(form, "grvMeal_NoSelect_DoubleClick");
+                Move(form, "grvMeal_NoSelect", 2);
                 Call(form, "simpleButton2_Click");
-                Assert.Equal("1:9.00,2:20.00,3:27.00", q.GetScalar("select group_concat(com_id || ':' || pay_price order by com_id) from tj_person_meal where reg_id = ?", regId));
+                Assert.Equal("1:9.00,2:20.00,3:27.00", Charged(regId));
                 form.Close();
             }
         }
@@ -295,11 +293,11 @@ namespace CheckUpManager5.Tests.AreaB
 
                 FindAgain(form, "radBooking", barcode);
                 Call(form, "simpleButton2_Click");
-                Assert.Equal("2:20.00", q.GetScalar("select group_concat(com_id || ':' || pay_price order by com_id) from tj_person_meal where reg_id = ?", q.GetRegIDByBarcode(barcode)));
+                Assert.Equal("2:20.00", Charged(q.GetRegIDByBarcode(barcode)));
                 Move(form, "grvMeal", 2);
                 Move(form, "grvMeal_NoSelect", 3);
                 Call(form, "simpleButton2_Click");
-                Assert.Equal("3:27.00", q.GetScalar("select group_concat(com_id || ':' || pay_price order by com_id) from tj_person_meal where reg_id = ?", q.GetRegIDByBarcode(barcode)));
+                Assert.Equal("3:27.00", Charged(q.GetRegIDByBarcode(barcode)));
                 form.Close();
             }
         }
@@ -335,7 +333,7 @@ namespace CheckUpManager5.Tests.AreaB
                 Call(form, "simpleButton3_Click");
 
                 int regId = q.GetRegIDByBarcode(Get<DevExpress.XtraEditors.TextEdit>(form, "txtBarCode").Text);
-                Assert.Equal("1:9.00,2:20.00", q.GetScalar("select group_concat(com_id || ':' || pay_price order by com_id) from tj_person_meal where reg_id = ?", regId));
+                Assert.Equal("1:9.00,2:20.00", Charged(regId));
                 Assert.Equal(2, q.GetInt("select count(*) from tj_person_meal p join tc_meal m on m.meal_id = p.meal_id where p.reg_id = ? and m.meal_name = ?", regId, name + "套餐"));
                 Assert.Equal("29.00", q.GetScalar("select sum(should_pay) from sf_check_pay where reg_id = ? or group_id = ?", regId, group));
                 form.Close();

@@ -154,7 +154,7 @@ namespace CheckUpManager5.Tests.AreaC
                 station.Close();
             }
             Assert.EndsWith(" 47.00", (string)seen[0]);
-            Assert.Equal("2:20.00,3:27.00", q.GetScalar("select group_concat(com_id || ':' || pay_price order by com_id) from tj_person_meal where reg_id = ?", Desk.RegId(barcode)));
+            Assert.Equal("2:20.00,3:27.00", Charged(Desk.RegId(barcode)));
         }
 
         /// <summary>

@@ -74,13 +74,7 @@ namespace CheckUpManager5.Tests.AreaF
             EntryData.Call(frm, "treeMealGroup_DoubleClick", null, null);
         }
 
-        /// <summary>The combo double-clicked among the others, which adds it to the chosen ones.</summary>
-        static void AddCombo(ZhiYeClientAccess frm, int comId)
-        {
-            Move(frm, "grvMeal_NoSelect", comId);
-        }
-
-        /// <summary>The combo double-clicked in that list (grvMeal_Select takes it off the chosen ones).</summary>
+        /// <summary>The combo double-clicked in that list: taken off the chosen ones (grvMeal_Select) or added from the others (grvMeal_NoSelect).</summary>
         static void Move(ZhiYeClientAccess frm, string list, int comId)
         {
             GridView view = EntryData.Field<GridView>(frm, list);
@@ -107,12 +101,6 @@ namespace CheckUpManager5.Tests.AreaF
             Particulars(frm, name);
             EntryData.Field<TextEdit>(frm, "txtJhgl").Text = "3";
             PickMeal(frm, meal);
-        }
-
-        /// <summary>The registration's combos with what each is charged, "com:pay_price" in the order of the combos.</summary>
-        string Charged(int regId)
-        {
-            return data.Q.GetScalar("select group_concat(com_id || ':' || pay_price order by com_id) from tj_person_meal where reg_id = ?", regId);
         }
 
         [Fact]
@@ -198,7 +186,7 @@ namespace CheckUpManager5.Tests.AreaF
                 EntryData.Call(frm, "btnMealRegister_Save_Click", null, null);
                 string barcode = EntryData.Field<TextEdit>(frm, "txtBarCode").Text;
                 int regId = data.Q.GetRegIDByBarcode(barcode);
-                Assert.Equal("1:8.50,3:25.50", Charged(regId));
+                Assert.Equal("1:8.50,3:25.50", AreaB.ClientAccessTests.Charged(regId));
 
                 EntryData.Call(frm, "新预约ToolStripMenuItem_Click", null, null);
                 EntryData.Field<SimpleButton>(frm, "btnQuery_BorR").Text = "今日预约";
@@ -208,9 +196,9 @@ namespace CheckUpManager5.Tests.AreaF
                 EntryData.Call(frm, "grvQuery_DoubleClick", null, null);
                 Move(frm, "grvMeal_Select", 1);
                 Move(frm, "grvMeal_Select", 3);
-                AddCombo(frm, 2);
+                Move(frm, "grvMeal_NoSelect", 2);
                 EntryData.Call(frm, "btnMealRegister_Save_Click", null, null);
-                Assert.Equal("2:20.00", Charged(regId));
+                Assert.Equal("2:20.00", AreaB.ClientAccessTests.Charged(regId));
                 Assert.Equal(22, data.Q.GetInt("select check_state_id from tj_regist where reg_id = ?", regId));
                 frm.Close();
             }
@@ -227,13 +215,13 @@ namespace CheckUpManager5.Tests.AreaF
             string meal = DiscountedMeal(), name = "钱登" + data.Q.GetInt("select seq_kh_client.nextval from dual");
             ZhiYeClientAccess frm = Open();
             Choose(frm, name, meal);
-            AddCombo(frm, 2);
+            Move(frm, "grvMeal_NoSelect", 2);
             using (new MessageBoxes())
             {
                 EntryData.Call(frm, "btnMealRegister_Save_Click", null, null);
             }
             int regId = data.Q.GetRegIDByBarcode(EntryData.Field<TextEdit>(frm, "txtBarCode").Text);
-            Assert.Equal("1:8.50,2:20.00,3:25.50", Charged(regId));
+            Assert.Equal("1:8.50,2:20.00,3:25.50", AreaB.ClientAccessTests.Charged(regId));
             Assert.Equal(3, data.Q.GetInt("select count(*) from tj_person_meal p join tc_meal m on m.meal_id = p.meal_id where p.reg_id = ? and m.meal_name = ?", regId, meal));
             Assert.Equal("54.00", data.Q.GetScalar("select should_pay from sf_check_pay where reg_id = ? and pay_type_id = 1", regId));
             frm.Close();
@@ -253,11 +241,11 @@ namespace CheckUpManager5.Tests.AreaF
             string meal = DiscountedMeal(), name = "周团" + data.Q.GetInt("select seq_kh_client.nextval from dual");
             ZhiYeClientAccess frm = Open();
             Choose(frm, name, meal);
-            AddCombo(frm, 2);
+            Move(frm, "grvMeal_NoSelect", 2);
             TextEdit total = EntryData.Field<TextEdit>(frm, "txtSj_Money_Item");
             Move(frm, "grvMeal_Select", 3);
             Assert.Equal(28.5m, decimal.Parse(total.Text));
-            AddCombo(frm, 3);
+            Move(frm, "grvMeal_NoSelect", 3);
             Assert.Equal(54m, decimal.Parse(total.Text));
             Move(frm, "grvMeal_Select", 3);
             Assert.Equal(28.5m, decimal.Parse(total.Text));
@@ -268,7 +256,7 @@ namespace CheckUpManager5.Tests.AreaF
                 EntryData.Call(frm, "btnMealRegister_Save_Click", null, null);
             }
             string barcode = EntryData.Field<TextEdit>(frm, "txtBarCode").Text;
-            Assert.Equal("1:8.50,2:20.00", Charged(data.Q.GetRegIDByBarcode(barcode)));
+            Assert.Equal("1:8.50,2:20.00", AreaB.ClientAccessTests.Charged(data.Q.GetRegIDByBarcode(barcode)));
             Assert.Equal(data.Q.GetRegIDByBarcode(barcode), data.Q.GetInt("select reg_id from sf_check_pay where group_id = ? and gr_batch_id = ?", data.GroupId, data.BatchId));
             Assert.Equal("28.50", data.Q.GetScalar("select should_pay from sf_check_pay where group_id = ? and gr_batch_id = ?", data.GroupId, data.BatchId));
             frm.Close();
