@@ -696,5 +696,91 @@ namespace CheckUpManager5
 
 
         }
+        //加减项保存: a registered worker's change, as the tab lists it and 计算金额 counted it
+        private void btnOk_AddStract_Click(object sender, EventArgs e)
+        {
+            int CID = StaticTool.ToInt(SelectRow["cId"]);
+            int regid = StaticTool.ToInt(SelectRow["RegId"]);
+            string regType = new Tj_ClientCheckBF().GetZJState(regid);
+            if (regType.Trim().Equals("主检完") || regType.Trim().Equals("初审"))
+            {
+                MessageBox.Show("该体检用户已过做主检，不能加减项！", "系统提示！");
+                return;
+            }
+            //加项组合ID, Name 与折扣; 减项组合ID 与 Name
+            string addComs = "", addComNames = "", addComDiscounts = "", subComs = "", subComNames = "";
+            for (int i = 0; i < grvAddList.DataRowCount; i++)
+            {
+                addComs += GridClass.DeGetRowCellValue(grvAddList, i, "COM_ID").Trim() + ",";
+                addComNames += GridClass.DeGetRowCellValue(grvAddList, i, "COM_NAME").Trim() + ",";
+                addComDiscounts += GridClass.DeGetRowCellValue(grvAddList, i, "DISCOUNT").Trim() + ",";
+            }
+            for (int i = 0; i < grvSubtractList.DataRowCount; i++)
+            {
+                subComs += GridClass.DeGetRowCellValue(grvSubtractList, i, "COM_ID").Trim() + ",";
+                subComNames += GridClass.DeGetRowCellValue(grvSubtractList, i, "COM_NAME").Trim() + ",";
+            }
+            if (addComs == "" && subComs == "")
+            {
+                XtraMessageBox.Show("没有进行加减项操作，请先选择加项或减项！", "提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                return;
+            }
+            string MealMinDiscount = new Query_sys_para_lstBF().Get_MealMinDiscount().Trim();
+            if (this.spinDiscount_AddStract.Text.Trim() != string.Empty && MealMinDiscount != string.Empty && StaticTool.ToDecimal(this.spinDiscount_AddStract.Text.Trim()) < StaticTool.ToDecimal(MealMinDiscount))
+            {
+                MessageBox.Show(string.Format("折扣 不能低于 系统设置的最低折扣{0}，请确认！", StaticTool.ToDecimal(MealMinDiscount)));
+                return;
+            }
+            string exemsg = "";
+            decimal disCount = StaticTool.ToDecimal(spinAddSubMealdiscout.Text.Trim());
+            int addCount = grvAddList.DataRowCount, subCount = grvSubtractList.DataRowCount;
+            //团体中的个人加减项: the group's 加项 (3) and 退项 (4) charges for his batch
+            if (isRegGroup && this.lueGrouPici.EditValue != null && StaticTool.ToInt(this.lueGroupName.Tag) != new Tj_Query_QT().Get_TT_GeRenID())
+            {
+                int addId = 0, subId = 0;
+                if (addComs != "")
+                {
+                    new Ins_tt_group_sf_payBF().Insert(out addId, StaticTool.ToInt(this.lueGroupName.Tag), jb_worker.Worker_id, 3, AddDisCountPrice, StaticTool.ToInt(this.lueGrouPici.EditValue), out exemsg, jb_worker.Worker_id);
+                }
+                if (subComs != "" && exemsg == "")
+                {
+                    new Ins_tt_group_sf_payBF().Insert(out subId, StaticTool.ToInt(this.lueGroupName.Tag), jb_worker.Worker_id, 4, SubDisCountPrice, StaticTool.ToInt(this.lueGrouPici.EditValue), out exemsg, jb_worker.Worker_id);
+                }
+                if (exemsg == "")
+                {
+                    new Ins_tt_addandremoveitemBF().Insert(subId, addId, subComNames, addComNames, txtBarCode_AddSub.Text.Trim(), jb_worker.Worker_name, CompareToMealPrice, MealDiscountPrice,
+                        disCount, regid, jb_worker.Worker_id, AddDisCountPrice, SubDisCountPrice, addComs, addCount, subComs, subCount, txtmeal_Name.Text.Trim(), out exemsg, jb_worker.Worker_id,
+                        StaticTool.ToDecimal(spinDiscount_AddStract.Text));
+                }
+            }
+            else //个人加减项
+            {
+                new AddandremoveitemBF().Insert(subComNames, addComNames, txtBarCode_AddSub.Text.Trim(), jb_worker.Real_name, addComDiscounts, CompareToMealPrice, MealDiscountPrice,
+                    disCount, CID, regid, jb_worker.Worker_id, AddDisCountPrice, SubDisCountPrice, addComs, addCount, subComs, subCount, txtmeal_Name.Text.Trim(), 1, out exemsg,
+                    jb_worker.Worker_id, StaticTool.ToDecimal(spinDiscount_AddStract.Text));
+            }
+            if (exemsg == "")
+            {
+                XtraMessageBox.Show("加减项保存成功！", "提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                //加减项完善重新生成体检大厅项目
+                try
+                {
+                    if (paiduiBF.isPaiDui(regid))
+                    {
+                        paiduiBF.ReCreateExamCom(regid, jb_worker.Worker_id);
+                    }
+                }
+                catch (Exception eee)
+                {
+                    MessageBox.Show(eee.Message);
+                }
+                MyLayoutControl.VisibleLayoutItem(layoutControl_AddSub, layoutItemJEJS, false);
+                MyLayoutControl.VisibleLayoutItem(layoutControl_AddSub, layoutItemQRCZ, false);
+            }
+            else
+            {
+                XtraMessageBox.Show(exemsg, "错误", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
+        }
     }
 }

@@ -4375,6 +4375,7 @@ namespace CheckUpManager5
             this.txtMoney_AddStract_Sj.TextChanged += new System.EventHandler(this.txtMoney_AddStract_Sj_TextChanged);
             this.txtAddItemPYM.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtAddItemPYM_KeyPress);
             this.btnChangeDisCount_AddStract.Click += new System.EventHandler(this.btnChangeDisCount_AddStract_Click);
+            this.btnOk_AddStract.Click += new System.EventHandler(this.btnOk_AddStract_Click);
             this.btnSetPrints.Click += new System.EventHandler(this.btnSetPrints_Click);
             this.btnPrintDireBill_AddSub.Click += new System.EventHandler(this.btnPrintDireBill_AddSub_Click);
             this.btnPrintBarCode_AddSub.Click += new System.EventHandler(this.btnPrintBarCode_AddSub_Click);

@@ -340,16 +340,22 @@ namespace CheckUpBF
         /// <summary>Every combo in use for the sex (or for either), as ComColumns; those of the meal (MEALCOM 是) at their price and discount in it, as GetComByMealID.</summary>
         public DataTable GetAllMealCom(int mealId, int sexId)
         {
-            return query.GetTable("select c.com_id, c.com_name, c.com_type_id, nvl(mc.discount, nvl(c.discount, 1)) discount, nvl(mc.price, c.com_price * nvl(c.discount, 1)) pay_price, c.com_price,"
-                + " t.com_type_name, c.pym, c.use_state_id com_use_state_id, case when mc.com_id is null then '否' else '是' end mealcom, c.com_m_price, '' memo, " + BarcodeColumns + ", c.ksname_id, c.bar_gr_id, c.applysex"
-                + " from tc_com c left join tc_com_type t on t.com_type_id = c.com_type_id left join tc_meal_com mc on mc.com_id = c.com_id and mc.meal_id = ?"
-                + " where nvl(c.use_state_id, 1) = 1 and nvl(c.applysex, 0) in (0, ?) order by c.com_type_id, c.place, c.com_id", mealId, sexId);
+            return AllComs("case when mc.com_id is null then '否' else '是' end", "tc_meal_com mc on mc.com_id = c.com_id and mc.meal_id = ?", mealId, sexId);
         }
 
-        /// <summary>As GetAllMealCom, for the registration's changes.</summary>
+        /// <summary>As GetAllMealCom, for the registration's changes: those it takes at their price and discount in it (tj_person_meal), none as the meal's.</summary>
         public DataTable GetAllMealComByAddSub(int regId, int sexId)
         {
-            return GetAllMealCom(0, sexId);
+            return AllComs("'否'", "tj_person_meal mc on mc.com_id = c.com_id and mc.reg_id = ?", regId, sexId);
+        }
+
+        /// <summary>Every combo in use for the sex, with the price and discount of the row (mc) joined to it where there is one.</summary>
+        DataTable AllComs(string mealCom, string join, int key, int sexId)
+        {
+            return query.GetTable("select c.com_id, c.com_name, c.com_type_id, nvl(mc.discount, nvl(c.discount, 1)) discount, nvl(mc.price, c.com_price * nvl(c.discount, 1)) pay_price, c.com_price,"
+                + " t.com_type_name, c.pym, c.use_state_id com_use_state_id, " + mealCom + " mealcom, c.com_m_price, '' memo, " + BarcodeColumns + ", c.ksname_id, c.bar_gr_id, c.applysex"
+                + " from tc_com c left join tc_com_type t on t.com_type_id = c.com_type_id left join " + join
+                + " where nvl(c.use_state_id, 1) = 1 and nvl(c.applysex, 0) in (0, ?) order by c.com_type_id, c.place, c.com_id", key, sexId);
         }
 
         /// <summary>The combos for the sex not among those chosen (comIds, comma separated).</summary>

@@ -220,7 +220,7 @@ namespace CheckUpManager5.Tests.AreaB
         }
 
         /// <summary>The combo's node in one of the dialog's three trees, focused; null when none holds it.</summary>
-        static TreeList FocusCombo(ClientAccessNew d, int comId)
+        internal static TreeList FocusCombo(ClientAccessNew d, int comId)
         {
             foreach (string name in new[] { "trlCom1", "trlCom2", "trlCom3" })
             {

@@ -95,6 +95,29 @@ namespace CheckUpManager5.Tests.AreaF
             EntryData.Call(frm, "trlGroupStruct_KeyDown", groups, new KeyEventArgs(Keys.Enter));
         }
 
+        /// <summary>
+        /// A worker registered for a meal of 一般检查 10 and 血常规 30 at 0.9 (9 and 27), in the
+        /// group's batch or on his own, found among today's registrations (今日登记); his reg_id.
+        /// </summary>
+        int Registered(ZhiYeClientAccess frm, string name, bool inGroup)
+        {
+            string meal = "九折职业加减套餐" + data.Q.GetInt("select seq_tc_meal.nextval from dual");
+            AreaB.ClientAccessTests.DiscountedMeal(meal);
+            Choose(frm, name, meal);
+            if (inGroup)
+            {
+                PickGroup(frm, data.GroupName, data.GroupId);
+                EntryData.Field<LookUpEdit>(frm, "lueGrouPici").EditValue = data.BatchId;
+            }
+            EntryData.Call(frm, "btnMealRegister_Save_Click", null, null);
+            string barcode = EntryData.Field<TextEdit>(frm, "txtBarCode").Text;
+            EntryData.Field<SimpleButton>(frm, "btnQuery_BorR").Text = "今日登记";
+            EntryData.Call(frm, "btnQuery_BorR_Click", null, null);
+            GridView today = EntryData.Field<GridView>(frm, "grvQuery");
+            today.FocusedRowHandle = AreaC.ClientAccessAgainTests.RowOf(today, "体检号", barcode);
+            return data.Q.GetRegIDByBarcode(barcode);
+        }
+
         /// <summary>A new client with 3 years of exposure and the meal picked.</summary>
         static void Choose(ZhiYeClientAccess frm, string name, string meal)
         {
@@ -261,6 +284,67 @@ namespace CheckUpManager5.Tests.AreaF
             Assert.Equal("28.50", data.Q.GetScalar("select should_pay from sf_check_pay where group_id = ? and gr_batch_id = ?", data.GroupId, data.BatchId));
             frm.Close();
             Assert.Contains("增加记录成功!", AreaI.FrmClientPayTests.PaidByTheGroupBookingNumber(barcode));
+        }
+
+        /// <summary>
+        /// A worker registered for a meal at 0.9 (charged 36) changed through 此客户加减项: in its
+        /// dialog 一般检查 taken off counts as he is charged for it (-9) and 内科检查 put on (11);
+        /// 确认操作 saves it: he holds 血常规 27 and 内科检查 20, his unpaid charge 47.
+        /// </summary>
+        [Fact]
+        public void AWorkersCombosChangedThroughHisDialogAreSavedAtWhatHeIsCharged()
+        {
+            decimal[] shown = new decimal[2];
+            using (MessageBoxes boxes = new MessageBoxes().On<ClientAccessNew>(d =>
+            {
+                for (int com = 1; com <= 2; com++)
+                {
+                    TreeList tree = AreaB.ClientAccessTests.FocusCombo(d, com);
+                    EntryData.Call(d, tree.Name + "_KeyDown", tree, new KeyEventArgs(Keys.Space));
+                    shown[com - 1] = decimal.Parse(EntryData.Field<TextEdit>(d, "txtMoney_Item").Text);
+                }
+                EntryData.Call(d, "simpleButton2_Click", null, null);
+            }))
+            {
+                ZhiYeClientAccess frm = Open();
+                int regId = Registered(frm, "冯加减" + data.Q.GetInt("select seq_kh_client.nextval from dual"), false);
+                EntryData.Call(frm, "此客户加减项ToolStripMenuItem_Click", null, null);
+                Assert.Equal(new[] { -9m, 11m }, shown);
+                Assert.Equal(11m, decimal.Parse(EntryData.Field<TextEdit>(frm, "txtMoney_AddStract").Text));
+                EntryData.Call(frm, "btnOk_AddStract_Click", null, null);
+                Assert.Contains("加减项保存成功！", boxes.All);
+                Assert.Equal("2:20.00,3:27.00", AreaB.ClientAccessTests.Charged(regId));
+                Assert.Equal("47.00", data.Q.GetScalar("select should_pay from sf_check_pay where reg_id = ? and pay_type_id = 1", regId));
+                frm.Close();
+            }
+        }
+
+        /// <summary>
+        /// A group member registered in the batch, opened from today's list: 确认操作 with nothing
+        /// changed saves nothing; 一般检查 taken off and 内科检查 put on the tab's lists, counted and
+        /// confirmed, he holds 血常规 27 and 内科检查 20, the group charged 加项 20 and 退项 9 for the batch.
+        /// </summary>
+        [Fact]
+        public void AGroupMembersCombosChangedOnTheTabAreChargedToTheGroupForHisBatch()
+        {
+            data.Group();
+            using (MessageBoxes boxes = new MessageBoxes())
+            {
+                ZhiYeClientAccess frm = Open();
+                int regId = Registered(frm, "郑加减" + data.Q.GetInt("select seq_kh_client.nextval from dual"), true);
+                EntryData.Call(frm, "grvQuery_DoubleClick", null, null);
+                EntryData.Call(frm, "btnOk_AddStract_Click", null, null);
+                Assert.Contains("没有进行加减项操作，请先选择加项或减项！", boxes.All);
+                Assert.Equal(0, data.Q.GetInt("select count(*) from booking_addandremoveitem where reg_id = ?", regId));
+                Move(frm, "grvSelect_AddSubtract_Item", 1);
+                Move(frm, "grvNoSelect_AddSubtract_Item", 2);
+                EntryData.Call(frm, "btnChangeDisCount_AddStract_Click", null, null);
+                EntryData.Call(frm, "btnOk_AddStract_Click", null, null);
+                Assert.Equal("2:20.00,3:27.00", AreaB.ClientAccessTests.Charged(regId));
+                Assert.Equal("3:20.00,4:9.00", data.Q.GetScalar("select group_concat(pay_type_id || ':' || should_pay order by pay_type_id) from sf_check_pay"
+                    + " where group_id = ? and gr_batch_id = ? and pay_type_id in (3, 4)", data.GroupId, data.BatchId));
+                frm.Close();
+            }
         }
     }
 }
