@@ -22,7 +22,7 @@ namespace CheckUpManager5.Tests.Dictionaries
             q.execSql("insert into xm_item (item_id, item_name, father, note_type_id, place) values (?, '内科', 0, 2, 0)", ks);
             q.execSql("insert into zj_m_advice (m_advice_id, item_id, advicename, check_result, pym) values (seq_zj_m_advice.nextval, ?, '血压偏高', '血压偏高', 'XYPG')", ks);
             int com = q.GetInt("select seq_tc_com.nextval from dual");
-            q.execSql("insert into tc_com (com_id, com_name, com_type_id, ksname_id, place) values (?, '血压测量', 2, ?, 1)", com, ks);
+            q.execSql("insert into tc_com (com_id, com_name, com_type_id, ksname_id, place) values (?, '血压测量', 12, ?, 1)", com, ks);
             FrmIllsManager frm = new FrmIllsManager(Dialogs.Admin());
             frm.Show();
 
