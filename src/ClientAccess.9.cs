@@ -78,7 +78,8 @@ namespace CheckUpManager5
 
             CompareToMealPrice = 0.0M;
             MealDiscountPrice = 0.0M;
-            // Index 0 sums the list price COM_PRICE; any other index sums PAY_PRICE. The same
+            // Index 0 sums the list price COM_PRICE; any other index sums PAY_PRICE, a removed
+            // combo's at the registration's discount for it (DISCOUNT). The same
             // column feeds both the plain total and the discounted total, so the two sums are
             // always equal within one run.
             if (rdoAddSelectPrice.SelectedIndex == 0)
@@ -117,9 +118,9 @@ namespace CheckUpManager5
             {
                 for (int i = 0; i < grvSubtractList.DataRowCount; i++)
                 {
-                    sum_CSubtract += decimal.Round(StaticTool.ToDecimal(GridClass.DeGetRowCellValue(grvSubtractList, i, "PAY_PRICE")), 2);
+                    sum_CSubtract += decimal.Round(StaticTool.ToDecimal(GridClass.DeGetRowCellValue(grvSubtractList, i, "PAY_PRICE")) * StaticTool.ToDecimal(GridClass.DeGetRowCellValue(grvSubtractList, i, "DISCOUNT")), 2);
                     //计算出团体减项折后金额
-                    SubDisCountPrice += decimal.Round(StaticTool.ToDecimal(GridClass.DeGetRowCellValue(grvSubtractList, i, "PAY_PRICE")), 2);
+                    SubDisCountPrice += decimal.Round(StaticTool.ToDecimal(GridClass.DeGetRowCellValue(grvSubtractList, i, "PAY_PRICE")) * StaticTool.ToDecimal(GridClass.DeGetRowCellValue(grvSubtractList, i, "DISCOUNT")), 2);
                 }
 
             }

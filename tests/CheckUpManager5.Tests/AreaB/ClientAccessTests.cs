@@ -272,6 +272,62 @@ namespace CheckUpManager5.Tests.AreaB
         }
 
         /// <summary>
+        /// A client registered for a meal at 0.9 (一般检查 9 and 血常规 27, charged 36), on his own or
+        /// a group member registered on the occupational screen in the batch and opened from today's
+        /// list, changed on 加减项 at 会员价: 一般检查 taken off counts what he is charged for it (9) and
+        /// 内科检查 put on 20, so the tab shows 11 and 11. Saved, he holds 血常规 27 and 内科检查 20,
+        /// charged 47 on his own, or the group charged 加项 20 and 退项 9 for the batch.
+        /// </summary>
+        [Fact]
+        public void AComboTakenOffOnTheTabIsCountedAtWhatTheRegistrationIsChargedForIt()
+        {
+            int n = q.GetInt("select seq_kh_client.nextval from dual");
+            AreaF.ZybData data = new AreaF.ZybData().Group();
+            foreach (bool inGroup in new[] { false, true })
+            {
+                using (new MessageBoxes(DialogResult.Yes))
+                {
+                    int regId = 0;
+                    if (inGroup)
+                    {
+                        ZhiYeClientAccess worker = AreaF.ZhiYeClientAccessTests.Open();
+                        regId = AreaF.ZhiYeClientAccessTests.Registered(worker, "郑加减" + n, data);
+                        worker.Close();
+                    }
+                    ClientAccess form = Open(ClientAccess.QueryAcs.register, ClientAccess.BookOrReg.reg);
+                    if (inGroup)
+                    {
+                        form.Text = "客户登记";
+                        Get<DevExpress.XtraEditors.SimpleButton>(form, "btnQuery_BorR").Text = "今日登记";
+                        Call(form, "btnQuery_BorR_Click");
+                        DevExpress.XtraGrid.Views.Grid.GridView today = Get<DevExpress.XtraGrid.Views.Grid.GridView>(form, "grvQuery");
+                        today.FocusedRowHandle = AreaC.ClientAccessAgainTests.RowOf(today, "REG_ID", regId.ToString());
+                        Call(form, "grvQuery_DoubleClick");
+                        Get<DevExpress.XtraEditors.LookUpEdit>(form, "lueGrouPici").EditValue = data.BatchId;
+                    }
+                    else
+                    {
+                        DiscountedMeal("九折加减套餐" + n);
+                        FillClient(form, "冯加减" + n, "139" + n.ToString("D8"), "九折加减套餐" + n);
+                        Call(form, "btnMealRegister_Save_Click");
+                        regId = Convert.ToInt32(ClientAccess.SelectRow["RegId"]);
+                        Call(form, "btnAddAndSubtract_Click");
+                    }
+                    AreaF.ZhiYeClientAccessTests.Move(form, "grvSelect_AddSubtract_Item", 1);
+                    AreaF.ZhiYeClientAccessTests.Move(form, "grvNoSelect_AddSubtract_Item", 2);
+                    Get<DevExpress.XtraEditors.RadioGroup>(form, "rdoAddSelectPrice").SelectedIndex = 1;
+                    Call(form, "btnChangeDisCount_AddStract_Click");
+                    Assert.Equal("11.00/11.00", Get<DevExpress.XtraEditors.TextEdit>(form, "txtMoney_AddStract").Text + "/" + Get<DevExpress.XtraEditors.TextEdit>(form, "txtMoney_AddStract_Sj").Text);
+                    Call(form, "btnOk_AddStract_Click");
+                    Assert.Equal("2:20.00,3:27.00", Charged(regId));
+                    Assert.Equal(inGroup ? "3:20.00,4:9.00" : "1:47.00", q.GetScalar("select group_concat(pay_type_id || ':' || should_pay order by pay_type_id) from sf_check_pay"
+                        + (inGroup ? " where group_id = ? and gr_batch_id = ? and pay_type_id in (3, 4)" : " where reg_id = ?"), inGroup ? new object[] { data.GroupId, data.BatchId } : new object[] { regId }));
+                    form.Close();
+                }
+            }
+        }
+
+        /// <summary>
         /// The registration screen with the ID-card reader of that kind (Config/sfz/uselogo) and the
         /// card on it, read with a click in the ID-card box; the settings are restored after. The
         /// program runs in its own folder, where the readers leave the card's files.

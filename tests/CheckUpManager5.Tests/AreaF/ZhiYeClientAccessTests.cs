@@ -75,7 +75,7 @@ namespace CheckUpManager5.Tests.AreaF
         }
 
         /// <summary>The combo double-clicked in that list: taken off the chosen ones (grvMeal_Select) or added from the others (grvMeal_NoSelect).</summary>
-        static void Move(ZhiYeClientAccess frm, string list, int comId)
+        internal static void Move(Form frm, string list, int comId)
         {
             GridView view = EntryData.Field<GridView>(frm, list);
             view.FocusedRowHandle = AreaC.ClientAccessAgainTests.RowOf(view, "COM_ID", comId.ToString());
@@ -83,7 +83,7 @@ namespace CheckUpManager5.Tests.AreaF
         }
 
         /// <summary>The group (groupId) chosen as the desk does: its name typed, Enter, and Enter on it in the list.</summary>
-        static void PickGroup(ZhiYeClientAccess frm, string name, int groupId)
+        internal static void PickGroup(Form frm, string name, int groupId)
         {
             EntryData.Field<PopupContainerEdit>(frm, "lueGroupName").EditValue = name;
             EntryData.Call(frm, "lueGroupName_KeyDown_1", null, new KeyEventArgs(Keys.Enter));
@@ -97,17 +97,18 @@ namespace CheckUpManager5.Tests.AreaF
 
         /// <summary>
         /// A worker registered for a meal of 一般检查 10 and 血常规 30 at 0.9 (9 and 27), in the
-        /// group's batch or on his own, found among today's registrations (今日登记); his reg_id.
+        /// group's batch (null: on his own), found among today's registrations (今日登记); his reg_id.
         /// </summary>
-        int Registered(ZhiYeClientAccess frm, string name, bool inGroup)
+        internal static int Registered(ZhiYeClientAccess frm, string name, ZybData group)
         {
-            string meal = "九折职业加减套餐" + data.Q.GetInt("select seq_tc_meal.nextval from dual");
+            CheckUpBF.QueryBF q = new CheckUpBF.QueryBF();
+            string meal = "九折职业加减套餐" + q.GetInt("select seq_tc_meal.nextval from dual");
             AreaB.ClientAccessTests.DiscountedMeal(meal);
             Choose(frm, name, meal);
-            if (inGroup)
+            if (group != null)
             {
-                PickGroup(frm, data.GroupName, data.GroupId);
-                EntryData.Field<LookUpEdit>(frm, "lueGrouPici").EditValue = data.BatchId;
+                PickGroup(frm, group.GroupName, group.GroupId);
+                EntryData.Field<LookUpEdit>(frm, "lueGrouPici").EditValue = group.BatchId;
             }
             EntryData.Call(frm, "btnMealRegister_Save_Click", null, null);
             string barcode = EntryData.Field<TextEdit>(frm, "txtBarCode").Text;
@@ -115,7 +116,7 @@ namespace CheckUpManager5.Tests.AreaF
             EntryData.Call(frm, "btnQuery_BorR_Click", null, null);
             GridView today = EntryData.Field<GridView>(frm, "grvQuery");
             today.FocusedRowHandle = AreaC.ClientAccessAgainTests.RowOf(today, "体检号", barcode);
-            return data.Q.GetRegIDByBarcode(barcode);
+            return q.GetRegIDByBarcode(barcode);
         }
 
         /// <summary>A new client with 3 years of exposure and the meal picked.</summary>
@@ -307,7 +308,7 @@ namespace CheckUpManager5.Tests.AreaF
             }))
             {
                 ZhiYeClientAccess frm = Open();
-                int regId = Registered(frm, "冯加减" + data.Q.GetInt("select seq_kh_client.nextval from dual"), false);
+                int regId = Registered(frm, "冯加减" + data.Q.GetInt("select seq_kh_client.nextval from dual"), null);
                 EntryData.Call(frm, "此客户加减项ToolStripMenuItem_Click", null, null);
                 Assert.Equal(new[] { -9m, 11m }, shown);
                 Assert.Equal(11m, decimal.Parse(EntryData.Field<TextEdit>(frm, "txtMoney_AddStract").Text));
@@ -331,7 +332,7 @@ namespace CheckUpManager5.Tests.AreaF
             using (MessageBoxes boxes = new MessageBoxes())
             {
                 ZhiYeClientAccess frm = Open();
-                int regId = Registered(frm, "郑加减" + data.Q.GetInt("select seq_kh_client.nextval from dual"), true);
+                int regId = Registered(frm, "郑加减" + data.Q.GetInt("select seq_kh_client.nextval from dual"), data);
                 EntryData.Call(frm, "grvQuery_DoubleClick", null, null);
                 EntryData.Call(frm, "btnOk_AddStract_Click", null, null);
                 Assert.Contains("没有进行加减项操作，请先选择加项或减项！", boxes.All);
