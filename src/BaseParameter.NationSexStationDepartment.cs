@@ -644,9 +644,13 @@ namespace CheckUpManager5
         /// </summary>
         private void barMoveUp_Depart_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            // FocusedNode is dereferenced without a null check, so this handler assumes a node is
-            // focused. PrevNode is null for the first child of a parent and for the first root
-            // node.
+            // A focused node is required before the move. PrevNode is null for the first child of
+            // a parent and for the first root node.
+            if (treeDepartment.FocusedNode == null)
+            {
+                XtraMessageBox.Show("请先选择节点再进行操作！", "提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                return;
+            }
             if (treeDepartment.FocusedNode.PrevNode == null)
             {
                 XtraMessageBox.Show("此节点已为当前节点的最顶端，不能进行上移操作！", "提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
@@ -674,8 +678,13 @@ namespace CheckUpManager5
         /// </summary>
         private void barMoveDown_Depart_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            // FocusedNode is dereferenced without a null check, so this handler assumes a node is
-            // focused. NextNode is null for the last sibling at its level.
+            // A focused node is required before the move. NextNode is null for the last sibling at
+            // its level.
+            if (treeDepartment.FocusedNode == null)
+            {
+                XtraMessageBox.Show("请先选择节点再进行操作！", "提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                return;
+            }
             if (treeDepartment.FocusedNode.NextNode == null)
             {
                 XtraMessageBox.Show("此节点以为当前节点的最端，不能进行上移操作");
