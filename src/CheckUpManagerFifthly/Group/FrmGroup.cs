@@ -256,6 +256,10 @@ namespace CheckUpManagerFifthly.Group
             DataTable dt = (DataTable)grdConnType.DataSource;
             foreach (DataRow row in dt.Rows)
             {
+                if (row.RowState == DataRowState.Deleted)
+                {
+                    continue;
+                }
                 // Each row is converted and forced onto the current group. Whatever Group_id the
                 // row held is ignored.
                 groupConn = DataSet2Entity.ConvertToEntity<Tt_gr_contactBE>(dt, row);
@@ -291,6 +295,10 @@ namespace CheckUpManagerFifthly.Group
             DataTable dt = (DataTable)grdExInfo.DataSource;
             foreach (DataRow row in dt.Rows)
             {
+                if (row.RowState == DataRowState.Deleted)
+                {
+                    continue;
+                }
                 groupEx = DataSet2Entity.ConvertToEntity<Tt_gr_ext_infoBE>(dt, row);
                 // Only Group_id is overwritten. Unlike contact rows, no Create_by is set here.
                 groupEx.Group_id = groupID;
