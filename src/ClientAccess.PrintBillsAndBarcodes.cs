@@ -198,6 +198,8 @@ namespace CheckUpManager5
             // guide-sheet state is passed here.
             if (!IsContiuePrint(StaticTool.ToInt(SelectRow["RegId"]), (int)DictionaryData.CheckState_IDEnum.拍发指引单))
             {
+                IsPrinting = false;
+                IsClickedDirection = false;
                 return;
             }
             FastReport.Report report = new FastReport.Report();
@@ -241,12 +243,14 @@ namespace CheckUpManager5
                 IsPrinting = false;
                 IsClickedDirection = false;
                 MessageBox.Show("请检查打印机 |" + ex.Message);
+                return;
             }    
             
-                // Preview only shows the report. It writes no print-time record and does not clear
-                // the flags here.
+                // Preview only shows the report and writes no print-time record.
                 if (chePrvDirBill_Select.Checked)//预览
             {
+                IsPrinting = false;
+                IsClickedDirection = false;
                 try
                 {
                     report.Show();
@@ -387,10 +391,13 @@ namespace CheckUpManager5
                 IsPrinting = false;
                 IsClickedDirection = false;
                 MessageBox.Show("请检查打印机 |" + ex.Message);
+                return;
             }
 
             if (chePrvDirBill_Select.Checked)//预览
             {
+                IsPrinting = false;
+                IsClickedDirection = false;
                 try
                 {
                     report.Show();
