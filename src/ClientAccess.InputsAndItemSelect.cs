@@ -46,6 +46,7 @@ namespace CheckUpManager5
             else
             {
                 XtraMessageBox.Show("没有条码信息，无法打印！", "提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                return;
             }
 
             // Check state 100 is the one this method records in the client's flow after a direct
@@ -315,7 +316,10 @@ namespace CheckUpManager5
                 {
                     MemoryStream ms = new MemoryStream(bt, true);
                     ms.Write(bt, 0, bt.Length);
-                    pictureBox1.Image = new Bitmap(ms);
+                    using (Bitmap tmp = new Bitmap(ms))
+                    {
+                        pictureBox1.Image = new Bitmap(tmp);
+                    }
                     ms.Close();
                 }
             }
@@ -519,9 +523,8 @@ namespace CheckUpManager5
         {
             if (kh_client_contactBF == null) kh_client_contactBF = new Kh_client_contactBF();
             var ds = kh_client_contactBF.GetDateForIsDefault(cId);
-            // With no default contacts, the ids kept in Tag are cleared as well as the text, so a
-            // later save inserts instead of updating a stale id.
-            if (ds.Rows.Count == 0)
+            // Before loading, the ids kept in Tag are cleared as well as the text, so a type this
+            // client lacks inserts on a later save instead of updating a stale id.
             {
                 textEdit2.Tag = null;
                 textEdit2.Text = "";
@@ -653,11 +656,16 @@ namespace CheckUpManager5
 
             // MealNoSelectDT is rebuilt from what the grid still shows, so it keeps only the rows
             // left after the move.
-            MealNoSelectDT.Rows.Clear();
+            List<object[]> restRows = new List<object[]>();
             for (int j = 0; j < grvMeal_NoSelect.DataRowCount; j++)
             {
                 DataRow dr = grvMeal_NoSelect.GetDataRow(j);
-                MealNoSelectDT.Rows.Add(dr);
+                restRows.Add(dr.ItemArray);
+            }
+            MealNoSelectDT.Rows.Clear();
+            foreach (object[] values in restRows)
+            {
+                MealNoSelectDT.Rows.Add(values);
             }
             grdMeal_NoSelect.DataSource = MealNoSelectDT;
             if (txtComPym.Text.Trim() != "")

@@ -328,6 +328,28 @@ namespace CheckUpManager5.Tests.AreaB
         }
 
         /// <summary>
+        /// A combo of the others moved to the chosen ones with the menu: only it leaves the list of
+        /// the others.
+        /// </summary>
+        [Fact]
+        public void AComboMovedToTheChosenOnesLeavesOnlyItselfOffTheOthers()
+        {
+            using (new MessageBoxes())
+            {
+                ClientAccess form = Open(ClientAccess.QueryAcs.register, ClientAccess.BookOrReg.reg);
+                FillClient(form, "卫移项", "13900000006");
+                DevExpress.XtraGrid.Views.Grid.GridView others = Get<DevExpress.XtraGrid.Views.Grid.GridView>(form, "grvMeal_NoSelect");
+                int count = others.DataRowCount;
+                others.FocusedRowHandle = 0;
+                others.SelectRow(0);
+                Call(form, "popup_To_Yes_Select_Click");
+                Assert.True(count > 1);
+                Assert.Equal(count - 1, others.DataRowCount);
+                form.Close();
+            }
+        }
+
+        /// <summary>
         /// The registration screen with the ID-card reader of that kind (Config/sfz/uselogo) and the
         /// card on it, read with a click in the ID-card box; the settings are restored after. The
         /// program runs in its own folder, where the readers leave the card's files.
