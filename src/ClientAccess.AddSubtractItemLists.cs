@@ -602,9 +602,9 @@ namespace CheckUpManager5
             for (int i = 0; i < dtm.Rows.Count; i++)
             {
                 string tempHuChiCom = dtm.Rows[i][0].ToString().Trim();
-                // This is a substring test on the joined text, so id "2" also matches inside
-                // "12,"; a conflict may be reported that does not exist.
-                if (selectComids.Contains(tempHuChiCom))
+                // Each id is matched with its surrounding commas, so id "2" does not match inside
+                // "12,".
+                if (("," + selectComids).Contains("," + tempHuChiCom + ","))
                 {
                     isHuChiFlag = true;
                     break;
