@@ -144,13 +144,12 @@ namespace CheckUpManager5
                 interface_check_up_info.Kh_client_info = kh_client_infoBE;
 
                 // A non-empty reply means the base-info interface failed. The code and cId are
-                // cleared so the next save takes the new-account branch again.
+                // kept so the next save updates the opened account instead of opening another.
                 string str2 = interface_check_up_info.OutputPersonBaseInfo();
 
                 if (!str2.Trim().Equals(""))
                 {
-                    this.txtUserCode.Text = "";
-                    SelectRow["cId"] = "";
+                    this.txtUserCode.Text = strCCode1;
 
                     XtraMessageBox.Show("客户基本信息接口未送达，请重试，或与管理员联系！" + str2, "提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                     result = false;
