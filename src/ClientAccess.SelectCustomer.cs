@@ -203,8 +203,7 @@ namespace CheckUpManager5
                     {
                         // The state re-read here is the focused row's, not the state-22 row's. If
                         // the user clicked a different booking of the same client, the else branch
-                        // reloads everything from the focused row but keeps the barcode from the
-                        // state-22 row.
+                        // reloads everything from the focused row and passes no barcode.
                         state = GridClass.DeGetRowCellValue(grvQuery, -1, "CHECK_STATE_ID").Trim();
                         barcode = GridClass.DeGetRowCellValue(grvQuery, StaticTool.ToInt(index), "预约单号").Trim();
                         regId = GridClass.DeGetRowCellValue(grvQuery, StaticTool.ToInt(index), "REG_ID").Trim();
@@ -231,7 +230,7 @@ namespace CheckUpManager5
                             yewu_name = dtSelected.Rows[0]["业务员"].ToString().Trim();
                             cc = dtSelected.Rows[0]["套餐价格"].ToString().Trim();
                             mealName = GridClass.DeGetRowCellValue(grvQuery, -1, "套餐").Trim();
-                            SetBookingInformation(mealName, regId_trace, tradeName, yewu, yewu_name, barcode, regId);
+                            SetBookingInformation(mealName, regId_trace, tradeName, yewu, yewu_name, "", regId);
                         }
                     }
                     else
@@ -315,6 +314,7 @@ namespace CheckUpManager5
                     if (state == "22")
                     {
                         SetBookingInformation(mealName, regId_trace, tradeName, yewu, yewu_name, barcode, regId); //带出预约项目
+                        M_bookDT.Rows.Clear();
 
                         for (int i = 0; i < grvMeal_Select.DataRowCount; i++)
                         {

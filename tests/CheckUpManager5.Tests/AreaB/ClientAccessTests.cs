@@ -328,6 +328,43 @@ namespace CheckUpManager5.Tests.AreaB
         }
 
         /// <summary>
+        /// Two clients booked today (入职体检套餐, and a meal of 一般检查 and 血常规), opened one after
+        /// the other from today's bookings on the registration screen: the second's registration
+        /// records his own booked combos only.
+        /// </summary>
+        [Fact]
+        public void ABookingOpenedAfterAnotherIsRegisteredWithItsOwnCombosOnly()
+        {
+            int n = q.GetInt("select seq_kh_client.nextval from dual");
+            DiscountedMeal("两项约登套餐" + n);
+            int[] regIds = new int[2];
+            using (new MessageBoxes(DialogResult.Yes).On<ClientAccess_ArrangeCheckStation>(ArrangeToday))
+            {
+                for (int i = 0; i < 2; i++)
+                {
+                    ClientAccess booking = Open(ClientAccess.QueryAcs.booking, ClientAccess.BookOrReg.booking);
+                    FillClient(booking, (i == 0 ? "甲先约" : "乙后约") + n, "13" + i + n.ToString("D8"), i == 0 ? "入职体检套餐" : "两项约登套餐" + n);
+                    Call(booking, "btnMealRegister_Save_Click");
+                    regIds[i] = Convert.ToInt32(ClientAccess.SelectRow["RegId"]);
+                    booking.Close();
+                }
+                ClientAccess form = Open(ClientAccess.QueryAcs.register, ClientAccess.BookOrReg.reg);
+                form.Text = "客户登记";
+                Get<DevExpress.XtraEditors.SimpleButton>(form, "btnQuery_BorR").Text = "今日预约";
+                Call(form, "btnQuery_BorR_Click");
+                DevExpress.XtraGrid.Views.Grid.GridView today = Get<DevExpress.XtraGrid.Views.Grid.GridView>(form, "grvQuery");
+                foreach (int regId in regIds)
+                {
+                    today.FocusedRowHandle = AreaC.ClientAccessAgainTests.RowOf(today, "REG_ID", regId.ToString());
+                    Call(form, "grvQuery_DoubleClick");
+                }
+                Call(form, "btnMealRegister_Save_Click");
+                Assert.Equal("1,3,", q.GetScalar("select sub_com_ids from booking_addandremoveitem where reg_id = ?", regIds[1]));
+                form.Close();
+            }
+        }
+
+        /// <summary>
         /// A combo of the others moved to the chosen ones with the menu: only it leaves the list of
         /// the others.
         /// </summary>
