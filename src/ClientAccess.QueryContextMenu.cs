@@ -493,10 +493,14 @@ namespace CheckUpManager5
                     // deleted person, since the row itself is removed afterwards.
                     string content = string.Format("删除人员  档案号：{0}  体检号：{1}  姓名：{2}  性别：{3}  单位：{4}"
                       , cid, barcode, _operatorname, _sex, _group);
-                    // errmsg is overwritten on each call. After the loop it holds only the result
-                    // of the last delReg, so an error from an earlier row can be lost if the last
-                    // row succeeds.
-                    bf.delReg(regId, out errmsg, jb_worker.Worker_id, content);
+                    // Each row's error is added to errmsg, so after the loop it holds the errors
+                    // of every failed delReg.
+                    string rowErr;
+                    bf.delReg(regId, out rowErr, jb_worker.Worker_id, content);
+                    if (!string.IsNullOrEmpty(rowErr))
+                    {
+                        errmsg += barcode + " " + rowErr + "\r\n";
+                    }
                 }
             }
 
