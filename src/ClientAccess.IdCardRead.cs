@@ -277,6 +277,7 @@ namespace CheckUpManager5
                         strFileName = Application.StartupPath + "\\photo\\" + Guid.NewGuid().ToString() + ".bmp";
                         System.IO.File.Copy(Application.StartupPath + "\\ZP.bmp", strFileName, true);
                         fi.Delete();
+                        strFileName = string.Empty;
                     }
                     int iRet = 0;
                     iRet = ICR100M.Authenticate();
@@ -326,7 +327,7 @@ namespace CheckUpManager5
                         }
                         this.lookUp_NationType.EditValue = this.lookUp_NationType.Properties.GetKeyValueByDisplayText(Nation);
                         this.lookUp_NationType.Properties.ImmediatePopup = true;
-                        // When no earlier photo was found, the freshly written ZP.bmp is copied
+                        // The freshly written ZP.bmp is copied
                         // under a GUID name and the source is deleted. Each read therefore ends
                         // with its own file in the photo folder.
                         if (String.IsNullOrEmpty(strFileName))
@@ -376,6 +377,7 @@ namespace CheckUpManager5
                         strFileName = Application.StartupPath + "\\photo\\" + Guid.NewGuid().ToString() + ".bmp";
                         System.IO.File.Copy(Application.StartupPath + "\\ZP.bmp", strFileName, true);
                         fi.Delete();
+                        strFileName = string.Empty;
                     }
                     fi = new System.IO.FileInfo("zp.wlt");
                     if (fi.Exists)
@@ -387,13 +389,12 @@ namespace CheckUpManager5
                     int strName, i;
                     port = 0;
                     bolAuthent = false;
-                    // Both port ranges, 1001–1016 and then 1–16, are scanned with no early exit.
-                    // port ends as the last port on which authentication succeeded, and bolAuthent
-                    // reflects the outcome on the last port that opened.
+                    // Port ranges 1001–1016 and then 1–16 are scanned up to the first port on
+                    // which authentication succeeds; port and bolAuthent keep that outcome.
                     if (port == 0)
                     {
                         strName = 1001;
-                        for (i = (int)strName; i < 1017; i++)
+                        for (i = (int)strName; i < 1017 && !bolAuthent; i++)
                         {
                             if (GTICR100.InitComm(i) == 1)
                             {
@@ -412,7 +413,7 @@ namespace CheckUpManager5
                             GTICR100.CloseComm();
                         }
                         strName = 1;
-                        for (i = (int)strName; i < 17; i++)
+                        for (i = (int)strName; i < 17 && !bolAuthent; i++)
                         {
                             if (GTICR100.InitComm(i) == 1)
                             {
@@ -459,8 +460,8 @@ namespace CheckUpManager5
                             }
                             this.lookUp_NationType.EditValue = lookUp_NationType.Properties.GetKeyValueByDisplayText(Folk);
                             this.lookUp_NationType.Properties.ImmediatePopup = true;
-                            // Same photo handling as the ICR100M branch: an earlier photo copy is
-                            // reused, otherwise the new ZP.bmp is copied under a GUID name.
+                            // Same photo handling as the ICR100M branch: the new ZP.bmp is
+                            // copied under a GUID name.
                             if (String.IsNullOrEmpty(strFileName))
                             {
                                 strFileName = Application.StartupPath + "\\photo\\" + Guid.NewGuid().ToString() + ".bmp";
@@ -673,6 +674,7 @@ namespace CheckUpManager5
                     {
                         MessageBox.Show("打开端口错误");
                     }
+                    DKA16.Syn_ClosePort(port);
                 }
                 #endregion
             }
