@@ -109,6 +109,7 @@ namespace CheckUpManager5
                         filePath = Application.StartupPath + "\\photo\\" + Guid.NewGuid().ToString() + ".bmp";
                         File.Copy(Application.StartupPath + @"\ZP.bmp", filePath, true);
                         f.Delete();
+                        filePath = string.Empty;
                     }
                     int iretr = 0;
                     // Every failure path calls CloseComm before returning, so the port is released
@@ -165,8 +166,8 @@ namespace CheckUpManager5
                             }
                             this.lookUp_NationType.EditValue = lookUp_NationType.Properties.GetKeyValueByDisplayText(sNation);
                             this.lookUp_NationType.Properties.ImmediatePopup = true;
-                            // filePath is empty here only when no zp.bmp existed before the read,
-                            // so the photo just written by this read is copied out instead.
+                            // filePath is empty here, so the photo just written by this read is
+                            // copied out.
                             // Image.FromFile keeps that copy locked while it is displayed, which
                             // is why each read uses a fresh GUID name.
                             if (string.IsNullOrEmpty(filePath))
@@ -216,6 +217,7 @@ namespace CheckUpManager5
                         filePath = Application.StartupPath + "\\photo\\" + Guid.NewGuid().ToString() + ".bmp";
                         File.Copy(Application.StartupPath + @"\ZP.bmp", filePath, true);
                         f.Delete();
+                        filePath = string.Empty;
                     }
                     f = new FileInfo("zp.wlt");
                     if (f.Exists)
@@ -227,8 +229,8 @@ namespace CheckUpManager5
 
                     // port is reset to 0, so the scan below always runs. The reader is tried on
                     // ports 1001 to 1016, then on COM1 to COM16, and the data is read on the first
-                    // port that authenticates. There is no break, so the scan keeps going, and a
-                    // later port that opens but fails to authenticate sets bolAuthent back to
+                    // port that authenticates. The scan stops there, so no later port can set
+                    // bolAuthent back to
                     // false.
                     int iPort = 0;
                     port = 0;
@@ -236,7 +238,7 @@ namespace CheckUpManager5
                     if (port <= 0)
                     {
                         iPort = 1001;
-                        for (; iPort < 1017; iPort++)
+                        for (; iPort < 1017 && !bolAuthent; iPort++)
                         {
                             if (GTICR100.InitComm(iPort) == 1)
                             {
@@ -256,7 +258,7 @@ namespace CheckUpManager5
                         }
                         //从COM1-16查寻广联达二代证连接端口//
                         iPort = 1;
-                        for (; iPort < 17; iPort++)
+                        for (; iPort < 17 && !bolAuthent; iPort++)
                         {
                             if (GTICR100.InitComm(iPort) == 1)
                             {
@@ -511,6 +513,7 @@ namespace CheckUpManager5
                     {
                         MessageBox.Show("打开端口错误");
                     }
+                    DKA16.Syn_ClosePort(port);
                 }
             }
         }
