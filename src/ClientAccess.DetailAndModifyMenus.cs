@@ -718,7 +718,7 @@ namespace CheckUpManager5
             }
             int[] ids = this.grvAddList.GetSelectedRows();
             FrmModifyMoney frm = null;
-            string priceName = "";
+            string priceName = rdoAddSelectPrice.SelectedIndex == 0 ? "COM_PRICE" : "PAY_PRICE";
             // With exactly one row selected, the dialog opens prefilled with that row's current
             // price. Otherwise it opens empty.
             if (ids.Length == 1)
@@ -764,7 +764,7 @@ namespace CheckUpManager5
             }
             int[] ids = this.grvSubtractList.GetSelectedRows();
             FrmModifyMoney frm = null;
-            string priceName = "";
+            string priceName = rdoAddSelectPrice.SelectedIndex == 0 ? "COM_PRICE" : "PAY_PRICE";
             if (ids.Length == 1)
             {
                 if (rdoAddSelectPrice.SelectedIndex == 0)
