@@ -457,6 +457,20 @@ namespace CheckUpManager5
                     Ins_tt_addandremoveitemBF ins_tt_addandremoveitemBF = new Ins_tt_addandremoveitemBF();
                     Tt_groupsQueryBF tt_groupsBF = new Tt_groupsQueryBF();
 
+                    string mealname = "";
+                    try
+                    {
+                        mealname = tt_groupsBF.GetTT_GroupBatch_MealNameByRegID(regid);
+                    }
+                    catch
+                    {
+                        // A failed batch-package lookup is taken to mean the batch was chosen
+                        // wrongly, and the save stops here before any group fee records are
+                        // inserted.
+                        MessageBox.Show("此客户的批次信息没有选择正确！请重新选择！");
+                        return;
+                    }
+
                     //团体统计加项
                     int addId = 0;
                     //团体统计减项
@@ -504,19 +518,6 @@ namespace CheckUpManager5
                     else
                     {
                         discount_price = StaticTool.ToDecimal(txtRegPrice.Text) + StaticTool.ToDecimal(txtMoney_AddStract_Sj.Text);
-                    }
-                    string mealname = "";
-                    try
-                    {
-                        mealname = tt_groupsBF.GetTT_GroupBatch_MealNameByRegID(reg_id);
-                    }
-                    catch
-                    {
-                        // A failed batch-package lookup is taken to mean the batch was chosen
-                        // wrongly, and the save stops here. The group fee records above have
-                        // already been inserted by this point.
-                        MessageBox.Show("此客户的批次信息没有选择正确！请重新选择！");
-                        return;
                     }
 
                     // When the net discounted amount is zero, the add and remove amounts are both
