@@ -268,6 +268,7 @@ namespace CheckUpManager5
                             if (!(this.meal_id_pay > 0))
                             {
                                 MessageBox.Show("套餐未选中，请重新选择！");
+                                txtBarCode.Text = "";
                                 return;
                             }
                             SelectRow["RegId"] =
