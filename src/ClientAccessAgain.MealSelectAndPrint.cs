@@ -535,6 +535,8 @@ namespace CheckUpManager5
             {
                 IsClickedDirection = false;
                 XtraMessageBox.Show("请检查打印机 |" + ex.Message);
+                rptReport.Dispose();
+                return;
                                               
             }
             // In both branches the finally block clears the flag and disposes of the report. The
