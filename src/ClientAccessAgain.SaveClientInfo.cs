@@ -209,8 +209,8 @@ namespace CheckUpManager5
                 //对接登记体检信息
                 qianTaiBF.OutPutToHospital(kh_clientBE, kh_client_infoBE, sys_CCode, ref sysStrResult, jb_worker.Worker_id, sysMobile,
                    Convert.ToInt32(txtUserCode.Tag));
-                // Both a non-positive id and a non-empty error text count as failure; the form is
-                // cleared so the next save again goes down the new-client path.
+                // Both a non-positive id and a non-empty error text count as failure. An opened
+                // account keeps its id, so the next save updates it instead of opening another.
                 if (txtUserCode.Tag != null)
                 {
                     if (StaticTool.ToInt(txtUserCode.Tag) <= 0)
@@ -225,8 +225,7 @@ namespace CheckUpManager5
                 }
                 if (!sysStrResult.Equals(""))
                 {
-                    txtUserCode.Tag = null;
-                    txtUserCode.Text = "";
+                    txtUserCode.Text = sys_CCode;
                     DevExpress.XtraEditors.XtraMessageBox.Show(sysStrResult, "用户创建失败");
                     return false;
                 }
@@ -446,8 +445,8 @@ namespace CheckUpManager5
                     //接口
                     SetDefaualtNum(cid);
                     GivenCodeBF ccodeUpDataInfoBF = new GivenCodeBF();
-                    // Kh_mobile is filled from the barcode field, not from the mobile field.
-                    interface_check_up_info.Kh_mobile = txtBarCode.Text.Trim();
+                    // Kh_mobile is filled from the mobile field.
+                    interface_check_up_info.Kh_mobile = btnMobile.Text.Trim();
                     string UpDataInfoResult = ccodeUpDataInfoBF.EditCcodeInfoByOnly(ref sysStrResult,
                          interface_check_up_info);
                     // An empty result string is taken as failure, and the text in sysStrResult is
@@ -660,9 +659,8 @@ namespace CheckUpManager5
                 kh_client_contactBF = new Kh_client_contactBF();
             }
             DataTable dt = kh_client_contactBF.GetDateForIsDefault(cId);
-            // With no default contacts, all three fields and their Tags are cleared; the loop
-            // below then does nothing.
-            if (dt.Rows.Count == 0)
+            // Before loading, all three fields and their Tags are cleared, so a type this client
+            // lacks inserts on a later save instead of updating a stale id.
             {
                 btnMobile.Tag = null;
                 btnMobile.Text = "";
