@@ -631,23 +631,22 @@ namespace CheckUpManager5
                         txtBirthday.Text = _row["生日"].ToString().Trim();
                         txtCardId_All.Text = _row["身份证"].ToString().Trim();
 
-                        // In the picker branch the ID card is compared with Rows[0] of the whole
-                        // result, not with the picked row. The screen value has also already been
-                        // set from the picked row just above.
-                        if (dataTable.Rows[0]["身份证"].ToString().Trim() != string.Empty)
+                        // In the picker branch the ID card is compared with the picked row. The
+                        // screen value has also already been set from the picked row just above.
+                        if (_row["身份证"].ToString().Trim() != string.Empty)
                         {
-                            if (txtCardId_All.Text.Trim() != string.Empty && txtCardId_All.Text.Trim() != dataTable.Rows[0]["身份证"].ToString().Trim())
+                            if (txtCardId_All.Text.Trim() != string.Empty && txtCardId_All.Text.Trim() != _row["身份证"].ToString().Trim())
                             {
                                 DialogResult dialogResult = MessageBox.Show("此人系统中的身份证号与当前界面上的身份证号不相符，是否修改界面上的身份证号？", "提示",
                                     MessageBoxButtons.YesNo, MessageBoxIcon.Question);
                                 if (dialogResult == System.Windows.Forms.DialogResult.Yes)
                                 {
-                                    txtCardId_All.Text = dataTable.Rows[0]["身份证"].ToString().Trim();
+                                    txtCardId_All.Text = _row["身份证"].ToString().Trim();
                                 }
                             }
                             else
                             {
-                                txtCardId_All.Text = dataTable.Rows[0]["身份证"].ToString().Trim();
+                                txtCardId_All.Text = _row["身份证"].ToString().Trim();
                             }
                         }
 

@@ -255,6 +255,30 @@ namespace CheckUpManager5.Tests.AreaC
             }
         }
 
+        /// <summary>A client of that name, mobile and ID card (null: none); his cid (his archive number is "PK" and the cid).</summary>
+        static int Namesake(string name, string mobile, string card)
+        {
+            int cid = q.GetInt("select seq_kh_client.nextval from dual");
+            q.execSql("insert into kh_client (cid, ccode, name, sex_id, birthday, mobile_code, client_class_id, create_by, create_time) values (?, ?, ?, 1, ?, ?, 1, 1, sysdate)",
+                cid, "PK" + cid, name, new DateTime(1980, 1, 1), mobile);
+            q.execSql("insert into kh_client_info (cid, identity_card, group_id) values (?, ?, 7303)", cid, card);
+            return cid;
+        }
+
+        [Fact]
+        public void AClientPickedAmongNamesakesShowsHisOwnIdCard()
+        {
+            int older = Namesake("郑同名", "13911110011", null);
+            Namesake("郑同名", "13911110011", "220102198001010011");
+            ClientAccessAgain form = Open();
+            Get<TextEdit>(form, "txtUserName_All").Text = "郑同名";
+            Get<ButtonEdit>(form, "btnMobile").Text = "13911110011";
+            AreaL.MaterialsTests.Pick("PK" + older, () => Call(form, "btnMobile_Leave", form, EventArgs.Empty));
+            Assert.Equal("PK" + older, Get<TextEdit>(form, "txtUserCode").Text);
+            Assert.Equal("", Get<TextEdit>(form, "txtCardId_All").Text);
+            form.Close();
+        }
+
         /// <summary>The meal's combos (or only the first) put on the registration under meal 1.</summary>
         static void Meal(int regId, bool all)
         {
