@@ -167,10 +167,9 @@ namespace CheckUpManager5
             for (int ct = 0; ct < huchi_group.Rows.Count; ct++)
             {
                 string _maincomid = huchi_group.Rows[ct][0].ToString().Trim();
-                // This is a substring test on the joined id list, not an exact id match. Id "5"
-                // also matches when "15" or "25" is already chosen, so it can report an exclusion
-                // that isn't real.
-                if (t_com_id.Contains(_maincomid))
+                // Each id is matched whole on the joined id list, with a comma on both sides, so
+                // id "5" does not match when "15" or "25" is chosen.
+                if (("," + t_com_id).Contains("," + _maincomid + ","))
                 {
                     _isTrue = true;
                     break;
