@@ -690,8 +690,9 @@ namespace CheckUpManager5
             Tc_meal_comBF mealDrugBf = new Tc_meal_comBF();
             DataTable dt = mealDrugBf.GetMealAndComInfo(mealId);
             decimal decComResult = 0;//单一项目
-            // Rows[0] is read without a count check, so a meal id with no rows throws here.
-            mealPrice = StaticTool.ToDouble(dt.Rows[0]["MEAL_PRICE"]);
+            // The meal price is read only when the meal has rows.
+            if (dt.Rows.Count != 0)
+                mealPrice = StaticTool.ToDouble(dt.Rows[0]["MEAL_PRICE"]);
 
             //1、计算单一项目
             DataTable dtMealCom = (DataTable)grdMeal_Select.DataSource;
