@@ -606,7 +606,9 @@ namespace CheckUpManager5
                 if (photoPath != string.Empty)
                 {
                     FileStream fs = new FileStream(photoPath, FileMode.Open, FileAccess.Read);
-                    picHeader.Image = Image.FromStream(fs);
+                    Image img = Image.FromStream(fs);
+                    picHeader.Image = new Bitmap(img);
+                    img.Dispose();
                     fs.Close();
                     fs.Dispose();
                 }
