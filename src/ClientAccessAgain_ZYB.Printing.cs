@@ -241,6 +241,8 @@ namespace CheckUpManager5
             catch (Exception ex)
             {
                 XtraMessageBox.Show("请检查打印机 |" + ex.Message);
+                report.Dispose();
+                return;
             }
             finally
             {
