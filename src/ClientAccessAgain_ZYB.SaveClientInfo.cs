@@ -223,12 +223,11 @@ namespace CheckUpManager5
                         return false;
                     }
                 }
-                // An error message also counts as failure even when a positive Tag came back, so
-                // Tag and code are cleared and the next save tries to open the account again.
+                // An error message also counts as failure even when a positive Tag came back; the
+                // opened account keeps its id, so the next save updates it instead of opening another.
                 if (!errMsg.Equals(""))
                 {
-                    txtUserCode.Tag = null;
-                    txtUserCode.Text = "";
+                    txtUserCode.Text = ccode;
                     DevExpress.XtraEditors.XtraMessageBox.Show(errMsg, "用户创建失败");
                     return false;
                 }
@@ -241,11 +240,10 @@ namespace CheckUpManager5
                 interface_check_up_info.Kh_client_info = kh_client_infoBE;
                 string interface_message = interface_check_up_info.OutputPersonBaseInfo();
                 // Any non-empty text from OutputPersonBaseInfo counts as a failed push; Tag is
-                // cleared, so the next save goes through the new-client branch again.
+                // kept, so the next save updates the opened account instead of opening another.
                 if (!interface_message.Trim().Equals(""))
                 {
-                    txtUserCode.Text = "";
-                    txtUserCode.Tag = null;
+                    txtUserCode.Text = ccode;
                     DevExpress.XtraEditors.XtraMessageBox.Show("客户基本信息接口未送达，请重试，或与管理员联系！" + interface_message, "提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                     return false;
                 }
@@ -455,9 +453,9 @@ namespace CheckUpManager5
                         }
                         else
                         {
-                            // The place argument comes from the mobile box's Tag, unlike the phone
+                            // The place argument comes from the email box's own Tag, like the phone
                             // and mobile calls, which pass their own Tag.
-                            IsPassSave = InsertOrUpdate_JoinType(cId, 3, txtEmail.Text, false, StaticTool.ToInt(txtEmail.Tag), StaticTool.ToInt(btnMobile.Tag));
+                            IsPassSave = InsertOrUpdate_JoinType(cId, 3, txtEmail.Text, false, StaticTool.ToInt(txtEmail.Tag), StaticTool.ToInt(txtEmail.Tag));
                         }
                     }
                     else
@@ -473,8 +471,8 @@ namespace CheckUpManager5
 
                     #region 保存修改基本信息后发送到接口平台上面去--修改客户基本信息接口
                     GivenCodeBF givencodebf = new GivenCodeBF();
-                    // Kh_mobile is filled from the barcode box, not from the mobile box.
-                    interface_check_up_info.Kh_mobile = txtBarCode.Text.Trim();
+                    // Kh_mobile is filled from the mobile box.
+                    interface_check_up_info.Kh_mobile = btnMobile.Text.Trim();
                     string interface_message = givencodebf.EditCcodeInfoByOnly(ref errMsg, interface_check_up_info);
                     // An empty return value from EditCcodeInfoByOnly is treated as the failure
                     // case, and errMsg is shown.
@@ -680,9 +678,9 @@ namespace CheckUpManager5
             {
                 kh_client_contactBF = new Kh_client_contactBF();
             }
-            // When no default rows come back, all three contact boxes and their Tags are cleared.
+            // Before loading, all three contact boxes and their Tags are cleared, so a type this
+            // client lacks inserts on a later save instead of updating a stale id.
             DataTable dt = kh_client_contactBF.GetDateForIsDefault(cId);
-            if (dt.Rows.Count == 0)
             {
                 btnMobile.Tag = null;
                 btnMobile.Text = "";

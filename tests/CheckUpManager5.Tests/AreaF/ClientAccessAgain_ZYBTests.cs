@@ -237,11 +237,8 @@ namespace CheckUpManager5.Tests.AreaF
                 regId = Register(desk, "吴维护", "13922220003");
                 desk.Close();
             }
-            int cid = data.Q.GetInt("select cid from tj_regist where reg_id = ?", regId);
-            ClientAccessAgain_ZYB form = new ClientAccessAgain_ZYB(Worker());
-            form.HideControlForUpdateBaseInfo();
-            form.Init_BaseInfoByCId("职业病客户信息维护", new Kh_client_zybBF().GetDataByRegId(regId), cid, Worker().Worker_id);
-            form.Show();
+            int cid;
+            ClientAccessAgain_ZYB form = Maintenance(regId, out cid);
             Assert.Equal("W-1", Get<TextEdit>(form, "txtWorkerCode").Text);
             Get<TextEdit>(form, "txtWorkYears").Text = "4";
             Get<LookUpEdit>(form, "lookUp_WorkerType").EditValue = painter;
@@ -260,6 +257,41 @@ namespace CheckUpManager5.Tests.AreaF
             Assert.Equal(painter.ToString(), zyb.Rows[0]["workertype"]);
             Assert.Equal(benzene.ToString(), zyb.Rows[0]["harmfulfactors"]);
             Assert.True(form.IsDisposed);
+        }
+
+        /// <summary>The client maintenance form of a registration, opened as today's list opens it.</summary>
+        ClientAccessAgain_ZYB Maintenance(int regId, out int cid)
+        {
+            cid = data.Q.GetInt("select cid from tj_regist where reg_id = ?", regId);
+            ClientAccessAgain_ZYB form = new ClientAccessAgain_ZYB(Worker());
+            form.HideControlForUpdateBaseInfo();
+            form.Init_BaseInfoByCId("职业病客户信息维护", new Kh_client_zybBF().GetDataByRegId(regId), cid, Worker().Worker_id);
+            form.Show();
+            return form;
+        }
+
+        [Fact]
+        public void AChangedClientsEmailKeepsItsOwnPlace()
+        {
+            int regId;
+            using (new MessageBoxes(DialogResult.Yes).On<ClientAccess_SelectMeal>(PickMeal))
+            {
+                ClientAccessAgain_ZYB desk = Open();
+                Get<ButtonEdit>(desk, "txtEmail").Text = "he@example.cn";
+                regId = Register(desk, "何邮箱", "13922220008");
+                desk.Close();
+            }
+            int cid;
+            ClientAccessAgain_ZYB form = Maintenance(regId, out cid);
+            using (MessageBoxes boxes = new MessageBoxes(DialogResult.Yes))
+            {
+                WindowsUIButtonPanel panel = Get<WindowsUIButtonPanel>(form, "winUIBtnPan_SaveExtendInfo");
+                Call(form, "winUIBtnPan_SaveExtendInfo_ButtonClick", panel, new ButtonEventArgs(panel.Buttons["保存基本信息"]));
+                Assert.Contains("客户信息保存成功", boxes.All);
+            }
+            int email = data.Q.GetInt("select max(client_contact_id) from kh_client_contact where cid = ? and contact_type_id = 3", cid);
+            Assert.True(email > 0);
+            Assert.Equal(email, data.Q.GetInt("select place from kh_client_contact where client_contact_id = ?", email));
         }
 
         [Fact]
