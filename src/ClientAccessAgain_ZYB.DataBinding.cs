@@ -51,6 +51,7 @@ namespace CheckUpManager5
             txtUserCode.Text = dr["CCODE"].ToString().Trim();
             txtUserName_All.Text = dr["姓名"].ToString().Trim();
             //图片数据展示
+            picHeader.Image = null;
             if (dr["PHOTO"].ToString() != string.Empty)
             {
                 picHeader.Image = null;
@@ -249,6 +250,7 @@ namespace CheckUpManager5
             txtUserCode.Text = dr["CCODE"].ToString().Trim();
             txtUserName_All.Text = dr["姓名"].ToString().Trim();
             //图片数据展示
+            picHeader.Image = null;
             if (dr["PHOTO"].ToString() != string.Empty)
             {
                 picHeader.Image = null;
