@@ -111,9 +111,11 @@ namespace CheckUpManager5
             int meal_id = CommonAccess.StaticTool.ToInt(this.btnSelectMeal.Tag);
             DataTable mealDT = new Tc_meal_comBF().GetMealAndComInfo(meal_id);
             decimal defMPrice_sum = 0;
-            // There is no empty-row check here, unlike ReLoadAndCacelPrice, so mealDT must contain
-            // at least one row or this line throws.
-            mealPrice = CommonAccess.StaticTool.ToDouble(mealDT.Rows[0]["MEAL_PRICE"]);
+            // As in ReLoadAndCacelPrice, the meal price is read only when mealDT has rows.
+            if (mealDT.Rows.Count != 0)
+            {
+                mealPrice = CommonAccess.StaticTool.ToDouble(mealDT.Rows[0]["MEAL_PRICE"]);
+            }
 
             DataTable mealMeadTable = (DataTable)grdMeal_Select.DataSource;
             for (int i = 0; i < mealMeadTable.Rows.Count; i++)
