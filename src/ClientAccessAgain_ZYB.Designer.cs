@@ -256,7 +256,7 @@ namespace CheckUpManager5
             for (int i = 0; i < comHuChiTbl.Rows.Count; i++)
             {
                 string comIds = comHuChiTbl.Rows[i][0].ToString().Trim();
-                if (myComStr.Contains(comIds))
+                if (("," + myComStr).Contains("," + comIds + ","))
                 {
                     result = true;
                     break;
