@@ -18,12 +18,12 @@ namespace CheckUpManager5
         {
 
 
-            // IsClickedDirection blocks re-entry from repeated clicks. Every early return below
-            // must clear it, or guide printing stays locked until the form is reopened.
+            // IsClickedDirection blocks re-entry from repeated clicks. Every early return after the
+            // barcode check must clear it, or guide printing stays locked until the form is reopened.
             if (IsClickedDirection) return;
             IsClickedDirection = true;
-            // This return leaves IsClickedDirection set to true, so later guide printing stays
-            // blocked.
+            // This return leaves IsClickedDirection set to true on purpose: the running barcode
+            // job's finally block sees it and then prints the guide (AutoPrintDirection).
             if (IsClickedBarCode)
             {
                 return;
@@ -96,6 +96,8 @@ namespace CheckUpManager5
             {
                 IsClickedDirection = false;
                 DevExpress.XtraEditors.XtraMessageBox.Show("请检查打印机 |" + ex.Message);
+                reDirection.Dispose();
+                return;
             }
             if (strOption == "预览")
             {
