@@ -621,6 +621,8 @@ namespace CheckUpManager5
                 System.Windows.Forms.CheckState state = GetCheckState(e.Node.Tag);
                 if (state == System.Windows.Forms.CheckState.Unchecked)
                 {//减项
+                    // Group nodes carry no price and are never removed as items.
+                    if (e.Node.HasChildren) return;
                     if (isLoaded)
                     {
                         txtMoney_Item.Text = Convert.ToString((StaticTool.ToDecimal(txtMoney_Item.Text) - ReallyPrice));
