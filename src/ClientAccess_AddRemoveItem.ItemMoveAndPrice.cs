@@ -254,8 +254,9 @@ namespace CheckUpManager5
 			else
 			{
 				// For clients who are not booked, the text box holds only the discounted
-				// difference, so MealMoeny is added back to get the full discounted value.
-				MealDiscountPrice = decimal.Round(decimal.Add(MealMoeny, StaticTool.ToDecimal(txtMoney_AddStract_Sj.Text)), 2);
+				// difference, shown as a positive refund amount, so MealMoeny is combined with the
+				// signed discounted difference to get the full discounted value.
+				MealDiscountPrice = decimal.Round(decimal.Add(MealMoeny, decimal.Subtract(AddDisCountPrice, SubDisCountPrice)), 2);
 			}
 			// The OK button is enabled only after a calculation. Every move between grids disables
 			// it again, so a stale amount cannot be confirmed.
