@@ -659,7 +659,7 @@ namespace CheckUpManager5
                     // Each current blood barcode group is matched by bar_gr_id against the copies
                     // saved under TNo. A matching group has its old record restored; a new group
                     // gets a fresh record. Errors are collected as text.
-                    if (comList_Remove.Count > 0)
+                    if (comList_Remove.Count > 0 && strOption == "登记")
                     {
 
                         DataTable dtcxbarCodes = new RegBF().GetNewCx_reg_bar_group_ByRegId(Reg_Id);
