@@ -678,9 +678,9 @@ namespace CheckUpManager5
             int[] selectedDataSource = grvAddList.GetSelectedRows();
             string strItemMoney;
             FrmModifyMoney itemMoney = null;
-            string field = "";
-            // field is set only when exactly one row is selected. With several rows selected it
-            // stays empty, so the value is written to a column with an empty name.
+            string field = rdoAddSelectPrice.SelectedIndex == 0 ? "COM_PRICE" : "PAY_PRICE";
+            // field is set from the radio choice before the dialog opens, so the value is written
+            // to the same column for every selected row.
             if (selectedDataSource.Length == 1)
             {
                 // The radio choice decides whether the list price (COM_PRICE) or the paid price
@@ -795,7 +795,7 @@ namespace CheckUpManager5
             int[] selectedDataSource = grvSubtractList.GetSelectedRows();
             string strItemMoney;
             FrmModifyMoney itemMoney = null;
-            string field = "";
+            string field = rdoAddSelectPrice.SelectedIndex == 0 ? "COM_PRICE" : "PAY_PRICE";
             if (selectedDataSource.Length == 1)
             {
                 if (rdoAddSelectPrice.SelectedIndex == 0)
