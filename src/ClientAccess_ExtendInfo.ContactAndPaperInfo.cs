@@ -452,9 +452,8 @@ namespace CheckUpManager5
             kh_client_certificateBE.Cid = id;
             kh_client_certificateBE.Client_certificate_type_id = CommonAccess.StaticTool.ToInt(this.lookUp_PaperType.EditValue);
             kh_client_certificateBE.Certificate_code = this.txtPaperNumber.Text.Trim();
-            // Certificates are always saved with use state 1; the use-state lookup is required by
-            // the check but its value is not stored.
-            kh_client_certificateBE.Use_state_id = 1;            
+            // Certificates are saved with the use state chosen in the required use-state lookup.
+            kh_client_certificateBE.Use_state_id = CommonAccess.StaticTool.ToInt(this.lookUp_UseState_Paper.EditValue);            
             kh_client_certificateBE.Memo = this.txtMemo_Paper.Text.Trim();
             string ErrorString = "";
             if (paperAcs == PaperAccess.Add)
