@@ -12,6 +12,7 @@ namespace CheckUpManager5
 {
 	public partial class ClientAccess_ExtendInfo : XtraForm
 	{
+		private int exInfoEditId;
 		/// <summary>
 		/// A null table leaves the grid bound to its previous data. Captions, hidden columns and
 		/// order are re-applied on each bind because a new DataSource regenerates the columns.
@@ -88,6 +89,7 @@ namespace CheckUpManager5
 			else
 			{
 				this.exInfoAcs = ClientAccess_ExtendInfo.ExInfoAccess.Modify;
+				this.exInfoEditId = StaticTool.ToInt(GridClass.DeGetRowCellValue(this.grv_ExternInfo, -1, "CLIENT_EXT_INFO_ID"));
 				this.barExternInfo_Add.Enabled = false;
 				this.barExternInfo_Delete.Enabled = false;
 				this.splitExInfo.PanelVisibility = DevExpress.XtraEditors.SplitPanelVisibility.Both;
@@ -244,9 +246,9 @@ namespace CheckUpManager5
 				}
 				else if (this.exInfoAcs == ClientAccess_ExtendInfo.ExInfoAccess.Modify)
 				{
-					// The record id comes from the focused grid row at save time, so moving the
-					// focus after opening the edit panel changes which entry gets updated.
-					this.kh_client_ext_infoBE.Client_ext_info_id = StaticTool.ToInt(GridClass.DeGetRowCellValue(this.grv_ExternInfo, -1, "CLIENT_EXT_INFO_ID"));
+					// The record id is the one captured when the edit panel was opened, so moving
+					// the focus afterwards does not change which entry gets updated.
+					this.kh_client_ext_infoBE.Client_ext_info_id = this.exInfoEditId;
 					this.kh_client_ext_infoBE.Modify_by = this.jb_worker.Worker_id;
 					// Place is taken from the text box, which the key-press filter limits to
 					// digits. The value StaticTool.ToInt returns for an empty or oversized string
@@ -419,9 +421,8 @@ namespace CheckUpManager5
 					ka_client_accountBE.Use_state_id = 1;
 					ka_client_accountBE.Memo = this.txtSetKaMemo.Text.Trim();
 					string text2 = "";
-					// The add or modify branch is chosen by exInfoAcs, the state set by the
-					// extra-information toolbar, not by kaAcs.
-					if (this.exInfoAcs == ClientAccess_ExtendInfo.ExInfoAccess.Add)
+					// The add or modify branch is chosen by kaAcs, the state of the card panel.
+					if (this.kaAcs == ClientAccess_ExtendInfo.KaAccess.Add)
 					{
 						ka_client_accountBE.Create_by = this.jb_worker.Worker_id;
 						this.ka_client_accountBF.Insert(ka_client_accountBE, ref text2, this.jb_worker.Worker_id);
@@ -437,7 +438,7 @@ namespace CheckUpManager5
 							XtraMessageBox.Show(text2, "错误", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Hand);
 						}
 					}
-					else if (this.exInfoAcs == ClientAccess_ExtendInfo.ExInfoAccess.Modify)
+					else if (this.kaAcs == ClientAccess_ExtendInfo.KaAccess.Modify)
 					{
 						ka_client_accountBE.Client_account_id = StaticTool.ToInt(GridClass.DeGetRowCellValue(this.grv_KaInfo, -1, "CLIENT_ACCOUNT_ID"));
 						ka_client_accountBE.Modify_by = this.jb_worker.Worker_id;
