@@ -64,7 +64,7 @@ namespace CheckUpManager5
                 {
                     // Upper-cased because PYM values are matched as capitals; single quotes are
                     // doubled so a quote typed by the user cannot break the filter expression.
-                    DataRow[] drs = dtGroups.Select(string.Format(" PYM like '%{0}%' ", txtPym.Text.Trim().ToUpper().Replace("'", "''")));
+                    DataRow[] drs = dtGroups.Select(string.Format(" PYM like '%{0}%' ", EscapeLikeValue(txtPym.Text.Trim().ToUpper()).Replace("'", "''")));
                     if (drs.Length != 0)
                     {
                         // Only matching rows are copied, so a match whose parent did not match has
@@ -84,6 +84,23 @@ namespace CheckUpManager5
             {
                 treeMealGroup.Focus();
             }
+        }
+
+        private static string EscapeLikeValue(string value)
+        {
+            System.Text.StringBuilder sb = new System.Text.StringBuilder();
+            foreach (char c in value)
+            {
+                if (c == '*' || c == '%' || c == '[' || c == ']')
+                {
+                    sb.Append('[').Append(c).Append(']');
+                }
+                else
+                {
+                    sb.Append(c);
+                }
+            }
+            return sb.ToString();
         }
 
         /// <summary>
