@@ -635,6 +635,7 @@ namespace CheckUpManager5
             {
                 IsClickedDirection = false;
                 DevExpress.XtraEditors.XtraMessageBox.Show("请检查打印机 |" + ex.Message);
+                return;
             }
 
             if (strOption == "预览")
@@ -811,10 +812,10 @@ namespace CheckUpManager5
                 }
             }
 
-            // Unlike the other exits in this method, a declined reprint returns without clearing
-            // IsClickedBarCode.
+            // Like the other exits in this method, a declined reprint clears IsClickedBarCode.
             if (!IsContiuePrint(reg_Id, 100))
             {
+                IsClickedBarCode = false;
                 return;
             }
 
@@ -1220,9 +1221,10 @@ namespace CheckUpManager5
                 }
             }
 
-            // A declined reprint here returns without clearing IsClickedDirection.
+            // A declined reprint here also clears IsClickedDirection.
             if (!IsContiuePrint(reg_Id, 57))
             {
+                IsClickedDirection = false;
                 return;
             }
             string directionPrinter = GetPrintName_Direction();
@@ -1264,11 +1266,12 @@ namespace CheckUpManager5
             catch (Exception ex)
             {
                 DevExpress.XtraEditors.XtraMessageBox.Show("请检查打印机 |" + ex.Message);
+                return;
             }
             finally
             {
-                // The flag is cleared whether or not preparation succeeded. The Show or Print call
-                // below still runs after a failure.
+                // The flag is cleared whether or not preparation succeeded. After a failure the
+                // Show or Print call below does not run.
                 IsClickedDirection = false;
             }
 
