@@ -58,7 +58,7 @@ namespace CheckUpManager5
 
         private void 添加新团体ToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            FrmGroupCreat frmGroupOpen = new FrmGroupCreat(group.Father, workID, true, workerName);
+            FrmGroupCreat frmGroupOpen = new FrmGroupCreat(group == null ? 0 : group.Father, workID, true, workerName);
             frmGroupOpen.EvenUpdate += new FrmGroupCreat.UpdateUser(frmGroupOpen_EvenUpdate);
             frmGroupOpen.MdiParent = MdiParent;
             frmGroupOpen.Show();
@@ -150,11 +150,13 @@ namespace CheckUpManager5
 
         private void 仅显示此团体人员ToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            if (group == null) return;
             grdGroupPerson.DataSource = groupQueryBF.Gettt_gr_clientByGroupID(group.Group_id);
         }
 
         private void 显示包含子团体人员ToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            if (group == null) return;
             grdGroupPerson.DataSource = groupQueryBF.Gettt_gr_clientsByGroup_id(group.Group_id);
         }
 

@@ -71,6 +71,23 @@ namespace CheckUpManager5.Tests.AreaG
         }
 
         [Fact]
+        public void AGroupIsAddedAtTheTopAfterASearchFoundNone()
+        {
+            int group = Desk.Group("搜索前团体");
+            using (ClientGroupManager f = Open(group))
+            {
+                Desk.Get<DevExpress.XtraBars.BarEditItem>(f, "barEditItem2").EditValue = "无此团体" + group;
+                Desk.Call(f, "添加新团体ToolStripMenuItem_Click");
+                using (FrmGroupCreat creat = OpenForm<FrmGroupCreat>())
+                {
+                    Desk.Get<TextEdit>(creat, "txtName").Text = "搜索后团体" + group;
+                    Desk.Call(creat, "btnSave_Click");
+                }
+                Assert.Equal(1, q.GetInt("select count(*) from tt_groups where group_name = ? and nvl(father, 0) = 0", "搜索后团体" + group));
+            }
+        }
+
+        [Fact]
         public void TheTabsShowTheGroupsMembersContactsAndSpending()
         {
             int group = Desk.Group("页签团体");
