@@ -418,9 +418,13 @@ namespace CheckUpManager5
             //先从tempbarCode，如果没值再从查询列表中找数据
             if (tempbarCode != "")
             {
-                // This reads row 0 without checking the row count, so the barcode is expected to
-                // have a scheduling row.
+                // Row 0 is read only when the barcode has a scheduling row.
                 dt1 = new Tj_arrangeBF().GetArrangeByBarcode(tempbarCode);
+                if (!(dt1.Rows.Count > 0))
+                {
+                    XtraMessageBox.Show("只有在预约或登记后在可以进行排检操作！", "提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                    return;
+                }
                 regID = StaticTool.ToInt(dt1.Rows[0]["登记号"]);
                 state_ID = StaticTool.ToInt(dt1.Rows[0]["体检状态ID"]);
                 start_time = dt1.Rows[0]["排检开始时间"].ToString().Trim();
