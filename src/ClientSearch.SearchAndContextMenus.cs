@@ -112,19 +112,19 @@ namespace CheckUpManager5
                     lW_ConSulutControl1.ShowConSultForm(lW_ConSulutControl1);
                     if (lW_ConSulutControl1.GetRowValues() != null)
                     {
-                        // The details are read from the first row of the search result, not from
-                        // the row returned by GetRowValues.
-                        layoutUserID.Tag = clientDateTable.Rows[0]["客户ID"].ToString();
-                        txtUserName.Text = clientDateTable.Rows[0]["客户姓名"].ToString();
-                        txtSex.Tag = clientDateTable.Rows[0]["性别编码"].ToString();
-                        txtSex.Text = clientDateTable.Rows[0]["性别名称"].ToString();
-                        txtBirthday.Text = clientDateTable.Rows[0]["出生日期"].ToDataTime().ToString("yyyy-MM-dd");
-                        txtIdCode.Text = clientDateTable.Rows[0]["身份证号"].ToString();
-                        txtGrade.Text = clientDateTable.Rows[0]["客户等级"].ToString();
-                        txtNation.Text = clientDateTable.Rows[0]["民族"].ToString();
-                        txtMarrState.Text = clientDateTable.Rows[0]["婚姻"].ToString();
-                        txtAddress.Text = clientDateTable.Rows[0]["地址"].ToString();
-                        txtCcode.Text = clientDateTable.Rows[0]["客户编号"].ToString();
+                        // The details are read from the row returned by GetRowValues.
+                        var selRow = lW_ConSulutControl1.GetRowValues();
+                        layoutUserID.Tag = selRow["客户ID"].ToString();
+                        txtUserName.Text = selRow["客户姓名"].ToString();
+                        txtSex.Tag = selRow["性别编码"].ToString();
+                        txtSex.Text = selRow["性别名称"].ToString();
+                        txtBirthday.Text = selRow["出生日期"].ToDataTime().ToString("yyyy-MM-dd");
+                        txtIdCode.Text = selRow["身份证号"].ToString();
+                        txtGrade.Text = selRow["客户等级"].ToString();
+                        txtNation.Text = selRow["民族"].ToString();
+                        txtMarrState.Text = selRow["婚姻"].ToString();
+                        txtAddress.Text = selRow["地址"].ToString();
+                        txtCcode.Text = selRow["客户编号"].ToString();
                         InitDataSourceAll();
                         SetDataSource_CustTJHistory(new QianTaiBF().GetRegByCid(layoutUserID.Tag.ToInt()), true);
                     }
