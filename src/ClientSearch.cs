@@ -341,8 +341,8 @@ namespace CheckUpManager5
                 bool isyw = pworklstBF.IsYwyByWorkId(jb_worker.Worker_id);
                 // Clone copies only the columns, not the rows. TempTable therefore starts empty
                 // and has the same schema, so rows copied with ItemArray line up column by column.
-                System.Data.DataTable TempTable = UserDT.Clone();
-                if (isyw)//是否是只能看自己名下客户的人
+                System.Data.DataTable TempTable = UserDT == null ? null : UserDT.Clone();
+                if (isyw && UserDT != null)//是否是只能看自己名下客户的人
                 {
                     // This is the list of customers assigned to this sales worker. If it is empty,
                     // every search result is dropped and the "not found" branch runs.
