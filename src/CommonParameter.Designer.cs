@@ -2584,28 +2584,28 @@ namespace CheckUpManager5
             this.barChe_Result_Flag_MoveDown.Caption = "下移";
             this.barChe_Result_Flag_MoveDown.Id = 4;
             this.barChe_Result_Flag_MoveDown.Name = "barChe_Result_Flag_MoveDown";
-            this.barChe_Result_Flag_MoveDown.ItemDoubleClick += new DevExpress.XtraBars.ItemClickEventHandler(this.barChe_Result_Flag_MoveDown_ItemDoubleClick);
+            this.barChe_Result_Flag_MoveDown.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.barChe_Result_Flag_MoveDown_ItemDoubleClick);
             // 
             // barChe_Result_Flag_Commit
             // 
             this.barChe_Result_Flag_Commit.Caption = "提交";
             this.barChe_Result_Flag_Commit.Id = 5;
             this.barChe_Result_Flag_Commit.Name = "barChe_Result_Flag_Commit";
-            this.barChe_Result_Flag_Commit.ItemDoubleClick += new DevExpress.XtraBars.ItemClickEventHandler(this.barChe_Result_Flag_Commit_ItemDoubleClick);
+            this.barChe_Result_Flag_Commit.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.barChe_Result_Flag_Commit_ItemDoubleClick);
             // 
             // barChe_Result_Flag_Refresh
             // 
             this.barChe_Result_Flag_Refresh.Caption = "刷新";
             this.barChe_Result_Flag_Refresh.Id = 6;
             this.barChe_Result_Flag_Refresh.Name = "barChe_Result_Flag_Refresh";
-            this.barChe_Result_Flag_Refresh.ItemDoubleClick += new DevExpress.XtraBars.ItemClickEventHandler(this.barChe_Result_Flag_Refresh_ItemDoubleClick);
+            this.barChe_Result_Flag_Refresh.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.barChe_Result_Flag_Refresh_ItemDoubleClick);
             // 
             // barChe_Result_Flag_Print
             // 
             this.barChe_Result_Flag_Print.Caption = "打印";
             this.barChe_Result_Flag_Print.Id = 7;
             this.barChe_Result_Flag_Print.Name = "barChe_Result_Flag_Print";
-            this.barChe_Result_Flag_Print.ItemDoubleClick += new DevExpress.XtraBars.ItemClickEventHandler(this.barChe_Result_Flag_Print_ItemDoubleClick);
+            this.barChe_Result_Flag_Print.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.barChe_Result_Flag_Print_ItemDoubleClick);
             // 
             // barChe_Result_Flag_Union
             // 
@@ -2624,7 +2624,7 @@ namespace CheckUpManager5
             this.barChe_Result_Flag_Find.Caption = "定位";
             this.barChe_Result_Flag_Find.Id = 10;
             this.barChe_Result_Flag_Find.Name = "barChe_Result_Flag_Find";
-            this.barChe_Result_Flag_Find.ItemDoubleClick += new DevExpress.XtraBars.ItemClickEventHandler(this.barChe_Result_Flag_Find_ItemDoubleClick);
+            this.barChe_Result_Flag_Find.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.barChe_Result_Flag_Find_ItemDoubleClick);
             // 
             // barDockControl37
             // 
