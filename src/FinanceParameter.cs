@@ -70,8 +70,10 @@ namespace CheckUpManager5
         /// </summary>
         private void xtraTabControl1_CloseButtonClick(object sender, EventArgs e)
         {
-            //隐藏当前选中的TabPage
-            xtraTabControl1.SelectedTabPage.PageVisible = false;
+            //隐藏点击了关闭按钮的TabPage
+            DevExpress.XtraTab.ViewInfo.ClosePageButtonEventArgs arg = e as DevExpress.XtraTab.ViewInfo.ClosePageButtonEventArgs;
+            DevExpress.XtraTab.XtraTabPage page = arg != null ? arg.Page as DevExpress.XtraTab.XtraTabPage : null;
+            (page ?? xtraTabControl1.SelectedTabPage).PageVisible = false;
 
             //如果所有的TabPage都隐藏了，则关闭这个界面
             if (xtraTabControl1.SelectedTabPage == null)
