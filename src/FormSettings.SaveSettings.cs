@@ -50,7 +50,7 @@ namespace CheckUpManager5
             sys_Para_LstBF.SET_KHGLCS_IsOpenKaGL(this.chkCardManagementEnabled.Checked, this.workID);
             sys_Para_LstBF.SET_KHGLCS_IsOpenLavelManage(this.chkGradeEnabled.Checked, this.workID);
             sys_Para_LstBF.SET_KHGLCS_IsKaAndLavelAssociate(this.chkCardAndGrade.Checked, this.workID);
-            sys_Para_LstBF.SET_K_DengJiHeKaJinMaGuanLianShiShiFouYiKaWeiZhu(this.chkCard.Enabled, this.workID);
+            sys_Para_LstBF.SET_K_DengJiHeKaJinMaGuanLianShiShiFouYiKaWeiZhu(this.chkCard.Checked, this.workID);
             sys_Para_LstBF.SET_KHGLCS_IsReginfoHasKa(this.chkCardDefault.Checked, this.workID);
             sys_Para_LstBF.SET_KHGLCS_IsKaCalidateBarCode(this.txtValidateCodeOfCard.Text.Trim(), this.workID);
             sys_Para_LstBF.SET_InterFace_NewCcode_PathString(this.txtCodeFromInterFaceOnly.Text.Trim(), this.workID);

@@ -48,5 +48,31 @@ namespace CheckUpManager5.Tests.AreaJ
                 frm.Close();
             }
         }
+
+        [Fact]
+        public void TheCardFirstBoxShowsTheStoredFlagAndItsTickIsSaved()
+        {
+            Dictionary<string, string> before = Parameters(q);
+            new Query_sys_para_lstBF().SET_K_DengJiHeKaJinMaGuanLianShiShiFouYiKaWeiZhu(true, 6);
+            FormSettings frm = new FormSettings(6);
+            frm.Show();
+            try
+            {
+                CheckEdit card = Dialogs.Field<CheckEdit>(frm, "chkCard");
+                Assert.True(card.Checked);
+                card.Checked = false;
+                using (new Dialogs(f => { }))
+                {
+                    Dialogs.Call(frm, "btnConfirm_Click");
+                }
+                Assert.False(new Query_sys_para_lstBF().Get_K_DengJiHeKaJinMaGuanLianShiShiFouYiKaWeiZhu());
+            }
+            finally
+            {
+                foreach (KeyValuePair<string, string> p in before)
+                    q.execSql("update jb_sys_para_lst set para_values = ? where para_id = ?", p.Value, p.Key);
+                frm.Close();
+            }
+        }
     }
 }
