@@ -52,8 +52,8 @@ namespace CheckUpManager5
             delSummarystr = new List<string>();
             Tj_ClientCheckBF tjccbf = new Tj_ClientCheckBF();
             // On the first lookup the focused department is taken. Later lookups refocus the grid
-            // on the saved department. If that id is no longer listed, checkedKsNameid keeps its
-            // old value while focus stays where it was.
+            // on the saved department. If that id is no longer listed, the focused department is
+            // taken instead.
             if (checkedKsNameid == "")
             {
                 checkedKsNameid = gvCheckks.GetFocusedDataRow()["KSNAMEID"].ToString();
@@ -72,7 +72,7 @@ namespace CheckUpManager5
                         break;
                     }
                 }
-                if(isExit)
+                if(!isExit)
                 {
                     checkedKsNameid = gvCheckks.GetFocusedDataRow()["KSNAMEID"].ToString();
                 }
@@ -556,7 +556,11 @@ namespace CheckUpManager5
                 {
                     MemoryStream ms = new MemoryStream(data, true);
                     ms.Write(data, 0, data.Length);//写入流
-                    pictureBox1.Image = new Bitmap(ms);//使用流创建image;
+                    ms.Position = 0;
+                    using (Bitmap bmp = new Bitmap(ms))
+                    {
+                        pictureBox1.Image = new Bitmap(bmp);//使用流创建image;
+                    }
                     ms.Close();
                 }
             }
@@ -613,8 +617,8 @@ namespace CheckUpManager5
                  int ItemsCountNode15=0;
                  ItemsCountNode15 = new QueryBF().GetInt("select count(*) from xm_item_node_type t where t.item_id=" + ksnametemp + " and t.note_meaning_type_id=15");
                  // Same node-type-15 rule as in QueryBarcode. Here it chooses a descending sort on
-                 // DESCRIBE or RESULT, and with neither column focused the grid keeps its previous
-                 // source.
+                 // DESCRIBE or RESULT, and with neither column focused the unsorted list is
+                 // shown.
                  if (ItemsCountNode15 > 0)
                  {
                      if (gvCheckItem.FocusedColumn.Name == "CHECK_RUSULT")
@@ -624,11 +628,15 @@ namespace CheckUpManager5
                          ddvv.Sort = "DESCRIBE DESC";
                          gdItemResult.DataSource = ddvv;
                      }
-                     if (gvCheckItem.FocusedColumn.Name == "gridColumn8")
+                     else if (gvCheckItem.FocusedColumn.Name == "gridColumn8")
                      {
                          DataView ddvv = new DataView(dt);
                          ddvv.Sort = "RESULT DESC";
                          gdItemResult.DataSource = ddvv;
+                     }
+                     else
+                     {
+                         gdItemResult.DataSource = dt;
                      }
                         
                  }
