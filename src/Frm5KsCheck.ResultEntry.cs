@@ -14,7 +14,7 @@ namespace CheckUpManager5
         /// </summary>
         private void gridView13_DoubleClick(object sender, EventArgs e)
         {
-            if (gvItemResult.RowCount > 0)
+            if (gvItemResult.RowCount > 0 && gvCheckItem.GetFocusedDataRow() != null)
             {
                 DataRow dr = gvCheckItem.GetFocusedDataRow();
 
@@ -377,14 +377,14 @@ namespace CheckUpManager5
         private bool CheckSummary(string content)
         {
             // CheckSummary skips deleted rows, because reading fields of a deleted DataRow throws
-            // DeletedRowInaccessibleException. The match is a substring match, so "A" counts as
+            // DeletedRowInaccessibleException. The match is exact, so "A" does not count as
             // present when "AB" exists. Empty content always matches any remaining row.
             DataTable dt = (DataTable)gdCheckSummary.DataSource;
             foreach (DataRow dr in dt.Rows)
             {
                 if (dr.RowState != DataRowState.Deleted)
                 {
-                    if (dr["sum_content"].ToString().Contains(content))
+                    if (content == "" || dr["sum_content"].ToString().Equals(content))
                     {
                         return true;
                     }
@@ -559,7 +559,10 @@ namespace CheckUpManager5
             {
                 if (gvCheckItem.RowCount > 0)
                 {
-                    InsertCheckItemValue();
+                    if (!InsertCheckItemValue())
+                    {
+                        return;
+                    }
                     Clear();
                     Query_sys_para_lstBF query_sys_para_lstBF = new Query_sys_para_lstBF();
                     string strWordTip = query_sys_para_lstBF.GET_TJLR_TanChuWenZi();

@@ -2,6 +2,7 @@ using System;
 using System.Data;
 using System.Windows.Forms;
 using CheckUpBE;
+using CheckUpBF;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid;
 using Xunit;
@@ -37,6 +38,30 @@ namespace CheckUpManager5.Tests.AreaD
                 f.Close();
             }
             Assert.Equal("1:118/76,1:68", d.Q.GetScalar("select group_concat(concat(is_checked, ':', check_rusult) order by item_id) from tj_check_item where reg_id = ?", d.RegId));
+        }
+
+        [Fact]
+        public void DecliningToSaveWithAnItemLeftBlankKeepsTheEnteredResult()
+        {
+            Query_sys_para_lstBF para = new Query_sys_para_lstBF();
+            para.SET_TJLR_ShiFouZiDongShaXinDangRiGongZuoJinDu(true, 6);
+            try
+            {
+                using (new MessageBoxes(DialogResult.No))
+                {
+                    Frm5KsCheck f = Open();
+                    GridView items = EntryData.Field<GridView>(f, "gvCheckItem");
+                    items.SetRowCellValue(0, "CHECK_RUSULT", "118/76");
+                    EntryData.Call(f, "barButtonItem2_ItemClick", f, null);
+                    Assert.Equal("118/76", items.GetRowCellValue(0, "CHECK_RUSULT"));
+                    f.Close();
+                }
+            }
+            finally
+            {
+                para.SET_TJLR_ShiFouZiDongShaXinDangRiGongZuoJinDu(false, 6);
+            }
+            Assert.Equal("0:,0:", d.Q.GetScalar("select group_concat(concat(is_checked, ':', check_rusult) order by item_id) from tj_check_item where reg_id = ?", d.RegId));
         }
 
         [Fact]
