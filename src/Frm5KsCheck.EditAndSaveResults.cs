@@ -22,6 +22,10 @@ namespace CheckUpManager5
                     {
                         if (!currentRecord["worker_name"].ToString().Trim().Equals(workName.ToString().Trim()))
                         {
+                            if (currentRecord.HasVersion(DataRowVersion.Original))
+                            {
+                                currentRecord[e.Column.FieldName] = currentRecord[e.Column.FieldName, DataRowVersion.Original];
+                            }
                             MessageBox.Show("项目：" + currentRecord["ITEM_NAME"].ToString() + "的内容只能由账号为：" + currentRecord["worker_name"].ToString() + "的医生修改！此条结果修改无效", "提醒");
                             return;
                         }
@@ -104,7 +108,7 @@ namespace CheckUpManager5
                                 if (currentRecord["result_type_id"].ToString().Trim() == "3")
                                 {
                                     string[] arr = new Common.Tools().GetSplitString("-", currentRecord["DOWNANDUP"].ToString());
-                                    if (arr.Length > 1)
+                                    if (arr.Length > 1 && currentRecord["CHECK_RUSULT"].ToString().Replace("\r", "").Replace("\n", "").Trim() != "自动放弃")
                                     {
                                         Decimal result = Convert.ToDecimal(currentRecord["CHECK_RUSULT"].ToString().Replace("\r", "").Replace("\n", "").Trim());  //result 体检值
                                         Decimal min = Convert.ToDecimal(arr[0].Trim()); //第一为下限
