@@ -13,6 +13,7 @@ namespace CheckUpManager5
         private int workID;
         private int pjid;
         private FormPaijian father;
+        private bool saved;
         public FrmAddPaiJian(int workID, int pjid, FormPaijian father)
         {
             InitializeComponent();
@@ -61,6 +62,10 @@ namespace CheckUpManager5
                 return;
             }
             save();
+            if (!saved)
+            {
+                return;
+            }
             // Only the inputs are cleared. The two labels keep their text until the user picks a
             // new date or time.
             clear1();
@@ -75,6 +80,10 @@ namespace CheckUpManager5
                 return;
             }
             save();
+            if (!saved)
+            {
+                return;
+            }
             this.Close();
             this.Dispose();
 
@@ -91,6 +100,7 @@ namespace CheckUpManager5
         private void save()
         {
             string msg = "";
+            saved = false;
             #region 提取值
 
             // The saved start and end come from the two labels, not from the calendars. The
@@ -142,6 +152,7 @@ namespace CheckUpManager5
                     return;
                 }
             }
+            saved = true;
             MessageBox.Show("保存成功");
             // The parent list is reloaded only after a successful add or modify.
             father.refresh();
@@ -408,7 +419,7 @@ namespace CheckUpManager5
         private void timePJ_End_EditValueChanged(object sender, EventArgs e)
         {
             string time = timePJ_End.Time.TimeOfDay.ToString();
-            labEnd.Text = dateEnd.SelectionEnd.ToShortDateString() + " " + time;
+            labEnd.Text = dateEnd.SelectionStart.ToShortDateString() + " " + time;
         }
     }
 }
