@@ -77,7 +77,7 @@ namespace CheckUpManager5
         {
             gridView7.Columns.Clear();
             groupControl8.Text = "未检查的人员信息";
-            if (lookUpEdit1.EditValue.ToString().Trim() != "")
+            if (lookUpEdit1.EditValue != null && lookUpEdit1.EditValue.ToString().Trim() != "")
             {
                 int intFlong = CommonAccess.StaticTool.ToInt(lookUpEdit1.EditValue);
                 QueryBF query = new QueryBF();
@@ -112,11 +112,11 @@ namespace CheckUpManager5
                 {
                     objconn = true;
                 }
-                // The connection warning does not stop the method; the database query below still
-                // runs.
+                // The connection warning stops the method before the database query below.
                 if (!objconn)
                 {
                     MessageBox.Show("网络连接失败，请检测网络状态！");
+                    return;
                 }
 
                 // KSNAMEID of the focused department row is matched against item_id in
@@ -524,7 +524,8 @@ namespace CheckUpManager5
         private void 复制照片ToolStripMenuItem_Click(object sender, EventArgs e)
         {
             Clipboard.Clear();
-            Clipboard.SetImage(pictureBox1.Image);
+            if (pictureBox1.Image != null)
+                Clipboard.SetImage(pictureBox1.Image);
         }
 
         private void gdCheckOtherKS_KeyDown(object sender, KeyEventArgs e)
@@ -870,13 +871,14 @@ namespace CheckUpManager5
                                 tj_process_recordBE bean = new tj_process_recordBE();
                                 try
                                 {
-                                    bean.Reg_Id = StaticTool.ToInt(new QianTaiBF().GetRegIdByBarCode(txtBarcodeInfo.Text.Trim()).Rows[0][0]);
+                                    bean.Reg_Id = StaticTool.ToInt(new QianTaiBF().GetRegIdByBarCode(bar.Trim()).Rows[0][0]);
                                     bean.Modify_By = wkid;
                                     bean.Curr_KsId = depart_id;
                                     // Strips the fixed prefix and the special tip, leaving only
                                     // the next department text. "请您去下一体检科室：X(Y)" with tip "(Y)"
                                     // becomes "X".
-                                    bean.Next_Node_Tip = strErrMsg.Replace("请您去下一体检科室：", "").Replace(strSpecailTip, "");
+                                    string nextTip = strErrMsg.Replace("请您去下一体检科室：", "");
+                                    bean.Next_Node_Tip = string.IsNullOrEmpty(strSpecailTip) ? nextTip : nextTip.Replace(strSpecailTip, "");
                                     string msg = string.Empty;
                                     new tj_process_recordBF().UpdateKs(bean, ref msg, wkid);
                                 }
@@ -953,6 +955,7 @@ namespace CheckUpManager5
             // disposed here.
             MemoryStream stream = new MemoryStream();//创建内存流对象
             stream.Write(PhotoByte, 0, PhotoByte.Length);//写入字节流
+            stream.Position = 0;
             Bitmap b = new Bitmap(stream);
             return b;
         }
