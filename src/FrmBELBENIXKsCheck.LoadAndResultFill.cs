@@ -152,9 +152,16 @@ namespace CheckUpManager5
                     if (!(pr.success))
                     {
                         System.Windows.Forms.MessageBox.Show(pr.code + ":" + pr.message, "webapi");
-                        // Returning here skips the rest of the load. canduchage stays false, the
-                        // department lookup keeps its default enabled state, and tjResultDT is not
-                        // created.
+                        // Returning here skips the rest of the queue setup. canduchage, the
+                        // department lookup state and tjResultDT are still set first.
+                        isSelectCurrItemResult = false;
+                        canduchage = true;
+                        if (workName.Equals("admin"))
+                            lDepas.Enabled = true;
+                        else
+                            lDepas.Enabled = false;
+                        tjResultDT = new DataTable();
+                        txtBarcodeInfo.Focus();
                         return;
                     }
                     else
