@@ -267,7 +267,7 @@ namespace CheckUpManager5
             {
                 if (gvCheckItem.RowCount > 0)
                 {
-                    InsertCheckItemValue();
+                    if (!InsertCheckItemValue()) return;
                     this.Clear();
                     //系统参数里配置的弹窗提醒文本内容
                     Query_sys_para_lstBF query_PARA_LSTBF = new Query_sys_para_lstBF();

@@ -2,6 +2,7 @@ using System;
 using System.Data;
 using System.Windows.Forms;
 using CheckUpBE;
+using CheckUpBF;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid;
@@ -37,6 +38,34 @@ namespace CheckUpManager5.Tests.AreaD
                 f.Close();
             }
             Assert.Equal("1:125/82,1:70", d.Q.GetScalar("select group_concat(concat(is_checked, ':', check_rusult) order by item_id) from tj_check_item where reg_id = ?", d.RegId));
+        }
+
+        [Fact]
+        public void DecliningToSaveWithAnItemLeftEmptyKeepsTheEnteredResultOnScreen()
+        {
+            EntryData d = new EntryData();
+            Query_sys_para_lstBF para = new Query_sys_para_lstBF();
+            para.SET_TJLR_ShiFouZiDongShaXinDangRiGongZuoJinDu(true, 6);
+            try
+            {
+                FrmBELBENIXKsCheck f = Open();
+                using (MessageBoxes boxes = new MessageBoxes(DialogResult.No))
+                {
+                    f.Show();
+                    EntryData.Scan(f, "txtBarcodeInfo", d.Barcode, "txtBarcodeInfo_KeyDown");
+                    GridView items = EntryData.Field<GridView>(f, "gvCheckItem");
+                    items.SetRowCellValue(0, "CHECK_RUSULT", "125/82");
+                    EntryData.Call(f, "barButtonItem2_ItemClick", f, null);
+                    Assert.Contains("项目未填写结果", boxes.All);
+                    Assert.Equal(2, items.RowCount);
+                    Assert.Equal("125/82", items.GetRowCellValue(0, "CHECK_RUSULT"));
+                    f.Close();
+                }
+            }
+            finally
+            {
+                para.SET_TJLR_ShiFouZiDongShaXinDangRiGongZuoJinDu(false, 6);
+            }
         }
 
         [Fact]
