@@ -141,7 +141,7 @@ namespace CheckUpManager5
                             {
                                 try
                                 {
-                                    decimal checkValue = StaticTool.ToInt(focusedDataRow["CHECK_RUSULT"]);
+                                    decimal checkValue = Convert.ToDecimal(focusedDataRow["CHECK_RUSULT"].ToString().Replace("\r", "").Replace("\n", "").Trim());
                                     int itemId = StaticTool.ToInt(focusedDataRow["ITEM_ID"]);
                                     string sex = labsex.Text.Trim();
                                     int age = StaticTool.ToInt(labage.Text.Trim());

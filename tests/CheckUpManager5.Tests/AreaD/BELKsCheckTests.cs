@@ -41,6 +41,28 @@ namespace CheckUpManager5.Tests.AreaD
         }
 
         [Fact]
+        public void ADecimalResultInTheRangeOfAnImportantTipIsSavedWithThatTip()
+        {
+            EntryData d = new EntryData();
+            d.Q.execSql("update xm_item set result_type_id = 3 where item_id = ?", d.RateId);
+            d.Q.execSql("insert into xm_important_tip (important_tip_id, item_id, sex_id, value_down, value_up, importanttip, importanttipvalue)"
+                + " values (seq_xm_important_tip.nextval, ?, 0, 39.5, 39.9, 1, '心率过缓')", d.RateId);
+            FrmBELBENIXKsCheck f = Open();
+            using (new MessageBoxes(DialogResult.OK))
+            {
+                f.Show();
+                EntryData.Scan(f, "txtBarcodeInfo", d.Barcode, "txtBarcodeInfo_KeyDown");
+                GridView items = EntryData.Field<GridView>(f, "gvCheckItem");
+                items.SetRowCellValue(0, "CHECK_RUSULT", "125/82");
+                items.FocusedRowHandle = 1;
+                items.SetRowCellValue(1, "CHECK_RUSULT", "39.6");
+                EntryData.Call(f, "btnSave_Click", f, EventArgs.Empty);
+                f.Close();
+            }
+            Assert.Equal("1:心率过缓", d.Q.GetScalar("select concat(importanttip, ':', importanttipvalue) from tj_check_item where reg_id = ? and item_id = ?", d.RegId, d.RateId));
+        }
+
+        [Fact]
         public void DecliningToSaveWithAnItemLeftEmptyKeepsTheEnteredResultOnScreen()
         {
             EntryData d = new EntryData();
