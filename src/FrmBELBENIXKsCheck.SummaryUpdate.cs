@@ -124,6 +124,9 @@ namespace CheckUpManager5
                             !item["MODIFY_BY"].ToString().Equals(wkid.ToString()))
                             {
                                 item.CancelEdit();
+                                item["SUM_CONTENT"] = item["CONTENT"];
+                                item["IS_ABNORMITY"] = item["ABNORMITY"];
+                                item["MEMO"] = item["MEMOS"];
                                 MessageBox.Show("内容为：" + item["SUM_CONTENT"].ToString() + "的记录是账号编号为"
                                     + item["MODIFY_BY"].ToString() + "医生创建的，不能修改，此条记录将自动还原！");
                                 ksd_be.Memo = item["MEMOS"].ToString();
