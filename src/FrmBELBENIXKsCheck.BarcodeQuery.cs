@@ -236,7 +236,7 @@ namespace CheckUpManager5
                 #endregion
             }
 
-            if ((!History_Review_Results) && labx == 2)
+            if ((!History_Review_Results) && labx == 0)
             {
 
                 labx = 0;
@@ -437,7 +437,7 @@ namespace CheckUpManager5
                     }
                     else
                     {
-                        bool flag = pd.AlterKhPaiduiState3(StaticTool.ToInt(lDepas.EditValue.ToString()), regid);
+                        bool flag = pd.AlterKhPaiduiState3(lDepas.EditValue == null ? 0 : StaticTool.ToInt(lDepas.EditValue), regid);
                         if (!flag)
                         {
                             MessageBox.Show("排队更改体检状态失败！");
