@@ -373,8 +373,8 @@ namespace CheckUpManager5
         //查询查体登记人员信息
         private void simpleButton1_Click(object sender, EventArgs e)
         {
-            // EditValue must not be null here, because ToString is called on it directly.
-            if (lookUpEdit1.EditValue.ToString().Trim() != "")
+            // Nothing is queried if no department is selected.
+            if (lookUpEdit1.EditValue != null && lookUpEdit1.EditValue.ToString().Trim() != "")
             {
                 Tools iTool = new Tools();
                 bool bIsConnected = iTool.IsConnected();//判断系统网络是否不通
@@ -541,6 +541,7 @@ namespace CheckUpManager5
                                 string ftpPasswrod = dtTEST.Rows[i]["FTPPASSWORD"].ToString().Trim();
                                 string photo = dtTEST.Rows[i]["photo"].ToString().Trim();
                                 string Barcode = dtTEST.Rows[i]["BARCODE"].ToString().Trim();
+                                photoByte = null;
                                 if (photo != string.Empty)
                                 {
                                     photoByte = (Byte[])dtTEST.Rows[i]["photo"];
