@@ -204,6 +204,7 @@ namespace CheckUpManager5
             else
             {
                 MessageBox.Show("网络连接失败，请检测网络状态！");
+                return;
             }
             // Result-column layout depends on whether this department item has a node-type row
             // with note_meaning_type_id 15. With such a row, only one result column is shown,
@@ -619,6 +620,7 @@ namespace CheckUpManager5
                             int id = StaticTool.ToInt(gvCheckks.GetFocusedDataRow()["KSNAMEID"]);
                             string ksname = gvCheckks.GetFocusedDataRow()["KSNAME"].ToString().Trim();
                             string state = gvCheckks.GetFocusedDataRow()["State"].ToString().Trim();
+                            string regBar = bar;
                             Clear();
                             Query_sys_para_lstBF bf3 = new Query_sys_para_lstBF();
 
@@ -652,9 +654,9 @@ namespace CheckUpManager5
                                 tj_process_recordBE model = new tj_process_recordBE();
                                 try
                                 {
-                                    // The registration id is looked up from the text in the
-                                    // barcode box, not from bar.
-                                    model.Reg_Id = StaticTool.ToInt(new CheckUpBF.QianTaiBF().GetRegIdByBarCode(txtBarcodeInfo.Text.Trim()).Rows[0][0]);
+                                    // The registration id is looked up from the resolved
+                                    // barcode in bar, not from the barcode box.
+                                    model.Reg_Id = StaticTool.ToInt(new CheckUpBF.QianTaiBF().GetRegIdByBarCode(regBar.Trim()).Rows[0][0]);
                                     model.Modify_By = wkid;
                                     model.Curr_KsId = id;
                                     // Stores only the next department's name. For example, tip
