@@ -80,9 +80,9 @@ namespace CheckUpManager5
         #region 公共使用状态
         private void navBarItem7_LinkClicked(object sender, NavBarLinkEventArgs e)
         {
-            // A new MDI child is made when no MDI child is open or none was made yet. Otherwise
-            // the existing frmBase only switches tab.
-            if (this.MdiChildren.Length == 0 || frmBase == null)
+            // A new MDI child is made when no MDI child is open, none was made yet, or the last
+            // one was closed. Otherwise the existing frmBase only switches tab.
+            if (this.MdiChildren.Length == 0 || frmBase == null || frmBase.IsDisposed)
             {
                 frmBase = new FrmBase(jb_work);
                 frmBase.MdiParent = this;
