@@ -79,7 +79,14 @@ namespace CheckUpManager5
                 else
                     X_BAR = userno;
 
-                int UserID = Convert.ToInt32(X_BAR);
+                int UserID;
+                if (!int.TryParse(X_BAR, out UserID))
+                {
+                    MessageBox.Show("条码格式不正确，请重新输入！");
+                    txtBarCode.Focus();
+                    txtBarCode.SelectAll();
+                    return;
+                }
                 grdtable = (System.Data.DataTable)this.gridControl1.DataSource;
                 Tj_CxBF tbf = new Tj_CxBF();
                 DataTable dtRegBarGroup = new DataTable();
@@ -358,6 +365,7 @@ namespace CheckUpManager5
                     // On failure the id goes back to 0 so the next scan tries the signature insert
                     // again.
                     signRecord = 0;
+                    countErr += tb.Lisbarcode.ToString() + "||";
                     MessageBox.Show("插入签名表失败，请联系管理员！");
                     return;
                 }

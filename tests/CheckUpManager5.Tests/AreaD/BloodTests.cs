@@ -152,5 +152,17 @@ namespace CheckUpManager5.Tests.AreaD
             }
             Assert.Equal(0, d.Q.GetInt("select count(*) from cx_lis_blood_record where lisbarcode = ?", lisBarcode));
         }
+
+        [Fact]
+        public void TheLaboratoryAsksAgainForAMistypedBarcode()
+        {
+            using (MessageBoxes boxes = new MessageBoxes(DialogResult.OK))
+            {
+                FrmBloodLis l = Laboratory(true);
+                EntryData.Scan(l, "txtBarCode", "1234567o8", "txtBarCode_KeyDown");
+                l.Close();
+                Assert.Contains("条码格式不正确，请重新输入！", boxes.All);
+            }
+        }
     }
 }
