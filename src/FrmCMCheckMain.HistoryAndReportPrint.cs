@@ -401,11 +401,16 @@ namespace CheckUpManager5
             reqFTP.Credentials = new NetworkCredential(ftpUserID, ftpPassword);
             try
             {
-                FtpWebResponse response = (FtpWebResponse)reqFTP.GetResponse();
-                Stream ftpStream = response.GetResponseStream();
-                // The stream is left open because an image from Image.FromStream needs its stream
-                // for as long as the image is used.
-                pictureEdit1.Image = Image.FromStream(ftpStream);
+                using (FtpWebResponse response = (FtpWebResponse)reqFTP.GetResponse())
+                using (Stream ftpStream = response.GetResponseStream())
+                {
+                    // The data is copied into a memory stream that is left open, because an image
+                    // from Image.FromStream needs its stream for as long as the image is used.
+                    MemoryStream imageStream = new MemoryStream();
+                    ftpStream.CopyTo(imageStream);
+                    imageStream.Position = 0;
+                    pictureEdit1.Image = Image.FromStream(imageStream);
+                }
             }
             catch (Exception)
             {
@@ -641,7 +646,7 @@ namespace CheckUpManager5
 
         private void 改变常见结果ToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            if (this.gvAdivce.RowCount > 0)
+            if (this.gvAdivce.RowCount > 0 && this.gvAdivce.GetFocusedDataRow() != null)
             {
                 // Copies the focused advice template into the edit fields so its common result and
                 // advice can be changed.
