@@ -166,9 +166,9 @@ namespace CheckUpManager5
             {
                 string strCheckResult = string.Empty;
                 int flag = 0;
-                // Only the first conclusion text that appears on more than one row is checked. The
-                // loop stops after counting that group. Any two rows in the group with a disease
-                // set abort the save, even if both name the same disease.
+                // Each conclusion text that appears on more than one row is counted as its own
+                // group; the loop stops at the first group with two rows that have a disease set.
+                // Such a group aborts the save, even if both rows name the same disease.
                 for (int i = 0; i < mainDT.Rows.Count; i++)
                 {
                     strCheckResult = mainDT.Rows[i]["CHECK_RESULT"].ToString().Trim();
@@ -177,6 +177,7 @@ namespace CheckUpManager5
                     DataRow[] drs = mainDT.Select(string.Format("CHECK_RESULT='{0}'", strCheckResult.Replace("'", "''")));
                     if (drs.Count() > 1)
                     {
+                        flag = 0;
                         for (int j = 0; j < drs.Length; j++)
                         {
                             if (drs[j]["IllInfo"].ToString().Trim() != string.Empty)
@@ -184,7 +185,10 @@ namespace CheckUpManager5
                                 flag++;
                             }
                         }
-                        break;
+                        if (flag > 1)
+                        {
+                            break;
+                        }
                     }
                 }
                 // A conflict aborts before any link is written, so nothing is saved for any row.
@@ -311,9 +315,9 @@ namespace CheckUpManager5
                 }
                 else
                 {
-                    // The first id not found in the template list ends the loop. Later ids are
-                    // neither added nor updated here.
-                    break;
+                    // An id not found in the template list is skipped. Later ids are still
+                    // added or updated here.
+                    continue;
                 }
             }
             dthave.AcceptChanges();
