@@ -395,6 +395,7 @@ namespace CheckUpManager5
             // stream for the whole life of the bitmap, so it must not be disposed here.
             MemoryStream Photo_Stream = new MemoryStream();
             Photo_Stream.Write(PhotoByte, 0, PhotoByte.Length);
+            Photo_Stream.Position = 0;
             // Bitmap reads from the current position of the stream. Only the data written by this
             // call is in the stream, and it cannot be empty, because zero bytes is not a valid
             // image and throws ArgumentException.
@@ -717,6 +718,7 @@ namespace CheckUpManager5
                             string FTPPASSWORD = dt.Rows[i]["FTPPASSWORD"].ToString().Trim();
                             string PhotoByte = dt.Rows[i]["photo"].ToString().Trim();
                             string BARCODE= dt.Rows[i]["BARCODE"].ToString().Trim();
+                            db = null;
                             // ToString of a DBNull gives an empty string, so the byte cast happens
                             // only when the photo cell holds data.
                             if (PhotoByte != string.Empty)
