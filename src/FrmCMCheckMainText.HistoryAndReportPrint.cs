@@ -346,12 +346,17 @@ namespace CheckUpManager5
             reqFTP.Credentials = new NetworkCredential(ftpUserID, ftpPassword);
             try
             {
-                FtpWebResponse response = (FtpWebResponse)reqFTP.GetResponse();
-                Stream ftpStream = response.GetResponseStream();
+                using (FtpWebResponse response = (FtpWebResponse)reqFTP.GetResponse())
+                using (Stream ftpStream = response.GetResponseStream())
+                {
+                    MemoryStream ms = new MemoryStream();
+                    ftpStream.CopyTo(ms);
+                    ms.Position = 0;
 
-                // Any FTP or image error is swallowed, so a failed download leaves the current
-                // picture in place.
-                pictureEdit1.Image = Image.FromStream(ftpStream);
+                    // Any FTP or image error is swallowed, so a failed download leaves the current
+                    // picture in place.
+                    pictureEdit1.Image = Image.FromStream(ms);
+                }
             }
             catch (Exception)
             {
