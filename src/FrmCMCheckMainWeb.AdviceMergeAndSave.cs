@@ -134,7 +134,7 @@ namespace CheckUpManager5
                     DataRow dr = dt.NewRow();
                     dr["DIAGNOSE_RESULT"] = gvZhenDuan.GetFocusedDataRow()["DIAGNOSE_RESULT"];
                     dr["DIRECTION_MEDICINE"] = gvZhenDuan.GetFocusedDataRow()["DIRECTION_MEDICINE"];
-                    dr["ISRECHECK"] = gvZhenDuan.GetFocusedDataRow()["ISRECHECK"].ToString() == false.ToString() ? true.ToString() : false.ToString();
+                    dr["ISRECHECK"] = gvZhenDuan.GetFocusedDataRow()["ISRECHECK"].ToString() == true.ToString() ? true.ToString() : false.ToString();
                     dr["COUNTERCHECK_DAYS"] = gvZhenDuan.GetFocusedDataRow()["COUNTERCHECK_DAYS"];
                     dr["COUNTERCHECK_CONTENT"] = gvZhenDuan.GetFocusedDataRow()["COUNTERCHECK_CONTENT"];
                     dt.Rows.Add(dr);
@@ -409,7 +409,7 @@ namespace CheckUpManager5
 
                         //保存诊断结果
                         DataTable dtDiagnose = (DataTable)gdCheckdiagnose.DataSource;
-                        if (dtDiagnose.Rows.Count > 0)
+                        if (dtDiagnose != null && dtDiagnose.Rows.Count > 0)
                         {
                             foreach (DataRow row in dtDiagnose.Rows)
                             {
