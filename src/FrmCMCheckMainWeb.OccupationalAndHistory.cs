@@ -387,12 +387,16 @@ namespace CheckUpManager5
 
             try
             {
-                FtpWebResponse response = (FtpWebResponse)ftp.GetResponse();
-                Stream ftpdata = response.GetResponseStream();
-
-                // The stream is left open because Image.FromStream needs its source stream for as
-                // long as the image lives.
-                pictureEdit1.Image = System.Drawing.Image.FromStream(ftpdata);
+                using (FtpWebResponse response = (FtpWebResponse)ftp.GetResponse())
+                using (Stream ftpdata = response.GetResponseStream())
+                {
+                    MemoryStream ms = new MemoryStream();
+                    ftpdata.CopyTo(ms);
+                    ms.Position = 0;
+                    // The copy is left open because Image.FromStream needs its source stream for as
+                    // long as the image lives.
+                    pictureEdit1.Image = System.Drawing.Image.FromStream(ms);
+                }
             }
             catch (Exception)
             {
@@ -439,11 +443,12 @@ namespace CheckUpManager5
                         }
                     }
 
-                    // Row handles are used as DataTable row indexes, which holds only while the
-                    // view is neither sorted nor filtered.
+                    // The focused row is found in the DataTable itself, so the view's sorting
+                    // or filtering does not matter.
+                    int srcIndex = adviceCheckDT.Rows.IndexOf(cur_New);
                     for (int i = 0; i < adviceCheckDT.Rows.Count; i++)
                     {
-                        if (i != selecteHandel)
+                        if (i != srcIndex)
                         {
                             DataRow cur_newRow = newdt.NewRow();
 
@@ -457,8 +462,7 @@ namespace CheckUpManager5
                             newdt.Rows.Add(cur_newRow);
                         }
                     }
-                    // The focused row is appended after all the others, so it ends up last, not
-                    // one place higher.
+                    // The focused row is appended after all the others, so it ends up last.
                     newdt.Rows.Add(newrow);
                     // The rebuilt table replaces the old one, and all of its rows are in Added
                     // state.
@@ -693,9 +697,10 @@ namespace CheckUpManager5
             CheckUpBF.Tj_zyb_zyjj_resultBF zyjkBF = new CheckUpBF.Tj_zyb_zyjj_resultBF();
             DataTable zyjk  = (DataTable)this.gridControl4.DataSource;
             string str = "";
-            // Every row in the grid goes to Insert on each click, whatever its RowState.
+            // Only rows added since the last save go to Insert.
             for (int i = 0; i < zyjk.Rows.Count; i++)
             {
+                if (zyjk.Rows[i].RowState != DataRowState.Added) continue;
                 zyjkBE.Creat_by = CommonAccess.StaticTool.ToInt(zyjk.Rows[i]["creat_by"]);
                 zyjkBE.Reg_id = CommonAccess.StaticTool.ToInt(zyjk.Rows[i]["reg_id"]);
                 zyjkBE.Zyjj_id = CommonAccess.StaticTool.ToInt(zyjk.Rows[i]["ZYJJ_ID"]);
@@ -704,7 +709,9 @@ namespace CheckUpManager5
                 zyjkBE.Group_id = CommonAccess.StaticTool.ToInt(zyjk.Rows[i]["group_id"]);
                 // str collects error text through ref across all rows, and the BE object is reused
                 // for each row.
+                int errLen = str.Length;
                 zyjkBF.Insert(zyjkBE, ref str,this.wkid);
+                if (str.Length == errLen) zyjk.Rows[i].AcceptChanges();
             }
             if (!str.Equals(""))
             {
@@ -717,6 +724,7 @@ namespace CheckUpManager5
             DataTable zyb = (DataTable)this.gridControl5.DataSource;
             for (int i = 0; i < zyb.Rows.Count; i++)
             {
+                if (zyb.Rows[i].RowState != DataRowState.Added) continue;
                 zybBE.Creat_by = CommonAccess.StaticTool.ToInt(zyb.Rows[i]["creat_by"]);
                 // The check date is the save time, not a value from the row.
                 zybBE.Check_date = System.DateTime.Now;
@@ -725,7 +733,9 @@ namespace CheckUpManager5
                 zybBE.Zyb_result_name = zyb.Rows[i]["职业病名称"].ToString();
                 zybBE.Zyb_result_type = CommonAccess.StaticTool.ToInt(zyb.Rows[i]["ZYB_RESULT_TYPE"]);
                 zybBE.Whys_id = CommonAccess.StaticTool.ToInt(zyb.Rows[i]["whys_id"]);
+                int errLen = str.Length;
                 zybBF.Insert(zybBE, ref str,this.wkid);
+                if (str.Length == errLen) zyb.Rows[i].AcceptChanges();
             }
             if (!str.Equals(""))
             {
@@ -836,9 +846,11 @@ namespace CheckUpManager5
             if (gvAdivce.RowCount > 0)
             {
                 // Copies the focused advice into the edit fields.
-                this.lueKSName.EditValue = gvAdivce.GetFocusedDataRow()["KSNAMEID"];
-                this.txtCheckResult.Text = gvAdivce.GetFocusedDataRow()["FAMILIAR_CHECK_RESULT"].ToString();
-                this.txtAdvice.Text = gvAdivce.GetFocusedDataRow()["ADVICE"].ToString();
+                DataRow advRow = gvAdivce.GetFocusedDataRow();
+                if (advRow == null) return;
+                this.lueKSName.EditValue = advRow["KSNAMEID"];
+                this.txtCheckResult.Text = advRow["FAMILIAR_CHECK_RESULT"].ToString();
+                this.txtAdvice.Text = advRow["ADVICE"].ToString();
             }
         }
 
