@@ -524,10 +524,11 @@ namespace CheckUpManager5
                 // Quotes are doubled so the text can sit inside a DataTable.Select filter literal;
                 // a result of O'Brien becomes CHECK_RESULT='O''Brien'.
                 DataRow[] drs = dt_ma.Select(string.Format("CHECK_RESULT='{0}'", vResult.Replace("'", "''")));
-                // Only the first result text found on more than one row is counted, because the
-                // loop stops after that group.
+                // Each result text found on more than one row is counted as its own group; the
+                // loop stops at the first group that carries more than one disease.
                 if (drs.Count() > 1)
                 {
+                    withIlls = 0;
                     for (int j = 0; j < drs.Length; j++)
                     {
                         if (drs[j]["IllInfo"].ToString().Trim() != string.Empty)
@@ -535,7 +536,10 @@ namespace CheckUpManager5
                             withIlls++;
                         }
                     }
-                    break;
+                    if (withIlls > 1)
+                    {
+                        break;
+                    }
                 }
             }
             // Two or more rows that share a result and both carry a disease block the whole save,
