@@ -183,6 +183,10 @@ namespace CheckUpManager5
         /// </summary>
         private void chkIsReCheck_Click(object sender, EventArgs e)
         {
+            if (gvCheckdiagnose.GetFocusedDataRow() == null)
+            {
+                return;
+            }
             if (gvCheckdiagnose.GetFocusedDataRow().RowState != DataRowState.Added)
             {
             }
