@@ -631,6 +631,7 @@ namespace CheckUpManager5
         {
             MemoryStream stream = new MemoryStream();
             stream.Write(PhotoByte, 0, PhotoByte.Length);
+            stream.Position = 0;
 
             Bitmap newPic = new Bitmap(stream);
             return newPic;
@@ -892,9 +893,9 @@ namespace CheckUpManager5
                     dt.Rows.Add(drU);
                     for (int i = 0; i < dtAdvice.Rows.Count; i++)
                     {
-                        // rowid is a grid handle but is compared here with a table index. They
-                        // match only while the grid is unsorted and unfiltered.
-                        if (i != rowid)
+                        // The focused row is skipped by reference, because it was already added
+                        // first.
+                        if (dtAdvice.Rows[i] != dr)
                         {
                             DataRow druStep = dt.NewRow();
                             for (int j = 0; j < dtAdvice.Columns.Count; j++)
