@@ -378,6 +378,7 @@ namespace CheckUpManager5
                     // DBNull.ToString() is empty, so this tests whether the photo column holds a
                     // value.
                     string photo = dt.Rows[i]["photo"].ToString().Trim();
+                    imageinfo1 = null;
 
                     if (photo != String.Empty)
                     {
