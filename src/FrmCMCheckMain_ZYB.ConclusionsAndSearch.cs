@@ -42,9 +42,16 @@ namespace CheckUpManager5
             request.Credentials = new NetworkCredential(ftpUserID, ftpPassword);
             try
             {
-                FtpWebResponse responses = (FtpWebResponse)request.GetResponse();
-                Stream responseStream = responses.GetResponseStream();
-                pictureEdit1.Image = Image.FromStream(responseStream);
+                using (FtpWebResponse responses = (FtpWebResponse)request.GetResponse())
+                using (Stream responseStream = responses.GetResponseStream())
+                {
+                    // The data is copied into a memory stream that is left open, because an image
+                    // from Image.FromStream needs its stream for as long as the image is used.
+                    MemoryStream imageStream = new MemoryStream();
+                    responseStream.CopyTo(imageStream);
+                    imageStream.Position = 0;
+                    pictureEdit1.Image = Image.FromStream(imageStream);
+                }
             }
             catch (Exception)
             {
@@ -56,8 +63,8 @@ namespace CheckUpManager5
 
         /// <summary>
         /// Moves the focused advice row to the end of the grid by rebuilding the table. Rows A, B,
-        /// C with B focused become A, C, B. The focused row handle is used as an index into the
-        /// DataTable, so view order has to match table order.
+        /// C with B focused become A, C, B. The focused row is skipped by reference, so the view
+        /// may be sorted or filtered.
         /// </summary>
         private void simpleButton9_Click(object sender, EventArgs e)
         {
@@ -95,7 +102,7 @@ namespace CheckUpManager5
                     //认为其他表不存储点项目
                     for (int i = 0; i < dt.Rows.Count; i++)
                     {
-                        if (i != selectIdex)
+                        if (dt.Rows[i] != checkRow)
                         {
                             DataRow row = newDT.NewRow();
                             for (int j = 0; j < dt.Columns.Count; j++)
@@ -418,7 +425,7 @@ namespace CheckUpManager5
         //改变科室常见结果
         private void 改变常见结果ToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            if (gvAdivce.RowCount > 0)
+            if (gvAdivce.RowCount > 0 && gvAdivce.GetFocusedDataRow() != null)
             {
                 // Copies the focused template's department, result and advice into the editors.
                 this.lueKSName.EditValue = gvAdivce.GetFocusedDataRow()["KSNAMEID"];
@@ -824,11 +831,12 @@ namespace CheckUpManager5
                 // Single quotes are doubled for the DataTable filter syntax, so a conclusion like
                 // O'Neil becomes CHECK_RESULT='O''Neil' instead of breaking the expression.
                 DataRow[] rows = mainDT.Select(string.Format("CHECK_RESULT='{0}'", checkResult.Replace("'", "''")));
-                // Only the first conclusion text that appears in more than one row is counted; the
-                // loop stops after it. If more than one of those rows names a disease, nothing is
-                // saved.
+                // Each conclusion text that appears in more than one row is counted as its own
+                // group; the loop stops at the first group where more than one row names a
+                // disease, and then nothing is saved.
                 if (rows.Count() > 1)
                 {
+                    findCnt = 0;
                     for (int j = 0; j < rows.Length; j++)
                     {
                         if (rows[j]["IllInfo"].ToString().Trim() != string.Empty)
@@ -836,7 +844,10 @@ namespace CheckUpManager5
                             findCnt++;
                         }
                     }
-                    break;
+                    if (findCnt > 1)
+                    {
+                        break;
+                    }
                 }
             }
             if (findCnt > 1)
