@@ -56,6 +56,7 @@ namespace CheckUpManager5
             if (lstCheckAdviceIll.Count == 0)
             {
                 DevExpress.XtraEditors.XtraMessageBox.Show("主检建议记录中未设置对应的疾病，无法自动生成！");
+                return;
             }
 
             DataTable dtDiagnose = (DataTable)gdCheckdiagnose.DataSource;
@@ -72,7 +73,7 @@ namespace CheckUpManager5
                 DataRow[] drs = dtMenu.Select(string.Format("疾病ID={0}", lstCheckAdviceIll[i]));
                 if (drs.Length == 0)
                 {
-                    break;
+                    continue;
                 }
                 DataRow dr = drs[0];
 

@@ -74,6 +74,30 @@ namespace CheckUpManager5.Tests.AreaF
         }
 
         [Fact]
+        public void AnAutomaticDiagnosisWithoutDiseasesKeepsTheDiagnosesGiven()
+        {
+            MainCheckData client = Worker(zyb.Entry(10004, "噪声"));
+            FrmCMCheckMain_ZYB form = Open();
+            try
+            {
+                Scan(form, client.Barcode);
+                Call(form, "添加诊断ToolStripMenuItem1_Click", null, EventArgs.Empty);
+                DataTable diagnoses = (DataTable)Field<GridControl>(form, "gdCheckdiagnose").DataSource;
+                diagnoses.Rows[0]["DIAGNOSE_RESULT"] = "高血压";
+                using (MessageBoxes boxes = new MessageBoxes())
+                {
+                    Call(form, "自动诊断ToolStripMenuItem_Click", null, EventArgs.Empty);
+                    Assert.Contains("未设置对应的疾病", boxes.All);
+                }
+                Assert.Equal("高血压", diagnoses.Rows[0]["DIAGNOSE_RESULT"].ToString());
+            }
+            finally
+            {
+                form.Close();
+            }
+        }
+
+        [Fact]
         public void AWorkerIsNotSavedWithoutAConclusionNorWithThoseOfTheWorkerBefore()
         {
             int deaf = zyb.Entry(10005, "噪声聋");
