@@ -142,7 +142,7 @@ namespace CheckUpManager5
             this.gridView7.Columns.Clear();
             this.groupControl8.Text = "未检查的人员信息";
             // A blank EditValue means no department was chosen.
-            if (lookUpEdit1.EditValue.ToString().Trim() != "")
+            if (lookUpEdit1.EditValue != null && lookUpEdit1.EditValue.ToString().Trim() != "")
             {
                 int ks = CommonAccess.StaticTool.ToInt(lookUpEdit1.EditValue);
                 CheckUpBF.QueryBF qb = new CheckUpBF.QueryBF();
@@ -167,7 +167,7 @@ namespace CheckUpManager5
                 bool ConnState;
                 ConnState = tool.IsConnected();
                 // With the connection-check parameter off, the connectivity result is ignored. A
-                // failed check only shows a warning and never stops the rest of this handler.
+                // failed check shows a warning and stops the rest of this handler.
                 if (new CheckUpBF.Query_sys_para_lstBF().Get_TiJCheckisConnected()==false)
                 {
                     ConnState = true;
@@ -178,6 +178,7 @@ namespace CheckUpManager5
                 else
                 {
                     MessageBox.Show("网络连接失败，请检测网络状态！");
+                    return;
                 }
 
                 int ks = Convert.ToInt32(gvCheckks.GetFocusedDataRow()["KSNAMEID"].ToString());
@@ -306,7 +307,7 @@ namespace CheckUpManager5
                 // Single quotes are doubled so the typed text cannot end the RowFilter string
                 // literal. The pinyin code is matched in upper case.
                 string filterText = txtWhys.Text.Trim().Replace("'", "''");
-                dv.RowFilter = "因素名称 like '% " + filterText + "%' or 拼音码 like '%" + filterText.ToUpper() + "%'";
+                dv.RowFilter = "因素名称 like '%" + filterText + "%' or 拼音码 like '%" + filterText.ToUpper() + "%'";
                 this.gridControl1.DataSource = dv;
             }
         }
@@ -596,6 +597,10 @@ namespace CheckUpManager5
 
         private void 复制照片ToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            if (this.pictureBox1.Image == null)
+            {
+                return;
+            }
             System.Windows.Forms.Clipboard.Clear();
             System.Windows.Forms.Clipboard.SetImage(this.pictureBox1.Image);
         }
