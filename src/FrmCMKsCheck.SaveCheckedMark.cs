@@ -351,15 +351,15 @@ namespace CheckUpManager5
                               tj_process_recordBE processNed = new tj_process_recordBE();
                               try
                               {
-                                  // Rows[0] throws when the text box value has no registration.
-                                  // The empty catch then skips the process update without a
-                                  // message.
-                                  processNed.Reg_Id = CommonAccess.StaticTool.ToInt(new QianTaiBF().GetRegIdByBarCode(txtBarcodeInfo.Text.Trim()).Rows[0][0]);
+                                  // The registration is looked up from the resolved barcode in
+                                  // bar, not from the text box.
+                                  processNed.Reg_Id = CommonAccess.StaticTool.ToInt(new QianTaiBF().GetRegIdByBarCode(bar.Trim()).Rows[0][0]);
                                   processNed.Modify_By = wkid;
                                   processNed.Curr_KsId = intcurrKsId;
                                   // Only the department part is kept. For example, s
                                   // "请您去下一体检科室：A(B)" with strSpecailTip "(B)" gives "A".
-                                  processNed.Next_Node_Tip = s.Replace("请您去下一体检科室：", "").Replace(strSpecailTip, "");
+                                  processNed.Next_Node_Tip = s.Replace("请您去下一体检科室：", "");
+                                  if (!string.IsNullOrEmpty(strSpecailTip)) processNed.Next_Node_Tip = processNed.Next_Node_Tip.Replace(strSpecailTip, "");
                                   string strError = string.Empty;
                                   new tj_process_recordBF().UpdateKs(processNed, ref strError, wkid);
                               }
@@ -440,6 +440,7 @@ namespace CheckUpManager5
             MemoryStream ms = new MemoryStream();
             //将字节数组写入到操作区域
             ms.Write(PhotoByte, 0, PhotoByte.Length);
+            ms.Position = 0;
             //实例化图片并将数据源指向MemoryStream
             Bitmap StrPhoto = new Bitmap(ms);
             // GDI+ needs the source stream to stay open for as long as the Bitmap is used, so the
