@@ -201,9 +201,9 @@ namespace CheckUpManager5
 
             var gv = gvi.GetGridCellInfo(grvHistoryTJ2.FocusedRowHandle, grvHistoryTJ2.FocusedColumn);
 
-            string x = gv.Bounds.X.ToString();
+            string x = gv == null ? string.Empty : gv.Bounds.X.ToString();
 
-            string y = gv.Bounds.Y.ToString();
+            string y = gv == null ? string.Empty : gv.Bounds.Y.ToString();
 
             try
             {
@@ -491,7 +491,8 @@ namespace CheckUpManager5
 
             }
             //如果是数字类型 直接返回
-            if (StaticTool.IsInt(itemResult))
+            decimal numResult;
+            if (StaticTool.IsInt(itemResult) || decimal.TryParse(itemResult, out numResult))
             {
                 return;
             }
@@ -553,15 +554,13 @@ namespace CheckUpManager5
                 return result;
 
             string expression = drs[0]["expressions"].ToString().Trim();
-            expression = expression.Replace("[", "").Replace("]", "");
-            expression = expression.Replace(":", "");
             string itemID = string.Empty;
             string itemName = string.Empty;
             string itemResult = string.Empty;
             for (int i = 0; i < dt.Rows.Count; i++)
             {
                 itemID = dt.Rows[i]["ITEM_ID"].ToString().Trim();
-                if (expression.Contains(itemID))
+                if (expression.Contains("[" + itemID + ":"))
                 {
                     itemResult = dt.Rows[i]["CHECK_RUSULT"].ToString().Trim();
                     if (itemResult == string.Empty)
@@ -570,10 +569,12 @@ namespace CheckUpManager5
                         break;//退出
                     }
                     itemName = dt.Rows[i]["ITEM_NAME"].ToString().Trim();
-                    expression = expression.Replace(itemID, itemResult);
+                    expression = expression.Replace("[" + itemID + ":", itemResult);
                     expression = expression.Replace(itemName, string.Empty);
                 }
             }
+            expression = expression.Replace("[", "").Replace("]", "");
+            expression = expression.Replace(":", "");
             if (bCan)
             {
                 try
@@ -600,18 +601,16 @@ namespace CheckUpManager5
         {
             string result = string.Empty;
             bool bCan = true;
-            // Removing "[", "]" and ":" turns a reference like "[ID:NAME]" into "IDNAME". The loop
-            // below then swaps the ID for the result and deletes the name, leaving only the number
-            // in place.
-            strExpression = strExpression.Replace("[", "").Replace("]", "");
-            strExpression = strExpression.Replace(":", "");
+            // The loop below swaps the "[ID:" part of a reference like "[ID:NAME]" for the result
+            // and deletes the name; the remaining "[", "]" and ":" are removed afterwards, leaving
+            // only the number in place.
             string itemID = string.Empty;
             string itemName = string.Empty;
             string itemResult = string.Empty;
             for (int i = 0; i < dt.Rows.Count; i++)
             {
                 itemID = dt.Rows[i]["ITEM_ID"].ToString().Trim();
-                if (strExpression.Contains(itemID))
+                if (strExpression.Contains("[" + itemID + ":"))
                 {
                     itemResult = dt.Rows[i]["CHECK_RUSULT"].ToString().Trim();
                     if (itemResult == string.Empty)
@@ -624,18 +623,20 @@ namespace CheckUpManager5
 
                     // The ID is replaced before the name is removed, so the name is stripped from
                     // text that already holds the result.
-                    strExpression = strExpression.Replace(itemID, itemResult);
+                    strExpression = strExpression.Replace("[" + itemID + ":", itemResult);
                     strExpression = strExpression.Replace(itemName, string.Empty);
                 }
             }
+            strExpression = strExpression.Replace("[", "").Replace("]", "");
+            strExpression = strExpression.Replace(":", "");
             if (bCan)
             {
                 try
                 {
                     // DataTable.Compute evaluates the substituted text. Any reference with an
                     // empty result makes the whole call return an empty string, and so does a
-                    // parse or evaluation error. Example: "[5:W]*2" becomes "5W*2", then
-                    // "3.456W*2", then "3.456*2", which gives 6.912; with a precision of 2 this is
+                    // parse or evaluation error. Example: "[5:W]*2" becomes "3.456W]*2", then
+                    // "3.456]*2", then "3.456*2", which gives 6.912; with a precision of 2 this is
                     // returned as "6.91".
                     result = new System.Data.DataTable().Compute(strExpression, "").ToString();
                     // Rounds to PRECISION_VALUE decimals with midpoints moving away from zero, so

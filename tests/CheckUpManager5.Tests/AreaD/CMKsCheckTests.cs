@@ -50,6 +50,48 @@ namespace CheckUpManager5.Tests.AreaD
         }
 
         [Fact]
+        public void AFormulaOnAnItemWhoseIdEndsWithAnotherItemsIdIsWorkedOutAndSaved()
+        {
+            // 乙's id ends with the heart rate's id; 丙 is worked out as twice 乙.
+            int yiId = 1000000 + d.RateId;
+            int bingId = d.Q.GetInt("select seq_xm_item.nextval from dual");
+            string sql = "insert into xm_item (item_id, item_name, father, note_type_id, result_type_id, window_type_id, right_key_type_id, place) values (?, ?, ?, 3, 1, 1, 1, ?)";
+            d.Q.execSql(sql, yiId, "乙", d.KsId, 3);
+            d.Q.execSql(sql, bingId, "丙", d.KsId, 4);
+            d.Q.execSql("insert into tc_com_detail (com_id, item_id) values (?, ?)", d.ComId, yiId);
+            d.Q.execSql("insert into tc_com_detail (com_id, item_id) values (?, ?)", d.ComId, bingId);
+            d.Q.execSql("insert into xm_item_expressions (item_expressions_id, item_id, expressions, use_state_id) values (seq_xm_item_expressions.nextval, ?, ?, 1)", bingId, "[" + yiId + ":乙]*2");
+            string barcode = new GivenCodeBF().GetBarCode();
+            int regId = d.Register(barcode);
+            Query_sys_para_lstBF para = new Query_sys_para_lstBF();
+            para.SET_ZhuJian_IsCanEditOtherCheckMain(true, 6);
+            try
+            {
+                using (new MessageBoxes(DialogResult.OK))
+                {
+                    new XmlControl().SetNodeValue("Config/FontSize/tjlr", "9");
+                    Jb_worker_lstBE admin = EntryData.Admin();
+                    FrmCMKsCheck f = new FrmCMKsCheck(admin, new Jb_worker_lstBE(), new ug(admin, new Jb_worker_lstBE(), "", ""));
+                    f.Show();
+                    EntryData.Scan(f, "txtBarcodeInfo", barcode, "txtBarcodeInfo_KeyDown");
+                    GridView items = EntryData.Field<GridView>(f, "gvCheckItem");
+                    Assert.Equal(4, items.RowCount);
+                    items.SetRowCellValue(0, "CHECK_RUSULT", "125/82");
+                    items.SetRowCellValue(1, "CHECK_RUSULT", "70");
+                    items.SetRowCellValue(2, "CHECK_RUSULT", "3");
+                    EntryData.Call(f, "repositoryItemMemoEdit1_Leave", f, EventArgs.Empty);
+                    EntryData.Call(f, "btnSave_Click", f, EventArgs.Empty);
+                    f.Close();
+                }
+            }
+            finally
+            {
+                para.SET_ZhuJian_IsCanEditOtherCheckMain(false, 6);
+            }
+            Assert.Equal("6", d.Q.GetScalar("select check_rusult from tj_check_item where reg_id = ? and item_id = ?", regId, bingId));
+        }
+
+        [Fact]
         public void OtherwiseADoctorOutsideTheEditingDepartmentCannotSave()
         {
             using (MessageBoxes boxes = new MessageBoxes(DialogResult.OK))
