@@ -237,8 +237,11 @@ namespace CheckUpManager5
             {                             
                 if (this.gvCheckItem.RowCount > 0)
                 {
-                    // Clear and the parameter message run whatever InsertCheckItemValue returns.
-                    this.InsertCheckItemValue();             
+                    // Clear and the parameter message run only when InsertCheckItemValue returns true.
+                    if (!this.InsertCheckItemValue())
+                    {
+                        return;
+                    }
                     this.Clear();
                     Query_sys_para_lstBF query_sys_para_lstBF = new Query_sys_para_lstBF();
                     string Msg = query_sys_para_lstBF.GET_TJLR_TanChuWenZi();
