@@ -126,7 +126,7 @@ namespace CheckUpManager5
                             {
                                 // Any exception in this block is swallowed, so the row keeps
                                 // whatever IMPORTANTTIP and IMPORTANTTIPVALUE it had before.
-                                decimal value = StaticTool.ToInt(dr["CHECK_RUSULT"]);
+                                decimal value = StaticTool.ToDecimal(dr["CHECK_RUSULT"]);
                                 int item_id = StaticTool.ToInt(dr["ITEM_ID"]);
                                 //性别
                                 string sex = labsex.Text.Trim();
@@ -441,7 +441,7 @@ namespace CheckUpManager5
                     tj_check_itemBE.Aftercheck = Convert.ToInt32(dr["IS_AFTERCHECK"]);
                     tj_check_itemBE.Report_afrter_check = Convert.ToInt32(dr["REPORT_AFTER_CHECK"]);
                     tj_check_itemBE.Result_state = dr["RESULT_STATE"].ToString();
-                    tj_check_itemBE.ImportantTip = Convert.ToInt32(dr["IMPORTANTTIP"]);
+                    tj_check_itemBE.ImportantTip = dr["IMPORTANTTIP"].ToString().Trim() == string.Empty ? 0 : Convert.ToInt32(dr["IMPORTANTTIP"]);
                     tj_check_itemBE.ImportantTipValue = dr["IMPORTANTTIPVALUE"].ToString();
 
 
