@@ -121,6 +121,10 @@ namespace CheckUpManager5
                             {
                                 dr.CancelEdit();
                                 MessageBox.Show("内容为：" + dr["SUM_CONTENT"].ToString() + "的记录是账号编号为" + dr["MODIFY_BY"].ToString() + "医生创建的，不能修改，此条记录将自动还原！");
+                                dr["SUM_CONTENT"] = dr["CONTENT"];
+                                dr["IS_ABNORMITY"] = dr["ABNORMITY"];
+                                dr["MEMO"] = dr["MEMOS"];
+                                strStates = dr["IS_ABNORMITY"].ToString().Trim() == "" ? "未知" : dr["IS_ABNORMITY"].ToString().Trim();
                                 // The detail is written from the loaded columns (MEMOS, CONTENT,
                                 // ABNORMITY, jb_zyyxzb_type_ids), so the other doctor's finding is
                                 // saved as it was loaded.
