@@ -445,7 +445,7 @@ namespace CheckUpManager5
                 }
                 else
                 {
-                    bool result = pd.AlterKhPaiduiState3(StaticTool.ToInt(this.lDepas.EditValue.ToString()), regid);
+                    bool result = pd.AlterKhPaiduiState3(this.lDepas.EditValue == null ? 0 : StaticTool.ToInt(this.lDepas.EditValue), regid);
 
                     if (!result)
                     {
