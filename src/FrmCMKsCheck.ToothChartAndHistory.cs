@@ -347,8 +347,8 @@ namespace CheckUpManager5
 
         private void simpleButton1_Click(object sender, EventArgs e) //查询
         {
-            // Throws if no department is selected and EditValue is null.
-            if (lookUpEdit1.EditValue.ToString().Trim() != "")
+            // Nothing is queried if no department is selected.
+            if (lookUpEdit1.EditValue != null && lookUpEdit1.EditValue.ToString().Trim() != "")
             {
                 Common.Tools aCommTools = new Common.Tools();
                 bool isJL = aCommTools.IsConnected();
@@ -504,6 +504,7 @@ namespace CheckUpManager5
                                 string photoStr = dt.Rows[i]["photo"].ToString().Trim();
                                 string barcode = dt.Rows[i]["BARCODE"].ToString().Trim();
                                 string hit = dt.Rows[i]["PACS_HIT"].ToString().Trim();
+                                photo = null;
                                 if (photoStr != string.Empty)
                                 {
                                     photo = (byte[])dt.Rows[i]["photo"];
