@@ -227,9 +227,10 @@ namespace CheckUpManager5
             else
             {
                 MessageBox.Show("网络连接失败，请检测网络状态！");
+                return;
             }
-            // The column layout is applied even when the connectivity check failed above. It is
-            // guarded by RowCount because GetFocusedDataRow would return null on an empty grid.
+            // The column layout is guarded by RowCount because GetFocusedDataRow would return
+            // null on an empty grid.
             if (gvCheckks.RowCount > 0)
             {
                 int ksnameid = Convert.ToInt32(gvCheckks.GetFocusedDataRow()["KSNAMEID"].ToString());
@@ -658,6 +659,7 @@ namespace CheckUpManager5
                             int ksIdTemp = StaticTool.ToInt(gvCheckks.GetFocusedDataRow()["KSNAMEID"]);
                             string ksNameTemp = gvCheckks.GetFocusedDataRow()["KSNAME"].ToString().Trim();
                             string ksStateTemp = gvCheckks.GetFocusedDataRow()["State"].ToString().Trim();
+                            string barTemp = this.bar;
 
                             Clear();
 
@@ -692,7 +694,7 @@ namespace CheckUpManager5
                                 tj_process_recordBE b = new tj_process_recordBE();
                                 try
                                 {
-                                    int regId = StaticTool.ToInt(new QianTaiBF().GetRegIdByBarCode(txtBarcodeInfo.Text.Trim()).Rows[0][0]);
+                                    int regId = StaticTool.ToInt(new QianTaiBF().GetRegIdByBarCode(barTemp.Trim()).Rows[0][0]);
                                     b.Reg_Id = regId;
                                     b.Modify_By = this.wkid;
                                     b.Curr_KsId = ksIdTemp;
@@ -702,8 +704,9 @@ namespace CheckUpManager5
                                     string gg1 = "";
                                     new tj_process_recordBF().UpdateKs(b, ref gg1, wkid);
                                 }
-                                catch
+                                catch (Exception ex)
                                 {
+                                    MessageBox.Show(ex.Message, "保存进度记录");
                                 }
                             }
                             //管理界面更新
