@@ -467,8 +467,8 @@ namespace CheckUpManager5
                     qt.Visible = true;
                     qt.Show();
                 }
-                // Each call flips the window's visibility.
-                if (qt.Visible)        //如果没关闭
+                // Each later call flips the window's visibility.
+                else if (qt.Visible)        //如果没关闭
                 {
                     qt.Visible = false;
                 }
