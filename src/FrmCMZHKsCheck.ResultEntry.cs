@@ -18,7 +18,7 @@ namespace CheckUpManager5
     {
         private void gridView13_DoubleClick(object sender, EventArgs e)
         {
-            if (gvItemResult.RowCount > 0)
+            if (gvItemResult.RowCount > 0 && gvCheckItem.GetFocusedDataRow() != null)
             {
                 DataRow dr = gvCheckItem.GetFocusedDataRow();
 
@@ -351,10 +351,10 @@ namespace CheckUpManager5
             {
                 if (dr.RowState != DataRowState.Deleted)
                 {
-                    // This is a substring match, so content contained in any live line counts as
-                    // present. An existing "left kidney cyst" blocks adding "kidney cyst", and
-                    // empty content is never added.
-                    if (dr["sum_content"].ToString().Contains(content))
+                    // This is an exact match, so only a live line with the same text counts as
+                    // present. An existing "left kidney cyst" does not block adding "kidney cyst",
+                    // and empty content is never added.
+                    if (content == "" || dr["sum_content"].ToString().Equals(content))
                     {
                         return true;
                     }
@@ -503,7 +503,10 @@ namespace CheckUpManager5
             {
                 if (gvCheckItem.RowCount > 0)
                 {
-                    InsertCheckItemValue();
+                    if (!InsertCheckItemValue())
+                    {
+                        return;
+                    }
                     Clear();
 
                     Query_sys_para_lstBF Query_sys_para_lstBf = new Query_sys_para_lstBF();
@@ -656,7 +659,7 @@ namespace CheckUpManager5
             return false;
         }
         /// <summary>
-        /// An exact match against the snapshot, unlike CheckSummary, which matches substrings.
+        /// An exact match against the snapshot, like CheckSummary.
         /// Content absent from checkSummaryDT counts as changed.
         /// </summary>
         private bool IsChangeCheckSummary(string summary)
