@@ -62,9 +62,12 @@ namespace CheckUpManager5
                         break;
                     }
                 }
-                // When the remembered department is not in the new list, checkedKsNameid keeps its
-                // earlier value, the focus stays where it was and the worker list is not reloaded.
-                if (Isfind)
+                // When the remembered department is not in the new list, the first department is
+                // focused and its id and worker list are taken instead.
+                if (!Isfind)
+                {
+                    gvCheckks.FocusedRowHandle = 0;
+                }
                 {
                     checkedKsNameid = gvCheckks.GetFocusedDataRow()["KSNAMEID"].ToString();
                     SetWorkList(checkedKsNameid);
@@ -568,7 +571,11 @@ namespace CheckUpManager5
                 {
                     MemoryStream ms = new MemoryStream(uu, true);
                     ms.Write(uu, 0, uu.Length);
-                    pictureBox1.Image = new Bitmap(ms);
+                    ms.Position = 0;
+                    using (Bitmap bmp = new Bitmap(ms))
+                    {
+                        pictureBox1.Image = new Bitmap(bmp);
+                    }
                     ms.Close();
                 }
             }
@@ -646,7 +653,7 @@ namespace CheckUpManager5
                 count = new CheckUpBF.QueryBF().GetInt("select count(*) from xm_item_node_type t where t.item_id=" + ksnameid + " and t.note_meaning_type_id=15");
                 // In a department with type-15 nodes, the reference results are sorted descending
                 // by the column matching the focused item column. If neither column is focused,
-                // the grid keeps its previous source.
+                // the unsorted list is shown.
                 if (count > 0)
                 {
                     if (gvCheckItem.FocusedColumn.Name == "CHECK_RUSULT")
@@ -655,11 +662,15 @@ namespace CheckUpManager5
                         dv.Sort = "DESCRIBE DESC";
                         gdItemResult.DataSource = dv;
                     }
-                    if (gvCheckItem.FocusedColumn.Name == "gridColumn8")
+                    else if (gvCheckItem.FocusedColumn.Name == "gridColumn8")
                     {
                         DataView dv = new DataView(dt);
                         dv.Sort = "RESULT DESC";
                         gdItemResult.DataSource = dv;
+                    }
+                    else
+                    {
+                        gdItemResult.DataSource = dt;
                     }
                 }
                 else
