@@ -21,7 +21,7 @@ namespace CheckUpManager5
         #region event
         private void simpleButton1_Click(object sender, EventArgs e)
         {
-            if (lookUpEdit1.EditValue.ToString().Trim() != "")
+            if (lookUpEdit1.EditValue != null && lookUpEdit1.EditValue.ToString().Trim() != "")
             {
                 Tools tools = new Tools();
                 bool isconn = tools.IsConnected();
@@ -265,6 +265,7 @@ namespace CheckUpManager5
             else
             {
                 MessageBox.Show("网络连接失败，请检测网络状态！");
+                return;
             }
             if (gvCheckks.RowCount > 0)
             {
@@ -557,7 +558,7 @@ namespace CheckUpManager5
                     {
                         if (tmpbar.Length == 9&&!sys.TiJLR_IsPayAddItemsCanCheck())
                         {
-                            string bar = "";
+                            bar = "";
                             bar = new Tj_ClientCheckBF().GetBarcodeByLisBarcode(tmpbar);
                             if (bar == "")
                             {
