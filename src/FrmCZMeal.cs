@@ -39,10 +39,10 @@ namespace CheckUpManager5
 
         private void FrmCZMeal_Load(object sender, EventArgs e)
         {
-            // With sex_Id 0 the tree is left empty, so the parameterless constructor gives a
-            // dialog with nothing to pick.
+            // With sex_Id 0 (also the parameterless constructor) all meals are loaded, whatever
+            // sex they are for.
             if (sex_Id == 0)
-                return;
+                this.lwDevTree1.Init_TreeDate(new CheckUpBF.RegBF().GetAllMealViewToTreeList());
             else
             {
                 //获取体检套餐
