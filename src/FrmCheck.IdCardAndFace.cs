@@ -99,7 +99,7 @@ namespace CheckUpManager5
                 nlength2 = 16;
                 CVRSDK.GetPeopleBirthday(ref peopleBirthday[0], ref nlength2);
 
-                byte[] peopleAddress = new byte[30];
+                byte[] peopleAddress = new byte[70];
                 int nlength3 = 70;
                 CVRSDK.GetPeopleAddress(ref peopleAddress[0], ref nlength3);
 
@@ -118,7 +118,7 @@ namespace CheckUpManager5
                 byte[] SAMID = new byte[32];
                 CVRSDK.CVR_GetSAMID(ref SAMID[0]);
 
-                // Each buffer is 30 bytes and zero-filled, so Replace("\0", "") strips the unused
+                // Each buffer is zero-filled, so Replace("\0", "") strips the unused
                 // tail before the text is trimmed.
                 this.txtSFZ.Text = Encoding.GetEncoding("GB2312").GetString(peopleNum).Replace("\0", "").Trim();
                 ShowSFZInfo();
@@ -266,13 +266,16 @@ namespace CheckUpManager5
             }
         }
         /// <summary>
-        /// Loads the image through a stream that is then closed. GDI+ normally needs the source
-        /// stream to stay open for as long as an Image made by FromStream is in use.
+        /// Loads the image through a stream that is then closed. The picture box gets a copy of
+        /// the image, which does not need the stream.
         /// </summary>
         private void SetpicHeaderImage(string phonPath)
         {
             FileStream FS = new FileStream(phonPath, FileMode.Open, FileAccess.Read);
-            picUser.Image = Image.FromStream(FS);
+            using (Image img = Image.FromStream(FS))
+            {
+                picUser.Image = new Bitmap(img);
+            }
             FS.Close();
             FS.Dispose();
         }
