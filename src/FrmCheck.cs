@@ -539,6 +539,7 @@ namespace CheckUpManager5
 					bool is_regist_AndAuditing_stateYes = auditingBF.Get_tj_regist_AndAuditing_state(temReg);
 					if (is_regist_AndAuditing_stateYes)
 					{
+						interface_check_up_info.FreeInfo();
 						MessageBox.Show("此体检号已经体检签到过，请确认！", "提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
 						return false;
 					}
@@ -601,11 +602,13 @@ namespace CheckUpManager5
 						else
 						{
 							MessageBox.Show("保存失败！");
+							interface_check_up_info.FreeInfo();
+							return false;
 						}
 
 						// In this overload the interface is released on every path past the
-						// duplicate check, including when the save fails. The method still returns
-						// true when the save fails, because it falls through to the final return.
+						// duplicate check, including when the save fails. The method returns
+						// false when the save fails.
 						interface_check_up_info.FreeInfo();
 					}
 				}
