@@ -103,7 +103,7 @@ namespace CheckUpManager5
             // If no group has been picked, the tick box has no effect.
             if (cheHaveGroup.Checked && btnEditGroup.Tag != null)
             {
-                str_Grop = string.Format(" and group_Id in({0}) ", btnEditGroup.Tag.ToInt());
+                str_Grop = string.Format(" and group_Id in({0}) ", btnEditGroup.Tag.ToString());
             }
             string str_Sign = string.Empty;
             if (cheSignDate.Checked)
