@@ -169,7 +169,7 @@ namespace CheckUpManager5
                     DataRow dr = dt.NewRow();
                     dr["DIAGNOSE_RESULT"] = gvZhenDuan.GetFocusedDataRow()["DIAGNOSE_RESULT"];
                     dr["DIRECTION_MEDICINE"] = gvZhenDuan.GetFocusedDataRow()["DIRECTION_MEDICINE"];
-                    dr["ISRECHECK"] = gvZhenDuan.GetFocusedDataRow()["ISRECHECK"].ToString() == "False" ? true.ToString() : false.ToString();
+                    dr["ISRECHECK"] = gvZhenDuan.GetFocusedDataRow()["ISRECHECK"].ToString() == "True" ? true.ToString() : false.ToString();
                     dr["COUNTERCHECK_DAYS"] = gvZhenDuan.GetFocusedDataRow()["COUNTERCHECK_DAYS"];
                     dr["COUNTERCHECK_CONTENT"] = gvZhenDuan.GetFocusedDataRow()["COUNTERCHECK_CONTENT"];
                     dt.Rows.Add(dr);
@@ -824,6 +824,8 @@ namespace CheckUpManager5
         private void 编辑复检ToolStripMenuItem_Click(object sender, EventArgs e)
         {
             DataRow dr = gvCheckdiagnose.GetFocusedDataRow();
+            if (dr == null)
+            { return; }
             FrmEditDiagnose frm = new FrmEditDiagnose(dr["COUNTERCHECK_DAYS"].ToString(),
                 dr["COUNTERCHECK_CONTENT"].ToString(), dr["DIRECTION_MEDICINE"].ToString());
             frm.EvenEditCheck += new FrmEditDiagnose.editReCheck(frmeditDiag_EvenEditCheck);
