@@ -114,6 +114,7 @@ namespace CheckUpManager5
             // the Bitmap is used.
             MemoryStream stream = new MemoryStream();
             stream.Write(PhotoByte, 0, PhotoByte.Length);
+            stream.Position = 0;
 
             Bitmap img = new Bitmap(stream);
             return img;
@@ -240,10 +241,18 @@ namespace CheckUpManager5
                             // re-inserting, so each save replaces the earlier one instead of
                             // appending to it.
                             zjbf.Del_zj_mc_detailbyreg_id(regid, ref errStr, wkid);
+                            if (errStr.Trim() != "")
+                            {
+                                throw new Exception(errStr);
+                            }
                             // strRes and bewriteErr are filled here and converted with ToInt for
                             // every detail and diagnosis insert below. This call must come before
                             // both loops.
                             zjbf.Ins_zj_main_check(wkid, ref strRes, ref bewriteErr, regid, CommonAccess.CommStatus.ChuShen, "", ref errStr, wkid); //插到健康总检表得到总检表的ID号
+                            if (errStr.Trim() != "")
+                            {
+                                throw new Exception(errStr);
+                            }
                             if (gvAdviceCheck.RowCount > 0)
                             {
                                 foreach (DataRow dr in dt.Rows)
@@ -258,6 +267,10 @@ namespace CheckUpManager5
                                     {
                                         zjbf.Ins_zj_mc_detail3(dr["ITEM_NAMES"].ToString(), CommonAccess.StaticTool.ToInt(strRes), 1, CommonAccess.StaticTool.ToInt(dr["KSNAMEID"]),
                                             dr["CHECK_RESULT"].ToString(), dr["ADVICE"].ToString(), "", CommonAccess.StaticTool.ToInt(bewriteErr), ref errStr, wkid, dr["CLASS"].ToString(), dr["WARNING"].ToString());
+                                        if (errStr.Trim() != "")
+                                        {
+                                            throw new Exception(errStr);
+                                        }
                                     }
                                 }
 
@@ -290,6 +303,10 @@ namespace CheckUpManager5
                                             COUNTERCHECK_DAYS = CommonAccess.StaticTool.ToInt(dr["COUNTERCHECK_DAYS"]);
                                         }
                                         zjbf.Ins_zj_mc_diagnose(CommonAccess.StaticTool.ToInt(strRes), "", dr["DIAGNOSE_RESULT"].ToString(), IS_RECHECK, COUNTERCHECK_DAYS, dr["DIRECTION_MEDICINE"].ToString(), ref errStr, wkid, dr["COUNTERCHECK_CONTENT"].ToString());
+                                        if (errStr.Trim() != "")
+                                        {
+                                            throw new Exception(errStr);
+                                        }
                                     }
                                 }
                             }
@@ -358,9 +375,8 @@ namespace CheckUpManager5
                 {
                     DataTable dt1 = ((DataTable)(gdAdviceCheck.DataSource));
                     // AcceptChanges drops rows marked Deleted from dt1.Rows, so the copy loop
-                    // below never reads a deleted row. This assumes the view's row handle equals
-                    // the table index, which only holds while the grid is not sorted, filtered or
-                    // grouped.
+                    // below never reads a deleted row. The focused row is skipped by reference,
+                    // so the grid may be sorted or filtered.
                     dt1.AcceptChanges();
                     DataRow drF = gvAdviceCheck.GetFocusedDataRow();
                     DataTable dt2 = dt1.Clone();
@@ -380,7 +396,7 @@ namespace CheckUpManager5
                     dt2.Rows.Add(dr1);
                     for (int i = 0; i < dt1.Rows.Count; i++)
                     {
-                        if (i == FRowid)
+                        if (dt1.Rows[i] == drF)
                         {
                             continue;
                         }
@@ -579,6 +595,10 @@ namespace CheckUpManager5
             string ItemInfo = "";
             foreach (DataRow dr in dt_advicecheck.Rows)
             {
+                if (dr.RowState == DataRowState.Deleted)
+                {
+                    continue;
+                }
                 ItemNames = dr["ITEM_NAMES"].ToString();
                 ItemCheckResults = dr["CHECK_RESULT"].ToString();
                 Advices = dr["ADVICE"].ToString();
@@ -594,6 +614,10 @@ namespace CheckUpManager5
             {
                 foreach (DataRow dr in dt1.Rows)
                 {
+                    if (dr.RowState == DataRowState.Deleted)
+                    {
+                        continue;
+                    }
                     // Each diagnosis adds text such as "{高血压 }".
                     DiagnoseInfoString = DiagnoseInfoString + "{" + dr["DIAGNOSE_RESULT"].ToString() + " }";
                 }
@@ -893,10 +917,13 @@ namespace CheckUpManager5
             // Any failure leaves the previous picture in place.
             try
             {
-                FtpWebResponse response = (FtpWebResponse)reqFTP.GetResponse();
-                Stream ftpStream = response.GetResponseStream();
+                using (FtpWebResponse response = (FtpWebResponse)reqFTP.GetResponse())
+                using (Stream ftpStream = response.GetResponseStream())
                 //获取ftp中的图片信息
-                pictureEdit1.Image = Image.FromStream(ftpStream);
+                using (Image ftpImage = Image.FromStream(ftpStream))
+                {
+                    pictureEdit1.Image = new Bitmap(ftpImage);
+                }
             }
             catch (Exception)
             { }
@@ -933,7 +960,7 @@ namespace CheckUpManager5
                     }
                     for (int i = 0; i < dt1.Rows.Count; i++)
                     {
-                        if (i == FRowid)
+                        if (dt1.Rows[i] == drF)
                         {
                             continue;
                         }
