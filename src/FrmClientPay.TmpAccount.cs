@@ -171,7 +171,7 @@ namespace CheckUpManager5
 
                                     return;
                                 }
-                                else
+                                else if (i == dtTmpSF.Rows.Count - 1)
                                 {
                                     if (drCurrent["PAY_TYPE_ID"].ToString().Equals("1") || drCurrent["PAY_TYPE_ID"].ToString().Equals("3"))
                                     {
@@ -264,7 +264,7 @@ namespace CheckUpManager5
                 }
                 #endregion
                 #region
-                int k = Convert.ToInt32(GridClass.GetSelectRow(gridView1, 0)["PAY_KIND_ID"]);
+                int k = gridView1.RowCount > 0 ? Convert.ToInt32(GridClass.GetSelectRow(gridView1, 0)["PAY_KIND_ID"]) : 0;
                 QueryBF qbs = new QueryBF();
                 if (k == 1)
                 {
