@@ -76,7 +76,7 @@ namespace CheckUpManager5
                                 // Replace the running total for this card with the row's amount
                                 // plus the total so far, so each card ends up with one combined
                                 // amount across all of its rows.
-                                ht.Add(currentRow["CARD_CODE"].ToString().Trim(), StaticTool.ToDecimal(currentRow["RECEIVABLE"]) + total);
+                                ht.Add(currentRow["CARD_CODE"].ToString().Trim(), ((StaticTool.ToInt(currentRow["PAY_TYPE_ID"]) != 2 && StaticTool.ToInt(currentRow["PAY_TYPE_ID"]) != 4) ? StaticTool.ToDecimal(currentRow["RECEIVABLE"]) : Decimal.Zero - StaticTool.ToDecimal(currentRow["RECEIVABLE"])) + total);
                             }
                         }
                     }
@@ -98,8 +98,7 @@ namespace CheckUpManager5
                     }
                     else if (StaticTool.ToDecimal(ht[key.ToString()]) > StaticTool.ToDecimal(dt.Rows[0]["NowMoney"]))
                     {
-                        if (StaticTool.ToInt(currentRow["PAY_TYPE_ID"]) != 2 &&
-                                   StaticTool.ToInt(currentRow["PAY_TYPE_ID"]) != 4)
+                        if (StaticTool.ToDecimal(ht[key.ToString()]) > Decimal.Zero)
                         {
                             // 扣款时未追加零钱做交换，余额不足！
                             MessageBox.Show("卡号：" + key.ToString() + ",卡内余额不足！卡内余额为：" + dt.Rows[0]["money"].ToString(), "系统提示！");
