@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Collections.Generic;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Grid;
@@ -409,6 +410,7 @@ namespace CheckUpManager5
             }
             else //散客收费 允许多项
             {
+                List<string> loadedCodes = new List<string>();
                 foreach (int rowIndex in rowHandles)
                 {
                     if (!this.gridView7.IsGroupRow(rowIndex))
@@ -417,6 +419,11 @@ namespace CheckUpManager5
                         if (currentRow != null)
                         {
                             accountCode = currentRow["账号"].ToString().Trim();
+                            if (loadedCodes.Contains(accountCode))
+                            {
+                                continue;
+                            }
+                            loadedCodes.Add(accountCode);
 
                             this.accountCode = accountCode;
                             //加载基本收费信息
@@ -732,7 +739,12 @@ namespace CheckUpManager5
         {
             if (this.gridView10.RowCount > 0)
             {
-                int recordID = StaticTool.ToInt(gridView10.GetFocusedDataRow()["明细记录编号"]);
+                DataRow focusedRow = gridView10.GetFocusedDataRow();
+                if (focusedRow == null)
+                {
+                    return;
+                }
+                int recordID = StaticTool.ToInt(focusedRow["明细记录编号"]);
                 int payModeId = StaticTool.ToInt(lueZFFS.EditValue);//将要更改的ID
 
                 FrmUpdateZFFS dlg = new FrmUpdateZFFS(isGroup, payModeId, recordID, detailShow, this);

@@ -403,6 +403,28 @@ namespace CheckUpManager5.Tests.AreaI
         }
 
         [Fact]
+        public void TwoChargesOfOneClientChosenInTheAccountQueryAreEachTakenOnce()
+        {
+            string barcode = Registered("收费癸", Personal, 60), err;
+            int regId = Desk.RegId(barcode), com = q.GetInt("select seq_tc_com.nextval from dual");
+            q.execSql("update sf_check_pay set pay_price = 10, is_pay_all = 2 where check_pay_id = ?", Charge(barcode));
+            q.execSql("insert into tc_com (com_id, com_name, ksname_id, com_price) values (?, ?, 1, 40)", com, "收费癸" + com);
+            new AddandremoveitemBF().Insert("", "收费癸" + com, barcode, "管理员", "1", 0, 0, 1, 0, regId, 6, 0, 0, com + ",", 1, "", 0, "收费套餐", 1, out err, 6, 1);
+            FrmClientPay f = Open();
+            Desk.Get<TextEdit>(f, "txtBarCode_Query").Text = barcode;
+            GridView view = Search(f);
+            Assert.Equal(2, view.DataRowCount);
+            view.SelectRow(0);
+            view.SelectRow(1);
+            using (new MessageBoxes())
+            {
+                Desk.Call(f, "收费ToolStripMenuItem_Click");
+            }
+            Assert.Equal("90.00", Desk.Get<LabelControl>(f, "lblYS").Text);
+            f.Close();
+        }
+
+        [Fact]
         public void AWayOfPayingIsChangedFromThePaymentsOfACharge()
         {
             string barcode = Registered("收费己", Personal, 80);
