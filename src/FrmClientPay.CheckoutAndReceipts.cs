@@ -51,8 +51,9 @@ namespace CheckUpManager5
             {
                 int tmpgroup_id = StaticTool.ToInt(gridView7.GetFocusedDataRow()["团体编号"]);
                 groupID = tmpgroup_id;
-                // The focused group is appended to checkedItem and never removed here, so repeated
-                // clicks keep every earlier group in the batch query.
+                // checkedItem is reset to the focused group, so the batch query lists only the
+                // batches of that group.
+                checkedItem.Clear();
                 checkedItem.Add(tmpgroup_id);
                 // Batches are listed for every id collected in checkedItem, with both filter
                 // strings left empty.
@@ -226,14 +227,13 @@ namespace CheckUpManager5
                         finally { FrmWaiting.CloseTip(); }
                     }
 
-                    // Answering Yes marks the batch and switches to the pending-charge tab.
-                    // Answering No leaves the batch unmarked, although its records have already
-                    // been written.
+                    //更新结账历史表
+                    new AccountBF().UpdateSf_gr_Pay_Memo(tmp_batchID);
+
+                    // The batch is marked after either answer; answering Yes also switches to the
+                    // pending-charge tab.
                     if (MessageBox.Show("结账计算成功！已形成收费记录！\r\n选择“是”转到收费处完成收费操作！\r\n选择“否”可以继续其他批次的结账操作！", "系统提示！", MessageBoxButtons.YesNo) == DialogResult.Yes)
                     {
-                        //更新结账历史表
-                        new AccountBF().UpdateSf_gr_Pay_Memo(tmp_batchID);
-
                         // The pending charges for accountCode are reloaded so the new settlement
                         // records appear in the payment tab.
                         GetDSF(accountCode);
@@ -502,6 +502,8 @@ namespace CheckUpManager5
 
                 for (int i = 0; i < dtPr.Rows.Count; i++)
                 {
+                    if (dtPr.Rows[i]["regID"].ToString().Trim().Equals(""))
+                        continue;
                     int tmpID = Convert.ToInt32(dtPr.Rows[i]["TABLE_RECORD_ID"]);// 收费记录ID
                     int tmpRegID = Convert.ToInt32(dtPr.Rows[i]["regID"].ToString());// 注册表ID
                     // Each selected registration overwrites the person fields, so the receipt
