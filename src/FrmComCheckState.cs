@@ -109,6 +109,10 @@ namespace CheckUpManager5
             }
             // COM_ID is parsed to int so it can go unquoted into the Select filter below.
             string strCOMID = CommonAccess.GridClass.DeGetRowCellValue(gridView1, -1, "COM_ID").Trim();
+            if (strCOMID.Length == 0)
+            {
+                return;
+            }
             int iCOMID = Convert.ToInt32(strCOMID);
             string strDepName = CommonAccess.GridClass.DeGetRowCellValue(gridView1, -1, "组合名称").Trim();
             // An empty person table returns quietly, while a combination with no persons gets a
