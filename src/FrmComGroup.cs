@@ -339,6 +339,7 @@ namespace CheckUpManager5
                 tc_Com_Group_DetailBE.Com_id_str = comIdStr;
                 tc_Com_Group_DetailBE.Create_by = workID;
                 tc_Com_Group_DetailBF.UpDate(tc_Com_Group_DetailBE, ref error, workID);
+                if (!string.IsNullOrEmpty(error)) { MessageBox.Show(error, "错误"); return; }
                 MessageBox.Show("操作成功");
                 panelControl.Visible = false;
                 strAcsState = string.Empty;
