@@ -27,9 +27,9 @@ namespace CheckUpManager5
             dtWork = workbf.GetAll_Wei(1);
             comCreate.DataSource = dtWork; comCreate.DisplayMember = "real_name";
             comCreate.ValueMember = "worker_id";
-            comModify.DataSource = dtWork; comModify.DisplayMember = "real_name";
+            comModify.DataSource = dtWork.Copy(); comModify.DisplayMember = "real_name";
             comModify.ValueMember = "worker_id";
-            // Creator and editor lists share one worker table, and both start on its first row.
+            // Creator and editor lists are filled from the same worker data, and both start on its first row.
             comCreate.SelectedIndex = 0; comModify.SelectedIndex = 0;
             comUse_state.DataSource = stateBf.GetAllState_Wei();
             comUse_state.DisplayMember = "use_state_name";
@@ -59,7 +59,12 @@ namespace CheckUpManager5
             datasheetTypeLstBe.Modify_by = Convert.ToInt32(comModify.SelectedValue.ToString());
             datasheetTypeLstBe.Use_state_id = Convert.ToInt32(comUse_state.SelectedValue.ToString());
             datasheetTypeLstBe.Datasheet_type_name = txtTypeName.Text.Trim();
-            TreeNode rt = this.dgvTree.TreeView.SelectedNode;
+            TreeNode rt = this.dgvTree == null ? null : this.dgvTree.TreeView.SelectedNode;
+            if (rt == null || rt.Tag == null)
+            {
+                MessageBox.Show("请先选择上级分类!", "信息");
+                return;
+            }
             // The parent is read from the Tag of the node picked in the tree, not from comFather.
             datasheetTypeLstBe.Father = Convert.ToInt32(rt.Tag.ToString());
             // A selected tag of 1 is stored as parent 0.
@@ -113,6 +118,8 @@ namespace CheckUpManager5
                 MessageBox.Show("请先选择行!", "信息");
                 return;
             }
+            if (grd_DataSheet_Type.CurrentRow != null)
+                datasheetTypeLstBe.Father = Convert.ToInt32(grd_DataSheet_Type.CurrentRow.Cells["father"].Value.ToString());
             if (datasheetTypeLstBe.Father == 11)
             {
                 MessageBox.Show("该项为系统必须项!", "信息");
@@ -132,9 +139,9 @@ namespace CheckUpManager5
         {
             // This switches btnSave into update mode for the clicked row.
             btnSave.Text = "修改";
-            comCreate.Text = grd_DataSheet_Type.CurrentRow.Cells["create_by"].Value.ToString();
-            comModify.Text = grd_DataSheet_Type.CurrentRow.Cells["modify_by"].Value.ToString();
-            comUse_state.Text = grd_DataSheet_Type.CurrentRow.Cells["use_state_id"].Value.ToString();
+            comCreate.SelectedValue = grd_DataSheet_Type.CurrentRow.Cells["create_by"].Value;
+            comModify.SelectedValue = grd_DataSheet_Type.CurrentRow.Cells["modify_by"].Value;
+            comUse_state.SelectedValue = grd_DataSheet_Type.CurrentRow.Cells["use_state_id"].Value;
             txtTypeName.Text = grd_DataSheet_Type.CurrentRow.Cells["datasheet_type_name"].Value.ToString();
             txtPym.Text = grd_DataSheet_Type.CurrentRow.Cells["pym"].Value.ToString();
             lblCreateTime.Text = grd_DataSheet_Type.CurrentRow.Cells["create_time"].Value.ToString();
