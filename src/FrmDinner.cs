@@ -376,10 +376,9 @@ namespace CheckUpManager5
 
                             string ssUp = tj_DiningBF.UpDateYongCanState(bar_code, jb_worker.Worker_id);                            
 
-                            // The error box appears only when both the insert and the status
-                            // update return text. In every other case the process record below is
-                            // written.
-                            if (err != "" && ssUp != "")
+                            // The error box appears when either the insert or the status update
+                            // returns text. Otherwise the process record below is written.
+                            if (!string.IsNullOrEmpty(err) || !string.IsNullOrEmpty(ssUp))
                             {
                                 MessageBox.Show(err + ssUp, "错误"
                                 , MessageBoxButtons.OK,
@@ -769,12 +768,12 @@ namespace CheckUpManager5
             {
                 if (qt == null)
                 {
-                    // A newly built window is shown and then falls through to the toggle below.
+                    // A newly built window is shown. An existing one has its visibility flipped.
                     qt = new FrmQueueTop(CommonAccess.StaticTool.ToInt(lDepas.EditValue.ToString()), jb_worker.Worker_id, jb_worker.Real_name, this.lDepas.Text.Trim());
                     qt.Visible = true;
                     qt.Show();
                 }
-                if (qt.Visible)
+                else if (qt.Visible)
                 {
                     qt.Visible = false;
                 }
