@@ -479,6 +479,8 @@ namespace CheckUpManager5
                 }
                 catch (Exception ex)
                 {
+                    SplashScreenHelper.CloseSplashScreen();
+                    XtraMessageBox.Show("保存图片失败:" + ex.Message);
                 }
                 finally
                 {
@@ -1074,6 +1076,7 @@ namespace CheckUpManager5
                 {
 
                     new tj_dirbillphotoBF().Insert(tj_dirbillphotoBE, ref strErrText, this.jb_worker.Worker_id);
+                    if (strErrText != String.Empty) break;
                 }
                 catch (Exception e)
                 {
