@@ -27,6 +27,10 @@ namespace CheckUpManager5
             if (this.gvItemResult.RowCount > 0)
             {
                 DataRow row = this.gvCheckItem.GetFocusedDataRow();
+                if (row == null)
+                {
+                    return;
+                }
                 // The ownership check applies only when editing others' items is off. The first
                 // doctor to fill an unchecked item becomes its owner through worker_name.
                 if (!isEditOtherCheck)
@@ -275,8 +279,8 @@ namespace CheckUpManager5
             }
         }
         /// <summary>
-        /// A substring match, so a shorter new content is reported as present when a longer line
-        /// contains it. Deleted rows are ignored.
+        /// An exact match, so a shorter new content is not reported as present when a longer line
+        /// contains it. Empty content counts as present. Deleted rows are ignored.
         /// </summary>
         private bool CheckSummary(string content)
         {
@@ -285,7 +289,7 @@ namespace CheckUpManager5
             {
                 if (row.RowState != DataRowState.Deleted)
                 {
-                    if (row["sum_content"].ToString().Contains(content))
+                    if (content == "" || row["sum_content"].ToString().Equals(content))
                     {
                         return true;
                     }
@@ -421,7 +425,10 @@ namespace CheckUpManager5
             {
                 if (this.gvCheckItem.RowCount > 0)
                 {
-                    this.InsertCheckItemValue();
+                    if (!this.InsertCheckItemValue())
+                    {
+                        return;
+                    }
                     this.Clear();
                     Query_sys_para_lstBF nbf = new Query_sys_para_lstBF();
                     string nstr = nbf.GET_TJLR_TanChuWenZi();
@@ -641,14 +648,18 @@ namespace CheckUpManager5
         private void gvCheckItem_CellValueChanged(object sender, DevExpress.XtraGrid.Views.Base.CellValueChangedEventArgs e)
         {
             DataRow drchangevalue = this.gvCheckItem.GetFocusedDataRow();
-            // The same ownership rule as the double-click applies, but here the method only
-            // returns, and the column handling and final trimming are skipped.
+            // The same ownership rule as the double-click applies. Here the typed value is put
+            // back and the method returns, so the column handling and final trimming are skipped.
             if (!isEditOtherCheck)
             {
                 if (drchangevalue["CHECKED"].ToString().Equals("True"))
                 {
                     if (!drchangevalue["worker_name"].ToString().Trim().Equals(workName.ToString().Trim()))
                     {
+                        if (drchangevalue.HasVersion(DataRowVersion.Original))
+                        {
+                            drchangevalue[e.Column.FieldName] = drchangevalue[e.Column.FieldName, DataRowVersion.Original];
+                        }
                         MessageBox.Show("项目：" + drchangevalue["ITEM_NAME"].ToString() + "的内容只能由账号为："
                                + drchangevalue["worker_name"].ToString() + "的医生修改！此条结果修改无效", "提醒");
                         return;
@@ -751,7 +762,7 @@ namespace CheckUpManager5
                                 string[] flage = new Tools().GetSplitString("-", drchangevalue["DOWNANDUP"].ToString());
                                 // Without two parts in the range, the flag is left as it was and
                                 // only CHECKED is set.
-                                if (flage.Length > 1)
+                                if (flage.Length > 1 && drchangevalue["CHECK_RUSULT"].ToString().Replace("\r", "").Replace("\n", "").Trim() != "自动放弃")
                                 {
                                     decimal temresult = Convert.ToDecimal(drchangevalue["CHECK_RUSULT"].ToString().Replace("\r", "").Replace("\n", "").Trim());
                                     decimal tempflage1 = Convert.ToDecimal(flage[0].Trim());

@@ -73,6 +73,21 @@ namespace CheckUpManager5.Tests.AreaD
         }
 
         [Fact]
+        public void TheChildrensFormKeepsAResultAnotherDoctorChecked()
+        {
+            int other = d.Q.GetInt("select seq_jb_worker_lst.nextval from dual");
+            d.Q.execSql("insert into jb_worker_lst (worker_id, worker_name, real_name, password, use_flag) values (?, ?, '王医生', '1', 1)", other, "doc" + other);
+            d.Q.execSql("update tj_check_item set is_checked = 1, check_rusult = '130/85', create_by = ?, modify_by = ? where reg_id = ? and item_id = ?", other, other, d.RegId, d.PressureId);
+            FrmEYKsCheck f = new FrmEYKsCheck(EntryData.Admin(), new Jb_worker_lstBE());
+            using (MessageBoxes boxes = Enter(f, "150/95", "90"))
+            {
+                f.Close();
+                Assert.Contains("的医生修改！此条结果修改无效", boxes.All);
+            }
+            Assert.Equal("1:130/85,1:90", Results());
+        }
+
+        [Fact]
         public void TheMensFormSavesTheResults()
         {
             FrmMZKsCheck f = new FrmMZKsCheck(EntryData.Admin(), new Jb_worker_lstBE());
