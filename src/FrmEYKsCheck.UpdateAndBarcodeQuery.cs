@@ -270,6 +270,7 @@ namespace CheckUpManager5
                     te.Ks_summary_hst_id = sump;
                     te.Ks_summary_id = newsumaryid;
                     te.Memo = row["MEMO"].ToString();
+                    te.Sum_content = row["SUM_CONTENT"].ToString();
 
                     // A row whose content, abnormity and memo still equal their loaded copies
                     // (CONTENT, ABNORMITY, MEMOS) keeps its previous MODIFY_BY as both creator and
@@ -310,8 +311,12 @@ namespace CheckUpManager5
                                 te.Modify_by = wkid;
                             }
                         }
+                        else
+                        {
+                            te.Create_by = wkid;
+                            te.Modify_by = wkid;
+                        }
                     }
-                    te.Sum_content = row["SUM_CONTENT"].ToString();
 
                     if (te.Sum_content.Trim() != "")
                     {
@@ -483,8 +488,8 @@ namespace CheckUpManager5
                 bool isHave = false;
                 DataTable dtf = (DataTable)dgCheckKsLis.DataSource;
                 // Uses the table index as the grid row handle, which holds only while the
-                // department grid shows rows in table order. If the id is not found,
-                // checkedKsNameid is kept unchanged.
+                // department grid shows rows in table order. If the id is not found, the
+                // focused department is taken instead.
                 for (int i = 0; i < dtf.Rows.Count; i++)
                 {
 
@@ -496,7 +501,7 @@ namespace CheckUpManager5
                         break;
                     }
                 }
-                if (isHave)
+                if (!isHave)
                 {
                     this.checkedKsNameid = this.gvCheckks.GetFocusedDataRow()["KSNAMEID"].ToString();
                 }
