@@ -190,7 +190,7 @@ namespace CheckUpManager5
 
             DataTable dtSelectGroup = (DataTable)grdSelect.DataSource;
 
-            if (!(dtSelectGroup.Rows.Count > 0))
+            if (dtSelectGroup == null || !(dtSelectGroup.Rows.Count > 0))
             {
                 MessageBox.Show("请选择需要结账的记录！");
                 return;
@@ -629,12 +629,13 @@ namespace CheckUpManager5
                                 bes.Create_By = jb_worker.Worker_id;
                                 bes.Memo = pym;
 
-                                dfs.Insert2(bes, group_id, ref mes);
+                                dfs.Insert2(bes, account_group_id, ref mes);
 
                                 if (mes != string.Empty)
                                 {
                                     MessageBox.Show(mes, "结账预付款抵扣错误");
-                                    break;
+                                    accountBf.DeleteSfGroupPayRow(groupPayID, ref mes);
+                                    return;
                                 }
                                 else
                                 {
@@ -713,7 +714,7 @@ namespace CheckUpManager5
                 return;
 
             DataTable dtObject = (DataTable)grdNoselect.DataSource;
-            if (!(dtObject.Rows.Count > 0))
+            if (dtObject == null || !(dtObject.Rows.Count > 0))
                 return;
 
             DataTable dtSelect = dtObject.Clone();

@@ -67,6 +67,31 @@ namespace CheckUpManager5.Tests.AreaG
         }
 
         [Fact]
+        public void TheAdvanceIsTakenFromTheSettledGroupAfterAnotherGroupIsClicked()
+        {
+            int group = Desk.Group("抵扣总公司");
+            int other = Desk.Group("抵扣他公司");
+            Groups.Charge(group, null, 100);
+            using (var boxes = new MessageBoxes(DialogResult.Yes).On<FrmAdvancePay>(d =>
+            {
+                Desk.Get<TextEdit>(d, "txtPrice").Text = "30";
+                Desk.Call(d, "btnOK_Click");
+            }))
+            using (FrmGroupAccountEnd f = Open(group))
+            {
+                Desk.Call(f, "barAddAdvancePay_ItemClick", f, null);
+                Desk.Call(f, "btnAdvancePay_Click");
+                Desk.Call(f, "btnAddTmpAccount_Click");
+                Pay(f, "70");
+                Groups.Click(f, Desk.Get<TreeList>(f, "trlGroupStruct"), other, "trlGroupStruct_MouseClick");
+                Desk.Call(f, "btnAddAccount_Click");
+                Assert.Contains("本次结账成功", boxes.All);
+            }
+            Assert.Equal(0, q.GetInt("select sum(case when pay_direction = '-' then -advance_detail_price else advance_detail_price end) from sf_advance_pay_detail where group_id = ?", group));
+            Assert.Equal(0, q.GetInt("select count(*) from sf_advance_pay_detail where group_id = ?", other));
+        }
+
+        [Fact]
         public void ASettlementTakesWhatIsOwedUnderANameOfItsOwn()
         {
             int group = Desk.Group("结账规则团体");
