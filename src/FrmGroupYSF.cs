@@ -112,11 +112,11 @@ namespace CheckUpManager5
                         // method are added to the running value.
                         if (newRow[rows[k]["支付方式"].ToString()].ToString().Equals(""))
                         {
-                            newRow[rows[k]["支付方式"].ToString()] = StaticTool.ToInt(rows[k]["实收价"]);
+                            newRow[rows[k]["支付方式"].ToString()] = StaticTool.ToDecimal(rows[k]["实收价"]);
                         }
                         else
                         { 
-                            newRow[rows[k]["支付方式"].ToString()] = StaticTool.ToInt(newRow[rows[k]["支付方式"].ToString()]) + StaticTool.ToInt(rows[k]["实收价"]);
+                            newRow[rows[k]["支付方式"].ToString()] = StaticTool.ToDecimal(newRow[rows[k]["支付方式"].ToString()]) + StaticTool.ToDecimal(rows[k]["实收价"]);
                         }
                     }
                     dt2J.Rows.Add(newRow);

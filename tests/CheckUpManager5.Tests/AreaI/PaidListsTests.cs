@@ -125,5 +125,20 @@ namespace CheckUpManager5.Tests.AreaI
             Assert.Equal(30m, (decimal)sums.Select("团体名称 = '已收团体' and 支付方式 = '现金'")[0]["汇总价"]);
             f.Close();
         }
+
+        [Fact]
+        public void AGroupsPaymentsWithCentsAreAddedUpWayByWayToTheCent()
+        {
+            int group = Desk.Group("角分团体");
+            int pay = q.GetInt("select seq_sf_check_pay.nextval from dual");
+            q.execSql("insert into sf_check_pay (check_pay_id, group_id, pay_type_id, should_pay, pay_price, is_pay_all, create_time) values (?, ?, 1, 21, 21, 1, ?)", pay, group, Day.AddHours(9));
+            for (int i = 0; i < 2; i++)
+            {
+                q.execSql("insert into sf_pay_detail (pay_detail_id, check_pay_id, pay_mode_id, pay_money, create_by, create_time) values (seq_sf_pay_detail.nextval, ?, 1, 10.5, 6, ?)", pay, Day.AddHours(10));
+            }
+            FrmGroupYSF f = new FrmGroupYSF();
+            Assert.Equal(21m, decimal.Parse(Row(Query(f, "simpleButton1_Click", "checkBox2"), pay)["现金"].ToString()));
+            f.Close();
+        }
     }
 }
