@@ -86,9 +86,9 @@ namespace CheckUpManager5
             lookUpType.Properties.DataSource = dt;
             lookUpType.Properties.DisplayMember = "HAND_TYPE_NAME";
             lookUpType.Properties.ValueMember = "HAND_TYPE_ID";
-            // The first row's first column becomes the initial type, which needs at least one type
-            // row for this workID. Setting it raises EditValueChanged, which loads today's list.
-            lookUpType.EditValue = dt.Rows[0][0];
+            // The first row's first column becomes the initial type when this workID has at least
+            // one type row. Setting it raises EditValueChanged, which loads today's list.
+            SetLookUpDefaultValue(lookUpType);
         }
 
         #endregion
@@ -360,17 +360,22 @@ namespace CheckUpManager5
             }
 
 
-            // Selected rows are removed from the highest handle down, so earlier removals do not
-            // shift the indices still to be removed.
+            // Selected data rows are collected before any removal, so earlier removals do not
+            // shift the rows still to be removed.
+            DataRow[] selRows = new DataRow[rows.Length];
+            for (int i = 0; i < rows.Length; i++)
+            {
+                selRows[i] = grvHand.GetDataRow(rows[i]);
+            }
             for (int i = rows.Length - 1; i >= 0; i--)
             {
 
-                reg_id = StaticTool.ToInt(grvHand.GetDataRow(rows[i])["REG_ID"]);
+                reg_id = StaticTool.ToInt(selRows[i]["REG_ID"]);
 
                 // The delete covers the selected type only; records of the same reservation under
                 // other types stay.
                 new QueryBF().execSql("delete ex_hand where reg_id=" + reg_id + " and Hand_type_id=" + hand_type_id);
-                deleteTable.Rows.Remove(deleteTable.Rows[StaticTool.ToInt(rows[i])]);
+                deleteTable.Rows.Remove(selRows[i]);
             }
 
             grdHand.DataSource = deleteTable;
@@ -526,12 +531,13 @@ namespace CheckUpManager5
 
 
                     ex_handBF.Insert(Ex_handBE, ref resState, workID);
-                    // An insert error is shown, and the list update below still runs.
+                    // An insert error is shown, and the list update below does not run.
                     if (resState != "")
                     {
                         MessageBox.Show(resState);
                         txtBarCode.Focus();
                         txtBarCode.SelectAll();
+                        return;
                     }
 
 
@@ -575,7 +581,7 @@ namespace CheckUpManager5
                             // Only state-1 records of the current type for this reservation are
                             // fetched, which is the record just inserted.
                             DataTable mainTable = ex_handBF.query(" and HAND_STATE = 1  and hand_type_id = " + handTypeID + " and reg_id=" + regID, isContainNotCheck);
-                            for (int i = 0; i < mainTable.Columns.Count; i++)
+                            for (int i = 0; mainTable.Rows.Count > 0 && i < mainTable.Columns.Count; i++)
                             {
                                 dr[i] = mainTable.Rows[0][i];
                             }
