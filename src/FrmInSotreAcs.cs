@@ -101,7 +101,7 @@ namespace CheckUpManager5
         /// </summary>
         private void btnOK_Click(object sender, EventArgs e)
         {
-            if (btnEditWPMC.Text.Trim() == "")
+            if (btnEditWPMC.Text.Trim() == "" || btnEditWPMC.Tag == null)
             {
                 XtraMessageBox.Show("请先选择物品后再操作！", "提示", MessageBoxButtons.OK);
             }
@@ -120,8 +120,8 @@ namespace CheckUpManager5
             else
             {
                 g_rkmxBE.G_rk_id = this.InStoreId;
-                // Tag is set by the picker or by an Enter or Leave lookup; if the name was typed
-                // and never looked up, Tag is null and this throws.
+                // Tag is set by the picker or by an Enter or Leave lookup; a name that was never
+                // found leaves it null, which the check above refuses.
                 g_rkmxBE.Wpbh = btnEditWPMC.Tag.ToString();
                 g_rkmxBE.Gg = txtGG.Text.Trim();
                 // Unit stays at the entity's previous value when no item lookup has filled the
@@ -181,10 +181,13 @@ namespace CheckUpManager5
 
 
                     // Stock level is raised only for new entries, by the entered quantity, keyed
-                    // by the item's G_WP_ID. It runs even when Insert returns a message, and
+                    // by the item's G_WP_ID. It runs only when Insert returns no message, and
                     // Rows[0] throws if the item number is not found.
-                    DataTable dt_wp = new G_wpBF().GetDateByWPBH(g_rkmxBE.Wpbh);
-                    var num = new G_wpxhqkmxbBF().Upd_Wpxhqkb_WPSYCQL_KuChunliang(int.Parse(dt_wp.Rows[0]["G_WP_ID"].ToString()), decimal.Parse(g_rkmxBE.Rksl.ToString()), g_rkmxBE.SCPH, g_rkmxBE.YXQ);
+                    if (msg == "")
+                    {
+                        DataTable dt_wp = new G_wpBF().GetDateByWPBH(g_rkmxBE.Wpbh);
+                        var num = new G_wpxhqkmxbBF().Upd_Wpxhqkb_WPSYCQL_KuChunliang(int.Parse(dt_wp.Rows[0]["G_WP_ID"].ToString()), decimal.Parse(g_rkmxBE.Rksl.ToString()), g_rkmxBE.SCPH, g_rkmxBE.YXQ);
+                    }
 
                 }
                 else
