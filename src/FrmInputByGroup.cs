@@ -185,6 +185,21 @@ namespace CheckUpManager5
             GridClass.DeSetHeaderCaption(grvMeal, "GRBATCH", "团体批次");
         }
 
+        /// <summary>
+        /// Copies a sheet row into a list row by column name, so sheets whose columns come in
+        /// another order still fill the right fields.
+        /// </summary>
+        private void CopyRowByName(DataRow from, DataRow to)
+        {
+            foreach (DataColumn col in from.Table.Columns)
+            {
+                if (to.Table.Columns.Contains(col.ColumnName))
+                {
+                    to[col.ColumnName] = from[col];
+                }
+            }
+        }
+
         //根据列判断导入的文件模板是否正确
         private bool CheckCol(DataTable tempDT)
         {
@@ -248,10 +263,9 @@ namespace CheckUpManager5
 
                             if (tmpName == tmpName1 && tmpShenFenZheng == tmpShenFenZheng1)
                             {
-                                // Copying ItemArray requires both tables to share the same column
-                                // order; it holds when userDT was itself copied from a sheet of
-                                // the same template.
-                                userDT.Rows[j].ItemArray = dataTable.Rows[i].ItemArray;
+                                // Values are copied by column name, so a sheet with its columns
+                                // in another order still fills the right fields.
+                                CopyRowByName(dataTable.Rows[i], userDT.Rows[j]);
                                 flag = false;
                                 break;
                             }
@@ -260,10 +274,10 @@ namespace CheckUpManager5
                         if (flag)
                         {
                             DataRow dr = userDT.NewRow();
-                            // The new row is replaced by the source row, and only its values are
-                            // added, so the sheet's row is never moved between tables.
-                            dr = dataTable.Rows[i];
-                            userDT.Rows.Add(dr.ItemArray);
+                            // Only the sheet row's values are added, so the sheet's row is never
+                            // moved between tables.
+                            CopyRowByName(dataTable.Rows[i], dr);
+                            userDT.Rows.Add(dr);
                         }
                     }
                 }
@@ -315,6 +329,13 @@ namespace CheckUpManager5
                         for (int i = 0; i < grvUserList.DataRowCount; i++)
                         {
                             GridClass.DeSetRowCellValue(grvUserList, i, "套餐名称", string.Empty);
+                        }
+                        if (userDT.Columns.Contains("校验结果"))
+                        {
+                            for (int i = 0; i < userDT.Rows.Count; i++)
+                            {
+                                userDT.Rows[i]["校验结果"] = string.Empty;
+                            }
                         }
                         IsAutoReplaced = false;
                     }
@@ -683,9 +704,9 @@ namespace CheckUpManager5
                 return;
             }
 
-            // Rows with an empty result also fail this filter, so every row must have passed
-            // CheckData before import is allowed.
-            Int32 queryCount = userDT.Select("校验结果<>'校验正确'").Count();
+            // Rows with an empty or missing result also fail this filter, so every row must have
+            // passed CheckData before import is allowed.
+            Int32 queryCount = userDT.Select("ISNULL(校验结果,'')<>'校验正确'").Count();
             if (queryCount != 0)
             {
                 XtraMessageBox.Show("记录中存在校验未通过的记录，请确认！");
@@ -784,7 +805,7 @@ namespace CheckUpManager5
                             break;
                         }
 
-                        // A blank incoming ID card never counts as a duplicate here, unlike the
+                        // A blank incoming ID card never counts as a duplicate here, as in the
                         // ID-only match in barFromXlsx_ItemClick.
                         if (tmpShenFenZheng != string.Empty && tmpShenFenZheng == tmpShenFenZheng1)
                         {
@@ -873,12 +894,11 @@ namespace CheckUpManager5
                             string tmpName1 = userDT.Rows[j]["姓名"].ToString().Trim();
                             string tmpShenFenZheng1 = userDT.Rows[j]["身份证号"].ToString().Trim();
 
-                            // Here the merge key is the ID card alone, so two people with blank ID
-                            // cards count as the same person and the later one overwrites the
-                            // earlier.
-                            if (tmpShenFenZheng == tmpShenFenZheng1)
+                            // Here the merge key is the ID card alone; a blank incoming ID card
+                            // never counts as a match, so such people are always appended.
+                            if (tmpShenFenZheng != string.Empty && tmpShenFenZheng == tmpShenFenZheng1)
                             {
-                                userDT.Rows[j].ItemArray = dataTable.Rows[i].ItemArray;
+                                CopyRowByName(dataTable.Rows[i], userDT.Rows[j]);
                                 flag = false;
                                 break;
                             }
@@ -887,8 +907,8 @@ namespace CheckUpManager5
                         if (flag)
                         {
                             DataRow dr = userDT.NewRow();
-                            dr = dataTable.Rows[i];
-                            userDT.Rows.Add(dr.ItemArray);
+                            CopyRowByName(dataTable.Rows[i], dr);
+                            userDT.Rows.Add(dr);
                         }
                     }
                 }
