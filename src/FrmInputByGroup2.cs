@@ -51,6 +51,8 @@ namespace CheckUpManager5
         /// It gates the cell colouring.
         /// </summary>
         private bool IsAutoReplaced = false;
+        private object lastBatchValue = null;
+        private bool isRestoringBatch = false;
         /// <summary>
         /// Shared progress counter across matching and both check passes. It is reset only when
         /// automatic matching starts.
@@ -244,7 +246,7 @@ namespace CheckUpManager5
                             string sfzh_Old = this.userDT.Rows[k]["身份证号"].ToString().Trim();
                             if (xm_New == xm_Old && sfzh_New == sfzh_Old)
                             {
-                                this.userDT.Rows[k].ItemArray = dt.Rows[j].ItemArray;
+                                this.CopyRowByName(dt.Rows[j], this.userDT.Rows[k]);
                                 notIn = false;
                                 break;
                             }
@@ -252,8 +254,8 @@ namespace CheckUpManager5
                         if (notIn)
                         {
                             DataRow dr = this.userDT.NewRow();
-                            dr = dt.Rows[j];
-                            this.userDT.Rows.Add(dr.ItemArray);
+                            this.CopyRowByName(dt.Rows[j], dr);
+                            this.userDT.Rows.Add(dr);
                         }
                     }
                 }
@@ -265,6 +267,10 @@ namespace CheckUpManager5
 
         private void lookUp_Gr_Batch_EditValueChanged(object sender, EventArgs e)
         {
+            if (this.isRestoringBatch)
+            {
+                return;
+            }
             if (this.btnGroup.Tag != null && StaticTool.ToInt(this.btnGroup.Tag) != 0)
             {
                 // The batch row's IS_END column is read through the lookup. Only the exact text
@@ -292,11 +298,15 @@ namespace CheckUpManager5
                     DialogResult dr = MessageBox.Show("批次重新选择后需要重新匹配套餐，是否继续？","警告",MessageBoxButtons.OKCancel, MessageBoxIcon.Warning);
                     if (dr == DialogResult.Cancel)
                     {
+                        this.isRestoringBatch = true;
+                        this.lookUp_Gr_Batch.EditValue = this.lastBatchValue;
+                        this.isRestoringBatch = false;
                         return;
                     }
                 }
                 this.SetMealDTByGroupIdBatchId(StaticTool.ToInt(this.btnGroup.Tag), StaticTool.ToInt(this.lookUp_Gr_Batch.EditValue));
                 this.GroupBatchClientDT = new Tt_groupsQueryBF().GetTT_Group_Batch_RegInClient(StaticTool.ToInt(this.btnGroup.Tag), StaticTool.ToInt(this.lookUp_Gr_Batch.EditValue));
+                this.lastBatchValue = this.lookUp_Gr_Batch.EditValue;
                 if (this.grvUserList.DataRowCount > 0)
                 {
                     bool isHasMealCol = false;
@@ -511,11 +521,16 @@ namespace CheckUpManager5
 
             Common.SplashScreenHelper.ShowSplashScreen(typeof(WaitFrm1));
             // The package-count column is int so RowStyle can compare it directly. It is added
-            // from the worker thread before the grid touches it.
-            if (!this.userDT.Columns.Contains("套餐数"))
-            {
-                this.userDT.Columns.Add("套餐数", typeof(int));
-            }
+            // on the UI thread, where the grid reads it.
+            this.Invoke(new EventHandler(
+                delegate (object a, EventArgs b)
+                {
+                    if (!this.userDT.Columns.Contains("套餐数"))
+                    {
+                        this.userDT.Columns.Add("套餐数", typeof(int));
+                    }
+                }
+                ));
 
             for (int i = 0; i < this.userDT.Rows.Count; i++)
             {
@@ -596,7 +611,12 @@ namespace CheckUpManager5
                 Thread.Sleep(20);
             }
             //刷新校验结果
-            this.userDT.AcceptChanges();
+            this.Invoke(new EventHandler(
+                delegate (object a, EventArgs b)
+                {
+                    this.userDT.AcceptChanges();
+                }
+                ));
             // Validation runs on this worker thread after matching. It relies on the package
             // column having been filled first.
             this.CheckData();
@@ -1175,7 +1195,7 @@ namespace CheckUpManager5
             }
             // Import needs a check-result column, and every row must read exactly "校验正确". Any
             // other text, including blank, blocks it.
-            int errorNum = this.userDT.Select("校验结果<>'校验正确'").Count();
+            int errorNum = this.userDT.Select("校验结果 IS NULL OR 校验结果<>'校验正确'").Count();
             if (errorNum != 0)
             {
                 XtraMessageBox.Show("记录中存在校验未通过的记录，请确认！");
@@ -1398,10 +1418,10 @@ namespace CheckUpManager5
                             {
                                 if (sfzh_New ==sfzh_Old)
                                 {
-                                    // Overwriting through ItemArray keeps the existing row's
+                                    // Overwriting in place keeps the existing row's
                                     // position in the grid. Row numbers quoted in duplicate
                                     // messages stay stable for rows that were already listed.
-                                    this.userDT.Rows[k].ItemArray = dt.Rows[j].ItemArray;
+                                    this.CopyRowByName(dt.Rows[j], this.userDT.Rows[k]);
                                     notIn = false;
                                     break;
                                 }
@@ -1412,7 +1432,7 @@ namespace CheckUpManager5
                                 {
                                     if (ccode_New == ccode_Old)
                                     {
-                                        this.userDT.Rows[k].ItemArray = dt.Rows[j].ItemArray;
+                                        this.CopyRowByName(dt.Rows[j], this.userDT.Rows[k]);
                                         notIn = false;
                                         break;
                                     }
@@ -1422,8 +1442,8 @@ namespace CheckUpManager5
                         if (notIn)
                         {
                             DataRow dr = this.userDT.NewRow();
-                            dr = dt.Rows[j];
-                            this.userDT.Rows.Add(dr.ItemArray);
+                            this.CopyRowByName(dt.Rows[j], dr);
+                            this.userDT.Rows.Add(dr);
                         }
                     }
                 }
@@ -1434,6 +1454,21 @@ namespace CheckUpManager5
                 Common.SplashScreenHelper.CloseSplashScreen();
                 //导入人员之后自动进行匹配套餐
                 this.barAutoSetMeal_ItemClick(this, null);
+            }
+        }
+
+        /// <summary>
+        /// Copies a file row into a list row by column name, so files whose columns come in
+        /// another order still fill the right fields.
+        /// </summary>
+        private void CopyRowByName(DataRow from, DataRow to)
+        {
+            foreach (DataColumn col in from.Table.Columns)
+            {
+                if (to.Table.Columns.Contains(col.ColumnName))
+                {
+                    to[col.ColumnName] = from[col];
+                }
             }
         }
 
