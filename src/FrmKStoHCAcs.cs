@@ -119,8 +119,8 @@ namespace CheckUpManager5
                 g_wpksgxBE.Wpbh = btnEdtHCMC1.Tag.ToString();
             }
             g_wpksgxBE.Ksbh = ksbh;
-            g_wpksgxBE.Xhl = int.Parse(spinXHL.Text);
-            g_wpksgxBE.Ts = int.Parse(spinTS.Text);
+            g_wpksgxBE.Xhl = Convert.ToInt32(decimal.Parse(spinXHL.Text));
+            g_wpksgxBE.Ts = Convert.ToInt32(decimal.Parse(spinTS.Text));
             g_wpksgxBE.Create_by = jb_worker.Worker_id;
             // The current worker is recorded as both creator and modifier, for inserts and updates
             // alike.
