@@ -28,6 +28,8 @@ namespace CheckUpManager5
               
 
                 DataRow currentrow = gvCheckItem.GetFocusedDataRow();
+                if (currentrow == null)
+                    return;
                 // When others' results may not be edited, a checked item belongs to the doctor
                 // named in worker_name. An unchecked item is claimed by the current doctor.
                 if (!isEditOtherCheck)
@@ -396,9 +398,9 @@ namespace CheckUpManager5
                 // throws.
                 if (dr.RowState != System.Data.DataRowState.Deleted)
                 {
-                    // This is a substring match too. A new summary whose text is part of an
-                    // existing one is treated as a duplicate and not added.
-                    if (dr["sum_content"].ToString().Contains(content))
+                    // This is an exact match. A new summary whose text is part of an existing
+                    // one is still added; empty content is not.
+                    if (content == "" || dr["sum_content"].ToString().Equals(content))
                     {
                         return true;
                     }
@@ -555,9 +557,10 @@ namespace CheckUpManager5
             {
                 if (gvCheckItem.RowCount > 0)
                 {
-                    InsertCheckItemValue();
+                    if (!InsertCheckItemValue())
+                        return;
                     // The form is cleared only after a save that did not throw. A declined prompt
-                    // still reaches Clear, because the return value is not read.
+                    // returns before Clear, so the entered results stay.
                     Clear();
                     Query_sys_para_lstBF qsysbf = new Query_sys_para_lstBF();
 
