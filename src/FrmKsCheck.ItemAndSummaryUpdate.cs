@@ -25,12 +25,16 @@ namespace CheckUpManager5
             {
 
                 // Without the right to edit others' results, a row already checked by another
-                // worker_name stops here. None of the column rules below run, and the line-break
-                // trimming at the end does not run either.
+                // worker_name gets its typed value put back and stops here. None of the column
+                // rules below run, and the line-break trimming at the end does not run either.
                 if (null != dr["CHECKED"] && dr["CHECKED"].ToString().Equals("True"))//判断是否已经被执行过检查
                 {
                     if (!dr["worker_name"].ToString().Trim().Equals(workName.ToString().Trim()))//判断当前操作者与执行过检查的操作者是否为同一人
                     {
+                        if (dr.HasVersion(DataRowVersion.Original))
+                        {
+                            dr[e.Column.FieldName] = dr[e.Column.FieldName, DataRowVersion.Original];
+                        }
                         MessageBox.Show("项目：" + dr["ITEM_NAME"].ToString() + "的内容只能由账号为：" + dr["worker_name"].ToString() + "的医生修改！此条结果修改无效", "提醒");
                         return;
                     }
@@ -133,7 +137,7 @@ namespace CheckUpManager5
                                 // gives 正常 (flag 1), 6.2 gives 异常 with ↑, and 3.0 gives 异常 with ↓.
                                 // With fewer than two parts the flag is left as it was.
                                 string[] range = new Common.Tools().GetSplitString("-", dr["DOWNANDUP"].ToString());
-                                if (range.Length > 1)
+                                if (range.Length > 1 && dr["CHECK_RUSULT"].ToString().Trim() != "自动放弃")
                                 {
                                     decimal result = Convert.ToDecimal(dr["CHECK_RUSULT"].ToString().Replace("\r", "").Replace("\n", "").Trim());
                                     decimal down = Convert.ToDecimal(range[0].Trim());

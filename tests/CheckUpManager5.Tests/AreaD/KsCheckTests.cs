@@ -129,6 +129,24 @@ namespace CheckUpManager5.Tests.AreaD
         }
 
         [Fact]
+        public void TheGiveUpTextIsSavedForANumericItemWithARange()
+        {
+            d.Q.execSql("update xm_item set result_type_id = (select result_type_id from xm_result_type where result_type_name = '数值') where item_id = ?", d.RateId);
+            d.Q.execSql("insert into xm_range (range_id, item_id, person_id, ck_down, ck_up, use_state_id) select seq_xm_range.nextval, ?, person_id, 50, 80, 1 from xm_person where sex_id = 0", d.RateId);
+            FrmKsCheck f = new FrmKsCheck(EntryData.Admin(), new Jb_worker_lstBE());
+            using (Enter(f, "120/80", "", form =>
+            {
+                GridView items = EntryData.Field<GridView>(form, "gvCheckItem");
+                items.FocusedRowHandle = 1;
+                items.SetRowCellValue(1, "CHECK_RUSULT", "自动放弃");
+            }))
+            {
+                f.Close();
+            }
+            Assert.Equal("1:120/80,1:自动放弃", Results());
+        }
+
+        [Fact]
         public void AClientWhoIsOnlyBookedOrWhoseGuideSheetIsVoidedOrUnknownIsNotLoaded()
         {
             FrmKsCheck f = new FrmKsCheck(EntryData.Admin(), new Jb_worker_lstBE());
