@@ -35,7 +35,8 @@ namespace CheckUpManager5
             Tj_ClientCheckBF bf = new Tj_ClientCheckBF();
             // With no department remembered, the focused row is taken. Otherwise the row with the
             // remembered id is refocused, so the same department stays selected from one scan to
-            // the next. If no row matches, the focus and checkedKsNameid are left as they were.
+            // the next. If no row matches, the focus is left as it was and checkedKsNameid is taken
+            // from the focused row.
             if (checkedKsNameid == "")
             {
                 checkedKsNameid = gvCheckks.GetFocusedDataRow()["KSNAMEID"].ToString();
@@ -53,7 +54,7 @@ namespace CheckUpManager5
                         break; 
                     }
                 }
-                if (bol)
+                if (!bol)
                 {
                     checkedKsNameid = gvCheckks.GetFocusedDataRow()["KSNAMEID"].ToString();
                 }
@@ -261,6 +262,10 @@ namespace CheckUpManager5
                              MessageBox.Show("该体检用户已过做初审", "系统提示！");
                              btnSave.Enabled = false;
                              return;
+                        }
+                        else
+                        {
+                             btnSave.Enabled = true;
                         }
                     }
                     else
@@ -674,6 +679,10 @@ namespace CheckUpManager5
                         //倒序   
                         DataAsc.Sort = "RESULT DESC";
                         gdItemResult.DataSource = DataAsc; 
+                    }
+                    if (gvCheckItem.FocusedColumn.Name != "CHECK_RUSULT" && gvCheckItem.FocusedColumn.Name != "gridColumn8")
+                    {
+                        gdItemResult.DataSource = KHCTDT;
                     }
                 }
                 else
