@@ -20,7 +20,7 @@ namespace CheckUpManager5
     {
         private void simpleButton1_Click(object sender, EventArgs e)
         {
-            if (lookUpEdit1.EditValue.ToString().Trim() != "")
+            if (lookUpEdit1.EditValue != null && lookUpEdit1.EditValue.ToString().Trim() != "")
             {
                 #region [检查人员指定科室检查列表]
                
@@ -307,6 +307,7 @@ namespace CheckUpManager5
             else
             {
                 MessageBox.Show("网络连接失败，请检测网络状态！");
+                return;
             }
 
             //设置可编辑列
