@@ -296,9 +296,9 @@ namespace CheckUpManager5
                     continue;
                 }
                 // Rows marked Deleted are skipped because reading their fields throws. The
-                // substring test means content "A" counts as already present when a summary reads
+                // exact test means content "A" does not count as present when a summary reads
                 // "AB".
-                if (check_summaryDr["sum_content"].ToString().Contains(content))
+                if (content == "" || check_summaryDr["sum_content"].ToString().Equals(content))
                 {
                     return true;
                 }
@@ -395,7 +395,10 @@ namespace CheckUpManager5
             {
                 if (gvCheckItem.RowCount > 0)
                 {
-                    InsertCheckItemValue();
+                    if (!InsertCheckItemValue())
+                    {
+                        return;
+                    }
                     Clear();
 
                     // The optional reminder text comes from a system parameter and is shown after
@@ -593,6 +596,10 @@ namespace CheckUpManager5
                 {
                     if (!dr["worker_name"].ToString().Trim().Equals(workName.ToString().Trim()))
                     {
+                        if (dr.HasVersion(DataRowVersion.Original))
+                        {
+                            dr[e.Column.FieldName] = dr[e.Column.FieldName, DataRowVersion.Original];
+                        }
                         MessageBox.Show("项目：" + dr["ITEM_NAME"].ToString() + "的内容只能由账号为：" + dr["worker_name"].ToString() + "的医生修改！此条结果修改无效", "提醒");
                         return;
                     }
@@ -683,7 +690,7 @@ namespace CheckUpManager5
                             {
                                 Common.Tools tl = new Common.Tools();
                                 string[] xx = tl.GetSplitString("-", dr["DOWNANDUP"].ToString());
-                                if (xx.Length > 1)
+                                if (xx.Length > 1 && dr["CHECK_RUSULT"].ToString().Replace("\r", "").Replace("\n", "").Trim() != "自动放弃")
                                 {
                                     decimal data_opr = Convert.ToDecimal(dr["CHECK_RUSULT"].ToString().Replace("\r", "").Replace("\n", "").Trim());
                                     decimal low = Convert.ToDecimal(xx[0].Trim());
