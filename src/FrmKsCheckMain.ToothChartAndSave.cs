@@ -330,7 +330,7 @@ namespace CheckUpManager5
         private void simpleButton1_Click(object sender, EventArgs e)
         {
 
-            if (lookUpEdit1.EditValue.ToString().Trim() != "")
+            if (lookUpEdit1.EditValue != null && lookUpEdit1.EditValue.ToString().Trim() != "")
             {
                 Tools t = new Tools();
                 bool connect = t.IsConnected();
@@ -798,10 +798,21 @@ namespace CheckUpManager5
                         new QueryBF().execSql("delete wz_result_bewrite t where t.wz_hy_reg_id=(select b.wz_hy_reg_id from wz_hy_reg b where b.barcode='" + txtBarcodeInfo.Text.Trim().Replace("'", "''") + "' and jglx=72) ");
 
                         new QueryBF().execSql("delete wz_result_yc t where t.wz_hy_reg_id=(select b.wz_hy_reg_id from wz_hy_reg b where b.barcode='" + txtBarcodeInfo.Text.Trim().Replace("'", "''") + "' and jglx=72) and YCLX=" + 283);
+                        errStr = "";
                         zjbf.Del_zj_mc_detailbyreg_id(regid, ref errStr, wkid);
+                        if (!string.IsNullOrEmpty(errStr))
+                        {
+                            MessageBox.Show(errStr);
+                            return;
+                        }
                         // The main record is inserted first because it fills sZD_ID and
                         // sZJ_MAIN_CHECK_ID, which every detail insert below needs.
                         zjbf.Ins_zj_main_check(-1, ref sZD_ID, ref sZJ_MAIN_CHECK_ID, regid, 1, "", ref errStr, wkid);
+                        if (!string.IsNullOrEmpty(errStr))
+                        {
+                            MessageBox.Show(errStr);
+                            return;
+                        }
                         if (dtAdviceCheck.Rows.Count > 0)
                         {
                             foreach (DataRow dr1 in dtAdviceCheck.Rows)
@@ -814,6 +825,11 @@ namespace CheckUpManager5
                                     if (dr1["KSNAMEID"].ToString() != "" && dr1["CHECK_RESULT"].ToString() != "")
                                     {
                                         zjbf.Ins_zj_mc_detail(dr1["ITEM_NAMES"].ToString(), sZD_ID.ToInt(), 1, dr1["KSNAMEID"].ToInt(), dr1["CHECK_RESULT"].ToString(), dr1["ADVICE"].ToString(), "", sZJ_MAIN_CHECK_ID.ToInt(), ref errStr, wkid);
+                                        if (!string.IsNullOrEmpty(errStr))
+                                        {
+                                            MessageBox.Show(errStr);
+                                            return;
+                                        }
                                     }
                                 }
                             }
