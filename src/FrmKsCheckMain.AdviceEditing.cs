@@ -457,7 +457,7 @@ namespace CheckUpManager5
 
         private void gvAdivce_DoubleClick(object sender, EventArgs e)
         {
-            if (this.gvAdviceCheck.RowCount > 0)
+            if (this.gvAdviceCheck.RowCount > 0 && this.gvAdivce.RowCount > 0)
             {
                 // Copies the template's advice, item name and department into the focused findings
                 // row. CHECK_RESULT is left as it is.
