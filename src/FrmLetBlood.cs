@@ -217,7 +217,7 @@ namespace CheckUpManager5
         /// </summary>
         public FrmLetBlood()
         {
-            // jb_work is not set by this constructor, and QueryByBarcode reads jb_work.Worker_id.
+            // jb_work is not set by this constructor; QueryByBarcode stamps records with workID.
             // isshenhe stays false here, so the sign-in check is skipped.
             InitializeComponent();
             bloodBF = new CheckUpBF.Tj_CxBF();
@@ -486,8 +486,8 @@ namespace CheckUpManager5
                 //记录部门流向
                 tj_process_recordBE t_BE = new tj_process_recordBE();
                 t_BE.Reg_Id = cid;
-                t_BE.Create_By = jb_work.Worker_id;
-                t_BE.Modify_By = jb_work.Worker_id;
+                t_BE.Create_By = workID;
+                t_BE.Modify_By = workID;
                 t_BE.Node_Name = "抽血";
                 t_BE.Curr_KsId = 1407;
                 // An empty configured department gives 0 as the next node id.
@@ -495,7 +495,7 @@ namespace CheckUpManager5
                 t_BE.RealNext_Node_Name = lDepas.Text.Trim();
                 string strMaxId = string.Empty;
                 //添加部门流向
-                new CheckUpBF.tj_process_recordBF().InsertKs(t_BE, ref strMaxId, jb_work.Worker_id);
+                new CheckUpBF.tj_process_recordBF().InsertKs(t_BE, ref strMaxId, workID);
             }
 
             #region 是否进行抽血时的项目过滤
@@ -558,7 +558,7 @@ namespace CheckUpManager5
                 }
                 else
                 {
-                    bool re = pd.AlterKhPaiduiState3(CommonAccess.StaticTool.ToInt((lDepas.EditValue).ToString()), cid);
+                    bool re = pd.AlterKhPaiduiState3(lDepas.EditValue == null ? 0 : CommonAccess.StaticTool.ToInt((lDepas.EditValue).ToString()), cid);
                     if (!re)
                     {
                         MessageBox.Show("排队更改体检状态失败！");
