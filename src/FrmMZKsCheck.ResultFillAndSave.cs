@@ -16,7 +16,7 @@ namespace CheckUpManager5
         #region . 检查项目显示行双击事件 .
         private void gridView13_DoubleClick(object sender, EventArgs e)
         {
-            if (gvItemResult.RowCount > 0)
+            if (gvItemResult.RowCount > 0 && gvCheckItem.GetFocusedDataRow() != null)
             {
                 DataRow dr = gvCheckItem.GetFocusedDataRow();
 
@@ -363,8 +363,8 @@ namespace CheckUpManager5
 
 
         /// <summary>
-        /// This is a substring test over rows not marked deleted. With "AB" present, adding "A" is
-        /// refused but adding "ABC" is not.
+        /// This is an exact test over rows not marked deleted. With "AB" present, adding "A" or
+        /// "ABC" is not refused; empty content is.
         /// </summary>
         private bool CheckSummary(string content)
         {
@@ -373,7 +373,7 @@ namespace CheckUpManager5
             {
                 if (dr.RowState != DataRowState.Deleted)
                 {
-                    if (dr["sum_content"].ToString().Contains(content))
+                    if (content == "" || dr["sum_content"].ToString().Equals(content))
                     {
                         return true;
                     }
@@ -540,7 +540,10 @@ namespace CheckUpManager5
                 {
                     return;
                 }
-                InsertCheckItemValue();
+                if (!InsertCheckItemValue())
+                {
+                    return;
+                }
                 Clear();
                 #region . 完成该项后，返回标识 .
                 Query_sys_para_lstBF spBLL = new Query_sys_para_lstBF();
