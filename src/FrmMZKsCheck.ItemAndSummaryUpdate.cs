@@ -25,8 +25,8 @@ namespace CheckUpManager5
             DataRow dr = gvCheckItem.GetFocusedDataRow();
             // When isEditOtherCheck is false, a row already marked CHECKED may only be changed by
             // the doctor named in worker_name. An unchecked row is claimed for the current doctor.
-            // The return below skips all later flag, state and trimming steps, but the typed value
-            // stays in the row.
+            // The return below skips all later flag, state and trimming steps, and the typed value
+            // is put back to the row's original value.
             if (!isEditOtherCheck)
             {
                 if (dr["CHECKED"].ToString().Equals("True"))
@@ -34,6 +34,10 @@ namespace CheckUpManager5
                     if (!dr["worker_name"].ToString().Trim().Equals(workName.ToString().Trim()))
                     {
                         MessageBox.Show("项目：" + dr["ITEM_NAME"].ToString() + "的内容只能由账号为：" + dr["worker_name"].ToString() + "的医生修改！此条结果修改无效", "提醒");
+                        if (dr.HasVersion(DataRowVersion.Original))
+                        {
+                            dr[e.Column.FieldName] = dr[e.Column.FieldName, DataRowVersion.Original];
+                        }
                         return;
                     }
                 }
@@ -131,7 +135,7 @@ namespace CheckUpManager5
                             {
                                 string[] sDA = new Tools().GetSplitString("-", dr["DOWNANDUP"].ToString());
 
-                                if (sDA.Length > 1)
+                                if (sDA.Length > 1 && dr["CHECK_RUSULT"].ToString().Trim() != "自动放弃")
                                 {
                                     // Line breaks are stripped before conversion because the
                                     // general trimming only runs at the end of this handler.
