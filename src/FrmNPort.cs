@@ -51,7 +51,7 @@ namespace CheckUpManager5
         }
 		/// <summary>
 		/// Parameterless form used by Main; worker stays null here, so the item-settings button
-		/// needs the other constructor.
+		/// records worker id 0.
 		/// </summary>
 		public FrmNPort()
 		{
@@ -452,6 +452,10 @@ namespace CheckUpManager5
                         }
                       
                     }
+                    if (strcols.Length < 9)
+                    {
+                        colsummaryColumnIndex = -2;
+                    }
                     if (barcodeColumnIndex != -1 && coleNameColumnIndex != -1 && colvalueColumnIndex != -1 && colFsColumnIndex != -1 && colDateColumnIndex != -1 && coldocColumnIndex != -1 && colSummColumnIndex != -1 && colshdocColumnIndex != -1 && colsummaryColumnIndex != -1)
 					{
 						ArrayList succes = new ArrayList();
@@ -510,14 +514,6 @@ namespace CheckUpManager5
                                     setEnItem = ISSetItemName (dt.Rows[k][coleNameColumnIndex].ToString().Trim(),wsitemtable);
                                     if (Barcode.Trim() != "" && setEnItem.Trim() != "")
                                     {
-                                        // A barcode whose registration is in state 48 or 56 is
-                                        // skipped and reported as already finalised. It is not
-                                        // added to errlist.
-                                        if (queryBF.GetTable("select barcode  from tj_regist t where t.barcode = '" + dt.Rows[k][barcodeColumnIndex].ToString().Trim().Replace("'", "''") + "' and  (t.check_state_id = 48 or t.check_state_id =56 ) " ).Rows.Count > 0) 
-                                        {
-                                            wsitemerr =wsitemerr + " 第 " + System.Convert.ToString(k + 1) + "行 " + Barcode + "的信息已经主检或初审完毕，不能导入，请取消主检后再进行导入数据！\r\n";
-                                            continue;
-                                        }
                                        
                                         // The system parameter decides whether the sheet's number
                                         // is converted to a barcode. An empty conversion result
@@ -541,6 +537,15 @@ namespace CheckUpManager5
                                             Barcode = Barcode.Replace("#", "").Replace("/", "").Replace("\\", "");
                                             barcode = Barcode;
                                         }
+                                        // A barcode whose registration is in state 48 or 56 is
+                                        // skipped and reported as already finalised, and the row is
+                                        // added to errlist.
+                                        if (queryBF.GetTable("select barcode  from tj_regist t where t.barcode = '" + barcode.Replace("'", "''") + "' and  (t.check_state_id = 48 or t.check_state_id =56 ) " ).Rows.Count > 0) 
+                                        {
+                                            wsitemout = wsitemout + " 第 " + System.Convert.ToString(k + 1) + "行 " + Barcode + "的信息已经主检或初审完毕，不能导入，请取消主检后再进行导入数据！\r\n";
+                                            errlist.Add(System.Convert.ToString(k + 1));
+                                            continue;
+                                        }
                                         string id = dt.Rows[k][colvalueColumnIndex].ToString().Trim();
                                         
                                         
@@ -553,10 +558,15 @@ namespace CheckUpManager5
                                             shenum = dt.Rows[k][colsummaryColumnIndex].ToString().Trim();
                                         }
                                         docname = dt.Rows[k][coldocColumnIndex].ToString().Trim();
-                                        // Convert.ToDateTime throws on a date cell it cannot
-                                        // parse. That ends the whole loop, and rows stored before
-                                        // it stay stored.
-                                        new CheckUpBF .Ins_ws_item_valueBF ().InsertAddStateAndUnit (barcode, id ,docname,System .Convert.ToDateTime ( dt.Rows[k][colDateColumnIndex].ToString().Trim())  ,setEnItem ,fs,
+                                        // A date cell that cannot be parsed fails only this row.
+                                        DateTime checkDate;
+                                        if (!DateTime.TryParse(dt.Rows[k][colDateColumnIndex].ToString().Trim(), out checkDate))
+                                        {
+                                            wsitemout = wsitemout + " 第 " + System.Convert.ToString(k + 1) + "行 " + Barcode + "的日期无效\r\n";
+                                            errlist.Add(System.Convert.ToString(k + 1));
+                                            continue;
+                                        }
+                                        new CheckUpBF .Ins_ws_item_valueBF ().InsertAddStateAndUnit (barcode, id ,docname,checkDate  ,setEnItem ,fs,
                                                                                                    dt.Rows[k][colSummColumnIndex].ToString().Trim(),
                                                                                                    shname, shenum, ref wsitemerr );
                                         // wsitemerr is passed by ref; if it is still empty
@@ -677,7 +687,7 @@ namespace CheckUpManager5
         /// </summary>
         private void button1_Click(object sender, EventArgs e)
         {
-            FrmWsItem fmw = new FrmWsItem(worker.Worker_id);
+            FrmWsItem fmw = new FrmWsItem(worker == null ? 0 : worker.Worker_id);
             fmw.ShowDialog();
         }
 	}
