@@ -110,6 +110,8 @@ namespace CheckUpManager5
                 return;
             }
 
+            object oldStoreTag = btnEditStoreMC.Tag;
+            string oldStoreText = btnEditStoreMC.Text;
             System.Data.DataTable dtGStore = GetStore();
 
             lW_ConSulutControl1.ShowTree = false;
@@ -123,6 +125,8 @@ namespace CheckUpManager5
             // kept.
             if (lW_ConSulutControl1.GetRowValues() == null)
             {
+                btnEditStoreMC.Tag = oldStoreTag;
+                btnEditStoreMC.Text = oldStoreText;
                 return;
             }
             btnEditStoreMC.Tag = lW_ConSulutControl1.GetRowValues()["仓库编码"];
@@ -232,7 +236,7 @@ namespace CheckUpManager5
                     // Type comes from the constructor, and the config value is compared as text.
                     // For example, Type 2 matches only a node value of exactly "2", with no
                     // surrounding spaces.
-                    if (Type.ToString() == configType)//对试剂表进行统计和操作
+                    if (Result == "" && Type.ToString() == configType)//对试剂表进行统计和操作
                     {
                         // dtWP.Rows[0] assumes the item code returned at least one row; an empty
                         // table throws after the stock-out line has already been inserted.
