@@ -225,6 +225,10 @@ namespace CheckUpManager5
             }
             int begins = Convert.ToInt32(this.txtKcode.Text.Trim());
             int ends = Convert.ToInt32(this.textCode2.Text.Trim());
+            if (ends < begins)
+            {
+                throw new MyException("结束卡号不能小于开始卡号！");
+            }
             // The whole range is checked in one query before anything is written, so a single
             // existing number blocks the batch. The query lists every clashing number for the
             // user.
