@@ -119,15 +119,15 @@ namespace CheckUpManager5
                     {
                         // The first line of a method fills an empty cell, and later lines of the
                         // same method are added to it. For example, cash 100 and cash 50 on one
-                        // charge show 150. Amounts go through ToInt here, and methods with no line
+                        // charge show 150. Amounts go through ToDecimal here, and methods with no line
                         // stay empty rather than 0.
                         if (drMsg[drs[j]["支付方式"].ToString()].ToString().Equals(""))
                         {
-                            drMsg[drs[j]["支付方式"].ToString()] = StaticTool.ToInt(drs[j]["已收金额"]);
+                            drMsg[drs[j]["支付方式"].ToString()] = StaticTool.ToDecimal(drs[j]["已收金额"]);
                         }
                         else
                         {
-                            drMsg[drs[j]["支付方式"].ToString()] = StaticTool.ToInt(drMsg[drs[j]["支付方式"].ToString()]) + StaticTool.ToInt(drs[j]["已收金额"]);
+                            drMsg[drs[j]["支付方式"].ToString()] = StaticTool.ToDecimal(drMsg[drs[j]["支付方式"].ToString()]) + StaticTool.ToDecimal(drs[j]["已收金额"]);
                         }
                     }
                     dt.Rows.Add(drMsg);
@@ -334,13 +334,12 @@ namespace CheckUpManager5
             {
                 DataRow dr = retDatatable.NewRow();
                 startTime = startTime.AddDays(1);
-                // The day's lower bound includes the time of day from ToString, and the upper
-                // bound is the short date plus " 23-59-59". 收款时间 is a string column, so the Select
-                // compares text rather than dates.
-                string dayBegin = startTime.ToString();
+                // The day runs from its midnight up to the next midnight. 收款时间 is a string
+                // column, so the Select converts it to a date before comparing.
+                string dayBegin = startTime.Date.ToString("MM/dd/yyyy", System.Globalization.CultureInfo.InvariantCulture);
 
-                string dayEnd = startTime.ToShortDateString() + " 23-59-59";
-                string select = " 收款时间 >= '"+dayBegin+"' and 收款时间 <= '"+dayEnd+"'";
+                string dayEnd = startTime.Date.AddDays(1).ToString("MM/dd/yyyy", System.Globalization.CultureInfo.InvariantCulture);
+                string select = " CONVERT(收款时间, 'System.DateTime') >= #"+dayBegin+"# and CONVERT(收款时间, 'System.DateTime') < #"+dayEnd+"#";
                 DataRow[] drs = dt.Select(select);
                 for (int j = 0; j < drs.Length; j++)
                 {

@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Linq;
 using System.Windows.Forms;
 using CheckUpBF;
 using CheckUpManager5.Tests.AreaC;
@@ -57,8 +58,8 @@ namespace CheckUpManager5.Tests.AreaI
             FrmPersonYSF f = FrmPersonYSF.Init_FrmPersonYSF();
             DataRow row = Row(Query(f, "btnQuery_Click", "checkBox2"), pay);
             Assert.Equal("已收甲", row["姓名"]);
-            Assert.Equal("30", row["现金"].ToString());
-            Assert.Equal("20", row["银行卡"].ToString());
+            Assert.Equal("30.00", row["现金"].ToString());
+            Assert.Equal("20.00", row["银行卡"].ToString());
             Assert.Equal(2, Query(f, "btnQuery_Click", "checkBox1").Select("收费ID = " + pay).Length);
 
             Desk.Get<DateEdit>(f, "dateStart").DateTime = Day.AddDays(1);
@@ -67,6 +68,19 @@ namespace CheckUpManager5.Tests.AreaI
                 Desk.Call(f, "btnQuery_Click", null, EventArgs.Empty);
                 Assert.Contains("起始时间不能大于终止日期", boxes.All);
             }
+            f.Close();
+        }
+
+        /// <summary>A charge paid at nine in the morning counts in its day's line of 每日汇总.</summary>
+        [Fact]
+        public void ADaysLineCountsAChargePaidInTheMorning()
+        {
+            Paid(Desk.RegId(Desk.Register("已收丙")), null, null);
+            FrmPersonYSF f = FrmPersonYSF.Init_FrmPersonYSF();
+            decimal charged = Query(f, "btnQuery_Click", "checkBox2").Rows.Cast<DataRow>().Sum(r => decimal.Parse(r["总金额"].ToString()));
+            DataTable days = Query(f, "btnQuery_Click", "checkBox2", "checkBox3");
+            Assert.Single(days.Rows);
+            Assert.Equal(charged, decimal.Parse(days.Rows[0]["总金额"].ToString()));
             f.Close();
         }
 
@@ -80,7 +94,7 @@ namespace CheckUpManager5.Tests.AreaI
             Desk.Call(f, "btnQuery_Click", null, EventArgs.Empty);
             DataRow refund = Row((DataTable)Desk.Get<GridControl>(f, "gridControl1").DataSource,
                 q.GetInt("select check_pay_id from sf_check_pay where reg_id = ? and pay_type_id = 4", Desk.RegId(barcode)));
-            Assert.Equal("-10.00|-10", refund["总金额"] + "|" + refund["现金"]);
+            Assert.Equal("-10.00|-10.00", refund["总金额"] + "|" + refund["现金"]);
             f.Close();
         }
 
