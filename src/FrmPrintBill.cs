@@ -279,6 +279,11 @@ namespace CheckUpManager5
             XmlControl xml = new XmlControl();
             //读取从文件
             int x = 2, y = 2, h = 70, w = 200, n = 1;
+            int copies;
+            if (!int.TryParse(this.textEdit1.Text.Trim(), out copies))
+            {
+                copies = 1;
+            }
             string barcodeStyle = "0";//条码打印的样式，用来控制调用哪种打印方式。
             string combinationIds = "";
             try
@@ -320,9 +325,12 @@ namespace CheckUpManager5
                               dataTable1.Rows[i]["NAME"].ToString(), dataTable1.Rows[i]["SEX_NAME"].ToString(), dataTable1.Rows[i]["REG_AGE"].ToString(), "", n);
                 }
                 // The printer is set on each label's document before printing. Each row of
-                // dataTable1 prints as one separate job.
+                // dataTable1 prints as separate jobs, one per copy entered in the copy-count box.
                 winCode.printDoc.PrinterSettings.PrinterName = comPrint_BarCode.Text.Trim();
-                winCode.printPreviewDialog1.Document.Print();
+                for (int c = 0; c < copies; c++)
+                {
+                    winCode.printPreviewDialog1.Document.Print();
+                }
             }
         }
 
