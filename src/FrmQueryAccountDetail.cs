@@ -321,13 +321,14 @@ namespace CheckUpManager5
             }));
             // Adds one column per payment method found in the rows and fills account_Pay with
             // those column names; ShowGvMain and the per-person summary later rely on that list.
-            dtAccountPay = GetZflxByDt(dt, ref account_Pay);
+            dtAccountPay = GetZflxByDt(dt.Copy(), ref account_Pay);
             // The stage is expected to run off the UI thread, so this block always runs there;
             // when called on the UI thread the grid is not refreshed here.
             if (this.gdMain.InvokeRequired)
             {
                 this.Invoke(new EventHandler(delegate
                     {
+                        SetTextSafePost(dtAccountPay);
                         ((BaseView)gvMain).PopulateColumns();
                         GridClass.SetCellVisible(gvMain, "COUPON_MONEY", false);
                         GridClass.SetCellVisible(gvMain, "COUPON", false);
@@ -386,8 +387,10 @@ namespace CheckUpManager5
             CheckUpBF.GroupPayQueryBF gpqbf = new GroupPayQueryBF();
             //获取未检查组合
 
-            dtAccountPay.Columns.Add("未缴金额", typeof(System.Decimal));
-            dtAccountPay.Columns.Add("未检查组合", typeof(System.String));
+            // The worker fills a copy so the table bound to the grid is never changed off the UI thread.
+            dtAccountPayZffs = dtAccountPayZffs.Copy();
+            dtAccountPayZffs.Columns.Add("未缴金额", typeof(System.Decimal));
+            dtAccountPayZffs.Columns.Add("未检查组合", typeof(System.String));
 
             for (int i = 0; i < dtAccountPayZffs.Rows.Count; i++)
             {
@@ -418,6 +421,7 @@ namespace CheckUpManager5
                 this.Invoke(new EventHandler(delegate
                      {
                          progressPanel1.Visible = false;
+                         SetTextSafePost(dtAccountPay);
                          ((BaseView)gvMain).PopulateColumns();
                          GridClass.SetCellVisible(gvMain, "COUPON_MONEY", false);
                          GridClass.SetCellVisible(gvMain, "COUPON", false);
