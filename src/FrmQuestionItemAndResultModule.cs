@@ -205,6 +205,11 @@ namespace CheckUpManager5
         Wj_qst_item_result_mdlBF wj_qst_item_result_mdlBF;
         Jb_worker_lstBE jb_worker;
         /// <summary>
+        /// Set by the save handlers to tell the save-and-exit handlers whether the last save succeeded.
+        /// </summary>
+        bool leftSaved;
+        bool rightSaved;
+        /// <summary>
         /// 增加问卷项目
         /// </summary>
         /// <param name="sender"></param>
@@ -367,6 +372,7 @@ namespace CheckUpManager5
         /// <param name="e"></param>
         private void btn_Save_Add_left_Click(object sender, EventArgs e)
         {
+            leftSaved = false;
             // Validation shows its own message, so the caller only has to stop.
             if (!IsNull_Wj_Qst_Item())
             {
@@ -401,6 +407,7 @@ namespace CheckUpManager5
                     // next item can be typed in.
                     grd_wj_qst_item.DataSource = wj_qst_itemBF.GetAll();
                     InitLeftControls();
+                    leftSaved = true;
                     MessageBox.Show("问卷项目保存成功！", "提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
                 }
                 else
@@ -420,6 +427,7 @@ namespace CheckUpManager5
                 if (strRes == "")
                 {
                     grd_wj_qst_item.DataSource = wj_qst_itemBF.GetAll();
+                    leftSaved = true;
                     MessageBox.Show("问卷项目修改成功！", "提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
                 }
                 else
@@ -436,6 +444,7 @@ namespace CheckUpManager5
         /// <param name="e"></param>
         private void btn_Save_Add_Right_Click(object sender, EventArgs e)
         {
+            rightSaved = false;
             if (!IsNull_Wj_Qst_Item_Result_Mdl())
             {
                 return;
@@ -465,6 +474,7 @@ namespace CheckUpManager5
                     // saved under another item, it will not appear here.
                     GetWj_Qst_Module_By_ID();
                     InitRighControls();
+                    rightSaved = true;
                     MessageBox.Show("问卷项目结果模板保存成功！", "提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
                 }
                 else
@@ -487,6 +497,7 @@ namespace CheckUpManager5
                 if (strRes == "")
                 {
                     GetWj_Qst_Module_By_ID();
+                    rightSaved = true;
                     MessageBox.Show("问卷项目结果模板修改成功！", "提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
                 }
                 else
@@ -698,10 +709,17 @@ namespace CheckUpManager5
         private void btn_Save_Exit_Left_Click(object sender, EventArgs e)
         {
             // Runs the normal save with null event args, which the handler never reads. The panel
-            // is then hidden whatever the outcome of the save.
+            // is then hidden only if the save succeeded, and the menus are turned back on.
             btn_Save_Add_left_Click(this, null);
+            if (!leftSaved)
+            {
+                return;
+            }
             groupBottom_Left.Visible = false;
             btn_Save_Add_left.Enabled = true;
+            Menu_Add_Left.Enabled = true;
+            Menu_Modify_Left.Enabled = true;
+            Menu_Delete_Left.Enabled = true;
         }
 
         /// <summary>
@@ -714,8 +732,15 @@ namespace CheckUpManager5
             // Same pattern for templates. The save-and-add button is re-enabled because the right
             // Modify menu disables it.
             btn_Save_Add_Right_Click(this, null);
+            if (!rightSaved)
+            {
+                return;
+            }
             groupBottom_Right.Visible = false;
             btn_Save_Add_Right.Enabled = true;
+            Menu_Add_Right.Enabled = true;
+            Menu_Modify_Right.Enabled = true;
+            Menu_Delete_Right.Enabled = true;
         }
 
         /// <summary>
@@ -767,11 +792,12 @@ namespace CheckUpManager5
         /// <param name="e"></param>
         private void btn_Cancel_Right_Click(object sender, EventArgs e)
         {
-            // Hides the panel and turns the Add and Modify menus back on. Nothing typed in the
+            // Hides the panel and turns the Add, Modify and Delete menus back on. Nothing typed in the
             // panel is saved.
             groupBottom_Right.Visible = false;
             Menu_Add_Right.Enabled = true;
             Menu_Modify_Right.Enabled = true;
+            Menu_Delete_Right.Enabled = true;
         }
 
         /// <summary>
@@ -786,6 +812,7 @@ namespace CheckUpManager5
             groupBottom_Left.Visible = false;
             Menu_Add_Left.Enabled = true;
             Menu_Modify_Left.Enabled = true;
+            Menu_Delete_Left.Enabled = true;
         }
 
         private System.ComponentModel.IContainer components = null;
