@@ -743,7 +743,7 @@ namespace CheckUpManager5
 
         private void btnChecked_Click(object sender, EventArgs e)
         {
-            bar = txtBarcodeInfo.Text.Trim();
+            bar = (bar ?? string.Empty).Trim();
             if (bar.Equals(""))
             {
                 MessageBox.Show("请重新扫描体检号");
