@@ -222,6 +222,10 @@ namespace CheckUpManager5
         private void 终止排队ToolStripMenuItem_Click(object sender, EventArgs e)
         {
             DataRow selectBarcodeRow = gridView1.GetFocusedDataRow();
+            if (selectBarcodeRow == null)
+            {
+                return;
+            }
             string terstop = "";
 
             // Stop returns an empty string on success, otherwise a message to show.
