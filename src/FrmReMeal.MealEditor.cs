@@ -630,17 +630,17 @@ namespace CheckUpManager5
         
         private void txtDisCount_EditValueChanged(object sender, EventArgs e)
         {
-            // Only while the discount box has focus. The charge price is the item charge total
-            // times the discount, for example 200 * 0.9 = 180.
+            // Only while the discount box has focus. The charge price is the list price times the
+            // discount, for example 200 * 0.9 = 180.
             if (isChangeDistinct)
             {
                 decimal decDistinct = StaticTool.ToDecimal(txtDisCount.Value);
-                txtChargePrice.Value = txtMealChargePrice.Value * decDistinct;
+                txtChargePrice.Value = txtMealPrice.Value * decDistinct;
             }
         }
 
         /// <summary>
-        /// Any sex change drops all counted items and zeroes both prices, then reloads the tree
+        /// Any sex change drops all counted items and zeroes the prices, then reloads the tree
         /// with items for sex index + 1. Hiding the editor sets the index to -1, which passes 0.
         /// </summary>
         private void cmbApplySex_SelectedIndexChanged(object sender, EventArgs e)
@@ -648,6 +648,7 @@ namespace CheckUpManager5
             checkedCom.Clear();
             txtMealPrice.Value = 0;
             txtChargePrice.Value = 0;
+            txtMealChargePrice.Value = 0;
             ComboBoxEdit cmb = (ComboBoxEdit)sender;
             SetTrlSource(new MealBF().GetSexComViewAll(cmbApplySex.SelectedIndex + 1));
             // In edit mode the meal's saved items are re-checked in the reloaded tree.
@@ -661,6 +662,10 @@ namespace CheckUpManager5
 
         private void txtChargePrice_ValueChanged(object sender, EventArgs e)
         {
+            if (isChangeDistinct)
+            {
+                return;
+            }
             try
             {
                 // Rounded to two places, for example 80 / 120 = 0.666… becomes 0.67. A zero list
@@ -828,6 +833,10 @@ namespace CheckUpManager5
         /// </summary>
         private void trlCom_NodeChanged(object sender, DevExpress.XtraTreeList.NodeChangedEventArgs e)
         {
+            if (e.ChangeType == DevExpress.XtraTreeList.NodeChangeTypeEnum.Expanded || e.ChangeType == DevExpress.XtraTreeList.NodeChangeTypeEnum.Collapsed)
+            {
+                return;
+            }
             CheckState cs = treehelp.GetCheckState(e.Node.Tag);
             int com_id = Convert.ToInt32(e.Node.GetValue(tlcComID));
             decimal com_money;
