@@ -261,8 +261,7 @@ namespace CheckUpManager5
                 // day. The check applies only when the date range is switched on.
                 if (this.dateStart.DateTime.Date > this.dateEnd.DateTime.Date)
                 {
-                    XtraMessageBox.Show("起始日期不能大于结束日期！", "提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
-                    return;
+                    throw new Exception("起始日期不能大于结束日期！");
                 }
             }
 
