@@ -727,7 +727,7 @@ namespace CheckUpManager5
                 // Runs only when isChangeDistinct is true. The charged price follows the discount:
                 // 500 × 0.8 gives 400. This handler and the charged-price handlers each write the
                 // other field, so isChangeDistinct decides which way the change flows.
-                txtChargePrice.Value = txtMealChargePrice.Value * disCount;
+                txtChargePrice.Value = txtMealPrice.Value * disCount;
             }
             
         }
