@@ -287,9 +287,7 @@ namespace CheckUpManager5
                 // accepted.
                 if (dateStart.DateTime.Date > dateEnd.DateTime.Date)
                 {
-                    DevExpress.XtraEditors.XtraMessageBox.Show("起始日期不能大于结束日期！", "提示",
-                                           MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-                    return;
+                    throw new Exception("起始日期不能大于结束日期！");
                 }
             }
 
