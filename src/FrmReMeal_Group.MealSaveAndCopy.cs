@@ -81,6 +81,7 @@ namespace CheckUpManager5
             this.checkedCom.Clear();
             this.txtMealPrice.Value = 0;
             this.txtChargePrice.Value = 0;
+            this.txtMealChargePrice.Value = 0;
             ComboBoxEdit c = (ComboBoxEdit)sender;
             // The list index is zero-based and the sex code one-based; the copy code reverses this
             // with Applysex - 1.
@@ -222,6 +223,10 @@ namespace CheckUpManager5
         /// </summary>
         private void trlCom_NodeChanged(object sender, DevExpress.XtraTreeList.NodeChangedEventArgs e)
         {
+            if (e.ChangeType == DevExpress.XtraTreeList.NodeChangeTypeEnum.Expanded || e.ChangeType == DevExpress.XtraTreeList.NodeChangeTypeEnum.Collapsed)
+            {
+                return;
+            }
             CheckState ch = treehelp.GetCheckState(e.Node.Tag);
             int comID = Convert.ToInt32(e.Node.GetValue(this.tlcComID));
             decimal dch;
@@ -425,8 +430,11 @@ namespace CheckUpManager5
         {
                 // The search runs on every key press and matches upper-cased input anywhere in the
                 // PYM column.
-                string name = this.txtPym.Text.Trim().ToUpper();
-                LWDevTreeCls.DevTreeFind(this.trlCom, "PYM", name, LWDevTreeCls.Postion.Contains);
+                this.BeginInvoke(new MethodInvoker(() =>
+                {
+                    string name = this.txtPym.Text.Trim().ToUpper();
+                    LWDevTreeCls.DevTreeFind(this.trlCom, "PYM", name, LWDevTreeCls.Postion.Contains);
+                }));
         }
         private void 打印套餐ToolStripMenuItem_Click(object sender, EventArgs e)
         {

@@ -71,6 +71,23 @@ namespace CheckUpManager5.Tests.AreaC
         }
 
         [Fact]
+        public void AComboTickedAgainAfterTheSexIsChangedIsChargedOnce()
+        {
+            string name = "复选套餐" + DateTime.Now.Ticks % 100000;
+            int a = FrmReMealAgainTests.Com("血糖" + name, 30);
+            using (var boxes = new MessageBoxes(DialogResult.OK))
+            using (FrmReMeal_Group f = NewMeal(name, a))
+            {
+                Desk.Get<ComboBoxEdit>(f, "cmbApplySex").SelectedIndex = 0;
+                TreeList tree = Desk.Get<TreeList>(f, "trlCom");
+                Desk.Get<TreeCheckUtil>(f, "treehelp").SetCheckedNode(tree.FindNodeByFieldValue("COM_ID", a));
+                Desk.Call(f, "btnSave_Click");
+                Assert.Contains("保存成功", boxes.All);
+            }
+            Assert.Equal("30.00|30.00", q.GetScalar("select m_price || '|' || s_price from tc_meal where meal_name = ?", name));
+        }
+
+        [Fact]
         public void AMealOfAGroupWithoutTheGroupOrWithoutACombinationIsRefused()
         {
             string name = "团检套餐" + DateTime.Now.Ticks % 100000;

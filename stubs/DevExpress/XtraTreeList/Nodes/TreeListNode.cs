@@ -48,7 +48,7 @@ namespace DevExpress.XtraTreeList.Nodes
             {
                 if (expanded == value) return;
                 expanded = value;
-                TreeList.OnNodeChanged(this, NodeChangeTypeEnum.Expanded);
+                TreeList.OnNodeChanged(this, value ? NodeChangeTypeEnum.Expanded : NodeChangeTypeEnum.Collapsed);
             }
         }
 
