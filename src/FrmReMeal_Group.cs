@@ -672,7 +672,10 @@ namespace CheckUpManager5
                         dr = d;
                     }
                 }
-                selectTable.Rows.Remove(dr);
+                if (dr.RowState != DataRowState.Detached)
+                {
+                    selectTable.Rows.Remove(dr);
+                }
             }
             grdSelCom.DataSource = selectTable;
         }
