@@ -151,6 +151,26 @@ namespace CheckUpManager5
                 enterprise, company, smallCompany, office, address, yb, tel, printCount, printTime, printState, yl });
             bandedGridView1.GridControl = gridControl2;
             bandedGridView1.Name = "bandedGridView1";
+            gbCode.Columns.Add(u_id);
+            gbBarCode.Columns.Add(u_name);
+            gbBarCode.Columns.Add(cid);
+            gbBarCode.Columns.Add(barCode);
+            gbAge.Columns.Add(sex);
+            gbAge.Columns.Add(age);
+            gbZjDoctor.Columns.Add(checkDate);
+            gbZjDoctor.Columns.Add(zjDate);
+            gbZjDoctor.Columns.Add(zjDoctor);
+            gbCheck_State.Columns.Add(check_state);
+            gbSmallCompany.Columns.Add(enterprise);
+            gbSmallCompany.Columns.Add(company);
+            gbSmallCompany.Columns.Add(smallCompany);
+            gbOffice.Columns.Add(office);
+            gbTel.Columns.Add(address);
+            gbTel.Columns.Add(yb);
+            gbTel.Columns.Add(tel);
+            gbPrintTime.Columns.Add(printCount);
+            gbPrintTime.Columns.Add(printState);
+            gbPrintTime.Columns.Add(printTime);
             // 
             // gbCode
             // 

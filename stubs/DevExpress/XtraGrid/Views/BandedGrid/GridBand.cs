@@ -9,5 +9,6 @@ namespace DevExpress.XtraGrid.Views.BandedGrid
         public int Width { get; set; } = 75;
         public bool AutoFillDown { get; set; } = true;
         public OwnedCollection<GridBand> Children { get; } = new OwnedCollection<GridBand>();
+        public OwnedCollection<BandedGridColumn> Columns { get; } = new OwnedCollection<BandedGridColumn>();
     }
 }
