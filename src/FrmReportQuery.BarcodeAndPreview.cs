@@ -192,12 +192,13 @@ namespace CheckUpManager5
                         grdtable.Rows.Add(newDr);
                         //跳转到，添加的行上
                         int index = grdtable.Rows.IndexOf(newDr);
-                        // The row handle is taken before the data source is reassigned. It is then
-                        // used to tick the new row.
+                        // The row handle is taken again after the data source is reassigned. It is
+                        // then used to tick the new row.
                         int httt = gridView1.GetRowHandle(index);
 
                         AddTableCode(grdtable, "'序号'");//创建序列号
                         gridControl1.DataSource = grdtable;
+                        httt = gridView1.GetRowHandle(index);
 
                         CommonAccess.GridClass.DeSetColVisibleIndex(gridView1, "'序号'", 0);
                         CommonAccess.GridClass.DeSetHeaderCaption(gridView1, "FLAG", "选择");//首行打钩
@@ -492,6 +493,7 @@ namespace CheckUpManager5
                                 zyReport.RegisterData(zyDS.Tables["Item"], "Item");
                                 zyReport.RegisterData(zyDS.Tables["KsType"], "KsType");
                                 zyReport.RegisterData(zyDS.Tables["FuJiaBiao"], "FuJiaBiao");
+                                zyReport.RegisterData(zyDS.Tables["ksstate"], "ksstate");
                                 zyReport.PrintSettings.SavePrinterWithReport = true;
                                 zyReport.PrintSettings.ShowDialog = false;
                                 zyReport.Load(reportPath);
@@ -510,6 +512,7 @@ namespace CheckUpManager5
                                     zyReport.RegisterData(zyDS.Tables["Item"], "Item");
                                     zyReport.RegisterData(zyDS.Tables["KsType"], "KsType");
                                     zyReport.RegisterData(zyDS.Tables["FuJiaBiao"], "FuJiaBiao");
+                                    zyReport.RegisterData(zyDS.Tables["ksstate"], "ksstate");
                                     zyReport.PrintSettings.SavePrinterWithReport = true;
                                     zyReport.PrintSettings.ShowDialog = false;
                                     zyReport.Load(reportPath);
@@ -525,6 +528,7 @@ namespace CheckUpManager5
                                     zyReport.RegisterData(zyDS.Tables["Item"], "Item");
                                     zyReport.RegisterData(zyDS.Tables["KsType"], "KsType");
                                     zyReport.RegisterData(zyDS.Tables["FuJiaBiao"], "FuJiaBiao");
+                                    zyReport.RegisterData(zyDS.Tables["ksstate"], "ksstate");
                                     zyReport.PrintSettings.SavePrinterWithReport = true;
                                     zyReport.PrintSettings.ShowDialog = false;
                                     zyReport.Load(reportPath);
@@ -585,6 +589,7 @@ namespace CheckUpManager5
         private void 删除所有信息ToolStripMenuItem_Click(object sender, EventArgs e)
         {
             DataTable dtTmp = (DataTable)gridControl1.DataSource;
+            if (dtTmp == null) return;
             // The cloned, empty table keeps every column, so the grid layout stays in place while
             // all rows disappear. grdtable is emptied as well.
             gridControl1.DataSource = dtTmp.Clone();
@@ -739,9 +744,9 @@ namespace CheckUpManager5
                                     strTip += ";\r\n";
                                 }
 
-                                // The test uses the accumulated strTip. Once one client has had a
-                                // warning, every later ticked client also opens the dialog.
-                                if (clientIsCheck && strTip.Trim() != "")
+                                // The test uses this client's own count of unfinished departments,
+                                // so only a client with a warning opens the dialog.
+                                if (clientIsCheck && count > 0)
                                 {
                                     strAllreg = new Common.Tools().cutTail(strAllreg);
                                     DataTable tblkssum = clientBF.NotCheckKsAndItem(strAllreg);
