@@ -193,6 +193,7 @@ namespace CheckUpManager5
                     // Rebinding after the row is added lets the grid pick up both the new row and
                     // the serial-number column added just before.
                     gridControl1.DataSource = grdtable;
+                    rowhandle = gridView1.GetRowHandle(last_index);
 
                     // The column name includes the single quotes, matching the name passed to
                     // AddTableCode.
@@ -646,6 +647,7 @@ namespace CheckUpManager5
             }
             catch
             {
+                toolStripMenu_ViewZYB.Enabled = false;
                 MessageBox.Show("尚未选中行！");
             }
         }
@@ -756,7 +758,7 @@ namespace CheckUpManager5
 
         private void lookUp_TraceType_EditValueChanged(object sender, EventArgs e)
         {
-            if (!string.IsNullOrEmpty(lookUp_TraceType.EditValue.ToString()))
+            if (!string.IsNullOrEmpty(Convert.ToString(lookUp_TraceType.EditValue)))
             {
                 chkTraceType.Checked = true;
             }
