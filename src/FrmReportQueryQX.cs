@@ -831,12 +831,13 @@ namespace CheckUpManager5
                         }
                     }
                     grdtable.Rows.Add(dr1);
-                    // The row handle is worked out before the new DataSource is bound, and then
-                    // used to tick that row.
+                    // The row handle is worked out again after the new DataSource is bound, and
+                    // then used to tick that row.
                     int selectTotal = grdtable.Rows.IndexOf(dr1);
                     int rowCell = gridView1.GetRowHandle(selectTotal);
                     AddTableCode(grdtable, "'序号'");
                     gridControl1.DataSource = grdtable;
+                    rowCell = gridView1.GetRowHandle(selectTotal);
                     this.gridView1.DeSetColVisibleIndex("'序号'", 0);
                     gridView1.DeSetHeaderCaption("FLAG", "选择");
                     gridView1.DeSetRowCellValue(rowCell, "FLAG", true);
@@ -1056,7 +1057,8 @@ namespace CheckUpManager5
             DataTable tables1 = new DataTable();
             tables1 = (DataTable)gridControl1.DataSource;
             //清空查询结果所对应的  数据集
-            this.gridControl1.DataSource = tables1.Clone();
+            if (tables1 != null)
+                this.gridControl1.DataSource = tables1.Clone();
             //清空打印选择控件中的  临时数据集
             grdtable.Clear();
 
