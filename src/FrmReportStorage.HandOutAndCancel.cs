@@ -282,7 +282,8 @@ namespace CheckUpManager5
             }
 
             int[] rowsHandle = this.grv_out.GetSelectedRows();
-            // Rows are deleted from the last selected handle back to the first, so earlier handles
+            Array.Sort(rowsHandle);
+            // Rows are deleted from the highest handle back to the lowest, so lower handles
             // stay valid after each DeleteRow.
             for (int i = rowsHandle.Length - 1; i >= 0; i--)
             {
