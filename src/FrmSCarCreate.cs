@@ -542,6 +542,10 @@ namespace CheckUpManager5
                         this.txtKcode.SelectAll();
                     }
                 }
+                else
+                {
+                    flag = 0;
+                }
             }
 			
 		}

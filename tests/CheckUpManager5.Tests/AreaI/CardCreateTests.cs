@@ -76,6 +76,30 @@ namespace CheckUpManager5.Tests.AreaI
             f.Close();
         }
 
+        /// <summary>A card opened by its code, then a code no card has typed in its place: saving logs that card as made, not changed.</summary>
+        [Fact]
+        public void ACodeTypedAfterACardWasOpenedIsLoggedAsANewCard()
+        {
+            int salesman = Salesman();
+            string code = Code();
+            FrmSCarCreate f = Open();
+            Fill(f, salesman, code, "500");
+            Assert.Contains("保存卡信息成功", Save(f));
+            Desk.Get<ButtonEdit>(f, "txtKcode").Text = code;
+            using (new MessageBoxes(DialogResult.Yes))
+            {
+                Desk.Call(f, "txtKcode_KeyDown", null, new KeyEventArgs(Keys.Return));
+            }
+
+            string other = Code();
+            Desk.Get<ButtonEdit>(f, "txtKcode").Text = other;
+            Desk.Call(f, "txtKcode_KeyDown", null, new KeyEventArgs(Keys.Return));
+            Save(f);
+            Assert.Equal(1, q.GetInt("select count(*) from ka_card_type_detail where card_code = ?", other));
+            Assert.Equal(1, q.GetInt("select count(*) from jb_log where content_before_operate like ?", "创建卡：卡号：" + other + ",%"));
+            f.Close();
+        }
+
         [Fact]
         public void ANewCardOfACodeIssuedIsRefusedAndTheIssuedCardKept()
         {
