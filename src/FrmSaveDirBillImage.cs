@@ -206,9 +206,14 @@ namespace CheckUpManager5
             try
             {
                 tj_dirbillphotoBF dirbillphotoBF = new tj_dirbillphotoBF();
-                // err2 is not inspected; only an exception counts as failure, so success is shown
-                // whenever Insert returns.
+                // Insert may report failure through err2 instead of throwing; a non-empty err2 is
+                // shown as a failure and the form stays open.
                 dirbillphotoBF.Insert(dirbillphotoBE, ref err2, jb_worker.Worker_id);
+                if (!string.IsNullOrEmpty(err2))
+                {
+                    DevExpress.XtraEditors.XtraMessageBox.Show(string.Format("保存图片失败:{0}", err2), "数据库");
+                    return;
+                }
 
                 DevExpress.XtraEditors.XtraMessageBox.Show("指引单图片保存成功");
                 this.Close();
