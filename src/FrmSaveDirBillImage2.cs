@@ -180,6 +180,11 @@ namespace CheckUpManager5
                     // files in the folder and 2 frames in one snap, the frames are saved as
                     // <barcode>_4.jpg and <barcode>_5.jpg.
                     string path = string.Format("{0}\\{1}_{2}.jpg", tempDir_barCode,strBarCode, inPicCount+1);
+                    while (System.IO.File.Exists(path))
+                    {
+                        inPicCount++;
+                        path = string.Format("{0}\\{1}_{2}.jpg", tempDir_barCode, strBarCode, inPicCount + 1);
+                    }
                     iVideo.SaveSnap(i, path, quality, 100);  //quality为图片质量
                     AddImageToList(path);
 
@@ -217,6 +222,16 @@ namespace CheckUpManager5
 
         }
 
+        private void SetBarCodeDir()
+        {
+            this.tempDir_barCode = string.Format("{0}\\DirBillImg\\{1}", Application.StartupPath, strBarCode);
+            if (!System.IO.Directory.Exists(tempDir_barCode))
+            {
+                System.IO.Directory.CreateDirectory(tempDir_barCode);
+            }
+            inPicCount = CommonAccess.DirFile.GetFileNames(tempDir_barCode, "*.jpg", false).Length;
+        }
+
         /// <summary>
         /// 用于指列表
         /// </summary>
@@ -229,6 +244,14 @@ namespace CheckUpManager5
                 if (txtBarCode.Text.Trim() == string.Empty) return;
 
                 this.strBarCode = txtBarCode.Text.Trim();
+                if (tempDir_barCode == string.Empty)
+                {
+                    FrmSaveDirBillImage2_Load(this, EventArgs.Empty);
+                }
+                else
+                {
+                    SetBarCodeDir();
+                }
                 //换了条码号先清空列表
                 this.galleryList.Gallery.Groups[0].Items.Clear();
 
