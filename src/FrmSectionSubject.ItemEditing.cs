@@ -377,6 +377,7 @@ namespace CheckUpManager5
                 // cleared.
                 if (!txtExpress.Text.Contains(strItem)) txtExpress.Text += strItem;
                 itemClick = false;//限制项目点击
+                fuhaoClick = true;
             }
             else
             {
