@@ -532,13 +532,14 @@ namespace CheckUpManager5
 
                     try
                     {
-                        // The tab is not reloaded after deletion, and express still holds the
-                        // deleted entity.
+                        // The tab is not reloaded after deletion, and express is cleared so the
+                        // deleted entity is not used again.
                         new CheckUpBF.Xm_item_expressionsBF().Delete(express, ref strErr, workID);
                         if (strErr != null && strErr != "")
                         {
                             throw new Exception(strErr);
                         }
+                        express = null;
                         MessageBox.Show("删除成功！");
                         btnExpressAdd.Enabled = true;
                         btnExpressModify.Enabled = true;
