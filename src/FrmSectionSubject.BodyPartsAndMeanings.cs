@@ -817,6 +817,7 @@ namespace CheckUpManager5
                     {
                         case 0:
                             rdoZYYXbds.SelectedIndex = -1;
+                            ZYYX_bdsSelectIndex = 0;
                             break;
                         case 1: rdoZYYXbds.SelectedIndex = 0;
                             break;
