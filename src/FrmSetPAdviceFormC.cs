@@ -12,6 +12,7 @@ namespace CheckUpManager5
         int workId;
         DataTable personDT = null;
         DataTable commonDT = null;
+        bool closingHandled = false;
         public FrmSetPAdviceFormC()
         {
             InitializeComponent();
@@ -156,6 +157,11 @@ namespace CheckUpManager5
         }
         private void FrmSetPAdviceFormC_FormClosing(object sender, FormClosingEventArgs e)
         {
+            if (closingHandled)
+            {
+                return;
+            }
+            closingHandled = true;
             // Whatever table the personal grid shows at close goes back to the owner, the chief
             // check or the occupational chief check.
             DataTable dt = (DataTable)this.gdAdivce_P.DataSource;
