@@ -101,9 +101,9 @@ namespace CheckUpManager5
                 // A ticked group box with no group chosen adds no filter and does not warn.
                 if (btnEditGroup.Tag != null)
                 {
-                    // The group Tag is turned into a single integer id here, even though the group
-                    // picker runs in multi-select mode.
-                    strGroupId = string.Format(" and group_id in({0}) ", btnEditGroup.Tag.ToInt());
+                    // The group Tag holds the comma-separated ids from the multi-select group
+                    // picker.
+                    strGroupId = string.Format(" and group_id in({0}) ", btnEditGroup.Tag.ToString());
                 }
             }
 
@@ -348,11 +348,18 @@ namespace CheckUpManager5
 
                         }
                         break;
-                    // Unknown save types read the photo column directly with no try block, so a
-                    // DBNull there throws and aborts the whole list.
+                    // Unknown save types read the photo column directly; a failed read is
+                    // recorded as that row's error.
                     default:
                         {
-                            bResult = (Byte[])photoDT.Rows[i]["photo"];
+                            try
+                            {
+                                bResult = (Byte[])photoDT.Rows[i]["photo"];
+                            }
+                            catch (Exception ex)
+                            {
+                                strError = ex.Message;
+                            }
                             break;
                         }
                 }
