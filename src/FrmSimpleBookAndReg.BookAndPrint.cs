@@ -166,7 +166,8 @@ namespace CheckUpManager5
 
             // An empty barcode means a new booking, so a barcode is generated first. Otherwise the
             // existing booking with that barcode is changed.
-            if (this.txtBarCode.Text.Trim() == "")
+            bool isNewBooking = this.txtBarCode.Text.Trim() == "";
+            if (isNewBooking)
             {
                 this.txtBarCode.Text = new GivenCodeBF().GetBarCode();
                 if (COM_IDs == "")
@@ -294,6 +295,11 @@ namespace CheckUpManager5
                 this.com_Print_BarCode.Enabled = false;
                 this.btnPrintDireBill_Select.Enabled = false;
                 this.btnPrintBarCode_Select.Enabled = false;
+
+                if (isNewBooking)
+                {
+                    this.txtBarCode.Text = "";
+                }
 
                 XtraMessageBox.Show(str, "错误", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
@@ -447,8 +453,12 @@ namespace CheckUpManager5
             // Reads the static value that the dialog leaves behind after ShowDialog returns.
             string ItemDisc = FrmModifyDiscount.itemDiscount.ToString();
             string measCost = GridClass.DeGetRowCellValue(grvMeal, -1, "PAY_PRICE");
-            this.txtMoney_Item.Text = Convert.ToString(StaticTool.ToDecimal(this.txtMoney_Item.Text) - StaticTool.ToDecimal(measCost));
-            this.txtMoney_Item.Text = Convert.ToString(StaticTool.ToDecimal(this.txtMoney_Item.Text) + StaticTool.ToDecimal(measCost) * StaticTool.ToDecimal(ItemDisc));
+            DataRow selRow = GridClass.GetSelectRow(grvMeal, -1);
+            // The total holds the item at its discount, and a combo of the picked meal at the
+            // meal's discount too, so that amount is taken off and the new one added.
+            decimal mealDisc = selRow == null ? 1 : MealDiscountOf(selRow);
+            this.txtMoney_Item.Text = Convert.ToString(StaticTool.ToDecimal(this.txtMoney_Item.Text) - StaticTool.ToDecimal(measCost) * StaticTool.ToDecimal(showDiscount) * mealDisc);
+            this.txtMoney_Item.Text = Convert.ToString(StaticTool.ToDecimal(this.txtMoney_Item.Text) + StaticTool.ToDecimal(measCost) * StaticTool.ToDecimal(ItemDisc) * mealDisc);
             GridClass.DeSetRowCellValue(grvMeal, -1, 3, ItemDisc);
             // The new discount is also written to the first AddListDT row with the same COM_ID, so
             // added items keep it.

@@ -272,6 +272,33 @@ namespace CheckUpManager5.Tests.AreaB
         }
 
         /// <summary>
+        /// 血常规 of the meal at its discount (27 of the 36 shown) given the item discount 0.5 takes
+        /// 27 off and puts 13.5 on; given 1 again, the screen is back at 36.
+        /// </summary>
+        [Fact]
+        public void AnItemDiscountChangedTakesOffWhatTheComboCameTo()
+        {
+            using (MessageBoxes boxes = new MessageBoxes())
+            {
+                FrmSimpleBookAndReg form = FillDiscounted(boxes, "简约改折", false);
+                DevExpress.XtraEditors.TextEdit total = Get<DevExpress.XtraEditors.TextEdit>(form, "txtSj_Money_Item");
+                DevExpress.XtraGrid.Views.Grid.GridView taken = Get<DevExpress.XtraGrid.Views.Grid.GridView>(form, "grvMeal");
+                taken.FocusedRowHandle = AreaC.ClientAccessAgainTests.RowOf(taken, "COM_ID", "3");
+                foreach (decimal[] step in new[] { new[] { 0.5m, 22.5m }, new[] { 1m, 36m } })
+                {
+                    boxes.On<FrmModifyDiscount>(d =>
+                    {
+                        d.Controls.OfType<DevExpress.XtraEditors.SpinEdit>().Single().EditValue = step[0];
+                        d.AcceptButton.PerformClick();
+                    });
+                    Call(form, "更改项目折扣ToolStripMenuItem_Click");
+                    Assert.Equal(step[1], decimal.Parse(total.Text));
+                }
+                form.Close();
+            }
+        }
+
+        /// <summary>
         /// A booking of 内科检查 alone (the meal's combos taken off, 20 on the screen) opened again
         /// from the list after another client's booking of the meal: booked again unchanged, it
         /// keeps 内科检查 alone; 内科检查 taken off and 血常规 put on, it holds 血常规 at the meal's 27 alone.
