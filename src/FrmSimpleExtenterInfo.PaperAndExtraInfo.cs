@@ -16,6 +16,9 @@ namespace CheckUpManager5
 {
     public partial class FrmSimpleExtenterInfo : DevExpress.XtraEditors.XtraForm
     {
+        private int editingPaperInfoId;
+        private int editingExInfoId;
+
         #region 证件信息
 
         private void barPaperInfo_Modify_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
@@ -35,6 +38,7 @@ namespace CheckUpManager5
                 splitPaperInfo.PanelVisibility = SplitPanelVisibility.Both;
                 lookUp_PaperType.Focus();
                 CopyGridToLayout_PaperType();
+                editingPaperInfoId = StaticTool.ToInt(GridClass.DeGetRowCellValue(grv_PaperInfo, -1, "CLIENT_CERTIFICATE_ID"));
                 // The sort item is shown only in edit mode, which matches the required-field check
                 // for Modify.
                 MyLayoutControl.VisibleLayoutItem(layout_PaperInfo, layout_Sort_Paper, true);
@@ -127,6 +131,7 @@ namespace CheckUpManager5
                 // The panel is filled after the panel is shown and focused, and the sort item is
                 // made visible afterwards, matching the Modify check.
                 CopyGridToLayout_ExInfo();
+                editingExInfoId = StaticTool.ToInt(GridClass.DeGetRowCellValue(grv_ExternInfo, -1, "CLIENT_EXT_INFO_ID"));
                 MyLayoutControl.VisibleLayoutItem(layout_ExInfo, layoutSort_ExInfo, true);
             }
         }
@@ -302,9 +307,8 @@ namespace CheckUpManager5
             }
             else if (exInfoAcs == ExInfoAccess.Modify)
             {
-                // The record id comes from the grid row, not from the form, so the row being
-                // edited must still be the one the panel was filled from.
-                kh_client_ext_infoBE.Client_ext_info_id = StaticTool.ToInt(GridClass.DeGetRowCellValue(grv_ExternInfo, -1, "CLIENT_EXT_INFO_ID"));
+                // The record id is the one taken from the grid row when the panel was filled.
+                kh_client_ext_infoBE.Client_ext_info_id = editingExInfoId;
                 kh_client_ext_infoBE.Modify_by = jb_worker.Worker_id;
                 // Place is written only on update. On insert this form does not set it.
                 kh_client_ext_infoBE.Place = StaticTool.ToInt(txtSort_ExInfo.Text);
@@ -475,9 +479,8 @@ namespace CheckUpManager5
             }
             else if (paperAcs == PaperAccess.Modify)
             {
-                // The id is read from the grid row, so the selection must not change between
-                // opening the panel and saving.
-                kh_client_certificateBE.Client_certificate_id = StaticTool.ToInt(GridClass.DeGetRowCellValue(grv_PaperInfo, -1, "CLIENT_CERTIFICATE_ID"));
+                // The id is the one read from the grid row when the panel was opened.
+                kh_client_certificateBE.Client_certificate_id = editingPaperInfoId;
                 kh_client_certificateBE.Modify_by = jb_worker.Worker_id;
                 // Place is set only when updating. An insert leaves it to whatever the certificate
                 // object already holds.
