@@ -645,7 +645,7 @@ namespace CheckUpManager5
             // Columns are cleared so the grid builds its columns from the new query result.
             gridView7.Columns.Clear();
             groupControl8.Text = "未检查的人员信息";
-            if (lookUpEdit1.EditValue.ToString().Trim() != "")
+            if (lookUpEdit1.EditValue != null && lookUpEdit1.EditValue.ToString().Trim() != "")
             {
                 QueryBF bf = new QueryBF();
                 // Lists distinct people signed in today who still have an unchecked item
@@ -668,7 +668,7 @@ namespace CheckUpManager5
             {
                 Tools tool = new Tools();
 
-                // A failed connection only shows a message; column handling below still runs.
+                // A failed connection shows a message and skips the column handling below.
                 bool isConnected = tool.IsConnected();
                 if (!new Query_sys_para_lstBF().Get_TiJCheckisConnected()) isConnected = true;
                 if (isConnected)
@@ -677,6 +677,7 @@ namespace CheckUpManager5
                 else
                 {
                     MessageBox.Show("网络连接失败，请检测网络状态！");
+                    return;
                 }
                 int ksnameid = Convert.ToInt32(gvCheckks.GetFocusedDataRow()["KSNAMEID"].ToString());
                 int count = 0;
