@@ -59,8 +59,8 @@ namespace CheckUpManager5
                     }
                 }
 
-                // If no row matches, checkedKsNameid keeps its earlier value.
-                if (hav)
+                // If no row matches, the focused department is taken instead.
+                if (!hav)
                 {
                     checkedKsNameid = gvCheckks.GetFocusedDataRow()["KSNAMEID"].ToString();
                 }
@@ -564,7 +564,11 @@ namespace CheckUpManager5
                 {
                     MemoryStream ms = new MemoryStream(buffer, true);
                     ms.Write(buffer, 0, buffer.Length);
-                    pictureBox1.Image = new Bitmap(ms);
+                    ms.Position = 0;
+                    using (Bitmap bmp = new Bitmap(ms))
+                    {
+                        pictureBox1.Image = new Bitmap(bmp);
+                    }
                     ms.Close();
                 }
             }
@@ -648,11 +652,15 @@ namespace CheckUpManager5
                         dataview.Sort = "DESCRIBE DESC";
                         gdItemResult.DataSource = dataview;
                     }
-                    if (this.gvCheckItem.FocusedColumn.Name == "gridColumn8")
+                    else if (this.gvCheckItem.FocusedColumn.Name == "gridColumn8")
                     {
                         DataView dataview = new DataView(dtab);
                         dataview.Sort = "RESULT DESC";
                         gdItemResult.DataSource = dataview;
+                    }
+                    else
+                    {
+                        gdItemResult.DataSource = dtab;
                     }
                 }
                 else
