@@ -57,7 +57,7 @@ namespace CheckUpManager5
             else
             {
                 // A department chosen for an earlier client is refocused by id. If none matches,
-                // both the focus and checkedKsNameid stay as they were.
+                // the focus stays as it was and the focused department is taken.
                 bool isfind = false;
                 DataTable kstable = (DataTable)dgCheckKsLis.DataSource;
                 for (int i = 0; i < kstable.Rows.Count; i++)
@@ -71,7 +71,7 @@ namespace CheckUpManager5
                         break;
                     }
                 }
-                if (isfind)
+                if (!isfind)
                     checkedKsNameid = gvCheckks.GetFocusedDataRow()["KSNAMEID"].ToString();
             }
             // Rows are grouped by 体检状态 in descending order and ordered by 位置 within each group.
@@ -591,7 +591,7 @@ namespace CheckUpManager5
         /// <summary>
         /// Loads the quick-pick list for the focused item. With node type 15 it is sorted
         /// descending on the column that matches the focused result column. If neither column is
-        /// focused, the previous list stays bound.
+        /// focused, the unsorted list is bound.
         /// </summary>
         private void QueryItemResult()
         {
@@ -617,11 +617,15 @@ namespace CheckUpManager5
                         dv.Sort = "DESCRIBE DESC";
                         gdItemResult.DataSource = dv;
                     }
-                    if (gvCheckItem.FocusedColumn.Name == "gridColumn8")
+                    else if (gvCheckItem.FocusedColumn.Name == "gridColumn8")
                     {
                         DataView dv = new DataView(dtfocustable);
                         dv.Sort = "RESULT DESC";
                         gdItemResult.DataSource = dv;
+                    }
+                    else
+                    {
+                        gdItemResult.DataSource = dtfocustable;
                     }
                 }
                 else
