@@ -650,6 +650,7 @@ namespace CheckUpManager5
                         String sPhoto = LstClienthistoryphoto.Rows[i]["photo"].ToString().Trim();
                         String barcode = LstClienthistoryphoto.Rows[i]["BARCODE"].ToString().Trim();
                         String hitCode = LstClienthistoryphoto.Rows[i]["PACS_HIT"].ToString().Trim();
+                        strm = null;
                         if (sPhoto != String.Empty)
                         {
                             strm = (Byte[])LstClienthistoryphoto.Rows[i]["photo"];
