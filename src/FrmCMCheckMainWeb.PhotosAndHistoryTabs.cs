@@ -121,6 +121,7 @@ namespace CheckUpManager5
             // array throws at the Write call.
             MemoryStream memStream = new MemoryStream();
             memStream.Write(PhotoByte, 0, PhotoByte.Length);
+            memStream.Position = 0;
             Bitmap bitmap = new System.Drawing.Bitmap(memStream);
             return bitmap;
         }
@@ -244,11 +245,10 @@ namespace CheckUpManager5
                         //把系的大的datatable其他行依次添加到表后
                         for (int j = 0; j < dtCurrent.Rows.Count; j++)
                         {
-                            // Row handle and DataTable index are treated as the same number. That
-                            // holds only while the grid is not sorted or filtered. Example: with
-                            // five rows and focus on the third (handle 2), the new order is 2, 0,
-                            // 1, 3, 4.
-                            if (j != originalSeletIndex)
+                            // The focused row is skipped by reference, so the grid may be sorted
+                            // or filtered. Example: with five rows and focus on the third, the new
+                            // order is 2, 0, 1, 3, 4.
+                            if (dtCurrent.Rows[j] != drCurrent)
                             {
                                 DataRow dr = dt.NewRow();
                                 for (int k = 0; k < dtCurrent.Columns.Count; k++)
