@@ -830,6 +830,7 @@ namespace CheckUpManager5
         {
             MemoryStream memostream = new MemoryStream();
             memostream.Write(PhotoByte, 0, PhotoByte.Length);
+            memostream.Position = 0;
             Bitmap bitmap = new Bitmap(memostream);
             return bitmap;
         }
