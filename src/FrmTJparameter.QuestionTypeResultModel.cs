@@ -18,6 +18,10 @@ namespace CheckUpManager5
         /// </summary>
         private void barQst_Item_Type_MoveDown_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            if (treeQestionType.FocusedNode == null)
+            {
+                return;
+            }
             // NextNode is null when the focused node is the last child under its parent, so there
             // is no sibling to trade places with.
             if (treeQestionType.FocusedNode.NextNode == null)
