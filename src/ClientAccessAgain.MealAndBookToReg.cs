@@ -339,10 +339,12 @@ namespace CheckUpManager5
 
         private void SetpicHeaderImage(string phonPath)
         {
-            // The file is closed after the image is built from it. Images made with FromStream
-            // normally need their stream to stay open, so drawing it later may fail.
+            // The image is copied before the file is closed, so the picture no longer needs the
+            // stream for drawing or saving.
             System.IO.FileStream fs = new System.IO.FileStream(phonPath, System.IO.FileMode.Open, System.IO.FileAccess.Read);
-            this.picHeader.Image = System.Drawing.Image.FromStream(fs);
+            System.Drawing.Image img = System.Drawing.Image.FromStream(fs);
+            this.picHeader.Image = new System.Drawing.Bitmap(img);
+            img.Dispose();
             fs.Close(); fs.Dispose();
         }
 
