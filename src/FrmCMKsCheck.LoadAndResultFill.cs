@@ -163,8 +163,7 @@ namespace CheckUpManager5
                     }
 
                     // Held false while the department list and queue screens are set up, then set
-                    // true near the end. The web api failure return leaves it false and skips the
-                    // rest of the load, barcode focus included.
+                    // true near the end, also before the web api failure return.
                     canduchage = false;
                     pd = new CheckUpBF.PaiDuiBF();//新开数据库实例
 
@@ -179,7 +178,12 @@ namespace CheckUpManager5
                             {
                                 MessageBox.Show(myResult.code + ":"+ myResult.message, "webapi");
                                 // Returning here leaves lDepas without a data source and no queue
-                                // screens created.
+                                // screens created; the rest of the load is still done first.
+                                isSelectCurrItemResult = false;
+                                canduchage = true;
+                                lDepas.Enabled = workName.Equals("admin");
+                                tjResultDT = new System.Data.DataTable();
+                                txtBarcodeInfo.Focus();
                                 return;
                             }
                             Jb_department_lstdt = new CommonAccess.JsonDataConvert().ListToTable<CheckUpBE.JB_DEPARTMENT_LST>(myResult.result, false);
