@@ -297,7 +297,7 @@ namespace CheckUpManager5
                     qt.Visible = true;
                     qt.Show();
                 }
-                if (qt.Visible)
+                else if (qt.Visible)
                 {
                     qt.Visible = false;
                 }
@@ -647,7 +647,7 @@ namespace CheckUpManager5
             // grid's previous one.
             this.gridView7.Columns.Clear();
             this.groupControl8.Text = "未检查的人员信息";
-            if (this.lookUpEdit1.EditValue.ToString().Trim() != "")
+            if (this.lookUpEdit1.EditValue != null && this.lookUpEdit1.EditValue.ToString().Trim() != "")
             {
                 QueryBF querybf = new QueryBF();
                 // Lists distinct people who are in v_llr_todayqiandao, match the selected
