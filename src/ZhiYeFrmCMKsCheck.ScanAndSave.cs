@@ -61,7 +61,7 @@ namespace CheckUpManager5
 
         private void simpleButton1_Click(object sender, EventArgs e)
         {
-            if (this.lookUpEdit1.EditValue.ToString().Trim() != "")
+            if (this.lookUpEdit1.EditValue != null && this.lookUpEdit1.EditValue.ToString().Trim() != "")
             {
                 //判断网络是否连接2012/8/22
                 Tools tool = new Tools();
