@@ -578,7 +578,7 @@ namespace CheckUpManager5
                 if (this.gvCheckItem.RowCount > 0)
                 {
                     // The follow-up message appears only when its parameter text is not empty.
-                    InsertCheckItemValue();
+                    if (!InsertCheckItemValue()) return;
                     Clear();
                     Query_sys_para_lstBF pa = new Query_sys_para_lstBF();
                     string tanchulrgztsc = pa.GET_TJLR_TanChuWenZi();
