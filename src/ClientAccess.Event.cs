@@ -432,7 +432,8 @@ namespace CheckUpManager5
         private void 复制照片ToolStripMenuItem_Click(object sender, EventArgs e)
         {
             Clipboard.Clear();
-            Clipboard.SetImage(pictureBox1.Image);
+            if (pictureBox1.Image != null)
+                Clipboard.SetImage(pictureBox1.Image);
         }
 
         private void chkAutoPrint_CheckedChanged(object sender, EventArgs e)
