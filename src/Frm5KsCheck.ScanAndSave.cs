@@ -69,7 +69,7 @@ namespace CheckUpManager5
         /// <param name="e"></param>
         private void simpleButton1_Click(object sender, EventArgs e)
         {
-            if (lookUpEdit1.EditValue.ToString().Trim() != "")
+            if (lookUpEdit1.EditValue != null && lookUpEdit1.EditValue.ToString().Trim() != "")
             {
                 Tools t = new Tools();//实例化tools类
                 bool isConnected = t.IsConnected();
