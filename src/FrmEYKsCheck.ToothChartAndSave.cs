@@ -404,7 +404,7 @@ namespace CheckUpManager5
 
         private void simpleButton1_Click(object sender, EventArgs e)
         {
-            if (this.lookUpEdit1.EditValue.ToString().Trim() != "")
+            if (this.lookUpEdit1.EditValue != null && this.lookUpEdit1.EditValue.ToString().Trim() != "")
             {
                 Common.Tools tools = new Common.Tools();
                 bool status = tools.IsConnected();
