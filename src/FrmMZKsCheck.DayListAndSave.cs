@@ -15,7 +15,7 @@ namespace CheckUpManager5
         private void simpleButton1_Click(object sender, EventArgs e)
         {
 
-            if (lookUpEdit1.EditValue.ToString().Trim() != "")
+            if (lookUpEdit1.EditValue != null && lookUpEdit1.EditValue.ToString().Trim() != "")
             {
                 Tools t = new Tools();
                 bool isconned = t.IsConnected();
