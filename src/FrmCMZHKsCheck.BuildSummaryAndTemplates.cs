@@ -278,7 +278,7 @@ namespace CheckUpManager5
                     qt.Visible = true;
                     qt.Show();
                 }
-                if (qt.Visible)
+                else if (qt.Visible)
                 {
                    
                     qt.Visible = false;
@@ -621,7 +621,7 @@ namespace CheckUpManager5
             // column names are the Chinese aliases.
             gridView7.Columns.Clear();
             groupControl8.Text = "未检查的人员信息";
-            if (lookUpEdit1.EditValue.ToString().Trim()!="")
+            if (lookUpEdit1.EditValue != null && lookUpEdit1.EditValue.ToString().Trim()!="")
             {
 
                 QueryBF queryBF = new QueryBF();
