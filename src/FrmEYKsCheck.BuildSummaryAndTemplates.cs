@@ -400,14 +400,14 @@ namespace CheckUpManager5
            {
                try
                {
-                   // A missing window is created. Visibility is then flipped on every call.
+                   // A missing window is created. An existing one has its visibility flipped.
                    if (qt == null)
                    {
                        qt = new FrmQueueTop(StaticTool.ToInt(lDepas.EditValue.ToString()), wkid, wkName, lDepas.Text.Trim());
                        qt.Visible = true;
                        qt.Show();
                    }
-                   if (qt.Visible)
+                   else if (qt.Visible)
                    {
                        qt.Visible = false;
                    }
