@@ -661,7 +661,7 @@ namespace CheckUpManager5
                     qt.Visible = true;
                     qt.Show();
                 }
-                if (qt.Visible)
+                else if (qt.Visible)
                 {
                     qt.Visible = false;
                 }
