@@ -485,6 +485,9 @@ namespace CheckUpManager5
                             if (!detailRow["MODIFY_BY"].ToString().Trim().Equals("") && !detailRow["MODIFY_BY"].ToString().Trim().Equals("modify_by") && !detailRow["MODIFY_BY"].ToString().Equals(wkid.ToString()))
                             {
                                 detailRow.CancelEdit();
+                                detailRow["SUM_CONTENT"] = detailRow["CONTENT"];
+                                detailRow["IS_ABNORMITY"] = detailRow["ABNORMITY"];
+                                detailRow["MEMO"] = detailRow["MEMOS"];
                                 MessageBox.Show("内容为：" + detailRow["SUM_CONTENT"].ToString() + "的记录是账号编号为" + detailRow["MODIFY_BY"].ToString() + "医生创建的，不能修改，此条记录将自动还原！");
                                 detailbe.Memo = detailRow["MEMOS"].ToString();
                                 detailbe.Modify_by = CommonAccess.StaticTool.ToInt(detailRow["MODIFY_BY"]);
