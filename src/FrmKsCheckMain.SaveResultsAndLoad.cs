@@ -233,6 +233,9 @@ namespace CheckUpManager5
                             if ((!rows["MODIFY_BY"].ToString().Trim().Equals("")) && !rows["MODIFY_BY"].ToString().Trim().Equals("modify_by") && (!rows["MODIFY_BY"].ToString().Equals(wkid.ToString())))
                             {
                                 rows.CancelEdit();
+                                rows["SUM_CONTENT"] = rows["CONTENT"];
+                                rows["IS_ABNORMITY"] = rows["ABNORMITY"];
+                                rows["MEMO"] = rows["MEMOS"];
                                 MessageBox.Show("内容为：" + rows["SUM_CONTENT"].ToString() + "的记录是账号编号为" + rows["MODIFY_BY"].ToString() + "医生创建的，不能修改，此条记录将自动还原！");
                                 detailbe.Memo = rows["MEMOS"].ToString();
                                 detailbe.Modify_by = StaticTool.ToInt(rows["MODIFY_BY"]);
