@@ -383,10 +383,9 @@ namespace CheckUpManager5
             else
             {
                 MessageBox.Show("网络连接失败，请检测网络状态！");
+                return;
             }
 
-            // Column visibility is set even when the connection check failed and the results were
-            // not reloaded.
             if (gvCheckks.RowCount > 0)
             {
                 int ksid = Convert.ToInt32(gvCheckks.GetFocusedDataRow()["KSNAMEID"].ToString());
