@@ -651,8 +651,7 @@ namespace CheckUpManager5
                 {
                     isConnected = true;
                 }
-                // The connectivity result only triggers a message, and the column handling below
-                // runs either way.
+                // A failed connectivity check shows a message and skips the column handling below.
                 if (isConnected)
                 {
 
@@ -661,6 +660,7 @@ namespace CheckUpManager5
                 else
                 {
                     MessageBox.Show("网络连接失败，请检测网络状态！");
+                    return;
                 }
                 int ksnameid = Convert.ToInt32(gvCheckks.GetFocusedDataRow()["KSNAMEID"].ToString());
                 int comNum = 0;
