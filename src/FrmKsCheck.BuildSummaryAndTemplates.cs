@@ -671,14 +671,14 @@ namespace CheckUpManager5
                 {
                     connected = true;
                 }
-                // A failed network check only shows a warning here. The column switch below still
-                // runs.
+                // A failed network check shows a warning and skips the column switch below.
                 if (connected)
                 {
                 }
                 else
                 {
                     MessageBox.Show("网络连接失败，请检测网络状态！");
+                    return;
                 }
                 int ks = Convert.ToInt32(gvCheckks.GetFocusedDataRow()["KSNAMEID"].ToString());
                 int execution_results = 0;
