@@ -270,6 +270,7 @@ namespace CheckUpManager5
             else
             {
                 MessageBox.Show("网络连接失败，请检测网络状态！");
+                return;
             }
             if (gvCheckks.RowCount > 0)
             {
