@@ -675,8 +675,7 @@ namespace CheckUpManager5
                 {
                     isconnected = true;
                 }
-                // The check only shows a message; the code below runs whether or not the
-                // connection test passed.
+                // A failed connection test shows a message and skips the code below.
                 if (isconnected)
                 {
 
@@ -684,6 +683,7 @@ namespace CheckUpManager5
                 else
                 {
                     MessageBox.Show("网络连接失败，请检测网络状态！"); 
+                    return;
                 } 
                 int ksnameid = Convert.ToInt32(this.gvCheckks.GetFocusedDataRow()["KSNAMEID"].ToString());
                 int isgenjuresult = 0;
