@@ -363,9 +363,10 @@ namespace CheckUpManager5
             else
             {
                 MessageBox.Show("网络连接失败，请检测网络状态！");
+                return;
             }
-            // Runs whether or not the connection check passed. Column visibility depends on
-            // whether the focused department's KSNAMEID has a type-15 row in xm_item_node_type.
+            // Column visibility depends on whether the focused department's KSNAMEID has a
+            // type-15 row in xm_item_node_type.
             if (this.gvCheckks.RowCount > 0)
             {
                 int ksnameid = Convert.ToInt32(this.gvCheckks.GetFocusedDataRow()["KSNAMEID"].ToString());
