@@ -223,10 +223,10 @@ namespace CheckUpManager5
                 if (rec != null)
                 {
                     rec.Reg_Id = StaticTool.ToInt(new CheckUpBF.QianTaiBF().GetRegIdByBarCode(txtBarCode.Text.Trim()).Rows[0][0]);
-                    rec.Modify_By =jb_work.Worker_id;
+                    rec.Modify_By =workID;
                     rec.Curr_KsId =1407; 
                     ErrorMSG = string.Empty;
-                    new CheckUpBF.tj_process_recordBF().UpdateKs(rec, ref ErrorMSG, jb_work.Worker_id);
+                    new CheckUpBF.tj_process_recordBF().UpdateKs(rec, ref ErrorMSG, workID);
                 }
                 btnComplant.Enabled = false;
                 //Load查询数据
