@@ -285,7 +285,7 @@ namespace CheckUpManager5
                     qt.Visible = true;
                     qt.Show();
                 }
-                if (qt.Visible)
+                else if (qt.Visible)
                 {
                     qt.Visible = false;
                 }
