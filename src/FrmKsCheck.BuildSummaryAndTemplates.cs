@@ -298,8 +298,8 @@ namespace CheckUpManager5
                     qt.Visible = true;
                     qt.Show();
                 }
-                // Toggles the queue window on each click.
-                if (qt.Visible)
+                // An existing queue window is toggled on each click.
+                else if (qt.Visible)
                 {
                     qt.Visible = false;
                 }
