@@ -705,9 +705,8 @@ namespace CheckUpManager5
         {
             if (kh_client_contactBF == null) { kh_client_contactBF = new Kh_client_contactBF(); }
             DataTable nT = kh_client_contactBF.GetDateForIsDefault(cId);
-            // With no default contacts, all three boxes and their tags are cleared. When rows do
-            // exist, a type with no row keeps its previous value.
-            if (nT.Rows.Count == 0)
+            // All three boxes and their tags are cleared first, so a type with no row keeps
+            // nothing of the previous client.
             {
                 textEdit2.Tag = null; textEdit2.Text = "";
                 textEdit3.Tag = null; textEdit3.Text = "";
