@@ -338,8 +338,8 @@ namespace CheckUpManager5
                 kh_client_contactBF = new Kh_client_contactBF();
             }
             DataTable dt = kh_client_contactBF.GetDateForIsDefault(cId);
-            // With no default contacts, both boxes and their ids are cleared.
-            if (dt.Rows.Count == 0)
+            // Both boxes and their ids are cleared first, so a type with no row keeps nothing of
+            // the previous client.
             {
                 this.txtMPhone.Tag = null;
                 this.txtMPhone.Text = "";
