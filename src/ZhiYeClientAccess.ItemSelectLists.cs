@@ -100,11 +100,16 @@ namespace CheckUpManager5
 
             // The backing table is rebuilt from what the grid still shows, so the moved items are
             // no longer in it.
-            this.MealNoSelectDT.Rows.Clear();
+            List<object[]> restRows = new List<object[]>();
             for (int i = 0; i < grvMeal_NoSelect.DataRowCount; i++)
             {
                 DataRow row = grvMeal_NoSelect.GetDataRow(i);
-                MealNoSelectDT.Rows.Add(row);
+                restRows.Add(row.ItemArray);
+            }
+            this.MealNoSelectDT.Rows.Clear();
+            foreach (object[] values in restRows)
+            {
+                MealNoSelectDT.Rows.Add(values);
             }
             grdMeal_NoSelect.DataSource = MealNoSelectDT;
             // The search box filter on pym is applied again after the rebuild, otherwise the grid
