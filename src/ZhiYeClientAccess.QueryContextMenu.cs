@@ -251,8 +251,7 @@ namespace CheckUpManager5
                 string s = "";
                 DelRegOrClientBF delregOrclientBf = new DelRegOrClientBF();
                 // Rows with an empty exam number are skipped. Each other row is deleted by its
-                // registration order number, and every call writes its failure reason into the
-                // same string s.
+                // registration order number, and each call's failure reason is added to s.
                 for (int i = 0; i < vRows.Length; i++)
                 {
                     tiJH = GridClass.DeGetRowCellValue(grvQuery, vRows[i], "体检号").ToString().Trim();
@@ -261,7 +260,12 @@ namespace CheckUpManager5
                     {
                         int reg_id = StaticTool.ToInt(regId);
 
-                        delregOrclientBf.delReg(reg_id, ref s, jb_worker.Worker_id);
+                        string rowErr = "";
+                        delregOrclientBf.delReg(reg_id, ref rowErr, jb_worker.Worker_id);
+                        if (rowErr != "")
+                        {
+                            s += tiJH + " " + rowErr + "\r\n";
+                        }
 
                     }
                 }
