@@ -15,6 +15,7 @@ using CommonAccess;
 #endregion
 namespace CheckUpManager5 {
     public partial class ClientAccess : DevExpress.XtraEditors.XtraForm {
+        private int exInfoEditId;
         /// <summary>
         /// Binds the card list and sets its layout. Id, creator, modifier and place columns are
         /// hidden, and the rest are ordered from client code to modify time. A null table leaves
@@ -90,6 +91,7 @@ namespace CheckUpManager5 {
                 this.splitExInfo.Panel1.MinSize = 600;
             }
             this.exInfoAcs = ExInfoAccess.Modify;
+            this.exInfoEditId = CommonAccess.StaticTool.ToInt(CommonAccess.GridClass.DeGetRowCellValue(this.grv_ExternInfo, -1, "CLIENT_EXT_INFO_ID"));
             this.barExternInfo_Add.Enabled = false;
             this.barExternInfo_Delete.Enabled = false;
             this.splitExInfo.PanelVisibility = DevExpress.XtraEditors.SplitPanelVisibility.Both;
@@ -285,9 +287,9 @@ namespace CheckUpManager5 {
                     DevExpress.XtraEditors.XtraMessageBox.Show(errText, "错误", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Error);
                 }
             } else if (exInfoAcs == ExInfoAccess.Modify) {
-                // On Modify, the target row is the focused grid row, so the focus must not move
-                // while the panel is open. The sort text is converted to Place here.
-                this.kh_client_ext_infoBE.Client_ext_info_id = CommonAccess.StaticTool.ToInt(CommonAccess.GridClass.DeGetRowCellValue(this.grv_ExternInfo, -1, "CLIENT_EXT_INFO_ID"));
+                // On Modify, the target row is the one captured when the panel was opened, so
+                // moving the focus does not change it. The sort text is converted to Place here.
+                this.kh_client_ext_infoBE.Client_ext_info_id = this.exInfoEditId;
                 this.kh_client_ext_infoBE.Modify_by = jb_worker.Worker_id;
                 this.kh_client_ext_infoBE.Place = CommonAccess.StaticTool.ToInt(this.txtSort_ExInfo.Text);
                 this.kh_client_ext_infoBF.UpDate(this.kh_client_ext_infoBE, ref errText, jb_worker.Worker_id);
