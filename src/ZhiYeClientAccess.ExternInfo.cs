@@ -10,6 +10,7 @@ namespace CheckUpManager5
 {
     public partial class ZhiYeClientAccess : DevExpress.XtraEditors.XtraForm
     {
+        private int exInfoEditId;
         #region ExtrenInfo:扩展信息相关方法
 
         #region 初始化扩展信息列表
@@ -126,6 +127,7 @@ namespace CheckUpManager5
             }
 
             exInfoAcs = ExInfoAccess.Modify;
+            exInfoEditId = CommonAccess.StaticTool.ToInt(CommonAccess.GridClass.DeGetRowCellValue(grv_ExternInfo, -1, "CLIENT_EXT_INFO_ID"));
 
             // 工具栏可用控制
             barExternInfo_Add.Enabled = false;
@@ -389,9 +391,9 @@ namespace CheckUpManager5
             }
             else if (exInfoAcs == ExInfoAccess.Modify)
             {
-                // The id comes from the focused grid row (index -1), so the focus must not move
-                // between opening the editor and saving.
-                kh_client_ext_infoBE.Client_ext_info_id = CommonAccess.StaticTool.ToInt(CommonAccess.GridClass.DeGetRowCellValue(grv_ExternInfo, -1, "CLIENT_EXT_INFO_ID"));
+                // The id is the one captured when the editor was opened, so moving the focus
+                // before saving does not change it.
+                kh_client_ext_infoBE.Client_ext_info_id = exInfoEditId;
                 kh_client_ext_infoBE.Modify_by = jb_worker.Worker_id;
                 // The sort position can be edited only in modify mode, which is why
                 // IsCheckTrue_ExInfo requires txtSort_ExInfo only for Modify.
