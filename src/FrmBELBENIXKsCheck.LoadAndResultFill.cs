@@ -152,16 +152,9 @@ namespace CheckUpManager5
                     if (!(pr.success))
                     {
                         System.Windows.Forms.MessageBox.Show(pr.code + ":" + pr.message, "webapi");
-                        // Returning here skips the rest of the queue setup. canduchage, the
-                        // department lookup state and tjResultDT are still set first.
-                        isSelectCurrItemResult = false;
-                        canduchage = true;
-                        if (workName.Equals("admin"))
-                            lDepas.Enabled = true;
-                        else
-                            lDepas.Enabled = false;
-                        tjResultDT = new DataTable();
-                        txtBarcodeInfo.Focus();
+                        // Returning here skips the rest of the queue setup; the end of the load
+                        // is still done first.
+                        EndLoad();
                         return;
                     }
                     else
@@ -254,7 +247,14 @@ LogHelper.LogerHelper.InfoLog("\r\n qs为null时的TOP 排队部门的EditValue�
                 qt = null;
                 qs = null;
             }
+            EndLoad();
+        }
 
+        /// <summary>
+        /// The end of the load, also done when the web api fails during the queue setup.
+        /// </summary>
+        private void EndLoad()
+        {
             isSelectCurrItemResult=false;
 
             canduchage = true;

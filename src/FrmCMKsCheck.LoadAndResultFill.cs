@@ -178,12 +178,8 @@ namespace CheckUpManager5
                             {
                                 MessageBox.Show(myResult.code + ":"+ myResult.message, "webapi");
                                 // Returning here leaves lDepas without a data source and no queue
-                                // screens created; the rest of the load is still done first.
-                                isSelectCurrItemResult = false;
-                                canduchage = true;
-                                lDepas.Enabled = workName.Equals("admin");
-                                tjResultDT = new System.Data.DataTable();
-                                txtBarcodeInfo.Focus();
+                                // screens created; the end of the load is still done first.
+                                EndLoad();
                                 return;
                             }
                             Jb_department_lstdt = new CommonAccess.JsonDataConvert().ListToTable<CheckUpBE.JB_DEPARTMENT_LST>(myResult.result, false);
@@ -281,7 +277,14 @@ namespace CheckUpManager5
                         qt = null;
                         qs = null;
                     }
+                    EndLoad();
+        }
 
+        /// <summary>
+        /// The end of the load, also done when the web api fails during the queue setup.
+        /// </summary>
+        private void EndLoad()
+        {
                     isSelectCurrItemResult=false;
                     canduchage = true;
                     // Only the exact worker name "admin" may change the queue department.
