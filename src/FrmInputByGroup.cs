@@ -185,21 +185,6 @@ namespace CheckUpManager5
             GridClass.DeSetHeaderCaption(grvMeal, "GRBATCH", "团体批次");
         }
 
-        /// <summary>
-        /// Copies a sheet row into a list row by column name, so sheets whose columns come in
-        /// another order still fill the right fields.
-        /// </summary>
-        private void CopyRowByName(DataRow from, DataRow to)
-        {
-            foreach (DataColumn col in from.Table.Columns)
-            {
-                if (to.Table.Columns.Contains(col.ColumnName))
-                {
-                    to[col.ColumnName] = from[col];
-                }
-            }
-        }
-
         //根据列判断导入的文件模板是否正确
         private bool CheckCol(DataTable tempDT)
         {
@@ -265,7 +250,7 @@ namespace CheckUpManager5
                             {
                                 // Values are copied by column name, so a sheet with its columns
                                 // in another order still fills the right fields.
-                                CopyRowByName(dataTable.Rows[i], userDT.Rows[j]);
+                                ExcelHelper.CopyRowByName(dataTable.Rows[i], userDT.Rows[j]);
                                 flag = false;
                                 break;
                             }
@@ -276,7 +261,7 @@ namespace CheckUpManager5
                             DataRow dr = userDT.NewRow();
                             // Only the sheet row's values are added, so the sheet's row is never
                             // moved between tables.
-                            CopyRowByName(dataTable.Rows[i], dr);
+                            ExcelHelper.CopyRowByName(dataTable.Rows[i], dr);
                             userDT.Rows.Add(dr);
                         }
                     }
@@ -898,7 +883,7 @@ namespace CheckUpManager5
                             // never counts as a match, so such people are always appended.
                             if (tmpShenFenZheng != string.Empty && tmpShenFenZheng == tmpShenFenZheng1)
                             {
-                                CopyRowByName(dataTable.Rows[i], userDT.Rows[j]);
+                                ExcelHelper.CopyRowByName(dataTable.Rows[i], userDT.Rows[j]);
                                 flag = false;
                                 break;
                             }
@@ -907,7 +892,7 @@ namespace CheckUpManager5
                         if (flag)
                         {
                             DataRow dr = userDT.NewRow();
-                            CopyRowByName(dataTable.Rows[i], dr);
+                            ExcelHelper.CopyRowByName(dataTable.Rows[i], dr);
                             userDT.Rows.Add(dr);
                         }
                     }

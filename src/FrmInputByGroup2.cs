@@ -246,7 +246,7 @@ namespace CheckUpManager5
                             string sfzh_Old = this.userDT.Rows[k]["身份证号"].ToString().Trim();
                             if (xm_New == xm_Old && sfzh_New == sfzh_Old)
                             {
-                                this.CopyRowByName(dt.Rows[j], this.userDT.Rows[k]);
+                                ExcelHelper.CopyRowByName(dt.Rows[j], this.userDT.Rows[k]);
                                 notIn = false;
                                 break;
                             }
@@ -254,7 +254,7 @@ namespace CheckUpManager5
                         if (notIn)
                         {
                             DataRow dr = this.userDT.NewRow();
-                            this.CopyRowByName(dt.Rows[j], dr);
+                            ExcelHelper.CopyRowByName(dt.Rows[j], dr);
                             this.userDT.Rows.Add(dr);
                         }
                     }
@@ -1421,7 +1421,7 @@ namespace CheckUpManager5
                                     // Overwriting in place keeps the existing row's
                                     // position in the grid. Row numbers quoted in duplicate
                                     // messages stay stable for rows that were already listed.
-                                    this.CopyRowByName(dt.Rows[j], this.userDT.Rows[k]);
+                                    ExcelHelper.CopyRowByName(dt.Rows[j], this.userDT.Rows[k]);
                                     notIn = false;
                                     break;
                                 }
@@ -1432,7 +1432,7 @@ namespace CheckUpManager5
                                 {
                                     if (ccode_New == ccode_Old)
                                     {
-                                        this.CopyRowByName(dt.Rows[j], this.userDT.Rows[k]);
+                                        ExcelHelper.CopyRowByName(dt.Rows[j], this.userDT.Rows[k]);
                                         notIn = false;
                                         break;
                                     }
@@ -1442,7 +1442,7 @@ namespace CheckUpManager5
                         if (notIn)
                         {
                             DataRow dr = this.userDT.NewRow();
-                            this.CopyRowByName(dt.Rows[j], dr);
+                            ExcelHelper.CopyRowByName(dt.Rows[j], dr);
                             this.userDT.Rows.Add(dr);
                         }
                     }
@@ -1454,21 +1454,6 @@ namespace CheckUpManager5
                 Common.SplashScreenHelper.CloseSplashScreen();
                 //导入人员之后自动进行匹配套餐
                 this.barAutoSetMeal_ItemClick(this, null);
-            }
-        }
-
-        /// <summary>
-        /// Copies a file row into a list row by column name, so files whose columns come in
-        /// another order still fill the right fields.
-        /// </summary>
-        private void CopyRowByName(DataRow from, DataRow to)
-        {
-            foreach (DataColumn col in from.Table.Columns)
-            {
-                if (to.Table.Columns.Contains(col.ColumnName))
-                {
-                    to[col.ColumnName] = from[col];
-                }
             }
         }
 

@@ -14,6 +14,21 @@ namespace CommonAccess
         {
         }
 
+        /// <summary>
+        /// Copies an imported sheet row into a list row by column name, so sheets whose columns
+        /// come in another order still fill the right fields.
+        /// </summary>
+        public static void CopyRowByName(DataRow from, DataRow to)
+        {
+            foreach (DataColumn col in from.Table.Columns)
+            {
+                if (to.Table.Columns.Contains(col.ColumnName))
+                {
+                    to[col.ColumnName] = from[col];
+                }
+            }
+        }
+
         /// <summary>The workbook (.xls or .xlsx) to read.</summary>
         public ExcelHelper(string fileName)
         {
