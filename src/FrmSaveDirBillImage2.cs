@@ -89,16 +89,9 @@ namespace CheckUpManager5
                 System.IO.Directory.CreateDirectory(rootDir);
             }
 
-            this.tempDir_barCode = string.Format("{0}\\DirBillImg\\{1}", Application.StartupPath, strBarCode);
-            if (!System.IO.Directory.Exists(tempDir_barCode))
-            {
-                System.IO.Directory.CreateDirectory(tempDir_barCode);
-            }
-
-            string[] pics= CommonAccess.DirFile.GetFileNames(tempDir_barCode, "*.jpg", false);
             // Existing photos only seed the number counter. The gallery is cleared, so photos from
             // an earlier session are not shown as thumbnails.
-            inPicCount = pics.Length;
+            SetBarCodeDir();
             this.galleryList.Gallery.Groups[0].Items.Clear();
 
             int r = iVideo.OpenDevices(0);
@@ -222,6 +215,10 @@ namespace CheckUpManager5
 
         }
 
+        /// <summary>
+        /// Points the form at the current barcode's folder, made when missing, and counts the
+        /// photos already in it.
+        /// </summary>
         private void SetBarCodeDir()
         {
             this.tempDir_barCode = string.Format("{0}\\DirBillImg\\{1}", Application.StartupPath, strBarCode);
@@ -229,7 +226,9 @@ namespace CheckUpManager5
             {
                 System.IO.Directory.CreateDirectory(tempDir_barCode);
             }
-            inPicCount = CommonAccess.DirFile.GetFileNames(tempDir_barCode, "*.jpg", false).Length;
+
+            string[] pics= CommonAccess.DirFile.GetFileNames(tempDir_barCode, "*.jpg", false);
+            inPicCount = pics.Length;
         }
 
         /// <summary>
