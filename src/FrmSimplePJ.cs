@@ -76,6 +76,7 @@ namespace CheckUpManager5
             if (getID != "")
             {
                 pj_Id = StaticTool.ToInt(dt.Rows[0][0]);
+                btnSetPJ.Text = "修改排检";
             }
 
             // A row without a start time is treated like no schedule. The time editors keep their
@@ -159,8 +160,8 @@ namespace CheckUpManager5
             int _id = 0;
 
             // The save mode is chosen by the button caption. It is "保存排检" from the designer, so
-            // inserting is the default and the update branch runs only if the caption has been
-            // changed elsewhere.
+            // inserting is the default; Init_PJ changes it to "修改排检" when the registration
+            // already has a schedule, and the update branch runs.
             if (this.btnSetPJ.Text.Trim() == "保存排检")
             {
                 // The insert must come first, because it returns the new schedule id in _id. That

@@ -367,6 +367,32 @@ namespace CheckUpManager5.Tests.AreaB
             }
         }
 
+        /// <summary>A registration's schedule set, then opened again and moved: the same schedule takes the new day.</summary>
+        [Fact]
+        public void AScheduleOpenedAgainIsChangedNotAddedAgain()
+        {
+            int days = 2;
+            using (MessageBoxes boxes = new MessageBoxes().On<FrmCZMeal>(PickMeal).On<FrmSimplePJ>(pj =>
+            {
+                Get<DevExpress.XtraEditors.DateEdit>(pj, "dateSetPJ_Start").DateTime = DateTime.Today.AddDays(days);
+                Get<DevExpress.XtraEditors.DateEdit>(pj, "dateSetPJ_End").DateTime = DateTime.Today.AddDays(days);
+                using (new MessageBoxes()) Call(pj, "btnSetPJ_Click");
+                pj.Close();
+            }))
+            {
+                FrmSimpleBookAndReg form = Fill("孙排检");
+                Call(form, "simpleButton3_Click");
+                int regId = q.GetRegIDByBarcode(Get<DevExpress.XtraEditors.TextEdit>(form, "txtBarCode").Text);
+                Call(form, "btnSetPJ_Click");
+                int arrangeId = q.GetInt("select arrange_id from tj_regist where reg_id = ?", regId);
+                days = 4;
+                Call(form, "btnSetPJ_Click");
+                Assert.Equal(arrangeId, q.GetInt("select arrange_id from tj_regist where reg_id = ?", regId));
+                Assert.Equal(DateTime.Today.AddDays(4).ToString("yyyy-MM-dd"), q.GetScalar("select to_char(state_time, 'yyyy-mm-dd') from tj_arrange where arrange_id = ?", arrangeId));
+                form.Close();
+            }
+        }
+
         /// <summary>Nothing is registered without a meal; 新登记 then clears the screen for the next client.</summary>
         [Fact]
         public void NothingIsRegisteredWithoutAMeal()
