@@ -245,6 +245,14 @@ namespace CheckUpManager5
             }
             //条码号
             string strBarCode = txtBarCode.Text.ToString().Trim();
+            if (checkEdit1.Checked == true && strBarCode.Length == 11)
+            {
+                DataTable dtdh = new Tj_check_inBF().GetDateByCheckInNo(strBarCode);
+                if (dtdh.Rows.Count > 0)
+                {
+                    strBarCode = dtdh.Rows[0]["预约编号"].ToString();
+                }
+            }
             int reg_id = 0;
             reg_id = queryBF.GetRegIDByBarcode(strBarCode);
             if (reg_id == -1)//未登记
@@ -258,7 +266,8 @@ namespace CheckUpManager5
             //查询该检查人已有的补检记录
             DataTable dtSupply = ex_supplyBF.GetAllByInStr("and reg_id = " + reg_id);
             // When the person has no record, the buttons switch to add mode and modifyID is
-            // cleared before the date check below.
+            // cleared before the date check below. Otherwise modifyID is taken from this
+            // person's first record.
             if (dtSupply.Rows.Count == 0)
             {
                 //不包含补检信息
@@ -266,6 +275,10 @@ namespace CheckUpManager5
                 btnModify.Enabled = false;
                 btnOK.Enabled = true;
                 modifyID = 0;
+            }
+            else
+            {
+                modifyID = Convert.ToInt32(dtSupply.Rows[0]["supply_id"]);
             }
             //修改补检
             if (dateStartCheck.EditValue == null)
@@ -280,7 +293,7 @@ namespace CheckUpManager5
             ex_supplyBE.Reg_id = reg_id;
             ex_supplyBE.Supply_time = sutime;
             string msg = "";
-            // modifyID comes from the last Enter lookup or from answering No in btnOK_Click.
+            // modifyID is the first record of the person looked up above.
             ex_supplyBE.Supply_id = modifyID;
             ex_supplyBF.UpDate(ex_supplyBE, out msg, workID);
             // A non-empty msg means the update reported a problem. It returns before the grid and
