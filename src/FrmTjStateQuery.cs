@@ -336,7 +336,7 @@ namespace CheckUpManager5
             {
                 if (basesql.Trim() != "")
                 {
-                    basesql = basesql.Remove(basesql.Length - 1) + zyb + " )";
+                    basesql = basesql + zyb;
                 }
                 else
                 {
@@ -1825,7 +1825,7 @@ namespace CheckUpManager5
             {
                 if (basesql.Trim() != "")
                 {
-                    basesql = basesql.Remove(basesql.Length - 1) + zyb + " )";
+                    basesql = basesql + zyb;
                 }
                 else
                 {
@@ -2003,14 +2003,18 @@ namespace CheckUpManager5
                 return;
             }
 
+            SaveFileDialog saveDialog = new SaveFileDialog();
+            saveDialog.Filter = "Microsoft Office Excel 工作簿(*.xls)|*.xls";
+            if (saveDialog.ShowDialog() != DialogResult.OK)
+            {
+                return;
+            }
+
             FrmWaiting.ShowTip("导出中，请稍后...");
             string strResult = new CheckUpBF.QianTaiBF().InsertToNotMainCheckExport(regidStr, jb_worker.Worker_id, string.Empty, grvTJ_Query.DataRowCount);
 
             if (strResult == string.Empty)
             {
-                SaveFileDialog saveDialog = new SaveFileDialog();
-                saveDialog.Filter = "Microsoft Office Excel 工作簿(*.xls)|*.xls";
-                if (saveDialog.ShowDialog() == DialogResult.OK)
                 {
                     grvTJ_Query.OptionsPrint.AutoWidth = true;
                     DevExpress.XtraPrinting.XlsExportOptions expOp = new DevExpress.XtraPrinting.XlsExportOptions();

@@ -55,6 +55,30 @@ namespace CheckUpManager5.Tests.AreaH
         }
 
         [Fact]
+        public void AStateAndAnOccupationalConclusionNarrowTheVisitsTogether()
+        {
+            ReportData d = new ReportData();
+            int group = d.Group("厂" + d.KsId);
+            int waiting = d.Register("韩" + d.KsId, group);
+            int checking = d.Register("杨" + d.KsId, group);
+            d.Check(checking, d.ItemA, "120/80");
+            foreach (int reg in new[] { waiting, checking })
+                d.Q.execSql("insert into kh_client_zyb (regid, result) values (?, '复查')", reg);
+            FrmTjStateQuery f = new FrmTjStateQuery(ReportData.Admin());
+            f.Show();
+            ReportData.Field<CheckEdit>(f, "cheGroup_TJ_Query").Checked = true;
+            ReportData.Field<ButtonEdit>(f, "btnEditGrp").Text = "厂" + d.KsId;
+            ReportData.Field<ButtonEdit>(f, "btnEditGrp").Tag = group.ToString();
+            ReportData.Field<CheckEdit>(f, "cheChecking").Checked = true;
+            ReportData.Field<CheckEdit>(f, "cheZybResult").Checked = true;
+            ReportData.Field<ComboBoxEdit>(f, "comZybResult").Text = "复查";
+            DataTable list = Query(f);
+            Assert.Single(list.Rows);
+            Assert.Equal(checking, Convert.ToInt32(list.Rows[0]["REG_ID"]));
+            f.Close();
+        }
+
+        [Fact]
         public void AnAgeOutOfRangeIsRefusedAndTheCountsByGroupAddUp()
         {
             ReportData d = new ReportData();
