@@ -60,6 +60,7 @@ namespace CheckUpManager5
         }
 
         private LeftAccess leftAcs;
+        private string shownGr_report_mdl_id = "";
         private RightAccess rightAcs;
 
         //使用状态
@@ -123,6 +124,7 @@ namespace CheckUpManager5
         //左边区域的控件显示
         private void ShowControls_Left()
         {
+            shownGr_report_mdl_id = CommonAccess.GridClass.DeGetRowCellValue(grvGr_Report_Mdl, -1, "GR_REPORT_MDL_ID");
             txtCover_title.Text = CommonAccess.GridClass.DeGetRowCellValue(grvGr_Report_Mdl, -1, "COVER_TITLE");
             txtCover_content.Text = CommonAccess.GridClass.DeGetRowCellValue(grvGr_Report_Mdl, -1, "COVER_CONTENT");
             // ClosePopup is called after setting EditValue so the dropdown does not stay open
@@ -197,9 +199,8 @@ namespace CheckUpManager5
                     return;
                 }
 
-                // Modify sends the id of the focused template row. The edit panel must still be
-                // showing that row's values, or another template's values get written over it.
-                tt_gr_report_mdlBE.Gr_report_mdl_id = Convert.ToInt32(CommonAccess.GridClass.DeGetRowCellValue(grvGr_Report_Mdl, -1, "GR_REPORT_MDL_ID"));
+                // Modify sends the id of the template row whose values the edit panel is showing.
+                tt_gr_report_mdlBE.Gr_report_mdl_id = Convert.ToInt32(shownGr_report_mdl_id);
                 tt_gr_report_mdlBF.UpDate(tt_gr_report_mdlBE, ref error, jb_worker.Worker_id);
 
                 if (error == "")
@@ -327,6 +328,8 @@ namespace CheckUpManager5
 
         private void Menu_Delete_Right_Click(object sender, EventArgs e)
         {
+            if (grvGr_Report_Mdl_Dtl.DataRowCount < 1)
+                return;
             string gr_report_mdl_dtl_id = CommonAccess.GridClass.DeGetRowCellValue(grvGr_Report_Mdl_Dtl, -1, "GR_REPORT_MDL_DTL_ID");
             tt_gr_report_mdl_dtlBE.Gr_report_mdl_dtl_id = Convert.ToInt32(gr_report_mdl_dtl_id);
 
@@ -356,6 +359,12 @@ namespace CheckUpManager5
             if (grvGr_Report_Mdl.DataRowCount < 1)
             {
                 MessageBox.Show("请先添加团检报表模板后再添加明细信息！", "提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                return;
+            }
+
+            if (rightAcs == RightAccess.Modify && grvGr_Report_Mdl_Dtl.DataRowCount < 1)
+            {
+                MessageBox.Show("请先选择要修改的项后再操作！", "提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 return;
             }
 
@@ -455,9 +464,9 @@ namespace CheckUpManager5
         {
             txtCover_title.Text = "";
             txtCover_content.Text = "";
-            // An empty EditValue shows blank because NullText is empty. Saving from this state
-            // passes "" to Convert.ToInt32, which throws a FormatException.
-            lookUp_Use_State_Left.EditValue = "";
+            // A null EditValue shows blank because NullText is empty. Saving from this state
+            // passes null to Convert.ToInt32, which yields 0.
+            lookUp_Use_State_Left.EditValue = null;
             lookUp_Use_State_Left.Text = "";
             // The check box returns to its designer default of checked, not unchecked.
             checkIs_ShowTime.Checked = true;
@@ -469,7 +478,7 @@ namespace CheckUpManager5
             txtMdl_Content.Text = "";
             txtMdl_Content_Explain.Text = "";
             txtMemo_Right.Text = "";
-            lookUp_Use_State_Right.EditValue = "";
+            lookUp_Use_State_Right.EditValue = null;
             lookUp_Use_State_Right.Text = "";
             // Is_model returns to its designer default of checked.
             cheIs_Module.Checked = true; ;

@@ -56,5 +56,30 @@ namespace CheckUpManager5.Tests.AreaG
                 Assert.Equal(0, q.GetInt("select count(*) from tt_gr_report_mdl where gr_report_mdl_id = ?", mdl));
             }
         }
+
+        [Fact]
+        public void ATemplateBeingChangedKeepsItsChangeWhenTheFocusMovesOnByKeyboard()
+        {
+            string error = "";
+            foreach (string title in new[] { "甲年度报告", "乙年度报告" })
+                new Tt_gr_report_mdlBF().Insert(new CheckUpBE.Tt_gr_report_mdlBE { Cover_title = title, Use_state_id = 1 }, ref error, 6);
+            int first = q.GetInt("select max(gr_report_mdl_id) from tt_gr_report_mdl where cover_title = '甲年度报告'");
+            int second = q.GetInt("select max(gr_report_mdl_id) from tt_gr_report_mdl where cover_title = '乙年度报告'");
+            using (new MessageBoxes())
+            using (var f = new FrmTt_Gr_Report_Mdl(Desk.Worker()))
+            {
+                f.Show();
+                GridView v = Desk.Get<GridView>(f, "grvGr_Report_Mdl");
+                v.MoveLast();
+                v.MovePrev();
+                Desk.Call(f, "grvGr_Report_Mdl_Click");
+                Desk.Call(f, "Menu_Modify_Left_Click");
+                Desk.Get<TextEdit>(f, "txtCover_title").Text = "甲年度报告二稿";
+                v.MoveNext();
+                Desk.Call(f, "btn_Save_Exit_Left_Click");
+            }
+            Assert.Equal("甲年度报告二稿", q.GetScalar("select cover_title from tt_gr_report_mdl where gr_report_mdl_id = ?", first));
+            Assert.Equal("乙年度报告", q.GetScalar("select cover_title from tt_gr_report_mdl where gr_report_mdl_id = ?", second));
+        }
     }
 }
