@@ -265,6 +265,11 @@ namespace CheckUpManager5
                 g_wpBE.Create_by = jb_worker.Worker_id;
                 g_wpBE.Create_time = System.DateTime.Now;
                 g_wpBF.Insert(g_wpBE, ref ret, jb_worker.Worker_id);
+                if (ret != "")
+                {
+                    DevExpress.XtraEditors.XtraMessageBox.Show(ret, "提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                    return;
+                }
                 // The new id is looked up by item code, so the code must match the inserted row.
                 // Rows[0] throws if no row is found.
                 DataTable dt= new G_wpBF().GetDateByWPBH(g_wpBE.Wpbh);
@@ -282,8 +287,13 @@ namespace CheckUpManager5
                 g_wpBE.Modify_time = System.DateTime.Now;
 
                 g_wpBF.UpDate(g_wpBE, ref ret, jb_worker.Worker_id);
+                if (ret != "")
+                {
+                    DevExpress.XtraEditors.XtraMessageBox.Show(ret, "提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                    return;
+                }
             }
-            // Reached on both branches after the save call; the result text in ret is not checked.
+            // Reached on both branches only when the save call left the result text in ret empty.
             IsRefresh = true;
             this.Close();
         }

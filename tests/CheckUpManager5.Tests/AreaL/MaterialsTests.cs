@@ -119,6 +119,24 @@ namespace CheckUpManager5.Tests.AreaL
         }
 
         [Fact]
+        public void AGoodsCodeAlreadyUsedIsRefusedAndTheWindowStaysOpen()
+        {
+            string code = Code();
+            int old = Goods(code, "旧针");
+            FrmWPAcs.SelectRow = null;
+            using (FrmWPAcs f = new FrmWPAcs(Desk.Worker()))
+            {
+                f.Show();
+                Desk.Get<Control>(f, "txtwpbh").Text = code;
+                Desk.Get<Control>(f, "txtwpmc").Text = "新针";
+                Desk.Get<Control>(f, "spinIncludeNum").Text = "10";
+                Assert.Contains("物品编号已存在", Said(f, "btnOK_Click"));
+                Assert.False(FrmWPAcs.IsRefresh);
+            }
+            Assert.Equal(0, q.GetInt("select count(*) from g_wpkc where g_wp_id = ?", old));
+        }
+
+        [Fact]
         public void GoodsTakenIntoAStoreRaiseItsStock()
         {
             q.execSql("delete from g_rkmx");
