@@ -80,11 +80,10 @@ namespace CheckUpManager5
         private void toolStripButton2_Click(object sender, EventArgs e)
         {
             // RowCount counts rows the view shows, so with the auto-filter row narrowing the grid
-            // it can differ from the bound list; the cast below sends every record in the list,
-            // not only the visible ones.
+            // it can differ from the bound list; only the data rows the filter leaves are sent.
             if (grv_Main_Diagnose_Type.RowCount > 0)
             {
-                List<EorrorRecordsReturnBE> list = (List<EorrorRecordsReturnBE>)grd_Main_Diagnose_Type.DataSource;
+                List<EorrorRecordsReturnBE> list = Enumerable.Range(0, grv_Main_Diagnose_Type.DataRowCount).Select(i => grv_Main_Diagnose_Type.GetRow(i)).OfType<EorrorRecordsReturnBE>().ToList();
                 // Each element becomes an object holding only fid, so the posted JSON is an array
                 // of objects with an fid field, not a bare array of ids.
                 var strings = list.Select(a => new { a.fid }).ToArray();
