@@ -231,7 +231,7 @@ namespace CheckUpManager5
                     g_xmdyhcBE.Ycwpbh = this.btnEdtHCMC2.Tag.ToString();
                 }
                 g_xmdyhcBE.Ycsyjl = Convert.ToDouble(this.spinUseNum2.Text);
-                if (this.txtDw2.Tag != null)
+                if (this.txtDw2.Tag != null && !(this.txtDw2.Tag is DBNull))
                 {
                     g_xmdyhcBE.Ycjldw = Convert.ToInt32(this.txtDw2.Tag);
                 }
