@@ -42,6 +42,7 @@ namespace CheckUpManager5
         private RadioButton rtnKs;
         private DevExpress.XtraEditors.SimpleButton btnSum;
         private int zjflag = 0;
+        private int queryRtnflag = 1;
 		/// <summary>
 		/// 必需的设计器变量。
 		/// </summary>
@@ -162,6 +163,7 @@ namespace CheckUpManager5
                 // the numbering column has been added.
                 gridView5.Columns[4].Caption = kscom ;
                 zjflag = 0;
+                queryRtnflag = rtnflag;
 			}
 			catch (Exception ex)
 			{
@@ -213,7 +215,7 @@ namespace CheckUpManager5
             FrmDoctorWorkDetail frmLoadDetail = new FrmDoctorWorkDetail();
             string kscom = "科室";
             int rtnflag = 1;
-            if (rtnCom.Checked)
+            if (queryRtnflag == 2)
             {
                 kscom = "组合";
                 rtnflag = 2;
@@ -242,7 +244,7 @@ namespace CheckUpManager5
             DataRow dr = GridClass.GetSelectRow(gridView5, -1);
             int doctorid = StaticTool.ToInt(GridClass.DeGetRowCellValue(gridView5, -1, "医生编号"));
             int rtnflag = 1;
-            if (rtnCom.Checked)
+            if (queryRtnflag == 2)
             {
                 rtnflag = 2;
             }
@@ -265,7 +267,7 @@ namespace CheckUpManager5
             
             FrmDoctorWorkDetail frmLoadDetail = new FrmDoctorWorkDetail();
             string kscom = "科室";
-            if (rtnCom.Checked)
+            if (queryRtnflag == 2)
             {
                 kscom = "组合";
             }

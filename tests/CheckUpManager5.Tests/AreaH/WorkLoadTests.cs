@@ -70,6 +70,23 @@ namespace CheckUpManager5.Tests.AreaH
         }
 
         [Fact]
+        public void ARowsDetailKeepsTheGroupingOfTheQueryWhenTheRadioIsSwitchedAfter()
+        {
+            ReportData d = new ReportData();
+            int doctor = Doctor(d);
+            d.Check(d.Register("秦" + d.KsId), d.ItemA, "120/80", doctor);
+
+            FrmdoctorWorkLoad f = Open(doctor);
+            ReportData.Call(f, "simpleButton10_Click", f, EventArgs.Empty);
+            ReportData.Field<RadioButton>(f, "rtnCom").Checked = true;
+            ReportData.Call(f, "gridView5_DoubleClick", f, EventArgs.Empty);
+            FrmDoctorWorkDetail detail = FindOpen<FrmDoctorWorkDetail>();
+            Assert.Single(((DataTable)ReportData.Field<GridControl>(detail, "grdList").DataSource).Rows);
+            detail.Close();
+            f.Close();
+        }
+
+        [Fact]
         public void TheChiefCheckWorkloadCountsADoctorsChiefChecksAndASummaryNeedsTheComboQuery()
         {
             ReportData d = new ReportData();
