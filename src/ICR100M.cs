@@ -19,12 +19,12 @@ namespace CheckUpManager5
         [System.Runtime.InteropServices.DllImport("termb.dll")]
         public static extern int Read_Content_Path(char[] cPath, int active); 
         [System.Runtime.InteropServices.DllImport("termb.dll")]
-        public static extern int GetDeviceID(char[] pMsg); 
+        public static extern int GetDeviceID([System.Runtime.InteropServices.In, System.Runtime.InteropServices.Out] char[] pMsg); 
         [System.Runtime.InteropServices.DllImport("termb.dll")]
         public static extern string GetSAMID();
         [System.Runtime.InteropServices.DllImport("termb.dll")]
         public static extern int GetPhoto(char[] Wlt_File);
         [System.Runtime.InteropServices.DllImport("termb.dll")]
-        public static extern void MfrInfo(char[] cDeviceType, char[] cDeviceCategory, char[] cDeviceName, char[] cMfr);
+        public static extern void MfrInfo([System.Runtime.InteropServices.In, System.Runtime.InteropServices.Out] char[] cDeviceType, [System.Runtime.InteropServices.In, System.Runtime.InteropServices.Out] char[] cDeviceCategory, [System.Runtime.InteropServices.In, System.Runtime.InteropServices.Out] char[] cDeviceName, [System.Runtime.InteropServices.In, System.Runtime.InteropServices.Out] char[] cMfr);
     }
 }
