@@ -465,7 +465,8 @@ namespace CheckUpManager5
                                     txtBarCode_Q.Focus(); //自动连续录入
                                     txtBarCode_Q.SelectAll();
                                 }
-                                throw new Exception("客户" + dr1["NAME"] + "尚未登记！");
+                                System.Windows.Forms.MessageBox.Show("客户" + dr1["NAME"] + "尚未登记！");
+                                return;
                             }
                             DataRow newrow = dt.NewRow();
                             newrow["barcode"] = dr1["预约单号"];
