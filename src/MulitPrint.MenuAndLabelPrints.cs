@@ -175,9 +175,7 @@ namespace CheckUpManager5
             //增加打印权控制人员信息：首次、二次预审。2015年8月8日
             if (isHaiShenHe)
             {
-                // Unlike the preview handler, this reads the cell directly and calls ToString, so
-                // a missing value throws instead of becoming an empty string.
-                string regid = this.grvQuery.GetRowCellValue(-1, "REG_ID").ToString().Trim();
+                string regid = Convert.ToString(this.grvQuery.GetRowCellValue(this.grvQuery.FocusedRowHandle, "REG_ID")).Trim();
                 bool isIndicidulOrGroup = new AccountBF().IsGroupRegByRegId(CommonAccess.StaticTool.ToInt(regid));
                 Boolean isIndivdul = false;
                 //如果当前返回真，说明就是个人体检客户，
@@ -286,7 +284,7 @@ namespace CheckUpManager5
 
                     // The tube labels come from the first row only and are printed textEdit1
                     // times; any text that is not an integer throws, and nothing here catches it.
-                    if (chkPrintBQ.Checked)
+                    if (chkPrintBQ.Checked && dt.Rows.Count > 0)
                     {
                             WinCode winCode = new WinCode("管型", carea_Width, carea_Height,  info_width, label_width);
                             if (barcodeDoubleColPrint.Equals("0"))

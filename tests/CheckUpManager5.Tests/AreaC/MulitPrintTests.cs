@@ -160,6 +160,32 @@ namespace CheckUpManager5.Tests.AreaC
         }
 
         [Fact]
+        public void WithTheAuditOnTheFocusedClientWithoutTubeLabelsIsPrinted()
+        {
+            string name = "审核打印" + DateTime.Now.Ticks % 100000;
+            string a = Desk.Register(name);
+            q.execSql("update tj_regist set auditing_state_id = 1 where barcode = ?", a);
+            Query_sys_para_lstBF para = new Query_sys_para_lstBF();
+            bool audit = para.ShenH_IsHaiShenHe();
+            para.SET_ShenH_IsHaiShenHe(true, 1);
+            try
+            {
+                using (MulitPrint f = Find(name))
+                using (new MessageBoxes())
+                {
+                    Desk.Get<ComboBoxEdit>(f, "comPrint_BarCode").Text = "条码打印机";
+                    Desk.Get<CheckEdit>(f, "chkPrintBQ").Checked = true;
+                    Desk.Call(f, "打印条形码ToolStripMenuItem_Click");
+                }
+            }
+            finally
+            {
+                para.SET_ShenH_IsHaiShenHe(audit, 1);
+            }
+            Assert.Equal(1, q.GetInt("select count(*) from tj_reg_time where reg_id = ? and check_state_id = 100", Desk.RegId(a)));
+        }
+
+        [Fact]
         public void AQueryWithoutConditionsIsRefused()
         {
             using (MulitPrint f = Find(""))
