@@ -641,6 +641,10 @@ namespace CheckUpManager5
                             string s = "";
                             int retnid = 0;
                             tArrangeBf.Insert(tArrangeEntity, ref s, jb_worker.Worker_id, ref retnid);
+                            if (s != "")
+                            {
+                                throw new Exception("错误信息：" + s);
+                            }
                             new QueryBF().execSql(" update tj_regist   set    modify_by = " + jb_worker.Worker_id + " ,arrange_id = " + retnid + " where   reg_id=  " + regid);
 
                         }
