@@ -651,8 +651,15 @@ namespace CheckUpManager5
                         }
                     }
                 }
-                catch
+                catch (Exception ex)
                 { 
+                    MessageBox.Show("确认客户信息失败：" + ex.Message);
+                    if (chkAutoPrint.Checked)
+                    {
+                        this.txtBarCode_Q.Focus();
+                        this.txtBarCode_Q.SelectAll();
+                    }
+                    return;
                     
                 }
                 finally{
