@@ -63,6 +63,7 @@ namespace CheckUpManager5
         private BarLargeButtonItem barLargeButtonItem1;
         private Wj_qst_item_typeBE wj_qst_item_typeBE;
         private Wj_qst_item_typeBF wj_qst_item_typeBF;
+        private bool saveSucceeded = false;//最近一次保存是否成功
         /// <summary>
         /// Chosen by the add buttons. Only SameLevel and ChildrenLevel change where an insert is
         /// attached.
@@ -250,6 +251,7 @@ namespace CheckUpManager5
         //保存并新增 
         private void btnSaveAndAdd_Click(object sender, EventArgs e)
         {
+            saveSucceeded = false;
             if (txtName.Text.Trim() == "")
             {
                 MessageBox.Show("请输入问卷类型名称！", "提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
@@ -323,6 +325,7 @@ namespace CheckUpManager5
                 treeQestionType.DataSource = wj_qst_item_typeBF.GetAll();//刷新树
                 if (MessAge == "")
                 {
+                    saveSucceeded = true;
                     InitControls();
                     MessageBox.Show("问卷项目类型保存成功！", "提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);                    
                 }
@@ -367,6 +370,7 @@ namespace CheckUpManager5
                 wj_qst_item_typeBF.UpDate(wj_qst_item_typeBE, out MessAge, jb_worker.Worker_id);
                 if (MessAge == "")
                 {
+                    saveSucceeded = true;
                     // Unlike insert, the tree is reloaded only on success.
                     treeQestionType.DataSource = wj_qst_item_typeBF.GetAll();//刷新树                
                     MessageBox.Show("问卷项目类型修改成功！", "提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
@@ -396,6 +400,10 @@ namespace CheckUpManager5
         {
             //保存并新增
             btnSaveAndAdd_Click(this, null);
+            if (!saveSucceeded)
+            {
+                return;
+            }
             //关闭
             groupBottom.Visible = false;
             //主控件按钮样式初始化

@@ -50,5 +50,20 @@ namespace CheckUpManager5.Tests.Dictionaries
             Assert.Equal(0, q.GetInt("select count(*) from wj_qst_item_type where qst_item_type_id = ?", child));
             frm.Close();
         }
+
+        [Fact]
+        public void SaveAndExitWithoutANameKeepsThePanelOpen()
+        {
+            QueryItemType frm = new QueryItemType(Dialogs.Admin());
+            frm.Show();
+            Dialogs.Call(frm, "barAddSameLeverNode_ItemClick");
+            using (Dialogs boxes = new Dialogs(f => { }))
+            {
+                Dialogs.Call(frm, "btnSaveAndExit_Click");
+                Assert.Contains("请输入问卷类型名称", boxes.All);
+            }
+            Assert.True(Dialogs.Field<Control>(frm, "groupBottom").Visible);
+            frm.Close();
+        }
     }
 }
