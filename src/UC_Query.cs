@@ -234,6 +234,7 @@ namespace CheckUpManager5
             {
                 this.RefreshDataByBarCode(barCode);
             }
+            barCode = GridClass.DeGetRowCellValue(this.grvQuery, -1, "预约单号").Trim();
             string regType = GridClass.DeGetRowCellValue(this.grvQuery, -1, "体检状态").Trim();
             // Scheduling can be edited only in the status 预约并确定; every other status returns here.
             if (regType != "预约并确定")
@@ -242,8 +243,8 @@ namespace CheckUpManager5
                 return;
             }
             Jb_worker_lstBE jb1 = ((ClientAccess_WorkStation)this.ParentForm).jb_worker;
-            // barCode is the value read before the refresh. If the row had no booking number, the
-            // refresh went by CID and barCode stays "".
+            // barCode is read again after the refresh, so a row booked since the query carries its
+            // current booking number.
             ClientAccess_ArrangeCheck cArrange = new ClientAccess_ArrangeCheck(jb1, barCode);
             cArrange.Activate();
             cArrange.ShowDialog(this);
@@ -363,14 +364,14 @@ namespace CheckUpManager5
             string msg = string.Empty;
             // delReg reports failure only through msg. An empty string means success.
             del.delReg(regId, out  msg, jb1.Worker_id, otherInfo);
-            // The occupational-disease rows for this REG_ID are deleted here, before msg is
-            // checked.
-            new Kh_client_zybBF().DeleteByRegId(regId);
             if (!msg.Equals(""))
             {
                 XtraMessageBox.Show("未删除成功，原因：" + msg);
                 return;
             }
+            // The occupational-disease rows for this REG_ID are deleted here, after msg is
+            // checked.
+            new Kh_client_zybBF().DeleteByRegId(regId);
             // DeleteSelectedRows only marks the row as Deleted in the DataTable. AcceptChanges
             // then removes it for good, so later loops over Rows do not meet a deleted row;
             // reading its fields would throw.
