@@ -350,8 +350,9 @@ namespace CheckUpManager5
             // The row is refreshed first so that the audit, sign-in and checkout checks below work
             // on the registration as it now stands.
             RefreshDataByBarCode(barCode);
-            // The status check uses the value read before the refresh above, so a row whose status
-            // changed on the server since the list was loaded is judged by its old status here.
+            // The status is read again after the refresh above, so a row whose status changed on
+            // the server since the list was loaded is judged by its current status here.
+            cState = GridClass.DeGetRowCellValue(grvReg, -1, "体检状态").Trim();
             if (cState == "初审"||cState == "主检完"||cState == "检中") { DevExpress.XtraEditors.XtraMessageBox.Show(string.Format("此记录当前为 {0} ,不能进行此项操作!", cState), "提示"); return; }
             #endregion
             #region 做个提醒
@@ -414,7 +415,7 @@ namespace CheckUpManager5
             // delReg reports failure only through strErr; an empty string means success.
             delReg.delReg(reg_id, out strErr, jb_worker.Worker_id, msg);
             //删除职业病问卷的答案
-            new Kh_client_zybBF().DeleteByRegId(reg_id);
+            if (strErr.Equals("")) new Kh_client_zybBF().DeleteByRegId(reg_id);
             if (!strErr.Equals(""))
             {
                 DevExpress.XtraEditors.XtraMessageBox.Show("未删除成功，原因：" + strErr);
