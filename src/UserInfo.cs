@@ -327,10 +327,10 @@ namespace CheckUpManager5
             Jb_worker_identBE entity = DataSet2Entity.ConvertToEntity<Jb_worker_identBE>(dataTable,dr);
             try
             {
-                // A row made by the Add button is still detached when saved and is inserted; an
+                // A row made by the Add button is detached or added when saved and is inserted; an
                 // edited existing row is updated. An unchanged row reaches neither branch but the
                 // success message still shows.
-                if (dr.RowState == DataRowState.Detached)
+                if (dr.RowState == DataRowState.Detached || dr.RowState == DataRowState.Added)
                 {
                     this.workerIdentInfoBF.Insert(entity, ref errStr, workID);
                 }
