@@ -44,13 +44,15 @@ namespace CheckUpManager5
             if (up == true)
             {
                 FocuseNodeIndex--;
-                // PrevNode is null on the first sibling and NextNode on the last, so these reads
-                // throw before the try block starts and are not shown to the user as a message.
+                // PrevNode is null on the first sibling and NextNode on the last; there is then
+                // nothing to swap with, so the method returns without changes.
+                if (treeRole.FocusedNode.PrevNode == null) return;
                 destID = Convert.ToInt32(treeRole.FocusedNode.PrevNode.GetValue(this.tlcRoleID));
             }
             else
             {
                 FocuseNodeIndex++;
+                if (treeRole.FocusedNode.NextNode == null) return;
                 destID = Convert.ToInt32(treeRole.FocusedNode.NextNode.GetValue(this.tlcRoleID));
             }
 
@@ -111,9 +113,8 @@ namespace CheckUpManager5
                 // any exception thrown in this block falls into the catch, which records Parent_id
                 // 0.
                 treeRole.MoveNode(node, node.ParentNode.ParentNode);
-                // The new parent id is read from the tlcParent column of the grandparent, and not
-                // from its role id column.
-                workRole.Parent_id = Convert.ToInt32(node.ParentNode.ParentNode.GetValue(this.tlcParent));
+                // The new parent id is read from the role id column of the node's new parent.
+                workRole.Parent_id = Convert.ToInt32(node.ParentNode.GetValue(this.tlcRoleID));
             }
             catch
             {
@@ -519,9 +520,9 @@ namespace CheckUpManager5
             {
                 trlPope.MoveNode(node, node.ParentNode.ParentNode);
 
-                // The grandparent's tlcPParentID value becomes the new parent. When there is no
+                // The new parent's tlcPID value becomes the new parent. When there is no
                 // grandparent, the catch moves the node to the top level with Parent_id 0.
-                pope.Parent_id = Convert.ToInt32(node.ParentNode.ParentNode.GetValue(this.tlcPParentID));
+                pope.Parent_id = Convert.ToInt32(node.ParentNode.GetValue(this.tlcPID));
             }
             catch
             {
@@ -581,13 +582,30 @@ namespace CheckUpManager5
                 }
 
                 TreeCheckUtil tsh = new TreeCheckUtil(trlPope);
-                // This subscribes the role handler, so choosing a parent from the permission
-                // submenu updates workRole, not pope.
-                tsh.UpDataNodeSource += new TreeCheckUtil.UpDataNode(treeHelp_UpDataRoleSource);
+                // Choosing a parent from the permission submenu updates pope.
+                tsh.UpDataNodeSource += new TreeCheckUtil.UpDataNode(treeHelp_UpDataPopeSource);
                 tsh.InitBarSubItem(trl, tlcPName, bmPope, bsiPopeNext);
             }
             catch (Exception ex)
             { 
+                MessageBox.Show(ex.Message);
+            }
+        }
+
+        private void treeHelp_UpDataPopeSource(TreeListNode node)
+        {
+            pope.Parent_id = Convert.ToInt32(node.GetValue(this.tlcPID));
+            try
+            {
+                string msg = null;
+                popeBF.UpDate(pope, ref msg, workID);
+                if (msg != null && msg != "")
+                {
+                    throw new Exception(msg);
+                }
+            }
+            catch (Exception ex)
+            {
                 MessageBox.Show(ex.Message);
             }
         }
@@ -891,8 +909,12 @@ namespace CheckUpManager5
 
             DataTable table = (DataTable)grdUser.DataSource;
             DataRow row = grvUser.GetFocusedDataRow();
-            // GetFocusedDataRow returns null when no row is focused, and no check is made before
-            // this conversion.
+            // GetFocusedDataRow returns null when no row is focused.
+            if (row == null)
+            {
+                MessageBox.Show("尚未选择用户，请先选择！");
+                return;
+            }
             worker = DataSet2Entity.ConvertToEntity<Jb_worker_lstBE>(table, row);
             // Worker id 6 may be edited only by the operator whose own id is 6; every other
             // account may be edited by anyone.
