@@ -501,12 +501,17 @@ namespace CheckUpManager5
         {
             int sortID = 0;
             int FocuseNodeID = 0;
+            DevExpress.XtraTreeList.Nodes.TreeListNode swapNode = up ? treeAdminGroup.FocusedNode.PrevNode : treeAdminGroup.FocusedNode.NextNode;
+            if (swapNode == null)
+            {
+                return;
+            }
             //获取节点序号和下一个节点的ID
             if (up)
             {
                 FocuseNodeIndex -= 1;
-                // Throws before the try block when the focused node is the first sibling, because
-                // PrevNode is then null. The same happens with NextNode below on the last sibling.
+                // The neighbour exists here: the first sibling moving up or the last sibling
+                // moving down has already returned above.
                 FocuseNodeID = Convert.ToInt32(treeAdminGroup.FocusedNode.PrevNode.GetValue(tlcID));
             }
             else
@@ -547,6 +552,8 @@ namespace CheckUpManager5
                     throw new Exception(strErr);
                 }
                 //刷新树
+                treeAdminGroup.FocusedNode.SetValue(tlcSort, wkGroup.Order_id);
+                swapNode.SetValue(tlcSort, group.Order_id);
                 treeAdminGroup.SetNodeIndex(treeAdminGroup.FocusedNode, FocuseNodeIndex);
                 grdAdminGroup.DataSource = wkGroupBF.GetDateByID(wkGroup.Group_id);
             }
@@ -584,11 +591,11 @@ namespace CheckUpManager5
             {
                 // For a first-level node, node.ParentNode is null, so this throws. For a
                 // second-level node, the grandparent is null. In either case the catch sets
-                // Parent_id to 0, which puts the group at the top level. Note that the new
-                // Parent_id is read from the grandparent's tlcFather column, which holds the
-                // grandparent's own parent and not the grandparent's id.
-                treeAdminGroup.MoveNode(node, node.ParentNode.ParentNode);
-                wkGroup.Parent_id = Convert.ToInt32(node.ParentNode.ParentNode.GetValue(tlcFather));
+                // Parent_id to 0, which puts the group at the top level. The new Parent_id is
+                // the grandparent's id, taken before the move.
+                DevExpress.XtraTreeList.Nodes.TreeListNode newParent = node.ParentNode.ParentNode;
+                treeAdminGroup.MoveNode(node, newParent);
+                wkGroup.Parent_id = Convert.ToInt32(newParent.GetValue(tlcID));
             }
             catch
             {
