@@ -51,6 +51,8 @@ namespace CheckUpManager5
         {
             InitializeComponent();
             this.Worker_id = Worker_id;
+            this.dashBoardPowerList = new List<string>();
+            this.workSetPowerList = new List<string>();
         }
 
         /// <summary>
@@ -100,9 +102,8 @@ namespace CheckUpManager5
         {
             this.date_RealTime.EditValue = RealTimeDate;
             this.txtInterval.Text = RealTimeDataInterval;
-            // A stored per-operator choice wins over the default list. workSetPowerList must not
-            // be null here: only the five-argument constructor sets it, so a window built by the
-            // one-argument constructor throws on Load.
+            // A stored per-operator choice wins over the default list. A window built by the
+            // one-argument constructor starts with both lists empty.
             if (workSetPowerList.Count != 0)
             {
                 checkedControl(workSetPowerList);
