@@ -544,14 +544,14 @@ namespace CheckUpManager5
                     {
                         case 0:
                             XmlNodeList nodeListFBody = objXmlDoc.SelectNodes(strXmlPath[0]);
-                            // When the root segment matches nothing, the whole file is deleted and
-                            // rebuilt from defaults, losing every stored value. EstablishXml
-                            // appends to the current objXmlDoc without clearing it, so a non-empty
-                            // document gets a second declaration and root, and that throws.
-                            if (nodeListFBody.Count == 0)
+                            // When the root segment matches nothing and the document's root is not
+                            // Config, the document is cleared and the file is deleted and rebuilt
+                            // from defaults. A Config document is kept as it is.
+                            if (nodeListFBody.Count == 0 && (objXmlDoc.DocumentElement == null || objXmlDoc.DocumentElement.Name != "Config"))
                             {
                                 FileInfo fi = new FileInfo(strXmlFile);
                                 fi.Delete();
+                                objXmlDoc.RemoveAll();
                                 EstablishXml();
                                 // Setting i past the end stops the loop, so the requested section
                                 // and leaf are not created here.
