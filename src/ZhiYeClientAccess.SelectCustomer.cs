@@ -336,8 +336,8 @@ namespace CheckUpManager5
                     if (ff != "")
                     {
                         // The state is re-read from row -1, not from row ff. So when row -1 is not
-                        // in state "22", the else branch below keeps row ff's barcode but takes
-                        // the package and other details from row -1.
+                        // in state "22", the else branch below takes the package and other details
+                        // from row -1 and passes no barcode.
                         cheState = GridClass.DeGetRowCellValue(grvQuery, -1, "CHECK_STATE_ID").Trim();
                         barCode = GridClass.DeGetRowCellValue(grvQuery, StaticTool.ToInt(ff), "体检号").Trim();
                         RegId = GridClass.DeGetRowCellValue(grvQuery, StaticTool.ToInt(ff), "REG_ID").Trim();
@@ -359,7 +359,7 @@ namespace CheckUpManager5
                             tradeName = GridClass.DeGetRowCellValue(grvQuery, -1, "行业类型").Trim();
                             ampCode = GridClass.DeGetRowCellValue(grvQuery, -1, "业务员号").Trim();
                             ampName = GridClass.DeGetRowCellValue(grvQuery, -1, "业务员").Trim();
-                            SetBookingInformation(mealName, trade, tradeName, ampCode, ampName, barCode, RegId);
+                            SetBookingInformation(mealName, trade, tradeName, ampCode, ampName, "", RegId);
 
                         }
                     }
