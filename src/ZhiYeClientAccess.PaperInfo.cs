@@ -32,6 +32,11 @@ namespace CheckUpManager5
             Nothing
         }
 
+        /// <summary>
+        /// 正在修改的证件信息ID
+        /// </summary>
+        private int paperModifyId = 0;
+
         #region 联系方式
         /// <summary>
         /// 下移
@@ -475,6 +480,7 @@ namespace CheckUpManager5
                 // The fields are filled from the focused row before the sort item is shown again,
                 // so the sort box already holds the row's current PLACE when it appears.
                 CopyGridToLayout_PaperType();
+                paperModifyId = StaticTool.ToInt(GridClass.DeGetRowCellValue(grv_PaperInfo, -1, "CLIENT_CERTIFICATE_ID"));
                 MyLayoutControl.VisibleLayoutItem(layout_PaperInfo, layout_Sort_Paper, true);
             }
             else
@@ -507,7 +513,10 @@ namespace CheckUpManager5
         {
             // A double-click goes through the same path as the Modify button, including its
             // empty-grid message.
-            barPaperInfo_Modify_ItemClick(this, null);
+            if (barPaperInfo_Modify.Enabled)
+            {
+                barPaperInfo_Modify_ItemClick(this, null);
+            }
         }
 
         /// <summary>
@@ -709,7 +718,7 @@ namespace CheckUpManager5
                 }
                 else if (paperAcs == PaperAccess.Modify)
                 {
-                    kh_client_certificateBE.Client_certificate_id = StaticTool.ToInt(GridClass.DeGetRowCellValue(grv_PaperInfo, -1, "CLIENT_CERTIFICATE_ID"));
+                    kh_client_certificateBE.Client_certificate_id = paperModifyId;
                     kh_client_certificateBE.Modify_by = jb_worker.Worker_id;
                     kh_client_certificateBE.Place = StaticTool.ToInt(txtSort_Paper.Text);
                     kh_client_certificateBF.UpDate(kh_client_certificateBE, ref strerr, jb_worker.Worker_id);

@@ -347,5 +347,34 @@ namespace CheckUpManager5.Tests.AreaF
                 frm.Close();
             }
         }
+
+        /// <summary>
+        /// A worker's first certificate opened with 修改 and its number changed, his second one
+        /// focused before 保存: the first takes the new number, the second keeps its own.
+        /// </summary>
+        [Fact]
+        public void ACertificateOpenedForEditingIsTheOneSavedWhenAnotherRowIsFocused()
+        {
+            using (new MessageBoxes())
+            {
+                ZhiYeClientAccess frm = Open();
+                int regId = Registered(frm, "褚证件" + data.Q.GetInt("select seq_kh_client.nextval from dual"), null);
+                int cid = data.Q.GetInt("select cid from tj_regist where reg_id = ?", regId);
+                string err = "";
+                foreach (string code in new[] { "A100", "B200" })
+                {
+                    new CheckUpBF.Kh_client_certificateBF().Insert(new CheckUpBE.Kh_client_certificateBE { Cid = cid, Client_certificate_type_id = 1, Certificate_code = code }, ref err, 6);
+                }
+                EntryData.Call(frm, "grvQuery_DoubleClick", null, null);
+                GridView papers = EntryData.Field<GridView>(frm, "grv_PaperInfo");
+                papers.FocusedRowHandle = AreaC.ClientAccessAgainTests.RowOf(papers, "CERTIFICATE_CODE", "A100");
+                EntryData.Call(frm, "barPaperInfo_Modify_ItemClick", null, null);
+                EntryData.Field<TextEdit>(frm, "txtPaperNumber").Text = "A101";
+                papers.FocusedRowHandle = AreaC.ClientAccessAgainTests.RowOf(papers, "CERTIFICATE_CODE", "B200");
+                EntryData.Call(frm, "btnSaveAndContinue_PaperInfo_Click", null, null);
+                Assert.Equal("A101,B200", data.Q.GetScalar("select group_concat(certificate_code order by client_certificate_id) from kh_client_certificate where cid = ?", cid));
+                frm.Close();
+            }
+        }
     }
 }
