@@ -424,14 +424,16 @@ namespace CheckUpManager5
         //设置时间（时间段）的联动
         private void datePJ_Start_EditValueChanged(object sender, EventArgs e)
         {
-            // Start and end dates follow each other, so changing either one sets both to the same
-            // day; a range across days can only last until the other date is edited.
-            datePJ_End.DateTime = datePJ_Start.DateTime;
+            // Start and end dates follow each other only when the edit would put the start after
+            // the end; otherwise a range across days is kept.
+            if (datePJ_End.DateTime.Date < datePJ_Start.DateTime.Date)
+                datePJ_End.DateTime = datePJ_Start.DateTime;
         }
        
         private void datePJ_End_EditValueChanged(object sender, EventArgs e)
         {
-            datePJ_Start.DateTime = datePJ_End.DateTime;
+            if (datePJ_Start.DateTime.Date > datePJ_End.DateTime.Date)
+                datePJ_Start.DateTime = datePJ_End.DateTime;
         }
 
         private void dateSetPJ_Start_EditValueChanged(object sender, EventArgs e)
