@@ -685,7 +685,7 @@ namespace CheckUpManager5
             }
             else
             {
-                MealDiscountPrice = decimal.Round(MealMoeny + StaticTool.ToDecimal(txtMoney_AddStract_Sj.Text), 1);
+                MealDiscountPrice = decimal.Round(MealMoeny + AddDisCountPrice - SubDisCountPrice, 1);
             }
 
             #endregion
