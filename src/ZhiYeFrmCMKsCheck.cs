@@ -352,9 +352,10 @@ namespace CheckUpManager5
             string xtseting = xmlconfig.GetNodeValue("Config/FontSize/tjlr");
             // The size text is converted with the current culture, so a value such as "10.5"
             // depends on the decimal separator in use.
-            float fontsize = Convert.ToSingle(xtseting);
+            float fontsize = xtseting == "" ? 0 : Convert.ToSingle(xtseting);
             // Must run after InitializeComponent, because it walks the controls created there.
-            SetControlSize(this, fontsize);
+            if (fontsize > 0)
+                SetControlSize(this, fontsize);
             frmian = frm;
             mianfrmtext = "示例健康管理系统";
         }
@@ -436,7 +437,7 @@ namespace CheckUpManager5
             isshenhe = sys.ShenH_IsMustShenHe();
 
             XmlControl xmlconfig = new XmlControl();
-            autoSum = xmlconfig.GetNodeValue("Config/Form/autoSum").ToString();
+            autoSum = xmlconfig.GetNodeValue("Config/Form/autoSum");
 
             // Each of these settings is on only when the stored text is exactly "1". Any other
             // value, or a missing node, turns it off.

@@ -47,5 +47,39 @@ namespace CheckUpManager5.Tests.AreaF
             Assert.Equal("1:160/100,1:72", d.Q.GetScalar("select group_concat(concat(is_checked, ':', check_rusult) order by item_id) from tj_check_item where reg_id = ?", d.RegId));
             Assert.Equal(1, d.Q.GetInt("select count(*) from tj_ks_summary where reg_id = ? and item_id = ?", d.RegId, d.KsId));
         }
+
+        /// <summary>Opens the entry from the main window, occupational mode on, with the font size set as given.</summary>
+        static void Open(string fontSize, Action<ZhiYeFrmCMKsCheck> work)
+        {
+            XmlControl config = new XmlControl();
+            string usezyb = config.GetNodeValue("Config/zyb/usezyb");
+            config.SetNodeValue("Config/zyb/usezyb", "1");
+            config.SetNodeValue("Config/FontSize/tjlr", fontSize);
+            try
+            {
+                MainWindowTests.With(EntryData.Admin(), main =>
+                {
+                    using (new MessageBoxes(DialogResult.OK))
+                    {
+                        EntryData.Call(main, "barLargeButtonItem10_ItemClick_1", main, new ItemClickEventArgs(EntryData.Field<BarItem>(main, "barLargeButtonItem10"), null));
+                        ZhiYeFrmCMKsCheck f = main.MdiChildren.OfType<ZhiYeFrmCMKsCheck>().Single();
+                        work(f);
+                        f.Close();
+                    }
+                });
+            }
+            finally
+            {
+                config.SetNodeValue("Config/zyb/usezyb", usezyb);
+                config.SetNodeValue("Config/FontSize/tjlr", "9");
+            }
+        }
+
+        [Fact]
+        public void TheEntryOpensWhenNoFontSizeIsSet()
+        {
+            Open("", f => Assert.True(f.Visible));
+        }
+
     }
 }
