@@ -90,7 +90,7 @@ namespace CheckUpManager5
                         {
                             //数值型结果与参考范围比较
                             string[] range = new Common.Tools().GetSplitString("-", row["DOWNANDUP"].ToString());
-                            if (range.Length > 1)
+                            if (range.Length > 1 && row["CHECK_RUSULT"].ToString().Trim() != "自动放弃")
                             {
                                 decimal value = Convert.ToDecimal(row["CHECK_RUSULT"].ToString().Replace("\r", "").Replace("\n", "").Trim());
                                 decimal lower = Convert.ToDecimal(range[0].Trim());
@@ -239,6 +239,8 @@ namespace CheckUpManager5
                     itemBE.Origin_id = Convert.ToInt32(row["ORIGIN_ID"]);
                     itemBE.Errresult = row["ERRRESLUT"].ToString();
                     itemBF.UpDate(itemBE, ref errorMsg, this.wkid);
+                    if (!string.IsNullOrEmpty(errorMsg))
+                        throw new Exception(errorMsg);
                 }
                 else if (this.IsChangeCheckItemValue(row["ITEM_ID"].ToString(), row["CHECK_RUSULT"].ToString(), row["CHECK_RESULT_FLAG_NAME"].ToString(), row["CHECKED"].ToString(), row["GIVEUP"].ToString(), row["errreslut"].ToString()))
                 {
@@ -281,6 +283,8 @@ namespace CheckUpManager5
                     itemBE.Errresult = row["ERRRESLUT"].ToString();
                     itemBE.Create_by = this.wkid;
                     itemBF.UpDate(itemBE, ref errorMsg, this.wkid);
+                    if (!string.IsNullOrEmpty(errorMsg))
+                        throw new Exception(errorMsg);
                 }
             }
         }
@@ -308,7 +312,11 @@ namespace CheckUpManager5
             hstBE.Reg_id = this.regid;
             hstBE.Create_by = this.wkid;
             int summaryId = summaryBF.Insert(summaryBE, ref errorMsg, this.wkid);
+            if (!string.IsNullOrEmpty(errorMsg))
+                throw new Exception(errorMsg);
             int summaryHstId = hstBF.Insert(hstBE, ref errorMsg, this.wkid);
+            if (!string.IsNullOrEmpty(errorMsg))
+                throw new Exception(errorMsg);
             detailBF.DeleteBySummary_id(summaryId);
             DataTable tableItems = (DataTable)this.gdCheckItems.DataSource;
             int resultCount = 0;
@@ -373,6 +381,8 @@ namespace CheckUpManager5
                 {
                     savedContents.Add(detailBE.Sum_content);
                     detailBF.Insert(detailBE, ref errorMsg, this.wkid);
+                    if (!string.IsNullOrEmpty(errorMsg))
+                        throw new Exception(errorMsg);
                 }
             }
         }

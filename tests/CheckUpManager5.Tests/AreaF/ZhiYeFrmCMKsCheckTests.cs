@@ -81,5 +81,21 @@ namespace CheckUpManager5.Tests.AreaF
             Open("", f => Assert.True(f.Visible));
         }
 
+        [Fact]
+        public void TheGiveUpTextIsSavedForANumericItemWithARange()
+        {
+            d.Q.execSql("update xm_item set result_type_id = (select result_type_id from xm_result_type where result_type_name = '数值') where item_id = ?", d.RateId);
+            d.Q.execSql("insert into xm_range (range_id, item_id, person_id, ck_down, ck_up, use_state_id) select seq_xm_range.nextval, ?, person_id, 50, 80, 1 from xm_person where sex_id = 0", d.RateId);
+            Open("9", f =>
+            {
+                EntryData.Scan(f, "txtBarcodeInfo", d.Barcode, "txtBarcodeInfo_KeyDown");
+                GridView items = EntryData.Field<GridView>(f, "gvCheckItem");
+                items.SetRowCellValue(0, "CHECK_RUSULT", "120/80");
+                items.FocusedRowHandle = 1;
+                items.SetRowCellValue(1, "CHECK_RUSULT", "自动放弃");
+                EntryData.Call(f, "btnSave_Click", f, EventArgs.Empty);
+            });
+            Assert.Equal("1:120/80,1:自动放弃", d.Q.GetScalar("select group_concat(concat(is_checked, ':', check_rusult) order by item_id) from tj_check_item where reg_id = ?", d.RegId));
+        }
     }
 }
