@@ -194,8 +194,15 @@ namespace CheckUpManager5
         }
         private void Query()
         {
-            QueryEntity queryEntity = GetqueryEntity();
-            ShowRecoder(xtraTabControl1.SelectedTabPage.Name, queryEntity);
+            try
+            {
+                QueryEntity queryEntity = GetqueryEntity();
+                ShowRecoder(xtraTabControl1.SelectedTabPage.Name, queryEntity);
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message);
+            }
         }
         private void QueryGroup()
         {
@@ -287,7 +294,7 @@ namespace CheckUpManager5
             queryEntity.GroupID = StaticTool.ToInt(row["GROUP_ID"]);
             queryEntity.RecodeCode = row["档案号"].ToString();
             queryEntity.Sex = row["性别"].ToString();
-            queryEntity.StartDate = queryEntity.Tel = row["联系电话"].ToString();
+            queryEntity.Tel = row["联系电话"].ToString();
             queryEntity.Type = grvCheckState.GetFocusedDataRow() == null ? "登记" : grvCheckState.GetFocusedDataRow()[0].ToString();
             return queryEntity;
         }

@@ -273,5 +273,19 @@ namespace CheckUpManager5.Tests.AreaH
                 y.Close();
             }
         }
+
+        [Fact]
+        public void AStartDateAfterTheEndDateIsToldInABox()
+        {
+            using (MessageBoxes boxes = new MessageBoxes())
+            {
+                FrmStateALL f = Open(0);
+                ReportData.Field<DateEdit>(f, "dateOpenStart").EditValue = new DateTime(2000, 1, 2);
+                ReportData.Field<DateEdit>(f, "dateOpenEnd").EditValue = new DateTime(2000, 1, 1);
+                ReportData.Call(f, "btnQueryUsers_Click", f, EventArgs.Empty);
+                Assert.Contains("开始时间不得大于结束时间", boxes.All);
+                f.Close();
+            }
+        }
     }
 }
