@@ -494,7 +494,8 @@ namespace CheckUpManager5
             this.labSplitedCountToday = new DevExpress.XtraEditors.LabelControl();
             this.grdQuery = new DevExpress.XtraGrid.GridControl();
             this.grvQuery = new DevExpress.XtraGrid.Views.Grid.GridView();
-            this.timer1 = new System.Windows.Forms.Timer();
+            this.components = new System.ComponentModel.Container();
+            this.timer1 = new System.Windows.Forms.Timer(this.components);
             ((System.ComponentModel.ISupportInitialize)(this.panel_Top)).BeginInit();
             this.panel_Top.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.lookUp_Doctor.Properties)).BeginInit();
