@@ -578,7 +578,7 @@ namespace CheckUpManager5
                                     dt = bf.GetBarcodeInfoByDataTable(barcode);
                                 }
                             }
-                            if (chkPrintBQ.Checked)
+                            if (chkPrintBQ.Checked && dt.Rows.Count > 0)
                             {
                                 #region 打印管形条码
                                 WinCode mWinCode = new WinCode("管型", barcodeX, barcodeY, barcodeH, barcodeW);
