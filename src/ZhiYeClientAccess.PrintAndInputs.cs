@@ -200,17 +200,13 @@ namespace CheckUpManager5
                             }
                         }
                     }
-                    // The target printer comes from com_Print_BarCode, not from
-                    // comBarCodePrints_AddSub. The add/sub combo is checked as non-empty above,
-                    // but its text is not what gets printed to.
-                    bar.printDoc.PrinterSettings.PrinterName = com_Print_BarCode.Text.Trim();//打印机
+                    bar.printDoc.PrinterSettings.PrinterName = comBarCodePrints_AddSub.Text.Trim();//打印机
                     bar.printPreviewDialog1.Document.Print();
                     if (!(skinColorValue == "0"))
                     {
-                        // In double-column mode the next row is skipped whether or not it was
-                        // paired above. With rows A, A, B this prints A+A and then B. With rows A,
-                        // B, C it prints A alone, skips B, and then prints C.
-                        if (!(i + 1 > dt.Rows.Count - 1)) { i++; }
+                        // In double-column mode the next row is skipped only when it was paired
+                        // above: rows A, A, B print A+A and then B; rows A, B, C print each alone.
+                        if (!(i + 1 > dt.Rows.Count - 1) && dt.Rows[i]["BARCODE"].ToString().Trim().Equals(dt.Rows[i + 1]["BARCODE"].ToString().Trim())) { i++; }
                     }
                 }
             }
@@ -306,10 +302,8 @@ namespace CheckUpManager5
                 bar.printPreviewDialog1.Document.Print();
                 if (!(skinColorValue == "0"))
                 {
-                    // Same skip as the direct print path. In double-column mode every second row
-                    // is consumed even when its barcode did not match, so it is never printed on
-                    // its own label.
-                    if (!(i + 1 > tb.Rows.Count - 1)) { i++; }
+                    // Same skip as the direct print path: only a row paired above is consumed.
+                    if (!(i + 1 > tb.Rows.Count - 1) && tb.Rows[i]["BARCODE"].ToString().Trim().Equals(tb.Rows[i + 1]["BARCODE"].ToString().Trim())) { i++; }
                 }
             }
 
