@@ -564,8 +564,7 @@ namespace CheckUpManager5
                         {
                             // reg_state is re-read from the focused row, not from the "22" row. If
                             // the focused row is not "22", trade data, price and registration ID
-                            // are reloaded from the focused row, while the booking number stays
-                            // the one from the "22" row.
+                            // are reloaded from the focused row, and no booking number is passed.
                             reg_state = (GridClass.DeGetRowCellValue(this.grvQuery, -1, "CHECK_STATE_ID")).Trim();
                             reg_book_id = GridClass.DeGetRowCellValue(this.grvQuery, StaticTool.ToInt(mea), "预约单号").Trim();
                             reg_id = GridClass.DeGetRowCellValue(this.grvQuery, StaticTool.ToInt(mea), "REG_ID").Trim();
@@ -592,7 +591,7 @@ namespace CheckUpManager5
                                 reg_business_name = reg_master.Rows[0]["业务员"].ToString().Trim();
                                 mea_yuanprice = reg_master.Rows[0]["套餐价格"].ToString().Trim();//用来保存原始套餐价格
                                 trade_name = GridClass.DeGetRowCellValue(this.grvQuery, -1, "套餐").Trim();
-                                SetBookingInformation(trade_name, trade_type, trade_type_name, reg_business_id, reg_business_name, reg_book_id, reg_id);
+                                SetBookingInformation(trade_name, trade_type, trade_type_name, reg_business_id, reg_business_name, "", reg_id);
                             }
                         }
                         else//没有已登记的记录时取当前行
