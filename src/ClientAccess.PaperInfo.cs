@@ -5,6 +5,10 @@ namespace CheckUpManager5
 {
     public partial class ClientAccess : DevExpress.XtraEditors.XtraForm
     {
+        /// <summary>
+        /// 正在修改的证件信息ID
+        /// </summary>
+        private int paperModifyId = 0;
 
         #region  联系方式事件
 
@@ -312,6 +316,7 @@ namespace CheckUpManager5
             // Copying needs a focused data row. The row-count check above guards against an empty
             // grid, but not against a focused group row.
             CopyGridToLayout_PaperType();
+            paperModifyId = CommonAccess.StaticTool.ToInt(CommonAccess.GridClass.DeGetRowCellValue(grv_PaperInfo, -1, "CLIENT_CERTIFICATE_ID"));
             CommonAccess.MyLayoutControl.VisibleLayoutItem(layout_PaperInfo, layout_Sort_Paper, true);
         }
 
@@ -331,8 +336,11 @@ namespace CheckUpManager5
         private void grv_PaperInfo_DoubleClick(object sender, EventArgs e)
         {
             // A double-click runs the same path as the Modify button, including the empty-grid
-            // check and the disabling of Add and Delete.
-            barPaperInfo_Modify_ItemClick(this, null);
+            // check and the disabling of Add and Delete, and only while Modify is enabled.
+            if (barPaperInfo_Modify.Enabled)
+            {
+                barPaperInfo_Modify_ItemClick(this, null);
+            }
         }
 
         private void barPaperInfo_Delete_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
@@ -441,7 +449,7 @@ namespace CheckUpManager5
         #region 底部
         /// <summary>
         /// This is the certificate counterpart of the contact save. Add inserts and keeps the panel
-        /// open for the next entry, Modify updates the focused certificate, and both reload the
+        /// open for the next entry, Modify updates the certificate it opened, and both reload the
         /// grid by client id.
         /// </summary>
         private void btnSaveAndContinue_PaperInfo_Click(object sender, EventArgs e)
@@ -485,7 +493,7 @@ namespace CheckUpManager5
             }
             else if (paperAcs == PaperAccess.Modify)
             {
-                kh_client_certificateBE.Client_certificate_id = CommonAccess.StaticTool.ToInt(CommonAccess.GridClass.DeGetRowCellValue(grv_PaperInfo, -1, "CLIENT_CERTIFICATE_ID"));
+                kh_client_certificateBE.Client_certificate_id = paperModifyId;
                 kh_client_certificateBE.Modify_by = jb_worker.Worker_id;
                 // Place is parsed from the sort box. The KeyPress handler limits typed input to
                 // digits.
