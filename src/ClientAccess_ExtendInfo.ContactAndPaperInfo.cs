@@ -11,6 +11,11 @@ namespace CheckUpManager5
 {
     public partial class ClientAccess_ExtendInfo : DevExpress.XtraEditors.XtraForm
     {
+        /// <summary>
+        /// 正在修改的证件信息ID
+        /// </summary>
+        private int paperModifyId = 0;
+
         #region 联系方式
 
         private void barTouchType_Delete_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
@@ -333,12 +338,17 @@ namespace CheckUpManager5
             // Copies the focused row into the editor before showing the sort field, so the user
             // sees the current stored position.
             CopyGridToLayout_PaperType();
+            paperModifyId = CommonAccess.StaticTool.ToInt(CommonAccess.GridClass.DeGetRowCellValue(this.grv_PaperInfo, -1, "CLIENT_CERTIFICATE_ID"));
             MyLayoutControl.VisibleLayoutItem(this.layout_PaperInfo, this.layout_Sort_Paper, true);
         }
         private void grv_PaperInfo_DoubleClick(object sender, EventArgs e)
         {
             // Double-clicking a row passes null event args; the Modify handler does not read them.
-            this.barPaperInfo_Modify_ItemClick(this, null);
+            // While Add has Modify disabled, a double-click does nothing.
+            if (this.barPaperInfo_Modify.Enabled)
+            {
+                this.barPaperInfo_Modify_ItemClick(this, null);
+            }
         }
 
         private void CopyGridToLayout_PaperType()
@@ -476,9 +486,8 @@ namespace CheckUpManager5
             }
             else if (paperAcs == PaperAccess.Modify)
             {
-                // The key comes from the focused grid row, so the edit targets whichever row was
-                // focused when the editor opened, as long as focus has not changed since.
-                kh_client_certificateBE.Client_certificate_id = CommonAccess.StaticTool.ToInt(CommonAccess.GridClass.DeGetRowCellValue(grv_PaperInfo, -1, "CLIENT_CERTIFICATE_ID"));
+                // The key is the row that was focused when the editor opened.
+                kh_client_certificateBE.Client_certificate_id = paperModifyId;
                 kh_client_certificateBE.Modify_by = this.jb_worker.Worker_id;
                 kh_client_certificateBE.Place = CommonAccess.StaticTool.ToInt(this.txtSort_Paper.Text);
                 this.kh_client_certificateBF.UpDate(kh_client_certificateBE, ref ErrorString, this.jb_worker.Worker_id);
