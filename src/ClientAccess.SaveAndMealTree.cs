@@ -715,13 +715,16 @@ namespace CheckUpManager5
         /// <param name="e"></param>
         private void datePJ_Start_EditValueChanged(object sender, EventArgs e)
         {
-            // The start and end dates are kept equal, so picking either date sets a one-day range.
-            datePJ_End.DateTime = datePJ_Start.DateTime;
+            // The end date follows the start only when the start would pass it, so a range
+            // across days is kept.
+            if (datePJ_End.DateTime.Date < datePJ_Start.DateTime.Date)
+                datePJ_End.DateTime = datePJ_Start.DateTime;
         }
 
         private void datePJ_End_EditValueChanged(object sender, EventArgs e)
         {
-            datePJ_Start.DateTime = datePJ_End.DateTime;
+            if (datePJ_Start.DateTime.Date > datePJ_End.DateTime.Date)
+                datePJ_Start.DateTime = datePJ_End.DateTime;
         }
         #endregion
         #region 排检类別事件触发
