@@ -364,17 +364,19 @@ namespace CheckUpManager5
         }
 
         /// <summary>
-        /// Same single-day coupling for the query range. Multi-day custom queries are limited by
-        /// this.
+        /// The query range's dates follow each other only when one would pass the other, so a
+        /// range across days is kept.
         /// </summary>
         private void datePJ_End_EditValueChanged(object sender, EventArgs e)
         {
-            this.datePJ_Start.DateTime = this.datePJ_End.DateTime;
+            if (this.datePJ_Start.DateTime.Date > this.datePJ_End.DateTime.Date)
+                this.datePJ_Start.DateTime = this.datePJ_End.DateTime;
         }
 
         private void datePJ_Start_EditValueChanged(object sender, EventArgs e)
         {
-            this.datePJ_End.DateTime = this.datePJ_Start.DateTime;
+            if (this.datePJ_End.DateTime.Date < this.datePJ_Start.DateTime.Date)
+                this.datePJ_End.DateTime = this.datePJ_Start.DateTime;
         }
 
         protected override void Dispose(bool disposing)
