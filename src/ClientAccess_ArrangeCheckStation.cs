@@ -174,7 +174,8 @@ namespace CheckUpManager5
         /// </summary>
         private void datePJ_Start_EditValueChanged(object sender, EventArgs e)
         {
-            datePJ_End.DateTime = datePJ_Start.DateTime;
+            if (datePJ_End.DateTime.Date < datePJ_Start.DateTime.Date)
+                datePJ_End.DateTime = datePJ_Start.DateTime;
         }
 
         /// <summary>
@@ -182,7 +183,8 @@ namespace CheckUpManager5
         /// </summary>
         private void datePJ_End_EditValueChanged(object sender, EventArgs e)
         {
-            datePJ_Start.DateTime = datePJ_End.DateTime;
+            if (datePJ_Start.DateTime.Date > datePJ_End.DateTime.Date)
+                datePJ_Start.DateTime = datePJ_End.DateTime;
         }
         #endregion
 
