@@ -195,13 +195,13 @@ namespace CheckUpManager5
             if (bOr == BookOrReg.booking || bOr == BookOrReg.bookToreg)
             {
                 // In booking mode the discounted text box already holds the full package figure.
-                // In registration mode it holds only the difference, which is why MealMoeny is
-                // added back.
+                // In registration mode it holds only the difference, shown unsigned, so MealMoeny
+                // takes the signed difference instead.
                 MealDiscountPrice = decimal.Round(StaticTool.ToDecimal(txtMoney_AddStract_Sj.Text), 2);
             }
             else
             {
-                MealDiscountPrice = decimal.Round(MealMoeny + StaticTool.ToDecimal(txtMoney_AddStract_Sj.Text), 2);
+                MealDiscountPrice = decimal.Round(MealMoeny + AddDisCountPrice - SubDisCountPrice, 2);
             }
 
             btnOk_AddStract.Enabled = true;
