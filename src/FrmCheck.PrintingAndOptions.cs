@@ -520,10 +520,9 @@ namespace CheckUpManager5
                     frmbarcode.printPreviewDialog1.Document.Print();
                     if (!txHigh.Equals("0"))
                     {
-                        // In double-column mode the row after each printed row is always skipped,
-                        // whether or not it was paired. For example, with 5 rows, rows 0, 2 and 4
-                        // are printed.
-                        i = ((i + 1) > dtBarcode.Rows.Count - 1) ? i + 0 : i + 1;
+                        // In double-column mode the next row is skipped only when it was paired
+                        // above, so a row with another barcode still gets its own label.
+                        i = ((i + 1) > dtBarcode.Rows.Count - 1) || !dtBarcode.Rows[i]["BARCODE"].ToString().Trim().Equals(dtBarcode.Rows[i + 1]["BARCODE"].ToString().Trim()) ? i + 0 : i + 1;
                     }
                 }
         }
