@@ -20,7 +20,7 @@ namespace CheckUpManager5
         #region
         private void gridView13_DoubleClick(object sender, EventArgs e)
         {
-            if (this.gvItemResult.RowCount > 0)
+            if (this.gvItemResult.RowCount > 0 && this.gvCheckItem.GetFocusedDataRow() != null)
             {
                 DataRow dr = this.gvCheckItem.GetFocusedDataRow();
                 // Unless editing others' items is allowed, an item already marked CHECKED may only
