@@ -287,7 +287,7 @@ LogHelper.LogerHelper.InfoLog("\r\n qs为null时的TOP 排队部门的EditValue�
 
         private void gridView13_DoubleClick(object sender, EventArgs e)
         {
-            if (gvItemResult.RowCount > 0)
+            if (gvItemResult.RowCount > 0 && gvCheckItem.GetFocusedDataRow() != null)
             {
                 DataRow dr = gvCheckItem.GetFocusedDataRow();
 
