@@ -342,8 +342,8 @@ namespace CheckUpManager5
         /// <param name="e"></param>
         private void gridView13_DoubleClick(object sender, EventArgs e)///*，检查医生需要修改已检查的结果
         {
-            // Does nothing when the result grid has no rows.
-            if (gvItemResult.RowCount > 0)
+            // Does nothing when the result grid has no rows or no item is focused.
+            if (gvItemResult.RowCount > 0 && gvCheckItem.GetFocusedDataRow() != null)
             {
                 DataRow dr = gvCheckItem.GetFocusedDataRow();
                 // When editing other doctors' items is not allowed, a checked item owned by
