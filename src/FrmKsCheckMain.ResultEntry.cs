@@ -15,6 +15,7 @@ namespace CheckUpManager5
 
             //修改当前行为已检查状态
             DataRow dr = gvCheckItem.GetFocusedDataRow();//获取当前检查项目
+            if (dr == null) return;
 
             // Only a result that is already checked is locked to its author; an unchecked item is
             // claimed by the current doctor's name. CancelEdit undoes a pending cell edit before
