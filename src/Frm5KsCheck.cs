@@ -63,12 +63,13 @@ namespace CheckUpManager5
             isEditOtherCheck = isyinzao.Get_ZhuJian_IsCanEditOtherCheckMain();
             XmlControl xml = new XmlControl();
             // The FontSize/tjlr node must parse as a positive number under the current culture's
-            // decimal separator. It becomes a Font size, so a non-numeric value throws here, and a
-            // missing node gives 0, which the Font constructor rejects.
-            float fontsize = Convert.ToSingle(xml.GetNodeValue("Config/FontSize/tjlr"));
+            // decimal separator. It becomes a Font size, so a non-numeric value throws here; a
+            // missing or empty node leaves the designer fonts.
+            string fontsize = xml.GetNodeValue("Config/FontSize/tjlr");
             // This must run after InitializeComponent, because it walks the designer-created
             // control tree. Before that call the tree is empty and nothing would be resized.
-            SetControlSize(this, fontsize);
+            if (fontsize != "")
+                SetControlSize(this, Convert.ToSingle(fontsize));
             frmian = frm;
             mianfrmtext = "势成健康管理系统";
         }
