@@ -525,15 +525,17 @@ namespace CheckUpManager5
 
             XmlControl xml = new XmlControl();
             // The node text is converted with the current culture, so a decimal separator written
-            // for another culture can be misread or rejected. Non-numeric or empty text throws
-            // FormatException. A null value converts to 0, and the Font constructor later rejects
-            // any size of 0 or less with ArgumentException, which aborts construction of the form.
+            // for another culture can be misread or rejected. Non-numeric text throws
+            // FormatException; a missing or empty node leaves the designer fonts. The Font
+            // constructor rejects any size of 0 or less with ArgumentException, which aborts
+            // construction of the form.
             // Example: a node value of 10.5 gives 10.5-point row text in every restyled grid.
-            float fontsize = Convert.ToSingle(xml.GetNodeValue("Config/FontSize/tjlr"));
+            string fontsize = xml.GetNodeValue("Config/FontSize/tjlr");
 
             // This call must come after InitializeComponent, because it walks this.Controls, which
             // stays empty until the designer code has added the child controls.
-            SetControlSize(this, fontsize);
+            if (fontsize != "")
+                SetControlSize(this, Convert.ToSingle(fontsize));
 
 
             frmian = frm;
