@@ -590,10 +590,12 @@ namespace CheckUpManager5
             XmlControl xmlControl = new XmlControl();
             // Convert.ToSingle parses with the current thread culture, so the value stored under
             // Config/FontSize/tjlr must use that culture's decimal separator.
-            float fontSize = Convert.ToSingle(xmlControl.GetNodeValue("Config/FontSize/tjlr"));
+            // A missing or empty node leaves the designer fonts.
+            string fontSize = xmlControl.GetNodeValue("Config/FontSize/tjlr");
             // This must run after InitializeComponent, because it walks the control tree that
             // InitializeComponent builds. Grids added to the form later keep their designer font.
-            SetControlSize(this, fontSize);
+            if (fontSize != "")
+                SetControlSize(this, Convert.ToSingle(fontSize));
 
             frmian = frm;
             isHavePhoto = false;
