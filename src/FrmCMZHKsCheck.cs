@@ -323,12 +323,14 @@ namespace CheckUpManager5
             // true.
             this.isEditOtherCheck = q_para.Get_ZhuJian_IsCanEditOtherCheckMain();
             XmlControl xmlFont = new XmlControl();
-            // The tjlr node must hold a number that Convert.ToSingle can parse, or this
-            // constructor throws before the form exists. A value of 0 or less is also rejected
-            // when SetControlSize builds the Tahoma font. Only this constructor applies the
-            // configured font size; the other two keep the designer fonts.
-            float flot = Convert.ToSingle(xmlFont.GetNodeValue("Config/FontSize/tjlr"));
-            SetControlSize(this, flot);
+            // A non-empty tjlr node must hold a number that Convert.ToSingle can parse, or this
+            // constructor throws before the form exists; an empty or missing node leaves the
+            // designer fonts. A value of 0 or less is also rejected when SetControlSize builds
+            // the Tahoma font. Only this constructor applies the configured font size; the other
+            // two keep the designer fonts.
+            string flot = xmlFont.GetNodeValue("Config/FontSize/tjlr");
+            if (flot != "")
+                SetControlSize(this, Convert.ToSingle(flot));
             this.frmian = frm;
             this.mianfrmtext = "势成健康管理系统";
         }
