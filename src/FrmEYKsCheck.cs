@@ -347,13 +347,14 @@ namespace CheckUpManager5
 
             XmlControl hjksNode = new XmlControl();
 
-            // The setting must parse as a number in the current culture, or the constructor
-            // throws. A resulting size of zero or less makes the Font constructor throw
-            // ArgumentException.
-            float tjlrfontsize = Convert.ToSingle(hjksNode.GetNodeValue("Config/FontSize/tjlr"));
+            // A set value must parse as a number in the current culture, or the constructor
+            // throws; an empty or missing node leaves the designer fonts. A resulting size of
+            // zero or less makes the Font constructor throw ArgumentException.
+            string tjlrfontsize = hjksNode.GetNodeValue("Config/FontSize/tjlr");
             // This runs after InitializeComponent, so the grids already exist. Only this
             // constructor applies the configured font size.
-            SetControlSize(this, tjlrfontsize);
+            if (tjlrfontsize != "")
+                SetControlSize(this, Convert.ToSingle(tjlrfontsize));
         }
 
         private void SetControlSize(Control cons, float fontsize)
