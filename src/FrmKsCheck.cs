@@ -332,8 +332,9 @@ namespace CheckUpManager5
             // Only this constructor applies the configured grid font size and reads
             // isEditOtherCheck. The other two constructors keep the designer font size and leave
             // isEditOtherCheck at true.
-            float size = Convert.ToSingle(xn.GetNodeValue("Config/FontSize/tjlr"));
-            SetControlSize(this, size);
+            string size = xn.GetNodeValue("Config/FontSize/tjlr");
+            if (size != "")
+                SetControlSize(this, Convert.ToSingle(size));
         }
         /// <summary>
         /// 设置字体大小
