@@ -362,9 +362,11 @@ namespace CheckUpManager5
             XmlControl f = new XmlControl();
 
             // The configured value becomes a font size in points, so it must parse as a number
-            // above zero or the Font constructor throws.
-            float c = Convert.ToSingle(f.GetNodeValue("Config/FontSize/tjlr"));
-            SetControlSize(this, c);
+            // above zero or the Font constructor throws; an empty or missing node leaves the
+            // designer fonts.
+            string c = f.GetNodeValue("Config/FontSize/tjlr");
+            if (c != "")
+                SetControlSize(this, Convert.ToSingle(c));
         }
         //设置所有Rows的FontSize
         private void SetControlSize(Control cons, float fontsize)
