@@ -310,9 +310,10 @@ namespace CheckUpManager5
 
             XmlControl xc2 = new XmlControl();
             // The node must hold a number written for the current culture. Text that is not a
-            // number throws here, and a missing node gives 0, which the Font constructor rejects.
-            float Fonts2 = Convert.ToSingle(xc2.GetNodeValue("Config/FontSize/tjlr"));
-            SetControlSize(this, Fonts2);
+            // number throws here; a missing or empty node leaves the designer fonts.
+            string Fonts2 = xc2.GetNodeValue("Config/FontSize/tjlr");
+            if (Fonts2 != "")
+                SetControlSize(this, Convert.ToSingle(Fonts2));
 
 
             
