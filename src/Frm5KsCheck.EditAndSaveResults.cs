@@ -287,6 +287,8 @@ namespace CheckUpManager5
                         tj_check_itemBE.Origin_id = Convert.ToInt32(dataRow["ORIGIN_ID"]);
                         tj_check_itemBE.Errresult = dataRow["ERRRESLUT"].ToString();
                         tj_check_itemBF.UpDate(tj_check_itemBE, ref str, wkid);
+                        if (!string.IsNullOrEmpty(str))
+                            throw new Exception(str);
                     }
                     else
                     {
@@ -336,6 +338,8 @@ namespace CheckUpManager5
                         tj_check_itemBE.Errresult = dataRow["ERRRESLUT"].ToString();
                         tj_check_itemBE.Create_by = wkid;
                         tj_check_itemBF.UpDate(tj_check_itemBE, ref str, wkid);
+                        if (!string.IsNullOrEmpty(str))
+                            throw new Exception(str);
                     }
 
 
@@ -366,7 +370,11 @@ namespace CheckUpManager5
                 tj_ks_summary_hstBE.Reg_id = this.regid;
                 tj_ks_summary_hstBE.Create_by = this.wkid;
                 int ks_summary_id1 = tj_ks_summaryBF.Insert(tj_ks_summaryBE, ref str, this.wkid);
+                if (!string.IsNullOrEmpty(str))
+                    throw new Exception(str);
                 int ks_summary_hst_id = tj_ks_summary_hstBF.Insert(tj_ks_summary_hstBE, ref str, this.wkid);
+                if (!string.IsNullOrEmpty(str))
+                    throw new Exception(str);
                 tj_ks_sumary_detailBF.DeleteBySummary_id(ks_summary_id1);
                 DataTable dataTable = (DataTable)this.gdCheckItems.DataSource;
                 int count = 0;
@@ -434,6 +442,8 @@ namespace CheckUpManager5
                             {
                                 sumaryList.Add(tj_ks_sumary_detailBE.Sum_content);
                                 tj_ks_sumary_detailBF.Insert(tj_ks_sumary_detailBE, ref str, this.wkid);
+                                if (!string.IsNullOrEmpty(str))
+                                    throw new Exception(str);
                             }
                         }
                     }
