@@ -52,7 +52,11 @@ namespace CheckUpManager5
             tjs_hst_be.Create_by = wkid;
 
             int ks_summary_id = tjsbf.Insert(tjsbe, ref strerr,wkid);
+            if (!string.IsNullOrEmpty(strerr))
+                throw new Exception(strerr);
             int ks_summary_hst_id = tjs_hst_bf.Insert(tjs_hst_be, ref strerr, wkid);
+            if (!string.IsNullOrEmpty(strerr))
+                throw new Exception(strerr);
 
             // Existing detail rows under this summary id are removed first, so the loop below
             // writes the full current set instead of adding to it.
@@ -165,6 +169,8 @@ namespace CheckUpManager5
                         {
                             ray.Add(ksd_be.Sum_content);
                             ksd_bf.Insert(ksd_be, ref strerr,wkid);
+                            if (!string.IsNullOrEmpty(strerr))
+                                throw new Exception(strerr);
                         }
                     }
 
@@ -222,7 +228,11 @@ namespace CheckUpManager5
             tjs_hst_be.Create_by = wkid;
 
             int ks_summary_id = tjsbf.Insert(tjsbe, ref strerr, wkid);
+            if (!string.IsNullOrEmpty(strerr))
+                throw new Exception(strerr);
             int ks_summary_hst_id = tjs_hst_bf.Insert(tjs_hst_be, ref strerr, wkid);
+            if (!string.IsNullOrEmpty(strerr))
+                throw new Exception(strerr);
 
             ksd_bf.DeleteBySummary_id(ks_summary_id);
             DataTable dtCheckItem = (DataTable)gdCheckItems.DataSource;
@@ -271,6 +281,8 @@ namespace CheckUpManager5
                         {
                             ray.Add(ksd_be.Sum_content);
                             ksd_bf.Insert(ksd_be, ref strerr, wkid);
+                            if (!string.IsNullOrEmpty(strerr))
+                                throw new Exception(strerr);
                         }
                     }
                 }
