@@ -58,7 +58,11 @@ namespace CheckUpManager5
             // onto every detail row. The header's existing details are then deleted, so the loop
             // below writes the full set again.
             int Summary_id = temBf.Insert(temBe, ref str_msg, wkid);
+            if (!string.IsNullOrEmpty(str_msg))
+                throw new Exception(str_msg);
             int ks_summary_hst_id = ks_summary_hst_bf.Insert(ks_summary_hst_be, ref str_msg, wkid);
+            if (!string.IsNullOrEmpty(str_msg))
+                throw new Exception(str_msg);
             searchDetailBf.DeleteBySummary_id(Summary_id);
             ///Begin/******生化*******/
             DataTable itemDt = (DataTable)gdCheckItems.DataSource;
@@ -163,6 +167,8 @@ namespace CheckUpManager5
                         {
                             alkssum.Add(detailBe.Sum_content);
                             searchDetailBf.Insert(detailBe, ref str_msg, wkid);
+                            if (!string.IsNullOrEmpty(str_msg))
+                                throw new Exception(str_msg);
                         }
                     }
 
@@ -236,7 +242,11 @@ namespace CheckUpManager5
             ks_summary_hst_be.Create_by = wkid;
 
             int Summary_id = temBf.Insert(temBe, ref str_msg, wkid);
+            if (!string.IsNullOrEmpty(str_msg))
+                throw new Exception(str_msg);
             int ks_summary_hst_id = ks_summary_hst_bf.Insert(ks_summary_hst_be, ref str_msg, wkid);
+            if (!string.IsNullOrEmpty(str_msg))
+                throw new Exception(str_msg);
             searchDetailBf.DeleteBySummary_id(Summary_id);
             ///Begin/******生化*******/
             DataTable itemDt = (DataTable)gdCheckItems.DataSource;
@@ -280,6 +290,8 @@ namespace CheckUpManager5
                         {
                             alkssum.Add(detailBe.Sum_content);
                             searchDetailBf.Insert(detailBe, ref str_msg, wkid);
+                            if (!string.IsNullOrEmpty(str_msg))
+                                throw new Exception(str_msg);
                         }
                     }
 
