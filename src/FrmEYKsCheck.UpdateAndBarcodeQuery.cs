@@ -133,6 +133,8 @@ namespace CheckUpManager5
                     tbBE.Origin_id = Convert.ToInt32(row["ORIGIN_ID"]);
                     tbBE.Errresult = row["ERRRESLUT"].ToString();
                     tbBF.UpDate(tbBE, ref strError, this.wkid);
+                    if (!string.IsNullOrEmpty(strError))
+                        throw new Exception(strError);
                 }
                 else
                 {
@@ -206,6 +208,8 @@ namespace CheckUpManager5
                         tbBE.Create_by = wkid;
 
                         tbBF.UpDate(tbBE, ref strError, this.wkid);
+                        if (!string.IsNullOrEmpty(strError))
+                            throw new Exception(strError);
 
                     }
                 }
@@ -245,10 +249,14 @@ namespace CheckUpManager5
 
 
             int newsumaryid = bf.Insert(be, ref strError, wkid);
+            if (!string.IsNullOrEmpty(strError))
+                throw new Exception(strError);
             // The ids returned by these two inserts key every detail row below. Existing details
             // under the summary id are then deleted, so a save replaces the whole detail set
             // rather than merging into it.
             int sump = hf.Insert(hs, ref strError, wkid);//小结汇总表
+            if (!string.IsNullOrEmpty(strError))
+                throw new Exception(strError);
             //更新小结明细表
             tb.DeleteBySummary_id(newsumaryid);
             foreach (DataRow row in dt.Rows)
@@ -328,6 +336,8 @@ namespace CheckUpManager5
                         {
                             al.Add(te.Sum_content);
                             tb.Insert(te, ref strError, wkid);
+                            if (!string.IsNullOrEmpty(strError))
+                                throw new Exception(strError);
                         }
                     }
                 }
