@@ -350,6 +350,8 @@ namespace CheckUpManager5
                     // again. A field set only in some branches would carry over from the previous
                     // row.
                     checkitemBf.UpDate(checkitemBE, ref strError, wkid);
+                    if (!string.IsNullOrEmpty(strError))
+                        throw new Exception(strError);
                     continue;
                 }
                 #endregion
@@ -427,6 +429,8 @@ namespace CheckUpManager5
                     checkitemBE.Errresult = dr["ERRRESLUT"].ToString();
                     checkitemBE.Create_by = wkid;
                     checkitemBf.UpDate(checkitemBE, ref strError, wkid);
+                    if (!string.IsNullOrEmpty(strError))
+                        throw new Exception(strError);
                 }
                 #endregion
             }
@@ -461,7 +465,11 @@ namespace CheckUpManager5
             Mode.Reg_id = regid;
             Mode.Create_by = wkid;
             int id = bf.Insert(mode, ref restr, wkid);
+            if (!string.IsNullOrEmpty(restr))
+                throw new Exception(restr);
             int Id = BF.Insert(Mode, ref restr, wkid);
+            if (!string.IsNullOrEmpty(restr))
+                throw new Exception(restr);
             // The ids returned by the two inserts link each detail row to the summary and to its
             // history record. Old details under that summary id are removed first, so saving again
             // does not duplicate them.
@@ -557,6 +565,8 @@ namespace CheckUpManager5
                         {
                             part.Add(bll.Sum_content);
                             Bf.Insert(bll, ref str, wkid);
+                            if (!string.IsNullOrEmpty(str))
+                                throw new Exception(str);
                         }
                     }
                 }
