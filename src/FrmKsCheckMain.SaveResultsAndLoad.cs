@@ -127,6 +127,8 @@ namespace CheckUpManager5
                     be.Origin_id = Convert.ToInt32(rows["ORIGIN_ID"]);
                     be.Errresult = rows["ERRRESLUT"].ToString();
                     bf.UpDate(be, ref strerr, wkid);
+                    if (!string.IsNullOrEmpty(strerr))
+                        throw new Exception(strerr);
                 
             }
         }
@@ -321,7 +323,11 @@ namespace CheckUpManager5
                     hstbe.Reg_id = regid;
                     hstbe.Create_by = wkid;
                     sitem = bf.Insert(be, ref strerr, wkid);
+                    if (!string.IsNullOrEmpty(strerr))
+                        throw new Exception(strerr);
                     hstid = hstbf.Insert(hstbe, ref strerr, wkid);
+                    if (!string.IsNullOrEmpty(strerr))
+                        throw new Exception(strerr);
                     detailbf.DeleteBySummary_id(sitem);
                   
                     st = st1;
@@ -362,6 +368,8 @@ namespace CheckUpManager5
                             { detailbe.Sum_content = dv[i]["check_rusult"].ToString(); }
                         }
                         detailbf.Insert(detailbe, ref strerr, wkid);
+                        if (!string.IsNullOrEmpty(strerr))
+                            throw new Exception(strerr);
                     }
                 }
                 else
@@ -398,6 +406,8 @@ namespace CheckUpManager5
                             { detailbe.Sum_content = dv[i]["check_rusult"].ToString(); }
                         }
                         detailbf.Insert(detailbe, ref strerr, wkid);
+                        if (!string.IsNullOrEmpty(strerr))
+                            throw new Exception(strerr);
                     }
                 }
 
