@@ -359,6 +359,8 @@ namespace CheckUpManager5
                     // The same be object is reused for every row, so each branch sets the fields
                     // UpDate needs before the call.
                     bf.UpDate(be, ref sMessage, wkid);
+                    if (!string.IsNullOrEmpty(sMessage))
+                        throw new Exception(sMessage);
                 }
                 else
                 {
@@ -430,6 +432,8 @@ namespace CheckUpManager5
                         be.Errresult = dr["ERRRESLUT"].ToString();
                         be.Create_by = wkid;
                         bf.UpDate(be, ref sMessage, wkid);
+                        if (!string.IsNullOrEmpty(sMessage))
+                            throw new Exception(sMessage);
                     }
                 }
             }
@@ -469,8 +473,12 @@ namespace CheckUpManager5
             #endregion
             // The id returned here keys both the detail deletion and every detail insert below.
             int ks_summary_id = sumbf.Insert(sumbe, ref sMessage, wkid);//添加科室小结
+            if (!string.IsNullOrEmpty(sMessage))
+                throw new Exception(sMessage);
 
             int ks_summary_hst_id = hitbf.Insert(hitbe, ref sMessage, wkid);//添加科室历史小结
+            if (!string.IsNullOrEmpty(sMessage))
+                throw new Exception(sMessage);
 
             detbf.DeleteBySummary_id(ks_summary_id);//删除之前的科室小结内容
 
@@ -559,6 +567,8 @@ namespace CheckUpManager5
                         {
                             arlSum.Add(detbe.Sum_content);
                             detbf.Insert(detbe, ref sMessage, wkid);
+                            if (!string.IsNullOrEmpty(sMessage))
+                                throw new Exception(sMessage);
                         }
                     }
                 }
