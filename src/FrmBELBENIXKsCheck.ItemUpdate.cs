@@ -105,7 +105,7 @@ namespace CheckUpManager5
                                 // are normal, 6.0 is abnormal with ↑, and 3.0 is abnormal with ↓.
                                 // With fewer than two parts, the flags are left as they were.
                                 string[] strArray = new Tools().GetSplitString("-", focusedDataRow["DOWNANDUP"].ToString());
-                                if (strArray.Length > 1)
+                                if (strArray.Length > 1 && new Tools().checkZhengDecimal(focusedDataRow["CHECK_RUSULT"].ToString().Trim()))
                                 {
                                     decimal num = Convert.ToDecimal(focusedDataRow["CHECK_RUSULT"].ToString().Replace("\r", "").Replace("\n", "").Trim());
                                     decimal num2 = Convert.ToDecimal(strArray[0].Trim());
@@ -160,7 +160,7 @@ namespace CheckUpManager5
                                 catch { }
 
                             }
-                            if (focusedDataRow["result_type_id"].ToString().Trim() == "5")
+                            if (focusedDataRow["result_type_id"].ToString().Trim() == "5" && new Tools().checkDecimal(focusedDataRow["CHECK_RUSULT"].ToString().Trim()))
                             {
                                 // Type 5 ranges are one-sided bounds such as "<10", "<=10", ">10"
                                 // or ">=10". "<" is tested with "<=" excluded because "<=" also
@@ -494,6 +494,8 @@ namespace CheckUpManager5
                     tjItem.Errresult = item["ERRRESLUT"].ToString();
 
                     bllItem.UpDateCheckMark(tjItem, ref msg, this.wkid);
+                    if (!string.IsNullOrEmpty(msg))
+                        throw new Exception(msg);
 
                 }
             }
@@ -641,6 +643,8 @@ namespace CheckUpManager5
                     tjItem.Origin_id = Convert.ToInt32(item["ORIGIN_ID"]);
                     tjItem.Errresult = item["ERRRESLUT"].ToString();
                     bllItem.UpDate(tjItem, ref msg, this.wkid);
+                    if (!string.IsNullOrEmpty(msg))
+                        throw new Exception(msg);
 
                 }
                 else
@@ -754,6 +758,8 @@ namespace CheckUpManager5
                         tjItem.Errresult = item["ERRRESLUT"].ToString();
                         tjItem.Create_by = this.jb_wks_lst2.Worker_id == 0 ? wkid : this.jb_wks_lst2.Worker_id;
                         bllItem.UpDate(tjItem, ref msg, this.wkid);
+                        if (!string.IsNullOrEmpty(msg))
+                            throw new Exception(msg);
                     }
                 }
                 // This runs for every row that was not skipped with continue, changed or not. A
