@@ -93,7 +93,7 @@ namespace CheckUpManager5
                             // With "60-100", 120 is 异常 ↑, 50 is 异常 ↓ and 80 is 正常. If there is no
                             // "-", the flags are left unchanged.
                             String[] rtvalues = new Tools().GetSplitString("-", dr["DOWNANDUP"].ToString());//标准值
-                            if (rtvalues.Length > 1)
+                            if (rtvalues.Length > 1 && new Tools().checkZhengDecimal(dr["CHECK_RUSULT"].ToString().Trim()))
                             {
                                 decimal rt = Convert.ToDecimal(dr["CHECK_RUSULT"].ToString().Replace("\r", "").Replace("\n", "").Trim());
                                 decimal up1 = Convert.ToDecimal(rtvalues[0].Trim());
@@ -151,7 +151,7 @@ namespace CheckUpManager5
                             {
                             }
                         }
-                        if (dr["result_type_id"].ToString().Trim() == "5")//如果检查项目描述类型为 小数 时，需要判断和上下限的大小关系
+                        if (dr["result_type_id"].ToString().Trim() == "5" && new Tools().checkDecimal(dr["CHECK_RUSULT"].ToString().Trim()))//如果检查项目描述类型为 小数 时，需要判断和上下限的大小关系
                         {
                             //判断标准值中是否带有<号
                             if (dr["DOWNANDUP"].ToString().Trim().Contains("<") && (!dr["DOWNANDUP"].ToString().Trim().Contains("<=")))
@@ -475,6 +475,8 @@ namespace CheckUpManager5
                     tj_check_itemBE.Errresult = dr["ERRRESLUT"].ToString();
 
                     tj_check_itemBF.UpDateCheckMark(tj_check_itemBE, ref str, wkid);
+                    if (!string.IsNullOrEmpty(str))
+                        throw new Exception(str);
 
 
                 }
@@ -649,6 +651,8 @@ namespace CheckUpManager5
                     tj_check_itemBE.Origin_id = Convert.ToInt32(dr["ORIGIN_ID"]);
                     tj_check_itemBE.Errresult = dr["ERRRESLUT"].ToString();
                     tj_check_itemBF.UpDate(tj_check_itemBE, ref str, wkid);
+                    if (!string.IsNullOrEmpty(str))
+                        throw new Exception(str);
                 }
 
                 #endregion
@@ -775,6 +779,8 @@ namespace CheckUpManager5
                         tj_check_itemBE.Errresult = dr["ERRRESLUT"].ToString();
                         tj_check_itemBE.Create_by = jb_wks_lst2.Worker_id == 0 ? wkid : jb_wks_lst2.Worker_id;
                         tj_check_itemBF.UpDate(tj_check_itemBE, ref str, wkid);
+                        if (!string.IsNullOrEmpty(str))
+                            throw new Exception(str);
 
 
                     }
