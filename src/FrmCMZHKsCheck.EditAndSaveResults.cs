@@ -110,14 +110,15 @@ namespace CheckUpManager5
                         {
                             // Type 3 compares the number against DOWNANDUP written as "low-high",
                             // bounds inclusive. For "3.5-5.5": 5.5 is normal, 6.0 is abnormal ↑,
-                            // 3.0 is abnormal ↓. Without a "-" the flag is left unchanged.
+                            // 3.0 is abnormal ↓. Without a "-", or for the give-up text, the flag
+                            // is left unchanged.
                             if (row["result_type_id"].ToString().Trim() == "3")
                             {
                                 Common.Tools tool = new Common.Tools();
                                 string[] pingfanzhi = tool.GetSplitString("-", row["DOWNANDUP"].ToString());
-                                if (pingfanzhi.Length > 1)
+                                if (pingfanzhi.Length > 1 && row["CHECK_RUSULT"].ToString().Trim() != "自动放弃")
                                 {
-                                    // Both range parts and the result must be decimal text, or
+                                    // Both range parts must be decimal text, or
                                     // Convert.ToDecimal throws a FormatException.
                                     decimal jianchazhi = Convert.ToDecimal(row["CHECK_RUSULT"].ToString().Replace("\r", "").Replace("\n", "").Trim());
                                     decimal xiaxian = Convert.ToDecimal(pingfanzhi[0].Trim());
@@ -317,6 +318,8 @@ namespace CheckUpManager5
                     Be.Origin_id = Convert.ToInt32(row["ORIGIN_ID"]);
                     Be.Errresult = row["ERRRESLUT"].ToString();
                     bf.UpDate(Be, ref sql, wkid);
+                    if (!string.IsNullOrEmpty(sql))
+                        throw new Exception(sql);
                 }
                 else
                 {
@@ -385,6 +388,8 @@ namespace CheckUpManager5
                         Be.Errresult = row["ERRRESLUT"].ToString();
                         Be.Create_by = jb_wks_lst2.Worker_id;
                         bf.UpDate(Be, ref sql, wkid);
+                        if (!string.IsNullOrEmpty(sql))
+                            throw new Exception(sql);
                     }
                 }
             }
@@ -424,7 +429,11 @@ namespace CheckUpManager5
             // The returned summary id is used to clear its old detail lines, so the loop below
             // replaces them rather than adding to them.
             int sumaryid = summarybf.Insert(summarybe, ref  sqlAdapter, wkid);
+            if (!string.IsNullOrEmpty(sqlAdapter))
+                throw new Exception(sqlAdapter);
             int sumaryHstId = hstabbf.Insert(hstbe, ref sqlAdapter, wkid);
+            if (!string.IsNullOrEmpty(sqlAdapter))
+                throw new Exception(sqlAdapter);
             detailbf.DeleteBySummary_id(sumaryid);
 
             
@@ -517,6 +526,8 @@ namespace CheckUpManager5
                         {
                             sumcontenArray.Add(detailbe.Sum_content);
                             detailbf.Insert(detailbe, ref  sqlAdapter, wkid);
+                            if (!string.IsNullOrEmpty(sqlAdapter))
+                                throw new Exception(sqlAdapter);
                         }
                     }
                 }
