@@ -85,7 +85,10 @@ namespace CheckUpManager5
                     throw new Exception(msg);
                 }
                 // The node is repositioned only after both database writes report success, so the
-                // tree order follows the stored order.
+                // tree order follows the stored order. Both nodes take their new sort cells, which
+                // the focus handler reads into workRole.
+                treeRole.FocusedNode.SetValue(this.tlcRSort, workRole.Order_id);
+                (up ? treeRole.FocusedNode.PrevNode : treeRole.FocusedNode.NextNode).SetValue(this.tlcRSort, destRoleBE.Order_id);
                 treeRole.SetNodeIndex(treeRole.FocusedNode,FocuseNodeIndex);
                 grdRole.DataSource = workRoleBF.GetDateByID(workRole.Role_id);
             }
@@ -474,13 +477,15 @@ namespace CheckUpManager5
             if (up == true)
             {
                 FocuseNodeIndex--;
-                // PrevNode and NextNode are null at the ends of a sibling list, and this happens
-                // outside the try block, so the exception reaches the event handler.
+                // PrevNode and NextNode are null at the ends of a sibling list; there is then
+                // nothing to swap with, so the method returns without changes.
+                if (trlPope.FocusedNode.PrevNode == null) return;
                 destID = Convert.ToInt32(trlPope.FocusedNode.PrevNode.GetValue(this.tlcPID));
             }
             else
             {
                 FocuseNodeIndex++;
+                if (trlPope.FocusedNode.NextNode == null) return;
                 destID = Convert.ToInt32(trlPope.FocusedNode.NextNode.GetValue(this.tlcPID));
             }
 
@@ -505,6 +510,8 @@ namespace CheckUpManager5
                 {
                     throw new Exception(msg);
                 }
+                trlPope.FocusedNode.SetValue(this.tlcPOrderID, pope.Order_id);
+                (up ? trlPope.FocusedNode.PrevNode : trlPope.FocusedNode.NextNode).SetValue(this.tlcPOrderID, destPopeBE.Order_id);
                 trlPope.SetNodeIndex(trlPope.FocusedNode, FocuseNodeIndex);
                 grdPopedem.DataSource = popeBF.GetDateByID(pope.Function_id);
             }
