@@ -215,6 +215,23 @@ namespace CheckUpManager5.Tests.AreaC
         }
 
         [Fact]
+        public void ARegistrationWhoseChiefCheckIsDoneAfterTheListLoadedIsNotDeleted()
+        {
+            string barcode = Desk.Register("邓后主检");
+            using (MessageBoxes boxes = new MessageBoxes(DialogResult.Yes))
+            {
+                ClientAccess_WorkStation station = Open();
+                UC_Today_Reg today = Today(station);
+                Focus(today, "grvReg", barcode);
+                q.execSql("update tj_regist set check_state_id = 48 where barcode = ?", barcode);
+                Call(today, "删除此客户此次体检信息_Click");
+                Assert.Contains("此记录当前为 主检完 ,不能进行此项操作!", boxes.All);
+                Assert.Equal(1, q.GetInt("select count(*) from tj_regist where barcode = ?", barcode));
+                station.Close();
+            }
+        }
+
+        [Fact]
         public void AReportWithDepartmentsNotCheckedIsPrintedOnlyPastTheTip()
         {
             string barcode = Desk.Register("宋未检");

@@ -56,6 +56,29 @@ namespace CheckUpManager5.Tests.AreaJ
         }
 
         [Fact]
+        public void ParticularsTypedIntoTheCellsOfANewRowAreSaved()
+        {
+            int id = q.GetInt("select seq_jb_worker_lst.nextval from dual");
+            q.execSql("insert into jb_worker_lst (worker_id, worker_name, real_name, password, group_id, depa_id, use_flag) values (?, ?, '钱医生', 'pw', 1, 1, 1)", id, "qian" + id);
+            UserManager manager = new UserManager(6);
+            manager.Show();
+            Dialogs.Field<DevExpress.XtraTab.XtraTabControl>(manager, "xtraTabControl1").SelectedTabPage = Dialogs.Field<DevExpress.XtraTab.XtraTabPage>(manager, "xtpWorker");
+            Grids.Focus(Dialogs.Field<GridView>(manager, "grvUser"), "WORKER_ID", id);
+            Dialogs.Call(manager, "barLargeButtonItem28_ItemClick");
+            UserInfo frm = Application.OpenForms.OfType<UserInfo>().Last();
+            Dialogs.Call(frm, "barButtonItem3_ItemClick");
+            GridView ident = Dialogs.Field<GridView>(frm, "grvExInfo");
+            ident.SetRowCellValue(ident.FocusedRowHandle, "EMAIL", "qian@example.org");
+            using (new Dialogs(f => { }))
+            {
+                Dialogs.Call(frm, "barButtonItem1_ItemClick");
+            }
+            Assert.Equal("qian@example.org", q.GetScalar("select email from jb_worker_ident where worker_id = ?", id));
+            frm.Close();
+            manager.Close();
+        }
+
+        [Fact]
         public void TheSeedsAdministratorShowsHisDepartmentAndGroup()
         {
             UserManager manager = new UserManager(6);

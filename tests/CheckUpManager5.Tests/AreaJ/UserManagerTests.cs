@@ -175,6 +175,49 @@ namespace CheckUpManager5.Tests.AreaJ
         }
 
         [Fact]
+        public void AGroupMovedUpPastTheSiblingMovedAboveItTakesBackItsOwnOrder()
+        {
+            int parent = Seq(q, "seq_jb_wk_group_lst"), first = Seq(q, "seq_jb_wk_group_lst"), second = Seq(q, "seq_jb_wk_group_lst");
+            q.execSql("insert into jb_wk_group_lst (group_id, group_name, parent_id, order_id, user_flag) values (?, ?, 0, 900, 1)", parent, "体检部" + parent);
+            q.execSql("insert into jb_wk_group_lst (group_id, group_name, parent_id, order_id, user_flag) values (?, ?, ?, 1, 1)", first, "一组" + first, parent);
+            q.execSql("insert into jb_wk_group_lst (group_id, group_name, parent_id, order_id, user_flag) values (?, ?, ?, 2, 1)", second, "二组" + second, parent);
+            UserManager frm = new UserManager(6);
+            frm.Show();
+            XtraTabControlPage(frm, "xtpGroup");
+            TreeList groups = Dialogs.Field<TreeList>(frm, "treeAdminGroup");
+            using (new Dialogs(f => { }))
+            {
+                groups.FocusedNode = groups.FindNodeByFieldValue("GROUP_ID", second);
+                Dialogs.Call(frm, "barLargeButtonItem1_ItemClick");
+                groups.FocusedNode = groups.FindNodeByFieldValue("GROUP_ID", first);
+                Dialogs.Call(frm, "barLargeButtonItem1_ItemClick");
+            }
+            Assert.Equal(1, q.GetInt("select order_id from jb_wk_group_lst where group_id = ?", first));
+            Assert.Equal(2, q.GetInt("select order_id from jb_wk_group_lst where group_id = ?", second));
+            frm.Close();
+        }
+
+        [Fact]
+        public void ARolePromotedFromTheThirdLevelIsStoredUnderTheTopOne()
+        {
+            int top = Seq(q, "seq_jb_wk_role_lst"), middle = Seq(q, "seq_jb_wk_role_lst"), low = Seq(q, "seq_jb_wk_role_lst");
+            q.execSql("insert into jb_wk_role_lst (role_id, role_name, parent_id, order_id, use_flag) values (?, ?, 0, 950, 1)", top, "医生" + top);
+            q.execSql("insert into jb_wk_role_lst (role_id, role_name, parent_id, order_id, use_flag) values (?, ?, ?, 1, 1)", middle, "内科医生" + middle, top);
+            q.execSql("insert into jb_wk_role_lst (role_id, role_name, parent_id, order_id, use_flag) values (?, ?, ?, 1, 1)", low, "心内科医生" + low, middle);
+            UserManager frm = new UserManager(6);
+            frm.Show();
+            XtraTabControlPage(frm, "xtpRole");
+            TreeList roles = Dialogs.Field<TreeList>(frm, "treeRole");
+            roles.FocusedNode = roles.FindNodeByFieldValue("ROLE_ID", low);
+            using (new Dialogs(f => { }))
+            {
+                Dialogs.Call(frm, "barLargeButtonItem12_ItemClick");
+            }
+            Assert.Equal(top, q.GetInt("select parent_id from jb_wk_role_lst where role_id = ?", low));
+            frm.Close();
+        }
+
+        [Fact]
         public void ARoleMovedUpTakesThePlaceOfTheOneAboveIt()
         {
             int first = Seq(q, "seq_jb_wk_role_lst"), second = Seq(q, "seq_jb_wk_role_lst");
