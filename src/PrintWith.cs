@@ -243,7 +243,7 @@ namespace CheckUpManager5
         /// </summary>
         private void barBarItem_Type_MoveUp_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            if (IsEmptyGridView(grv_BarItem_Type)) return;
+            if (IsNullOfGridView(grv_BarItem_Type)) return;
             // The first call saves the swapped PLACE values through the data object's method named
             // by the string "UpDatePlace", stamped with the worker ID. Renaming that method on the
             // data object breaks the move without a compile error.
@@ -258,7 +258,7 @@ namespace CheckUpManager5
         /// </summary>
         private void barBarItem_Type_MoveDown_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            if (IsEmptyGridView(grv_BarItem_Type)) return;
+            if (IsNullOfGridView(grv_BarItem_Type)) return;
             // Moving down follows the same two steps as moving up: save PLACE through
             // "UpDatePlace", then sort by PLACE ascending.
             GridClass.DeSetRecordMoveNext(grv_BarItem_Type, "BAR_GR_SHOW_ITEM_ID", "PLACE", "UpDatePlace", cx_bar_gr_show_itemBF, jb_worker.Worker_id);
@@ -270,7 +270,7 @@ namespace CheckUpManager5
         /// </summary>
         private void barBarItem_Type_Submit_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            if (IsEmptyGridView(grv_BarItem_Type)) return;
+            if (IsNullOfGridView(grv_BarItem_Type)) return;
             // Submit writes the PLACE of every row in one pass, using the same "UpDatePlace"
             // method and worker ID. The list is then reloaded so the grid shows the stored order.
             GridClass.MulitChangePostion(grv_BarItem_Type, "BAR_GR_SHOW_ITEM_ID", "PLACE", "UpDatePlace", cx_bar_gr_show_itemBF, jb_worker.Worker_id);
@@ -292,7 +292,7 @@ namespace CheckUpManager5
         /// </summary>
         private void barBarItem_Type_Print_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            if (IsEmptyGridView(grv_BarItem_Type)) return;
+            if (IsNullOfGridView(grv_BarItem_Type)) return;
             // The preview prints the grid as it is currently shown, including the filter row state
             // and hidden columns.
             grd_BarItem_Type.ShowPrintPreview();
@@ -303,7 +303,7 @@ namespace CheckUpManager5
         /// </summary>
         private void barBarItem_Type_Find_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            if (IsEmptyGridView(grv_BarItem_Type)) return;
+            if (IsNullOfGridView(grv_BarItem_Type)) return;
             // Postion takes the view as an argument, so each tab's search runs only on its own
             // grid.
             Postion(grv_BarItem_Type);
@@ -452,7 +452,7 @@ namespace CheckUpManager5
         /// </summary>
         private void barBarGroup_Name_MoveUp_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            if (IsEmptyGridView(grv_BarGroup_Name)) return;
+            if (IsNullOfGridView(grv_BarGroup_Name)) return;
             // The PLACE change is saved through "UpDatePlace" on cx_bar_groupBF, keyed by
             // BAR_GR_ID.
             GridClass.DeSetRecordMovePrv(grv_BarGroup_Name, "BAR_GR_ID", "PLACE", "UpDatePlace", cx_bar_groupBF, jb_worker.Worker_id);
@@ -466,7 +466,7 @@ namespace CheckUpManager5
         /// </summary>
         private void barBarGroup_Name_MoveDown_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            if (IsEmptyGridView(grv_BarGroup_Name)) return;
+            if (IsNullOfGridView(grv_BarGroup_Name)) return;
             GridClass.DeSetRecordMoveNext(grv_BarGroup_Name, "BAR_GR_ID", "PLACE", "UpDatePlace", cx_bar_groupBF, jb_worker.Worker_id);
             GridClass.DeSetRecordMoveNext(grv_BarGroup_Name, "PLACE", GridClass.SortOrder.Ascending);
         }
@@ -476,7 +476,7 @@ namespace CheckUpManager5
         /// </summary>
         private void barBarGroup_Name_Submit_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            if (IsEmptyGridView(grv_BarGroup_Name)) return;
+            if (IsNullOfGridView(grv_BarGroup_Name)) return;
             // Every row's PLACE is written through "UpDatePlace", then the list is reloaded from
             // cx_bar_groupBF.
             GridClass.MulitChangePostion(grv_BarGroup_Name, "BAR_GR_ID", "PLACE", "UpDatePlace", cx_bar_groupBF, jb_worker.Worker_id);
@@ -496,7 +496,7 @@ namespace CheckUpManager5
         /// </summary>
         private void barBarGroup_Name_Print_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            if (IsEmptyGridView(grv_BarGroup_Name)) return;
+            if (IsNullOfGridView(grv_BarGroup_Name)) return;
             grd_BarGroup_Name.ShowPrintPreview();
         }
 
@@ -505,7 +505,7 @@ namespace CheckUpManager5
         /// </summary>
         private void barBarGroup_Name_Find_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            if (IsEmptyGridView(grv_BarGroup_Name)) return;
+            if (IsNullOfGridView(grv_BarGroup_Name)) return;
             Postion(grv_BarGroup_Name);
         }
         #endregion
@@ -639,7 +639,7 @@ namespace CheckUpManager5
         /// </summary>
         private void barBarRule_Type_MoveUp_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            if (IsEmptyGridView(grv_BarRule_Type)) return;
+            if (IsNullOfGridView(grv_BarRule_Type)) return;
             // The PLACE change is saved through "UpDatePlace" on cx_bar_rule_typeBF, then the view
             // is sorted by PLACE.
             GridClass.DeSetRecordMovePrv(grv_BarRule_Type, "BAR_RULE_TYPE_ID", "PLACE", "UpDatePlace", cx_bar_rule_typeBF, jb_worker.Worker_id);
@@ -651,7 +651,7 @@ namespace CheckUpManager5
         /// </summary>
         private void barBarRule_Type_MoveDown_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            if (IsEmptyGridView(grv_BarRule_Type)) return;
+            if (IsNullOfGridView(grv_BarRule_Type)) return;
             GridClass.DeSetRecordMoveNext(grv_BarRule_Type, "BAR_RULE_TYPE_ID", "PLACE", "UpDatePlace", cx_bar_rule_typeBF, jb_worker.Worker_id);
             GridClass.DeSetRecordMoveNext(grv_BarRule_Type, "PLACE", GridClass.SortOrder.Ascending);
         }
@@ -661,7 +661,7 @@ namespace CheckUpManager5
         /// </summary>
         private void barBarRule_Type_Submit_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            if (IsEmptyGridView(grv_BarRule_Type)) return;
+            if (IsNullOfGridView(grv_BarRule_Type)) return;
             // The submit writes every row's PLACE, then reloads the list from cx_bar_rule_typeBF.
             GridClass.MulitChangePostion(grv_BarRule_Type, "BAR_RULE_TYPE_ID", "PLACE", "UpDatePlace", cx_bar_rule_typeBF, jb_worker.Worker_id);
             grd_BarRule_Type.DataSource = cx_bar_rule_typeBF.GetAll();
@@ -680,7 +680,7 @@ namespace CheckUpManager5
         /// </summary>
         private void barBarRule_Type_Print_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            if (IsEmptyGridView(grv_BarRule_Type)) return;
+            if (IsNullOfGridView(grv_BarRule_Type)) return;
             grd_BarRule_Type.ShowPrintPreview();
         }
 
@@ -689,7 +689,7 @@ namespace CheckUpManager5
         /// </summary>
         private void barBarRule_Type_Find_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            if (IsEmptyGridView(grv_BarRule_Type)) return;
+            if (IsNullOfGridView(grv_BarRule_Type)) return;
             Postion(grv_BarRule_Type);
         }
         #endregion
@@ -791,7 +791,7 @@ namespace CheckUpManager5
         /// </summary>
         private void barBarGroup_Type_MoveUp_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            if (IsEmptyGridView(grv_BarGroup_Type)) return;
+            if (IsNullOfGridView(grv_BarGroup_Type)) return;
             // Moves are saved through "UpDatePlace" on cx_bar_gr_typeBF, keyed by BAR_GR_TYPE_ID.
             GridClass.DeSetRecordMovePrv(grv_BarGroup_Type, "BAR_GR_TYPE_ID", "PLACE", "UpDatePlace", cx_bar_gr_typeBF, jb_worker.Worker_id);
             GridClass.DeSetRecordMovePrv(grv_BarGroup_Type, "PLACE", GridClass.SortOrder.Ascending);
@@ -802,7 +802,7 @@ namespace CheckUpManager5
         /// </summary>
         private void barBarGroup_Type_MoveDown_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            if (IsEmptyGridView(grv_BarGroup_Type)) return;
+            if (IsNullOfGridView(grv_BarGroup_Type)) return;
             GridClass.DeSetRecordMoveNext(grv_BarGroup_Type, "BAR_GR_TYPE_ID", "PLACE", "UpDatePlace", cx_bar_gr_typeBF, jb_worker.Worker_id);
             GridClass.DeSetRecordMoveNext(grv_BarGroup_Type, "PLACE", GridClass.SortOrder.Ascending);
         }
@@ -812,7 +812,7 @@ namespace CheckUpManager5
         /// </summary>
         private void barBarGroup_Type_Commit_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            if (IsEmptyGridView(grv_BarGroup_Type)) return;
+            if (IsNullOfGridView(grv_BarGroup_Type)) return;
             // This handler is wired to the Commit button, which is the group-type tab's
             // counterpart of Submit on the other tabs.
             GridClass.MulitChangePostion(grv_BarGroup_Type, "BAR_GR_TYPE_ID", "PLACE", "UpDatePlace", cx_bar_gr_typeBF, jb_worker.Worker_id);
@@ -832,7 +832,7 @@ namespace CheckUpManager5
         /// </summary>
         private void barBarGroup_Type_Print_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            if (IsEmptyGridView(grv_BarGroup_Type)) return;
+            if (IsNullOfGridView(grv_BarGroup_Type)) return;
             grd_BarGroup_Type.ShowPrintPreview();
         }
 
@@ -841,7 +841,7 @@ namespace CheckUpManager5
         /// </summary>
         private void barBarGroup_Type_Find_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            if (IsEmptyGridView(grv_BarGroup_Type)) return;
+            if (IsNullOfGridView(grv_BarGroup_Type)) return;
             Postion(grv_BarGroup_Type);
         }
         #endregion
@@ -880,21 +880,16 @@ namespace CheckUpManager5
         }
         #endregion
         #endregion
-        private void IsNullOfGridView(GridView gv)
+        private bool IsNullOfGridView(GridView gv)
         {
             // The check treats zero or fewer data rows as empty and shows the same notice on every
-            // tab.
+            // tab; the caller stops when it returns true.
             if (gv.DataRowCount <= 0)
             {
                 MessageBox.Show("无法对空记录进行操作！", "提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-                return;
+                return true;
             }
-        }
-
-        private bool IsEmptyGridView(GridView gv)
-        {
-            IsNullOfGridView(gv);
-            return gv.DataRowCount <= 0;
+            return false;
         }
 
         /// <summary>
