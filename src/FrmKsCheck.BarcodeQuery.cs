@@ -673,14 +673,14 @@ namespace CheckUpManager5
                         DataAsc.Sort = "DESCRIBE DESC";
                         gdItemResult.DataSource = DataAsc; 
                     }
-                    if (gvCheckItem.FocusedColumn.Name == "gridColumn8")
+                    else if (gvCheckItem.FocusedColumn.Name == "gridColumn8")
                     {
                         System.Data.DataView DataAsc = new System.Data.DataView(KHCTDT);
                         //倒序   
                         DataAsc.Sort = "RESULT DESC";
                         gdItemResult.DataSource = DataAsc; 
                     }
-                    if (gvCheckItem.FocusedColumn.Name != "CHECK_RUSULT" && gvCheckItem.FocusedColumn.Name != "gridColumn8")
+                    else
                     {
                         gdItemResult.DataSource = KHCTDT;
                     }
