@@ -414,13 +414,13 @@ namespace CheckUpManager5
             string strErr = string.Empty;
             // delReg reports failure only through strErr; an empty string means success.
             delReg.delReg(reg_id, out strErr, jb_worker.Worker_id, msg);
-            //删除职业病问卷的答案
-            if (strErr.Equals("")) new Kh_client_zybBF().DeleteByRegId(reg_id);
             if (!strErr.Equals(""))
             {
                 DevExpress.XtraEditors.XtraMessageBox.Show("未删除成功，原因：" + strErr);
                 return;
             }
+            //删除职业病问卷的答案
+            new Kh_client_zybBF().DeleteByRegId(reg_id);
 
             // The row is removed from the grid and the table is accepted so the deletion is not
             // kept as a pending change; the other two documents are then told to drop the same
