@@ -192,13 +192,12 @@ namespace CheckUpManager5
                         grdtable.Rows.Add(newDr);
                         //跳转到，添加的行上
                         int index = grdtable.Rows.IndexOf(newDr);
-                        // The row handle is taken again after the data source is reassigned. It is
-                        // then used to tick the new row.
-                        int httt = gridView1.GetRowHandle(index);
 
                         AddTableCode(grdtable, "'序号'");//创建序列号
                         gridControl1.DataSource = grdtable;
-                        httt = gridView1.GetRowHandle(index);
+                        // The row handle is taken after the data source is reassigned. It is then
+                        // used to tick the new row.
+                        int httt = gridView1.GetRowHandle(index);
 
                         CommonAccess.GridClass.DeSetColVisibleIndex(gridView1, "'序号'", 0);
                         CommonAccess.GridClass.DeSetHeaderCaption(gridView1, "FLAG", "选择");//首行打钩

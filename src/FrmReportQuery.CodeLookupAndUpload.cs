@@ -185,15 +185,14 @@ namespace CheckUpManager5
 
                     // 得到最后一笔记录的索引
                     int last_index = grdtable.Rows.IndexOf(newdr);
-                    // 再从该索引查找表现中的索引序号
-                    int rowhandle = gridView1.GetRowHandle(last_index);
 
                     // 设置序号
                     AddTableCode(grdtable, "'序号'");
                     // Rebinding after the row is added lets the grid pick up both the new row and
                     // the serial-number column added just before.
                     gridControl1.DataSource = grdtable;
-                    rowhandle = gridView1.GetRowHandle(last_index);
+                    // 再从该索引查找表现中的索引序号
+                    int rowhandle = gridView1.GetRowHandle(last_index);
 
                     // The column name includes the single quotes, matching the name passed to
                     // AddTableCode.

@@ -831,13 +831,12 @@ namespace CheckUpManager5
                         }
                     }
                     grdtable.Rows.Add(dr1);
-                    // The row handle is worked out again after the new DataSource is bound, and
-                    // then used to tick that row.
                     int selectTotal = grdtable.Rows.IndexOf(dr1);
-                    int rowCell = gridView1.GetRowHandle(selectTotal);
                     AddTableCode(grdtable, "'序号'");
                     gridControl1.DataSource = grdtable;
-                    rowCell = gridView1.GetRowHandle(selectTotal);
+                    // The row handle is worked out after the new DataSource is bound, and then
+                    // used to tick that row.
+                    int rowCell = gridView1.GetRowHandle(selectTotal);
                     this.gridView1.DeSetColVisibleIndex("'序号'", 0);
                     gridView1.DeSetHeaderCaption("FLAG", "选择");
                     gridView1.DeSetRowCellValue(rowCell, "FLAG", true);
