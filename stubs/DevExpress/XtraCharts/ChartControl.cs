@@ -49,7 +49,7 @@ namespace DevExpress.XtraCharts
             {
                 if (diagram == null)
                 {
-                    SeriesBase first = Series.Count > 0 ? (SeriesBase)Series[0] : SeriesTemplate;
+                    SeriesBase first = Series.Count > 0 ? Series[0] : SeriesTemplate;
                     diagram = first.View is PieSeriesView ? (Diagram)new SimpleDiagram() : new XYDiagram();
                 }
                 return diagram;
