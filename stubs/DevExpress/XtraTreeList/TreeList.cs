@@ -546,12 +546,6 @@ namespace DevExpress.XtraTreeList
             e.CellStyle.SelectionForeColor = e.CellStyle.ForeColor;
         }
 
-        /// <summary>Where the first column's content starts for a node: after its indent, box and state image.</summary>
-        int TextOffset(TreeListNode node)
-        {
-            return 4 + node.Level * Indent + ButtonSize + 4 + (StateImageList != null ? StateImageWidth : 0);
-        }
-
         void OnCellPainting(object sender, DataGridViewCellPaintingEventArgs e)
         {
             TreeListNode node = NodeAt(e.RowIndex);
