@@ -22,8 +22,7 @@ namespace DevExpress.XtraEditors.Mask
             {
                 case MaskType.Numeric:
                     if (text == "-" || text == "." || text == "-.") return true;
-                    decimal d;
-                    if (!decimal.TryParse(text, NumberStyles.Number, CultureInfo.InvariantCulture, out d)) return false;
+                    if (!decimal.TryParse(text, NumberStyles.Number, CultureInfo.InvariantCulture, out _)) return false;
                     return !(EditMask ?? "").StartsWith("d", StringComparison.OrdinalIgnoreCase) || !text.Contains(".");
                 case MaskType.RegEx:
                 case MaskType.Regular:
