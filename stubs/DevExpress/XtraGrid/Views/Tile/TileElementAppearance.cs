@@ -16,11 +16,11 @@ namespace DevExpress.XtraGrid.Views.Tile
             Font font = Options.UseFont ? Font : tileFont;
             if (FontSizeDelta == 0 && FontStyleDelta == FontStyle.Regular) return font;
             float size = System.Math.Max(1, font.Size + FontSizeDelta);
-            if (changed == null || changed.FontFamily.Name != font.FontFamily.Name || changed.Size != size || changed.Style != (font.Style | FontStyleDelta))
-                changed = new Font(font.FontFamily, size, font.Style | FontStyleDelta);
-            return changed;
+            if (changedFont == null || changedFont.FontFamily.Name != font.FontFamily.Name || changedFont.Size != size || changedFont.Style != (font.Style | FontStyleDelta))
+                changedFont = new Font(font.FontFamily, size, font.Style | FontStyleDelta);
+            return changedFont;
         }
 
-        Font changed;
+        Font changedFont;
     }
 }
