@@ -67,7 +67,6 @@ namespace Websharp.Data
             transaction = null;
         }
 
-        /// <summary>Positional values take the places of the ? marks in the SQL.</summary>
         static readonly Regex DeleteWithoutFrom = new Regex(@"^\s*delete\s+(?!from\b)(\w+)(\s+(?!where\b)(\w+))?\s+where\b", RegexOptions.IgnoreCase);
         static readonly Regex InsertColumns = new Regex(@"^(\s*insert\s+into\s+\w+\s*\()([^)]*)\)", RegexOptions.IgnoreCase);
         static readonly Regex ReservedColumn = new Regex(@"(?<![\w""])(KEY|DESCRIBE)(?![\w""])", RegexOptions.IgnoreCase);
@@ -89,6 +88,7 @@ namespace Websharp.Data
             return InsertColumns.Replace(sql, m => m.Groups[1].Value + ReservedColumn.Replace(m.Groups[2].Value, "\"$1\"") + ")");
         }
 
+        /// <summary>Positional values take the places of the ? marks in the SQL.</summary>
         MySqlCommand Command(string sql, object[] values)
         {
             MySqlCommand cmd = new MySqlCommand(ToMariaDb(sql), connection, transaction);
