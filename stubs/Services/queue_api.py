@@ -14,7 +14,6 @@
 # refuses.
 import http.server
 import json
-import sys
 import threading
 import urllib.parse
 
