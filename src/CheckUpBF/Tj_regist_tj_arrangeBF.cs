@@ -61,14 +61,5 @@ namespace CheckUpBF
             table.Columns.Add("SparePerson", typeof(int));
             return table;
         }
-
-        const string PerDay = "select to_char(a.state_time, 'yyyy-mm-dd') tjarrangedatetime, count(*) tjarrangecountperson, greatest(? - count(*), 0) spareperson"
-            + " from tj_regist r inner join tj_arrange a on a.arrange_id = r.arrange_id where ";
-
-        int DayLimit()
-        {
-            int limit;
-            return int.TryParse(new Query_sys_para_lstBF().Get_QTCS_CheckNumber(), out limit) ? limit : 0;
-        }
     }
 }
