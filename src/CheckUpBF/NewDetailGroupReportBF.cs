@@ -110,7 +110,6 @@ namespace CheckUpBF
             ills.Columns.Add("类别", typeof(string));
             ills.Columns.Add("名称", typeof(string));
             ills.Columns.Add("人数", typeof(int));
-            int done = Math.Max(Convert.ToInt32(figures.Rows[0]["实检人数"]), 1);
             if (illRank && QueryBF.IdList(illIds) != "()")
             {
                 Count(ills, "疾病", "select i.ills_name, count(distinct d.reg_id) n from zj_mc_diagnose d inner join report_m_iils i on i.report_m_iils_id = d.ill_id"
