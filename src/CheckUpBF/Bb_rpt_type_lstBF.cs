@@ -8,6 +8,5 @@ namespace CheckUpBF
     /// </summary>
     public class Bb_rpt_type_lstBF
     {
-        QueryBF query = new QueryBF();
     }
 }
