@@ -21,12 +21,6 @@ namespace CheckUpBF
             return query.GetTable("select * from qt_use_state order by place, use_state_id");
         }
 
-        /// <summary>The use state of that id.</summary>
-        public DataTable GetDateByID(int useStateId)
-        {
-            return query.GetTable("select * from qt_use_state where use_state_id = ?", useStateId);
-        }
-
         /// <summary>The use states for a pick list: USE_STATE_ID, USE_STATE_NAME.</summary>
         public DataTable GetAllState_Wei()
         {
