@@ -265,11 +265,11 @@ namespace CheckUpBF
                 DataRow[] found = counts.Select("团体名称 = '" + group.Replace("'", "''") + "'");
                 DataRow row = found.Length > 0 ? found[0] : counts.Rows.Add(group, 0, 0, 0, 0, 0);
                 int sex = Convert.ToInt32(dr["sex_id"] == DBNull.Value ? 0 : dr["sex_id"]);
-                bool unchecked_ = Convert.ToInt32(dr["check_state_id"]) == 23;
+                bool notChecked = Convert.ToInt32(dr["check_state_id"]) == 23;
                 foreach (DataRow r in new[] { row, total })
                 {
                     r["登记人数"] = Convert.ToInt32(r["登记人数"] == DBNull.Value ? 0 : r["登记人数"]) + 1;
-                    r[unchecked_ ? "未检人数" : "已检人数"] = Convert.ToInt32(r[unchecked_ ? "未检人数" : "已检人数"] == DBNull.Value ? 0 : r[unchecked_ ? "未检人数" : "已检人数"]) + 1;
+                    r[notChecked ? "未检人数" : "已检人数"] = Convert.ToInt32(r[notChecked ? "未检人数" : "已检人数"] == DBNull.Value ? 0 : r[notChecked ? "未检人数" : "已检人数"]) + 1;
                     if (sex == 1 || sex == 2)
                     {
                         r[sex == 1 ? "男" : "女"] = Convert.ToInt32(r[sex == 1 ? "男" : "女"] == DBNull.Value ? 0 : r[sex == 1 ? "男" : "女"]) + 1;
