@@ -83,10 +83,9 @@ namespace CheckUpBF
         internal DataTable Hospital()
         {
             Query_sys_para_lstBF para = new Query_sys_para_lstBF();
-            DataTable dt = query.GetTable("select hospital_name 医院名称, address 地址, phone 电话, ? 指引单标题, ? 指引单副标题, ? 指引单页脚, ? 体检报告头, ? 体检报告尾"
+            return query.GetTable("select hospital_name 医院名称, address 地址, phone 电话, ? 指引单标题, ? 指引单副标题, ? 指引单页脚, ? 体检报告头, ? 体检报告尾"
                 + " from kh_hospital order by hospital_id", para.Get_ZhiYDZhiYinDanWenJianTouZhu(), para.Get_ZhiYDZhiYinDanWenJianTouFu(),
                 para.Get_ZhiYDZhiYinDanWenJianWeiZhu(), para.Get_YGTJWJTXX(), para.Get_YGTJWJWXX());
-            return dt;
         }
     }
 }
