@@ -170,7 +170,7 @@ namespace CheckUpBF
             {
                 return query.GetTable("select com_id, item_id from tc_com_detail where 1 = 0");
             }
-            string marks = string.Join(",", new List<string>(ids.ConvertAll(x => "?")).ToArray());
+            string marks = string.Join(",", ids.ConvertAll(x => "?").ToArray());
             List<object> values = new List<object>(ids);
             values.AddRange(ids);
             return query.GetTable("select d.com_id, d.item_id, x.item_name, c.com_name, c.com_price price, c.com_m_price m_price, c.com_price * nvl(c.discount, 1) s_price"
