@@ -501,11 +501,11 @@ namespace CheckUpBF
                 string ill = finding["illbody"].ToString();
                 List<object> values = new List<object>(dates);
                 values.Add(op == "like" ? "%" + ill + "%" : ill);
-                DataTable count = query.GetTable("select count(distinct c.cid) total, count(distinct case when c.sex_id = 1 then c.cid end) men,"
+                DataTable counts = query.GetTable("select count(distinct c.cid) total, count(distinct case when c.sex_id = 1 then c.cid end) men,"
                     + " count(distinct case when c.sex_id = 2 then c.cid end) women from " + Findings + " d inner join tj_regist r on r.reg_id = d.reg_id"
                     + " inner join kh_client c on c.cid = r.cid where d.reg_id in (" + regs + ") and d.check_result " + (op == "like" ? "like" : "=") + " ?", values.ToArray());
-                int total = Convert.ToInt32(count.Rows[0]["total"]);
-                health.Rows.Add(finding["ksname"], ill, total, Convert.ToInt32(count.Rows[0]["men"]), Convert.ToInt32(count.Rows[0]["women"]), checkedCount,
+                int total = Convert.ToInt32(counts.Rows[0]["total"]);
+                health.Rows.Add(finding["ksname"], ill, total, Convert.ToInt32(counts.Rows[0]["men"]), Convert.ToInt32(counts.Rows[0]["women"]), checkedCount,
                     checkedCount == 0 ? "0%" : (total * 100.0 / checkedCount).ToString("0.##") + "%");
             }
             return health;
