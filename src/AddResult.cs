@@ -12,13 +12,11 @@ namespace CheckUpManager5
     /// </summary>
     public class AddResult : XtraForm
     {
-        readonly Action<List<string>> done;
         readonly ListBox lstResult = new ListBox();
         readonly TextEdit txtResult = new TextEdit();
 
         public AddResult(List<string> results, Action<List<string>> done)
         {
-            this.done = done;
             Text = "其他结论";
             StartPosition = FormStartPosition.CenterParent;
             ClientSize = new Size(420, 320);
