@@ -21,7 +21,6 @@ namespace CheckUpManager5
         public event UpdateInfo EvenUpdate;
 
         readonly int regId;
-        readonly Jb_worker_lstBE worker;
         private ButtonEdit btnGroup;
         private LookUpEdit lueBatch;
         private SimpleButton btnSave;
@@ -30,7 +29,6 @@ namespace CheckUpManager5
         public ClientModifyGroupAndBatch(int regId, int groupId, string groupName, int batchId, string batchName, Jb_worker_lstBE worker)
         {
             this.regId = regId;
-            this.worker = worker;
             InitializeComponent();
             SetSelectGroupData(groupId, groupName);
             lueBatch.EditValue = batchId == 0 ? null : (object)batchId;
