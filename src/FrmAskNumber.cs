@@ -9,7 +9,7 @@ namespace CheckUpManager5
     /// </summary>
     public class FrmAskNumber : DevExpress.XtraEditors.XtraForm
     {
-        private DevExpress.XtraEditors.LabelControl labelControl1;
+        private DevExpress.XtraEditors.LabelControl labCaption;
         private DevExpress.XtraEditors.SpinEdit spinValue;
         private DevExpress.XtraEditors.SimpleButton btnOk;
         private DevExpress.XtraEditors.SimpleButton btnCancel;
@@ -18,7 +18,7 @@ namespace CheckUpManager5
         {
             InitializeComponent();
             Text = title;
-            labelControl1.Text = caption;
+            labCaption.Text = caption;
             spinValue.Properties.Increment = increment;
             spinValue.Properties.MaxValue = maxValue;
             spinValue.EditValue = value;
@@ -44,12 +44,12 @@ namespace CheckUpManager5
 
         private void InitializeComponent()
         {
-            this.labelControl1 = new DevExpress.XtraEditors.LabelControl();
+            this.labCaption = new DevExpress.XtraEditors.LabelControl();
             this.spinValue = new DevExpress.XtraEditors.SpinEdit();
             this.btnOk = new DevExpress.XtraEditors.SimpleButton();
             this.btnCancel = new DevExpress.XtraEditors.SimpleButton();
             this.SuspendLayout();
-            this.labelControl1.Location = new System.Drawing.Point(16, 23);
+            this.labCaption.Location = new System.Drawing.Point(16, 23);
             this.spinValue.Location = new System.Drawing.Point(90, 20);
             this.spinValue.Size = new System.Drawing.Size(120, 20);
             this.btnOk.Location = new System.Drawing.Point(45, 60);
@@ -63,7 +63,7 @@ namespace CheckUpManager5
             this.AcceptButton = this.btnOk;
             this.CancelButton = this.btnCancel;
             this.ClientSize = new System.Drawing.Size(250, 100);
-            this.Controls.AddRange(new Control[] { this.labelControl1, this.spinValue, this.btnOk, this.btnCancel });
+            this.Controls.AddRange(new Control[] { this.labCaption, this.spinValue, this.btnOk, this.btnCancel });
             this.FormBorderStyle = FormBorderStyle.FixedDialog;
             this.MaximizeBox = false;
             this.MinimizeBox = false;
