@@ -78,7 +78,7 @@ namespace CheckUpManager5
             if (!checkZYBSaved())
                 return;
             string errStr = "";
-            string zjjgid = "", ksid = "";
+            string zjjgid, ksid;
             int nullBlankCount = 0;
             zjjgid = "";
             ksid = "";
