@@ -491,8 +491,7 @@ namespace CheckUpManager5
 
             }
             //如果是数字类型 直接返回
-            decimal numResult;
-            if (StaticTool.IsInt(itemResult) || decimal.TryParse(itemResult, out numResult))
+            if (StaticTool.IsInt(itemResult) || decimal.TryParse(itemResult, out _))
             {
                 return;
             }
