@@ -8,13 +8,8 @@ namespace CheckUpManager5
     /// </summary>
     public class FrmJoinReportList : FrmGridList
     {
-        private readonly int workerId;
-        private readonly string printerName;
-
         public FrmJoinReportList(DataTable joined, int workerId, string printerName) : base("汇总报告", 700, 400)
         {
-            this.workerId = workerId;
-            this.printerName = printerName;
             Fill(joined, new string[0]);
         }
     }
