@@ -17,7 +17,6 @@ namespace CheckUpManager5
     public class FrmPersonIllSum : XtraForm
     {
         public string itemStr = "";
-        private Jb_worker_lstBE jb_worker;
         private TextEdit txtCheckNo;
         private SimpleButton btnQuery;
         private GridControl grdIll;
@@ -27,7 +26,6 @@ namespace CheckUpManager5
 
         public FrmPersonIllSum(Jb_worker_lstBE jb_worker) : this("")
         {
-            this.jb_worker = jb_worker;
         }
 
         public FrmPersonIllSum(string checkNo)
