@@ -16,12 +16,10 @@ namespace CheckUpManager5
     {
         private GridControl grdQueue;
         private GridView grvQueue;
-        private readonly int wkid;
         private readonly string wkName;
 
         public FrmSecondQueueScreen(int depaID, int workID, string workerName, string depaName)
         {
-            wkid = workID;
             wkName = workerName;
             grdQueue = new GridControl { Dock = DockStyle.Fill, Name = "grdQueue" };
             grvQueue = new GridView(grdQueue) { Name = "grvQueue" };
