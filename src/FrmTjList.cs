@@ -8,11 +8,8 @@ namespace CheckUpManager5
     /// </summary>
     public class FrmTjList : FrmGridList
     {
-        private Jb_worker_lstBE jb_worker;
-
         public FrmTjList(Jb_worker_lstBE jb_worker) : base("体检记录", 900, 500)
         {
-            this.jb_worker = jb_worker;
         }
 
         /// <summary>Shows the results (体检号, 科室名称, 项目名称, 检查结果, ...), grouped by check-up and department.</summary>
