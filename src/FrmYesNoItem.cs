@@ -8,11 +8,8 @@ namespace CheckUpManager5
     /// </summary>
     public class FrmYesNoItem : FrmGridList
     {
-        private Jb_worker_lstBE jb_worker;
-
         public FrmYesNoItem(Jb_worker_lstBE jb_worker) : base("项目检查情况", 700, 500)
         {
-            this.jb_worker = jb_worker;
         }
 
         /// <summary>Shows the items (科室名称, 项目名称, 检查结果, 检查状态), grouped by their state.</summary>
