@@ -12,7 +12,6 @@ namespace CheckUpManager5
     /// </summary>
     public class FrmYCresult : DevExpress.XtraEditors.XtraForm
     {
-        private readonly Jb_worker_lstBE jb_worker;
         private DevExpress.XtraGrid.GridControl grdYC;
         private DevExpress.XtraGrid.Views.Grid.GridView grvYC;
         private DevExpress.XtraEditors.TextEdit txtName;
@@ -23,7 +22,6 @@ namespace CheckUpManager5
 
         public FrmYCresult(Jb_worker_lstBE jb_worker)
         {
-            this.jb_worker = jb_worker;
             InitializeComponent();
             lueItem.Properties.DataSource = new CheckUpBF.Report_m_abnormitysBF().GetItems();
             lueItem.Properties.DisplayMember = "项目名称";
