@@ -13,7 +13,7 @@ namespace CheckUpManager5
         public FrmRange_Access(Jb_worker_lstBE jb_worker)
             : base(jb_worker, "参考范围", new Xm_rangeBF(), "RANGE_ID")
         {
-            AddLookUp("ITEM_ID", "项目", new DataView(new Xm_itemBF().GetAll(), "NOTE_TYPE_ID = 9", "", DataViewRowState.CurrentRows).ToTable(), "ITEM_ID", "ITEM_NAME");
+            AddLookUp("ITEM_ID", "项目", new DataView(new Xm_itemBF().GetAll(), "NOTE_TYPE_ID = " + (int)Xm_note_typeE.科室项目, "", DataViewRowState.CurrentRows).ToTable(), "ITEM_ID", "ITEM_NAME");
             AddLookUp("PERSON_ID", "人群", new Xm_personBF().GetAll(), "PERSON_ID", "PERSON_NAME");
             Add("CK_DOWN", "参考下限", new SpinEdit());
             Add("CK_UP", "参考上限", new SpinEdit());
