@@ -21,7 +21,7 @@ namespace CheckUpManager5
 
         protected override DataTable Members()
         {
-            return new DataView(new Xm_itemBF().GetAll(), "NOTE_TYPE_ID = 9", "", DataViewRowState.CurrentRows).ToTable(false, "ITEM_ID", "ITEM_NAME");
+            return new DataView(new Xm_itemBF().GetAll(), "NOTE_TYPE_ID = " + (int)CheckUpBE.Xm_note_typeE.科室项目, "", DataViewRowState.CurrentRows).ToTable(false, "ITEM_ID", "ITEM_NAME");
         }
 
         protected override DataTable Ticked(int owner)
