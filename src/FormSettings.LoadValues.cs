@@ -46,8 +46,6 @@ namespace CheckUpManager5
             this.chkCardManagementEnabled.Checked = pBF.KHGLCS_IsOpenKaGL();
             this.chkGradeEnabled.Checked = pBF.KHGLCS_IsOpenLavelZD();
             this.chkCardAndGrade.Checked = pBF.SET_KHGLCS_IsKaAndLavelAssociate();
-            // This line sets Checked, so the stored flag controls whether the card-first box is
-            // ticked.
             this.chkCard.Checked = pBF.Get_K_DengJiHeKaJinMaGuanLianShiShiFouYiKaWeiZhu();
             this.chkCardDefault.Checked = pBF.KHGLCS_IsReginfoHasKa();
             this.txtValidateCodeOfCard.Text = pBF.Get_KHGLCS_IsKaCalidateBarCode();
