@@ -90,7 +90,7 @@ namespace CheckUpManager5.Tests.AreaI
         {
             using (FrmClientPayTests cashier = new FrmClientPayTests())
             {
-                string barcode = cashier.Registered(name, Personal, 240, 10), err;
+                string barcode = cashier.Registered(name, Personal, 240, 10);
                 int regId = Desk.RegId(barcode);
                 FrmClientPay f = cashier.Open();
                 using (new MessageBoxes())
@@ -99,7 +99,7 @@ namespace CheckUpManager5.Tests.AreaI
                 }
                 Assert.Contains("增加记录成功!", Pay(f));
                 new AddandremoveitemBF().Insert("", "", barcode, "管理员", "", 0, 0, 1, 0, regId, 6, 0, 0, "", 0,
-                    cashier.q.GetScalar("select max(com_id) from tj_person_meal where reg_id = ?", regId) + ",", 1, "收费套餐", 1, out err, 6, 1);
+                    cashier.q.GetScalar("select max(com_id) from tj_person_meal where reg_id = ?", regId) + ",", 1, "收费套餐", 1, out _, 6, 1);
                 using (new MessageBoxes())
                 {
                     LookUp(f, barcode);
@@ -271,9 +271,8 @@ namespace CheckUpManager5.Tests.AreaI
             string barcode = Registered("收费戊", Personal, 200, 50);
             int charge = Charge(barcode), regId = Desk.RegId(barcode);
             q.execSql("update sf_check_pay set pay_price = 20, is_pay_all = 2 where check_pay_id = ?", charge);
-            string err;
             new AddandremoveitemBF().Insert("", "", barcode, "管理员", "", 0, 0, 1, 0, regId, 6, 0, 0, "", 0,
-                q.GetScalar("select max(com_id) from tj_person_meal where reg_id = ?", regId) + ",", 1, "收费套餐", 1, out err, 6, 1);
+                q.GetScalar("select max(com_id) from tj_person_meal where reg_id = ?", regId) + ",", 1, "收费套餐", 1, out _, 6, 1);
             int refund = q.GetInt("select check_pay_id from sf_check_pay where reg_id = ? and pay_type_id = 4 and should_pay = 50", regId);
             FrmClientPay f = Open();
             using (new MessageBoxes())
@@ -305,8 +304,7 @@ namespace CheckUpManager5.Tests.AreaI
             int pay = Charge(barcode), regId = Desk.RegId(barcode), com = q.GetInt("select seq_tc_com.nextval from dual");
             q.execSql("update sf_check_pay set pay_price = 10, is_pay_all = 2 where check_pay_id = ?", pay);
             q.execSql("insert into tc_com (com_id, com_name, ksname_id, com_price) values (?, ?, 1, 60)", com, "收费壬" + com);
-            string err;
-            new AddandremoveitemBF().Insert("", "收费壬" + com, barcode, "管理员", "1", 0, 0, 1, 0, regId, 6, 0, 0, com + ",", 1, "", 0, "收费套餐", 1, out err, 6, 1);
+            new AddandremoveitemBF().Insert("", "收费壬" + com, barcode, "管理员", "1", 0, 0, 1, 0, regId, 6, 0, 0, com + ",", 1, "", 0, "收费套餐", 1, out _, 6, 1);
             string card = "HYK" + pay;
             FrmClientPay f = ByCard(barcode, card, 100);
             Desk.Get<CheckEdit>(f, "checkEdit2").Checked = false;
@@ -405,11 +403,11 @@ namespace CheckUpManager5.Tests.AreaI
         [Fact]
         public void TwoChargesOfOneClientChosenInTheAccountQueryAreEachTakenOnce()
         {
-            string barcode = Registered("收费癸", Personal, 60), err;
+            string barcode = Registered("收费癸", Personal, 60);
             int regId = Desk.RegId(barcode), com = q.GetInt("select seq_tc_com.nextval from dual");
             q.execSql("update sf_check_pay set pay_price = 10, is_pay_all = 2 where check_pay_id = ?", Charge(barcode));
             q.execSql("insert into tc_com (com_id, com_name, ksname_id, com_price) values (?, ?, 1, 40)", com, "收费癸" + com);
-            new AddandremoveitemBF().Insert("", "收费癸" + com, barcode, "管理员", "1", 0, 0, 1, 0, regId, 6, 0, 0, com + ",", 1, "", 0, "收费套餐", 1, out err, 6, 1);
+            new AddandremoveitemBF().Insert("", "收费癸" + com, barcode, "管理员", "1", 0, 0, 1, 0, regId, 6, 0, 0, com + ",", 1, "", 0, "收费套餐", 1, out _, 6, 1);
             FrmClientPay f = Open();
             Desk.Get<TextEdit>(f, "txtBarCode_Query").Text = barcode;
             GridView view = Search(f);
