@@ -42,8 +42,8 @@ namespace CheckUpManager5.Tests.BusinessLayer
         [Fact]
         public void ABookedComboGivesItsItemsPricesAndTheirCheckedState()
         {
-            int depaId, itemId;
-            int com = NewCombo(out depaId, out itemId);
+            int itemId;
+            int com = NewCombo(out _, out itemId);
             string barcode = new GivenCodeBF().GetBarCode();
             Assert.Equal(13, barcode.Length);
             string err = "";
@@ -63,8 +63,8 @@ namespace CheckUpManager5.Tests.BusinessLayer
         [Fact]
         public void TheQueueLeadsTheClientThroughHisDepartmentsAndTheChiefCheckClosesHim()
         {
-            int depaId, itemId;
-            int com = NewCombo(out depaId, out itemId);
+            int depaId;
+            int com = NewCombo(out depaId, out _);
             string barcode = new GivenCodeBF().GetBarCode();
             string err = "";
             int regId = Convert.ToInt32(new Ins_booking_addmealBF().Insert("内科检查", "管理员", "50", 50, 50, 1, NewClient(), barcode, 1, 6, "", "", 1, com.ToString(), 1, "", "", "", ref err, 6));
