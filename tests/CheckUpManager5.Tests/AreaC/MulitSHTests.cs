@@ -28,7 +28,8 @@ namespace CheckUpManager5.Tests.AreaC
         {
             string name = "审核" + DateTime.Now.Ticks % 100000;
             int group = Desk.Group("审核公司" + name);
-            string a = Desk.Register(name, group), b = Desk.Register(name, group);
+            string a = Desk.Register(name, group);
+            Desk.Register(name, group);
             q.execSql("insert into tj_person_meal (person_meal_id, reg_id, meal_name, com_name, price, pay_price) values (seq_tj_person_meal.nextval, ?, '入职套餐', '血常规', 120, 100)", Desk.RegId(a));
             using (MulitSH f = Open(name))
             {
