@@ -10,7 +10,7 @@ namespace CheckUpManager5.Tests.MenuScreens
         public void ListTheDaysRegistrationsAndWhatWasCheckedOfThem()
         {
             int man = Menu.Register("今日甲", Menu.Day(1).AddHours(9), 1);
-            int woman = Menu.Register("今日乙", Menu.Day(1).AddHours(10), 2);
+            Menu.Register("今日乙", Menu.Day(1).AddHours(10), 2);
             Menu.Item(man, 11, Menu.Day(1).AddHours(11));
             Menu.Item(man, 12, null);
             using (var f = new FrmTodayRegister())
