@@ -24,7 +24,7 @@ namespace CheckUpManager5.Tests
             query.execSql("update tj_ks_summary set item_id = 2 where reg_id = ?", client.RegId);
             string grade = "网" + client.Barcode;
             int classId = query.GetInt("select seq_ka_client_class.nextval from dual");
-            query.execSql("insert into ka_client_class (client_class_id, class_name) values (?, ?)", classId, grade);
+            query.execSql("insert into ka_client_class (client_class_id, class_name, place) values (?, ?, 90)", classId, grade);
             query.execSql("update kh_client set client_class_id = ? where cid = ?", classId, client.Cid);
             query.execSql("insert into tj_finish_confirm (finish_confirm_id, reg_id, create_by, create_time) values (seq_tj_finish_confirm.nextval, ?, 6, sysdate)", client.RegId);
             new JBBusiness().SetWorkerInfoContent(6, 4, "Sex_Id = :Marriage_Type_Id = :Client_Class_Id = " + grade + ":age_start = :age_end = :Hospital_Code = H0001:Hospital_Name = 健康体检中心");
