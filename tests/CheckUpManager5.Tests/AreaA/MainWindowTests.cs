@@ -81,7 +81,7 @@ namespace CheckUpManager5.Tests.AreaA
             });
 
             // A worker whose group has no roles sees nothing.
-            int worker = q.GetInt("select nvl(max(worker_id), 0) + 1 from jb_worker_lst");
+            int worker = q.GetInt("select seq_jb_worker_lst.nextval from dual");
             q.execSql("insert into jb_worker_lst (worker_id, worker_name, real_name, password, use_flag, group_id) values (?, ?, '前台', '1', 1, 2)", worker, "qt" + worker);
             With(new LoginBF().Login("qt" + worker, "1", "127.0.0.1"), main =>
             {
