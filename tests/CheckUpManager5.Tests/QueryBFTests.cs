@@ -21,6 +21,7 @@ namespace CheckUpManager5.Tests
             Assert.Equal(1, q.execSql("insert into tj_trade_type(trade_type_id, trade_type_name, pym) values(SEQ_TJ_TRADE_TYPE.Nextval, '职业' || '病', ?)", pym));
             DataTable dt = q.GetTable("select trade_type_id, trade_type_name from tj_trade_type where pym = ?", pym);
             Assert.Equal("职业病", dt.Rows[0]["TRADE_TYPE_NAME"].ToString());
+            q.execSql("delete from tj_trade_type where pym = ?", pym);
         }
 
         [Fact]
