@@ -371,6 +371,9 @@ namespace CheckUpManager5.Tests.AreaB
         [Fact]
         public void AComboMovedToTheChosenOnesLeavesOnlyItselfOffTheOthers()
         {
+            // The seed's 入职体检套餐 holds every seed combo: two of the test's own stand outside it.
+            for (int i = 0; i < 2; i++)
+                q.execSql("insert into tc_com (com_id, com_name, com_price, place) values (seq_tc_com.nextval, '移项组合', 20, 90)");
             using (new MessageBoxes())
             {
                 ClientAccess form = Open(ClientAccess.QueryAcs.register, ClientAccess.BookOrReg.reg);
