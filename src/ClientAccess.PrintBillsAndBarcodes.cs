@@ -540,8 +540,10 @@ namespace CheckUpManager5
             }
             else
             {
-                // AlradyTJ1 is cleared before the view is rebuilt for this registration.
+                // AlradyTJ1 and the add/subtract lists another dialog left are cleared before the
+                // view is rebuilt for this registration.
                 AlradyTJ1.Clear();
+                ClientAccessNew.SetFromInit();
                 // The mode comes from the form title. Because the title is set to "加减项" further
                 // down, a later click in the same form is treated as registration.
                 if (this.Text.Trim() == "客户预约")

@@ -328,6 +328,29 @@ namespace CheckUpManager5.Tests.AreaB
         }
 
         /// <summary>
+        /// After the occupational screen's 此客户加减项 changed a worker's combos, a client registered
+        /// here and opened on 加减项 lists only his own 一般检查 taken off.
+        /// </summary>
+        [Fact]
+        public void TheTabOfANewRegistrationListsNothingAnotherScreensDialogLeft()
+        {
+            new AreaF.ZhiYeClientAccessTests().AWorkersCombosChangedThroughHisDialogAreSavedAtWhatHeIsCharged();
+            int n = q.GetInt("select seq_kh_client.nextval from dual");
+            using (new MessageBoxes(DialogResult.Yes))
+            {
+                ClientAccess form = Open(ClientAccess.QueryAcs.register, ClientAccess.BookOrReg.reg);
+                FillClient(form, "褚加减" + n, "139" + n.ToString("D8"));
+                Call(form, "btnMealRegister_Save_Click");
+                Call(form, "btnAddAndSubtract_Click");
+                AreaF.ZhiYeClientAccessTests.Move(form, "grvSelect_AddSubtract_Item", 1);
+                DevExpress.XtraGrid.Views.Grid.GridView taken = Get<DevExpress.XtraGrid.Views.Grid.GridView>(form, "grvSubtractList");
+                Assert.Equal(1, taken.DataRowCount);
+                Assert.Equal("1", taken.GetRowCellValue(0, "COM_ID").ToString());
+                form.Close();
+            }
+        }
+
+        /// <summary>
         /// Two clients booked today (入职体检套餐, and a meal of 一般检查 and 血常规), opened one after
         /// the other from today's bookings on the registration screen: the second's registration
         /// records his own booked combos only.
