@@ -1,7 +1,7 @@
 using System.Data;
 using System.Windows.Forms;
 using CheckUpBF;
-using CheckUpManager5.Tests.AreaC;
+using CheckUpManager5.Tests.FrontDeskServices;
 using Xunit;
 
 namespace CheckUpManager5.Tests.MenuScreens
@@ -22,7 +22,7 @@ namespace CheckUpManager5.Tests.MenuScreens
         {
             int first = Menu.Register("历史甲", Menu.Day(12));
             int cid = new QueryBF().GetInt("select cid from tj_regist where reg_id = ?", first);
-            int second = AreaC.Desk.RegId(AreaC.Desk.Register("历史甲"));
+            int second = FrontDeskServices.Desk.RegId(FrontDeskServices.Desk.Register("历史甲"));
             new QueryBF().execSql("update tj_regist set cid = ? where reg_id = ?", cid, second);
             using (var f = new FrmAnyHistory())
             {

@@ -1,5 +1,5 @@
 using System.Data;
-using CheckUpManager5.Tests.AreaC;
+using CheckUpManager5.Tests.FrontDeskServices;
 using Xunit;
 
 namespace CheckUpManager5.Tests.MenuScreens

@@ -25,19 +25,19 @@ namespace CheckUpManager5.Tests.MenuScreens
             Diagnose(man, "高血压", ill, 30);
             Diagnose(woman, "高血压", ill, 0);
             Diagnose(woman, "脂肪肝", null, 0);
-            using (var f = new FrmHealthSum(AreaC.Desk.Worker()))
+            using (var f = new FrmHealthSum(FrontDeskServices.Desk.Worker()))
             {
                 DataRow row = Menu.Row(Menu.List(f, Menu.Day(6)), "诊断", "高血压");
                 Assert.Equal("2", row["人数"].ToString());
                 Assert.Equal("1", row["女"].ToString());
             }
-            using (var f = new FrmHealthSumBigIllName(AreaC.Desk.Worker()))
+            using (var f = new FrmHealthSumBigIllName(FrontDeskServices.Desk.Worker()))
             {
                 DataTable list = Menu.List(f, Menu.Day(6));
                 Assert.Single(list.Rows);
                 Assert.Equal("2", list.Rows[0]["人数"].ToString());
             }
-            using (var f = new FrmReCheck(AreaC.Desk.Worker()))
+            using (var f = new FrmReCheck(FrontDeskServices.Desk.Worker()))
             {
                 DataTable list = Menu.List(f, Menu.Day(36));
                 Assert.Single(list.Rows);

@@ -1,7 +1,7 @@
 using System;
 using System.Data;
 using CheckUpBF;
-using CheckUpManager5.Tests.AreaC;
+using CheckUpManager5.Tests.FrontDeskServices;
 
 namespace CheckUpManager5.Tests.MenuScreens
 {

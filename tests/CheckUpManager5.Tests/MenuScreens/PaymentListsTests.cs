@@ -27,17 +27,17 @@ namespace CheckUpManager5.Tests.MenuScreens
             Pay(a, 1, 30);
             Pay(a, 1, 20);
             Pay(a, 2, 15);
-            using (var f = new FrmQueryPayCount(AreaC.Desk.Worker()))
+            using (var f = new FrmQueryPayCount(FrontDeskServices.Desk.Worker()))
             {
                 DataRow cash = Menu.Row(Menu.List(f, Menu.Day(4)), "支付方式", "现金");
                 Assert.Equal("2", cash["笔数"].ToString());
                 Assert.Equal(50m, (decimal)cash["金额"]);
             }
-            using (var f = FrmQueryPayCountDetail.InitFrmQueryPayCountDetail(AreaC.Desk.Worker()))
+            using (var f = FrmQueryPayCountDetail.InitFrmQueryPayCountDetail(FrontDeskServices.Desk.Worker()))
             {
                 Assert.Equal(3, Menu.List(f, Menu.Day(4)).Rows.Count);
             }
-            using (var f = new FrmAccountReport(AreaC.Desk.Worker()))
+            using (var f = new FrmAccountReport(FrontDeskServices.Desk.Worker()))
             {
                 DataTable list = Menu.List(f, Menu.Day(4));
                 Assert.Equal(2, list.Rows.Count);
@@ -48,7 +48,7 @@ namespace CheckUpManager5.Tests.MenuScreens
         [Fact]
         public void SumWhatTheDaysRegistrationsAreChargedByComboSalesmanAndGroup()
         {
-            int group = AreaC.Desk.Group("业务量团体");
+            int group = FrontDeskServices.Desk.Group("业务量团体");
             int a = Menu.Register("应收甲", Menu.Day(5), 1, group);
             int b = Menu.Register("应收乙", Menu.Day(5), 2, group);
             q.execSql("insert into tj_reg_clerk (reg_id, clerk_code, clerk_name) values (?, 'admin', '管理员')", a);
@@ -57,7 +57,7 @@ namespace CheckUpManager5.Tests.MenuScreens
             {
                 q.execSql("insert into tj_person_meal (person_meal_id, reg_id, com_id, com_name, price, pay_price, is_pay) values (seq_tj_person_meal.nextval, ?, 2, '内科检查', 20, 18, ?)", reg, reg == a ? 1 : 0);
             }
-            using (var f = new FrmCheckUpChargeStat(AreaC.Desk.Worker()))
+            using (var f = new FrmCheckUpChargeStat(FrontDeskServices.Desk.Worker()))
             {
                 DataRow row = Menu.Row(Menu.List(f, Menu.Day(5)), "组合", "内科检查");
                 Assert.Equal("2", row["人次"].ToString());

@@ -26,7 +26,7 @@ namespace CheckUpManager5.Tests.MenuScreens
                 Assert.Equal("1", list.Rows[0]["已检项目"].ToString());
                 Assert.Equal("2", list.Rows[0]["项目数"].ToString());
             }
-            using (var f = new FrmCheckStatforJiLin(AreaC.Desk.Worker()))
+            using (var f = new FrmCheckStatforJiLin(FrontDeskServices.Desk.Worker()))
             {
                 DataRow day = Menu.List(f, Menu.Day(1)).Rows[0];
                 Assert.Equal("2", day["登记人数"].ToString());

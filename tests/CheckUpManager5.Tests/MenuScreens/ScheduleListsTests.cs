@@ -10,7 +10,7 @@ namespace CheckUpManager5.Tests.MenuScreens
         [Fact]
         public void ShowHowFarAScheduleIsAndWhoCameInIt()
         {
-            int group = AreaC.Desk.Group("排检团体");
+            int group = FrontDeskServices.Desk.Group("排检团体");
             new QueryBF().execSql("insert into ex_paijian (paijian_id, group_id, start_date, end_date, total) values (seq_ex_paijian.nextval, ?, ?, ?, 10)",
                 group, Menu.Day(7), Menu.Day(9));
             int a = Menu.Register("排检甲", Menu.Day(8).AddHours(9), 1, group);

@@ -1,7 +1,7 @@
 using System.Data;
 using System.Windows.Forms;
 using CheckUpBF;
-using CheckUpManager5.Tests.AreaC;
+using CheckUpManager5.Tests.FrontDeskServices;
 using Xunit;
 
 namespace CheckUpManager5.Tests.MenuScreens

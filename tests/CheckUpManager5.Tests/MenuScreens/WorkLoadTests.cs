@@ -2,7 +2,7 @@ using System.Data;
 using System.Linq;
 using System.Windows.Forms;
 using CheckUpBF;
-using CheckUpManager5.Tests.AreaC;
+using CheckUpManager5.Tests.FrontDeskServices;
 using Xunit;
 
 namespace CheckUpManager5.Tests.MenuScreens
@@ -72,10 +72,10 @@ namespace CheckUpManager5.Tests.MenuScreens
             {
                 q.execSql("insert into zj_main_check (main_check_id, reg_id, mc_state, doctor_id, create_time) values (seq_zj_main_check.nextval, ?, ?, 6, ?)", a, state, Menu.Day(3).AddHours(9));
             }
-            FrmWorkNum_MainCheck f = FrmWorkNum_MainCheck.Init_FrmWorkNum_MainCheck(AreaC.Desk.Worker());
+            FrmWorkNum_MainCheck f = FrmWorkNum_MainCheck.Init_FrmWorkNum_MainCheck(FrontDeskServices.Desk.Worker());
             using (f)
             {
-                Assert.Same(f, FrmWorkNum_MainCheck.Init_FrmWorkNum_MainCheck(AreaC.Desk.Worker()));
+                Assert.Same(f, FrmWorkNum_MainCheck.Init_FrmWorkNum_MainCheck(FrontDeskServices.Desk.Worker()));
                 DataRow row = Menu.List(f, Menu.Day(3)).Rows[0];
                 Assert.Equal("2", row["已主检"].ToString());
                 Assert.Equal("3", row["合计"].ToString());

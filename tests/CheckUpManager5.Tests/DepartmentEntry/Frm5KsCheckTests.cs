@@ -1,0 +1,88 @@
+using System;
+using System.Data;
+using System.Windows.Forms;
+using CheckUpBE;
+using CheckUpBF;
+using DevExpress.XtraGrid;
+using DevExpress.XtraGrid.Views.Grid;
+using Xunit;
+
+namespace CheckUpManager5.Tests.DepartmentEntry
+{
+    /// <summary>The ENT, eye and dental entry form the main window opens for Config/Form/tjlr 5.</summary>
+    public class Frm5KsCheckTests
+    {
+        readonly EntryData d = new EntryData();
+
+        Frm5KsCheck Open()
+        {
+            new XmlControl().SetNodeValue("Config/FontSize/tjlr", "9");
+            Jb_worker_lstBE admin = EntryData.Admin();
+            Frm5KsCheck f = new Frm5KsCheck(admin, new Jb_worker_lstBE(), new ug(admin, new Jb_worker_lstBE(), "", ""));
+            f.Show();
+            EntryData.Scan(f, "txtBarcodeInfo", d.Barcode, "txtBarcodeInfo_KeyDown");
+            Assert.Equal(2, EntryData.Field<GridView>(f, "gvCheckItem").RowCount);
+            return f;
+        }
+
+        [Fact]
+        public void TheResultsOfTheScannedClientAreSaved()
+        {
+            using (new MessageBoxes(DialogResult.OK))
+            {
+                Frm5KsCheck f = Open();
+                GridView items = EntryData.Field<GridView>(f, "gvCheckItem");
+                items.SetRowCellValue(0, "CHECK_RUSULT", "118/76");
+                items.SetRowCellValue(1, "CHECK_RUSULT", "68");
+                EntryData.Call(f, "btnSave_Click", f, EventArgs.Empty);
+                f.Close();
+            }
+            Assert.Equal("1:118/76,1:68", d.Q.GetScalar("select group_concat(concat(is_checked, ':', check_rusult) order by item_id) from tj_check_item where reg_id = ?", d.RegId));
+        }
+
+        [Fact]
+        public void DecliningToSaveWithAnItemLeftBlankKeepsTheEnteredResult()
+        {
+            Query_sys_para_lstBF para = new Query_sys_para_lstBF();
+            para.SET_TJLR_ShiFouZiDongShaXinDangRiGongZuoJinDu(true, 6);
+            try
+            {
+                using (new MessageBoxes(DialogResult.No))
+                {
+                    Frm5KsCheck f = Open();
+                    GridView items = EntryData.Field<GridView>(f, "gvCheckItem");
+                    items.SetRowCellValue(0, "CHECK_RUSULT", "118/76");
+                    EntryData.Call(f, "barButtonItem2_ItemClick", f, null);
+                    Assert.Equal("118/76", items.GetRowCellValue(0, "CHECK_RUSULT"));
+                    f.Close();
+                }
+            }
+            finally
+            {
+                para.SET_TJLR_ShiFouZiDongShaXinDangRiGongZuoJinDu(false, 6);
+            }
+            Assert.Equal("0:,0:", d.Q.GetScalar("select group_concat(concat(is_checked, ':', check_rusult) order by item_id) from tj_check_item where reg_id = ?", d.RegId));
+        }
+
+        [Fact]
+        public void ASummaryTemplateAddedForTheDepartmentIsListedAtOnce()
+        {
+            using (MessageBoxes boxes = new MessageBoxes(DialogResult.OK))
+            {
+                Frm5KsCheck f = Open();
+                FrmEditSummary editor = new FrmEditSummary(d.KsId, d.KsName, 6, true, false);
+                editor.EvenUpdate += id => EntryData.Call(f, "frmEditSummay_EvenUpdate", id);
+                editor.Show();
+                EntryData.Call(editor, "btnSave_Click", editor, EventArgs.Empty);
+                EntryData.Field<Control>(editor, "txtContent").Text = "鼻中隔偏曲";
+                EntryData.Call(editor, "btnSave_Click", editor, EventArgs.Empty);
+                editor.Close();
+                DataTable templates = (DataTable)EntryData.Field<GridControl>(f, "gdSummary").DataSource;
+                Assert.Equal("鼻中隔偏曲", templates.Rows[0]["CONTENT"]);
+                f.Close();
+                Assert.Contains("请输入小结内容！", boxes.All);
+            }
+            Assert.Equal(1, d.Q.GetInt("select count(*) from xm_result_disc where item_id = ?", d.KsId));
+        }
+    }
+}

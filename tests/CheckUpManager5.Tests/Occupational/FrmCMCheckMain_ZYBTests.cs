@@ -1,0 +1,221 @@
+using System;
+using System.Data;
+using System.Linq;
+using CheckUpBE;
+using CheckUpBF;
+using DevExpress.XtraEditors;
+using DevExpress.XtraGrid;
+using DevExpress.XtraGrid.Views.Grid;
+using Xunit;
+using static CheckUpManager5.Tests.MainCheckData;
+using static CheckUpManager5.Tests.Reflect;
+
+namespace CheckUpManager5.Tests.Occupational
+{
+    /// <summary>
+    /// The occupational chief check FrmCMCheckMain_ZYB, as the main window's item80 opens it: a
+    /// worker's check-up with his harmful factors, concluded and saved.
+    /// </summary>
+    public class FrmCMCheckMain_ZYBTests
+    {
+        readonly QueryBF q = new QueryBF();
+        readonly ZybData zyb = new ZybData();
+
+        static FrmCMCheckMain_ZYB Open()
+        {
+            new XmlControl().SetNodeValue("Config/FontSize/tjlr", "9");
+            ug main = new ug(Admin(), new Jb_worker_lstBE(), "", "");
+            Call(main, "barLargeButtonItem80_ItemClick", main, null);
+            return System.Windows.Forms.Application.OpenForms.OfType<FrmCMCheckMain_ZYB>().Last();
+        }
+
+        /// <summary>A finished check-up in the occupational trade with the particulars of its worker.</summary>
+        MainCheckData Worker(int factor, string finding = "听力下降")
+        {
+            MainCheckData client = new MainCheckData(finding);
+            q.execSql("update tj_regist set trade_type_id = ? where reg_id = ?", new Kh_client_zybBF().ExistZybType(), client.RegId);
+            q.execSql("insert into kh_client_zyb (regid, workercode, harmfulyears, harmfulfactors) values (?, 'G01', '5', ?)", client.RegId, factor.ToString());
+            return client;
+        }
+
+        [Fact]
+        public void AWorkersFactorsAreShownAndHisConclusionAndContraindicationSavedWithTheChiefCheck()
+        {
+            int noise = zyb.Entry(10004, "噪声");
+            int deaf = zyb.Entry(10005, "永久性听阈位移");
+            MainCheckData client = Worker(noise);
+            FrmCMCheckMain_ZYB form = Open();
+            try
+            {
+                Scan(form, client.Barcode);
+                Assert.Equal("噪声", ((DataTable)Field<GridControl>(form, "gridControl2").DataSource).Rows[0]["名称"]);
+                Dictionaries.Dialogs.Focus(Field<GridView>(form, "gridView2"), "WZ_ZDB_ID", deaf);
+                Call(form, "gridView2_DoubleClick", null, EventArgs.Empty);
+                Call(form, "btnZYBYSH_Click", Field<SimpleButton>(form, "btnZYBYS"), EventArgs.Empty);
+                Assert.Equal("疑似职业病", ((DataTable)Field<GridControl>(form, "gridControl5").DataSource).Rows[0]["名称"]);
+                Advice(form).Rows[0]["ADVICE"] = "脱离噪声作业，复查听力。";
+                using (MessageBoxes boxes = new MessageBoxes())
+                {
+                    Call(form, "btnSave_Click", null, EventArgs.Empty);
+                    Assert.Contains("保存成功", boxes.All);
+                }
+                Assert.Equal("疑似职业病", q.GetScalar("select result from kh_client_zyb where regid = ?", client.RegId));
+                Assert.Equal(deaf.ToString(), q.GetScalar("select taboo from kh_client_zyb where regid = ?", client.RegId));
+                Assert.Equal("48", q.GetScalar("select check_state_id from tj_regist where reg_id = ?", client.RegId));
+                Assert.Equal("脱离噪声作业，复查听力。", q.GetScalar("select advice from zj_mc_detail where reg_id = ? and check_result = '听力下降'", client.RegId));
+                string report = Reports.ReportQueryTests.ReportText(201, client.RegId, client.Cid, new Kh_client_zybBF().GetZYBPrintData(client.Cid, client.RegId, null));
+                Assert.Contains(Reports.ReportQueryTests.Rtf("职业检查结论：疑似职业病"), report);
+                Assert.Contains(Reports.ReportQueryTests.Rtf("永久性听阈位移"), report);
+            }
+            finally
+            {
+                form.Close();
+            }
+        }
+
+        [Fact]
+        public void AnAutomaticDiagnosisWithoutDiseasesKeepsTheDiagnosesGiven()
+        {
+            MainCheckData client = Worker(zyb.Entry(10004, "噪声"));
+            FrmCMCheckMain_ZYB form = Open();
+            try
+            {
+                Scan(form, client.Barcode);
+                Call(form, "添加诊断ToolStripMenuItem1_Click", null, EventArgs.Empty);
+                DataTable diagnoses = (DataTable)Field<GridControl>(form, "gdCheckdiagnose").DataSource;
+                diagnoses.Rows[0]["DIAGNOSE_RESULT"] = "高血压";
+                using (MessageBoxes boxes = new MessageBoxes())
+                {
+                    Call(form, "自动诊断ToolStripMenuItem_Click", null, EventArgs.Empty);
+                    Assert.Contains("未设置对应的疾病", boxes.All);
+                }
+                Assert.Equal("高血压", diagnoses.Rows[0]["DIAGNOSE_RESULT"].ToString());
+            }
+            finally
+            {
+                form.Close();
+            }
+        }
+
+        [Fact]
+        public void AWorkerIsNotSavedWithoutAConclusionNorWithThoseOfTheWorkerBefore()
+        {
+            int deaf = zyb.Entry(10005, "噪声聋");
+            MainCheckData before = Worker(zyb.Entry(10004, "噪声"));
+            MainCheckData client = Worker(zyb.Entry(10004, "苯"));
+            FrmCMCheckMain_ZYB form = Open();
+            try
+            {
+                Scan(form, before.Barcode);
+                Dictionaries.Dialogs.Focus(Field<GridView>(form, "gridView2"), "WZ_ZDB_ID", deaf);
+                Call(form, "gridView2_DoubleClick", null, EventArgs.Empty);
+                Call(form, "btnZYBYSH_Click", Field<SimpleButton>(form, "btnZYBYS"), EventArgs.Empty);
+                Scan(form, client.Barcode);
+                Assert.Null(Field<GridControl>(form, "gridControl4").DataSource);
+                using (MessageBoxes boxes = new MessageBoxes())
+                {
+                    Call(form, "btnSave_Click", null, EventArgs.Empty);
+                    Assert.Contains("请先保存职业病信息", boxes.All);
+                }
+                Assert.Equal("23", q.GetScalar("select check_state_id from tj_regist where reg_id = ?", client.RegId));
+                Assert.Equal("", q.GetScalar("select concat(taboo, result) from kh_client_zyb where regid = ?", client.RegId));
+            }
+            finally
+            {
+                form.Close();
+            }
+        }
+
+        /// <summary>
+        /// Three workers scanned one after another, each concluded and saved: each shows and saves
+        /// his own advice line, not that of the worker before him.
+        /// </summary>
+        [Fact]
+        public void WorkersScannedOneAfterAnotherShowAndSaveTheirOwnAdvice()
+        {
+            int noise = zyb.Entry(10004, "噪声");
+            MainCheckData[] workers = { Worker(noise, "血压偏高"), Worker(noise, "白细胞升高"), Worker(noise, "心动过缓") };
+            FrmCMCheckMain_ZYB form = Open();
+            try
+            {
+                foreach (MainCheckData worker in workers)
+                {
+                    Scan(form, worker.Barcode);
+                    Assert.Equal(worker.Finding, string.Join(",", Advice(form).Rows.Cast<DataRow>().Select(r => r["CHECK_RESULT"])));
+                    Call(form, "btnZYBYSH_Click", Field<SimpleButton>(form, "btnZYBYS"), EventArgs.Empty);
+                    using (MessageBoxes boxes = new MessageBoxes())
+                    {
+                        Call(form, "btnSave_Click", null, EventArgs.Empty);
+                        Assert.Contains("保存成功", boxes.All);
+                    }
+                    Assert.Equal(worker.Finding, q.GetScalar("select group_concat(check_result) from zj_mc_detail where reg_id = ?", worker.RegId));
+                }
+            }
+            finally
+            {
+                form.Close();
+            }
+        }
+
+        [Fact]
+        public void AWorkerRegisteredOnTheOccupationalScreenIsConcludedAsAnOccupationalCheckUp()
+        {
+            ZhiYeClientAccess desk = ZhiYeClientAccessTests.Open();
+            string name = "孙工" + q.GetInt("select seq_kh_client.nextval from dual");
+            ZhiYeClientAccessTests.Fill(desk, name, 1);
+            Field<TextEdit>(desk, "txtJhgl").Text = "3";
+            using (new MessageBoxes())
+            {
+                Call(desk, "btnMealRegister_Save_Click", null, null);
+            }
+            desk.Close();
+            DataRow reg = q.GetTable("select r.reg_id, r.barcode from tj_regist r inner join kh_client c on c.cid = r.cid where c.name = ?", name).Rows[0];
+            q.execSql("update tj_check_item set is_checked = 1 where reg_id = ?", reg["reg_id"]);
+            FrmCMCheckMain_ZYB form = Open();
+            try
+            {
+                Scan(form, reg["barcode"].ToString());
+                using (MessageBoxes boxes = new MessageBoxes())
+                {
+                    Call(form, "btnSave_Click", null, EventArgs.Empty);
+                    Assert.Contains("请先保存职业病信息", boxes.All);
+                }
+                Call(form, "btnZYBYSH_Click", Field<SimpleButton>(form, "btnZYBYS"), EventArgs.Empty);
+                using (MessageBoxes boxes = new MessageBoxes())
+                {
+                    Call(form, "btnSave_Click", null, EventArgs.Empty);
+                    Assert.Contains("保存成功", boxes.All);
+                }
+                Assert.Equal("疑似职业病", q.GetScalar("select result from kh_client_zyb where regid = ?", reg["reg_id"]));
+            }
+            finally
+            {
+                form.Close();
+            }
+        }
+
+        [Fact]
+        public void OccupationalAdviceTemplatesAreKeptApartFromTheOthers()
+        {
+            MainCheckData client = new MainCheckData();
+            FrmCMCheckMain_ZYB form = Open();
+            try
+            {
+                Field<LookUpEdit>(form, "lueKSName").EditValue = client.KsId;
+                Field<MemoEdit>(form, "txtCheckResult").Text = "听阈升高" + client.Barcode;
+                Field<MemoEdit>(form, "txtAdvice").Text = "调离噪声岗位。";
+                using (new MessageBoxes())
+                {
+                    Call(form, "btnAddM_Advice_Click", null, EventArgs.Empty);
+                }
+                DataTable own = new Zj_main_checkBF().GetM_AdviceByKsNameId_ZYB(client.KsId);
+                Assert.Equal("调离噪声岗位。", own.Rows[0]["ADVICE"].ToString());
+                Assert.Equal(1, q.GetInt("select count(*) from zj_m_advice where item_id = ? and is_zyb = 1", client.KsId));
+            }
+            finally
+            {
+                form.Close();
+            }
+        }
+    }
+}
