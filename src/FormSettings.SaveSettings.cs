@@ -156,9 +156,7 @@ namespace CheckUpManager5
             sys_Para_LstBF.SET_JiaJXM_TuanTiPopleADDXMIsDaZhe(this.chkTeamOrPersonalDiscountEnabled.Checked, this.workID);
             sys_Para_LstBF.SET_JiaJXM_PopleADDXMIsDaZhe(this.chkPersonalAddProjectDiscount.Checked, this.workID);
             sys_Para_LstBF.SET_JiaJXM_PopleDelXMIsDaZhe(this.chkTeamOrPersonalSubProDiscEnabled.Checked, this.workID);
-            // This reads a value back from the settings object into the form instead of writing
-            // one. It runs right after the SET_JiaJXM_PopleDelXMIsDaZhe call above.
-            this.chkPersonalSubProEnabled.Checked = sys_Para_LstBF.JiaJXM_PopleDelXMIsDaZhe();
+            sys_Para_LstBF.SET_JiaJXM_PopleDelXMIsDaZhe(this.chkPersonalSubProEnabled.Checked, this.workID);
             sys_Para_LstBF.SET_JiaJXM_PrintBill(this.chkModifyDiscPrintEnabled.Checked, this.workID);
             sys_Para_LstBF.SET_SFYXTJWJX(this.chkCheckUpOverAddProEnabled.Checked, this.workID);
             sys_Para_LstBF.SET_TiJLR_IsPayCanCheck(this.chkPaymentCheckUpEnabled.Checked, this.workID);

@@ -74,5 +74,29 @@ namespace CheckUpManager5.Tests.BackOffice
                 frm.Close();
             }
         }
+
+        [Fact]
+        public void ThePersonalSubtractDiscountTickIsSaved()
+        {
+            Dictionary<string, string> before = Parameters(q);
+            new Query_sys_para_lstBF().SET_JiaJXM_PopleDelXMIsDaZhe(false, 6);
+            FormSettings frm = new FormSettings(6);
+            frm.Show();
+            try
+            {
+                Dialogs.Field<CheckEdit>(frm, "chkPersonalSubProEnabled").Checked = true;
+                using (new Dialogs(f => { }))
+                {
+                    Dialogs.Call(frm, "btnConfirm_Click");
+                }
+                Assert.True(new Query_sys_para_lstBF().JiaJXM_PopleDelXMIsDaZhe());
+            }
+            finally
+            {
+                foreach (KeyValuePair<string, string> p in before)
+                    q.execSql("update jb_sys_para_lst set para_values = ? where para_id = ?", p.Value, p.Key);
+                frm.Close();
+            }
+        }
     }
 }
