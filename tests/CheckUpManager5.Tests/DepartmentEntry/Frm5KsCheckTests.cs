@@ -41,6 +41,25 @@ namespace CheckUpManager5.Tests.DepartmentEntry
         }
 
         [Fact]
+        public void AResultAnotherDoctorCheckedIsKeptWhenTheEditIsRefused()
+        {
+            d.Q.execSql("update tj_check_item set is_checked = 1, check_rusult = '120/80', modify_by = 7 where reg_id = ? and item_id = ?", d.RegId, d.PressureId);
+            d.Q.execSql("update tj_check_item set is_checked = 1, check_rusult = '70', modify_by = 6 where reg_id = ? and item_id = ?", d.RegId, d.RateId);
+            using (MessageBoxes boxes = new MessageBoxes(DialogResult.OK))
+            {
+                Frm5KsCheck f = Open();
+                GridView items = EntryData.Field<GridView>(f, "gvCheckItem");
+                items.FocusedRowHandle = 0;
+                items.SetRowCellValue(0, "CHECK_RUSULT", "150/95");
+                Assert.Equal("120/80", items.GetRowCellValue(0, "CHECK_RUSULT"));
+                EntryData.Call(f, "btnSave_Click", f, EventArgs.Empty);
+                f.Close();
+                Assert.Contains("此条结果修改无效", boxes.All);
+            }
+            Assert.Equal("120/80", d.Q.GetScalar("select check_rusult from tj_check_item where reg_id = ? and item_id = ?", d.RegId, d.PressureId));
+        }
+
+        [Fact]
         public void DecliningToSaveWithAnItemLeftBlankKeepsTheEnteredResult()
         {
             Query_sys_para_lstBF para = new Query_sys_para_lstBF();
