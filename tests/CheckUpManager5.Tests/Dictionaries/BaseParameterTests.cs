@@ -69,6 +69,24 @@ namespace CheckUpManager5.Tests.Dictionaries
         }
 
         [Fact]
+        public void MovingADepartmentWithNoneFocusedAsksForOne()
+        {
+            BaseParameter frm = new BaseParameter(Dialogs.Admin());
+            frm.SetXtraTabPageShow(8);
+            frm.SetDataSource_Department(new Jb_department_lstBF().GetAll());
+            frm.Show();
+            Dialogs.Field<TreeList>(frm, "treeDepartment").FocusedNode = null;
+            Dialogs asked = new Dialogs(f => { });
+            using (asked)
+            {
+                Dialogs.Call(frm, "barMoveUp_Depart_ItemClick");
+                Dialogs.Call(frm, "barMoveDown_Depart_ItemClick");
+            }
+            Assert.Contains("请先选择节点再进行操作！", asked.All);
+            frm.Close();
+        }
+
+        [Fact]
         public void AGroupOfPeopleIsSavedWithItsSexAndAges()
         {
             BaseParameter frm = new BaseParameter(Dialogs.Admin());
