@@ -342,15 +342,13 @@ namespace CheckUpManager5
                 if (SFZLogo.Equals("icr100m")) //东方金诚身份证读卡器
                 {
                     Int32 InitCom;
-                    // A return of 0 from InitCommExt ends the whole Load handler here. The
-                    // discount read-only settings and everything after this block, including the
-                    // price selection and the AutoSign and queueing restore, are then skipped.
+                    // A return of 0 from InitCommExt is reported and the port closed; the rest of
+                    // the Load handler still runs, as for the other readers.
                     InitCom = ICR100M.InitCommExt();
                     if (InitCom == 0)
                     {
                         MessageBox.Show("初始化端口失败！");
                         ICR100M.CloseComm();
-                        return;
                     }
                 }
 

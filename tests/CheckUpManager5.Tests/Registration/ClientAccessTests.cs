@@ -470,5 +470,40 @@ namespace CheckUpManager5.Tests.Registration
                 Assert.Equal(new DateTime(1985, 6, 7), Get<DevExpress.XtraEditors.DateEdit>(form, "txtBirthday").DateTime.Date);
             });
         }
+
+        /// <summary>
+        /// The icr100m reader set up but not attached: the screen still takes the saved 自动签到, and a
+        /// client registered on it is signed in. The settings are restored after.
+        /// </summary>
+        [Fact]
+        public void WithTheIcr100mReaderNotAttachedARegistrationIsStillSignedInAsSaved()
+        {
+            XmlControl xml = new XmlControl();
+            string use = xml.GetNodeValue("Config/sfz/usesfz"), logo = xml.GetNodeValue("Config/sfz/uselogo"), sign = xml.GetNodeValue("Config/RegForm/AutoSign");
+            xml.SetNodeValue("Config/sfz/usesfz", "1");
+            xml.SetNodeValue("Config/sfz/uselogo", "icr100m");
+            xml.SetNodeValue("Config/RegForm/AutoSign", "1");
+            Environment.SetEnvironmentVariable("CHECKUP_IDCARD", null);
+            try
+            {
+                using (MessageBoxes boxes = new MessageBoxes())
+                {
+                    ClientAccess form = Open(ClientAccess.QueryAcs.register, ClientAccess.BookOrReg.reg);
+                    Assert.Contains("初始化端口失败！", boxes.All);
+                    FillClient(form, "严未接", "13900000007");
+                    Call(form, "btnMealRegister_Save_Click");
+                    int regId = Convert.ToInt32(ClientAccess.SelectRow["RegId"]);
+                    Assert.Equal(1, q.GetInt("select count(*) from tj_check_in where reg_id = ?", regId));
+                    form.Close();
+                }
+            }
+            finally
+            {
+                xml = new XmlControl();
+                xml.SetNodeValue("Config/sfz/usesfz", use);
+                xml.SetNodeValue("Config/sfz/uselogo", logo);
+                xml.SetNodeValue("Config/RegForm/AutoSign", sign);
+            }
+        }
     }
 }
