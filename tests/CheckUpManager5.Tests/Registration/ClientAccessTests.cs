@@ -388,6 +388,43 @@ namespace CheckUpManager5.Tests.Registration
         }
 
         /// <summary>
+        /// Two of today's registrations deleted together from the list, the upper one given a result
+        /// after the list was shown: it is not deleted, and the clerk is told so, not 删除成功.
+        /// </summary>
+        [Fact]
+        public void DeletingTwoRegistrationsWhereTheFirstCannotGoIsNotReportedAsDone()
+        {
+            int n = q.GetInt("select seq_kh_client.nextval from dual");
+            int[] regIds = new int[2];
+            using (MessageBoxes boxes = new MessageBoxes(DialogResult.Yes))
+            {
+                for (int i = 0; i < 2; i++)
+                {
+                    ClientAccess reg = Open(ClientAccess.QueryAcs.register, ClientAccess.BookOrReg.reg);
+                    FillClient(reg, (i == 0 ? "蒋删甲" : "蒋删乙") + n, "13" + (i + 5) + n.ToString("D8"));
+                    Call(reg, "btnMealRegister_Save_Click");
+                    regIds[i] = Convert.ToInt32(ClientAccess.SelectRow["RegId"]);
+                    reg.Close();
+                }
+                ClientAccess form = Open(ClientAccess.QueryAcs.register, ClientAccess.BookOrReg.reg);
+                form.Text = "客户登记";
+                Get<DevExpress.XtraEditors.SimpleButton>(form, "btnQuery_BorR").Text = "今日登记";
+                Call(form, "btnQuery_BorR_Click");
+                DevExpress.XtraGrid.Views.Grid.GridView today = Get<DevExpress.XtraGrid.Views.Grid.GridView>(form, "grvQuery");
+                int[] rows = { FrontDeskServices.ClientAccessAgainTests.RowOf(today, "REG_ID", regIds[0].ToString()), FrontDeskServices.ClientAccessAgainTests.RowOf(today, "REG_ID", regIds[1].ToString()) };
+                today.ClearSelection();
+                foreach (int row in rows) today.SelectRow(row);
+                int kept = regIds[rows[0] < rows[1] ? 0 : 1];
+                q.execSql("update tj_check_item set is_checked = 1 where reg_id = ?", kept);
+                Call(form, "删除此客户此次体检信息ToolStripMenuItem_Click");
+                Assert.Equal(1, q.GetInt("select count(*) from tj_regist where reg_id = ?", kept));
+                Assert.Contains("未删除成功", boxes.All);
+                Assert.DoesNotContain("删除成功！", boxes.All);
+                form.Close();
+            }
+        }
+
+        /// <summary>
         /// A combo of the others moved to the chosen ones with the menu: only it leaves the list of
         /// the others.
         /// </summary>
