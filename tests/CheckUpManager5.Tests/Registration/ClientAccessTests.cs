@@ -388,6 +388,33 @@ namespace CheckUpManager5.Tests.Registration
         }
 
         /// <summary>
+        /// A registration whose guide sheet was printed before (at the workbench), its reprint
+        /// declined here: the next 打印指引单 asks again instead of doing nothing.
+        /// </summary>
+        [Fact]
+        public void AfterAGuideSheetReprintIsDeclinedTheButtonAsksAgain()
+        {
+            ClientAccess form;
+            using (new MessageBoxes(DialogResult.Yes))
+            {
+                form = Open(ClientAccess.QueryAcs.register, ClientAccess.BookOrReg.reg);
+                FillClient(form, "沈重印", "13900000008");
+                Call(form, "btnMealRegister_Save_Click");
+            }
+            string msg = "";
+            int worker = Worker().Worker_id;
+            new Tj_reg_timeBF().Insert(new Tj_reg_timeBE { Reg_id = Convert.ToInt32(ClientAccess.SelectRow["RegId"]), Check_state_id = (int)DictionaryData.CheckState_IDEnum.拍发指引单, Create_by = worker }, ref msg, worker);
+            Get<DevExpress.XtraEditors.ComboBoxEdit>(form, "com_Print_direction").Text = "指引单打印机";
+            using (MessageBoxes boxes = new MessageBoxes(DialogResult.No))
+            {
+                Call(form, "btnPrintDireBill_Click");
+                Call(form, "btnPrintDireBill_Click");
+                Assert.Equal(2, boxes.Texts.FindAll(t => t.Contains("该体检号已经打印过")).Count);
+                form.Close();
+            }
+        }
+
+        /// <summary>
         /// Two of today's registrations deleted together from the list, the upper one given a result
         /// after the list was shown: it is not deleted, and the clerk is told so, not 删除成功.
         /// </summary>
