@@ -194,7 +194,7 @@ namespace CheckUpManager5
 			{
 				subPrice = StaticTool.ToDecimal(GridClass.DeGetRowCellValue(grvSubtractList, j, "PAY_PRICE"));
 				subDiscount = StaticTool.ToDecimal(GridClass.DeGetRowCellValue(grvSubtractList, j, "DISCOUNT"));
-				subTotal += subPrice * subDiscount;
+				subTotal += subPrice;
 				SubDisCountPrice += subPrice * subDiscount;
 			}
 			SubInitPrice = subTotal;

@@ -160,9 +160,9 @@ namespace CheckUpManager5.Tests.FrontDeskServices
         /// <summary>
         /// A combo of a meal charged below its combos' prices taken off (一般检查, 10 at 0.9 in the
         /// meal, charged 9) and one added (of 20, not in the meal) on today's list's 加减项: the
-        /// dialog counts the one taken off at what it was charged, the added one is charged at its
-        /// price, the change recorded with what the combos come to, the client's charge changed
-        /// with them.
+        /// dialog counts the one taken off at its price in what is due (20 - 10) and at what it was
+        /// charged in the discounted amount (20 - 9), the added one is charged at its price, the
+        /// change recorded with what the combos come to, the client's charge changed with them.
         /// </summary>
         [Fact]
         public void ACombosTakenOffAndAddedAreChargedAtTheirPrices()
@@ -190,7 +190,7 @@ namespace CheckUpManager5.Tests.FrontDeskServices
                 Assert.Contains("加减项保存成功！", boxes.All);
                 station.Close();
             }
-            Assert.Equal("应交金额 11.00 11.00", seen[0]);
+            Assert.Equal("应交金额 10.00 11.00", seen[0]);
             Assert.Equal("20.00 20.00", q.GetScalar("select concat(concat(price, ' '), pay_price) from tj_person_meal where reg_id = ? and com_id = ?", regId, com));
             Assert.Equal("50.00 47.00", q.GetScalar("select concat(concat(should_pay, ' '), real_pay) from booking_addandremoveitem where reg_id = ?", regId));
             Assert.Equal("47.00", q.GetScalar("select should_pay from sf_check_pay where reg_id = ? and pay_type_id = 1", regId));
