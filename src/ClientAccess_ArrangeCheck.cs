@@ -262,8 +262,8 @@ namespace CheckUpManager5
                         {
                             int reg_ID = this.Reg_Id;
                             // arrangeId is stored before the registration link is attempted. If
-                            // the link then fails, a second click goes down the update branch and
-                            // does not insert a duplicate arrangement.
+                            // the link then fails, a second click goes down the update branch,
+                            // which links it again, and does not insert a duplicate arrangement.
                             this.arrangeId = num;
                             tj_arrangeBF.UpDateTjRegistByTjArrange(reg_ID, num, this.jb_worker.Worker_id, ref err);
                             if (err == "")
@@ -285,6 +285,10 @@ namespace CheckUpManager5
                     {
                         tj_arrangeBE.Arrange_id = this.arrangeId;
                         tj_arrangeBF.UpDate(tj_arrangeBE, ref err, this.jb_worker.Worker_id);
+                        if (err == "")
+                        {
+                            tj_arrangeBF.UpDateTjRegistByTjArrange(this.Reg_Id, this.arrangeId, this.jb_worker.Worker_id, ref err);
+                        }
                         if (err == "")
                         {
                             XtraMessageBox.Show("排检修改成功！", "提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);

@@ -197,6 +197,35 @@ namespace CheckUpManager5.Tests.FrontDeskServices
             Assert.Equal(2, q.GetInt("select count(*) from sf_check_pay_com c join sf_check_pay p on p.check_pay_id = c.check_pay_id where p.reg_id = ?", regId));
         }
 
+        /// <summary>
+        /// 排检 from the workstation saved while the registration cannot be given the arrangement
+        /// (its row out of reach for the moment), then saved again once it can: the second save
+        /// gives the registration the arrangement before it says so.
+        /// </summary>
+        [Fact]
+        public void AnArrangementSavedAgainAfterItsLinkFailedIsGivenToTheRegistration()
+        {
+            string barcode = Desk.Register("冯再排检");
+            int regId = Desk.RegId(barcode);
+            using (MessageBoxes boxes = new MessageBoxes().On<ClientAccess_ArrangeCheck>(d => d.BeginInvoke((Action)(() =>
+            {
+                Get<DateEdit>(d, "dateSetPJ_Start").DateTime = DateTime.Today;
+                q.execSql("update tj_regist set reg_id = -reg_id where reg_id = ?", regId);
+                Call(d, "btnSetPJ_Click");
+                q.execSql("update tj_regist set reg_id = -reg_id where reg_id = ?", -regId);
+                Call(d, "btnSetPJ_Click");
+                if (!d.IsDisposed) d.Close();
+            }))))
+            {
+                ClientAccess_WorkStation station = Open();
+                Call(station, "FillGridByCust", new QianTaiBF().GetBookOrRegDataByCondtion(" and barcode = '" + barcode + "'"));
+                ClientAccessAgainTests.Press(station, "windowsUIButtonPanel1", "排检");
+                Assert.Contains("没有找到该登记记录", boxes.All);
+                station.Close();
+            }
+            Assert.Equal(DateTime.Today, Convert.ToDateTime(q.GetScalar("select a.state_time from tj_regist r join tj_arrange a on a.arrange_id = r.arrange_id where r.reg_id = ?", regId)).Date);
+        }
+
         [Fact]
         public void ARegistrationWhoseChiefCheckIsDoneIsNotDeletedFromTodaysList()
         {
