@@ -59,5 +59,53 @@ namespace CheckUpManager5.Tests
                 form.Close();
             }
         }
+
+        [Fact]
+        public void ATemplateDiagnosisIsKeptWithItsOwnRecheckFlag()
+        {
+            WebCheckMainErrorTests.UseWebService();
+            new XmlControl().SetNodeValue("Config/FontSize/tjlr", "9");
+            MainCheckData client = new MainCheckData();
+            QueryBF query = new QueryBF();
+            query.execSql("update xm_item set father = 2 where item_id = ?", client.ItemId);
+            query.execSql("update tj_ks_summary set item_id = 2 where reg_id = ?", client.RegId);
+            string grade = "网" + client.Barcode;
+            int classId = query.GetInt("select seq_ka_client_class.nextval from dual");
+            query.execSql("insert into ka_client_class (client_class_id, class_name, place) values (?, ?, 90)", classId, grade);
+            query.execSql("update kh_client set client_class_id = ? where cid = ?", classId, client.Cid);
+            query.execSql("insert into tj_finish_confirm (finish_confirm_id, reg_id, create_by, create_time) values (seq_tj_finish_confirm.nextval, ?, 6, sysdate)", client.RegId);
+            new JBBusiness().SetWorkerInfoContent(6, 4, "Sex_Id = :Marriage_Type_Id = :Client_Class_Id = " + grade + ":age_start = :age_end = :Hospital_Code = H0001:Hospital_Name = 健康体检中心");
+            string diagnosis = "血压复查" + client.Barcode;
+            query.execSql("insert into zj_m_diagnose (m_diagnose_id, diagnose_result, is_countercheck, countercheck_days, use_state_id) values (seq_zj_m_diagnose.nextval, ?, 1, 30, 1)", diagnosis);
+
+            Query_sys_para_lstBF parameters = new Query_sys_para_lstBF();
+            parameters.SET_ZhuJian_NoPaper_Web(true, 6);
+            ug main = new ug(Admin(), new Jb_worker_lstBE(), "", "");
+            FrmCMCheckMainWeb form = FrmCMCheckMainWeb.Init_FrmCMCheckMainWeb(Admin(), main, new Jb_worker_lstBE());
+            form.Show();
+            try
+            {
+                using (MessageBoxes boxes = new MessageBoxes())
+                {
+                    Call(form, "btnExtractConfirm_Click", null, EventArgs.Empty);
+                }
+                Advice(form).Rows[0]["ADVICE"] = "低盐饮食";
+                Call(form, "刷新ToolStripMenuItem1_Click", null, EventArgs.Empty);
+                Dictionaries.Dialogs.Focus(Field<DevExpress.XtraGrid.Views.Grid.GridView>(form, "gvZhenDuan"), "DIAGNOSE_RESULT", diagnosis);
+                Call(form, "gvZhenDuan_DoubleClick", null, EventArgs.Empty);
+                using (MessageBoxes boxes = new MessageBoxes())
+                {
+                    Call(form, "btnSave_Click", null, EventArgs.Empty);
+                }
+                BaseBody<CheckMainInputParameterBE> kept = new WebBF().GetWorkInfoByFid(new Check_Main_SaveBE { fid = client.RegId }, "127.0.0.1:8216", "checkup", "checkup");
+                Assert.Equal(diagnosis, kept.data.list[0].list_Diagnose[0].diagnose_result);
+                Assert.Equal("1", kept.data.list[0].list_Diagnose[0].is_countercheck);
+            }
+            finally
+            {
+                parameters.SET_ZhuJian_NoPaper_Web(false, 6);
+                form.Close();
+            }
+        }
     }
 }

@@ -126,6 +126,33 @@ namespace CheckUpManager5.Tests.Occupational
             }
         }
 
+        [Fact]
+        public void ATemplateDiagnosisIsSavedWithItsOwnRecheckFlag()
+        {
+            MainCheckData client = Worker(zyb.Entry(10004, "噪声"));
+            string diagnosis = "听力复查" + client.Barcode;
+            q.execSql("insert into zj_m_diagnose (m_diagnose_id, diagnose_result, is_countercheck, countercheck_days, use_state_id) values (seq_zj_m_diagnose.nextval, ?, 1, 30, 1)", diagnosis);
+            FrmCMCheckMain_ZYB form = Open();
+            try
+            {
+                Scan(form, client.Barcode);
+                Call(form, "btnZYBYSH_Click", Field<SimpleButton>(form, "btnZYBYS"), EventArgs.Empty);
+                Call(form, "刷新ToolStripMenuItem1_Click", null, EventArgs.Empty);
+                Dictionaries.Dialogs.Focus(Field<GridView>(form, "gvZhenDuan"), "DIAGNOSE_RESULT", diagnosis);
+                Call(form, "gvZhenDuan_DoubleClick", null, EventArgs.Empty);
+                using (MessageBoxes boxes = new MessageBoxes())
+                {
+                    Call(form, "btnSave_Click", null, EventArgs.Empty);
+                    Assert.Contains("保存成功", boxes.All);
+                }
+                Assert.Equal("1", q.GetScalar("select is_countercheck from zj_mc_diagnose where reg_id = ? and diagnose_result = ?", client.RegId, diagnosis));
+            }
+            finally
+            {
+                form.Close();
+            }
+        }
+
         /// <summary>
         /// Three workers scanned one after another, each concluded and saved: each shows and saves
         /// his own advice line, not that of the worker before him.
