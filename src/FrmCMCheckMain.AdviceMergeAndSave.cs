@@ -775,7 +775,6 @@ namespace CheckUpManager5
                     {
                         zjbf.Delete_zj_kh_all(regid, ref errStr, wkid);
                         string txtbarcode = txtBarcodeInfo.Text.Trim();
-                        bar = txtbarcode;
                         // A 3 or 4 character entry is a short check-in number: it is swapped for
                         // the booking number and the box shows the full check number. 11-character
                         // entries starting with 20 or 9 are looked up as full check numbers; any
@@ -786,7 +785,6 @@ namespace CheckUpManager5
                             if (dt.Rows.Count > 0)
                             {
                                 txtbarcode = dt.Rows[0]["预约编号"].ToString();
-                                bar = txtbarcode;
                                 txtBarcodeInfo.Text = dt.Rows[0]["检查序号"].ToString().Trim();
                                 checkNO = txtBarcodeInfo.Text;
                             }
@@ -802,7 +800,6 @@ namespace CheckUpManager5
                             if (dt.Rows.Count > 0)
                             {
                                 txtbarcode = dt.Rows[0]["预约编号"].ToString();
-                                bar = txtbarcode;
                                 checkNO = dt.Rows[0]["检查序号"].ToString();
                             }
                             else
@@ -817,7 +814,6 @@ namespace CheckUpManager5
                             if (dt.Rows.Count > 0)
                             {
                                 txtbarcode = dt.Rows[0]["预约编号"].ToString();
-                                bar = txtbarcode;
                                 checkNO = dt.Rows[0]["检查序号"].ToString();
                             }
                             else
@@ -842,7 +838,10 @@ namespace CheckUpManager5
                                 return;
                             }
                         }
-                        // bar and checkNO hold the resolved values by the time StarCheck runs.
+                        // bar takes the resolved value only here, so a failed lookup leaves it on
+                        // the loaded visit; checkNO holds the resolved value by the time StarCheck
+                        // runs.
+                        bar = txtbarcode;
                         StarCheck(txtbarcode);
 
                     }

@@ -61,10 +61,6 @@ namespace CheckUpManager5
                         }
 
                         string unit_id = txtBarcodeInfo.Text.ToString().Trim();
-                        // bar holds the resolved number. Save uses it for the barcode-keyed
-                        // deletes, the UpDRegYYSJ call and the printed sheet, so it must be
-                        // updated every time unit_id is replaced.
-                        bar = unit_id;
                         // A 3- or 4-character entry is a short check-in number. It resolves to the
                         // booking number, and the box is rewritten to show the check serial.
                         // Inputs of any other length that match no branch pass through unchanged
@@ -76,7 +72,6 @@ namespace CheckUpManager5
                             if (dtt.Rows.Count > 0)
                             {
                                 unit_id = dtt.Rows[0]["预约编号"].ToString();
-                                bar = unit_id;
                                 txtBarcodeInfo.Text = dtt.Rows[0]["检查序号"].ToString().Trim();
                                 checkNO = txtBarcodeInfo.Text;
                             }
@@ -94,7 +89,6 @@ namespace CheckUpManager5
                             if (dtt.Rows.Count > 0)
                             {
                                 unit_id = dtt.Rows[0]["预约编号"].ToString();
-                                bar = unit_id;
                                 checkNO = dtt.Rows[0]["检查序号"].ToString();
                             }
                             else
@@ -111,7 +105,6 @@ namespace CheckUpManager5
                             if (dtt.Rows.Count > 0)
                             {
                                 unit_id = dtt.Rows[0]["预约编号"].ToString();
-                                bar = unit_id;
                                 checkNO = dtt.Rows[0]["检查序号"].ToString();
                             }
                             else
@@ -143,6 +136,10 @@ namespace CheckUpManager5
                             }
                         }
 
+                        // bar takes the resolved number only once every lookup has found it, so a
+                        // failed lookup leaves the loaded visit's barcode for the save's
+                        // barcode-keyed deletes, the UpDRegYYSJ call and the printed sheet.
+                        bar = unit_id;
                         StarCheck(unit_id);
                         txtBarcodeInfo.Focus();
                         txtBarcodeInfo.SelectAll();

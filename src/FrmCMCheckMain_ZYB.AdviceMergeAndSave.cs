@@ -651,7 +651,6 @@ namespace CheckUpManager5
                     // StarCheck is not called.
                     zjbf.Delete_zj_kh_all(regid, ref errStr, wkid);
                     string s = txtBarcodeInfo.Text.Trim();
-                    bar = s;
                     // Three or four characters are treated as a short check-in number. It is
                     // replaced by the booking number, and the text box shows the check number.
                     // Strings matching no branch go on unchanged.
@@ -661,7 +660,6 @@ namespace CheckUpManager5
                         if (dt.Rows.Count > 0)
                         {
                             s = dt.Rows[0]["预约编号"].ToString();
-                            bar = s;
                             txtBarcodeInfo.Text = dt.Rows[0]["检查序号"].ToString().Trim();
                             checkNO = txtBarcodeInfo.Text;
                         }
@@ -678,7 +676,6 @@ namespace CheckUpManager5
                         if (dt.Rows.Count > 0)
                         {
                             s = dt.Rows[0]["预约编号"].ToString();
-                            bar = s;
                             checkNO = dt.Rows[0]["检查序号"].ToString();
                         }
                         else
@@ -693,7 +690,6 @@ namespace CheckUpManager5
                         if (dt.Rows.Count > 0)
                         {
                             s = dt.Rows[0]["预约编号"].ToString();
-                            bar = s;
                             checkNO = dt.Rows[0]["检查序号"].ToString();
                         }
                         else
@@ -720,6 +716,9 @@ namespace CheckUpManager5
                     }
 
 
+                    // bar takes the resolved number only here, so a failed lookup leaves it on
+                    // the loaded visit.
+                    bar = s;
                     StarCheck(s);
                 }
                 else

@@ -570,9 +570,6 @@ namespace CheckUpManager5
                     if (isConnecTion)
                     {
                         string barCode = txtBarcodeInfo.Text.ToString().Trim();
-                        // bar always holds the latest resolved code. It is reassigned at each
-                        // lookup below.
-                        bar = barCode;
                         // A 3- or 4-character entry is a short number. It resolves to the booking
                         // number, and the box is rewritten to show the full check sequence number.
                         if (barCode.Length == 4 || barCode.Length == 3)
@@ -581,7 +578,6 @@ namespace CheckUpManager5
                             if (dt.Rows.Count > 0)
                             {
                                 barCode = dt.Rows[0]["预约编号"].ToString();
-                                bar = barCode;
                                 txtBarcodeInfo.Text = dt.Rows[0]["检查序号"].ToString().Trim();
                                 checkNO = txtBarcodeInfo.Text;
                             }
@@ -597,7 +593,6 @@ namespace CheckUpManager5
                             if (dt.Rows.Count > 0)
                             {
                                 barCode = dt.Rows[0]["预约编号"].ToString();
-                                bar = barCode;
                                 checkNO = dt.Rows[0]["检查序号"].ToString();
                             }
                             else
@@ -612,7 +607,6 @@ namespace CheckUpManager5
                             if (dt.Rows.Count > 0)
                             {
                                 barCode = dt.Rows[0]["预约编号"].ToString();
-                                bar = barCode;
                                 checkNO = dt.Rows[0]["检查序号"].ToString();
                             }
                             else
@@ -638,6 +632,9 @@ namespace CheckUpManager5
                                 return;
                             }
                         }
+                        // bar takes the resolved code only once every lookup has found it, so a
+                        // failed lookup leaves the loaded visit's barcode for the save.
+                        bar = barCode;
                         // The text is selected after loading so the next scan replaces it.
                         StarCheck(barCode);
                         txtBarcodeInfo.Focus();

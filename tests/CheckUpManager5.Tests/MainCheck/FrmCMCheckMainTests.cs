@@ -103,6 +103,95 @@ namespace CheckUpManager5.Tests
         }
 
         [Fact]
+        public void AShortNumberWithNoCheckInLeavesTheSaveOnTheLoadedVisit()
+        {
+            MainCheckData client = new MainCheckData();
+            int office = Query.GetInt("select seq_wz_hy_reg.nextval from dual");
+            Query.execSql("insert into wz_hy_reg (wz_hy_reg_id, barcode, jglx) values (?, ?, 72)", office, client.Barcode);
+            Query.execSql("insert into wz_result_bewrite (wz_hy_reg_id) values (?)", office);
+            FrmCMCheckMain form = Open();
+            try
+            {
+                Scan(form, client.Barcode);
+                Advice(form).Rows[0]["ADVICE"] = "低盐饮食";
+                Assert.Contains("该体检短号没有登记信息", Scan(form, "123", DialogResult.Yes).All);
+                using (MessageBoxes boxes = new MessageBoxes())
+                {
+                    Call(form, "btnSave_Click", null, EventArgs.Empty);
+                    Assert.Contains("保存成功", boxes.All);
+                }
+                Assert.Equal(0, Query.GetInt("select count(*) from wz_result_bewrite where wz_hy_reg_id = ?", office));
+            }
+            finally
+            {
+                form.Close();
+            }
+        }
+
+        [Fact]
+        public void WithArchiveNumbersAShortNumberOfAnotherClientLeavesTheSaveOnTheLoadedVisit()
+        {
+            MainCheckData client = new MainCheckData(), other = new MainCheckData();
+            int office = Query.GetInt("select seq_wz_hy_reg.nextval from dual"), otherOffice = Query.GetInt("select seq_wz_hy_reg.nextval from dual");
+            Query.execSql("insert into wz_hy_reg (wz_hy_reg_id, barcode, jglx) values (?, ?, 72), (?, ?, 72)", office, client.Barcode, otherOffice, other.Barcode);
+            Query.execSql("insert into wz_result_bewrite (wz_hy_reg_id) values (?), (?)", office, otherOffice);
+            Query.execSql("insert into tj_check_in (tj_check_in_id, reg_id, barcode, check_in_no, check_in_sn, check_in_date, use_state_id) values (seq_tj_check_in.nextval, ?, ?, ?, '0901', sysdate, 1)",
+                other.RegId, other.Barcode, other.Barcode);
+            Query_sys_para_lstBF parameters = new Query_sys_para_lstBF();
+            parameters.SET_TiJLR_IsPayAddItemsCanCheck(true, 6);
+            FrmCMCheckMain form = Open();
+            try
+            {
+                Scan(form, Query.GetScalar("select ccode from kh_client where cid = ?", client.Cid));
+                Advice(form).Rows[0]["ADVICE"] = "低盐饮食";
+                Assert.Contains("该体检号没有登记信息", Scan(form, "0901", DialogResult.Yes).All);
+                using (MessageBoxes boxes = new MessageBoxes())
+                {
+                    Call(form, "btnSave_Click", null, EventArgs.Empty);
+                    Assert.Contains("保存成功", boxes.All);
+                }
+                Assert.Equal(0, Query.GetInt("select count(*) from wz_result_bewrite where wz_hy_reg_id = ?", office));
+                Assert.Equal(1, Query.GetInt("select count(*) from wz_result_bewrite where wz_hy_reg_id = ?", otherOffice));
+            }
+            finally
+            {
+                parameters.SET_TiJLR_IsPayAddItemsCanCheck(false, 6);
+                form.Close();
+            }
+        }
+
+        [Fact]
+        public void ARedoAfterAShortNumberWithNoCheckInSavesTheLoadedVisit()
+        {
+            MainCheckData client = new MainCheckData();
+            FrmCMCheckMain form = Open();
+            try
+            {
+                Assert.Contains("保存成功", SaveWithAdvice(form, client.Barcode, "低盐饮食", "btnSave_Click"));
+                int office = Query.GetInt("select seq_wz_hy_reg.nextval from dual");
+                Query.execSql("insert into wz_hy_reg (wz_hy_reg_id, barcode, jglx) values (?, ?, 72)", office, client.Barcode);
+                Query.execSql("insert into wz_result_bewrite (wz_hy_reg_id) values (?)", office);
+                Scan(form, client.Barcode);
+                Scan(form, "123", DialogResult.Yes);
+                using (MessageBoxes boxes = new MessageBoxes())
+                {
+                    Call(form, "重做主检ToolStripMenuItem_Click", null, EventArgs.Empty);
+                    Assert.Contains("该体检短号没有登记信息", boxes.All);
+                }
+                using (MessageBoxes boxes = new MessageBoxes())
+                {
+                    Call(form, "btnSave_Click", null, EventArgs.Empty);
+                    Assert.Contains("保存成功", boxes.All);
+                }
+                Assert.Equal(0, Query.GetInt("select count(*) from wz_result_bewrite where wz_hy_reg_id = ?", office));
+            }
+            finally
+            {
+                form.Close();
+            }
+        }
+
+        [Fact]
         public void TheFirstReviewKeepsTheAdviceAsAReviewAndClearsTheOfficesEcgConclusions()
         {
             MainCheckData client = new MainCheckData();

@@ -153,6 +153,70 @@ namespace CheckUpManager5.Tests.Occupational
             }
         }
 
+        [Fact]
+        public void AShortNumberWithNoCheckInLeavesTheSaveOnTheLoadedWorker()
+        {
+            MainCheckData client = Worker(zyb.Entry(10004, "噪声"));
+            int office = q.GetInt("select seq_wz_hy_reg.nextval from dual");
+            q.execSql("insert into wz_hy_reg (wz_hy_reg_id, barcode, jglx) values (?, ?, 72)", office, client.Barcode);
+            q.execSql("insert into wz_result_bewrite (wz_hy_reg_id) values (?)", office);
+            FrmCMCheckMain_ZYB form = Open();
+            try
+            {
+                Scan(form, client.Barcode);
+                Call(form, "btnZYBYSH_Click", Field<SimpleButton>(form, "btnZYBYS"), EventArgs.Empty);
+                Assert.Contains("该体检短号没有登记信息", Scan(form, "123").All);
+                using (MessageBoxes boxes = new MessageBoxes())
+                {
+                    Call(form, "btnSave_Click", null, EventArgs.Empty);
+                    Assert.Contains("保存成功", boxes.All);
+                }
+                Assert.Equal(0, q.GetInt("select count(*) from wz_result_bewrite where wz_hy_reg_id = ?", office));
+            }
+            finally
+            {
+                form.Close();
+            }
+        }
+
+        [Fact]
+        public void ARedoAfterAShortNumberWithNoCheckInSavesTheLoadedWorker()
+        {
+            MainCheckData client = Worker(zyb.Entry(10004, "噪声"));
+            FrmCMCheckMain_ZYB form = Open();
+            try
+            {
+                Scan(form, client.Barcode);
+                Call(form, "btnZYBYSH_Click", Field<SimpleButton>(form, "btnZYBYS"), EventArgs.Empty);
+                using (MessageBoxes boxes = new MessageBoxes())
+                {
+                    Call(form, "btnSave_Click", null, EventArgs.Empty);
+                    Assert.Contains("保存成功", boxes.All);
+                }
+                int office = q.GetInt("select seq_wz_hy_reg.nextval from dual");
+                q.execSql("insert into wz_hy_reg (wz_hy_reg_id, barcode, jglx) values (?, ?, 72)", office, client.Barcode);
+                q.execSql("insert into wz_result_bewrite (wz_hy_reg_id) values (?)", office);
+                Scan(form, client.Barcode);
+                Scan(form, "123");
+                using (MessageBoxes boxes = new MessageBoxes())
+                {
+                    Call(form, "重做主检ToolStripMenuItem_Click", null, EventArgs.Empty);
+                    Assert.Contains("该体检短号没有登记信息", boxes.All);
+                }
+                Call(form, "btnZYBYSH_Click", Field<SimpleButton>(form, "btnZYBYS"), EventArgs.Empty);
+                using (MessageBoxes boxes = new MessageBoxes())
+                {
+                    Call(form, "btnSave_Click", null, EventArgs.Empty);
+                    Assert.Contains("保存成功", boxes.All);
+                }
+                Assert.Equal(0, q.GetInt("select count(*) from wz_result_bewrite where wz_hy_reg_id = ?", office));
+            }
+            finally
+            {
+                form.Close();
+            }
+        }
+
         /// <summary>
         /// Three workers scanned one after another, each concluded and saved: each shows and saves
         /// his own advice line, not that of the worker before him.
