@@ -314,12 +314,13 @@ namespace CheckUpBF
 
         /// <summary>
         /// The pictures of the client's checks (tj_check_image): PHOTO, file_name, IMAGETYPE,
-        /// IMAGESAVETYPE (0 database, 1 file, 2 FTP), FTP user and password, PACS_HIT (the department).
+        /// IMAGESAVETYPE (0 database, 1 file, 2 FTP), FTP user and password, PACS_HIT (the department),
+        /// BARCODE, and TITLE (empty) for the screens to write the reason a picture can't be read.
         /// </summary>
         public DataTable GetClientHistoryPhoto(int cid)
         {
             return query.GetTable("select m.photo, m.file_name, m.imagetype, m.imagesavetype, m.ftpuserid, m.ftppassword, k.item_name pacs_hit,"
-                + " r.barcode 体检号, m.create_time 检查时间 from tj_check_image m join tj_regist r on r.reg_id = m.reg_id"
+                + " r.barcode, '' title, m.create_time 检查时间 from tj_check_image m join tj_regist r on r.reg_id = m.reg_id"
                 + " left join xm_item i on i.item_id = m.item_id left join xm_item k on k.item_id = i.father"
                 + " where r.cid = ? order by m.create_time desc", cid);
         }

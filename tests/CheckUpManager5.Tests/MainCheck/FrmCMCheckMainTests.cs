@@ -4,6 +4,7 @@ using System.Windows.Forms;
 using CheckUpBE;
 using CheckUpBF;
 using DevExpress.XtraEditors;
+using DevExpress.XtraTab;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid;
 using Xunit;
@@ -68,6 +69,28 @@ namespace CheckUpManager5.Tests
                 Assert.Equal("心内科就诊", saved["MEDICAL_ADVICE"].ToString());
                 Assert.Equal(new DateTime(2030, 1, 2), (DateTime)saved["CONTACT_DATE"]);
                 Assert.Null(Advice(form));
+            }
+            finally
+            {
+                form.Close();
+            }
+        }
+
+        [Fact]
+        public void AHistoryPictureWithNoBytesKeptShowsNoneAndNotThePictureBeforeIt()
+        {
+            MainCheckData client = new MainCheckData();
+            AddHistoryPictures(client.RegId, client.ItemId);
+            FrmCMCheckMain form = Open();
+            try
+            {
+                Scan(form, client.Barcode);
+                Field<XtraTabControl>(form, "xtraTabControl1").SelectedTabPage = Field<XtraTabPage>(form, "xtraTabPage8");
+                Call(form, "xtraTabControl1_Click", null, EventArgs.Empty);
+                DataTable pictures = (DataTable)Field<GridControl>(form, "grdHistoryPhoto").DataSource;
+                Assert.Equal(2, pictures.Rows.Count);
+                Assert.IsType<byte[]>(pictures.Rows[0]["Picture"]);
+                Assert.Equal(DBNull.Value, pictures.Rows[1]["Picture"]);
             }
             finally
             {

@@ -34,5 +34,28 @@ namespace CheckUpManager5.Tests
                 form.Close();
             }
         }
+
+        [Fact]
+        public void AHistoryPictureWhoseFileIsMissingShowsWhyInItsTitle()
+        {
+            new XmlControl().SetNodeValue("Config/FontSize/tjlr", "9");
+            MainCheckData client = new MainCheckData();
+            new QueryBF().execSql("insert into tj_check_image (image_id, reg_id, item_id, imagesavetype, imagetype, file_name, create_time) values (seq_tj_check_image.nextval, ?, ?, 1, 'jpg', ?, sysdate)",
+                client.RegId, client.ItemId, System.IO.Path.Combine(System.IO.Path.GetTempPath(), client.Barcode + ".jpg"));
+            FrmCMCheckMainText form = new FrmCMCheckMainText(Admin(), new ug(Admin(), new Jb_worker_lstBE(), "", ""), new Jb_worker_lstBE());
+            form.Show();
+            try
+            {
+                Scan(form, client.Barcode);
+                Field<DevExpress.XtraTab.XtraTabControl>(form, "xtraTabControl1").SelectedTabPage = Field<DevExpress.XtraTab.XtraTabPage>(form, "xtraTabPage8");
+                Call(form, "xtraTabControl1_Click", null, EventArgs.Empty);
+                DataTable pictures = (DataTable)Field<GridControl>(form, "grdHistoryPhoto").DataSource;
+                Assert.Contains(client.Barcode, pictures.Rows[0]["TITLE"].ToString());
+            }
+            finally
+            {
+                form.Close();
+            }
+        }
     }
 }

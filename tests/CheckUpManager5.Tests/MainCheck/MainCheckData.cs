@@ -50,6 +50,18 @@ namespace CheckUpManager5.Tests
             return new Jb_worker_lstBE { Worker_id = 6, Worker_name = "admin", Real_name = "管理员" };
         }
 
+        /// <summary>
+        /// Two pictures of the registration's item kept in the database, as the history pictures
+        /// list them (newest first): one with its bytes, and an older one whose bytes are missing.
+        /// </summary>
+        public static void AddHistoryPictures(int regId, int itemId)
+        {
+            QueryBF q = new QueryBF();
+            q.execSql("insert into tj_check_image (image_id, reg_id, item_id, photo, imagesavetype, imagetype, create_time) values (seq_tj_check_image.nextval, ?, ?, ?, 0, 'png', sysdate)",
+                regId, itemId, ImageHelper.GetByteFromImage(new System.Drawing.Bitmap(2, 2)));
+            q.execSql("insert into tj_check_image (image_id, reg_id, item_id, imagesavetype, imagetype, create_time) values (seq_tj_check_image.nextval, ?, ?, 0, 'png', sysdate - 1)", regId, itemId);
+        }
+
         /// <summary>Scans the barcode into a chief check, answering its messages with the answer given.</summary>
         public static MessageBoxes Scan(Form chiefCheck, string barcode, DialogResult answer = DialogResult.OK)
         {
