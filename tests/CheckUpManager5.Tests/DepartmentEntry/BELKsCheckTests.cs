@@ -6,6 +6,7 @@ using CheckUpBF;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid;
+using DevExpress.XtraTab;
 using Xunit;
 
 namespace CheckUpManager5.Tests.DepartmentEntry
@@ -60,6 +61,26 @@ namespace CheckUpManager5.Tests.DepartmentEntry
                 f.Close();
             }
             Assert.Equal("1:心率过缓", d.Q.GetScalar("select concat(importanttip, ':', importanttipvalue) from tj_check_item where reg_id = ? and item_id = ?", d.RegId, d.RateId));
+        }
+
+        [Fact]
+        public void AHistoryPictureWithNoBytesKeptShowsNoneAndNotThePictureBeforeIt()
+        {
+            EntryData d = new EntryData();
+            MainCheckData.AddHistoryPictures(d.RegId, d.PressureId);
+            FrmBELBENIXKsCheck f = Open();
+            using (new MessageBoxes(DialogResult.OK))
+            {
+                f.Show();
+                EntryData.Scan(f, "txtBarcodeInfo", d.Barcode, "txtBarcodeInfo_KeyDown");
+                EntryData.Field<XtraTabControl>(f, "xtraTabControl1").SelectedTabPage = EntryData.Field<XtraTabPage>(f, "xtraTabPage10");
+                EntryData.Call(f, "xtraTabControl1_Click", f, EventArgs.Empty);
+                DataTable pictures = (DataTable)EntryData.Field<GridControl>(f, "grdHistoryPhoto").DataSource;
+                f.Close();
+                Assert.Equal(2, pictures.Rows.Count);
+                Assert.IsType<byte[]>(pictures.Rows[0]["Picture"]);
+                Assert.False(pictures.Rows[1]["Picture"] is byte[]);
+            }
         }
 
         [Fact]

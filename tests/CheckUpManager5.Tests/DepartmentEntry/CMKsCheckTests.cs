@@ -1,9 +1,12 @@
 using System;
+using System.Data;
 using System.Windows.Forms;
 using CheckUpBE;
 using CheckUpBF;
 using DevExpress.XtraEditors;
+using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid;
+using DevExpress.XtraTab;
 using Xunit;
 
 namespace CheckUpManager5.Tests.DepartmentEntry
@@ -47,6 +50,23 @@ namespace CheckUpManager5.Tests.DepartmentEntry
                 para.SET_ZhuJian_IsCanEditOtherCheckMain(false, 6);
             }
             Assert.Equal("1:125/82,1:70", d.Q.GetScalar("select group_concat(concat(is_checked, ':', check_rusult) order by item_id) from tj_check_item where reg_id = ?", d.RegId));
+        }
+
+        [Fact]
+        public void AHistoryPictureWithNoBytesKeptShowsNoneAndNotThePictureBeforeIt()
+        {
+            MainCheckData.AddHistoryPictures(d.RegId, d.PressureId);
+            using (MessageBoxes boxes = new MessageBoxes(DialogResult.OK))
+            {
+                FrmCMKsCheck f = Open(boxes);
+                EntryData.Field<XtraTabControl>(f, "xtraTabControl1").SelectedTabPage = EntryData.Field<XtraTabPage>(f, "xtraTabPage10");
+                EntryData.Call(f, "xtraTabControl1_Click", f, EventArgs.Empty);
+                DataTable pictures = (DataTable)EntryData.Field<GridControl>(f, "grdHistoryPhoto").DataSource;
+                f.Close();
+                Assert.Equal(2, pictures.Rows.Count);
+                Assert.IsType<byte[]>(pictures.Rows[0]["Picture"]);
+                Assert.False(pictures.Rows[1]["Picture"] is byte[]);
+            }
         }
 
         [Fact]

@@ -98,6 +98,28 @@ namespace CheckUpManager5.Tests.Occupational
         }
 
         [Fact]
+        public void AHistoryPictureWithNoBytesKeptShowsNoneAndNotThePictureBeforeIt()
+        {
+            MainCheckData client = Worker(zyb.Entry(10004, "噪声"));
+            AddHistoryPictures(client.RegId, client.ItemId);
+            FrmCMCheckMain_ZYB form = Open();
+            try
+            {
+                Scan(form, client.Barcode);
+                Field<DevExpress.XtraTab.XtraTabControl>(form, "xtraTabControl1").SelectedTabPage = Field<DevExpress.XtraTab.XtraTabPage>(form, "xtraTabPage8");
+                Call(form, "xtraTabControl1_Click", null, EventArgs.Empty);
+                DataTable pictures = (DataTable)Field<GridControl>(form, "grdHistoryPhoto").DataSource;
+                Assert.Equal(2, pictures.Rows.Count);
+                Assert.IsType<byte[]>(pictures.Rows[0]["Picture"]);
+                Assert.False(pictures.Rows[1]["Picture"] is byte[]);
+            }
+            finally
+            {
+                form.Close();
+            }
+        }
+
+        [Fact]
         public void AWorkerIsNotSavedWithoutAConclusionNorWithThoseOfTheWorkerBefore()
         {
             int deaf = zyb.Entry(10005, "噪声聋");
