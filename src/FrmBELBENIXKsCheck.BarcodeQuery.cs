@@ -794,7 +794,11 @@ namespace CheckUpManager5
                 {
                     MemoryStream memoStream = new MemoryStream(b, true);
                     memoStream.Write(b, 0, b.Length);
-                    pictureBox1.Image = new Bitmap(memoStream);
+                    memoStream.Position = 0;
+                    using (Bitmap bmp = new Bitmap(memoStream))
+                    {
+                        pictureBox1.Image = new Bitmap(bmp);
+                    }
 
                     memoStream.Close();
                     isHavePhoto = true;

@@ -846,7 +846,11 @@ namespace CheckUpManager5
                 {
                     MemoryStream ms = new MemoryStream(bt, true);
                     ms.Write(bt, 0, bt.Length);
-                    pictureBox1.Image = new Bitmap(ms);
+                    ms.Position = 0;
+                    using (Bitmap bmp = new Bitmap(ms))
+                    {
+                        pictureBox1.Image = new Bitmap(bmp);
+                    }
                     ms.Close();
                     this.isHavePhoto = true;
                 }
