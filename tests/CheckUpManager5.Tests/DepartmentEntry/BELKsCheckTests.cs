@@ -6,7 +6,6 @@ using CheckUpBF;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid;
-using DevExpress.XtraTab;
 using Xunit;
 
 namespace CheckUpManager5.Tests.DepartmentEntry
@@ -73,9 +72,7 @@ namespace CheckUpManager5.Tests.DepartmentEntry
             {
                 f.Show();
                 EntryData.Scan(f, "txtBarcodeInfo", d.Barcode, "txtBarcodeInfo_KeyDown");
-                EntryData.Field<XtraTabControl>(f, "xtraTabControl1").SelectedTabPage = EntryData.Field<XtraTabPage>(f, "xtraTabPage10");
-                EntryData.Call(f, "xtraTabControl1_Click", f, EventArgs.Empty);
-                DataTable pictures = (DataTable)EntryData.Field<GridControl>(f, "grdHistoryPhoto").DataSource;
+                DataTable pictures = MainCheckData.HistoryPictures(f, "xtraTabPage10");
                 f.Close();
                 Assert.Equal(2, pictures.Rows.Count);
                 Assert.IsType<byte[]>(pictures.Rows[0]["Picture"]);

@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using CheckUpBE;
 using CheckUpBF;
 using DevExpress.XtraEditors;
-using DevExpress.XtraTab;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid;
 using Xunit;
@@ -85,9 +84,7 @@ namespace CheckUpManager5.Tests
             try
             {
                 Scan(form, client.Barcode);
-                Field<XtraTabControl>(form, "xtraTabControl1").SelectedTabPage = Field<XtraTabPage>(form, "xtraTabPage8");
-                Call(form, "xtraTabControl1_Click", null, EventArgs.Empty);
-                DataTable pictures = (DataTable)Field<GridControl>(form, "grdHistoryPhoto").DataSource;
+                DataTable pictures = HistoryPictures(form, "xtraTabPage8");
                 Assert.Equal(2, pictures.Rows.Count);
                 Assert.IsType<byte[]>(pictures.Rows[0]["Picture"]);
                 Assert.Equal(DBNull.Value, pictures.Rows[1]["Picture"]);
@@ -129,9 +126,7 @@ namespace CheckUpManager5.Tests
         public void AShortNumberWithNoCheckInLeavesTheSaveOnTheLoadedVisit()
         {
             MainCheckData client = new MainCheckData();
-            int office = Query.GetInt("select seq_wz_hy_reg.nextval from dual");
-            Query.execSql("insert into wz_hy_reg (wz_hy_reg_id, barcode, jglx) values (?, ?, 72)", office, client.Barcode);
-            Query.execSql("insert into wz_result_bewrite (wz_hy_reg_id) values (?)", office);
+            int office = EcgOffice(client.Barcode);
             FrmCMCheckMain form = Open();
             try
             {
@@ -155,9 +150,7 @@ namespace CheckUpManager5.Tests
         public void WithArchiveNumbersAShortNumberOfAnotherClientLeavesTheSaveOnTheLoadedVisit()
         {
             MainCheckData client = new MainCheckData(), other = new MainCheckData();
-            int office = Query.GetInt("select seq_wz_hy_reg.nextval from dual"), otherOffice = Query.GetInt("select seq_wz_hy_reg.nextval from dual");
-            Query.execSql("insert into wz_hy_reg (wz_hy_reg_id, barcode, jglx) values (?, ?, 72), (?, ?, 72)", office, client.Barcode, otherOffice, other.Barcode);
-            Query.execSql("insert into wz_result_bewrite (wz_hy_reg_id) values (?), (?)", office, otherOffice);
+            int office = EcgOffice(client.Barcode), otherOffice = EcgOffice(other.Barcode);
             Query.execSql("insert into tj_check_in (tj_check_in_id, reg_id, barcode, check_in_no, check_in_sn, check_in_date, use_state_id) values (seq_tj_check_in.nextval, ?, ?, ?, '0901', sysdate, 1)",
                 other.RegId, other.Barcode, other.Barcode);
             Query_sys_para_lstBF parameters = new Query_sys_para_lstBF();
@@ -191,9 +184,7 @@ namespace CheckUpManager5.Tests
             try
             {
                 Assert.Contains("保存成功", SaveWithAdvice(form, client.Barcode, "低盐饮食", "btnSave_Click"));
-                int office = Query.GetInt("select seq_wz_hy_reg.nextval from dual");
-                Query.execSql("insert into wz_hy_reg (wz_hy_reg_id, barcode, jglx) values (?, ?, 72)", office, client.Barcode);
-                Query.execSql("insert into wz_result_bewrite (wz_hy_reg_id) values (?)", office);
+                int office = EcgOffice(client.Barcode);
                 Scan(form, client.Barcode);
                 Scan(form, "123", DialogResult.Yes);
                 using (MessageBoxes boxes = new MessageBoxes())
@@ -218,9 +209,7 @@ namespace CheckUpManager5.Tests
         public void TheFirstReviewKeepsTheAdviceAsAReviewAndClearsTheOfficesEcgConclusions()
         {
             MainCheckData client = new MainCheckData();
-            int office = Query.GetInt("select seq_wz_hy_reg.nextval from dual");
-            Query.execSql("insert into wz_hy_reg (wz_hy_reg_id, barcode, jglx) values (?, ?, 72)", office, client.Barcode);
-            Query.execSql("insert into wz_result_bewrite (wz_hy_reg_id) values (?)", office);
+            int office = EcgOffice(client.Barcode);
             Query.execSql("insert into wz_result_yc (wz_hy_reg_id, yclx, ycorill_id) values (?, 283, 1)", office);
             Query.execSql("insert into wz_result_yc (wz_hy_reg_id, yclx, ycorill_id) values (?, 286, 1)", office);
             FrmCMCheckMain form = Open();

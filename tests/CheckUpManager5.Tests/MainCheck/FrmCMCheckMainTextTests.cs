@@ -47,9 +47,7 @@ namespace CheckUpManager5.Tests
             try
             {
                 Scan(form, client.Barcode);
-                Field<DevExpress.XtraTab.XtraTabControl>(form, "xtraTabControl1").SelectedTabPage = Field<DevExpress.XtraTab.XtraTabPage>(form, "xtraTabPage8");
-                Call(form, "xtraTabControl1_Click", null, EventArgs.Empty);
-                DataTable pictures = (DataTable)Field<GridControl>(form, "grdHistoryPhoto").DataSource;
+                DataTable pictures = HistoryPictures(form, "xtraTabPage8");
                 Assert.Contains(client.Barcode, pictures.Rows[0]["TITLE"].ToString());
             }
             finally

@@ -62,6 +62,24 @@ namespace CheckUpManager5.Tests
             q.execSql("insert into tj_check_image (image_id, reg_id, item_id, imagesavetype, imagetype, create_time) values (seq_tj_check_image.nextval, ?, ?, 0, 'png', sysdate - 1)", regId, itemId);
         }
 
+        /// <summary>The ECG office's record of the barcode (jglx 72) with a conclusion row, as a save of the chief check clears it; gives its id.</summary>
+        public static int EcgOffice(string barcode)
+        {
+            QueryBF q = new QueryBF();
+            int office = q.GetInt("select seq_wz_hy_reg.nextval from dual");
+            q.execSql("insert into wz_hy_reg (wz_hy_reg_id, barcode, jglx) values (?, ?, 72)", office, barcode);
+            q.execSql("insert into wz_result_bewrite (wz_hy_reg_id) values (?)", office);
+            return office;
+        }
+
+        /// <summary>Opens the form's history pictures' tab (page) and gives the pictures it lists.</summary>
+        public static DataTable HistoryPictures(Form form, string page)
+        {
+            Field<DevExpress.XtraTab.XtraTabControl>(form, "xtraTabControl1").SelectedTabPage = Field<DevExpress.XtraTab.XtraTabPage>(form, page);
+            Call(form, "xtraTabControl1_Click", null, EventArgs.Empty);
+            return (DataTable)Field<GridControl>(form, "grdHistoryPhoto").DataSource;
+        }
+
         /// <summary>Scans the barcode into a chief check, answering its messages with the answer given.</summary>
         public static MessageBoxes Scan(Form chiefCheck, string barcode, DialogResult answer = DialogResult.OK)
         {

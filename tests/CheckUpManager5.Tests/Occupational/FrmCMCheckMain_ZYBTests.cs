@@ -106,9 +106,7 @@ namespace CheckUpManager5.Tests.Occupational
             try
             {
                 Scan(form, client.Barcode);
-                Field<DevExpress.XtraTab.XtraTabControl>(form, "xtraTabControl1").SelectedTabPage = Field<DevExpress.XtraTab.XtraTabPage>(form, "xtraTabPage8");
-                Call(form, "xtraTabControl1_Click", null, EventArgs.Empty);
-                DataTable pictures = (DataTable)Field<GridControl>(form, "grdHistoryPhoto").DataSource;
+                DataTable pictures = HistoryPictures(form, "xtraTabPage8");
                 Assert.Equal(2, pictures.Rows.Count);
                 Assert.IsType<byte[]>(pictures.Rows[0]["Picture"]);
                 Assert.False(pictures.Rows[1]["Picture"] is byte[]);
@@ -179,9 +177,7 @@ namespace CheckUpManager5.Tests.Occupational
         public void AShortNumberWithNoCheckInLeavesTheSaveOnTheLoadedWorker()
         {
             MainCheckData client = Worker(zyb.Entry(10004, "噪声"));
-            int office = q.GetInt("select seq_wz_hy_reg.nextval from dual");
-            q.execSql("insert into wz_hy_reg (wz_hy_reg_id, barcode, jglx) values (?, ?, 72)", office, client.Barcode);
-            q.execSql("insert into wz_result_bewrite (wz_hy_reg_id) values (?)", office);
+            int office = EcgOffice(client.Barcode);
             FrmCMCheckMain_ZYB form = Open();
             try
             {
@@ -215,9 +211,7 @@ namespace CheckUpManager5.Tests.Occupational
                     Call(form, "btnSave_Click", null, EventArgs.Empty);
                     Assert.Contains("保存成功", boxes.All);
                 }
-                int office = q.GetInt("select seq_wz_hy_reg.nextval from dual");
-                q.execSql("insert into wz_hy_reg (wz_hy_reg_id, barcode, jglx) values (?, ?, 72)", office, client.Barcode);
-                q.execSql("insert into wz_result_bewrite (wz_hy_reg_id) values (?)", office);
+                int office = EcgOffice(client.Barcode);
                 Scan(form, client.Barcode);
                 Scan(form, "123");
                 using (MessageBoxes boxes = new MessageBoxes())
