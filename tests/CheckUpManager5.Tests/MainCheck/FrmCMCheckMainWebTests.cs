@@ -12,8 +12,11 @@ namespace CheckUpManager5.Tests
     /// <summary>The paperless chief check FrmCMCheckMainWeb, as the main window's 网络主检 opens it.</summary>
     public class FrmCMCheckMainWebTests
     {
-        [Fact]
-        public void AConfirmedClientIsTakenOutCheckedAndKeptByTheService()
+        /// <summary>
+        /// A client confirmed as finished, in a grade of his own that worker 6 is set to take out,
+        /// with the paperless service in use.
+        /// </summary>
+        static MainCheckData ConfirmedClient()
         {
             WebCheckMainErrorTests.UseWebService();
             new XmlControl().SetNodeValue("Config/FontSize/tjlr", "9");
@@ -28,6 +31,13 @@ namespace CheckUpManager5.Tests
             query.execSql("update kh_client set client_class_id = ? where cid = ?", classId, client.Cid);
             query.execSql("insert into tj_finish_confirm (finish_confirm_id, reg_id, create_by, create_time) values (seq_tj_finish_confirm.nextval, ?, 6, sysdate)", client.RegId);
             new JBBusiness().SetWorkerInfoContent(6, 4, "Sex_Id = :Marriage_Type_Id = :Client_Class_Id = " + grade + ":age_start = :age_end = :Hospital_Code = H0001:Hospital_Name = 健康体检中心");
+            return client;
+        }
+
+        [Fact]
+        public void AConfirmedClientIsTakenOutCheckedAndKeptByTheService()
+        {
+            MainCheckData client = ConfirmedClient();
 
             Query_sys_para_lstBF parameters = new Query_sys_para_lstBF();
             parameters.SET_ZhuJian_NoPaper_Web(true, 6);
@@ -63,20 +73,9 @@ namespace CheckUpManager5.Tests
         [Fact]
         public void ATemplateDiagnosisIsKeptWithItsOwnRecheckFlag()
         {
-            WebCheckMainErrorTests.UseWebService();
-            new XmlControl().SetNodeValue("Config/FontSize/tjlr", "9");
-            MainCheckData client = new MainCheckData();
-            QueryBF query = new QueryBF();
-            query.execSql("update xm_item set father = 2 where item_id = ?", client.ItemId);
-            query.execSql("update tj_ks_summary set item_id = 2 where reg_id = ?", client.RegId);
-            string grade = "网" + client.Barcode;
-            int classId = query.GetInt("select seq_ka_client_class.nextval from dual");
-            query.execSql("insert into ka_client_class (client_class_id, class_name, place) values (?, ?, 90)", classId, grade);
-            query.execSql("update kh_client set client_class_id = ? where cid = ?", classId, client.Cid);
-            query.execSql("insert into tj_finish_confirm (finish_confirm_id, reg_id, create_by, create_time) values (seq_tj_finish_confirm.nextval, ?, 6, sysdate)", client.RegId);
-            new JBBusiness().SetWorkerInfoContent(6, 4, "Sex_Id = :Marriage_Type_Id = :Client_Class_Id = " + grade + ":age_start = :age_end = :Hospital_Code = H0001:Hospital_Name = 健康体检中心");
+            MainCheckData client = ConfirmedClient();
             string diagnosis = "血压复查" + client.Barcode;
-            query.execSql("insert into zj_m_diagnose (m_diagnose_id, diagnose_result, is_countercheck, countercheck_days, use_state_id) values (seq_zj_m_diagnose.nextval, ?, 1, 30, 1)", diagnosis);
+            new QueryBF().execSql("insert into zj_m_diagnose (m_diagnose_id, diagnose_result, is_countercheck, countercheck_days, use_state_id) values (seq_zj_m_diagnose.nextval, ?, 1, 30, 1)", diagnosis);
 
             Query_sys_para_lstBF parameters = new Query_sys_para_lstBF();
             parameters.SET_ZhuJian_NoPaper_Web(true, 6);
