@@ -353,11 +353,12 @@ namespace CheckUpManager5
             {
                 DataRow dr = dtNew.NewRow();
                 startDate = startDate.AddDays(1);
-                string d1 = startDate.ToString();
-                string d2 = startDate.ToShortDateString() + " 23-59-59";
-                // The filter covers one day, from midnight through the end of that day. It is
-                // applied to the 收款时间 column that simpleButton1_Click filled.
-                string str1 = " 收款时间 >= '" + d1 + "' and 收款时间 <= '" + d2 + "'";
+                string d1 = startDate.Date.ToString("MM/dd/yyyy", System.Globalization.CultureInfo.InvariantCulture);
+                string d2 = startDate.Date.AddDays(1).ToString("MM/dd/yyyy", System.Globalization.CultureInfo.InvariantCulture);
+                // The filter covers one day, from its midnight up to the next midnight. It is
+                // applied to the 收款时间 column that simpleButton1_Click filled, a string column,
+                // so the Select converts it to a date before comparing.
+                string str1 = " CONVERT(收款时间, 'System.DateTime') >= #" + d1 + "# and CONVERT(收款时间, 'System.DateTime') < #" + d2 + "#";
                 DataRow[] rows = dt.Select(str1);
                 for (int j = 0; j < rows.Length; j++)
                 {

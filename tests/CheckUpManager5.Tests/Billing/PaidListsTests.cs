@@ -140,6 +140,19 @@ namespace CheckUpManager5.Tests.Billing
             f.Close();
         }
 
+        /// <summary>A group's charge paid at nine in the morning counts in its day's line of 日汇总.</summary>
+        [Fact]
+        public void ADaysLineCountsAGroupsChargePaidInTheMorning()
+        {
+            Paid(null, Desk.Group("早收团体"), null);
+            FrmGroupYSF f = new FrmGroupYSF();
+            decimal charged = Query(f, "simpleButton1_Click", "checkBox2").Rows.Cast<DataRow>().Sum(r => decimal.Parse(r["已检总金额"].ToString()));
+            DataTable days = Query(f, "simpleButton1_Click", "checkBox2", "checkBox3");
+            Assert.Single(days.Rows);
+            Assert.Equal(charged, decimal.Parse(days.Rows[0]["已检总金额"].ToString()));
+            f.Close();
+        }
+
         [Fact]
         public void AGroupsPaymentsWithCentsAreAddedUpWayByWayToTheCent()
         {
