@@ -325,13 +325,13 @@ namespace CheckUpManager5
             else
             {
                 tc_Com_GroupBE.Modify_by = workID;
-                // On update the group row itself is not written here; only its id is taken so that
-                // the detail rows can be replaced. The name, state and memo built above reach no
-                // call in this branch.
-                _return = GridClass.DeGetRowCellValue(grvGroup, -1, "TC_COM_GROUP_ID");
+                // On update the focused group's row is written with the name, state and memo built
+                // above, and its id is returned so that the detail rows can be replaced.
+                tc_Com_GroupBE.Tc_com_group_id = StaticTool.ToInt(GridClass.DeGetRowCellValue(grvGroup, -1, "TC_COM_GROUP_ID"));
+                _return = tc_Com_GroupBF.Update(tc_Com_GroupBE, ref error, workID);
             }
-            // A return value of "0" from Insert is treated as failure. In that case no detail rows
-            // are written and the panel stays open.
+            // A return value of "0" from Insert or Update is treated as failure. In that case no
+            // detail rows are written and the panel stays open.
             if(_return != "0")
             {
                 tc_Com_Group_DetailBE = new CheckUpBE.Tc_com_group_detailBE();

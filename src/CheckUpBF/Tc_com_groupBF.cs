@@ -27,6 +27,14 @@ namespace CheckUpBF
             return errorMessage == "" ? id.ToString() : "0";
         }
 
+        /// <summary>Writes the group's name, use state and memo; its id as text, "0" when it failed (errorMessage tells why).</summary>
+        public string Update(Tc_com_groupBE group, ref string errorMessage, int workID)
+        {
+            errorMessage = query.Run("update tc_com_group set tc_com_group_name = ?, use_state_id = ?, memo = ?, modify_by = ?, modify_time = sysdate where tc_com_group_id = ?",
+                group.Tc_com_group_name, group.Use_state_id, group.Memo, workID, group.Tc_com_group_id);
+            return errorMessage == "" ? group.Tc_com_group_id.ToString() : "0";
+        }
+
         /// <summary>Deletes the group with its combos; errorMessage stays "" on success.</summary>
         public void Delete(Tc_com_groupBE group, ref string errorMessage, int workID)
         {

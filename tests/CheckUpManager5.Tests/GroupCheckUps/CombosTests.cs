@@ -38,6 +38,16 @@ namespace CheckUpManager5.Tests.GroupCheckUps
             Desk.Call(f, "btnSave_Click");
         }
 
+        /// <summary>修改: the group or package in focus given that name, memo and use state, saved.</summary>
+        static void Edit(Form f, string name, string memo, int useState)
+        {
+            Desk.Call(f, "barUpdate_ItemClick", f, null);
+            Desk.Get<TextEdit>(f, "txtGroupName").Text = name;
+            Desk.Get<TextEdit>(f, "txtMemo").Text = memo;
+            Desk.Get<LookUpEdit>(f, "lueUseState").EditValue = useState;
+            Desk.Call(f, "btnSave_Click");
+        }
+
         [Fact]
         public void AGroupKeepsTheTickedCombosAndGoesWithThem()
         {
@@ -59,6 +69,22 @@ namespace CheckUpManager5.Tests.GroupCheckUps
                 Desk.Call(f, "barDelete_ItemClick", f, null);
                 Assert.Equal(0, q.GetInt("select count(*) from tc_com_group where tc_com_group_id = ?", group));
                 Assert.Equal(0, q.GetInt("select count(*) from tc_com_group_detail where tc_com_group_id = ?", group));
+            }
+        }
+
+        [Fact]
+        public void AGroupsNameMemoAndUseStateChangedAreSaved()
+        {
+            int a = Combo("改名互斥甲");
+            using (new MessageBoxes())
+            using (FrmComGroup f = FrmComGroup.Init_FrmComGroup(Desk.Worker().Worker_id))
+            {
+                f.Show();
+                Add(f, "改名前互斥", a);
+                int group = q.GetInt("select tc_com_group_id from tc_com_group where tc_com_group_name = '改名前互斥'");
+                Edit(f, "改名后互斥", "只做一项", 1);
+                Assert.Equal("改名后互斥|只做一项|1", q.GetScalar("select tc_com_group_name || '|' || memo || '|' || use_state_id from tc_com_group where tc_com_group_id = ?", group));
+                Assert.Equal(a, q.GetInt("select com_id from tc_com_group_detail where tc_com_group_id = ?", group));
             }
         }
 
