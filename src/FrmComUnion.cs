@@ -308,12 +308,15 @@ namespace CheckUpManager5
             else
             {
                 tc_Com_unionBE.Modify_by = workID;
-                // On update no insert happens, so the focused group's id stands in as the result.
-                // That way the detail save below runs for both add and update.
-                result = GridClass.DeGetRowCellValue(grvGroup, -1, "TC_COM_UNION_ID");
+                // On update the focused group's row is written with the name, state and memo built
+                // above, and its id is the result, so the detail save below runs for both add and
+                // update.
+                tc_Com_unionBE.Tc_com_union_id = StaticTool.ToInt(GridClass.DeGetRowCellValue(grvGroup, -1, "TC_COM_UNION_ID"));
+                result = tc_Com_unionBF.Update(tc_Com_unionBE, ref msgbuf, workID);
             }
-            // The string "0" is the failure result, either from Insert or from an id that converts
-            // to 0. In that case the detail rows are left untouched and the edit panel stays open.
+            // The string "0" is the failure result, either from Insert or from Update (also for an
+            // id that converts to 0). In that case the detail rows are left untouched and the edit
+            // panel stays open.
             if (result != "0")
             {
                 tc_Com_union_DetailBE = new Tc_com_union_detailBE();

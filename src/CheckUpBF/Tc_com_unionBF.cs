@@ -43,6 +43,14 @@ namespace CheckUpBF
             return errorMessage == "" ? id.ToString() : "0";
         }
 
+        /// <summary>Writes the package's name, use state and memo; its id as text, "0" when it failed (errorMessage tells why).</summary>
+        public string Update(CheckUpBE.Tc_com_unionBE union, ref string errorMessage, int workID)
+        {
+            errorMessage = query.Run("update tc_com_union set tc_com_union_name = ?, use_state_id = ?, memo = ?, modify_by = ?, modify_time = sysdate where tc_com_union_id = ?",
+                union.Tc_com_union_name, union.Use_state_id, union.Memo, workID, union.Tc_com_union_id);
+            return errorMessage == "" ? union.Tc_com_union_id.ToString() : "0";
+        }
+
         /// <summary>Deletes the package with its combos; errorMessage stays "" on success.</summary>
         public void Delete(CheckUpBE.Tc_com_unionBE union, ref string errorMessage, int workID)
         {

@@ -129,5 +129,21 @@ namespace CheckUpManager5.Tests.GroupCheckUps
             Assert.Equal(2, picked.Rows.Count);
             Assert.Single(picked.Select("COM_NAME = '加项甲'"));
         }
+
+        [Fact]
+        public void APackagesNameMemoAndUseStateChangedAreSaved()
+        {
+            int a = Combo("改名加项甲");
+            using (new MessageBoxes())
+            using (FrmComUnion f = FrmComUnion.Init_FrmComunion(Desk.Worker().Worker_id))
+            {
+                f.Show();
+                Add(f, "改名前加项包", a);
+                int union = q.GetInt("select tc_com_union_id from tc_com_union where tc_com_union_name = '改名前加项包'");
+                Edit(f, "改名后加项包", "先做心电", 2);
+                Assert.Equal("改名后加项包|先做心电|2", q.GetScalar("select tc_com_union_name || '|' || memo || '|' || use_state_id from tc_com_union where tc_com_union_id = ?", union));
+                Assert.Equal(a, q.GetInt("select com_id from tc_com_union_detail where tc_com_union_id = ?", union));
+            }
+        }
     }
 }
