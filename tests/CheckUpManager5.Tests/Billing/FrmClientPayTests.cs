@@ -482,5 +482,24 @@ namespace CheckUpManager5.Tests.Billing
             Assert.Equal(2, Desk.Get<GridView>(f, "gridView3").DataRowCount);
             f.Close();
         }
+
+        [Fact]
+        public void AGroupsCheckoutListsOnlyItsBatchesAfterAnotherGroupsCheckout()
+        {
+            long ticks = System.DateTime.Now.Ticks;
+            int first = Desk.Group("结账团体甲" + ticks), second = Desk.Group("结账团体乙" + ticks);
+            FrmClientPay f = Open();
+            foreach (int group in new[] { first, second })
+            {
+                q.execSql("insert into tt_gr_batch (gr_batch_id, group_id, batch_name, create_time) values (seq_tt_gr_batch.nextval, ?, '第一批', sysdate)", group);
+                q.execSql("insert into sf_check_pay (check_pay_id, group_id, pay_type_id, should_pay, pay_price, is_pay_all, create_by, create_time) values (seq_sf_check_pay.nextval, ?, 1, 100, 0, 0, 1, sysdate)", group);
+                SearchGroup(f, group);
+                Desk.Call(f, "团体结账ToolStripMenuItem_Click");
+            }
+            GridView batches = Desk.Get<GridView>(f, "gridView11");
+            Assert.Equal(1, batches.DataRowCount);
+            Assert.Equal("结账团体乙" + ticks, batches.GetDataRow(0)["团体名称"]);
+            f.Close();
+        }
     }
 }
