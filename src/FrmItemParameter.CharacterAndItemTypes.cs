@@ -339,9 +339,8 @@ namespace CheckUpManager5
             }
             else
             {
-                // This dialog gets no Acs setting. It opens with the worker and the selected row
-                // only.
                 ShowRightKeyType frmsoi = new ShowRightKeyType(jb_worker);
+                ShowRightKeyType.Acs = ShowRightKeyType.Access.Modify;
                 // SelectRow is static on the dialog type, so it must be set before every
                 // ShowDialog call.
                 ShowRightKeyType.SelectRow = CommonAccess.GridClass.GetSelectRow(grv_RightKey_Type);
@@ -508,8 +507,8 @@ namespace CheckUpManager5
             else
             {
                 ShowTjItemType frmsoi = new ShowTjItemType(jb_worker);
-                // The dialog receives the selected row through the static SelectRow, and no Acs
-                // value is set.
+                ShowTjItemType.Acs = ShowTjItemType.Access.Modify;
+                // The dialog receives the selected row through the static SelectRow.
                 ShowTjItemType.SelectRow = CommonAccess.GridClass.GetSelectRow(grv_TJ_Item_Type);
                 frmsoi.ShowDialog();
                 if (ShowTjItemType.IsRefresh)
@@ -673,6 +672,7 @@ namespace CheckUpManager5
             else
             {
                 ShowItem_Result_Type frmsoi = new ShowItem_Result_Type(jb_worker);
+                ShowItem_Result_Type.Acs = ShowItem_Result_Type.Access.Modify;
                 // The static SelectRow is set before the modal call, and the dialog reads it while
                 // open.
                 ShowItem_Result_Type.SelectRow = CommonAccess.GridClass.GetSelectRow(grv_Item_Result_Type);

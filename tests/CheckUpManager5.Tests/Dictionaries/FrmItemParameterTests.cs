@@ -1,3 +1,4 @@
+using System;
 using CheckUpBF;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Grid;
@@ -35,6 +36,48 @@ namespace CheckUpManager5.Tests.Dictionaries
             Assert.Equal(0, q.GetInt("select place from xm_item_kind where item_kind_id = ?", id));
             Assert.Equal(id.ToString(), view.GetRowCellValue(0, "ITEM_KIND_ID").ToString());
             frm.Close();
+        }
+
+        /// <summary>
+        /// The type lists' change buttons (修改右键类型, 修改体检项目类型, 修改项目结果类型) open the
+        /// focused row and save what is typed over it, adding no row.
+        /// </summary>
+        [Fact]
+        public void TheTypeListsChangeTheFocusedRowAndAddNone()
+        {
+            Renamed(2, "xm_right_key_type", "RIGHT_KEY_TYPE", "grv_RightKey_Type", "barRightType_Modify_ItemClick", f => f.SetDataSource_RightKeyType(new Xm_right_key_typeBF().GetAll()));
+            Renamed(3, "tj_item_type", "ITEM_TYPE", "grv_TJ_Item_Type", "barTjItemType_Add_ItemClick", f => f.SetDataSource_TjItemType(new Tj_item_typeBF().GetAll()));
+            Renamed(4, "xm_result_type", "RESULT_TYPE", "grv_Item_Result_Type", "barItem_Result_Type_Add_ItemClick", f => f.SetDataSource_Item_Result_Type(new Xm_result_typeBF().GetAll()));
+        }
+
+        /// <summary>
+        /// A new row of the table, focused in the list of the tab as FrmBackManagerMain opens it,
+        /// renamed through the list's change button.
+        /// </summary>
+        void Renamed(int tab, string table, string key, string grid, string handler, Action<FrmItemParameter> load)
+        {
+            int id = q.GetInt("select seq_" + table + ".nextval from dual");
+            q.execSql("insert into " + table + " (" + key + "_id, " + key + "_name, place) values (?, ?, 99)", id, "旧" + id);
+            int count = q.GetInt("select count(*) from " + table);
+            FrmItemParameter frm = new FrmItemParameter(Dialogs.Admin());
+            frm.SetXtraTabPageShow(tab);
+            load(frm);
+            frm.Show();
+            Dialogs.Focus(Dialogs.Field<GridView>(frm, grid), key + "_ID", id);
+            string shown = null;
+            using (new Dialogs(f =>
+            {
+                shown = Dialogs.Find<TextEdit>(f, key + "_NAME").Text;
+                Dialogs.Find<TextEdit>(f, key + "_NAME").Text = "新" + id;
+                Dialogs.Press(f, "保存");
+            }))
+            {
+                Dialogs.Call(frm, handler);
+            }
+            frm.Close();
+            Assert.Equal("旧" + id, shown);
+            Assert.Equal("新" + id, q.GetScalar("select " + key + "_name from " + table + " where " + key + "_id = ?", id));
+            Assert.Equal(count, q.GetInt("select count(*) from " + table));
         }
     }
 }
