@@ -13,7 +13,7 @@ namespace CheckUpManager5
     public partial class FrmKStoHCAcs : DevExpress.XtraEditors.XtraForm
     {
 
-        Jb_worker_lstBE jb_worker = null;
+        Jb_worker_lstBE jb_worker = CommonAccess.CommonVar.GetWorkerBE;
         static FrmKStoHCAcs frmKStoHCAcs = null;
         public static bool IsRefresh = false;
         public static DataRow SelectRow = null;

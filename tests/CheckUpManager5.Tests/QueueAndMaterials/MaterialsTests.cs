@@ -274,6 +274,27 @@ namespace CheckUpManager5.Tests.QueueAndMaterials
         }
 
         /// <summary>
+        /// The department's consumable dialog, made by its factory, which hands it no worker, saves
+        /// as the worker who logged in.
+        /// </summary>
+        [Fact]
+        public void TheConsumableDialogsMadeByTheirFactoriesSaveAsTheLoggedInWorker()
+        {
+            string code = Code();
+            Goods(code, "棉球" + code);
+            CommonAccess.CommonVar.GetWorkerBE = Desk.Worker();
+            FrmKStoHCAcs.SelectRow = null;
+            using (FrmKStoHCAcs f = FrmKStoHCAcs.Init_FrmKStoHCAcs(2))
+            {
+                f.Show();
+                Pick(code, () => Desk.Call(f, "btnEdtHCMC1_ButtonClick", f, null));
+                Desk.Call(f, "btnOK_Click");
+                Assert.True(FrmKStoHCAcs.IsRefresh);
+            }
+            Assert.Equal(6, q.GetInt("select create_by from g_wpksgx where ksbh = 2 and wpbh = ?", code));
+        }
+
+        /// <summary>
         /// Presses the materials window's button; the department or item of that id is picked in the
         /// tree it shows, and the consumable dialog that follows is filled in and confirmed.
         /// </summary>
