@@ -20,7 +20,7 @@ namespace CheckUpManager5
 {
     public class FrmXMtoHCAcs : DevExpress.XtraEditors.XtraForm
     {
-        private CheckUpBE.Jb_worker_lstBE jb_worker;
+        private CheckUpBE.Jb_worker_lstBE jb_worker = CommonVar.GetWorkerBE;
         private G_xmdyhcBE g_xmdyhcBE;
         private G_xmdyhcBF g_xmdyhcBF;
         private static FrmXMtoHCAcs frmXMtoHCAcs;
@@ -85,7 +85,7 @@ namespace CheckUpManager5
         /// <summary>
         /// Returns the one live instance per process and only creates a new one when none exists or
         /// the last was disposed. An existing instance keeps its earlier item_id, and this path
-        /// leaves jb_worker unset.
+        /// takes the logged-in worker as jb_worker.
         /// </summary>
         public static FrmXMtoHCAcs Init_FrmXMtoHCAcs(int item_id)
         {
@@ -250,8 +250,8 @@ namespace CheckUpManager5
 
                 // SelectRow decides the mode: null means a new link is inserted and stamped with
                 // creator, otherwise the row's G_XMDYHC_ID is updated and stamped with modifier.
-                // Both paths read jb_worker.Worker_id, so the form must be built with the
-                // constructor that takes a worker, which Init_FrmXMtoHCAcs does not use.
+                // Both paths read jb_worker.Worker_id: the worker handed to the constructor, or
+                // the logged-in one.
                 if (SelectRow == null)
                 {
                     g_xmdyhcBE.Create_id = jb_worker.Worker_id;

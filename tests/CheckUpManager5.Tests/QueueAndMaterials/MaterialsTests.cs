@@ -274,8 +274,8 @@ namespace CheckUpManager5.Tests.QueueAndMaterials
         }
 
         /// <summary>
-        /// The department's consumable dialog, made by its factory, which hands it no worker, saves
-        /// as the worker who logged in.
+        /// The department's and the item's consumable dialogs, made by their factories, which hand
+        /// them no worker, save as the worker who logged in.
         /// </summary>
         [Fact]
         public void TheConsumableDialogsMadeByTheirFactoriesSaveAsTheLoggedInWorker()
@@ -292,6 +292,16 @@ namespace CheckUpManager5.Tests.QueueAndMaterials
                 Assert.True(FrmKStoHCAcs.IsRefresh);
             }
             Assert.Equal(6, q.GetInt("select create_by from g_wpksgx where ksbh = 2 and wpbh = ?", code));
+            FrmXMtoHCAcs.SelectRow = null;
+            using (FrmXMtoHCAcs f = FrmXMtoHCAcs.Init_FrmXMtoHCAcs(31))
+            {
+                f.Show();
+                Pick(code, () => Desk.Call(f, "btnEdtHCMC1_ButtonClick", f, null));
+                Pick("按人次", () => Desk.Call(f, "btnUseRule_ButtonClick", f, null));
+                Desk.Call(f, "btnOK_Click");
+                Assert.True(FrmXMtoHCAcs.IsRefresh);
+            }
+            Assert.Equal(6, q.GetInt("select create_id from g_xmdyhc where xmbh = 31 and wpbh = ?", code));
         }
 
         /// <summary>
