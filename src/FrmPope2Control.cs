@@ -337,9 +337,8 @@ namespace CheckUpManager5
         /// <summary>
         /// Swaps Order_id between the focused permission and its previous or next sibling, writes
         /// both rows, then moves the node by one place. There is no previous node on the first
-        /// sibling and no next node on the last one; the resulting exception is swallowed and
-        /// nothing changes. Update errors put into errStr are not checked, so the node can move
-        /// even when a write failed.
+        /// sibling and no next node on the last one, and there nothing changes. Update errors put
+        /// into errStr are not checked, so the node can move even when a write failed.
         /// </summary>
         private void MovePopeTreeNode(int FocuseNodeIndex, bool up)
         {
@@ -348,11 +347,13 @@ namespace CheckUpManager5
             if (up)
             {
                 FocuseNodeIndex -= 1;
+                if (trlPope.FocusedNode.PrevNode == null) return;
                 id = Convert.ToInt32(trlPope.FocusedNode.PrevNode.GetValue(tlcPID));
             }
             else
             {
                 FocuseNodeIndex += 1;
+                if (trlPope.FocusedNode.NextNode == null) return;
                 id = Convert.ToInt32(trlPope.FocusedNode.NextNode.GetValue(tlcPID));
             }
             try

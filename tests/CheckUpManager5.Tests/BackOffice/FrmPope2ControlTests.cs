@@ -64,5 +64,25 @@ namespace CheckUpManager5.Tests.BackOffice
             Assert.Equal(1, q.GetInt("select count(*) from jb_ctrl_model where ctrl_mdl_id = ?", form));
             frm.Close();
         }
+
+        /// <summary>Moving the first right up or the last one down leaves the rights as they were.</summary>
+        [Fact]
+        public void TheFirstRightMovedUpAndTheLastMovedDownStayWhereTheyAre()
+        {
+            FrmPope2Control frm = new FrmPope2Control(6);
+            frm.Show();
+            TreeList rights = Dialogs.Field<TreeList>(frm, "trlPope");
+            string before = q.GetScalar("select group_concat(function_id || ':' || order_id order by function_id) from jb_function_lst");
+            int first = System.Convert.ToInt32(rights.Nodes[0].GetValue("FUNCTION_ID"));
+            rights.FocusedNode = rights.Nodes[0];
+            Dialogs.Call(frm, "toolStripMenuItem12_Click");
+            Assert.Equal(first, System.Convert.ToInt32(rights.Nodes[0].GetValue("FUNCTION_ID")));
+            int last = System.Convert.ToInt32(rights.Nodes[rights.Nodes.Count - 1].GetValue("FUNCTION_ID"));
+            rights.FocusedNode = rights.Nodes[rights.Nodes.Count - 1];
+            Dialogs.Call(frm, "toolStripMenuItem13_Click");
+            Assert.Equal(last, System.Convert.ToInt32(rights.Nodes[rights.Nodes.Count - 1].GetValue("FUNCTION_ID")));
+            Assert.Equal(before, q.GetScalar("select group_concat(function_id || ':' || order_id order by function_id) from jb_function_lst"));
+            frm.Close();
+        }
     }
 }
