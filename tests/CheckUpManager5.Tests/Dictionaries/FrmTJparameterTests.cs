@@ -152,6 +152,20 @@ namespace CheckUpManager5.Tests.Dictionaries
         }
 
         [Fact]
+        public void MovingAQuestionnaireTypeDownWhenNoneIsListedDoesNothing()
+        {
+            q.execSql("delete from wj_qst_item_type");
+            FrmTJparameter frm = new FrmTJparameter(Dialogs.Admin());
+            frm.SetXtraTabPageShow(8);
+            frm.SetDataSource_Qst_Item_Type(new Wj_qst_item_typeBF().GetAll());
+            frm.Show();
+            Dialogs.Call(frm, "barQst_Item_Type_MoveDown_ItemClick");
+            Assert.Null(Dialogs.Field<TreeList>(frm, "treeQestionType").FocusedNode);
+            Assert.Equal(0, q.GetInt("select count(*) from wj_qst_item_type"));
+            frm.Close();
+        }
+
+        [Fact]
         public void AQuestionnaireItemAndAnAnswerOfItAreAdded()
         {
             int type = q.GetInt("select seq_wj_qst_item_type.nextval from dual");
