@@ -129,6 +129,7 @@ namespace CheckUpManager5
             // The dialog takes the current worker so its own changes can be recorded against that
             // worker.
             ShowItemAdd_Subtract_Character s = new ShowItemAdd_Subtract_Character(jb_worker);
+            ShowItemAdd_Subtract_Character.Acs = ShowItemAdd_Subtract_Character.Access.Modify;
             // SelectRow is a static member set after the dialog is built and before ShowDialog, so
             // the dialog can read the row when it loads. Keep this assignment ahead of ShowDialog.
             ShowItemAdd_Subtract_Character.SelectRow = CommonAccess.GridClass.GetSelectRow(grv_Add_Subtract_Item_Pro);
@@ -276,6 +277,7 @@ namespace CheckUpManager5
             // The static SelectRow must be set before ShowDialog, and IsRefresh read after it, as
             // for the other dialogs.
             ShowAdd_Subtract_Type s = new ShowAdd_Subtract_Type(jb_worker);
+            ShowAdd_Subtract_Type.Acs = ShowAdd_Subtract_Type.Access.Modify;
             ShowAdd_Subtract_Type.SelectRow = CommonAccess.GridClass.GetSelectRow(grv_Add_Subtract_Item_Type);
             s.ShowDialog();
             if (ShowAdd_Subtract_Type.IsRefresh)
@@ -407,6 +409,7 @@ namespace CheckUpManager5
             // The node-type dialog follows the same static handoff: SelectRow before ShowDialog,
             // IsRefresh after it.
             ShowNodesType s = new ShowNodesType(jb_worker);
+            ShowNodesType.Acs = ShowNodesType.Access.Modify;
             ShowNodesType.SelectRow = CommonAccess.GridClass.GetSelectRow(grv_NodesType);
             s.ShowDialog();
             if (ShowNodesType.IsRefresh)

@@ -26,6 +26,7 @@ namespace CheckUpManager5
             }
             ShowCheck_Result_Type SCRT=new ShowCheck_Result_Type(jb_worker);
             //修改
+            ShowCheck_Result_Type.Acs = ShowCheck_Result_Type.Access.Modify;
             ShowCheck_Result_Type.SelectRow = CommonAccess.GridClass.GetSelectRow(grv_Che_Result_Type, -1);
             SCRT.ShowDialog();
             //刷新
