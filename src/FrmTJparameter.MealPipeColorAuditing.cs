@@ -447,8 +447,8 @@ namespace CheckUpManager5
         }
 
         /// <summary>
-        /// Opens ShowAuditingState for the selected row. No Acs mode is set, because this dialog is
-        /// used only for editing.
+        /// Opens ShowAuditingState for the selected row, in Modify mode: this dialog is used only
+        /// for editing.
         /// </summary>
         private void barAuditing_Modify_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
@@ -459,6 +459,7 @@ namespace CheckUpManager5
             else
             {
                 ShowAuditingState showAuditingState = new ShowAuditingState(jb_worker);
+                ShowAuditingState.Acs = ShowAuditingState.Access.Modify;
                 // The static SelectRow is assigned before ShowDialog.
                 ShowAuditingState.SelectRow = CommonAccess.GridClass.GetSelectRow(grv_CheckState, -1);
                 showAuditingState.ShowDialog();
@@ -574,8 +575,8 @@ namespace CheckUpManager5
         }
 
         /// <summary>
-        /// Opens ShowTjState for the selected row without setting an access mode. It only shows a
-        /// notice when the grid is empty.
+        /// Opens ShowTjState for the selected row in Modify mode. It only shows a notice when the
+        /// grid is empty.
         /// </summary>
         private void barTjState_Modify_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
@@ -586,6 +587,7 @@ namespace CheckUpManager5
             else
             {
                 ShowTjState showTjState = new ShowTjState(jb_worker);
+                ShowTjState.Acs = ShowTjState.Access.Modify;
                 // The static SelectRow must be set before ShowDialog.
                 ShowTjState.SelectRow = CommonAccess.GridClass.GetSelectRow(grv_TjState, -1);
                 showTjState.ShowDialog();

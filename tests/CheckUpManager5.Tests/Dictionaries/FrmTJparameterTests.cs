@@ -122,6 +122,47 @@ namespace CheckUpManager5.Tests.Dictionaries
             Assert.Equal(first, q.GetInt("select place from tc_com_type where com_type_id = 11"));
             frm.Close();
         }
+        /// <summary>
+        /// The auditing states' and check states' change buttons open the focused row and save
+        /// what is typed over it, adding no row.
+        /// </summary>
+        [Fact]
+        public void TheAuditingAndCheckStatesChangeTheFocusedRowAndAddNone()
+        {
+            Renamed(4, "tj_auditing_state", "AUDITING_STATE", "grv_CheckState", "barAuditing_Modify_ItemClick", f => f.SetDataSource_AuditingState(new Tj_auditing_stateBF().GetAll()));
+            Renamed(5, "tj_check_state", "CHECK_STATE", "grv_TjState", "barTjState_Modify_ItemClick", f => f.SetDataSource_TjState(new Tj_check_stateBF().GetAll()));
+        }
+
+        /// <summary>
+        /// A new row of the table, focused in the list of the tab as FrmBackManagerMain opens it,
+        /// renamed through the list's change button.
+        /// </summary>
+        void Renamed(int tab, string table, string key, string grid, string handler, System.Action<FrmTJparameter> load)
+        {
+            int id = q.GetInt("select seq_" + table + ".nextval from dual");
+            q.execSql("insert into " + table + " (" + key + "_id, " + key + "_name, place) values (?, ?, 99)", id, "旧" + id);
+            int count = q.GetInt("select count(*) from " + table);
+            FrmTJparameter frm = new FrmTJparameter(Dialogs.Admin());
+            frm.SetXtraTabPageShow(tab);
+            load(frm);
+            frm.Show();
+            Dialogs.Focus(Dialogs.Field<GridView>(frm, grid), key + "_ID", id);
+            string shown = null;
+            using (new Dialogs(f =>
+            {
+                shown = Dialogs.Find<TextEdit>(f, key + "_NAME").Text;
+                Dialogs.Find<TextEdit>(f, key + "_NAME").Text = "新" + id;
+                Dialogs.Press(f, "保存");
+            }))
+            {
+                Dialogs.Call(frm, handler);
+            }
+            frm.Close();
+            Assert.Equal("旧" + id, shown);
+            Assert.Equal("新" + id, q.GetScalar("select " + key + "_name from " + table + " where " + key + "_id = ?", id));
+            Assert.Equal(count, q.GetInt("select count(*) from " + table));
+        }
+
         [Fact]
         public void AQuestionnaireTypeIsAddedUnderTheFocusedTypeAndRaisedToTheTop()
         {
