@@ -590,12 +590,14 @@ namespace CheckUpManager5
             //更改排序
             wj_qst_item_typeBF.UpDatePlace(upID, nowPlace, jb_worker.Worker_id);
             wj_qst_item_typeBF.UpDatePlace(nowID, upPlace, jb_worker.Worker_id);
+            treeQestionType.FocusedNode.PrevNode.SetValue(treeQestionType.Columns["PLACE"], nowPlace);
+            treeQestionType.FocusedNode.SetValue(treeQestionType.Columns["PLACE"], upPlace);
 
             //执行点上移操作
             int focusindex = this.treeQestionType.GetNodeIndex(this.treeQestionType.FocusedNode);
-            // Moves the node one slot up among its siblings to match the swapped PLACE values. The
-            // focused node is not refetched, so the tree shows the new order without reloading
-            // from the database.
+            // Moves the node one slot up among its siblings to match the swapped PLACE values, set
+            // on both nodes above. The tree shows the new order without reloading from the
+            // database.
             this.treeQestionType.SetNodeIndex(this.treeQestionType.FocusedNode, focusindex - 1);
         }
         #endregion

@@ -41,12 +41,14 @@ namespace CheckUpManager5
             //交换当前节点和下一个节点的位置
             wj_qst_item_typeBF.UpDatePlace(preNodeId, focusplace, jb_worker.Worker_id);
             wj_qst_item_typeBF.UpDatePlace(focusNodeId, preplace, jb_worker.Worker_id);
+            treeQestionType.FocusedNode.NextNode.SetValue(treeQestionType.Columns["PLACE"], focusplace);
+            treeQestionType.FocusedNode.SetValue(treeQestionType.Columns["PLACE"], preplace);
 
             //更新树本地类型
             int currIndex = treeQestionType.GetNodeIndex(treeQestionType.FocusedNode);
-            // Only after both place values are saved is the local node shifted one slot later
-            // among its siblings, so the tree matches the stored order without reloading it. For
-            // example, siblings at places 3 and 4 become 4 and 3.
+            // Only after both place values are saved (and set on the two nodes) is the local node
+            // shifted one slot later among its siblings, so the tree matches the stored order
+            // without reloading it. For example, siblings at places 3 and 4 become 4 and 3.
             treeQestionType.SetNodeIndex(treeQestionType.FocusedNode, currIndex + 1);
         }
 

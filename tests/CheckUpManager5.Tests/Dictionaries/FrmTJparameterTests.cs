@@ -192,6 +192,37 @@ namespace CheckUpManager5.Tests.Dictionaries
             frm.Close();
         }
 
+        /// <summary>
+        /// A questionnaire type moved up twice comes first, and moved down twice goes back to the
+        /// end, each move trading places with its neighbour as they then stand.
+        /// </summary>
+        [Fact]
+        public void AQuestionnaireTypeMovedTwiceTradesPlacesWithEachNeighbourInTurn()
+        {
+            int root = q.GetInt("select seq_wj_qst_item_type.nextval from dual");
+            q.execSql("insert into wj_qst_item_type (qst_item_type_id, qst_item_type_name, father, place) values (?, '家族史', 0, 1)", root);
+            int[] child = new int[3];
+            for (int i = 0; i < 3; i++)
+            {
+                child[i] = q.GetInt("select seq_wj_qst_item_type.nextval from dual");
+                q.execSql("insert into wj_qst_item_type (qst_item_type_id, qst_item_type_name, father, place) values (?, ?, ?, ?)", child[i], "家族史" + i, root, 10 * (i + 1));
+            }
+            string places = "select group_concat(qst_item_type_id || ':' || place order by place, qst_item_type_id) from wj_qst_item_type where father = ?";
+            FrmTJparameter frm = new FrmTJparameter(Dialogs.Admin());
+            frm.SetXtraTabPageShow(8);
+            frm.SetDataSource_Qst_Item_Type(new Wj_qst_item_typeBF().GetAll());
+            frm.Show();
+            TreeList tree = Dialogs.Field<TreeList>(frm, "treeQestionType");
+            tree.FocusedNode = tree.FindNodeByFieldValue("QST_ITEM_TYPE_ID", child[2]);
+            Dialogs.Call(frm, "barQst_Item_Type_MoveUp_ItemClick");
+            Dialogs.Call(frm, "barQst_Item_Type_MoveUp_ItemClick");
+            Assert.Equal(child[2] + ":10," + child[0] + ":20," + child[1] + ":30", q.GetScalar(places, root));
+            Dialogs.Call(frm, "barQst_Item_Type_MoveDown_ItemClick");
+            Dialogs.Call(frm, "barQst_Item_Type_MoveDown_ItemClick");
+            Assert.Equal(child[0] + ":10," + child[1] + ":20," + child[2] + ":30", q.GetScalar(places, root));
+            frm.Close();
+        }
+
         [Fact]
         public void MovingAQuestionnaireTypeDownWhenNoneIsListedDoesNothing()
         {
