@@ -347,12 +347,13 @@ namespace CheckUpManager5
                     speScopeSort.Value = itemRange.Place;
                     lueScopeUseState.EditValue = dr["USE_STATE_ID"];
                     // Type 1 to 4 selects radio index 0 to 3, so type 3 shows the third option.
-                    // Type 0 clears the selection. Any other value leaves the previous selection
-                    // showing.
+                    // Type 0 clears the selection and the type to save. Any other value leaves
+                    // the previous selection showing.
                     switch (itemRange.Type)
                     {
                         case 0:
                             rdobds.SelectedIndex = -1;
+                            bdsSelectIndex = 0;
                             break;
                         case 1:
                             rdobds.SelectedIndex = 0;

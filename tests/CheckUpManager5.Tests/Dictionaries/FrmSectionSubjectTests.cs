@@ -137,5 +137,37 @@ namespace CheckUpManager5.Tests.Dictionaries
             Assert.Equal(1, Dialogs.Field<GridView>(frm, "grvDiscount").DataRowCount);
             frm.Close();
         }
+
+        /// <summary>Picks the option of the radio group that shows that label.</summary>
+        static void Choose(RadioGroup group, string label)
+        {
+            for (int i = 0; i < group.Properties.Items.Count; i++)
+                if (group.Properties.Items[i].Description == label) group.SelectedIndex = i;
+        }
+
+        [Fact]
+        public void ARangeKeepsItsComparisonWhenChangedAfterAnotherRangeWasShown()
+        {
+            int ks;
+            FrmSectionSubject frm = Open(out ks);
+            Dialogs.Field<DevExpress.XtraTab.XtraTabControl>(frm, "xtraTabControl1").SelectedTabPage = Dialogs.Field<DevExpress.XtraTab.XtraTabPage>(frm, "xtpScope");
+            GridView ranges = Dialogs.Field<GridView>(frm, "grvScope");
+            using (new Dialogs(f => { }))
+            {
+                NewRange(frm, 10m, 200m);
+                Choose(Dialogs.Field<RadioGroup>(frm, "rdobds"), "大于下限");
+                Dialogs.Call(frm, "btnScopeSave_Click");
+                NewRange(frm, 60m, 100m);
+                Dialogs.Call(frm, "btnScopeSave_Click");
+                ranges.FocusedRowHandle = 0;
+                ranges.FocusedRowHandle = 1;
+                Dialogs.Call(frm, "simpleButton30_Click");
+                Dialogs.Field<SpinEdit>(frm, "speConsultMax").EditValue = 120m;
+                Dialogs.Call(frm, "btnScopeSave_Click");
+            }
+            Assert.Equal("10|200|3,60|120|0", q.GetScalar("select group_concat(round(ck_down) || '|' || round(ck_up) || '|' || type order by range_id) from xm_range where item_id = ?", ks));
+            frm.Close();
+        }
+
     }
 }
