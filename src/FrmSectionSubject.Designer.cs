@@ -931,7 +931,7 @@ namespace CheckUpManager5
             this.txtZZYXsx.Properties.Increment = new decimal(new int[] { 1, 0, 0, 65536 });
             this.rdobds.Properties.Items.AddRange(new DevExpress.XtraEditors.Controls.RadioGroupItem[] { new DevExpress.XtraEditors.Controls.RadioGroupItem(0, "小于上限"), new DevExpress.XtraEditors.Controls.RadioGroupItem(1, "小于等于上限"), new DevExpress.XtraEditors.Controls.RadioGroupItem(2, "大于下限"), new DevExpress.XtraEditors.Controls.RadioGroupItem(3, "大于等于下限") });
             this.rdobds.SelectedIndex = -1;
-            this.rdoZYYXbds.Properties.Items.AddRange(new DevExpress.XtraEditors.Controls.RadioGroupItem[] { new DevExpress.XtraEditors.Controls.RadioGroupItem(0, "下限至上限"), new DevExpress.XtraEditors.Controls.RadioGroupItem(1, "小于上限"), new DevExpress.XtraEditors.Controls.RadioGroupItem(2, "小于等于上限"), new DevExpress.XtraEditors.Controls.RadioGroupItem(3, "大于下限"), new DevExpress.XtraEditors.Controls.RadioGroupItem(4, "大于等于下限") });
+            this.rdoZYYXbds.Properties.Items.AddRange(new DevExpress.XtraEditors.Controls.RadioGroupItem[] { new DevExpress.XtraEditors.Controls.RadioGroupItem(0, "小于上限"), new DevExpress.XtraEditors.Controls.RadioGroupItem(1, "小于等于上限"), new DevExpress.XtraEditors.Controls.RadioGroupItem(2, "大于下限"), new DevExpress.XtraEditors.Controls.RadioGroupItem(3, "大于等于下限") });
             this.rdoZYYXbds.SelectedIndex = -1;
             this.btnAdd.Name = "btnAdd";
             this.btnAdd.Text = "新增";

@@ -169,5 +169,35 @@ namespace CheckUpManager5.Tests.Dictionaries
             frm.Close();
         }
 
+        [Fact]
+        public void AnImportantFindingsRangeIsSavedWithTheComparisonShownAndKeepsItWhenChangedAfterAnother()
+        {
+            int kind = q.GetInt("select seq_jb_zyyxzb_type.nextval from dual");
+            q.execSql("insert into jb_zyyxzb_type (jb_zyyxzb_type_id, type_name, place, use_state_id) values (?, '危急值', 1, 1)", kind);
+            int ks;
+            FrmSectionSubject frm = Open(out ks);
+            Dialogs.Field<DevExpress.XtraTab.XtraTabControl>(frm, "xtraTabControl1").SelectedTabPage = Dialogs.Field<DevExpress.XtraTab.XtraTabPage>(frm, "xtraZYYXZB");
+            GridView findings = Dialogs.Field<GridView>(frm, "grvZYYX");
+            using (new Dialogs(f => { }))
+            {
+                foreach (string comparison in new[] { "小于上限", null })
+                {
+                    Dialogs.Call(frm, "btnZYYXAdd_Click");
+                    Dialogs.Field<LookUpEdit>(frm, "lueZYYXType").EditValue = kind;
+                    Dialogs.Field<LookUpEdit>(frm, "lueZYYXUseState").EditValue = 1;
+                    Dialogs.Field<SpinEdit>(frm, "txtZYYXxx").EditValue = 0m;
+                    Dialogs.Field<SpinEdit>(frm, "txtZZYXsx").EditValue = 50m;
+                    if (comparison != null) Choose(Dialogs.Field<RadioGroup>(frm, "rdoZYYXbds"), comparison);
+                    Dialogs.Call(frm, "btnZYYXSave_Click");
+                }
+                findings.FocusedRowHandle = 0;
+                findings.FocusedRowHandle = 1;
+                Dialogs.Call(frm, "btnZYYXEdit_Click");
+                Dialogs.Field<SpinEdit>(frm, "txtZZYXsx").EditValue = 80m;
+                Dialogs.Call(frm, "btnZYYXSave_Click");
+            }
+            Assert.Equal("50|1,80|0", q.GetScalar("select group_concat(round(ck_up) || '|' || type order by xm_zyyx_range_id) from xm_zyyx_range where item_id = ?", ks));
+            frm.Close();
+        }
     }
 }
