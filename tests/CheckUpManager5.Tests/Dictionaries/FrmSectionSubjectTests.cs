@@ -1,3 +1,4 @@
+using System.Reflection;
 using System.Windows.Forms;
 using CheckUpBF;
 using DevExpress.XtraEditors;
@@ -138,11 +139,45 @@ namespace CheckUpManager5.Tests.Dictionaries
             frm.Close();
         }
 
+        /// <summary>A new item of its own in use, with its code; its id.</summary>
+        int Item(string name, string code)
+        {
+            int id = q.GetInt("select seq_xm_item.nextval from dual");
+            q.execSql("insert into xm_item (item_id, item_name, item_code, father, note_type_id, place) values (?, ?, ?, 0, 3, 99999)", id, name, code + id);
+            return id;
+        }
+
         /// <summary>Picks the option of the radio group that shows that label.</summary>
         static void Choose(RadioGroup group, string label)
         {
             for (int i = 0; i < group.Properties.Items.Count; i++)
                 if (group.Properties.Items[i].Description == label) group.SelectedIndex = i;
+        }
+
+        [Fact]
+        public void AFormulaIsBuiltWithBracketsAroundTheItemClickedAndAnOperatorAfter()
+        {
+            int height = Item("身高", "SG"), weight = Item("体重", "TZ");
+            int ks;
+            FrmSectionSubject frm = Open(out ks);
+            Dialogs.Field<DevExpress.XtraTab.XtraTabControl>(frm, "xtraTabControl1").SelectedTabPage = Dialogs.Field<DevExpress.XtraTab.XtraTabPage>(frm, "xtpFormula");
+            TreeList items = Dialogs.Field<TreeList>(frm, "trlItemFormula");
+            using (new Dialogs(f => { }))
+            {
+                items.FocusedNode = items.FindNodeByKeyID(height);
+                Dialogs.Call(frm, "simpleButton13_Click");
+                Dialogs.Field<SimpleButton>(frm, "simpleButton22").PerformClick();
+                // A click on the item already in focus: the tree raises its Click alone.
+                typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(items, new object[] { System.EventArgs.Empty });
+                Dialogs.Field<SimpleButton>(frm, "btn").PerformClick();
+                Dialogs.Field<SimpleButton>(frm, "btnJia").PerformClick();
+                items.FocusedNode = items.FindNodeByKeyID(weight);
+                Dialogs.Call(frm, "simpleButton16_Click");
+            }
+            string expected = "([SG" + height + ":身高])+[TZ" + weight + ":体重]";
+            Assert.Equal(expected, Dialogs.Field<MemoEdit>(frm, "txtExpress").Text);
+            Assert.Equal(expected, q.GetScalar("select expressions from xm_item_expressions where item_id = ?", ks));
+            frm.Close();
         }
 
         [Fact]
