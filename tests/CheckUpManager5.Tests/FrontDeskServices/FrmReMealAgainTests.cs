@@ -74,6 +74,25 @@ namespace CheckUpManager5.Tests.FrontDeskServices
         }
 
         [Fact]
+        public void ATypedDiscountChargesThatShareOfTheListPriceNotOfTheMainCheckPrice()
+        {
+            string name = "优惠套餐" + DateTime.Now.Ticks % 100000;
+            int a = Com("肝功能" + name, 100);
+            q.execSql("update tc_com set com_m_price = 150 where com_id = ?", a);
+            using (var boxes = new MessageBoxes(DialogResult.OK))
+            using (FrmReMealAgain f = NewMeal(name, a))
+            {
+                Desk.Call(f, "txtDisCount_Enter");
+                Desk.Get<SpinEdit>(f, "txtDisCount").Value = 0.8m;
+                Desk.Call(f, "txtDisCount_Leave");
+                Assert.Equal(80m, Desk.Get<CalcEdit>(f, "txtChargePrice").Value);
+                Desk.Call(f, "btnSave_Click");
+                Assert.Contains("保存成功", boxes.All);
+            }
+            Assert.Equal("100.00|80.00|150.00", q.GetScalar("select price || '|' || s_price || '|' || m_price from tc_meal where meal_name = ?", name));
+        }
+
+        [Fact]
         public void ANameUsedAlreadyOrNoComboIsRefused()
         {
             string name = "体检套餐" + DateTime.Now.Ticks % 100000;
