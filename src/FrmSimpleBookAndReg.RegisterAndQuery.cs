@@ -565,7 +565,8 @@ namespace CheckUpManager5
                 SetGridContros(grvMeal_NoSelect);
             }
 
-            simpleButton2.Enabled = true;
+            // 预约 stays off for a booked or registered record, as the cases above set it.
+            simpleButton2.Enabled = RecType != "预约" && RecType != "登记";
             simpleButton3.Enabled = true;
             grdMeal.Enabled = true;
             grdMeal_NoSelect.Enabled = true;

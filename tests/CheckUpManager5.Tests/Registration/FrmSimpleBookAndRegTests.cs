@@ -330,6 +330,30 @@ namespace CheckUpManager5.Tests.Registration
         }
 
         /// <summary>
+        /// A registration and a booking opened again from their lists: 预约 stays off for both, so
+        /// neither is booked over; 登记 (加减项, or the booking's registration) stays on.
+        /// </summary>
+        [Fact]
+        public void ARegistrationOrABookingOpenedAgainIsNotBookedOver()
+        {
+            using (MessageBoxes boxes = new MessageBoxes(DialogResult.Yes).On<FrmCZMeal>(PickMeal))
+            {
+                FrmSimpleBookAndReg form = Fill("卫重登");
+                RegisterAndFindAgain(form);
+                Assert.False(Get<DevExpress.XtraEditors.SimpleButton>(form, "simpleButton2").Enabled);
+                Assert.True(Get<DevExpress.XtraEditors.SimpleButton>(form, "simpleButton3").Enabled);
+                form.Close();
+
+                form = Fill("卫重约");
+                Call(form, "simpleButton2_Click");
+                FindAgain(form, "radBooking", Get<DevExpress.XtraEditors.TextEdit>(form, "txtBarCode").Text);
+                Assert.False(Get<DevExpress.XtraEditors.SimpleButton>(form, "simpleButton2").Enabled);
+                Assert.True(Get<DevExpress.XtraEditors.SimpleButton>(form, "simpleButton3").Enabled);
+                form.Close();
+            }
+        }
+
+        /// <summary>
         /// A client registered with the meal at its discount and 内科检查, alone or as a member of a
         /// group's batch, 血常规 taken off, put back and taken off again: the screen counts it at
         /// the meal's 27 each time (29, 56, 29); 一般检查 is charged 9 and keeps the meal, 内科检查
