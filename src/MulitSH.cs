@@ -227,14 +227,15 @@ namespace CheckUpManager5
                 if (starRegTime.EditValue != null)
                 {
                     // The start bound is midnight of the chosen day, so any time part picked in
-                    // the editor is dropped.
-                    starRegtime = " and 审核时间 >= to_date('" + starRegTime.DateTime.Date.ToString("yyyy-MM-dd") + " 00:00:00 ','yyyy-MM-dd hh24:mi:ss' ) ";
+                    // the editor is dropped. Unreviewed rows have no review time, so the bounds
+                    // are on their registration time.
+                    starRegtime = " and 登记时间 >= to_date('" + starRegTime.DateTime.Date.ToString("yyyy-MM-dd") + " 00:00:00 ','yyyy-MM-dd hh24:mi:ss' ) ";
                 }
                 if (endRegTime.EditValue != null)
                 {
-                    // The end bound is 23:59:59 of the chosen day, so reviews made during that
-                    // whole day are included.
-                    endRegtime = " and 审核时间 <= to_date('" + endRegTime.DateTime.Date.ToString("yyyy-MM-dd") + " 23:59:59 ','yyyy-MM-dd hh24:mi:ss' ) ";
+                    // The end bound is 23:59:59 of the chosen day, so registrations made during
+                    // that whole day are included.
+                    endRegtime = " and 登记时间 <= to_date('" + endRegTime.DateTime.Date.ToString("yyyy-MM-dd") + " 23:59:59 ','yyyy-MM-dd hh24:mi:ss' ) ";
                 }
             }
 

@@ -50,6 +50,29 @@ namespace CheckUpManager5.Tests.FrontDeskServices
             }
         }
 
+        /// <summary>
+        /// The date box ticked and today picked at both ends: the unaudited list holds the client
+        /// registered today and not the one registered a week ago.
+        /// </summary>
+        [Fact]
+        public void TheDatesListTheUnauditedRegistrationsOfTheirDays()
+        {
+            string name = "日审" + DateTime.Now.Ticks % 100000;
+            string today = Desk.Register(name);
+            q.execSql("update tj_regist set create_time = ? where reg_id = ?", DateTime.Today.AddDays(-7), Desk.RegId(Desk.Register(name)));
+            using (MulitSH f = Open(name))
+            {
+                GridView grv = Desk.Get<GridView>(f, "grvQuery");
+                Assert.Equal(2, grv.DataRowCount);
+                Desk.Get<CheckEdit>(f, "cheDate").Checked = true;
+                Desk.Get<DateEdit>(f, "starRegTime").DateTime = DateTime.Today;
+                Desk.Get<DateEdit>(f, "endRegTime").DateTime = DateTime.Today;
+                Desk.Call(f, "btnAllCustomer_Click");
+                Assert.Equal(1, grv.DataRowCount);
+                Assert.Equal(today, grv.GetRowCellValue(0, "预约编号"));
+            }
+        }
+
         [Fact]
         public void NoLeavesTheListUnaudited()
         {
