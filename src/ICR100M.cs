@@ -20,8 +20,10 @@ namespace CheckUpManager5
         public static extern int Read_Content_Path(char[] cPath, int active); 
         [System.Runtime.InteropServices.DllImport("termb.dll")]
         public static extern int GetDeviceID([System.Runtime.InteropServices.In, System.Runtime.InteropServices.Out] char[] pMsg); 
+        // The SAM number stays in the reader's own buffer: the pointer is read with
+        // Marshal.PtrToStringAnsi and never freed, as a string return would free it.
         [System.Runtime.InteropServices.DllImport("termb.dll")]
-        public static extern string GetSAMID();
+        public static extern System.IntPtr GetSAMID();
         [System.Runtime.InteropServices.DllImport("termb.dll")]
         public static extern int GetPhoto(char[] Wlt_File);
         [System.Runtime.InteropServices.DllImport("termb.dll")]
