@@ -17,12 +17,13 @@ namespace CheckUpManager5.Tests
     {
         static readonly QueryBF Query = new QueryBF();
 
-        /// <summary>The chief check opened from the main window, as the administrator with no second doctor.</summary>
-        static FrmCheckMain Open()
+        /// <summary>The chief check opened from the main window, as the administrator with the second doctor given (none if not).</summary>
+        static FrmCheckMain Open(Jb_worker_lstBE second = null)
         {
             new XmlControl().SetNodeValue("Config/FontSize/tjlr", "9");
-            ug main = new ug(MainCheckData.Admin(), new Jb_worker_lstBE(), "", "");
-            FrmCheckMain form = new FrmCheckMain(MainCheckData.Admin(), main, new Jb_worker_lstBE());
+            second = second ?? new Jb_worker_lstBE();
+            ug main = new ug(MainCheckData.Admin(), second, "", "");
+            FrmCheckMain form = new FrmCheckMain(MainCheckData.Admin(), main, second);
             form.Show();
             return form;
         }
@@ -154,6 +155,31 @@ namespace CheckUpManager5.Tests
                     Call(form, "取消主检状态ToolStripMenuItem_Click", null, EventArgs.Empty);
                     Assert.Contains("还没有主检", boxes.All);
                 }
+            }
+            finally
+            {
+                form.Close();
+            }
+        }
+
+        [Fact]
+        public void AFirstReviewWithItsAdviceLineDeletedIsSavedAndTheScreenCleared()
+        {
+            MainCheckData client = new MainCheckData();
+            FrmCheckMain form = Open(new Jb_worker_lstBE { Worker_id = 7, Worker_name = "ywy", Real_name = "业务员" });
+            try
+            {
+                Scan(form, client.Barcode);
+                Field<GridView>(form, "gvAdviceCheck").SelectRow(0);
+                Call(form, "删除主检建议ToolStripMenuItem_Click", null, EventArgs.Empty);
+                using (MessageBoxes boxes = new MessageBoxes())
+                {
+                    Call(form, "simpleButton5_Click", null, EventArgs.Empty);
+                    Assert.Contains("保存成功", Assert.Single(boxes.Texts));
+                }
+                Assert.Equal("56", Query.GetScalar("select check_state_id from tj_regist where reg_id = ?", client.RegId));
+                Assert.Equal(0, Query.GetInt("select count(*) from zj_mc_detail where reg_id = ?", client.RegId));
+                Assert.Null(Advice(form));
             }
             finally
             {
