@@ -188,6 +188,32 @@ namespace CheckUpManager5.Tests
         }
 
         [Fact]
+        public void ATemplateDiagnosisIsSavedWithItsOwnRecheckFlag()
+        {
+            MainCheckData client = new MainCheckData();
+            string diagnosis = "血压复查" + client.Barcode;
+            Query.execSql("insert into zj_m_diagnose (m_diagnose_id, diagnose_result, is_countercheck, countercheck_days, use_state_id) values (seq_zj_m_diagnose.nextval, ?, 1, 30, 1)", diagnosis);
+            FrmCheckMain form = Open();
+            try
+            {
+                Scan(form, client.Barcode);
+                Advice(form).Rows[0]["ADVICE"] = "低盐饮食";
+                Dictionaries.Dialogs.Focus(Field<GridView>(form, "gvZhenDuan"), "DIAGNOSE_RESULT", diagnosis);
+                Call(form, "gvZhenDuan_DoubleClick", null, EventArgs.Empty);
+                using (MessageBoxes boxes = new MessageBoxes())
+                {
+                    Call(form, "btnSave_Click", null, EventArgs.Empty);
+                    Assert.Contains("保存成功", boxes.All);
+                }
+                Assert.Equal("1", Query.GetScalar("select is_countercheck from zj_mc_diagnose where reg_id = ? and diagnose_result = ?", client.RegId, diagnosis));
+            }
+            finally
+            {
+                form.Close();
+            }
+        }
+
+        [Fact]
         public void RedoingTheCheckStartsAgainFromTheFindings()
         {
             MainCheckData client = new MainCheckData();
