@@ -25,8 +25,9 @@ namespace CheckUpManager5
         private void 自动诊断ToolStripMenuItem_Click(object sender, EventArgs e)
         {
             DataTable dtSummary = (DataTable)gdAdviceCheck.DataSource;
-            // Holds each distinct disease id once, in first-seen order. A blank IllInfo is
-            // skipped, and repeats of the same id add nothing.
+            // Holds each distinct disease id once, in first-seen order. A line taken off (a merge
+            // leaves its lines so) and a blank IllInfo are skipped, and repeats of the same id add
+            // nothing.
             List<int> lstCheckAdviceIll = new List<int>();
             if (dtSummary != null && dtSummary.Rows.Count > 0)
             {
@@ -34,6 +35,10 @@ namespace CheckUpManager5
                 {
                     for (int i = 0; i < dtSummary.Rows.Count; i++)
                     {
+                        if (dtSummary.Rows[i].RowState == DataRowState.Deleted)
+                        {
+                            continue;
+                        }
                         string id = dtSummary.Rows[i]["IllInfo"].ToString().Trim();
                         if (id != string.Empty)
                         {
@@ -380,6 +385,10 @@ namespace CheckUpManager5
                 DataTable myTable2 = (DataTable)gdCheckdiagnose.DataSource;
                 for (int i = 0; i < myTable2.Rows.Count; i++)
                 {
+                    if (myTable2.Rows[i].RowState == DataRowState.Deleted)
+                    {
+                        continue;
+                    }
                     if (dr["疾病ID"].ToString().Trim() == myTable2.Rows[i]["ILL_ID"].ToString().Trim())
                     {
                         // The diagnosis row is refreshed from the library row so name, advice and
@@ -456,6 +465,10 @@ namespace CheckUpManager5
                 {
                     for (int i = 0; i < myTable2.Rows.Count; i++)
                     {
+                        if (myTable2.Rows[i].RowState == DataRowState.Deleted)
+                        {
+                            continue;
+                        }
                         if (ill_id == myTable2.Rows[i]["ILL_ID"].ToString().Trim())
                         {
                             myTable2.Rows[i].Delete();
@@ -471,10 +484,14 @@ namespace CheckUpManager5
 
                 //更新建议列表里面对应的疾病
                 DataTable myTable3 = (DataTable)gdAdviceCheck.DataSource;
-                if (myTable3 != null)
+                if (myTable3 != null && myTable3.Columns.Contains("IllInfo"))
                 {
                     for (int i = 0; i < myTable3.Rows.Count; i++)
                     {
+                        if (myTable3.Rows[i].RowState == DataRowState.Deleted)
+                        {
+                            continue;
+                        }
                         if (myTable3.Rows[i]["IllInfo"].ToString().Trim() == ill_id)
                         {
                             myTable3.Rows[i]["IllInfo"] = string.Empty;

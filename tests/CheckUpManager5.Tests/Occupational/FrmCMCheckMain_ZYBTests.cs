@@ -97,6 +97,101 @@ namespace CheckUpManager5.Tests.Occupational
             }
         }
 
+        /// <summary>
+        /// Two advice lines merged into one, with the right to their diseases (ShowILL): the
+        /// automatic diagnosis says no line names a disease, and a disease deleted from the
+        /// library says it is deleted, instead of both failing on the lines the merge took off.
+        /// </summary>
+        [Fact]
+        public void AfterTwoAdviceLinesAreMergedTheAutomaticDiagnosisAndADiseaseDeletedFromTheLibraryFinish()
+        {
+            MainCheckData client = Worker(zyb.Entry(10004, "噪声"));
+            int ill = new Report_m_iilsBF().Insert("噪声聋" + client.Barcode, "", 0, "", 6);
+            // The administrator's right to the advice lines' diseases (ShowILL, of the chief check's controls), taken back after.
+            int showIll = q.GetInt("select seq_jb_ctrl_model.nextval from dual"), function = q.GetInt("select seq_jb_function_lst.nextval from dual");
+            q.execSql("insert into jb_ctrl_model (ctrl_mdl_id, ctrl_name, father) select ?, 'ShowILL', ctrl_mdl_id from jb_ctrl_model where ctrl_name = 'FrmCheckMain'", showIll);
+            q.execSql("insert into jb_function_lst (function_id, function_name) values (?, '疾病')", function);
+            q.execSql("insert into jb_fun_ctrl (function_id, ctrl_mdl_id) values (?, ?)", function, showIll);
+            q.execSql("insert into jb_worker_role_function (role_id, function_id) values (1, ?)", function);
+            FrmCMCheckMain_ZYB form = null;
+            try
+            {
+                form = Open();
+                Scan(form, client.Barcode);
+                DataTable advice = Advice(form);
+                DataRow second = advice.NewRow();
+                second["KSNAMEID"] = client.KsId;
+                second["ITEM_NAME"] = advice.Rows[0]["ITEM_NAME"];
+                second["ITEM_NAMES"] = "心率";
+                second["CHECK_RESULT"] = "心率偏快";
+                advice.Rows.Add(second);
+                GridView view = Field<GridView>(form, "gvAdviceCheck");
+                view.SelectRow(0);
+                view.SelectRow(1);
+                using (new MessageBoxes(System.Windows.Forms.DialogResult.OK))
+                {
+                    Call(form, "合并主检建议ToolStripMenuItem_Click", null, EventArgs.Empty);
+                }
+                Assert.Single(Advice(form).Select());
+                using (MessageBoxes boxes = new MessageBoxes())
+                {
+                    Call(form, "自动诊断ToolStripMenuItem_Click", null, EventArgs.Empty);
+                    Assert.Contains("未设置对应的疾病", boxes.All);
+                }
+                Dictionaries.Dialogs.Focus(Field<GridView>(form, "grvIllAdvice"), "疾病ID", ill);
+                using (MessageBoxes boxes = new MessageBoxes(System.Windows.Forms.DialogResult.OK))
+                {
+                    Call(form, "删除ToolStripMenuItem_Click", null, EventArgs.Empty);
+                    Assert.Contains("删除成功", boxes.All);
+                }
+            }
+            finally
+            {
+                q.execSql("delete from jb_worker_role_function where function_id = ?", function);
+                form?.Close();
+            }
+        }
+
+        /// <summary>
+        /// A disease of the library taken as a diagnosis and the diagnosis taken off again, then
+        /// the disease changed in the library; taken and taken off again, then deleted: each to
+        /// its end, without the right to the advice lines' diseases.
+        /// </summary>
+        [Fact]
+        public void ADiseaseOfADiagnosisTakenOffIsChangedAndDeletedInTheLibrary()
+        {
+            MainCheckData client = Worker(zyb.Entry(10004, "噪声"));
+            int ill = new Report_m_iilsBF().Insert("噪声聋" + client.Barcode, "", 0, "", 6);
+            FrmCMCheckMain_ZYB form = Open();
+            try
+            {
+                Scan(form, client.Barcode);
+                Dictionaries.Dialogs.Focus(Field<GridView>(form, "grvIllAdvice"), "疾病ID", ill);
+                Call(form, "grvIllAdvice_DoubleClick", null, EventArgs.Empty);
+                DataTable diagnoses = (DataTable)Field<GridControl>(form, "gdCheckdiagnose").DataSource;
+                Assert.Equal(ill.ToString(), diagnoses.Rows[0]["ILL_ID"].ToString());
+                Call(form, "gvCheckdiagnose_DoubleClick", null, EventArgs.Empty);
+                Assert.Empty(diagnoses.Select());
+                using (MessageBoxes boxes = new MessageBoxes().On<FrmRiilsAdd_Only>(f => Call(f, "btnSave_Click", null, EventArgs.Empty)))
+                {
+                    Call(form, "修改ToolStripMenuItem_Click", null, EventArgs.Empty);
+                }
+                Call(form, "grvIllAdvice_DoubleClick", null, EventArgs.Empty);
+                Call(form, "gvCheckdiagnose_DoubleClick", null, EventArgs.Empty);
+                Assert.Empty(diagnoses.Select());
+                using (MessageBoxes boxes = new MessageBoxes(System.Windows.Forms.DialogResult.OK))
+                {
+                    Call(form, "删除ToolStripMenuItem_Click", null, EventArgs.Empty);
+                    Assert.Contains("删除成功", boxes.All);
+                }
+                Assert.Equal(0, q.GetInt("select count(*) from report_m_iils where report_m_iils_id = ?", ill));
+            }
+            finally
+            {
+                form.Close();
+            }
+        }
+
         [Fact]
         public void AHistoryPictureWithNoBytesKeptShowsNoneAndNotThePictureBeforeIt()
         {
