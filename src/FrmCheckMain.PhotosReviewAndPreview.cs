@@ -92,8 +92,8 @@ namespace CheckUpManager5
                     }
                     else
                     {
-                        // The photo column must hold a byte array here for the cast to succeed.
-                        pictureEdit1.Image = ArrayToPhoto((byte[])gvPhoto.GetFocusedDataRow()["photo"]);
+                        // A photo kept without bytes shows no picture.
+                        pictureEdit1.Image = ArrayToPhoto(gvPhoto.GetFocusedDataRow()["photo"] as byte[]);
                     }
                 }
             }
@@ -110,8 +110,12 @@ namespace CheckUpManager5
         /// <returns></returns>
         public Bitmap ArrayToPhoto(byte[] PhotoByte)
         {
-            // The stream is not disposed; GDI+ needs the source stream to stay open for as long as
-            // the Bitmap is used.
+            // No bytes give no picture. The stream is not disposed; GDI+ needs the source stream
+            // to stay open for as long as the Bitmap is used.
+            if (PhotoByte == null)
+            {
+                return null;
+            }
             MemoryStream stream = new MemoryStream();
             stream.Write(PhotoByte, 0, PhotoByte.Length);
             stream.Position = 0;
@@ -143,7 +147,7 @@ namespace CheckUpManager5
                 {
                     // Only this branch sets bitmapPhoto, which the double-click viewer opens. The
                     // FTP path and the click handler set only pictureEdit1.Image.
-                    bitmapPhoto = ArrayToPhoto((byte[])gvPhoto.GetFocusedDataRow()["photo"]);
+                    bitmapPhoto = ArrayToPhoto(gvPhoto.GetFocusedDataRow()["photo"] as byte[]);
                     pictureEdit1.Image = bitmapPhoto;
                 }
             }

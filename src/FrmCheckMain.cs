@@ -644,7 +644,7 @@ namespace CheckUpManager5
                     }
                     else
                     {
-                        bitmapPhoto = ArrayToPhoto((byte[])this.gvPhoto.GetFocusedDataRow()["photo"]);
+                        bitmapPhoto = ArrayToPhoto(this.gvPhoto.GetFocusedDataRow()["photo"] as byte[]);
                         this.pictureEdit1.Image = bitmapPhoto;
                     }
                 }

@@ -61,6 +61,35 @@ namespace CheckUpManager5.Tests
             }
         }
 
+        /// <summary>
+        /// A client with a picture kept without its bytes (the older of two) loads whole, without
+        /// an error, and shows no picture for that one, his other picture when it is focused.
+        /// </summary>
+        [Fact]
+        public void AClientWithAPictureKeptWithoutBytesLoadsWithoutAnErrorAndShowsNoneForIt()
+        {
+            MainCheckData client = new MainCheckData();
+            AddHistoryPictures(client.RegId, client.ItemId);
+            FrmCheckMain form = Open();
+            try
+            {
+                Assert.Empty(Scan(form, client.Barcode).Texts);
+                PictureEdit picture = Field<PictureEdit>(form, "pictureEdit1");
+                Assert.Null(picture.Image);
+                GridView photos = Field<GridView>(form, "gvPhoto");
+                photos.FocusedRowHandle = 1;
+                Assert.NotNull(picture.Image);
+                photos.FocusedRowHandle = 0;
+                Assert.Null(picture.Image);
+                Call(form, "gvPhoto_Click", null, EventArgs.Empty);
+                Assert.Null(picture.Image);
+            }
+            finally
+            {
+                form.Close();
+            }
+        }
+
         [Fact]
         public void AClientNotCheckedYetIsRefusedAndAnUnknownBarcodeToo()
         {
