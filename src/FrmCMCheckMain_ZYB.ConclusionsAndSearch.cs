@@ -641,7 +641,7 @@ namespace CheckUpManager5
         {
             DevExpress.XtraGrid.Columns.GridColumn col = tileView_HistroyPhoto.Columns["Picture"];
             if (col == null) return;
-            Bitmap img = ArrayToPhoto((byte[])tileView_HistroyPhoto.GetRowCellValue(e.Item.RowHandle, col));
+            Bitmap img = ArrayToPhoto(tileView_HistroyPhoto.GetRowCellValue(e.Item.RowHandle, col) as byte[]);
             if (img == null) return;
             FrmCheckMainPhoto frm = new FrmCheckMainPhoto(img);
             frm.Show();

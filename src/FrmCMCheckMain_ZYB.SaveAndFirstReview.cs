@@ -610,7 +610,7 @@ namespace CheckUpManager5
                     {
                         // bitmapPhoto is not updated here, so the viewer keeps the photo from the
                         // last focus change.
-                        pictureEdit1.Image = ArrayToPhoto((byte[])gvPhoto.GetFocusedDataRow()["photo"]);
+                        pictureEdit1.Image = ArrayToPhoto(gvPhoto.GetFocusedDataRow()["photo"] as byte[]);
                         isFtp = false;
                     }
                     #endregion
@@ -624,11 +624,14 @@ namespace CheckUpManager5
         }
         /// <summary>
         /// The stream is left open because a Bitmap built from a stream needs that stream for its
-        /// whole lifetime. A DBNull photo column fails at the byte[] cast before this method is
-        /// reached.
+        /// whole lifetime. No bytes (a photo kept without them) give no picture.
         /// </summary>
         public Bitmap ArrayToPhoto(byte[] PhotoByte)
         {
+            if (PhotoByte == null)
+            {
+                return null;
+            }
             MemoryStream stream = new MemoryStream();
             stream.Write(PhotoByte, 0, PhotoByte.Length);
             stream.Position = 0;
@@ -659,7 +662,7 @@ namespace CheckUpManager5
                 }
                 else
                 {
-                    bitmapPhoto = ArrayToPhoto((byte[])gvPhoto.GetFocusedDataRow()["photo"]);
+                    bitmapPhoto = ArrayToPhoto(gvPhoto.GetFocusedDataRow()["photo"] as byte[]);
                     pictureEdit1.Image = bitmapPhoto;
                     isFtp = false;
                 }
