@@ -26,6 +26,8 @@ namespace CheckUpManager5.Tests.MenuScreens
                 Desk.Get<DevExpress.XtraEditors.LookUpEdit>(f, "lkpItem").EditValue = 32;
                 Desk.Get<Control>(f, "txtExpression").Text = "[31:白细胞]*2";
                 Desk.Call(f, "btnSave_Click");
+                // The list shown again focuses its first formula, which may be another item's.
+                Desk.Get<DevExpress.XtraEditors.LookUpEdit>(f, "lkpItem").EditValue = 32;
                 Desk.Get<Control>(f, "txtExpression").Text = "[31:白细胞]*3";
                 Desk.Call(f, "btnSave_Click");
                 Assert.Equal("[31:白细胞]*3", q.GetScalar("select expressions from xm_item_expressions where item_id = 32"));

@@ -176,11 +176,13 @@ namespace CheckUpManager5.Tests.Occupational
                 {
                     Call(form, "修改ToolStripMenuItem_Click", null, EventArgs.Empty);
                 }
+                Dictionaries.Dialogs.Focus(Field<GridView>(form, "grvIllAdvice"), "疾病ID", ill);
                 Call(form, "grvIllAdvice_DoubleClick", null, EventArgs.Empty);
                 Call(form, "gvCheckdiagnose_DoubleClick", null, EventArgs.Empty);
                 Assert.Empty(diagnoses.Select());
                 using (MessageBoxes boxes = new MessageBoxes(System.Windows.Forms.DialogResult.OK))
                 {
+                    Dictionaries.Dialogs.Focus(Field<GridView>(form, "grvIllAdvice"), "疾病ID", ill);
                     Call(form, "删除ToolStripMenuItem_Click", null, EventArgs.Empty);
                     Assert.Contains("删除成功", boxes.All);
                 }
