@@ -849,7 +849,7 @@ namespace CheckUpManager5
             if (column1 == null)
                 return;
             // Nothing opens when the stored bytes give no bitmap.
-            Bitmap bmp = this.ArrayToPhoto((byte[])this.tileView_HistroyPhoto.GetRowCellValue(e.Item.RowHandle, column1));
+            Bitmap bmp = this.ArrayToPhoto(this.tileView_HistroyPhoto.GetRowCellValue(e.Item.RowHandle, column1) as byte[]);
             if (bmp == null)
                 return;
             FrmCheckMainPhoto frmCheckMainPhoto = new FrmCheckMainPhoto(bmp);

@@ -807,7 +807,7 @@ namespace CheckUpManager5
                     }
                     else
                     {
-                        pictureEdit1.Image = ArrayToPhoto((byte[])gvPhoto.GetFocusedDataRow()["photo"]);
+                        pictureEdit1.Image = ArrayToPhoto(gvPhoto.GetFocusedDataRow()["photo"] as byte[]);
                         isFtp = false;
                     }
                 }
@@ -821,10 +821,15 @@ namespace CheckUpManager5
 
         /// <summary>
         /// The stream is left open. A GDI+ Bitmap built from a stream needs that stream for as long
-        /// as the bitmap is used, so disposing it here would break the image. A null array throws.
+        /// as the bitmap is used, so disposing it here would break the image. No bytes (a photo
+        /// kept without them) give no picture.
         /// </summary>
         public Bitmap ArrayToPhoto(Byte[] PhotoByte)
         {
+            if (PhotoByte == null)
+            {
+                return null;
+            }
             MemoryStream memostream = new MemoryStream();
             memostream.Write(PhotoByte, 0, PhotoByte.Length);
             memostream.Position = 0;
@@ -848,7 +853,7 @@ namespace CheckUpManager5
                 }
                 else
                 {
-                    bitmapPhoto = ArrayToPhoto((byte[])gvPhoto.GetFocusedDataRow()["photo"]);
+                    bitmapPhoto = ArrayToPhoto(gvPhoto.GetFocusedDataRow()["photo"] as byte[]);
                     pictureEdit1.Image = bitmapPhoto;
                     isFtp = false;
                 }

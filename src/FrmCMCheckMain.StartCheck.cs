@@ -599,7 +599,7 @@ namespace CheckUpManager5
                     }
                     else
                     {
-                        bitmapPhoto = ArrayToPhoto((byte[])(gvPhoto.GetFocusedDataRow()["photo"]));
+                        bitmapPhoto = ArrayToPhoto(gvPhoto.GetFocusedDataRow()["photo"] as byte[]);
                         pictureEdit1.Image = bitmapPhoto;
                         isFtp = false;
                     }

@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Linq;
 using System.Windows.Forms;
 using CheckUpBE;
 using CheckUpBF;
@@ -88,6 +89,40 @@ namespace CheckUpManager5.Tests
                 Assert.Equal(2, pictures.Rows.Count);
                 Assert.IsType<byte[]>(pictures.Rows[0]["Picture"]);
                 Assert.Equal(DBNull.Value, pictures.Rows[1]["Picture"]);
+            }
+            finally
+            {
+                form.Close();
+            }
+        }
+
+        /// <summary>
+        /// A client with a picture kept without its bytes (the older of two) loads without an
+        /// error and shows no picture for that one, his other picture when it is focused; its
+        /// history tile, double-clicked, opens nothing.
+        /// </summary>
+        [Fact]
+        public void AClientWithAPictureKeptWithoutBytesLoadsWithoutAnErrorAndShowsNoneForIt()
+        {
+            MainCheckData client = new MainCheckData();
+            AddHistoryPictures(client.RegId, client.ItemId);
+            FrmCMCheckMain form = Open();
+            try
+            {
+                Assert.Empty(Scan(form, client.Barcode).Texts);
+                PictureEdit picture = Field<PictureEdit>(form, "pictureEdit1");
+                Assert.Null(picture.Image);
+                GridView photos = Field<GridView>(form, "gvPhoto");
+                photos.FocusedRowHandle = 1;
+                Assert.NotNull(picture.Image);
+                photos.FocusedRowHandle = 0;
+                Assert.Null(picture.Image);
+                Call(form, "gvPhoto_Click", null, EventArgs.Empty);
+                Assert.Null(picture.Image);
+                Assert.False(HistoryPictures(form, "xtraTabPage8").Rows[1]["Picture"] is byte[]);
+                Call(form, "tileView_HistroyPhoto_ItemDoubleClick", null,
+                    new DevExpress.XtraGrid.Views.Tile.TileViewItemClickEventArgs(new DevExpress.XtraGrid.Views.Tile.TileViewItem(1)));
+                Assert.Empty(Application.OpenForms.OfType<FrmCheckMainPhoto>());
             }
             finally
             {
