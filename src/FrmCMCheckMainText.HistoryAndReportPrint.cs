@@ -583,7 +583,7 @@ namespace CheckUpManager5
             GridColumn column = tileView_HistroyPhoto.Columns["Picture"];
             if (column == null) return;
 
-            Bitmap bitImage = ArrayToPhoto((byte[])tileView_HistroyPhoto.GetRowCellValue(e.Item.RowHandle, column));
+            Bitmap bitImage = ArrayToPhoto(tileView_HistroyPhoto.GetRowCellValue(e.Item.RowHandle, column) as byte[]);
             if (bitImage == null) return;
 
             FrmCheckMainPhoto frmMPhoto = new FrmCheckMainPhoto(bitImage);

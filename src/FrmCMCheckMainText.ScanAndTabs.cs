@@ -378,7 +378,7 @@ namespace CheckUpManager5
                        // This path sets the picture without storing bitmapPhoto; a later
                        // double-click then opens whatever bitmapPhoto last held from focus
                        // changes.
-                       pictureEdit1.Image = ArrayToPhoto((byte[])gvPhoto.GetFocusedDataRow()["photo"]);
+                       pictureEdit1.Image = ArrayToPhoto(gvPhoto.GetFocusedDataRow()["photo"] as byte[]);
                        isFtp = false;
                    }
                 }
@@ -392,7 +392,12 @@ namespace CheckUpManager5
         public Bitmap ArrayToPhoto(byte[] PhotoByte)
         {
             // The stream is left open and handed to Bitmap on purpose: GDI+ needs the source
-            // stream for the whole life of the bitmap, so it must not be disposed here.
+            // stream for the whole life of the bitmap, so it must not be disposed here. No bytes
+            // (a photo kept without them) give no picture.
+            if (PhotoByte == null)
+            {
+                return null;
+            }
             MemoryStream Photo_Stream = new MemoryStream();
             Photo_Stream.Write(PhotoByte, 0, PhotoByte.Length);
             Photo_Stream.Position = 0;
@@ -421,7 +426,7 @@ namespace CheckUpManager5
                 {
                     // bitmapPhoto is kept so the double-click viewer can show the same image at
                     // full size.
-                    bitmapPhoto = ArrayToPhoto((byte[])gvPhoto.GetFocusedDataRow()["photo"]);
+                    bitmapPhoto = ArrayToPhoto(gvPhoto.GetFocusedDataRow()["photo"] as byte[]);
                     pictureEdit1.Image = bitmapPhoto;
                     isFtp = false;
                 }

@@ -561,8 +561,8 @@ namespace CheckUpManager5
 
                     // With useftp equal to "1", the picture is fetched from FTP using the file
                     // name and credentials stored on the photo row. Otherwise the row's photo
-                    // column is cast to byte[] and turned into a bitmap. isFtp records which way
-                    // was used.
+                    // bytes are turned into a bitmap (none for a row kept without them). isFtp
+                    // records which way was used.
                     string useftp = XmlControl.GetNodeValue("Config/ftp/useftp").ToString();
                     if (useftp == "1")
                     {
@@ -574,7 +574,7 @@ namespace CheckUpManager5
                     }
                     else
                     {
-                        bitmapPhoto = ArrayToPhoto((byte[])this.gvPhoto.GetFocusedDataRow()["photo"]);
+                        bitmapPhoto = ArrayToPhoto(this.gvPhoto.GetFocusedDataRow()["photo"] as byte[]);
                         this.pictureEdit1.Image = bitmapPhoto;
                         this.isFtp = false;
                     }

@@ -1,8 +1,11 @@
 using System;
 using System.Data;
+using System.Linq;
 using CheckUpBE;
 using CheckUpBF;
+using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
+using DevExpress.XtraGrid.Views.Grid;
 using Xunit;
 using static CheckUpManager5.Tests.MainCheckData;
 using static CheckUpManager5.Tests.Reflect;
@@ -49,6 +52,42 @@ namespace CheckUpManager5.Tests
                 Scan(form, client.Barcode);
                 DataTable pictures = HistoryPictures(form, "xtraTabPage8");
                 Assert.Contains(client.Barcode, pictures.Rows[0]["TITLE"].ToString());
+            }
+            finally
+            {
+                form.Close();
+            }
+        }
+
+        /// <summary>
+        /// A client with a picture kept without its bytes (the older of two) loads without an
+        /// error and shows no picture for that one, his other picture when it is focused; its
+        /// history tile, double-clicked, opens nothing.
+        /// </summary>
+        [Fact]
+        public void AClientWithAPictureKeptWithoutBytesLoadsWithoutAnErrorAndShowsNoneForIt()
+        {
+            new XmlControl().SetNodeValue("Config/FontSize/tjlr", "9");
+            MainCheckData client = new MainCheckData();
+            AddHistoryPictures(client.RegId, client.ItemId);
+            FrmCMCheckMainText form = new FrmCMCheckMainText(Admin(), new ug(Admin(), new Jb_worker_lstBE(), "", ""), new Jb_worker_lstBE());
+            form.Show();
+            try
+            {
+                Assert.Empty(Scan(form, client.Barcode).Texts);
+                PictureEdit picture = Field<PictureEdit>(form, "pictureEdit1");
+                Assert.Null(picture.Image);
+                GridView photos = Field<GridView>(form, "gvPhoto");
+                photos.FocusedRowHandle = 1;
+                Assert.NotNull(picture.Image);
+                photos.FocusedRowHandle = 0;
+                Assert.Null(picture.Image);
+                Call(form, "gvPhoto_Click", null, EventArgs.Empty);
+                Assert.Null(picture.Image);
+                Assert.False(HistoryPictures(form, "xtraTabPage8").Rows[1]["Picture"] is byte[]);
+                Call(form, "tileView_HistroyPhoto_ItemDoubleClick", null,
+                    new DevExpress.XtraGrid.Views.Tile.TileViewItemClickEventArgs(new DevExpress.XtraGrid.Views.Tile.TileViewItem(1)));
+                Assert.Empty(System.Windows.Forms.Application.OpenForms.OfType<FrmCheckMainPhoto>());
             }
             finally
             {
