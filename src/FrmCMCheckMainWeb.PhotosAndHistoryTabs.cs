@@ -83,7 +83,7 @@ namespace CheckUpManager5
                     XmlControl xc = new XmlControl();
                     string useFtp = xc.GetNodeValue("Config/ftp/useftp").ToString();
                     // Only the config value "1" loads from FTP. Any other value reads the image
-                    // bytes from the row's photo column, which must then hold a byte array.
+                    // bytes from the row's photo column; a row without them shows no picture.
                     if (useFtp == "1")
                     {
                         string url = this.gvPhoto.GetFocusedDataRow()["file_name"].ToString();
@@ -96,7 +96,7 @@ namespace CheckUpManager5
                     }
                     else
                     {
-                        pictureEdit1.Image = ArrayToPhoto((byte[])this.gvPhoto.GetFocusedDataRow()["photo"]);
+                        pictureEdit1.Image = ArrayToPhoto(this.gvPhoto.GetFocusedDataRow()["photo"] as byte[]);
                         isFtp = false;
                     }
                 }
@@ -117,8 +117,12 @@ namespace CheckUpManager5
         public Bitmap ArrayToPhoto(Byte[] PhotoByte)
         {
             // The stream is never disposed. GDI+ keeps reading from the stream for as long as the
-            // Bitmap lives, so closing it here would break later drawing of the image. A null
-            // array throws at the Write call.
+            // Bitmap lives, so closing it here would break later drawing of the image. No bytes
+            // (a photo the file service gave none for) give no picture.
+            if (PhotoByte == null)
+            {
+                return null;
+            }
             MemoryStream memStream = new MemoryStream();
             memStream.Write(PhotoByte, 0, PhotoByte.Length);
             memStream.Position = 0;
@@ -145,7 +149,7 @@ namespace CheckUpManager5
                 }
                 else
                 {
-                    bitmapPhoto = ArrayToPhoto((byte[])this.gvPhoto.GetFocusedDataRow()["photo"]);
+                    bitmapPhoto = ArrayToPhoto(this.gvPhoto.GetFocusedDataRow()["photo"] as byte[]);
                     pictureEdit1.Image = bitmapPhoto;
                     isFtp = false;
                 }

@@ -343,7 +343,7 @@ namespace CheckUpManager5
             // Nothing opens if there is no Picture column or the bytes give no image.
             GridColumn gridcolumn = this.tileView_HistroyPhoto.Columns["Picture"];
             if (gridcolumn == null) return;
-            Bitmap bmp = ArrayToPhoto((byte[])this.tileView_HistroyPhoto.GetRowCellValue(e.Item.RowHandle, gridcolumn));
+            Bitmap bmp = ArrayToPhoto(this.tileView_HistroyPhoto.GetRowCellValue(e.Item.RowHandle, gridcolumn) as byte[]);
             if (bmp == null) return;
             FrmCheckMainPhoto frm = new FrmCheckMainPhoto(bmp);
             frm.Show();

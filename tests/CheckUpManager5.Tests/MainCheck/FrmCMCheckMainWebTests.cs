@@ -106,5 +106,50 @@ namespace CheckUpManager5.Tests
                 form.Close();
             }
         }
+
+        /// <summary>
+        /// A client with a picture kept without its bytes (the older of two, which the file
+        /// service refuses): his pictures' page says so and opens without an error, showing no
+        /// picture for that one and his other picture when it is focused.
+        /// </summary>
+        [Fact]
+        public void AClientWithAPictureKeptWithoutBytesShowsItsPicturesWithoutAnErrorAndNoneForIt()
+        {
+            MainCheckData client = ConfirmedClient();
+            AddHistoryPictures(client.RegId, client.ItemId);
+
+            Query_sys_para_lstBF parameters = new Query_sys_para_lstBF();
+            parameters.SET_ZhuJian_NoPaper_Web(true, 6);
+            ug main = new ug(Admin(), new Jb_worker_lstBE(), "", "");
+            FrmCMCheckMainWeb form = FrmCMCheckMainWeb.Init_FrmCMCheckMainWeb(Admin(), main, new Jb_worker_lstBE());
+            form.Show();
+            try
+            {
+                using (MessageBoxes boxes = new MessageBoxes())
+                {
+                    Call(form, "btnExtractConfirm_Click", null, EventArgs.Empty);
+                }
+                Field<DevExpress.XtraTab.XtraTabControl>(form, "xtraTabControl1").SelectedTabPage = Field<DevExpress.XtraTab.XtraTabPage>(form, "xtraTabPage6");
+                using (MessageBoxes boxes = new MessageBoxes())
+                {
+                    Call(form, "xtraTabControl1_Click", null, EventArgs.Empty);
+                    Assert.Contains("没有这个文件", Assert.Single(boxes.Texts));
+                }
+                PictureEdit picture = Field<PictureEdit>(form, "pictureEdit1");
+                Assert.Null(picture.Image);
+                DevExpress.XtraGrid.Views.Grid.GridView photos = Field<DevExpress.XtraGrid.Views.Grid.GridView>(form, "gvPhoto");
+                photos.FocusedRowHandle = 1;
+                Assert.NotNull(picture.Image);
+                photos.FocusedRowHandle = 0;
+                Assert.Null(picture.Image);
+                Call(form, "gvPhoto_Click", null, EventArgs.Empty);
+                Assert.Null(picture.Image);
+            }
+            finally
+            {
+                parameters.SET_ZhuJian_NoPaper_Web(false, 6);
+                form.Close();
+            }
+        }
     }
 }
