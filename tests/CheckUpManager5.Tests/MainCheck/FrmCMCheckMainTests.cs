@@ -110,19 +110,7 @@ namespace CheckUpManager5.Tests
             try
             {
                 Assert.Empty(Scan(form, client.Barcode).Texts);
-                PictureEdit picture = Field<PictureEdit>(form, "pictureEdit1");
-                Assert.Null(picture.Image);
-                GridView photos = Field<GridView>(form, "gvPhoto");
-                photos.FocusedRowHandle = 1;
-                Assert.NotNull(picture.Image);
-                photos.FocusedRowHandle = 0;
-                Assert.Null(picture.Image);
-                Call(form, "gvPhoto_Click", null, EventArgs.Empty);
-                Assert.Null(picture.Image);
-                Assert.False(HistoryPictures(form, "xtraTabPage8").Rows[1]["Picture"] is byte[]);
-                Call(form, "tileView_HistroyPhoto_ItemDoubleClick", null,
-                    new DevExpress.XtraGrid.Views.Tile.TileViewItemClickEventArgs(new DevExpress.XtraGrid.Views.Tile.TileViewItem(1)));
-                Assert.Empty(Application.OpenForms.OfType<FrmCheckMainPhoto>());
+                ShowsNoPictureWithoutBytes(form, true);
             }
             finally
             {

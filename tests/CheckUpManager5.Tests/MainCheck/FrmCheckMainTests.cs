@@ -74,15 +74,7 @@ namespace CheckUpManager5.Tests
             try
             {
                 Assert.Empty(Scan(form, client.Barcode).Texts);
-                PictureEdit picture = Field<PictureEdit>(form, "pictureEdit1");
-                Assert.Null(picture.Image);
-                GridView photos = Field<GridView>(form, "gvPhoto");
-                photos.FocusedRowHandle = 1;
-                Assert.NotNull(picture.Image);
-                photos.FocusedRowHandle = 0;
-                Assert.Null(picture.Image);
-                Call(form, "gvPhoto_Click", null, EventArgs.Empty);
-                Assert.Null(picture.Image);
+                ShowsNoPictureWithoutBytes(form, false);
             }
             finally
             {

@@ -1,10 +1,13 @@
 using System;
 using System.Data;
+using System.Linq;
 using System.Windows.Forms;
 using CheckUpBE;
 using CheckUpBF;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
+using DevExpress.XtraGrid.Views.Grid;
+using Xunit;
 using static CheckUpManager5.Tests.Reflect;
 
 namespace CheckUpManager5.Tests
@@ -78,6 +81,29 @@ namespace CheckUpManager5.Tests
             Field<DevExpress.XtraTab.XtraTabControl>(form, "xtraTabControl1").SelectedTabPage = Field<DevExpress.XtraTab.XtraTabPage>(form, page);
             Call(form, "xtraTabControl1_Click", null, EventArgs.Empty);
             return (DataTable)Field<GridControl>(form, "grdHistoryPhoto").DataSource;
+        }
+
+        /// <summary>
+        /// With AddHistoryPictures' two pictures loaded, the one kept without bytes shows no picture
+        /// when focused or clicked and the other its own; with tiles, its history tile,
+        /// double-clicked, opens nothing.
+        /// </summary>
+        public static void ShowsNoPictureWithoutBytes(Form form, bool tiles)
+        {
+            PictureEdit picture = Field<PictureEdit>(form, "pictureEdit1");
+            Assert.Null(picture.Image);
+            GridView photos = Field<GridView>(form, "gvPhoto");
+            photos.FocusedRowHandle = 1;
+            Assert.NotNull(picture.Image);
+            photos.FocusedRowHandle = 0;
+            Assert.Null(picture.Image);
+            Call(form, "gvPhoto_Click", null, EventArgs.Empty);
+            Assert.Null(picture.Image);
+            if (!tiles) return;
+            Assert.False(HistoryPictures(form, "xtraTabPage8").Rows[1]["Picture"] is byte[]);
+            Call(form, "tileView_HistroyPhoto_ItemDoubleClick", null,
+                new DevExpress.XtraGrid.Views.Tile.TileViewItemClickEventArgs(new DevExpress.XtraGrid.Views.Tile.TileViewItem(1)));
+            Assert.Empty(Application.OpenForms.OfType<FrmCheckMainPhoto>());
         }
 
         /// <summary>Scans the barcode into a chief check, answering its messages with the answer given.</summary>
