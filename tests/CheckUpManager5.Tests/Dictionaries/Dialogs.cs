@@ -113,6 +113,35 @@ namespace CheckUpManager5.Tests.Dictionaries
                 if (view.GetRowCellValue(i, column).ToString() == value.ToString()) view.FocusedRowHandle = i;
         }
 
+        /// <summary>
+        /// A new row of the table, focused in the grid of the form that open makes and shows (its
+        /// tab as FrmBackManagerMain opens it), renamed through the list's change button: the
+        /// dialog shows the old name, the new one is saved and no row is added.
+        /// </summary>
+        public static void Renamed(string table, string key, Func<Form> open, string grid, string handler)
+        {
+            CheckUpBF.QueryBF q = new CheckUpBF.QueryBF();
+            int id = q.GetInt("select seq_" + table + ".nextval from dual");
+            q.execSql("insert into " + table + " (" + key + "_id, " + key + "_name, place) values (?, ?, 99)", id, "旧" + id);
+            int count = q.GetInt("select count(*) from " + table);
+            Form frm = open();
+            Focus(Field<DevExpress.XtraGrid.Views.Grid.GridView>(frm, grid), key + "_ID", id);
+            string shown = null;
+            using (new Dialogs(f =>
+            {
+                shown = Find<TextEdit>(f, key + "_NAME").Text;
+                Find<TextEdit>(f, key + "_NAME").Text = "新" + id;
+                Press(f, "保存");
+            }))
+            {
+                Call(frm, handler);
+            }
+            frm.Close();
+            Xunit.Assert.Equal("旧" + id, shown);
+            Xunit.Assert.Equal("新" + id, q.GetScalar("select " + key + "_name from " + table + " where " + key + "_id = ?", id));
+            Xunit.Assert.Equal(count, q.GetInt("select count(*) from " + table));
+        }
+
         /// <summary>The seed's administrator, as the back office hands it to its screens.</summary>
         public static Jb_worker_lstBE Admin()
         {

@@ -56,34 +56,19 @@ namespace CheckUpManager5.Tests.Dictionaries
         }
 
         /// <summary>
-        /// A new row of the table, focused in the list of the tab as FrmBackManagerMain opens it
-        /// (the check result types' tab, which no menu entry opens, loaded the same way), renamed
-        /// through the list's change button.
+        /// Dialogs.Renamed on the list of the tab as FrmBackManagerMain opens it (the check result
+        /// types' tab, which no menu entry opens, loaded the same way).
         /// </summary>
-        void Renamed(int tab, string table, string key, string grid, string handler, Action<FrmItemParameter> load)
+        static void Renamed(int tab, string table, string key, string grid, string handler, Action<FrmItemParameter> load)
         {
-            int id = q.GetInt("select seq_" + table + ".nextval from dual");
-            q.execSql("insert into " + table + " (" + key + "_id, " + key + "_name, place) values (?, ?, 99)", id, "旧" + id);
-            int count = q.GetInt("select count(*) from " + table);
-            FrmItemParameter frm = new FrmItemParameter(Dialogs.Admin());
-            frm.SetXtraTabPageShow(tab);
-            load(frm);
-            frm.Show();
-            Dialogs.Focus(Dialogs.Field<GridView>(frm, grid), key + "_ID", id);
-            string shown = null;
-            using (new Dialogs(f =>
+            Dialogs.Renamed(table, key, () =>
             {
-                shown = Dialogs.Find<TextEdit>(f, key + "_NAME").Text;
-                Dialogs.Find<TextEdit>(f, key + "_NAME").Text = "新" + id;
-                Dialogs.Press(f, "保存");
-            }))
-            {
-                Dialogs.Call(frm, handler);
-            }
-            frm.Close();
-            Assert.Equal("旧" + id, shown);
-            Assert.Equal("新" + id, q.GetScalar("select " + key + "_name from " + table + " where " + key + "_id = ?", id));
-            Assert.Equal(count, q.GetInt("select count(*) from " + table));
+                FrmItemParameter frm = new FrmItemParameter(Dialogs.Admin());
+                frm.SetXtraTabPageShow(tab);
+                load(frm);
+                frm.Show();
+                return frm;
+            }, grid, handler);
         }
     }
 }
