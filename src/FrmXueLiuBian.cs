@@ -30,7 +30,7 @@ namespace CheckUpManager5
         }
         /// <summary>
         /// Runs the query against the Access file of the setting TctDatabase and returns its first table; any exception
-        /// is swallowed and the current dt field is returned in its place.
+        /// is swallowed and an empty table is returned in its place.
         /// </summary>
         private DataTable DBConnect(string strSql)
         {
@@ -46,7 +46,7 @@ namespace CheckUpManager5
             }
             catch (Exception)
             {
-                return dt;
+                return new DataTable();
             }
         }
         private  void btnOk_Click(object sender, EventArgs e)
@@ -56,8 +56,8 @@ namespace CheckUpManager5
             // day on the end date falls outside it; rows with an empty 申请号 are never read.
             sql = @"select 申请号,标本满意度,细胞量,镜下观察,炎细胞量,线索细胞,滴虫,霉菌,疱疹病毒,HPV,放线菌,细胞病理诊断1,细胞病理诊断2,细胞病理诊断3,建议复查时间,补充建议,报告医师,报告日期 from 病历 where 申请号<>'' and" +
  "  报告日期 between  #" + dpStart.Value.ToString("yyyy-MM-dd") + "#  and  #" + dpEnd.Value.ToString("yyyy-MM-dd") + "#";
-            // If the query fails, DBConnect hands back the shared dt field, so a second failed run
-            // reuses the rows from the previous successful run instead of showing zero.
+            // If the query fails, DBConnect hands back an empty table, so a failed run imports
+            // nothing and shows zero, even after a successful run.
             dt = DBConnect(sql); CheckUpBF.Ins_ws_item_valueandsummsryBF m = new Ins_ws_item_valueandsummsryBF();
             string Value1 = ""; string Value2 = "";
             string FlowNO = ""; string oldmsg = "";

@@ -116,6 +116,11 @@ namespace CheckUpManager5.Tests.QueueAndMaterials
             {
                 f.Show();
                 Assert.Contains(System.Configuration.ConfigurationManager.AppSettings["TctDatabase"], Desk.Get<string>(f, "strConn"));
+                // The rows an earlier run read are not taken again when the file can't be read.
+                System.Data.DataTable read = new System.Data.DataTable();
+                read.Columns.Add("申请号");
+                read.Rows.Add("T1");
+                Reflect.Set(f, "dt", read);
                 Assert.Contains("总共：0个人TCT项目，0个人导入成功！", QueueRooms.Said(f, "btnOk_Click"));
             }
         }
