@@ -77,6 +77,9 @@ namespace CheckUpManager5.Tests.GroupCheckUps
             using (ClientGroupManager f = Open(group))
             {
                 Desk.Get<DevExpress.XtraBars.BarEditItem>(f, "barEditItem2").EditValue = "无此团体" + group;
+                // With no group chosen, the member lists' menu items do nothing.
+                Desk.Call(f, "仅显示此团体人员ToolStripMenuItem_Click");
+                Desk.Call(f, "显示包含子团体人员ToolStripMenuItem_Click");
                 Desk.Call(f, "添加新团体ToolStripMenuItem_Click");
                 using (FrmGroupCreat creat = OpenForm<FrmGroupCreat>())
                 {
