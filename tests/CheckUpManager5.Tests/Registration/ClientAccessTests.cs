@@ -414,6 +414,66 @@ namespace CheckUpManager5.Tests.Registration
             }
         }
 
+        /// <summary>A client registered here with the guide-sheet printer chosen (ticked 预览 or not); his registration.</summary>
+        int RegisteredForGuideSheet(ClientAccess form, string name, string mobile, bool preview)
+        {
+            FillClient(form, name, mobile);
+            Call(form, "btnMealRegister_Save_Click");
+            Get<DevExpress.XtraEditors.ComboBoxEdit>(form, "com_Print_direction").Text = "指引单打印机";
+            Get<DevExpress.XtraEditors.CheckEdit>(form, "chePrvDirBill_Select").Checked = preview;
+            return Convert.ToInt32(ClientAccess.SelectRow["RegId"]);
+        }
+
+        /// <summary>A guide sheet previewed (预览 ticked) frees the button: previewed again, it shows again.</summary>
+        [Fact]
+        public void AGuideSheetPreviewedIsPreviewedAgainOnTheNextClick()
+        {
+            using (MessageBoxes boxes = new MessageBoxes(DialogResult.Yes))
+            {
+                ClientAccess form = Open(ClientAccess.QueryAcs.register, ClientAccess.BookOrReg.reg);
+                RegisteredForGuideSheet(form, "杨预览", "13900000009", true);
+                Call(form, "btnPrintDireBill_Click");
+                Call(form, "btnPrintDireBill_Click");
+                Assert.Equal(2, boxes.Texts.FindAll(t => t.StartsWith("预览\n")).Count);
+                form.Close();
+            }
+        }
+
+        /// <summary>Runs with the guide sheet's template (25) pointing at a file that is not there; the template is put back after.</summary>
+        internal static void WithoutGuideSheetTemplate(Action run)
+        {
+            QueryBF q = new QueryBF();
+            string url = new Bb_rpt_template_lstBF().GetRptUrl(25);
+            q.execSql("update bb_rpt_template_lst set rpt_url = ? where rpt_template_id = 25", "\\Report\\missing_guide.frx");
+            try
+            {
+                run();
+            }
+            finally
+            {
+                q.execSql("update bb_rpt_template_lst set rpt_url = ? where rpt_template_id = 25", url);
+            }
+        }
+
+        /// <summary>
+        /// A guide sheet whose template cannot be loaded stops at that error: the sheet it could not
+        /// load is not sent to the printer after it, nor recorded as printed.
+        /// </summary>
+        [Fact]
+        public void AGuideSheetWhoseTemplateIsMissingIsNeitherPrintedNorRecorded()
+        {
+            using (MessageBoxes boxes = new MessageBoxes(DialogResult.Yes))
+            {
+                ClientAccess form = Open(ClientAccess.QueryAcs.register, ClientAccess.BookOrReg.reg);
+                int regId = RegisteredForGuideSheet(form, "许缺模板", "13900000010", false);
+                WithoutGuideSheetTemplate(() => Call(form, "btnPrintDireBill_Click"));
+                Assert.Contains("请检查打印机 |", boxes.All);
+                Assert.DoesNotContain("请检查打印机设置", boxes.All);
+                Assert.Equal(0, q.GetInt("select count(*) from tj_reg_time where reg_id = ? and check_state_id = 57", regId));
+                form.Close();
+            }
+        }
+
         /// <summary>
         /// Two of today's registrations deleted together from the list, the upper one given a result
         /// after the list was shown: it is not deleted, and the clerk is told so, not 删除成功.
