@@ -410,6 +410,38 @@ namespace CheckUpManager5.Tests.FrontDeskServices
             }
         }
 
+        /// <summary>
+        /// The guide sheet of the registration just saved, printed while its template (25) is
+        /// missing: the load error is shown, and the sheet is neither sent to the printer after it
+        /// nor recorded as printed.
+        /// </summary>
+        [Fact]
+        public void AGuideSheetWhoseTemplateIsMissingIsNeitherPrintedNorRecorded()
+        {
+            XmlControl config = new XmlControl();
+            string printer = config.GetNodeValue("Config/PrinterSetting/zydPrinterName");
+            config.SetNodeValue("Config/PrinterSetting/zydPrinterName", "指引单打印机");
+            try
+            {
+                using (MessageBoxes boxes = new MessageBoxes(DialogResult.Yes).On(PickMeal("入职体检套餐")))
+                {
+                    ClientAccessAgain form = Open();
+                    FillClient(form, "秦缺模板", "13911110012");
+                    Call(form, "btnSelectMeal_ButtonClick", form, null);
+                    Press(form, "保存登记");
+                    WithoutGuideSheetTemplate(() => Press(form, "打印指引单"));
+                    Assert.Contains("请检查打印机 |", boxes.All);
+                    Assert.DoesNotContain("请检查打印机设置", boxes.All);
+                    Assert.Equal(0, q.GetInt("select count(*) from tj_reg_time where reg_id = ? and check_state_id = 57", Desk.RegId(Get<TextEdit>(form, "txtBarCode").Text)));
+                    form.Close();
+                }
+            }
+            finally
+            {
+                config.SetNodeValue("Config/PrinterSetting/zydPrinterName", printer);
+            }
+        }
+
         internal static int RowOf(GridView view, string column, string value)
         {
             for (int i = 0; i < view.DataRowCount; i++)
