@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Drawing;
 using System.Windows.Forms;
 using CheckUpBF;
 using CheckUpInterFace;
@@ -315,6 +316,28 @@ namespace CheckUpManager5.Tests.Occupational
                 Assert.Contains("客户信息保存成功", boxes.All);
             }
             Assert.Equal("13922220009", Get<LocalCheckUp>(form, "interface_check_up_info").Kh_mobile);
+        }
+
+        /// <summary>
+        /// A client without a photo, opened from today's registrations on the desk where a picture
+        /// was loaded for someone not saved yet, shows no picture (a save would keep it as his).
+        /// </summary>
+        [Fact]
+        public void AClientWithoutAPhotoOpenedOnTheDeskShowsNoPictureLoadedBefore()
+        {
+            int regId;
+            using (new MessageBoxes(DialogResult.Yes).On<ClientAccess_SelectMeal>(PickMeal))
+            {
+                ClientAccessAgain_ZYB desk = Open();
+                regId = Register(desk, "卫无照", "13922220010");
+                desk.Close();
+            }
+            ClientAccessAgain_ZYB form = Open();
+            Get<PictureEdit>(form, "picHeader").Image = new Bitmap(2, 2);
+            Assert.True(form.Init_RegBycId("登记", new QianTaiBF().GetTodayReg_WorkStation().Select("reg_id = " + regId)[0]));
+            Assert.Equal("卫无照", Get<TextEdit>(form, "txtUserName_All").Text);
+            Assert.Null(Get<PictureEdit>(form, "picHeader").Image);
+            form.Close();
         }
 
         [Fact]
