@@ -18,11 +18,11 @@ namespace CheckUpManager5.Tests.Registration
     {
         readonly QueryBF q = new QueryBF();
 
-        /// <summary>A client registered with the seed's meal; returns the registration.</summary>
-        int Registered(string name)
+        /// <summary>A client registered with the seed's meal (a new one unless cid is given); returns the registration.</summary>
+        int Registered(string name, int cid = 0)
         {
             string ccode = "", err = "", barcode = "";
-            int cid = new QianTaiBF().OpenAcount(new Kh_clientBE { Name = name, Sex_id = 1, Birthday = new DateTime(1988, 8, 8), Client_class_id = 1 },
+            if (cid == 0) cid = new QianTaiBF().OpenAcount(new Kh_clientBE { Name = name, Sex_id = 1, Birthday = new DateTime(1988, 8, 8), Client_class_id = 1 },
                 new Kh_client_infoBE { Group_id = 7303, Nation_type_id = 1, Country_type_id = 1, Marriage_type_id = 1 }, ref ccode, ref err, 6, "");
             int regId = new RegBF().PersonReg("一般检查,内科检查,血常规,", "管理员", "1,1,1,", new Tj_registBE { Cid = cid, Trade_type_id = 1, Discount = 1 }, ref err, 6,
                 "1,2,3,", 3, "入职体检套餐", 60, "", "", 60, 60, 1, 1, 60, 0, ref barcode);
@@ -106,6 +106,26 @@ namespace CheckUpManager5.Tests.Registration
                 Assert.DoesNotContain("只有在预约或登记后在可以进行排检操作", boxes.All);
                 Assert.Equal(regId.ToString(), ClientAccess.SelectRow["RegId"].ToString());
                 Assert.Equal(ClientAccess.SortTimeAccess.Add, ClientAccess.sorttimeAcs);
+                form.Close();
+            }
+        }
+
+        /// <summary>
+        /// A visit searched by its barcode and deleted at the desk afterwards, the client's other
+        /// visit kept: 排检 asks for a booking or registration instead of failing.
+        /// </summary>
+        [Fact]
+        public void AVisitDeletedAfterItsBarcodeWasSearchedIsNotArranged()
+        {
+            int regId = Registered("韩删登");
+            Registered("韩删登", q.GetInt("select cid from tj_regist where reg_id = ?", regId));
+            using (MessageBoxes boxes = new MessageBoxes())
+            {
+                ClientSearch form = Open("预约单号", q.GetScalar("select barcode from tj_regist where reg_id = ?", regId));
+                string err = "";
+                new DelRegOrClientBF().delReg(regId, ref err, 6);
+                Call(form, "barSortTime_ItemClick", form, null);
+                Assert.Contains("只有在预约或登记后在可以进行排检操作", boxes.All);
                 form.Close();
             }
         }
