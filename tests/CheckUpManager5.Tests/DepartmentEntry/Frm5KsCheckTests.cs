@@ -41,6 +41,24 @@ namespace CheckUpManager5.Tests.DepartmentEntry
         }
 
         [Fact]
+        public void TheGiveUpTextIsSavedForANumericItemWithARange()
+        {
+            d.Q.execSql("update xm_item set result_type_id = (select result_type_id from xm_result_type where result_type_name = '数值') where item_id = ?", d.RateId);
+            d.Q.execSql("insert into xm_range (range_id, item_id, person_id, ck_down, ck_up, use_state_id) select seq_xm_range.nextval, ?, person_id, 50, 80, 1 from xm_person where sex_id = 0", d.RateId);
+            using (new MessageBoxes(DialogResult.OK))
+            {
+                Frm5KsCheck f = Open();
+                GridView items = EntryData.Field<GridView>(f, "gvCheckItem");
+                items.SetRowCellValue(0, "CHECK_RUSULT", "118/76");
+                items.FocusedRowHandle = 1;
+                items.SetRowCellValue(1, "CHECK_RUSULT", "自动放弃");
+                EntryData.Call(f, "btnSave_Click", f, EventArgs.Empty);
+                f.Close();
+            }
+            Assert.Equal("1:118/76,1:自动放弃", d.Q.GetScalar("select group_concat(concat(is_checked, ':', check_rusult) order by item_id) from tj_check_item where reg_id = ?", d.RegId));
+        }
+
+        [Fact]
         public void AResultAnotherDoctorCheckedIsKeptWhenTheEditIsRefused()
         {
             d.Q.execSql("update tj_check_item set is_checked = 1, check_rusult = '120/80', modify_by = 7 where reg_id = ? and item_id = ?", d.RegId, d.PressureId);
