@@ -131,6 +131,7 @@ namespace CheckUpManager5
                                 item["SUM_CONTENT"] = item["CONTENT"];
                                 item["IS_ABNORMITY"] = item["ABNORMITY"];
                                 item["MEMO"] = item["MEMOS"];
+                                Is_abnormity = item["IS_ABNORMITY"].ToString().Trim() == "" ? "未知" : item["IS_ABNORMITY"].ToString().Trim();
                                 MessageBox.Show("内容为：" + item["SUM_CONTENT"].ToString() + "的记录是账号编号为"
                                     + item["MODIFY_BY"].ToString() + "医生创建的，不能修改，此条记录将自动还原！");
                                 ksd_be.Memo = item["MEMOS"].ToString();
@@ -138,7 +139,7 @@ namespace CheckUpManager5
                                 ksd_be.Create_by = jb_wks_lst2.Worker_id == 0 ? wkid : jb_wks_lst2.Worker_id;
                                 ksd_be.Sum_content = item["CONTENT"].ToString();
                                 ksd_be.Is_abnormity = ksd_bf.GetCheck_Result_Flag_IDByName(item["ABNORMITY"].ToString().Trim());
-                                ksd_be.JB_ZYYXZB_TYPE_ID = StaticTool.ToInt(item["jb_zyyxzb_type_ids"]);
+                                ksd_be.JB_ZYYXZB_TYPE_ID = StaticTool.ToInt(item["JB_ZYYXZB_TYPE_ID"]);
                                 ksd_be.SELECT_DIAGNOSIS = StaticTool.ToInt(item["SELECT_DIAGNOSIS"]);
                             }
                             else

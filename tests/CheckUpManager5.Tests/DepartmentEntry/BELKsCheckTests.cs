@@ -127,5 +127,40 @@ namespace CheckUpManager5.Tests.DepartmentEntry
                 f.Close();
             }
         }
+
+        [Fact]
+        public void AnotherDoctorsSummaryLineEditedIsSavedAndPrintedAsItWas()
+        {
+            EntryData d = new EntryData();
+            int summary = d.Q.GetInt("select seq_tj_ks_summary.nextval from dual");
+            d.Q.execSql("insert into tj_ks_summary (ks_summary_id, reg_id, item_id, create_by, create_time) values (?, ?, ?, 7, sysdate)", summary, d.RegId, d.KsId);
+            d.Q.execSql("insert into tj_ks_sumary_detail (ks_sumary_detail_id, ks_summary_id, sum_content, is_abnormity, memo, modify_by) values (seq_tj_ks_sumary_detail.nextval, ?, '血压偏高', 2, '复查', 7)", summary);
+            FrmBELBENIXKsCheck f = Open();
+            try
+            {
+                using (new MessageBoxes(DialogResult.OK))
+                {
+                    f.Show();
+                    EntryData.Scan(f, "txtBarcodeInfo", d.Barcode, "txtBarcodeInfo_KeyDown");
+                    EntryData.Field<CheckEdit>(f, "chkPrintResult").Checked = true;
+                    GridView items = EntryData.Field<GridView>(f, "gvCheckItem");
+                    items.SetRowCellValue(0, "CHECK_RUSULT", "125/82");
+                    items.SetRowCellValue(1, "CHECK_RUSULT", "70");
+                    GridView lines = EntryData.Field<GridView>(f, "gvCheckSummary");
+                    lines.FocusedRowHandle = 0;
+                    lines.SetRowCellValue(0, "SUM_CONTENT", "血压正常");
+                    lines.SetRowCellValue(0, "IS_ABNORMITY", "正常");
+                    EntryData.Call(f, "btnSave_Click", f, EventArgs.Empty);
+                    DataRow printed = EntryData.Field<DataTable>(f, "tjResultDT").Select("type = '2'")[0];
+                    Assert.Equal("血压偏高|异常", printed["zhengduan"] + "|" + printed["errorstate"]);
+                    f.Close();
+                }
+            }
+            finally
+            {
+                new XmlControl().SetNodeValue("Config/Form/printResult", "0");
+            }
+            Assert.Equal("血压偏高|2|复查", d.Q.GetScalar("select d.sum_content || '|' || d.is_abnormity || '|' || d.memo from tj_ks_sumary_detail d join tj_ks_summary s on s.ks_summary_id = d.ks_summary_id where s.reg_id = ?", d.RegId));
+        }
     }
 }
