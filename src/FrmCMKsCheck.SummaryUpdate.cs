@@ -130,14 +130,14 @@ namespace CheckUpManager5
                                 dr["MEMO"] = dr["MEMOS"];
                                 strStates = dr["IS_ABNORMITY"].ToString().Trim() == "" ? "未知" : dr["IS_ABNORMITY"].ToString().Trim();
                                 // The detail is written from the loaded columns (MEMOS, CONTENT,
-                                // ABNORMITY, jb_zyyxzb_type_ids), so the other doctor's finding is
-                                // saved as it was loaded.
+                                // ABNORMITY) and the row's JB_ZYYXZB_TYPE_ID, so the other doctor's
+                                // finding is saved as it was loaded.
                                 detailBe.Memo = dr["MEMOS"].ToString();
                                 detailBe.Modify_by = wkid;
                                 detailBe.Create_by = jb_wks_lst2.Worker_id == 0 ? wkid : jb_wks_lst2.Worker_id;
                                 detailBe.Sum_content = dr["CONTENT"].ToString();
                                 detailBe.Is_abnormity = searchDetailBf.GetCheck_Result_Flag_IDByName(dr["ABNORMITY"].ToString().Trim());
-                                detailBe.JB_ZYYXZB_TYPE_ID = StaticTool.ToInt(dr["jb_zyyxzb_type_ids"]);
+                                detailBe.JB_ZYYXZB_TYPE_ID = StaticTool.ToInt(dr["JB_ZYYXZB_TYPE_ID"]);
                             }
                             else
                             {

@@ -118,5 +118,25 @@ namespace CheckUpManager5.Tests.DepartmentEntry
                 Assert.Contains("的操作员保存的，其他人不能修改！", boxes.All);
             }
         }
+
+        [Fact]
+        public void AnotherDoctorsSummaryLineEditedIsSavedAsItWas()
+        {
+            d.Q.execSql("update tj_check_item set is_checked = 1, check_rusult = '125/82', modify_by = 6 where reg_id = ? and item_id = ?", d.RegId, d.PressureId);
+            int summary = d.Q.GetInt("select seq_tj_ks_summary.nextval from dual");
+            d.Q.execSql("insert into tj_ks_summary (ks_summary_id, reg_id, item_id, create_by, create_time) values (?, ?, ?, 7, sysdate)", summary, d.RegId, d.KsId);
+            d.Q.execSql("insert into tj_ks_sumary_detail (ks_sumary_detail_id, ks_summary_id, sum_content, is_abnormity, memo, modify_by) values (seq_tj_ks_sumary_detail.nextval, ?, '血压偏高', 2, '复查', 7)", summary);
+            using (MessageBoxes boxes = new MessageBoxes(DialogResult.OK))
+            {
+                FrmCMKsCheck f = Open(boxes);
+                Assert.True(EntryData.Field<SimpleButton>(f, "btnSave").Enabled);
+                GridView lines = EntryData.Field<GridView>(f, "gvCheckSummary");
+                lines.FocusedRowHandle = 0;
+                lines.SetRowCellValue(0, "SUM_CONTENT", "血压正常");
+                EntryData.Call(f, "btnSave_Click", f, EventArgs.Empty);
+                f.Close();
+            }
+            Assert.Equal("血压偏高|2|复查", d.Q.GetScalar("select d.sum_content || '|' || d.is_abnormity || '|' || d.memo from tj_ks_sumary_detail d join tj_ks_summary s on s.ks_summary_id = d.ks_summary_id where s.reg_id = ?", d.RegId));
+        }
     }
 }
