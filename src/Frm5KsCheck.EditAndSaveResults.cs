@@ -415,6 +415,9 @@ namespace CheckUpManager5
                                 if (!dataRow["MODIFY_BY"].ToString().Trim().Equals("") && !dataRow["MODIFY_BY"].ToString().Trim().Equals("modify_by") && !dataRow["MODIFY_BY"].ToString().Equals(this.wkid.ToString()))
                                 {
                                     dataRow.CancelEdit();
+                                    dataRow["SUM_CONTENT"] = dataRow["CONTENT"];
+                                    dataRow["IS_ABNORMITY"] = dataRow["ABNORMITY"];
+                                    dataRow["MEMO"] = dataRow["MEMOS"];
                                     MessageBox.Show("内容为：" + dataRow["SUM_CONTENT"].ToString() + "的记录是账号编号为" + dataRow["MODIFY_BY"].ToString() + "医生创建的，不能修改，此条记录将自动还原！");
                                     tj_ks_sumary_detailBE.Memo = dataRow["MEMOS"].ToString();
                                     tj_ks_sumary_detailBE.Modify_by = this.wkid;

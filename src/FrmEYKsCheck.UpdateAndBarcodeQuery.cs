@@ -303,6 +303,9 @@ namespace CheckUpManager5
                             if (!row["MODIFY_BY"].ToString().Trim().Equals("") && !row["MODIFY_BY"].ToString().Trim().Equals("modify_by") && !row["MODIFY_BY"].ToString().Equals(this.wkid.ToString()))
                             {
                                 row.CancelEdit();
+                                row["SUM_CONTENT"] = row["CONTENT"];
+                                row["IS_ABNORMITY"] = row["ABNORMITY"];
+                                row["MEMO"] = row["MEMOS"];
 
                                 MessageBox.Show("内容为：" + row["SUM_CONTENT"].ToString() + "的记录是账号编号为" + row["MODIFY_BY"].ToString() + "医生创建的，不能修改，此条记录将自动还原！");
 

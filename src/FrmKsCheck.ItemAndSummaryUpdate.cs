@@ -535,6 +535,9 @@ namespace CheckUpManager5
                                 && !dr["MODIFY_BY"].ToString().Equals(wkid.ToString()))
                             {
                                 dr.CancelEdit();
+                                dr["SUM_CONTENT"] = dr["CONTENT"];
+                                dr["IS_ABNORMITY"] = dr["ABNORMITY"];
+                                dr["MEMO"] = dr["MEMOS"];
                                 MessageBox.Show("内容为：" + dr["SUM_CONTENT"].ToString() + "的记录是账号编号为" + dr["MODIFY_BY"].ToString() + "医生创建的，不能修改，此条记录将自动还原！");
                                 bll.Memo = dr["MEMOS"].ToString();
                                 bll.Modify_by = CommonAccess.StaticTool.ToInt(dr["MODIFY_BY"]);

@@ -537,6 +537,9 @@ namespace CheckUpManager5
                             if (!drow["MODIFY_BY"].ToString().Trim().Equals("") && !drow["MODIFY_BY"].ToString().Trim().Equals("modify_by") && !drow["MODIFY_BY"].ToString().Equals(wkid.ToString()))
                             {
                                 drow.CancelEdit();
+                                drow["SUM_CONTENT"] = drow["CONTENT"];
+                                drow["IS_ABNORMITY"] = drow["ABNORMITY"];
+                                drow["MEMO"] = drow["MEMOS"];
                                 MessageBox.Show("内容为：" + drow["SUM_CONTENT"].ToString() + "的记录是账号编号为" + drow["MODIFY_BY"].ToString() + "医生创建的，不能修改，此条记录将自动还原！");
                                 detbe.Memo = drow["MEMOS"].ToString();
                                 detbe.Modify_by = CommonAccess.StaticTool.ToInt(drow["MODIFY_BY"]);
