@@ -589,6 +589,7 @@ namespace CheckUpManager5
             barTouchType_Delete.Enabled = false;
             splitTouchType.PanelVisibility = SplitPanelVisibility.Both;
             CopyGridToLayout_TouchType();
+            touchModifyRow = grv_TouchMode.GetFocusedDataRow();
             MyLayoutControl.VisibleLayoutItem(layoutTouchType, layoutItem_TouchSort, true);
             txtTouchBody.Focus();
         }

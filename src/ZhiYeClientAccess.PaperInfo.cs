@@ -37,6 +37,11 @@ namespace CheckUpManager5
         /// </summary>
         private int paperModifyId = 0;
 
+        /// <summary>
+        /// 正在修改的联系方式行
+        /// </summary>
+        private DataRow touchModifyRow;
+
         #region 联系方式
         /// <summary>
         /// 下移
@@ -201,15 +206,14 @@ namespace CheckUpManager5
                 }
                 else if (touchAcs == TouchAccess.Modify)
                 {
-                    // The id comes from the grid, not from the form. The update therefore targets
-                    // whatever row the grid returns at the moment of saving, so moving focus after
-                    // opening the editor changes which record is written.
-                    kh_client_contactBE.Client_contact_id = StaticTool.ToInt(GridClass.DeGetRowCellValue(grv_TouchMode, -1, "CLIENT_CONTACT_ID"));
+                    // The id comes from the row the editor was opened on, so focusing another row
+                    // before saving does not change which record is written.
+                    kh_client_contactBE.Client_contact_id = StaticTool.ToInt(touchModifyRow["CLIENT_CONTACT_ID"]);
 
-                    // The default-display flag is copied back from the grid row being edited, so a
+                    // The default-display flag is copied back from the row being edited, so a
                     // modify never changes which contact is shown by default. Only new contacts
                     // get 0, set above.
-                    kh_client_contactBE.Is_defalt_show = StaticTool.ToInt(GridClass.DeGetRowCellValue(grv_TouchMode, -1, "IS_DEFALT_SHOW"));//设置默认项，不允许用户设置
+                    kh_client_contactBE.Is_defalt_show = StaticTool.ToInt(touchModifyRow["IS_DEFALT_SHOW"]);//设置默认项，不允许用户设置
 
                     kh_client_contactBE.Modify_by = jb_worker.Worker_id;
                     // The sort position is only sent on modify. In Modify mode the sort field is

@@ -376,5 +376,33 @@ namespace CheckUpManager5.Tests.Occupational
                 frm.Close();
             }
         }
+
+        /// <summary>
+        /// A worker's second contact opened with 修改 and changed, his first (shown by default)
+        /// focused before 保存: the second takes the change and stays not default, the first
+        /// keeps its own.
+        /// </summary>
+        [Fact]
+        public void AContactOpenedForEditingIsTheOneSavedWhenAnotherRowIsFocused()
+        {
+            using (new MessageBoxes())
+            {
+                ZhiYeClientAccess frm = Open();
+                int regId = Registered(frm, "褚联系" + data.Q.GetInt("select seq_kh_client.nextval from dual"), null);
+                int cid = data.Q.GetInt("select cid from tj_regist where reg_id = ?", regId);
+                string err = "";
+                new CheckUpBF.Kh_client_contactBF().Insert(new CheckUpBE.Kh_client_contactBE { Cid = cid, Contact_type_id = 1, Content = "13800000001", Is_defalt_show = 1 }, ref err, 6);
+                new CheckUpBF.Kh_client_contactBF().Insert(new CheckUpBE.Kh_client_contactBE { Cid = cid, Contact_type_id = 2, Content = "13800000002" }, ref err, 6);
+                EntryData.Call(frm, "grvQuery_DoubleClick", null, null);
+                GridView contacts = EntryData.Field<GridView>(frm, "grv_TouchMode");
+                contacts.FocusedRowHandle = FrontDeskServices.ClientAccessAgainTests.RowOf(contacts, "CONTENT", "13800000002");
+                EntryData.Call(frm, "barTouchType_Modify_ItemClick", null, null);
+                EntryData.Field<TextEdit>(frm, "txtTouchBody").Text = "13900000002";
+                contacts.FocusedRowHandle = FrontDeskServices.ClientAccessAgainTests.RowOf(contacts, "CONTENT", "13800000001");
+                EntryData.Call(frm, "btnSaveAndContinue_TouchMode_Click", null, null);
+                Assert.Equal("13800000001:1,13900000002:0", data.Q.GetScalar("select group_concat(content || ':' || is_defalt_show order by client_contact_id) from kh_client_contact where cid = ?", cid));
+                frm.Close();
+            }
+        }
     }
 }
