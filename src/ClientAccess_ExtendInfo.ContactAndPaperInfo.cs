@@ -16,6 +16,11 @@ namespace CheckUpManager5
         /// </summary>
         private int paperModifyId = 0;
 
+        /// <summary>
+        /// 正在修改的联系方式行
+        /// </summary>
+        private DataRow touchModifyRow;
+
         #region 联系方式
 
         private void barTouchType_Delete_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
@@ -163,10 +168,10 @@ namespace CheckUpManager5
             }
             else if (touchAcs == TouchAccess.Modify)
             {                
-                // In Modify mode the record key and default flag come from the focused grid row,
-                // so the focus must not move between opening the editor and saving.
-                kh_client_contactBE.Client_contact_id = CommonAccess.StaticTool.ToInt(CommonAccess.GridClass.DeGetRowCellValue(grv_TouchMode, -1, "CLIENT_CONTACT_ID"));
-                kh_client_contactBE.Is_defalt_show = CommonAccess.StaticTool.ToInt(CommonAccess.GridClass.DeGetRowCellValue(grv_TouchMode, -1, "IS_DEFALT_SHOW"));
+                // In Modify mode the record key and default flag come from the row the editor was
+                // opened on, whichever row is focused now.
+                kh_client_contactBE.Client_contact_id = CommonAccess.StaticTool.ToInt(touchModifyRow["CLIENT_CONTACT_ID"]);
+                kh_client_contactBE.Is_defalt_show = CommonAccess.StaticTool.ToInt(touchModifyRow["IS_DEFALT_SHOW"]);
                 kh_client_contactBE.Modify_by = this.jb_worker.Worker_id;
                 // Sort position comes from the sort text box; ToInt is expected to turn empty or
                 // non-numeric text into a default.

@@ -454,6 +454,7 @@ namespace CheckUpManager5 {
             // The fields must be copied from the grid before the sort item is shown and focus
             // moves, so the panel opens already holding the focused row's values.
             CopyGridToLayout_TouchType();
+            touchModifyRow = grv_TouchMode.GetFocusedDataRow();
             CommonAccess.MyLayoutControl.VisibleLayoutItem(layoutTouchType, layoutItem_TouchSort, true);
             txtTouchBody.Focus();
         }

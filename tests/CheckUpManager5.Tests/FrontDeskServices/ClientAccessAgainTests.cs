@@ -351,6 +351,44 @@ namespace CheckUpManager5.Tests.FrontDeskServices
             }
         }
 
+        /// <summary>
+        /// A saved client's e-mail opened with 修改 in his extended information and changed, his
+        /// mobile (shown by default) focused before 保存: the e-mail takes the change and stays not
+        /// default, the mobile keeps its own.
+        /// </summary>
+        [Fact]
+        public void AContactOpenedForEditingIsTheOneSavedWhenAnotherRowIsFocused()
+        {
+            using (MessageBoxes boxes = new MessageBoxes(DialogResult.OK).On<ClientAccess_ExtendInfo>(d => d.BeginInvoke((Action)(() =>
+            {
+                try
+                {
+                    GridView contacts = Get<GridView>(d, "grv_TouchMode");
+                    contacts.FocusedRowHandle = RowOf(contacts, "CONTENT", "han@example.cn");
+                    Call(d, "barTouchType_Modify_ItemClick", d, null);
+                    Get<TextEdit>(d, "txtTouchBody").Text = "han2@example.cn";
+                    contacts.FocusedRowHandle = RowOf(contacts, "CONTENT", "13911110008");
+                    Call(d, "btnSaveAndContinue_TouchMode_Click");
+                }
+                finally
+                {
+                    d.Close();
+                }
+            }))))
+            {
+                ClientAccessAgain form = Open();
+                FillClient(form, "韩扩展", "13911110008");
+                Press(form, "winUIBtnPan_SaveExtendInfo", "保存基本信息");
+                int cid = Convert.ToInt32(Get<TextEdit>(form, "txtUserCode").Tag);
+                string err = "";
+                new Kh_client_contactBF().Insert(new CheckUpBE.Kh_client_contactBE { Cid = cid, Contact_type_id = 3, Content = "han@example.cn" }, ref err, 1);
+                Press(form, "winUIBtnPan_SaveExtendInfo", "设置扩展信息");
+                Assert.Contains("联系方式修改成功！", boxes.All);
+                Assert.Equal("13911110008:1,han2@example.cn:0", q.GetScalar("select group_concat(content || ':' || is_defalt_show order by client_contact_id) from kh_client_contact where cid = ?", cid));
+                form.Close();
+            }
+        }
+
         [Fact]
         public void AClientsParticularsChangedFromTodaysListAreSavedAndListed()
         {
