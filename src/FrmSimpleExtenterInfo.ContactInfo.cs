@@ -11,6 +11,8 @@ namespace CheckUpManager5
 {
     public partial class FrmSimpleExtenterInfo : DevExpress.XtraEditors.XtraForm
     {
+        private System.Data.DataRow touchModifyRow;
+
         private void btnCancel_PaperInfo_Click(object sender, EventArgs e)
         {
             
@@ -69,11 +71,10 @@ namespace CheckUpManager5
             }
             else if (touchAcs == TouchAccess.Modify)
             {
-                // Row handle -1 is passed to read the id and default-show flag from the grid.
-                // Modify depends on the grid row that was opened for editing still being the one
-                // read here.
-                kh_client_contactBE.Client_contact_id = StaticTool.ToInt(GridClass.DeGetRowCellValue(grv_TouchMode,-1, "CLIENT_CONTACT_ID"));
-                kh_client_contactBE.Is_defalt_show= StaticTool.ToInt(GridClass.DeGetRowCellValue(grv_TouchMode,-1, "IS_DEFALT_SHOW"));
+                // The id and default-show flag are read from the grid row that was opened for
+                // editing, whichever row is focused now.
+                kh_client_contactBE.Client_contact_id = StaticTool.ToInt(touchModifyRow["CLIENT_CONTACT_ID"]);
+                kh_client_contactBE.Is_defalt_show= StaticTool.ToInt(touchModifyRow["IS_DEFALT_SHOW"]);
                 kh_client_contactBE.Modify_by = jb_worker.Worker_id;
                 // If the sort text is not a number, it goes through StaticTool.ToInt. IsCheckTrue
                 // only rejects an empty sort field, not text that isn't numeric.

@@ -391,6 +391,7 @@ namespace CheckUpManager5
             barTouchType_Delete.Enabled = false;
             splitTouchType.PanelVisibility = SplitPanelVisibility.Both;
             CopyGridToLayout_TouchType();
+            touchModifyRow = grv_TouchMode.GetFocusedDataRow();
             // The sort-position field is shown only when editing an existing entry; in Add mode it
             // stays hidden.
             MyLayoutControl.VisibleLayoutItem(layoutTouchType, layoutItem_TouchSort, true);

@@ -204,6 +204,44 @@ namespace CheckUpManager5.Tests.Registration
             }
         }
 
+        /// <summary>
+        /// A registered client's second contact opened with 修改 on 扩展信息 and changed, his first
+        /// (shown by default) focused before 保存: the second takes the change and stays not
+        /// default, the first keeps its own.
+        /// </summary>
+        [Fact]
+        public void AContactOpenedForEditingIsTheOneSavedWhenAnotherRowIsFocused()
+        {
+            using (MessageBoxes boxes = new MessageBoxes(DialogResult.Yes).On<FrmCZMeal>(PickMeal))
+            {
+                boxes.On<FrmSimpleExtenterInfo>(d => d.BeginInvoke((Action)(() =>
+                {
+                    try
+                    {
+                        DevExpress.XtraGrid.Views.Grid.GridView contacts = Get<DevExpress.XtraGrid.Views.Grid.GridView>(d, "grv_TouchMode");
+                        contacts.FocusedRowHandle = FrontDeskServices.ClientAccessAgainTests.RowOf(contacts, "CONTENT", "13800000002");
+                        Call(d, "barTouchType_Modify_ItemClick", d, null);
+                        Get<DevExpress.XtraEditors.TextEdit>(d, "txtTouchBody").Text = "13900000002";
+                        contacts.FocusedRowHandle = FrontDeskServices.ClientAccessAgainTests.RowOf(contacts, "CONTENT", "13800000001");
+                        Call(d, "btnSaveAndContinue_TouchMode_Click");
+                    }
+                    finally
+                    {
+                        d.Close();
+                    }
+                })));
+                FrmSimpleBookAndReg form = Fill("韩简联");
+                int cid = q.GetInt("select cid from tj_regist where barcode = ?", RegisterAndFindAgain(form));
+                string err = "";
+                new Kh_client_contactBF().Insert(new CheckUpBE.Kh_client_contactBE { Cid = cid, Contact_type_id = 1, Content = "13800000001", Is_defalt_show = 1 }, ref err, 1);
+                new Kh_client_contactBF().Insert(new CheckUpBE.Kh_client_contactBE { Cid = cid, Contact_type_id = 2, Content = "13800000002" }, ref err, 1);
+                Call(form, "simpleButton1_Click");
+                Assert.Contains("联系方式修改成功！", boxes.All);
+                Assert.Equal("13800000001:1,13900000002:0", q.GetScalar("select group_concat(content || ':' || is_defalt_show order by client_contact_id) from kh_client_contact where cid = ? and content like '13%'", cid));
+                form.Close();
+            }
+        }
+
         [Fact]
         public void ABookingKeepsTheMealsCombosWithoutItemsToCheckYet()
         {
