@@ -13,6 +13,7 @@ namespace CheckUpManager5
 	public partial class ClientAccess_ExtendInfo : XtraForm
 	{
 		private int exInfoEditId;
+		private int kaEditId;
 		/// <summary>
 		/// A null table leaves the grid bound to its previous data. Captions, hidden columns and
 		/// order are re-applied on each bind because a new DataSource regenerates the columns.
@@ -440,7 +441,8 @@ namespace CheckUpManager5
 					}
 					else if (this.kaAcs == ClientAccess_ExtendInfo.KaAccess.Modify)
 					{
-						ka_client_accountBE.Client_account_id = StaticTool.ToInt(GridClass.DeGetRowCellValue(this.grv_KaInfo, -1, "CLIENT_ACCOUNT_ID"));
+						// The card link is the one opened by double-click, whichever row is focused now.
+						ka_client_accountBE.Client_account_id = this.kaEditId;
 						ka_client_accountBE.Modify_by = this.jb_worker.Worker_id;
 						ka_client_accountBE.Place = StaticTool.ToInt(this.txtSetKaPlace.Text);
 						this.ka_client_accountBF.UpDate(ka_client_accountBE, ref text2, this.jb_worker.Worker_id);
@@ -527,6 +529,7 @@ namespace CheckUpManager5
 				this.kaAcs = ClientAccess_ExtendInfo.KaAccess.Modify;
 				this.txtSetKaCode.Focus();
 				this.CopyGridToLayout_KaInfo();
+				this.kaEditId = StaticTool.ToInt(GridClass.DeGetRowCellValue(this.grv_KaInfo, -1, "CLIENT_ACCOUNT_ID"));
 				// This shows the sort field on the extra-information layout, not on the card
 				// layout.
 				MyLayoutControl.VisibleLayoutItem(this.layout_ExInfo, this.layoutSort_ExInfo, true);

@@ -389,6 +389,52 @@ namespace CheckUpManager5.Tests.FrontDeskServices
             }
         }
 
+        /// <summary>
+        /// A saved client's first member card opened by double-click in his extended information
+        /// and given a free card's number, his second card focused before 保存: the first takes the
+        /// new card, the second keeps its own.
+        /// </summary>
+        [Fact]
+        public void ACardOpenedForEditingIsTheOneSavedWhenAnotherRowIsFocused()
+        {
+            string[] cards = new string[3];
+            for (int i = 0; i < 3; i++)
+            {
+                cards[i] = "KH" + q.GetInt("select seq_ka_card_type_detail.nextval from dual");
+                q.execSql("insert into ka_card_type_detail (card_type_detail_id, card_code, card_state, card_money, now_money) values (seq_ka_card_type_detail.nextval, ?, 1, 0, 0)", cards[i]);
+            }
+            using (MessageBoxes boxes = new MessageBoxes(DialogResult.OK).On<ClientAccess_ExtendInfo>(d => d.BeginInvoke((Action)(() =>
+            {
+                try
+                {
+                    GridView links = Get<GridView>(d, "grv_KaInfo");
+                    links.FocusedRowHandle = RowOf(links, "CARD_CODE", cards[0]);
+                    Call(d, "grv_KaInfo_DoubleClick", d, null);
+                    Get<TextEdit>(d, "txtSetKaCode").Text = cards[2];
+                    links.FocusedRowHandle = RowOf(links, "CARD_CODE", cards[1]);
+                    Call(d, "btn_ka_save_ok_Click");
+                }
+                finally
+                {
+                    d.Close();
+                }
+            }))))
+            {
+                ClientAccessAgain form = Open();
+                FillClient(form, "韩会员", "13911110009");
+                Press(form, "winUIBtnPan_SaveExtendInfo", "保存基本信息");
+                int cid = Convert.ToInt32(Get<TextEdit>(form, "txtUserCode").Tag);
+                string err = "";
+                foreach (string card in new[] { cards[0], cards[1] })
+                {
+                    new Ka_client_accountBF().Insert(new CheckUpBE.Ka_client_accountBE { Cid = cid, Acount_id = q.GetInt("select card_type_detail_id from ka_card_type_detail where card_code = ?", card) }, ref err, 1);
+                }
+                Press(form, "winUIBtnPan_SaveExtendInfo", "设置扩展信息");
+                Assert.Equal(cards[2] + "," + cards[1], q.GetScalar("select group_concat(d.card_code order by a.client_account_id) from ka_client_account a join ka_card_type_detail d on d.card_type_detail_id = a.acount_id where a.cid = ?", cid));
+                form.Close();
+            }
+        }
+
         [Fact]
         public void AClientsParticularsChangedFromTodaysListAreSavedAndListed()
         {
