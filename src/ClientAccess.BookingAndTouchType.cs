@@ -450,6 +450,7 @@ namespace CheckUpManager5
                 this.barTouchType_Delete.Enabled = false;
                 this.splitTouchType.PanelVisibility = SplitPanelVisibility.Both;
                 this.CopyGridToLayout_TouchType();
+                this.touchModifyRow = this.grv_TouchMode.GetFocusedDataRow();
                 MyLayoutControl.VisibleLayoutItem(this.layoutTouchType, this.layoutItem_TouchSort, true);
                 this.txtTouchBody.Focus();
             }

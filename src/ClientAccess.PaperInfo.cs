@@ -10,6 +10,11 @@ namespace CheckUpManager5
         /// </summary>
         private int paperModifyId = 0;
 
+        /// <summary>
+        /// 正在修改的联系方式行
+        /// </summary>
+        private DataRow touchModifyRow;
+
         #region  联系方式事件
 
         #region 弹菜单
@@ -72,11 +77,10 @@ namespace CheckUpManager5
             }
             else if (touchAcs == TouchAccess.Modify)
             {
-                // The record id and the default-show flag come from the grid, not from the edit
-                // panel. The grid selection must therefore still be on the row being edited when
-                // save is pressed.
-                kh_client_contactBE.Client_contact_id = CommonAccess.StaticTool.ToInt(CommonAccess.GridClass.DeGetRowCellValue(grv_TouchMode, -1, "CLIENT_CONTACT_ID"));
-                kh_client_contactBE.Is_defalt_show = CommonAccess.StaticTool.ToInt(CommonAccess.GridClass.DeGetRowCellValue(grv_TouchMode, -1, "IS_DEFALT_SHOW"));
+                // The record id and the default-show flag come from the row the edit panel was
+                // opened on, whichever row is focused when save is pressed.
+                kh_client_contactBE.Client_contact_id = CommonAccess.StaticTool.ToInt(touchModifyRow["CLIENT_CONTACT_ID"]);
+                kh_client_contactBE.Is_defalt_show = CommonAccess.StaticTool.ToInt(touchModifyRow["IS_DEFALT_SHOW"]);
                 kh_client_contactBE.Modify_by = jb_worker.Worker_id;
                 kh_client_contactBE.Place = CommonAccess.StaticTool.ToInt(txtSort_Touch.Text);               
                 kh_client_contactBF.UpDate(this.kh_client_contactBE, ref errer, jb_worker.Worker_id);
