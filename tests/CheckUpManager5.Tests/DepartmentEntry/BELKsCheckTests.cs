@@ -132,9 +132,7 @@ namespace CheckUpManager5.Tests.DepartmentEntry
         public void AnotherDoctorsSummaryLineEditedIsSavedAndPrintedAsItWas()
         {
             EntryData d = new EntryData();
-            int summary = d.Q.GetInt("select seq_tj_ks_summary.nextval from dual");
-            d.Q.execSql("insert into tj_ks_summary (ks_summary_id, reg_id, item_id, create_by, create_time) values (?, ?, ?, 7, sysdate)", summary, d.RegId, d.KsId);
-            d.Q.execSql("insert into tj_ks_sumary_detail (ks_sumary_detail_id, ks_summary_id, sum_content, is_abnormity, memo, modify_by) values (seq_tj_ks_sumary_detail.nextval, ?, '血压偏高', 2, '复查', 7)", summary);
+            d.AnotherDoctorsSummaryLine();
             FrmBELBENIXKsCheck f = Open();
             try
             {
@@ -160,7 +158,7 @@ namespace CheckUpManager5.Tests.DepartmentEntry
             {
                 new XmlControl().SetNodeValue("Config/Form/printResult", "0");
             }
-            Assert.Equal("血压偏高|2|复查", d.Q.GetScalar("select d.sum_content || '|' || d.is_abnormity || '|' || d.memo from tj_ks_sumary_detail d join tj_ks_summary s on s.ks_summary_id = d.ks_summary_id where s.reg_id = ?", d.RegId));
+            Assert.Equal("血压偏高|2|复查", d.SummaryLine());
         }
     }
 }

@@ -123,9 +123,7 @@ namespace CheckUpManager5.Tests.DepartmentEntry
         public void AnotherDoctorsSummaryLineEditedIsSavedAsItWas()
         {
             d.Q.execSql("update tj_check_item set is_checked = 1, check_rusult = '125/82', modify_by = 6 where reg_id = ? and item_id = ?", d.RegId, d.PressureId);
-            int summary = d.Q.GetInt("select seq_tj_ks_summary.nextval from dual");
-            d.Q.execSql("insert into tj_ks_summary (ks_summary_id, reg_id, item_id, create_by, create_time) values (?, ?, ?, 7, sysdate)", summary, d.RegId, d.KsId);
-            d.Q.execSql("insert into tj_ks_sumary_detail (ks_sumary_detail_id, ks_summary_id, sum_content, is_abnormity, memo, modify_by) values (seq_tj_ks_sumary_detail.nextval, ?, '血压偏高', 2, '复查', 7)", summary);
+            d.AnotherDoctorsSummaryLine();
             using (MessageBoxes boxes = new MessageBoxes(DialogResult.OK))
             {
                 FrmCMKsCheck f = Open(boxes);
@@ -136,7 +134,7 @@ namespace CheckUpManager5.Tests.DepartmentEntry
                 EntryData.Call(f, "btnSave_Click", f, EventArgs.Empty);
                 f.Close();
             }
-            Assert.Equal("血压偏高|2|复查", d.Q.GetScalar("select d.sum_content || '|' || d.is_abnormity || '|' || d.memo from tj_ks_sumary_detail d join tj_ks_summary s on s.ks_summary_id = d.ks_summary_id where s.reg_id = ?", d.RegId));
+            Assert.Equal("血压偏高|2|复查", d.SummaryLine());
         }
     }
 }

@@ -55,6 +55,20 @@ namespace CheckUpManager5.Tests.DepartmentEntry
             return regId;
         }
 
+        /// <summary>A summary line of the department written by another doctor (7): 血压偏高, flagged 2, memo 复查.</summary>
+        public void AnotherDoctorsSummaryLine()
+        {
+            int summary = Q.GetInt("select seq_tj_ks_summary.nextval from dual");
+            Q.execSql("insert into tj_ks_summary (ks_summary_id, reg_id, item_id, create_by, create_time) values (?, ?, ?, 7, sysdate)", summary, RegId, KsId);
+            Q.execSql("insert into tj_ks_sumary_detail (ks_sumary_detail_id, ks_summary_id, sum_content, is_abnormity, memo, modify_by) values (seq_tj_ks_sumary_detail.nextval, ?, '血压偏高', 2, '复查', 7)", summary);
+        }
+
+        /// <summary>The registration's stored summary line as "content|flag|memo".</summary>
+        public string SummaryLine()
+        {
+            return Q.GetScalar("select d.sum_content || '|' || d.is_abnormity || '|' || d.memo from tj_ks_sumary_detail d join tj_ks_summary s on s.ks_summary_id = d.ks_summary_id where s.reg_id = ?", RegId);
+        }
+
         int Item(string name, string unit, int place)
         {
             int id = Q.GetInt("select seq_xm_item.nextval from dual");

@@ -363,12 +363,7 @@ namespace CheckUpManager5.Tests.FrontDeskServices
             {
                 try
                 {
-                    GridView contacts = Get<GridView>(d, "grv_TouchMode");
-                    contacts.FocusedRowHandle = RowOf(contacts, "CONTENT", "han@example.cn");
-                    Call(d, "barTouchType_Modify_ItemClick", d, null);
-                    Get<TextEdit>(d, "txtTouchBody").Text = "han2@example.cn";
-                    contacts.FocusedRowHandle = RowOf(contacts, "CONTENT", "13911110008");
-                    Call(d, "btnSaveAndContinue_TouchMode_Click");
+                    ContactChangedWithAnotherFocused(d, "han@example.cn", "han2@example.cn", "13911110008");
                 }
                 finally
                 {
@@ -533,6 +528,20 @@ namespace CheckUpManager5.Tests.FrontDeskServices
                 if (view.GetRowCellValue(i, column).ToString() == value) return i;
             }
             throw new InvalidOperationException(value + " is not listed");
+        }
+
+        /// <summary>
+        /// On a screen's contacts (联系方式), the row showing opened is opened with 修改 and changed
+        /// to text, then the row showing focused is focused before 保存并继续.
+        /// </summary>
+        internal static void ContactChangedWithAnotherFocused(Form form, string opened, string text, string focused)
+        {
+            GridView contacts = Get<GridView>(form, "grv_TouchMode");
+            contacts.FocusedRowHandle = RowOf(contacts, "CONTENT", opened);
+            Call(form, "barTouchType_Modify_ItemClick", form, null);
+            Get<TextEdit>(form, "txtTouchBody").Text = text;
+            contacts.FocusedRowHandle = RowOf(contacts, "CONTENT", focused);
+            Call(form, "btnSaveAndContinue_TouchMode_Click");
         }
     }
 }

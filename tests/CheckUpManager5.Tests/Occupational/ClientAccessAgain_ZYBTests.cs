@@ -273,7 +273,7 @@ namespace CheckUpManager5.Tests.Occupational
         }
 
         [Fact]
-        public void AChangedClientsEmailKeepsItsOwnPlace()
+        public void AChangedClientsEmailKeepsItsOwnPlaceAndThePlatformIsHandedHisMobile()
         {
             int regId;
             using (new MessageBoxes(DialogResult.Yes).On<ClientAccess_SelectMeal>(PickMeal))
@@ -294,28 +294,8 @@ namespace CheckUpManager5.Tests.Occupational
             int email = data.Q.GetInt("select max(client_contact_id) from kh_client_contact where cid = ? and contact_type_id = 3", cid);
             Assert.True(email > 0);
             Assert.Equal(email, data.Q.GetInt("select place from kh_client_contact where client_contact_id = ?", email));
-        }
-
-        /// <summary>The client maintenance, saved, hands the interface platform the client's mobile, not the barcode box's text.</summary>
-        [Fact]
-        public void TheClientMaintenanceSendsTheInterfacePlatformHisMobile()
-        {
-            int regId;
-            using (new MessageBoxes(DialogResult.Yes).On<ClientAccess_SelectMeal>(PickMeal))
-            {
-                ClientAccessAgain_ZYB desk = Open();
-                regId = Register(desk, "钱接口", "13922220009");
-                desk.Close();
-            }
-            int cid;
-            ClientAccessAgain_ZYB form = Maintenance(regId, out cid);
-            using (MessageBoxes boxes = new MessageBoxes(DialogResult.Yes))
-            {
-                WindowsUIButtonPanel panel = Get<WindowsUIButtonPanel>(form, "winUIBtnPan_SaveExtendInfo");
-                Call(form, "winUIBtnPan_SaveExtendInfo_ButtonClick", panel, new ButtonEventArgs(panel.Buttons["保存基本信息"]));
-                Assert.Contains("客户信息保存成功", boxes.All);
-            }
-            Assert.Equal("13922220009", Get<LocalCheckUp>(form, "interface_check_up_info").Kh_mobile);
+            // The interface platform is handed his mobile, not the barcode box's text.
+            Assert.Equal("13922220008", Get<LocalCheckUp>(form, "interface_check_up_info").Kh_mobile);
         }
 
         /// <summary>

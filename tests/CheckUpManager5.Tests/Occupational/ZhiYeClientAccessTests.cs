@@ -394,12 +394,7 @@ namespace CheckUpManager5.Tests.Occupational
                 new CheckUpBF.Kh_client_contactBF().Insert(new CheckUpBE.Kh_client_contactBE { Cid = cid, Contact_type_id = 1, Content = "13800000001", Is_defalt_show = 1 }, ref err, 6);
                 new CheckUpBF.Kh_client_contactBF().Insert(new CheckUpBE.Kh_client_contactBE { Cid = cid, Contact_type_id = 2, Content = "13800000002" }, ref err, 6);
                 EntryData.Call(frm, "grvQuery_DoubleClick", null, null);
-                GridView contacts = EntryData.Field<GridView>(frm, "grv_TouchMode");
-                contacts.FocusedRowHandle = FrontDeskServices.ClientAccessAgainTests.RowOf(contacts, "CONTENT", "13800000002");
-                EntryData.Call(frm, "barTouchType_Modify_ItemClick", null, null);
-                EntryData.Field<TextEdit>(frm, "txtTouchBody").Text = "13900000002";
-                contacts.FocusedRowHandle = FrontDeskServices.ClientAccessAgainTests.RowOf(contacts, "CONTENT", "13800000001");
-                EntryData.Call(frm, "btnSaveAndContinue_TouchMode_Click", null, null);
+                FrontDeskServices.ClientAccessAgainTests.ContactChangedWithAnotherFocused(frm, "13800000002", "13900000002", "13800000001");
                 Assert.Equal("13800000001:1,13900000002:0", data.Q.GetScalar("select group_concat(content || ':' || is_defalt_show order by client_contact_id) from kh_client_contact where cid = ?", cid));
                 frm.Close();
             }

@@ -643,12 +643,7 @@ namespace CheckUpManager5.Tests.Registration
                 string err = "";
                 new Kh_client_contactBF().Insert(new Kh_client_contactBE { Cid = cid, Contact_type_id = 2, Content = "0571-1111111" }, ref err, 6);
                 form.RefreshCustExInfo(cid);
-                DevExpress.XtraGrid.Views.Grid.GridView contacts = Get<DevExpress.XtraGrid.Views.Grid.GridView>(form, "grv_TouchMode");
-                contacts.FocusedRowHandle = FrontDeskServices.ClientAccessAgainTests.RowOf(contacts, "CONTENT", "0571-1111111");
-                Call(form, "barTouchType_Modify_ItemClick", null, null);
-                Get<DevExpress.XtraEditors.TextEdit>(form, "txtTouchBody").Text = "0571-2222222";
-                contacts.FocusedRowHandle = FrontDeskServices.ClientAccessAgainTests.RowOf(contacts, "CONTENT", "13900000011");
-                Call(form, "btnSaveAndContinue_TouchMode_Click");
+                FrontDeskServices.ClientAccessAgainTests.ContactChangedWithAnotherFocused(form, "0571-1111111", "0571-2222222", "13900000011");
                 Assert.Equal("13900000011:1,0571-2222222:0", q.GetScalar("select group_concat(content || ':' || is_defalt_show order by client_contact_id) from kh_client_contact where cid = ? and content in ('13900000011', '0571-1111111', '0571-2222222')", cid));
                 form.Close();
             }

@@ -218,12 +218,7 @@ namespace CheckUpManager5.Tests.Registration
                 {
                     try
                     {
-                        DevExpress.XtraGrid.Views.Grid.GridView contacts = Get<DevExpress.XtraGrid.Views.Grid.GridView>(d, "grv_TouchMode");
-                        contacts.FocusedRowHandle = FrontDeskServices.ClientAccessAgainTests.RowOf(contacts, "CONTENT", "13800000002");
-                        Call(d, "barTouchType_Modify_ItemClick", d, null);
-                        Get<DevExpress.XtraEditors.TextEdit>(d, "txtTouchBody").Text = "13900000002";
-                        contacts.FocusedRowHandle = FrontDeskServices.ClientAccessAgainTests.RowOf(contacts, "CONTENT", "13800000001");
-                        Call(d, "btnSaveAndContinue_TouchMode_Click");
+                        FrontDeskServices.ClientAccessAgainTests.ContactChangedWithAnotherFocused(d, "13800000002", "13900000002", "13800000001");
                     }
                     finally
                     {
